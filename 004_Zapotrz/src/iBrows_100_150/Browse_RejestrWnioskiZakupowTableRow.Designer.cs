@@ -1,0 +1,202 @@
+namespace Zapotrz.iBrows_100_150 {
+using System;
+using System.Windows.Forms;
+using KMPRuntime;
+using KMPRuntime.DB;
+using KMPRuntime.UI;
+using KMPRuntime.Tasks;
+using DB = KMPRuntime.DB;
+using KMPRuntime.Lang;
+using UIExt;
+
+
+partial class Browse_RejestrWnioskiZakupowTableRow : UserControl {
+public int RowNumber;
+Browse_RejestrWnioskiZakupowTable parentTable;
+public NumberEditor EdittableRejestrWnioskiZakupowe_LpZapisu;
+public NumberEditor EdittableRejestrWnioskiZakupowe_Rok;
+public NumberEditor EdittableRejestrWnioskiZakupowe_NrWniosku;
+public DateEditor EdittableRejestrWnioskiZakupowe_DataWniosku;
+public NumberEditor EdittableRejestrWnioskiZakupowe_NrZapotrzebowania;
+public NumberEditor EdittableRejestrWnioskiZakupowe_LpPozGlownejPlan;
+public TextEditor EdittableRejestrWnioskiZakupowe_Inicjator_Wydzial_K_Ko;
+public TextEditor EdittableRejestrWnioskiZakupowe_Inicjator_NazwaWydzial;
+public TextEditor EdittableRejestrWnioskiZakupowe_NazwaZamowienia;
+public TextEditor EdittableRejestrWnioskiZakupowe_Uzasadnienie;
+public NumberEditor EdittableRejestrWnioskiZakupowe_WartoscSzacunkowa_wart;
+public NumberEditor EdittableRejestrWnioskiZakupowe_WartoscSzacunkowaEUR_w;
+public NumberEditor EdittableRejestrWnioskiZakupowe_KursEUR;
+public TextEditor EdittableRejestrWnioskiZakupowe_Wyliczenie_PodstawaI_i;
+public TextEditor EdittableRejestrWnioskiZakupowe_Wyliczenie_Podstawa1;
+public TextEditor EdittableRejestrWnioskiZakupowe_Wyliczenie_Podstawa2;
+public TextEditor EdittableRejestrWnioskiZakupowe_Wyliczenie_Podstawa3;
+public DateEditor EdittableRejestrWnioskiZakupowe_Wyliczenie_Data;
+public TextEditor EdittableRejestrWnioskiZakupowe_Wyliczenie_Osoba;
+public DateEditor EdittableRejestrWnioskiZakupowe_TermilUmowy;
+public DateEditor EdittableRejestrWnioskiZakupowe_TermRealizacji_1;
+public DateEditor EdittableRejestrWnioskiZakupowe_TermRealizacji_2;
+public DateEditor EdittableRejestrWnioskiZakupowe_TermRealizacji_3;
+public DateEditor EdittableRejestrWnioskiZakupowe_TermRealizacji_4;
+public TextEditor EdittableRejestrWnioskiZakupowe_TrybUdzieleniaZamowien;
+public TextEditor EdittableRejestrWnioskiZakupowe_KryteriumOceny;
+public TextEditor EdittableRejestrWnioskiZakupowe_WarunkiPostepowania;
+public TextEditor EdittableRejestrWnioskiZakupowe_ListaWykonawcow;
+public TextEditor EdittableRejestrWnioskiZakupowe_UzasadnieniePostepowan;
+public DateEditor EdittableRejestrWnioskiZakupowe_TerminOgloszenia;
+public DateEditor EdittableRejestrWnioskiZakupowe_TerminZlozeniaOferty;
+public DateEditor EdittableRejestrWnioskiZakupowe_TerminWyboruOferty;
+public DateEditor EdittableRejestrWnioskiZakupowe_TerminPodpisaniaUmowy;
+public TextEditor EdittableRejestrWnioskiZakupowe_SkladKomisji;
+public TextEditor EdittableRejestrWnioskiZakupowe_InneInformacje;
+public TextEditor EdittableRejestrWnioskiZakupowe_KlasyfikacjaZamowienia;
+public TextEditor EdittableRejestrWnioskiZakupowe_Kontroler_PozPlanFinas;
+public TextEditor EdittableRejestrWnioskiZakupowe_Kontroler_PozPlanInwes;
+public TextEditor EdittableRejestrWnioskiZakupowe_Zatwierdzony_Tak_Nie_P;
+public TextEditor EdittableRejestrWnioskiZakupowe_A1;
+public TextEditor EdittableRejestrWnioskiZakupowe_A2;
+public TextEditor EdittableRejestrWnioskiZakupowe_A3;
+public TextEditor EdittableRejestrWnioskiZakupowe_A4;
+public TextEditor EdittableRejestrWnioskiZakupowe_A5;
+public TextEditor EdittableRejestrWnioskiZakupowe_A5_1;
+public TextEditor EdittableRejestrWnioskiZakupowe_A5_2;
+public TextEditor EdittableRejestrWnioskiZakupowe_A5_3;
+public TextEditor EdittableRejestrWnioskiZakupowe_A5_4;
+public TextEditor EdittableRejestrWnioskiZakupowe_A5_5;
+public TextEditor EdittableRejestrWnioskiZakupowe_K1_K_Kod_ze_slownika;
+public TextEditor EdittableRejestrWnioskiZakupowe_K2_K_Kod_ze_slownika;
+public TextEditor EdittableRejestrWnioskiZakupowe_K3_K_Kod_ze_slownika;
+public TextEditor EdittableRejestrWnioskiZakupowe_L1_Tak_Nie_P;
+public TextEditor EdittableRejestrWnioskiZakupowe_L2_Tak_Nie_P;
+public TextEditor EdittableRejestrWnioskiZakupowe_L3_Tak_Nie_P;
+public TextEditor EdittableRejestrWnioskiZakupowe_L4_Tak_Nie_P;
+public TextEditor EdittableRejestrWnioskiZakupowe_L5_Tak_Nie_P;
+public TextEditor EdittableRejestrWnioskiZakupowe_D1_Data_string;
+public TextEditor EdittableRejestrWnioskiZakupowe_D2_Data_string;
+public TextEditor EdittableRejestrWnioskiZakupowe_D3_Data_string;
+public TextEditor EdittableRejestrWnioskiZakupowe_D4_Data_string;
+public TextEditor EdittableRejestrWnioskiZakupowe_D5_Data_string;
+public NumberEditor EdittableRejestrWnioskiZakupowe_N1_wartosc;
+public NumberEditor EdittableRejestrWnioskiZakupowe_N2_wartosc;
+public NumberEditor EdittableRejestrWnioskiZakupowe_N3_wartosc;
+public NumberEditor EdittableRejestrWnioskiZakupowe_N4_wartosc;
+public NumberEditor EdittableRejestrWnioskiZakupowe_N5_wartosc;
+public TextEditor EdittableRejestrWnioskiZakupowe_A30_1;
+public TextEditor EdittableRejestrWnioskiZakupowe_A30_2;
+public TextEditor EdittableRejestrWnioskiZakupowe_A50;
+public TextEditor EdittableRejestrWnioskiZakupowe_A255;
+public TextEditor EdittableRejestrWnioskiZakupowe_Oper_Operator;
+public DateEditor EdittableRejestrWnioskiZakupowe_DataCzas;
+Label borderLabelTop;
+Label borderLabelBottom;
+Label borderLabel147;
+Label borderLabel148;
+Label borderLabel149;
+Label borderLabel150;
+Label borderLabel151;
+Label borderLabel152;
+Label borderLabel153;
+Label borderLabel154;
+Label borderLabel155;
+Label borderLabel156;
+Label borderLabel157;
+Label borderLabel158;
+Label borderLabel159;
+Label borderLabel160;
+Label borderLabel161;
+Label borderLabel162;
+Label borderLabel163;
+Label borderLabel164;
+Label borderLabel165;
+Label borderLabel166;
+Label borderLabel167;
+Label borderLabel168;
+Label borderLabel169;
+Label borderLabel170;
+Label borderLabel171;
+Label borderLabel172;
+Label borderLabel173;
+Label borderLabel174;
+Label borderLabel175;
+Label borderLabel176;
+Label borderLabel177;
+Label borderLabel178;
+Label borderLabel179;
+Label borderLabel180;
+Label borderLabel181;
+Label borderLabel182;
+Label borderLabel183;
+Label borderLabel184;
+Label borderLabel185;
+Label borderLabel186;
+Label borderLabel187;
+Label borderLabel188;
+Label borderLabel189;
+Label borderLabel190;
+Label borderLabel191;
+Label borderLabel192;
+Label borderLabel193;
+Label borderLabel194;
+Label borderLabel195;
+Label borderLabel196;
+Label borderLabel197;
+Label borderLabel198;
+Label borderLabel199;
+Label borderLabel200;
+Label borderLabel201;
+Label borderLabel202;
+Label borderLabel203;
+Label borderLabel204;
+Label borderLabel205;
+Label borderLabel206;
+Label borderLabel207;
+Label borderLabel208;
+Label borderLabel209;
+Label borderLabel210;
+Label borderLabel211;
+Label borderLabel212;
+Label borderLabel213;
+Label borderLabel214;
+Label borderLabel215;
+Label borderLabel216;
+Label borderLabel217;
+Label borderLabel218;
+Label borderLabel219;
+public virtual Browse_RejestrWnioskiZakupowTable Table {
+	get {
+		return parentTable;
+	}
+	set {
+		parentTable = value;
+	}
+}
+
+Browse_RejestrWnioskiZakupow parentTask {
+	get {
+		return Table.parentTask;
+	}
+}
+
+
+void Browse_RejestrWnioskiZakupowTableRow_Enter(object sender, EventArgs e) {
+if (!Table.dbInit && parentTask.ContainsFocus) {
+  Table.TaskRecordInitialize(RowNumber);
+}
+
+}
+
+void borderLabel_Click(object sender, EventArgs e) {
+Runtime.Focus(this);
+}
+
+
+
+
+
+
+
+public Browse_RejestrWnioskiZakupowTableRow() {
+InitializeComponent();
+}
+
+}
+}

@@ -1,0 +1,66 @@
+using KMPRuntime;
+using KMPRuntime.Lang;
+
+namespace Zapotrz.iImport_1_91
+{
+    public class Report_Import_MELVONIA_Ostcena_Import_MELVONIA_Ostcena : KMPRuntime.Report.TextOutputForm
+    {
+        private Import_MELVONIA_Ostcena parent;
+
+        public Report_Import_MELVONIA_Ostcena_Import_MELVONIA_Ostcena()
+        {
+        }
+
+        public Report_Import_MELVONIA_Ostcena_Import_MELVONIA_Ostcena(Import_MELVONIA_Ostcena parent)
+        {
+            this.parent = parent;
+        }
+
+        protected override int[] GetSize()
+        {
+            // One line of 126 characters: the last field starts at 120 and is 6 wide, ending at
+            // column 125.
+            return new int[] { 126, 1 };
+        }
+
+        /// <summary>
+        /// record.Data must be an object array of at least 11 strings, in column order; a shorter
+        /// array or a non-string element fails the cast.
+        /// </summary>
+        protected override void Generate(KMPRuntime.Report.OutputRecord record)
+        {
+            // Columns 0-125 match the 126-wide line from GetSize; each field is followed by one
+            // blank column, so a field's start is the previous start plus width plus one.
+            TextField(0, 0, 20, 1, (string)((object[])record.Data)[0]);
+            TextField(21, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
+            TextField(36, 0, 18, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
+            TextField(55, 0, 19, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
+            TextField(75, 0, 10, 1, (string)((object[])record.Data)[4]);
+            TextField(86, 0, 4, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
+            TextField(91, 0, 2, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
+            TextField(94, 0, 18, 1, (string)((object[])record.Data)[7], HorizontalAlign.RIGHT);
+            TextField(113, 0, 2, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
+            TextField(116, 0, 3, 1, (string)((object[])record.Data)[9]);
+            TextField(120, 0, 6, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
+        }
+
+        public override void Read()
+        {
+            // Read must use the same start and width as Generate for each field, or values shift
+            // into their neighbours on import.
+            parent.tableOstcena.SyMat.SY_asortymentu_Z = Language.ValStr(TextRead(0, 0, 20, 1), parent.tableOstcena.SyMat.FormatSY_asortymentu_Z);
+            parent.tableOstcena.Cena.Cena_String = TextRead(21, 0, 14, 1);
+            parent.tableOstcena.Ilo.ilosc_String = TextRead(36, 0, 18, 1);
+            parent.tableOstcena.WartEw.wartosc_String = TextRead(55, 0, 19, 1);
+            parent.tableOstcena.Data_String = TextRead(75, 0, 10, 1);
+            parent.tableOstcena.Rok.Rok_String = TextRead(86, 0, 4, 1);
+            parent.tableOstcena.Mc_String = TextRead(91, 0, 2, 1);
+            parent.tableOstcena.SyZak.ilosc_String = TextRead(94, 0, 18, 1);
+            parent.tableOstcena.SyMag.SY_magazynu_Z_String = TextRead(113, 0, 2, 1);
+            // Item and document codes go through ValStr with their format; the other fields are
+            // assigned as raw text.
+            parent.tableOstcena.SyDok.SY_dokumentu_Z = Language.ValStr(TextRead(116, 0, 3, 1), parent.tableOstcena.SyDok.FormatSY_dokumentu_Z);
+            parent.tableOstcena.NrDok.NR_dokumentu_1_String = TextRead(120, 0, 6, 1);
+        }
+    }
+}

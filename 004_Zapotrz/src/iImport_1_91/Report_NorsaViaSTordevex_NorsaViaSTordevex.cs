@@ -1,0 +1,92 @@
+using KMPRuntime.Lang ;
+using KMPRuntime.Report ;
+
+namespace Zapotrz.iImport_1_91
+  {
+  public class Report_NorsaViaSTordevex_NorsaViaSTordevex : TextOutputForm
+    {
+    private NorsaViaSTordevex parent;
+    /// <summary>
+    /// This constructor leaves parent null.
+    /// </summary>
+    public Report_NorsaViaSTordevex_NorsaViaSTordevex ( ) { }
+    public Report_NorsaViaSTordevex_NorsaViaSTordevex ( NorsaViaSTordevex parent )
+      {
+      this.parent = parent ;
+      }
+    /// <summary>
+    /// The line is 314 columns wide and one row high, so the last field ends exactly at the edge:
+    /// 254 + 60 = 314. Widening or moving any field means changing this width too.
+    /// </summary>
+    protected override int[] GetSize ( ) 
+      {
+      return new int[] { 314 , 1 } ;
+      }
+    protected override void Generate ( OutputRecord record )
+      {
+      // Each field is followed by one blank separator column. For example, columns 0–4 hold field
+      // 0, column 5 is blank, and field 1 starts at 6. Read uses the same start and width pairs,
+      // so any change here must also be made there.
+      TextField ( 0 , 0 , 5 , 1 , ((string)((object[])record.Data)[0]) ) ;
+      TextField ( 6 , 0 , 30 , 1 , ((string)((object[])record.Data)[1]) ) ;
+      // Fields 2 to 5 are right-aligned to match the numeric values read back into KodGUS,
+      // Numeric_4, Numeric_5 and Numeric_6. The other fields use the default alignment.
+      TextField ( 37 , 0 , 3 , 1 , ((string)((object[])record.Data)[2]) , HorizontalAlign.Right ) ;
+      TextField ( 41 , 0 , 25 , 1 , ((string)((object[])record.Data)[3]) , HorizontalAlign.Right ) ;
+      TextField ( 67 , 0 , 25 , 1 , ((string)((object[])record.Data)[4]) , HorizontalAlign.Right ) ;
+      TextField ( 93 , 0 , 25 , 1 , ((string)((object[])record.Data)[5]) , HorizontalAlign.Right ) ;
+      TextField ( 119 , 0 , 10 , 1 , ((string)((object[])record.Data)[6]) ) ;
+      TextField ( 130 , 0 , 10 , 1 , ((string)((object[])record.Data)[7]) ) ;
+      TextField ( 141 , 0 , 10 , 1 , ((string)((object[])record.Data)[8]) ) ;
+      TextField ( 152 , 0 , 1 , 1 , ((string)((object[])record.Data)[9]) ) ;
+      TextField ( 154 , 0 , 1 , 1 , ((string)((object[])record.Data)[10]) ) ;
+      TextField ( 156 , 0 , 1 , 1 , ((string)((object[])record.Data)[11]) ) ;
+      TextField ( 158 , 0 , 1 , 1 , ((string)((object[])record.Data)[12]) ) ;
+      TextField ( 160 , 0 , 1 , 1 , ((string)((object[])record.Data)[13]) ) ;
+      TextField ( 162 , 0 , 1 , 1 , ((string)((object[])record.Data)[14]) ) ;
+      TextField ( 164 , 0 , 3 , 1 , ((string)((object[])record.Data)[15]) ) ;
+      TextField ( 168 , 0 , 3 , 1 , ((string)((object[])record.Data)[16]) ) ;
+      TextField ( 172 , 0 , 3 , 1 , ((string)((object[])record.Data)[17]) ) ;
+      TextField ( 176 , 0 , 6 , 1 , ((string)((object[])record.Data)[18]) ) ;
+      TextField ( 183 , 0 , 6 , 1 , ((string)((object[])record.Data)[19]) ) ;
+      TextField ( 190 , 0 , 10 , 1 , ((string)((object[])record.Data)[20]) ) ;
+      TextField ( 201 , 0 , 15 , 1 , ((string)((object[])record.Data)[21]) ) ;
+      TextField ( 217 , 0 , 15 , 1 , ((string)((object[])record.Data)[22]) ) ;
+      TextField ( 233 , 0 , 20 , 1 , ((string)((object[])record.Data)[23]) ) ;
+      TextField ( 254 , 0 , 60 , 1 , ((string)((object[])record.Data)[24]) ) ;
+      }
+    /// <summary>
+    /// This depends on parent, so it can only be used on an instance built with the one-argument
+    /// constructor. The numeric, date and flag fields are assigned raw through their _String
+    /// setters. Every text field is passed through Language.ValStr with that field's own format.
+    /// </summary>
+    public override void Read ( )
+      {
+        parent.tableSTordevex.SyTordevex.Jednostka_miary = Language.ValStr ( TextRead ( 0 , 0 , 5 , 1 ) , parent.tableSTordevex.SyTordevex.FormatJednostka_miary ) ;
+        parent.tableSTordevex.NaTordevex.Nazwa_1 = Language.ValStr ( TextRead ( 6 , 0 , 30 , 1 ) , parent.tableSTordevex.NaTordevex.FormatNazwa_1 ) ;
+        parent.tableSTordevex.KodGUS.Il_poz_raport_String = TextRead ( 37 , 0 , 3 , 1 ) ;
+        parent.tableSTordevex.Numeric_4.Obroty_String = TextRead ( 41 , 0 , 25 , 1 ) ;
+        parent.tableSTordevex.Numeric_5.Obroty_String = TextRead ( 67 , 0 , 25 , 1 ) ;
+        parent.tableSTordevex.Numeric_6.Obroty_String = TextRead ( 93 , 0 , 25 , 1 ) ;
+        parent.tableSTordevex.Date_7_String = TextRead ( 119 , 0 , 10 , 1 ) ;
+        parent.tableSTordevex.Date_8_String = TextRead ( 130 , 0 , 10 , 1 ) ;
+        parent.tableSTordevex.Date_9_String = TextRead ( 141 , 0 , 10 , 1 ) ;
+        parent.tableSTordevex.Logical_10.Tak_Nie_P_String = TextRead ( 152 , 0 , 1 , 1 ) ;
+        parent.tableSTordevex.Logical_11.Tak_Nie_P_String = TextRead ( 154 , 0 , 1 , 1 ) ;
+        parent.tableSTordevex.Logical_12.Tak_Nie_P_String = TextRead ( 156 , 0 , 1 , 1 ) ;
+        parent.tableSTordevex.Alpha_13 = Language.ValStr ( TextRead ( 158 , 0 , 1 , 1 ) , parent.tableSTordevex.FormatAlpha_13 ) ;
+        parent.tableSTordevex.Alpha_14 = Language.ValStr ( TextRead ( 160 , 0 , 1 , 1 ) , parent.tableSTordevex.FormatAlpha_14 ) ;
+        parent.tableSTordevex.Alpha_15 = Language.ValStr ( TextRead ( 162 , 0 , 1 , 1 ) , parent.tableSTordevex.FormatAlpha_15 ) ;
+        parent.tableSTordevex.Alpha_16 = Language.ValStr ( TextRead ( 164 , 0 , 3 , 1 ) , parent.tableSTordevex.FormatAlpha_16 ) ;
+        parent.tableSTordevex.Alpha_17 = Language.ValStr ( TextRead ( 168 , 0 , 3 , 1 ) , parent.tableSTordevex.FormatAlpha_17 ) ;
+        parent.tableSTordevex.Alpha_18 = Language.ValStr ( TextRead ( 172 , 0 , 3 , 1 ) , parent.tableSTordevex.FormatAlpha_18 ) ;
+        parent.tableSTordevex.Alpha_19 = Language.ValStr ( TextRead ( 176 , 0 , 6 , 1 ) , parent.tableSTordevex.FormatAlpha_19 ) ;
+        parent.tableSTordevex.Alpha_20 = Language.ValStr ( TextRead ( 183 , 0 , 6 , 1 ) , parent.tableSTordevex.FormatAlpha_20 ) ;
+        parent.tableSTordevex.Alpha_21 = Language.ValStr ( TextRead ( 190 , 0 , 10 , 1 ) , parent.tableSTordevex.FormatAlpha_21 ) ;
+        parent.tableSTordevex.Alpha_22 = Language.ValStr ( TextRead ( 201 , 0 , 15 , 1 ) , parent.tableSTordevex.FormatAlpha_22 ) ;
+        parent.tableSTordevex.Alpha_23 = Language.ValStr ( TextRead ( 217 , 0 , 15 , 1 ) , parent.tableSTordevex.FormatAlpha_23 ) ;
+        parent.tableSTordevex.Alpha_24 = Language.ValStr ( TextRead ( 233 , 0 , 20 , 1 ) , parent.tableSTordevex.FormatAlpha_24 ) ;
+        parent.tableSTordevex.Alpha_25 = Language.ValStr ( TextRead ( 254 , 0 , 60 , 1 ) , parent.tableSTordevex.FormatAlpha_25 ) ;
+      }
+    }
+  }
