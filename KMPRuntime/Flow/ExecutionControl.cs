@@ -1,0 +1,448 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.UI;
+
+namespace KMPRuntime.Flow
+{
+    /// <summary>
+    /// The control block of one running task: its mode ('M' update, 'C' create, 'D' delete,
+    /// 'Q' query/select), the row it stands on, the controls the cursor moves between, the
+    /// form it shows and the sort and search the operator chose.
+    /// </summary>
+    public class ExecutionControl
+    {
+        public delegate void NonparametricMethod();
+
+        /// <summary>Gives the value of one searchable field of the current row.</summary>
+        public delegate object SearchValue();
+
+        private char mode;
+        private char modeBeforeInsert;
+        private bool temporaryInsert;
+        private readonly bool allowUpdate;
+        private readonly bool allowCreate;
+        private readonly bool allowDelete;
+        private readonly bool allowQuery;
+        private Control lastReportedControl;
+        private bool flowRunning;
+        private readonly List<SearchValue> searchableValues = new List<SearchValue>();
+        private readonly List<SqlColumn> sortColumns = new List<SqlColumn>();
+        private string lastSearch;
+
+        /// <param name="mode">'M', 'C', 'D' or 'Q'.</param>
+        /// <param name="allowUpdate">The operator may switch the task to update (Ctrl+M).</param>
+        /// <param name="allowCreate">The operator may add rows.</param>
+        /// <param name="allowDelete">The operator may delete rows.</param>
+        /// <param name="allowQuery">The operator may switch the task to query (Ctrl+Q).</param>
+        public ExecutionControl(char mode, bool allowUpdate = true, bool allowCreate = true, bool allowDelete = true, bool allowQuery = true)
+        {
+            this.mode = char.ToUpperInvariant(mode);
+            this.allowUpdate = allowUpdate;
+            this.allowCreate = allowCreate;
+            this.allowDelete = allowDelete;
+            this.allowQuery = allowQuery;
+            CurrentDataRow = -1;
+            BindControls = true;
+        }
+
+        public bool IsUpdateMode => mode == 'M';
+        public bool IsCreateMode => mode == 'C';
+        public bool IsDeleteMode => mode == 'D';
+        public bool IsSelectMode => mode == 'Q';
+
+        /// <summary>True in the modes that write the row back (all but query).</summary>
+        public bool IsEditing => mode != 'Q';
+
+        /// <summary>True when the current mode letter is one of <paramref name="modes"/>.</summary>
+        public bool CheckCurrentMode(string modes)
+        {
+            return modes != null && modes.ToUpperInvariant().IndexOf(mode) >= 0;
+        }
+
+        /// <summary>The data row loaded last; -1 before the first.</summary>
+        public int CurrentDataRow { get; set; }
+
+        /// <summary>Set while a row loads: keys wait.</summary>
+        public bool DisableKeys { get; set; }
+
+        /// <summary>When false, field changes do not refresh the controls.</summary>
+        public bool BindControls { get; set; }
+
+        /// <summary>True from the moment the task's form is shown until it terminates.</summary>
+        public bool IsActive { get; set; }
+
+        public bool FinalizeRecord { get; set; }
+        public bool IsTerminating { get; set; }
+        public bool IsOnClosed { get; set; }
+        public bool TableWheelLock { get; set; }
+
+        public Control CurrentControl { get; set; }
+        public Control PreviousControl { get; set; }
+
+        public GUIFlowControl Flow { get; set; }
+        public NonparametricMethod FormInitMethod { get; set; }
+        public NonparametricMethod TerminateMethod { get; set; }
+
+        /// <summary>The form the task shows, once shown.</summary>
+        public Form Form { get; private set; }
+
+        /// <summary>The table (grid) of the task's form, which searches run over.</summary>
+        internal TableHandler Table { get; set; }
+
+        /// <summary>The ORDER BY the operator chose; null for the task's own key.</summary>
+        public string CustomSort { get; private set; }
+
+        public bool IsCustomSort => CustomSort != null;
+
+        // ----- modes -----
+
+        /// <summary>Switches to update (Ctrl+M) when the task allows it.</summary>
+        public void SwitchToUpdate()
+        {
+            if (allowUpdate)
+            {
+                temporaryInsert = false;
+                mode = 'M';
+            }
+        }
+
+        /// <summary>Switches to query (Ctrl+Q) when the task allows it.</summary>
+        public void SwitchToSelect()
+        {
+            if (allowQuery)
+            {
+                temporaryInsert = false;
+                mode = 'Q';
+            }
+        }
+
+        /// <summary>
+        /// Creates the current row: create mode until <see cref="RestoreCurrentMode"/> brings
+        /// back the mode the task had.
+        /// </summary>
+        public void SwitchToTemporaryInsert()
+        {
+            if (!temporaryInsert)
+            {
+                modeBeforeInsert = mode;
+                temporaryInsert = true;
+            }
+            mode = 'C';
+        }
+
+        /// <summary>
+        /// Ends a temporary insert and returns true (the data must be read again); false when
+        /// there was none.
+        /// </summary>
+        public bool RestoreCurrentMode()
+        {
+            if (!temporaryInsert)
+            {
+                return false;
+            }
+            temporaryInsert = false;
+            mode = modeBeforeInsert;
+            return true;
+        }
+
+        // ----- forms -----
+
+        /// <summary>
+        /// Shows <paramref name="form"/> modally; once it is on screen <see cref="FormInitMethod"/>
+        /// runs (it loads the rows). Returns when the form closes.
+        /// </summary>
+        public DialogResult ShowDialog(Form form)
+        {
+            Attach(form);
+            Form owner = FormStack.Stack.MainForm;
+            if (owner != null && (owner.IsDisposed || !owner.Visible || owner == form))
+            {
+                owner = null;
+            }
+            return owner == null ? form.ShowDialog() : form.ShowDialog(owner);
+        }
+
+        /// <summary>
+        /// Shows <paramref name="form"/> without waiting, over the form of
+        /// <paramref name="parent"/> (a program or a form) or the main window.
+        /// </summary>
+        public void ShowControl(Form form, object parent)
+        {
+            Attach(form);
+            Form owner = OwnerOf(parent) ?? FormStack.Stack.MainForm;
+            if (owner != null && !owner.IsDisposed && owner != form)
+            {
+                form.Show(owner);
+            }
+            else
+            {
+                form.Show();
+            }
+        }
+
+        /// <summary>
+        /// A form activated again after its task ended starts over: the task is active again
+        /// and <see cref="FormInitMethod"/> loads its rows anew.
+        /// </summary>
+        public void ReinitDialog(Form form)
+        {
+            Form = form;
+            IsActive = true;
+            IsTerminating = false;
+            IsOnClosed = false;
+            FinalizeRecord = false;
+            CurrentDataRow = -1;
+            FormInitMethod?.Invoke();
+        }
+
+        private void Attach(Form form)
+        {
+            Form = form;
+            IsActive = true;
+            IsTerminating = false;
+            IsOnClosed = false;
+            if (FormStack.Stack.MainForm is IMainForm main && FormStack.Stack.MainForm != form && form.StartPosition == FormStartPosition.Manual)
+            {
+                Point origin = main.InitLocation;
+                form.Location = new Point(origin.X + form.Location.X, origin.Y + form.Location.Y);
+            }
+            EventHandler shown = null;
+            shown = delegate
+            {
+                form.Shown -= shown;
+                FormInitMethod?.Invoke();
+            };
+            form.Shown += shown;
+        }
+
+        private static Form OwnerOf(object parent)
+        {
+            if (parent is Control control)
+            {
+                return control.FindForm();
+            }
+            if (parent == null)
+            {
+                return null;
+            }
+            var field = parent.GetType().GetField("executionControl");
+            return (field?.GetValue(parent) as ExecutionControl)?.Form;
+        }
+
+        /// <summary>Lets the form handle the events waiting for it.</summary>
+        public void ApplicationEvents()
+        {
+            Application.DoEvents();
+        }
+
+        // ----- cursor -----
+
+        /// <summary>
+        /// True when <see cref="CurrentControl"/> is another control than at the last call, so
+        /// re-entering the same field is no change.
+        /// </summary>
+        public bool HasControlChanged()
+        {
+            bool changed = CurrentControl != lastReportedControl;
+            lastReportedControl = CurrentControl;
+            return changed;
+        }
+
+        /// <summary>
+        /// After a button was pressed the cursor returns to the field it came from, as if it had
+        /// never left it.
+        /// </summary>
+        public void SetReentryToPreviousControl()
+        {
+            if (PreviousControl != null)
+            {
+                CurrentControl = PreviousControl;
+                lastReportedControl = PreviousControl;
+            }
+        }
+
+        /// <summary>Puts the focus back on the current control (or the task's form).</summary>
+        public void FocusCurrent()
+        {
+            if (CurrentControl != null && !CurrentControl.IsDisposed && CurrentControl.CanFocus)
+            {
+                CurrentControl.Focus();
+            }
+            else if (Form != null && !Form.IsDisposed)
+            {
+                Form.Activate();
+            }
+        }
+
+        /// <summary>
+        /// Runs the flow for the tab positions between <paramref name="from"/> (none: the
+        /// start of the form) and <paramref name="to"/>: forward each position after the one
+        /// left up to the one entered; backward each one from the one left down to the one
+        /// entered. Stops at the first step that returns false and returns false then.
+        /// </summary>
+        public bool ExecuteFlow(object task, Control from, Control to)
+        {
+            if (Flow == null || to == null || flowRunning)
+            {
+                return true;
+            }
+            bool keyboard = Control.MouseButtons == MouseButtons.None;
+            int start = from == null ? -1 : from.TabIndex;
+            int end = to.TabIndex;
+            flowRunning = true;
+            try
+            {
+                if (end > start)
+                {
+                    for (int i = start + 1; i <= end; i++)
+                    {
+                        if (!Flow(i, true, keyboard))
+                        {
+                            return false;
+                        }
+                    }
+                }
+                else
+                {
+                    for (int i = start; i > end; i--)
+                    {
+                        if (!Flow(i, false, keyboard))
+                        {
+                            return false;
+                        }
+                    }
+                }
+                return true;
+            }
+            finally
+            {
+                flowRunning = false;
+            }
+        }
+
+        // ----- keys -----
+
+        /// <summary>
+        /// Keys are taken only while the task is active, not loading a row, not terminating,
+        /// and its row is initialised (the record-init parking control is hidden again).
+        /// </summary>
+        public bool CanAcceptKeys(Form form, Control recordInitControl)
+        {
+            if (!IsActive || DisableKeys || IsTerminating || form == null || form.IsDisposed)
+            {
+                return false;
+            }
+            return recordInitControl == null || !recordInitControl.Visible;
+        }
+
+        // ----- search -----
+
+        public void ClearSearchableValues()
+        {
+            searchableValues.Clear();
+        }
+
+        public void AddSearchableValue(SearchValue value)
+        {
+            searchableValues.Add(value);
+        }
+
+        /// <summary>
+        /// Asks for a text and moves the table to the first row from the top whose searchable
+        /// fields start with it (case ignored). True when a row was found.
+        /// </summary>
+        public bool SearchRecord()
+        {
+            string text = Prompt.Ask("Szukaj", "Szukana wartość:", lastSearch ?? "");
+            if (text == null || text.Trim().Length == 0)
+            {
+                return false;
+            }
+            lastSearch = text.Trim();
+            return Table != null && Table.FindRow(0, MatchesSearch);
+        }
+
+        /// <summary>Finds the next row after the current one that matches the last search.</summary>
+        public bool SearchNextRecord()
+        {
+            if (string.IsNullOrEmpty(lastSearch))
+            {
+                return SearchRecord();
+            }
+            return Table != null && Table.FindRow(Table.CurrentPosition + 1, MatchesSearch);
+        }
+
+        private bool MatchesSearch()
+        {
+            foreach (SearchValue value in searchableValues)
+            {
+                object v = value();
+                string s = v == null ? "" : Convert.ToString(v).Trim();
+                if (s.StartsWith(lastSearch, StringComparison.CurrentCultureIgnoreCase))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        // ----- sort -----
+
+        public void ResetSortColumns()
+        {
+            sortColumns.Clear();
+        }
+
+        public void AddSortColumn(SqlColumn column)
+        {
+            sortColumns.Add(column);
+        }
+
+        /// <summary>
+        /// Lets the operator pick, in order, the columns added with <see cref="AddSortColumn"/>
+        /// to sort by; the choice becomes <see cref="CustomSort"/>. Picking none goes back to the
+        /// table's own key.
+        /// </summary>
+        public void SortByCols(ISqlTable table)
+        {
+            var choices = sortColumns.Select(c => new KeyValuePair<string, string>(SortName(c), string.IsNullOrEmpty(c.Description) ? c.Name : c.Description)).ToList();
+            List<string> picked = SortDialog.PickColumns("Sortowanie", choices);
+            if (picked != null)
+            {
+                CustomSort = picked.Count == 0 ? null : string.Join(", ", picked);
+            }
+        }
+
+        /// <summary>
+        /// Lets the operator pick one of the table's keys (indexes) to sort by; it becomes
+        /// <see cref="CustomSort"/>.
+        /// </summary>
+        public void SortByIndex(ISqlTable table)
+        {
+            var keys = new List<KeyValuePair<string, string>>();
+            for (int n = 1; n <= 32; n++)
+            {
+                string key = table.GetKey(n, true);
+                if (string.IsNullOrEmpty(key) || keys.Any(k => k.Key == key))
+                {
+                    continue;
+                }
+                keys.Add(new KeyValuePair<string, string>(key, n + ": " + key));
+            }
+            string chosen = SortDialog.PickOne("Widok wg klucza", keys);
+            if (chosen != null)
+            {
+                CustomSort = chosen;
+            }
+        }
+
+        private static string SortName(SqlColumn column)
+        {
+            return "[" + column.Name + "]";
+        }
+    }
+}

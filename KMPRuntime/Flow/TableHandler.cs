@@ -1,0 +1,151 @@
+using System;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+
+namespace KMPRuntime.Flow
+{
+    /// <summary>
+    /// Runs the table (grid) of a task's form: it keeps in the view only the data rows inside
+    /// the table's range, finds the row the table should start on, sets up the scroll bar the
+    /// grid moves by, and searches rows for <see cref="ExecutionControl.SearchRecord"/>.
+    /// </summary>
+    public class TableHandler
+    {
+        /// <summary>The table's row cache holds no row.</summary>
+        public const int TABLE_ROW_NOT_LOADED = -2;
+
+        public delegate bool BoolDelegate();
+        public delegate bool BoolDelegateInt(int row);
+        public delegate void DelegateIntInt(int screenRow, int dataRow);
+
+        private readonly ExecutionControl executionControl;
+        private readonly ScrollBar scroll;
+        private readonly DataFilter filter;
+        private readonly DataEngine source;
+        private readonly BoolDelegate range;
+        private readonly BoolDelegate locate;
+        private readonly BoolDelegate setupRowsPosition;
+        private readonly BoolDelegateInt dataInitialize;
+        private readonly DelegateIntInt initializeRow;
+        private readonly int screenRows;
+        private bool findCancelled;
+
+        /// <summary>The filter position shown in the first screen row.</summary>
+        public int dataScrollPosition;
+
+        public TableHandler(ExecutionControl executionControl, ScrollBar scroll, DataFilter filter, DataEngine source,
+            BoolDelegate range, BoolDelegate locate, BoolDelegate setupRowsPosition, BoolDelegateInt dataInitialize,
+            DelegateIntInt initializeRow, int screenRows, int dataScrollPosition)
+        {
+            this.executionControl = executionControl;
+            this.scroll = scroll;
+            this.filter = filter;
+            this.source = source;
+            this.range = range;
+            this.locate = locate;
+            this.setupRowsPosition = setupRowsPosition;
+            this.dataInitialize = dataInitialize;
+            this.initializeRow = initializeRow;
+            this.screenRows = Math.Max(1, screenRows);
+            this.dataScrollPosition = dataScrollPosition;
+            if (executionControl != null)
+            {
+                executionControl.Table = this;
+            }
+        }
+
+        /// <summary>The filter position of the selected row.</summary>
+        internal int CurrentPosition => scroll.Value;
+
+        /// <summary>
+        /// Drops the rows outside the range from the view, sets the scroll bar over the rest, and
+        /// with <paramref name="findRow"/> moves to the first row the locate test accepts (the
+        /// last row when none does). Then the screen rows are filled; false when loading the
+        /// selected row failed.
+        /// </summary>
+        public bool InitializeView(bool findRow)
+        {
+            findCancelled = false;
+            int count = source == null ? 0 : source.RowCount();
+            for (int row = count - 1; row >= 0; row--)
+            {
+                if (!dataInitialize(row) || !range())
+                {
+                    filter.Remove(row);
+                }
+            }
+            int size = filter.IndexSize();
+            scroll.Minimum = 0;
+            scroll.LargeChange = 1;
+            scroll.SmallChange = 1;
+            scroll.Maximum = Math.Max(0, size - 1);
+            int position = Math.Min(Math.Max(scroll.Value, 0), scroll.Maximum);
+            if (findRow && size > 0)
+            {
+                position = size - 1;
+                for (int p = 0; p < size; p++)
+                {
+                    if (dataInitialize(filter.Index(p)) && locate())
+                    {
+                        position = p;
+                        break;
+                    }
+                }
+            }
+            ShowPosition(position);
+            for (int i = 0; i < screenRows; i++)
+            {
+                initializeRow(i, filter.Index(i + dataScrollPosition));
+            }
+            return setupRowsPosition();
+        }
+
+        /// <summary>Stops a search still running (the operator moved the table).</summary>
+        public void CancelRowFind()
+        {
+            findCancelled = true;
+        }
+
+        /// <summary>
+        /// Moves the table to the first row at or after filter position <paramref name="start"/>
+        /// that <paramref name="matches"/> accepts once loaded. The row the task stood on is
+        /// loaded again when none does.
+        /// </summary>
+        internal bool FindRow(int start, Func<bool> matches)
+        {
+            findCancelled = false;
+            int size = filter.IndexSize();
+            int current = executionControl?.CurrentDataRow ?? -1;
+            for (int p = Math.Max(0, start); p < size && !findCancelled; p++)
+            {
+                if (dataInitialize(filter.Index(p)) && matches())
+                {
+                    ShowPosition(p);
+                    return true;
+                }
+                if (p % 100 == 99)
+                {
+                    Application.DoEvents();
+                }
+            }
+            if (current >= 0)
+            {
+                dataInitialize(current);
+            }
+            return false;
+        }
+
+        private void ShowPosition(int position)
+        {
+            scroll.Value = Math.Min(Math.Max(position, scroll.Minimum), scroll.Maximum);
+            if (scroll.Value < dataScrollPosition)
+            {
+                dataScrollPosition = scroll.Value;
+            }
+            if (scroll.Value >= dataScrollPosition + screenRows)
+            {
+                dataScrollPosition = scroll.Value - screenRows + 1;
+            }
+        }
+    }
+}
