@@ -1,12 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Containers;
-using KMPRuntime.Lang.Database;
-using KMPRuntime.Lang.Database.Search;
-using KMPRuntime.Lang.Databus;
-using KMPRuntime.Lang.Lists;
-using KMPRuntime.Lang.Query;
-using KMPRuntime.Lang.Streams;
 using Zapotrz;
 using Zapotrz.Model;
 

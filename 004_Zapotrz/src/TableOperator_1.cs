@@ -10,24 +10,6 @@ namespace Zapotrz {
 		using KMPRuntime;
 		using KMPRuntime.Lang;
 		using KMPRuntime.Database;
-		using KMPDatabase = KMPRuntime.Database.Database;
-		using KMPRuntime.Controls;
-		using KMPRuntime.UI;
-		using ExcelOperator = KMPRuntime.Excel.ExcelOperator;
-		using I18n = KMPRuntime.I18n.I18n;
-		using ReportEngine = KMPRuntime.Report.ReportEngine;
-		using ColorReference = KMPRuntime.UI.ColorReference;
-		using ImageReference = KMPRuntime.UI.ImageReference;
-		using MainFormSet =  KMPRuntime.UI.MainFormSet ;
-		using MenuReset = KMPRuntime.UI.MenuReset;
-		using MenuUser = KMPRuntime.UI.MenuUser;
-		using ReferenceFile = KMPRuntime.UI.ReferenceFile;
-		using TaskContainer = KMPRuntime.UI.TaskContainer;
-		using TaskOpenNew = KMPRuntime.UI.TaskOpenNew;
-		using TaskUsing = KMPRuntime.UI.TaskUsing;
-		using MessageCollection = KMPRuntime.UI.MessageCollection;
-		using TableBlockOperator = KMPRuntime.Database.TableBlockOperator;
-		using DataListText = KMPRuntime.Controls.DataListText;
 		
 		public class TableOperator_1 : KMPRuntime.Database.ISqlTable {
 			

@@ -4,7 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Tables;
 
 // KMPCONV: class DataK_EmerytRencista
 public class DataK_EmerytRencista {

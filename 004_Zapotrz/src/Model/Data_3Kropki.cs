@@ -1,7 +1,5 @@
 using System;
-using KMPRuntime.App;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 
 namespace Zapotrz.Model {
 

@@ -4,7 +4,6 @@ using System.Text;
 using KMPRuntime.Lang;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Controls;
 
 namespace Zapotrz.Model
 {

@@ -4,9 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
-using KMPRuntime.Log;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model

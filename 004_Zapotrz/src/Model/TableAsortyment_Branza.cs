@@ -4,6 +4,7 @@ using System.Text;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
+using KMPRuntime.Attribute;
 
 namespace Zapotrz.Model
 {

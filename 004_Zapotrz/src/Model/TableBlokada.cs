@@ -7,7 +7,6 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Settings;
 
 namespace Zapotrz.Model
 {

@@ -6,9 +6,7 @@ using System.Linq;
 using System.Text;
 
 using KMPRuntime.Database;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
-using KMPRuntime.Mod;
 
 namespace Zapotrz.Model
 {

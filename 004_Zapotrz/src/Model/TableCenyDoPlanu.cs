@@ -6,7 +6,6 @@ using System.Reflection;
 using Microsoft.Win32;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Windowing;
 
 namespace Zapotrz.Model
 { 

@@ -5,7 +5,6 @@ using System.Text;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime;
-using KMPRuntime.WindowSystem;
 
 namespace Zapotrz.Model
 {

@@ -4,7 +4,6 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
 
 namespace Zapotrz.Model
 {

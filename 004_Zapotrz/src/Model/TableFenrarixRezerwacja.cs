@@ -8,8 +8,6 @@ using System.Data;
 using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using KP=KMPRuntime.Presentation;
-using KMPRuntime.Presentation;
 
 namespace Zapotrz.Model
 {

@@ -5,10 +5,8 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Windows;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Actions;
 using Zapotrz;
 
 // To jest pomocnicza klasa typu TABLE dla zapotrz. planzapc/GrupaASortCechyPlanu

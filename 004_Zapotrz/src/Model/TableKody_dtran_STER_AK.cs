@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using KMPRuntime.Database;
-using KMPRuntime.History;
 using KMPRuntime.Lang;
 namespace Zapotrz.Model {
     public class TableKody_dtran_STER_AK:ISqlTable {

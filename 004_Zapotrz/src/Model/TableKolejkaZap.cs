@@ -1,4 +1,4 @@
-using System;using System.Collections.Generic;using KMPRuntime.Runtime;using KMPRuntime.Database;using KMPRuntime.Event;using KMPRuntime.Lang;
+using System;using System.Collections.Generic;using KMPRuntime.Database;using KMPRuntime.Lang;
 namespace Zapotrz.Model{
 /// <summary>
 /// Row model for one record of the "kolejka" table in the ZAPOTRZEBOWANIE database. Each column has

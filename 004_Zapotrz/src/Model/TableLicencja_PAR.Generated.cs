@@ -1,5 +1,4 @@
 using KMPRuntime.Database;
-using KMPRuntime.Class;
 using KMPRuntime.Lang;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -6,11 +6,7 @@ using System.Text;
 using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
-using KMPRuntime.Composition;
-using KMPRuntime.Event;
 using KMPRuntime.Database;
-using KMPRuntime.Validation;
 
 namespace Zapotrz.Model
 {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime.Database;
-using Zapotrz.Controller;
 
 namespace Zapotrz.Model
 {

@@ -5,7 +5,6 @@ namespace Zapotrz.Model
   using System.Text;
   using System.Windows.Forms;
   using KMPRuntime.Database;
-  using KMPRuntime.ExceptionHandling;
 
   public partial class TablePamietajOgolnyRob : ISqlTable
   {

@@ -4,18 +4,8 @@ using System;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using KMPRuntime.IO;
 using KMPRuntime.Database;
-using KMPRuntime.Drawing;
-using KMPRuntime.DataProcessing;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.IO.Path;
-using KMPRuntime.Conversions;
-using KMPRuntime.Web;
-using KMPRuntime.Configuration;
-using KMPRuntime.Math;
-using KMPRuntime.Printing;
 
 #endregion
 

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.AssemblyLink;
 using KMPRuntime.Database;
 
 namespace Zapotrz.Model

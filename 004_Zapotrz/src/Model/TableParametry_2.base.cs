@@ -7,7 +7,6 @@ namespace Zapotrz.Model
   using System.Text;
   using KMPRuntime.Database;
   using KMPRuntime.Lang;
-  using KMPRuntime.Widgets;
 
   /// <summary>
   /// Maps one row of the per-program, per-year parameter table in the INFRA database. Field values

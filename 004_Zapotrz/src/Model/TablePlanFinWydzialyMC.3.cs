@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Interfaces;
-using Zapotrz.Logs;
 
 namespace Zapotrz.Model
 {

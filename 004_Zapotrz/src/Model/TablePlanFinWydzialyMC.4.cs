@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.KMPLogger;
 
 namespace Zapotrz.Model
 {

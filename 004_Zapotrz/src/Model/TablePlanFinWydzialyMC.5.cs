@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime;
-using KMPRuntime.Data;
 namespace Zapotrz.Model
 {
 public partial class TablePlanFinWydzialyMC : ISqlTable

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
-using KMPPlatform.Logger;
-using KMPPlatform.Modul;
-using KMPPlatform.BusinessObjects;
 using KMPRuntime.Database;
-using KMPRuntime.DataForm;
-using KMPRuntime.Translations;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model {

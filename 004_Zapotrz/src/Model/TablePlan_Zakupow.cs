@@ -5,8 +5,6 @@ using System.Reflection;
 using System.Collections.Generic;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Oper;
-using KMPRuntime.Lang.Layout;
 using KMPRuntime.Database;
 
 namespace Zapotrz.Model {

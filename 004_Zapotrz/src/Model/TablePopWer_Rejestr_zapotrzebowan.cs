@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Reflection;
 using KMPRuntime.Database;
-using KMPRuntime.Displays;
 using KMPRuntime.Lang;
 
 /* This file was automatically generated. Do not edit it. */

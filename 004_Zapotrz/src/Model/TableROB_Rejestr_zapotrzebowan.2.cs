@@ -2,7 +2,6 @@ namespace Zapotrz.Model
 {
     using System;
     using System.Data;
-    using KMPRuntime.Web;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     

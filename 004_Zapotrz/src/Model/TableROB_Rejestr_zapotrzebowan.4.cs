@@ -1,8 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
-using KMPRuntime.Supporting;
 
 namespace Zapotrz.Model
 {

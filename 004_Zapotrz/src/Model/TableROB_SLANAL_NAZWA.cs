@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

@@ -5,13 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 namespace Zapotrz.Model
 {
-using KMPRuntime.Constant;
-using KMPRuntime.Helper;
 using KMPRuntime.Lang;
-using KMPRuntime.Report;
-using KMPRuntime.Layout;
-using KMPRuntime.Service;
-using KMPRuntime.Tool;
 using KMPRuntime.Database;
 /// <summary>
 /// One row of the rate table, keyed by Waluta, Bank and DataKursu. Each column has a public field,

@@ -7,7 +7,6 @@ using Char = System.Char;
 using String = System.String;
 using Byte = System.Byte;
 using Decimal = System.Decimal;
-using FixedDecimal = KMPRuntime.Lang.FixedDecimal;
 using Date = System.DateTime;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,4 @@
 using System;
-using KMPRuntime.DataObj;
-using KMPRuntime.DataList;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime;

@@ -9,7 +9,7 @@ namespace Zapotrz.Model {
  /// <summary>
  /// Zrodlo danych tabela rejwzakh
  /// </summary>
- public class TableRejWnioskiZakupoweHist : ISqlTable {
+ public partial class TableRejWnioskiZakupoweHist : ISqlTable {
   #region FIELDS IMPLEMENTATION
   #region FIELD DataWniosku
   /// <summary>

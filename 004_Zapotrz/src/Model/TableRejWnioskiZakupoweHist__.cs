@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.System;
 
 
 namespace Zapotrz.Model {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
-using KMPRuntime.Tools;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using System.Data.SqlClient;

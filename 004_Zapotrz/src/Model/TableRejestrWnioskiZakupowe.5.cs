@@ -1,10 +1,8 @@
 namespace Zapotrz.Model
 {
     using System;
-    using KMPRuntime.Queries.Databases;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
 
     public partial class TableRejestrWnioskiZakupowe : ISqlTable
     {

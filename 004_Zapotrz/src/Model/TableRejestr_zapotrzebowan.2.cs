@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Tools;
 
 namespace Zapotrz.Model {
   public partial class TableRejestr_zapotrzebowan: ISqlTable {

@@ -3,15 +3,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
-using KMPRuntime.Format;
 using KMPRuntime.Database;
-using KMPRuntime.Kernel;
-using KMPRuntime.ModelLang;
-using KMPRuntime.ProgramUtil;
-using KMPRuntime.Drawing;
-using KMPRuntime.ProgressBarDialog;
-using KMPExtensions;
 
 namespace Zapotrz.Model
 {

@@ -4,14 +4,7 @@ namespace Zapotrz.Model
     using System.Data;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Collections;
-    using KMPRuntime.App;
-    using KMPRuntime.Data;
-    using KMPRuntime.Debug;
     using KMPRuntime.Database;
-    using KMPRuntime.Adodb;
-    using KMPRuntime.DbList;
-    using KMPRuntime.Slow;
     using Zapotrz;
 
 	// Model class for TableRejestr_zapotrzebowan

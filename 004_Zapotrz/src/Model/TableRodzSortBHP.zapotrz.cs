@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Std;
-using KMPRuntime.IO;
 using KMPRuntime.Database;
-using KMPRuntime.Collections;
 
 namespace Zapotrz.Model {
 public class TableRodzSortBHP  :  ISqlTable {

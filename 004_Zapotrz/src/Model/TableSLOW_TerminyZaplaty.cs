@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.Text;
 using KMPRuntime.Database;
-using KMPRuntime.Exec;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model {

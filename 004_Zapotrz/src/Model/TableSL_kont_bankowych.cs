@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using KMPRuntime.Database;
-using Zapotrz.DatabaseTable;
 
 namespace Zapotrz.Model
 {

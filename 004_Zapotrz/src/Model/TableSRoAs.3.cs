@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Datasets;
 namespace Zapotrz.Model {
 public partial class TableSRoAs:KMPRuntime.Database.ISqlTable {
 #region Populating

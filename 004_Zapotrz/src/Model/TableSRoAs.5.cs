@@ -2,7 +2,6 @@ using KMPRuntime.Database;
 
 /* < KMPEND00 UID = "b6e4e60e-6ecd-4b80-8b54-a80ecd00c1c9" GenerationUID = "2c59e38e-a78d-434c-9eda-acd743e4c75a" Name = "Using" Description = "Using statement" GenerationType = "Frame" Category = "Programming" GeneratesCode = "False" GeneratesFile = "False" Persistent = "True" FileType = "" AssetID = "00000000-0000-0000-0000-000000000000" AssetName = "" AssetDataFile = "" AssetType = "" AssetCategory = "" PackageName = "" FileName = "" Targets = "Programming" NonModalParameters = NonModalParameter = "SystemFile" Value = "System,System.Collections.Generic,System.Linq,System.Text" Unique = "False" Encrypted = "False" / > ">
 using KMPRuntime;
-using KMPRuntime.KMPStandard.Persistent;
 /* </ KMPEND00 > */
 
 namespace Zapotrz.Model

@@ -1,7 +1,5 @@
-using KMPRuntime.BaseTypes;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Arrays;
 using System;
 using System.Data;
 using System.Collections.Generic;

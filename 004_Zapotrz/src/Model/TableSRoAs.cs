@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lib;
 using System.Runtime.CompilerServices;
 
 namespace Zapotrz.Model {

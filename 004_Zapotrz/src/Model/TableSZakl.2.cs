@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Core;
 
 namespace Zapotrz.Model {
 	/// <summary>

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.Lib;
 using KMPRuntime.Database;
-using KMPRuntime.Client;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using System.Text;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Communication;
 using KMPRuntime.Database;
-using KMPRuntime.Xml;
 
 namespace Zapotrz.Model
 {

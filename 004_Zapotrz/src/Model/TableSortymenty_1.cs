@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Datasets;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model

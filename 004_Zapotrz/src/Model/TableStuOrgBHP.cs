@@ -2,8 +2,6 @@ using System;
 using System.Text;
 using System.Collections.Generic;
 using KMPRuntime.Database;
-using KMPRuntime.VariableType;
-using KMPRuntime.CollectionTools;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model

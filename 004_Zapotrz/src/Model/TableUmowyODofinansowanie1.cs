@@ -5,8 +5,6 @@ using System.Reflection;
 using System.Text;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Fx;
-using KMPRuntime.BO;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model

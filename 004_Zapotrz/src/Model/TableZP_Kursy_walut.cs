@@ -8,7 +8,6 @@ namespace Zapotrz.Model
 	using System.Windows.Forms;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.System;
 
 	/* Begin standard paragraph for data-aware controls. */
 
@@ -49,7 +48,7 @@ namespace Zapotrz.Model
 		/// Dates are held in wrapper objects that carry their own dirty flag, so they have no
 		/// isDirty_ field in this class.
 		/// </summary>
-		private Data.Data data_DataKursu = new Data.Data();
+		private DataData data_DataKursu = new DataData();
 		public decimal field_KursSredni = 0M;
 		public bool isDirty_KursSredni = false;
 		public decimal field_KursKupno = 0M;
@@ -58,7 +57,7 @@ namespace Zapotrz.Model
 		public bool isDirty_KursSprzedaz = false;
 		public string field_Oper = Language.ZeroStr("", format_Oper);
 		public bool isDirty_Oper = false;
-		private Data.Data data_DataCzas = new Data.Data();
+		private DataData data_DataCzas = new DataData();
 
 		private string SourceName
 		{
@@ -137,7 +136,7 @@ namespace Zapotrz.Model
 			}
 		}
 
-		public virtual Data.Data DataKursu
+		public virtual DataData DataKursu
 		{
 			get
 			{
@@ -299,7 +298,7 @@ namespace Zapotrz.Model
 		/// <summary>
 		/// This is read-only. Callers change the wrapper's Data rather than replacing the wrapper.
 		/// </summary>
-		public virtual Data.Data DataCzas
+		public virtual DataData DataCzas
 		{
 			get
 			{

@@ -5,12 +5,8 @@ using System.Text;
 using System.Reflection.Emit;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Exception;
 using Zapotrz.Model;
-using Zapotrz.Controller;
-using Zapotrz.Script;
 using System.Xml.Serialization;
-using KMPRuntime.Model;
 namespace Zapotrz.Model
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using KMPRuntime;
-using KMPRuntime.Strings;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 

@@ -1,0 +1,11 @@
+using System;
+
+namespace KMPRuntime.Lang
+{
+	/// <summary>Date functions of the programs.</summary>
+	public static class Dates
+	{
+		/// <summary>The empty ("zero") date a date field starts with.</summary>
+		public static readonly DateTime InitialDate = DateTime.MinValue;
+	}
+}
