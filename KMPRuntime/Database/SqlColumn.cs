@@ -1,0 +1,20 @@
+namespace KMPRuntime.Database
+{
+	/// <summary>
+	/// One column of a table's structure (ISqlTable.GetStructure): the SQL column name, its SQL type
+	/// as written in CREATE TABLE, and the name of the model field it holds (null for the identity).
+	/// </summary>
+	public class SqlColumn
+	{
+		public SqlColumn(string name, string type, string field)
+		{
+			Name = name;
+			Type = type;
+			Field = field;
+		}
+
+		public string Name { get; }
+		public string Type { get; }
+		public string Field { get; }
+	}
+}
