@@ -6,14 +6,15 @@ namespace KMPRuntime.Database
 	/// <summary>
 	/// Conversions between the values of the model's fields and their form in the database.
 	/// Dates live in three forms: text "YYYYMMDD" (char(8) columns), an integer day number
-	/// (int columns; 693961 is 1901-01-01, as the SQL filters of the programs count it) and datetime;
+	/// (int columns; day 1 is 0001-01-01, so 693961 is 1901-01-01 as the SQL filters of the programs
+	/// count it) and datetime;
 	/// the empty date (DateTime.MinValue) is "" / 0 / 1753-01-01, the lowest datetime SQL Server takes.
 	/// Times are seconds since midnight (bigint) or text "HHMMSS" (char(6)).
 	/// </summary>
 	public static class Storage
 	{
 		private static readonly DateTime DayZero = new DateTime(1, 1, 1);
-		private const int DayNumberOfDayZero = 366;
+		private const int DayNumberOfDayZero = 1;
 		private static readonly DateTime LowestDbDate = new DateTime(1753, 1, 1);
 
 		private static bool IsNull(object value)
@@ -92,7 +93,7 @@ namespace KMPRuntime.Database
 
 		public static DateTime DbIntToDate(int val)
 		{
-			if (val <= DayNumberOfDayZero)
+			if (val <= 0)
 				return DateTime.MinValue;
 			return DayZero.AddDays(val - DayNumberOfDayZero);
 		}

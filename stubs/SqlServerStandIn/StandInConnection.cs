@@ -19,6 +19,9 @@ namespace SqlServerStandIn
 		static StandInConnection()
 		{
 			SqliteFunction.RegisterFunction(typeof(SqlServerCollation));
+			SqliteFunction.RegisterFunction(typeof(DateAddFunction));
+			SqliteFunction.RegisterFunction(typeof(YearFunction));
+			SqliteFunction.RegisterFunction(typeof(PatIndexFunction));
 		}
 
 		internal TSqlRunner Runner { get; private set; }

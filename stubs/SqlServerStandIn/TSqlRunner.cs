@@ -8,7 +8,8 @@
 //    __kmp_constraints; ALTER TABLE ... ADD column;
 //  - INFORMATION_SCHEMA.TABLES / TABLE_CONSTRAINTS / COLUMNS as views; dbo. prefixes;
 //  - SCOPE_IDENTITY() and @@IDENTITY (the identity of the last INSERT on this connection);
-//  - ISNULL, LEN, GETDATE(), CONVERT(type, x), TOP n, WITH (NOLOCK), + between texts;
+//  - ISNULL, LEN, GETDATE(), CONVERT(type, x), TOP n, WITH (NOLOCK), + between texts; DATEADD,
+//    YEAR and PATINDEX are SQLite functions of the stand-in;
 //  - IF / ELSE / BEGIN ... END, DECLARE and SET of @variables, BEGIN/COMMIT/ROLLBACK TRAN.
 using System;
 using System.Collections.Generic;
@@ -409,9 +410,28 @@ namespace SqlServerStandIn
 			throw new InvalidOperationException("Incorrect syntax: ')' expected.");
 		}
 
+		/// <summary>
+		/// The tokens as SQL text, spaced as written by hand ("COUNT(*)", "decimal(14,2)", "a.b"), so
+		/// that SQLite sees the declared types and names the unnamed result columns as written.
+		/// </summary>
 		private static string Join(List<Token> tokens)
 		{
-			return string.Join(" ", tokens.Select(t => t.Text));
+			var text = new StringBuilder();
+			for (int i = 0; i < tokens.Count; i++)
+			{
+				Token token = tokens[i];
+				if (i > 0)
+				{
+					Token previous = tokens[i - 1];
+					bool tight = token.IsSymbol(")") || token.IsSymbol(",") || token.IsSymbol(".")
+						|| previous.IsSymbol("(") || previous.IsSymbol(".")
+						|| (token.IsSymbol("(") && (previous.Kind == TokenKind.Word || previous.Kind == TokenKind.Quoted));
+					if (!tight)
+						text.Append(' ');
+				}
+				text.Append(token.Text);
+			}
+			return text.ToString();
 		}
 
 		/// <summary>Rewrites the T-SQL of an expression or DML statement into SQLite's.</summary>
@@ -456,9 +476,17 @@ namespace SqlServerStandIn
 					output.Add(new Token(TokenKind.Word, "IFNULL"));
 					continue;
 				}
+				if (token.Is("DATEADD") && next != null && next.IsSymbol("(") && i + 2 < tokens.Count && tokens[i + 2].Kind == TokenKind.Word)
+				{
+					output.Add(token);
+					output.Add(next);
+					output.Add(new Token(TokenKind.String, "'" + tokens[i + 2].Text + "'"));
+					i += 2;
+					continue;
+				}
 				if (token.Is("GETDATE") && next != null && next.IsSymbol("("))
 				{
-					output.AddRange(Token.Tokenize("strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime')"));
+					output.AddRange(Token.Tokenize("strftime('%Y-%m-%d %H:%M:%S', 'now', 'localtime')"));
 					i = Closing(tokens, i + 1);
 					continue;
 				}
