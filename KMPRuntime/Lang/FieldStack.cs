@@ -31,9 +31,9 @@ namespace KMPRuntime.Lang
 		{
 		}
 
-		public void Register(string name, string table, Type type, GetValue get, SetValue set, SetValue setRaw, IsDirty dirty)
+		public void Register(string label, string labelGroup, Type type, GetValue getValue, SetValue setValue, SetValue setValueNoCheck, IsDirty isDirty)
 		{
-			fields.Add(new Field { Name = name, Table = table, Type = type, Get = get, Set = set, SetRaw = setRaw, Dirty = dirty });
+			fields.Add(new Field { Name = label, Table = labelGroup, Type = type, Get = getValue, Set = setValue, SetRaw = setValueNoCheck, Dirty = isDirty });
 		}
 	}
 }

@@ -22,48 +22,48 @@ namespace KMPRuntime.Lang
 		}
 
 		#region Str: value to text
-		public static string Str(this string value, string format)
+		public static string Str(string value, string format)
 		{
 			return Picture.FormatAlpha(value, format);
 		}
 
-		public static string Str(this decimal value, string format)
+		public static string Str(decimal value, string format)
 		{
 			return Picture.Parse(format).FormatNumber(value);
 		}
 
-		public static string Str(this int value, string format)
+		public static string Str(int value, string format)
 		{
 			return Str((decimal)value, format);
 		}
 
-		public static string Str(this long value, string format)
+		public static string Str(long value, string format)
 		{
 			return Str((decimal)value, format);
 		}
 
-		public static string Str(this double value, string format)
+		public static string Str(double value, string format)
 		{
 			return Str((decimal)value, format);
 		}
 
-		public static string Str(this bool value, string format)
+		public static string Str(bool value, string format)
 		{
 			return Picture.FormatAlpha(value ? "True" : "False", format);
 		}
 
-		public static string Str(this DateTime value, string format)
+		public static string Str(DateTime value, string format)
 		{
 			Picture p = Picture.Parse(format);
 			return p.IsTime ? p.FormatTime(value.TimeOfDay) : p.FormatDate(value.Date);
 		}
 
-		public static string Str(this TimeSpan value, string format)
+		public static string Str(TimeSpan value, string format)
 		{
 			return Picture.Parse(format).FormatTime(value);
 		}
 
-		public static string Str(this object value, string format)
+		public static string Str(object value, string format)
 		{
 			if (value == null) return Str("", format);
 			if (value is string) return Str((string)value, format);
@@ -76,7 +76,7 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>The range entry that shows a choice value: entry n for value n, entries 1/2 for true/false.</summary>
-		public static string Str(this object value, string format, string[] range)
+		public static string Str(object value, string format, string[] range)
 		{
 			if (range == null || range.Length == 0) return Str(value, format);
 			int index;
@@ -97,19 +97,19 @@ namespace KMPRuntime.Lang
 			return Picture.Parse(format).ParseNumber(value);
 		}
 
-		public static decimal ValDec(this string value, string format)
+		public static decimal ValDec(string value, string format)
 		{
 			return Val(value, format);
 		}
 
 		/// <summary>The number the text holds, or <paramref name="notNumber"/> for a text holding no digit.</summary>
-		public static decimal ValDec(this string value, string format, decimal notNumber)
+		public static decimal ValDec(string value, string format, decimal notNumber)
 		{
 			if (value == null || value.IndexOfAny("0123456789".ToCharArray()) < 0) return notNumber;
 			return Val(value, format);
 		}
 
-		public static int ValInt(this string value, string format)
+		public static int ValInt(string value, string format)
 		{
 			return (int)Math.Truncate(Val(value, format));
 		}
@@ -118,19 +118,19 @@ namespace KMPRuntime.Lang
 		/// With a range list: the 1-based position of the entry the text names, or <paramref name="notFound"/>.
 		/// Without one: the number the text holds.
 		/// </summary>
-		public static int ValInt(this string value, string format, string[] range, int notFound = 0)
+		public static int ValInt(string value, string format, string[] range, int notFound = 0)
 		{
 			if (range == null) return ValInt(value, format);
 			int i = RangeIndex(value, range);
 			return i < 0 ? notFound : i + 1;
 		}
 
-		public static long ValLong(this string value, string format)
+		public static long ValLong(string value, string format)
 		{
 			return (long)Math.Truncate(Val(value, format));
 		}
 
-		public static long ValLong(this string value, string format, string[] range, long notFound = 0)
+		public static long ValLong(string value, string format, string[] range, long notFound = 0)
 		{
 			if (range == null) return ValLong(value, format);
 			int i = RangeIndex(value, range);
@@ -138,7 +138,7 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>True for a text starting with T (True, Tak), Y or 1.</summary>
-		public static bool ValBool(this string value, string format)
+		public static bool ValBool(string value, string format)
 		{
 			if (value == null) return false;
 			string s = value.Trim().ToUpperInvariant();
@@ -146,7 +146,7 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>With a range list: the first entry means true, the second false, any other text <paramref name="notFound"/>.</summary>
-		public static bool ValBool(this string value, string format, string[] range, bool notFound = false)
+		public static bool ValBool(string value, string format, string[] range, bool notFound = false)
 		{
 			if (range == null) return ValBool(value, format);
 			int i = RangeIndex(value, range);
@@ -154,19 +154,19 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>With a range list: the entry the text names, shaped by the picture, or <paramref name="notFound"/>.</summary>
-		public static string ValString(this string value, string format, string[] range, string notFound = "")
+		public static string ValString(string value, string format, string[] range, string notFound = "")
 		{
 			if (range == null) return ZeroStr(value, format);
 			int i = RangeIndex(value, range);
 			return i < 0 ? notFound : ZeroStr(range[i].Trim(), format);
 		}
 
-		public static DateTime DVal(this string value, string format)
+		public static DateTime DVal(string value, string format)
 		{
 			return Picture.Parse(format).ParseDate(value);
 		}
 
-		public static TimeSpan TVal(this string value, string format)
+		public static TimeSpan TVal(string value, string format)
 		{
 			return Picture.Parse(format).ParseTime(value);
 		}

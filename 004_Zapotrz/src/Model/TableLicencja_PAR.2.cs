@@ -30,11 +30,11 @@ namespace Zapotrz.Model
 					// The handler field stays null until a subscriber is added. Delegate.Remove
 					// also returns null once the last handler is removed, so this check is needed
 					// on every set.
-					if (handlerUpdate_Empty_Name_27 != null)
+					if (changed_Empty_Name_27 != null)
 					{
 						// Handlers get this row as the sender and null instead of an EventArgs
 						// instance. Subscribers must not dereference the second argument.
-						handlerUpdate_Empty_Name_27(this, null);
+						changed_Empty_Name_27(this, null);
 					}
 				}
 			}
@@ -66,9 +66,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_28 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_28 = true;
-					if (handlerUpdate_Empty_Name_28 != null)
+					if (changed_Empty_Name_28 != null)
 					{
-						handlerUpdate_Empty_Name_28(this, null);
+						changed_Empty_Name_28(this, null);
 					}
 				}
 			}
@@ -95,9 +95,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_29 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_29 = true;
-					if (handlerUpdate_Empty_Name_29 != null)
+					if (changed_Empty_Name_29 != null)
 					{
-						handlerUpdate_Empty_Name_29(this, null);
+						changed_Empty_Name_29(this, null);
 					}
 				}
 			}
@@ -124,9 +124,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_30 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_30 = true;
-					if (handlerUpdate_Empty_Name_30 != null)
+					if (changed_Empty_Name_30 != null)
 					{
-						handlerUpdate_Empty_Name_30(this, null);
+						changed_Empty_Name_30(this, null);
 					}
 				}
 			}
@@ -153,9 +153,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_31 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_31 = true;
-					if (handlerUpdate_Empty_Name_31 != null)
+					if (changed_Empty_Name_31 != null)
 					{
-						handlerUpdate_Empty_Name_31(this, null);
+						changed_Empty_Name_31(this, null);
 					}
 				}
 			}
@@ -182,9 +182,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_32 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_32 = true;
-					if (handlerUpdate_Empty_Name_32 != null)
+					if (changed_Empty_Name_32 != null)
 					{
-						handlerUpdate_Empty_Name_32(this, null);
+						changed_Empty_Name_32(this, null);
 					}
 				}
 			}
@@ -211,9 +211,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_33 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_33 = true;
-					if (handlerUpdate_Empty_Name_33 != null)
+					if (changed_Empty_Name_33 != null)
 					{
-						handlerUpdate_Empty_Name_33(this, null);
+						changed_Empty_Name_33(this, null);
 					}
 				}
 			}
@@ -240,9 +240,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_34 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_34 = true;
-					if (handlerUpdate_Empty_Name_34 != null)
+					if (changed_Empty_Name_34 != null)
 					{
-						handlerUpdate_Empty_Name_34(this, null);
+						changed_Empty_Name_34(this, null);
 					}
 				}
 			}
@@ -269,9 +269,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_35 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_35 = true;
-					if (handlerUpdate_Empty_Name_35 != null)
+					if (changed_Empty_Name_35 != null)
 					{
-						handlerUpdate_Empty_Name_35(this, null);
+						changed_Empty_Name_35(this, null);
 					}
 				}
 			}
@@ -298,9 +298,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_36 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_36 = true;
-					if (handlerUpdate_Empty_Name_36 != null)
+					if (changed_Empty_Name_36 != null)
 					{
-						handlerUpdate_Empty_Name_36(this, null);
+						changed_Empty_Name_36(this, null);
 					}
 				}
 			}
@@ -327,9 +327,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_37 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_37 = true;
-					if (handlerUpdate_Empty_Name_37 != null)
+					if (changed_Empty_Name_37 != null)
 					{
-						handlerUpdate_Empty_Name_37(this, null);
+						changed_Empty_Name_37(this, null);
 					}
 				}
 			}
@@ -356,9 +356,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_38 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_38 = true;
-					if (handlerUpdate_Empty_Name_38 != null)
+					if (changed_Empty_Name_38 != null)
 					{
-						handlerUpdate_Empty_Name_38(this, null);
+						changed_Empty_Name_38(this, null);
 					}
 				}
 			}
@@ -385,9 +385,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_39 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_39 = true;
-					if (handlerUpdate_Empty_Name_39 != null)
+					if (changed_Empty_Name_39 != null)
 					{
-						handlerUpdate_Empty_Name_39(this, null);
+						changed_Empty_Name_39(this, null);
 					}
 				}
 			}
@@ -414,9 +414,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_40 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_40 = true;
-					if (handlerUpdate_Empty_Name_40 != null)
+					if (changed_Empty_Name_40 != null)
 					{
-						handlerUpdate_Empty_Name_40(this, null);
+						changed_Empty_Name_40(this, null);
 					}
 				}
 			}
@@ -443,9 +443,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_41 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_41 = true;
-					if (handlerUpdate_Empty_Name_41 != null)
+					if (changed_Empty_Name_41 != null)
 					{
-						handlerUpdate_Empty_Name_41(this, null);
+						changed_Empty_Name_41(this, null);
 					}
 				}
 			}
@@ -472,9 +472,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_42 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_42 = true;
-					if (handlerUpdate_Empty_Name_42 != null)
+					if (changed_Empty_Name_42 != null)
 					{
-						handlerUpdate_Empty_Name_42(this, null);
+						changed_Empty_Name_42(this, null);
 					}
 				}
 			}
@@ -501,9 +501,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_43 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_43 = true;
-					if (handlerUpdate_Empty_Name_43 != null)
+					if (changed_Empty_Name_43 != null)
 					{
-						handlerUpdate_Empty_Name_43(this, null);
+						changed_Empty_Name_43(this, null);
 					}
 				}
 			}
@@ -530,9 +530,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_44 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_44 = true;
-					if (handlerUpdate_Empty_Name_44 != null)
+					if (changed_Empty_Name_44 != null)
 					{
-						handlerUpdate_Empty_Name_44(this, null);
+						changed_Empty_Name_44(this, null);
 					}
 				}
 			}
@@ -559,9 +559,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_45 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_45 = true;
-					if (handlerUpdate_Empty_Name_45 != null)
+					if (changed_Empty_Name_45 != null)
 					{
-						handlerUpdate_Empty_Name_45(this, null);
+						changed_Empty_Name_45(this, null);
 					}
 				}
 			}
@@ -588,9 +588,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_46 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_46 = true;
-					if (handlerUpdate_Empty_Name_46 != null)
+					if (changed_Empty_Name_46 != null)
 					{
-						handlerUpdate_Empty_Name_46(this, null);
+						changed_Empty_Name_46(this, null);
 					}
 				}
 			}
@@ -617,9 +617,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_47 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_47 = true;
-					if (handlerUpdate_Empty_Name_47 != null)
+					if (changed_Empty_Name_47 != null)
 					{
-						handlerUpdate_Empty_Name_47(this, null);
+						changed_Empty_Name_47(this, null);
 					}
 				}
 			}
@@ -646,9 +646,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_48 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_48 = true;
-					if (handlerUpdate_Empty_Name_48 != null)
+					if (changed_Empty_Name_48 != null)
 					{
-						handlerUpdate_Empty_Name_48(this, null);
+						changed_Empty_Name_48(this, null);
 					}
 				}
 			}
@@ -675,9 +675,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_49 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_49 = true;
-					if (handlerUpdate_Empty_Name_49 != null)
+					if (changed_Empty_Name_49 != null)
 					{
-						handlerUpdate_Empty_Name_49(this, null);
+						changed_Empty_Name_49(this, null);
 					}
 				}
 			}
@@ -712,9 +712,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_50 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_50 = true;
-					if (handlerUpdate_Empty_Name_50 != null)
+					if (changed_Empty_Name_50 != null)
 					{
-						handlerUpdate_Empty_Name_50(this, null);
+						changed_Empty_Name_50(this, null);
 					}
 				}
 			}
@@ -741,9 +741,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_51 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_51 = true;
-					if (handlerUpdate_Empty_Name_51 != null)
+					if (changed_Empty_Name_51 != null)
 					{
-						handlerUpdate_Empty_Name_51(this, null);
+						changed_Empty_Name_51(this, null);
 					}
 				}
 			}
@@ -770,9 +770,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_52 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_52 = true;
-					if (handlerUpdate_Empty_Name_52 != null)
+					if (changed_Empty_Name_52 != null)
 					{
-						handlerUpdate_Empty_Name_52(this, null);
+						changed_Empty_Name_52(this, null);
 					}
 				}
 			}
@@ -799,9 +799,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_53 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_53 = true;
-					if (handlerUpdate_Empty_Name_53 != null)
+					if (changed_Empty_Name_53 != null)
 					{
-						handlerUpdate_Empty_Name_53(this, null);
+						changed_Empty_Name_53(this, null);
 					}
 				}
 			}
@@ -828,9 +828,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_54 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_54 = true;
-					if (handlerUpdate_Empty_Name_54 != null)
+					if (changed_Empty_Name_54 != null)
 					{
-						handlerUpdate_Empty_Name_54(this, null);
+						changed_Empty_Name_54(this, null);
 					}
 				}
 			}
@@ -857,9 +857,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_55 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_55 = true;
-					if (handlerUpdate_Empty_Name_55 != null)
+					if (changed_Empty_Name_55 != null)
 					{
-						handlerUpdate_Empty_Name_55(this, null);
+						changed_Empty_Name_55(this, null);
 					}
 				}
 			}
@@ -886,9 +886,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_56 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_56 = true;
-					if (handlerUpdate_Empty_Name_56 != null)
+					if (changed_Empty_Name_56 != null)
 					{
-						handlerUpdate_Empty_Name_56(this, null);
+						changed_Empty_Name_56(this, null);
 					}
 				}
 			}
@@ -915,9 +915,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_57 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_57 = true;
-					if (handlerUpdate_Empty_Name_57 != null)
+					if (changed_Empty_Name_57 != null)
 					{
-						handlerUpdate_Empty_Name_57(this, null);
+						changed_Empty_Name_57(this, null);
 					}
 				}
 			}
@@ -944,9 +944,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_58 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_58 = true;
-					if (handlerUpdate_Empty_Name_58 != null)
+					if (changed_Empty_Name_58 != null)
 					{
-						handlerUpdate_Empty_Name_58(this, null);
+						changed_Empty_Name_58(this, null);
 					}
 				}
 			}
@@ -973,9 +973,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_59 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_59 = true;
-					if (handlerUpdate_Empty_Name_59 != null)
+					if (changed_Empty_Name_59 != null)
 					{
-						handlerUpdate_Empty_Name_59(this, null);
+						changed_Empty_Name_59(this, null);
 					}
 				}
 			}
@@ -998,14 +998,14 @@ namespace Zapotrz.Model
 				// Delegate.Combine returns the other argument when one is null, so the first
 				// subscriber simply becomes the handler. Subscribing the same handler twice makes
 				// it run twice per change.
-				handlerUpdate_PROGRAM_IniGet = (EventHandler)Delegate.Combine(handlerUpdate_PROGRAM_IniGet, value);
+				changed_PROGRAM_IniGet = (EventHandler)Delegate.Combine(changed_PROGRAM_IniGet, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
 				// Delegate.Remove takes off the last matching occurrence and returns null when
 				// none remain. Removing a handler that was never added leaves the field unchanged.
-				handlerUpdate_PROGRAM_IniGet = (EventHandler)Delegate.Remove(handlerUpdate_PROGRAM_IniGet, value);
+				changed_PROGRAM_IniGet = (EventHandler)Delegate.Remove(changed_PROGRAM_IniGet, value);
 			}
 		}
 		/// <summary>
@@ -1016,12 +1016,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Ilosc_uzytkownikow = (EventHandler)Delegate.Combine(handlerUpdate_Ilosc_uzytkownikow, value);
+				changed_Ilosc_uzytkownikow = (EventHandler)Delegate.Combine(changed_Ilosc_uzytkownikow, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Ilosc_uzytkownikow = (EventHandler)Delegate.Remove(handlerUpdate_Ilosc_uzytkownikow, value);
+				changed_Ilosc_uzytkownikow = (EventHandler)Delegate.Remove(changed_Ilosc_uzytkownikow, value);
 			}
 		}
 		/// <summary>
@@ -1032,12 +1032,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Nr_licencji = (EventHandler)Delegate.Combine(handlerUpdate_Nr_licencji, value);
+				changed_Nr_licencji = (EventHandler)Delegate.Combine(changed_Nr_licencji, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Nr_licencji = (EventHandler)Delegate.Remove(handlerUpdate_Nr_licencji, value);
+				changed_Nr_licencji = (EventHandler)Delegate.Remove(changed_Nr_licencji, value);
 			}
 		}
 		/// <summary>
@@ -1048,12 +1048,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Klucz_Licencji = (EventHandler)Delegate.Combine(handlerUpdate_Klucz_Licencji, value);
+				changed_Klucz_Licencji = (EventHandler)Delegate.Combine(changed_Klucz_Licencji, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Klucz_Licencji = (EventHandler)Delegate.Remove(handlerUpdate_Klucz_Licencji, value);
+				changed_Klucz_Licencji = (EventHandler)Delegate.Remove(changed_Klucz_Licencji, value);
 			}
 		}
 		/// <summary>
@@ -1064,12 +1064,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name, value);
+				changed_Empty_Name = (EventHandler)Delegate.Combine(changed_Empty_Name, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name, value);
+				changed_Empty_Name = (EventHandler)Delegate.Remove(changed_Empty_Name, value);
 			}
 		}
 		/// <summary>
@@ -1080,12 +1080,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_1 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_1, value);
+				changed_Empty_Name_1 = (EventHandler)Delegate.Combine(changed_Empty_Name_1, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_1 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_1, value);
+				changed_Empty_Name_1 = (EventHandler)Delegate.Remove(changed_Empty_Name_1, value);
 			}
 		}
 		/// <summary>
@@ -1096,12 +1096,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_2 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_2, value);
+				changed_Empty_Name_2 = (EventHandler)Delegate.Combine(changed_Empty_Name_2, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_2 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_2, value);
+				changed_Empty_Name_2 = (EventHandler)Delegate.Remove(changed_Empty_Name_2, value);
 			}
 		}
 		/// <summary>
@@ -1112,12 +1112,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_3 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_3, value);
+				changed_Empty_Name_3 = (EventHandler)Delegate.Combine(changed_Empty_Name_3, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_3 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_3, value);
+				changed_Empty_Name_3 = (EventHandler)Delegate.Remove(changed_Empty_Name_3, value);
 			}
 		}
 		/// <summary>
@@ -1128,12 +1128,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_4 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_4, value);
+				changed_Empty_Name_4 = (EventHandler)Delegate.Combine(changed_Empty_Name_4, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_4 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_4, value);
+				changed_Empty_Name_4 = (EventHandler)Delegate.Remove(changed_Empty_Name_4, value);
 			}
 		}
 		/// <summary>
@@ -1144,12 +1144,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_5 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_5, value);
+				changed_Empty_Name_5 = (EventHandler)Delegate.Combine(changed_Empty_Name_5, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_5 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_5, value);
+				changed_Empty_Name_5 = (EventHandler)Delegate.Remove(changed_Empty_Name_5, value);
 			}
 		}
 		/// <summary>
@@ -1160,12 +1160,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_6 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_6, value);
+				changed_Empty_Name_6 = (EventHandler)Delegate.Combine(changed_Empty_Name_6, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_6 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_6, value);
+				changed_Empty_Name_6 = (EventHandler)Delegate.Remove(changed_Empty_Name_6, value);
 			}
 		}
 		/// <summary>
@@ -1176,12 +1176,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_7 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_7, value);
+				changed_Empty_Name_7 = (EventHandler)Delegate.Combine(changed_Empty_Name_7, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_7 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_7, value);
+				changed_Empty_Name_7 = (EventHandler)Delegate.Remove(changed_Empty_Name_7, value);
 			}
 		}
 		/// <summary>
@@ -1192,12 +1192,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_8 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_8, value);
+				changed_Empty_Name_8 = (EventHandler)Delegate.Combine(changed_Empty_Name_8, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_8 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_8, value);
+				changed_Empty_Name_8 = (EventHandler)Delegate.Remove(changed_Empty_Name_8, value);
 			}
 		}
 		/// <summary>
@@ -1208,12 +1208,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_9 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_9, value);
+				changed_Empty_Name_9 = (EventHandler)Delegate.Combine(changed_Empty_Name_9, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_9 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_9, value);
+				changed_Empty_Name_9 = (EventHandler)Delegate.Remove(changed_Empty_Name_9, value);
 			}
 		}
 		/// <summary>
@@ -1224,12 +1224,12 @@ namespace Zapotrz.Model
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				handlerUpdate_Empty_Name_10 = (EventHandler)Delegate.Combine(handlerUpdate_Empty_Name_10, value);
+				changed_Empty_Name_10 = (EventHandler)Delegate.Combine(changed_Empty_Name_10, value);
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				handlerUpdate_Empty_Name_10 = (EventHandler)Delegate.Remove(handlerUpdate_Empty_Name_10, value);
+				changed_Empty_Name_10 = (EventHandler)Delegate.Remove(changed_Empty_Name_10, value);
 			}
 		}
 	}

@@ -3,7 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using System.Data;
 using static KMPRuntime.Database.Storage;
-using static KMPRuntime.NetFramework;
+//TMP using static KMPRuntime.NetFramework;
 
 namespace Zapotrz.Model
 {

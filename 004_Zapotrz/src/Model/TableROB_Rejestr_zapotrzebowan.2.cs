@@ -72,11 +72,11 @@ namespace Zapotrz.Model
                     // The dirty flag is set only when the stored text really changes, so assigning
                     // the current value again does not mark the field for saving.
                     this.isDirty_Wniosek_Osoba1 = true;
-                    if ((this.eventHandlerUpdate_Wniosek_Osoba1 != null))
+                    if ((this.wniosek_osoba1_isDirtyChanged != null))
                     {
                         // Subscribers get this object as sender and null event arguments, so a
                         // handler must read the new value from the property itself.
-                        this.eventHandlerUpdate_Wniosek_Osoba1(this, null);
+                        this.wniosek_osoba1_isDirtyChanged(this, null);
                     }
                 }
             }
@@ -115,11 +115,11 @@ namespace Zapotrz.Model
                 {
                     this.field_Wniosek_Osoba2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Wniosek_Osoba2 = true;
-                    if ((this.eventHandlerUpdate_Wniosek_Osoba2 != null))
+                    if ((this.wniosek_osoba2_isDirtyChanged != null))
                     {
                         // The event is raised after both the field and its dirty flag are updated,
                         // so a handler already sees the new value and the pending change.
-                        this.eventHandlerUpdate_Wniosek_Osoba2(this, null);
+                        this.wniosek_osoba2_isDirtyChanged(this, null);
                     }
                 }
             }
@@ -172,9 +172,9 @@ namespace Zapotrz.Model
                 {
                     this.field_Osoba_Organizator = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_Osoba_Organizator = true;
-                    if ((this.eventHandlerUpdate_Osoba_Organizator != null))
+                    if ((this.osoba_organizator_isDirtyChanged != null))
                     {
-                        this.eventHandlerUpdate_Osoba_Organizator(this, null);
+                        this.osoba_organizator_isDirtyChanged(this, null);
                     }
                 }
             }
@@ -212,12 +212,12 @@ namespace Zapotrz.Model
                 {
                     this.field_NrWniosku = value;
                     this.isDirty_NrWniosku = true;
-                    if ((this.eventHandlerUpdate_NrWniosku != null))
+                    if ((this.nrwniosku_isDirtyChanged != null))
                     {
                         // The handler runs inside the setter, so a handler that assigns NrWniosku
                         // again re-enters this setter, but only when it assigns a different
                         // number.
-                        this.eventHandlerUpdate_NrWniosku(this, null);
+                        this.nrwniosku_isDirtyChanged(this, null);
                     }
                 }
             }
@@ -274,9 +274,9 @@ namespace Zapotrz.Model
                 {
                     this.field_LpPozGlPlan = value;
                     this.isDirty_LpPozGlPlan = true;
-                    if ((this.eventHandlerUpdate_LpPozGlPlan != null))
+                    if ((this.lppozglplan_isDirtyChanged != null))
                     {
-                        this.eventHandlerUpdate_LpPozGlPlan(this, null);
+                        this.lppozglplan_isDirtyChanged(this, null);
                     }
                 }
             }
@@ -334,11 +334,11 @@ namespace Zapotrz.Model
                 {
                     this.field_SyGrAsort = Language.ZeroStr(value, this.format_SyGrAsort);
                     this.isDirty_SyGrAsort = true;
-                    if ((this.eventHandlerUpdate_SyGrAsort != null))
+                    if ((this.sygrasort_isDirtyChanged != null))
                     {
                         // The event is raised only after a real change, with this object as sender
                         // and null arguments.
-                        this.eventHandlerUpdate_SyGrAsort(this, null);
+                        this.sygrasort_isDirtyChanged(this, null);
                     }
                 }
             }
@@ -421,9 +421,9 @@ namespace Zapotrz.Model
                 {
                     this.field_NazwaSymat = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     this.isDirty_NazwaSymat = true;
-                    if ((this.eventHandlerUpdate_NazwaSymat != null))
+                    if ((this.nazwasymat_isDirtyChanged != null))
                     {
-                        this.eventHandlerUpdate_NazwaSymat(this, null);
+                        this.nazwasymat_isDirtyChanged(this, null);
                     }
                 }
             }
@@ -440,13 +440,13 @@ namespace Zapotrz.Model
             {
                 // Handlers are kept in a private multicast delegate. Combine appends, so one
                 // handler added twice runs twice on each change.
-                this.eventHandlerUpdate_Rok = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Rok, value) ) );
+                this.rok_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.rok_isDirtyChanged, value) ) );
             }
             remove
             {
                 // Remove takes out the last matching registration only. A handler added twice must
                 // be removed twice to stop it running.
-                this.eventHandlerUpdate_Rok = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Rok, value) ) );
+                this.rok_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.rok_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -456,11 +456,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_OperRej = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_OperRej, value) ) );
+                this.operrej_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.operrej_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_OperRej = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_OperRej, value) ) );
+                this.operrej_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.operrej_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -470,11 +470,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_NrZap = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_NrZap, value) ) );
+                this.nrzap_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.nrzap_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_NrZap = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_NrZap, value) ) );
+                this.nrzap_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.nrzap_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -484,11 +484,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_LpZap = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_LpZap, value) ) );
+                this.lpzap_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.lpzap_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_LpZap = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_LpZap, value) ) );
+                this.lpzap_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.lpzap_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -498,11 +498,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_SyMat = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_SyMat, value) ) );
+                this.symat_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.symat_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_SyMat = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_SyMat, value) ) );
+                this.symat_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.symat_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -512,11 +512,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Status = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Status, value) ) );
+                this.status_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.status_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Status = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Status, value) ) );
+                this.status_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.status_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -526,11 +526,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Status_R = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Status_R, value) ) );
+                this.status_r_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.status_r_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Status_R = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Status_R, value) ) );
+                this.status_r_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.status_r_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -540,11 +540,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Status_Z = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Status_Z, value) ) );
+                this.status_z_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.status_z_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Status_Z = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Status_Z, value) ) );
+                this.status_z_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.status_z_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -554,11 +554,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_NrAnalizy = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_NrAnalizy, value) ) );
+                this.nranalizy_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.nranalizy_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_NrAnalizy = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_NrAnalizy, value) ) );
+                this.nranalizy_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.nranalizy_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -568,11 +568,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Jm = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Jm, value) ) );
+                this.jm_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.jm_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Jm = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Jm, value) ) );
+                this.jm_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.jm_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -582,11 +582,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Ilosc = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Ilosc, value) ) );
+                this.ilosc_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.ilosc_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Ilosc = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Ilosc, value) ) );
+                this.ilosc_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.ilosc_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -596,11 +596,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_IloscOfer = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_IloscOfer, value) ) );
+                this.iloscofer_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.iloscofer_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_IloscOfer = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_IloscOfer, value) ) );
+                this.iloscofer_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.iloscofer_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -610,11 +610,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_KodCertyfikatu = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_KodCertyfikatu, value) ) );
+                this.kodcertyfikatu_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.kodcertyfikatu_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_KodCertyfikatu = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_KodCertyfikatu, value) ) );
+                this.kodcertyfikatu_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.kodcertyfikatu_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -624,11 +624,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_IloscStan = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_IloscStan, value) ) );
+                this.ilosc_stan_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.ilosc_stan_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_IloscStan = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_IloscStan, value) ) );
+                this.ilosc_stan_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.ilosc_stan_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -638,11 +638,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_IloscDost = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_IloscDost, value) ) );
+                this.iloscdost_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.iloscdost_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_IloscDost = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_IloscDost, value) ) );
+                this.iloscdost_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.iloscdost_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -652,11 +652,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_IloscWyd = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_IloscWyd, value) ) );
+                this.ilosc_wyd_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.ilosc_wyd_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_IloscWyd = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_IloscWyd, value) ) );
+                this.ilosc_wyd_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.ilosc_wyd_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -666,11 +666,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_TrybObslu = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_TrybObslu, value) ) );
+                this.trybobslu_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.trybobslu_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_TrybObslu = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_TrybObslu, value) ) );
+                this.trybobslu_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.trybobslu_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -680,11 +680,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_LWydrZap = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_LWydrZap, value) ) );
+                this.lwydrzap_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.lwydrzap_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_LWydrZap = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_LWydrZap, value) ) );
+                this.lwydrzap_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.lwydrzap_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -694,11 +694,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Branza = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Branza, value) ) );
+                this.branza_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.branza_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Branza = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Branza, value) ) );
+                this.branza_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.branza_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -708,11 +708,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_NrDokZam = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_NrDokZam, value) ) );
+                this.nrdokzam_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.nrdokzam_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_NrDokZam = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_NrDokZam, value) ) );
+                this.nrdokzam_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.nrdokzam_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -722,11 +722,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_IloscZam = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_IloscZam, value) ) );
+                this.iloscZam_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.iloscZam_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_IloscZam = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_IloscZam, value) ) );
+                this.iloscZam_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.iloscZam_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -736,11 +736,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_WyliczonaIlosc = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_WyliczonaIlosc, value) ) );
+                this.wyliczonaIlosc_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.wyliczonaIlosc_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_WyliczonaIlosc = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_WyliczonaIlosc, value) ) );
+                this.wyliczonaIlosc_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.wyliczonaIlosc_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -750,11 +750,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Uwagi = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Uwagi, value) ) );
+                this.uwagi_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.uwagi_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Uwagi = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Uwagi, value) ) );
+                this.uwagi_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.uwagi_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -764,11 +764,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_IloscDoMagazynu = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_IloscDoMagazynu, value) ) );
+                this.iloscDoMagazynu_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.iloscDoMagazynu_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_IloscDoMagazynu = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_IloscDoMagazynu, value) ) );
+                this.iloscDoMagazynu_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.iloscDoMagazynu_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -778,11 +778,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_CzyWgPlanu = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_CzyWgPlanu, value) ) );
+                this.czyWgPlanu_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.czyWgPlanu_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_CzyWgPlanu = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_CzyWgPlanu, value) ) );
+                this.czyWgPlanu_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.czyWgPlanu_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -792,11 +792,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_CzyDostawcaSugerowany = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_CzyDostawcaSugerowany, value) ) );
+                this.czyDostawcaSugerowany_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.czyDostawcaSugerowany_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_CzyDostawcaSugerowany = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_CzyDostawcaSugerowany, value) ) );
+                this.czyDostawcaSugerowany_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.czyDostawcaSugerowany_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -806,11 +806,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Osoba_Sporzadza = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Osoba_Sporzadza, value) ) );
+                this.osoba_sporzadza_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.osoba_sporzadza_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Osoba_Sporzadza = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Osoba_Sporzadza, value) ) );
+                this.osoba_sporzadza_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.osoba_sporzadza_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -820,11 +820,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Osoba_Akceptuje = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Osoba_Akceptuje, value) ) );
+                this.osoba_akceptuje_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.osoba_akceptuje_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Osoba_Akceptuje = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Osoba_Akceptuje, value) ) );
+                this.osoba_akceptuje_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.osoba_akceptuje_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -834,11 +834,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Osoba_Decydent = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Osoba_Decydent, value) ) );
+                this.osoba_decydent_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.osoba_decydent_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Osoba_Decydent = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Osoba_Decydent, value) ) );
+                this.osoba_decydent_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.osoba_decydent_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -848,11 +848,11 @@ namespace Zapotrz.Model
         {
             add
             {
-                this.eventHandlerUpdate_Osoba_Kontroler = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Osoba_Kontroler, value) ) );
+                this.osoba_kontroler_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.osoba_kontroler_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Osoba_Kontroler = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Osoba_Kontroler, value) ) );
+                this.osoba_kontroler_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.osoba_kontroler_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -864,11 +864,11 @@ namespace Zapotrz.Model
             {
                 // This backing delegate is the one the Wniosek_Osoba1 setter invokes after a real
                 // change.
-                this.eventHandlerUpdate_Wniosek_Osoba1 = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Wniosek_Osoba1, value) ) );
+                this.wniosek_osoba1_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.wniosek_osoba1_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Wniosek_Osoba1 = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Wniosek_Osoba1, value) ) );
+                this.wniosek_osoba1_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.wniosek_osoba1_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -880,11 +880,11 @@ namespace Zapotrz.Model
             {
                 // This backing delegate is the one the Wniosek_Osoba2 setter invokes after a real
                 // change.
-                this.eventHandlerUpdate_Wniosek_Osoba2 = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Wniosek_Osoba2, value) ) );
+                this.wniosek_osoba2_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.wniosek_osoba2_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Wniosek_Osoba2 = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Wniosek_Osoba2, value) ) );
+                this.wniosek_osoba2_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.wniosek_osoba2_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -896,11 +896,11 @@ namespace Zapotrz.Model
             {
                 // This backing delegate is the one the Osoba_Organizator setter invokes after a
                 // real change.
-                this.eventHandlerUpdate_Osoba_Organizator = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_Osoba_Organizator, value) ) );
+                this.osoba_organizator_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.osoba_organizator_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_Osoba_Organizator = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_Osoba_Organizator, value) ) );
+                this.osoba_organizator_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.osoba_organizator_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -912,11 +912,11 @@ namespace Zapotrz.Model
             {
                 // The NrWniosku setter, and through it the NrWniosku_String setter, invokes this
                 // delegate.
-                this.eventHandlerUpdate_NrWniosku = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_NrWniosku, value) ) );
+                this.nrwniosku_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.nrwniosku_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_NrWniosku = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_NrWniosku, value) ) );
+                this.nrwniosku_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.nrwniosku_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -928,11 +928,11 @@ namespace Zapotrz.Model
             {
                 // The LpPozGlPlan setter, and through it the LpPozGlPlan_String setter, invokes
                 // this delegate.
-                this.eventHandlerUpdate_LpPozGlPlan = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_LpPozGlPlan, value) ) );
+                this.lppozglplan_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.lppozglplan_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_LpPozGlPlan = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_LpPozGlPlan, value) ) );
+                this.lppozglplan_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.lppozglplan_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -944,11 +944,11 @@ namespace Zapotrz.Model
             {
                 // This backing delegate is the one the SyGrAsort setter invokes after a real
                 // change.
-                this.eventHandlerUpdate_SyGrAsort = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_SyGrAsort, value) ) );
+                this.sygrasort_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.sygrasort_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_SyGrAsort = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_SyGrAsort, value) ) );
+                this.sygrasort_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.sygrasort_isDirtyChanged, value) ) );
             }
         }
         /// <summary>
@@ -960,11 +960,11 @@ namespace Zapotrz.Model
             {
                 // This backing delegate is the one the NazwaSymat setter invokes after a real
                 // change.
-                this.eventHandlerUpdate_NazwaSymat = ( (EventHandler)( System.Delegate.Combine(this.eventHandlerUpdate_NazwaSymat, value) ) );
+                this.nazwasymat_isDirtyChanged = ( (EventHandler)( System.Delegate.Combine(this.nazwasymat_isDirtyChanged, value) ) );
             }
             remove
             {
-                this.eventHandlerUpdate_NazwaSymat = ( (EventHandler)( System.Delegate.Remove(this.eventHandlerUpdate_NazwaSymat, value) ) );
+                this.nazwasymat_isDirtyChanged = ( (EventHandler)( System.Delegate.Remove(this.nazwasymat_isDirtyChanged, value) ) );
             }
         }
         #endregion

@@ -79,7 +79,7 @@ namespace Zapotrz.Model
             reflect.Register("Nr", "ROB Tabela dostawcow", typeof(System.Int32),
                 getValue: () => Nr.Lp_dziennika,
                 setValue: val => Nr.Lp_dziennika = (int)val,
-                set: val => Nr.field_Lp_dziennika = (int)val,
+                setValueNoCheck: val => Nr.field_Lp_dziennika = (int)val,
                 isDirty: () => Nr.isDirty_Lp_dziennika);
         }
 
@@ -88,7 +88,7 @@ namespace Zapotrz.Model
             reflect.Register("Dostawca", "ROB Tabela dostawcow", typeof(System.Int32),
                 getValue: () => Dostawca.Konto_anal_,
                 setValue: val => Dostawca.Konto_anal_ = (int)val,
-                set: val => Dostawca.field_Konto_anal_ = (int)val,
+                setValueNoCheck: val => Dostawca.field_Konto_anal_ = (int)val,
                 isDirty: () => Dostawca.isDirty_Konto_anal_);
         }
 

@@ -26,7 +26,7 @@ namespace Zapotrz.Model
 					// The event fires only after both the field and the dirty flag are updated, so
 					// a handler that reads the property or checks dirtiness sees the new state.
 					// The event argument is always null, and handlers must not read it.
-					if( this.Wyliczenie_PodstawaI_inneChanged!=null ) this.Wyliczenie_PodstawaI_inneChanged(this,null);
+					if( this.eventUpdate_Wyliczenie_PodstawaI_inne!=null ) this.eventUpdate_Wyliczenie_PodstawaI_inne(this,null);
 				}
 			}
 		}
@@ -47,7 +47,7 @@ namespace Zapotrz.Model
 				{
 					field_Wyliczenie_Podstawa1 = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Wyliczenie_Podstawa1 = true;
-					if( this.Wyliczenie_Podstawa1Changed!=null ) this.Wyliczenie_Podstawa1Changed(this,null);
+					if( this.eventUpdate_Wyliczenie_Podstawa1!=null ) this.eventUpdate_Wyliczenie_Podstawa1(this,null);
 				}
 			}
 		}
@@ -60,7 +60,7 @@ namespace Zapotrz.Model
 				{
 					field_Wyliczenie_Podstawa2 = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Wyliczenie_Podstawa2 = true;
-					if( this.Wyliczenie_Podstawa2Changed!=null ) this.Wyliczenie_Podstawa2Changed(this,null);
+					if( this.eventUpdate_Wyliczenie_Podstawa2!=null ) this.eventUpdate_Wyliczenie_Podstawa2(this,null);
 				}
 			}
 		}
@@ -73,7 +73,7 @@ namespace Zapotrz.Model
 				{
 					field_Wyliczenie_Podstawa3 = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Wyliczenie_Podstawa3 = true;
-					if( this.Wyliczenie_Podstawa3Changed!=null ) this.Wyliczenie_Podstawa3Changed(this,null);
+					if( this.eventUpdate_Wyliczenie_Podstawa3!=null ) this.eventUpdate_Wyliczenie_Podstawa3(this,null);
 				}
 			}
 		}
@@ -95,7 +95,7 @@ namespace Zapotrz.Model
 				{
 					field_Wyliczenie_Data = value;
 					isDirty_Wyliczenie_Data = true;
-					if( this.Wyliczenie_DataChanged!=null ) this.Wyliczenie_DataChanged(this,null);
+					if( this.eventUpdate_Wyliczenie_Data!=null ) this.eventUpdate_Wyliczenie_Data(this,null);
 				}
 			}
 		}
@@ -119,7 +119,7 @@ namespace Zapotrz.Model
 				{
 					field_Wyliczenie_Osoba = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Wyliczenie_Osoba = true;
-					if( this.Wyliczenie_OsobaChanged!=null ) this.Wyliczenie_OsobaChanged(this,null);
+					if( this.eventUpdate_Wyliczenie_Osoba!=null ) this.eventUpdate_Wyliczenie_Osoba(this,null);
 				}
 			}
 		}
@@ -132,7 +132,7 @@ namespace Zapotrz.Model
 				{
 					field_TermilUmowy = value;
 					isDirty_TermilUmowy = true;
-					if( this.TermilUmowyChanged!=null ) this.TermilUmowyChanged(this,null);
+					if( this.eventUpdate_TermilUmowy!=null ) this.eventUpdate_TermilUmowy(this,null);
 				}
 			}
 		}
@@ -152,7 +152,7 @@ namespace Zapotrz.Model
 				{
 					field_TermRealizacji_1 = value;
 					isDirty_TermRealizacji_1 = true;
-					if( this.TermRealizacji_1Changed!=null ) this.TermRealizacji_1Changed(this,null);
+					if( this.eventUpdate_TermRealizacji_1!=null ) this.eventUpdate_TermRealizacji_1(this,null);
 				}
 			}
 		}
@@ -170,7 +170,7 @@ namespace Zapotrz.Model
 				{
 					field_TermRealizacji_2 = value;
 					isDirty_TermRealizacji_2 = true;
-					if( this.TermRealizacji_2Changed!=null ) this.TermRealizacji_2Changed(this,null);
+					if( this.eventUpdate_TermRealizacji_2!=null ) this.eventUpdate_TermRealizacji_2(this,null);
 				}
 			}
 		}
@@ -188,7 +188,7 @@ namespace Zapotrz.Model
 				{
 					field_TermRealizacji_3 = value;
 					isDirty_TermRealizacji_3 = true;
-					if( this.TermRealizacji_3Changed!=null ) this.TermRealizacji_3Changed(this,null);
+					if( this.eventUpdate_TermRealizacji_3!=null ) this.eventUpdate_TermRealizacji_3(this,null);
 				}
 			}
 		}
@@ -206,7 +206,7 @@ namespace Zapotrz.Model
 				{
 					field_TermRealizacji_4 = value;
 					isDirty_TermRealizacji_4 = true;
-					if( this.TermRealizacji_4Changed!=null ) this.TermRealizacji_4Changed(this,null);
+					if( this.eventUpdate_TermRealizacji_4!=null ) this.eventUpdate_TermRealizacji_4(this,null);
 				}
 			}
 		}
@@ -224,7 +224,7 @@ namespace Zapotrz.Model
 				{
 					field_TrybUdzieleniaZamowienia = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_TrybUdzieleniaZamowienia = true;
-					if( this.TrybUdzieleniaZamowieniaChanged!=null ) this.TrybUdzieleniaZamowieniaChanged(this,null);
+					if( this.eventUpdate_TrybUdzieleniaZamowienia!=null ) this.eventUpdate_TrybUdzieleniaZamowienia(this,null);
 				}
 			}
 		}
@@ -237,7 +237,7 @@ namespace Zapotrz.Model
 				{
 					field_KryteriumOceny = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_KryteriumOceny = true;
-					if( this.KryteriumOcenyChanged!=null ) this.KryteriumOcenyChanged(this,null);
+					if( this.eventUpdate_KryteriumOceny!=null ) this.eventUpdate_KryteriumOceny(this,null);
 				}
 			}
 		}
@@ -250,7 +250,7 @@ namespace Zapotrz.Model
 				{
 					field_WarunkiPostepowania = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_WarunkiPostepowania = true;
-					if( this.WarunkiPostepowaniaChanged!=null ) this.WarunkiPostepowaniaChanged(this,null);
+					if( this.eventUpdate_WarunkiPostepowania!=null ) this.eventUpdate_WarunkiPostepowania(this,null);
 				}
 			}
 		}
@@ -262,7 +262,7 @@ namespace Zapotrz.Model
 				if (field_ListaWykonawcow!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
 					field_ListaWykonawcow = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_ListaWykonawcow = true;
-					if( this.ListaWykonawcowChanged!=null ) this.ListaWykonawcowChanged(this,null);
+					if( this.eventUpdate_ListaWykonawcow!=null ) this.eventUpdate_ListaWykonawcow(this,null);
 				}
 			}
 		}
@@ -274,7 +274,7 @@ namespace Zapotrz.Model
 				if (field_UzasadnieniePostepowania!=Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX")) {
 					field_UzasadnieniePostepowania = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_UzasadnieniePostepowania = true;
-					if( this.UzasadnieniePostepowaniaChanged!=null ) this.UzasadnieniePostepowaniaChanged(this,null);
+					if( this.eventUpdate_UzasadnieniePostepowania!=null ) this.eventUpdate_UzasadnieniePostepowania(this,null);
 				}
 			}
 		}
@@ -287,7 +287,7 @@ namespace Zapotrz.Model
 				{
 					field_TerminOgloszenia = value;
 					isDirty_TerminOgloszenia = true;
-					if( this.TerminOgloszeniaChanged!=null ) this.TerminOgloszeniaChanged(this,null);
+					if( this.eventUpdate_TerminOgloszenia!=null ) this.eventUpdate_TerminOgloszenia(this,null);
 				}
 			}
 		}
@@ -305,7 +305,7 @@ namespace Zapotrz.Model
 				{
 					field_TerminZlozeniaOferty = value;
 					isDirty_TerminZlozeniaOferty = true;
-					if( this.TerminZlozeniaOfertyChanged!=null ) this.TerminZlozeniaOfertyChanged(this,null);
+					if( this.eventUpdate_TerminZlozeniaOferty!=null ) this.eventUpdate_TerminZlozeniaOferty(this,null);
 				}
 			}
 		}
@@ -323,7 +323,7 @@ namespace Zapotrz.Model
 				{
 					field_TerminWyboruOferty = value;
 					isDirty_TerminWyboruOferty = true;
-					if( this.TerminWyboruOfertyChanged!=null ) this.TerminWyboruOfertyChanged(this,null);
+					if( this.eventUpdate_TerminWyboruOferty!=null ) this.eventUpdate_TerminWyboruOferty(this,null);
 				}
 			}
 		}
@@ -341,7 +341,7 @@ namespace Zapotrz.Model
 				{
 					field_TerminPodpisaniaUmowy = value;
 					isDirty_TerminPodpisaniaUmowy = true;
-					if( this.TerminPodpisaniaUmowyChanged!=null ) this.TerminPodpisaniaUmowyChanged(this,null);
+					if( this.eventUpdate_TerminPodpisaniaUmowy!=null ) this.eventUpdate_TerminPodpisaniaUmowy(this,null);
 				}
 			}
 		}
@@ -359,7 +359,7 @@ namespace Zapotrz.Model
 				{
 					field_SkladKomisji = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_SkladKomisji = true;
-					if( this.SkladKomisjiChanged!=null ) this.SkladKomisjiChanged(this,null);
+					if( this.eventUpdate_SkladKomisji!=null ) this.eventUpdate_SkladKomisji(this,null);
 				}
 			}
 		}
@@ -372,7 +372,7 @@ namespace Zapotrz.Model
 				{
 					field_InneInformacje = Language.ZeroStr(value,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_InneInformacje = true;
-					if( this.InneInformacjeChanged!=null ) this.InneInformacjeChanged(this,null);
+					if( this.eventUpdate_InneInformacje!=null ) this.eventUpdate_InneInformacje(this,null);
 				}
 			}
 		}
@@ -389,7 +389,7 @@ namespace Zapotrz.Model
 				{
 					field_KlasyfikacjaZamowienia = Language.ZeroStr(value,"U");
 					isDirty_KlasyfikacjaZamowienia = true;
-					if( this.KlasyfikacjaZamowieniaChanged!=null ) this.KlasyfikacjaZamowieniaChanged(this,null);
+					if( this.eventUpdate_KlasyfikacjaZamowienia!=null ) this.eventUpdate_KlasyfikacjaZamowienia(this,null);
 				}
 			}
 		}

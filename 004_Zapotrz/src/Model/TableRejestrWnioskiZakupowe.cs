@@ -49,8 +49,8 @@ namespace Zapotrz.Model
 					isDirty_Wyliczenie_Podstawa2 = true;
 					// The event carries null as its EventArgs, so handlers must not read the
 					// second argument.
-					if(Wyliczenie_Podstawa2Changed!= null)
-						Wyliczenie_Podstawa2Changed(this, null);
+					if(eventUpdate_Wyliczenie_Podstawa2!= null)
+						eventUpdate_Wyliczenie_Podstawa2(this, null);
 				}
 			}
 		}
@@ -77,8 +77,8 @@ namespace Zapotrz.Model
 
 					field_Wyliczenie_Podstawa3 = Language.ZeroStr(value,FormatWyliczenie_Podstawa3);
 					isDirty_Wyliczenie_Podstawa3 = true;
-					if(Wyliczenie_Podstawa3Changed!= null)
-						Wyliczenie_Podstawa3Changed(this, null);
+					if(eventUpdate_Wyliczenie_Podstawa3!= null)
+						eventUpdate_Wyliczenie_Podstawa3(this, null);
 				}
 			}
 		}
@@ -228,8 +228,8 @@ namespace Zapotrz.Model
 
 					field_TermRealizacji_1 = value;
 					isDirty_TermRealizacji_1 = true;
-					if(TermRealizacji_1Changed!= null)
-						TermRealizacji_1Changed(this, null);
+					if(eventUpdate_TermRealizacji_1!= null)
+						eventUpdate_TermRealizacji_1(this, null);
 				}
 			}
 		}
@@ -269,8 +269,8 @@ namespace Zapotrz.Model
 
 					field_TermRealizacji_2 = value;
 					isDirty_TermRealizacji_2 = true;
-					if(TermRealizacji_2Changed!= null)
-						TermRealizacji_2Changed(this, null);
+					if(eventUpdate_TermRealizacji_2!= null)
+						eventUpdate_TermRealizacji_2(this, null);
 				}
 			}
 		}
@@ -310,8 +310,8 @@ namespace Zapotrz.Model
 
 					field_TermRealizacji_3 = value;
 					isDirty_TermRealizacji_3 = true;
-					if(TermRealizacji_3Changed!= null)
-						TermRealizacji_3Changed(this, null);
+					if(eventUpdate_TermRealizacji_3!= null)
+						eventUpdate_TermRealizacji_3(this, null);
 				}
 			}
 		}
@@ -351,8 +351,8 @@ namespace Zapotrz.Model
 
 					field_TermRealizacji_4 = value;
 					isDirty_TermRealizacji_4 = true;
-					if(TermRealizacji_4Changed!= null)
-						TermRealizacji_4Changed(this, null);
+					if(eventUpdate_TermRealizacji_4!= null)
+						eventUpdate_TermRealizacji_4(this, null);
 				}
 			}
 		}
@@ -506,8 +506,8 @@ namespace Zapotrz.Model
 
 					field_UzasadnieniePostepowania = Language.ZeroStr(value,FormatUzasadnieniePostepowania);
 					isDirty_UzasadnieniePostepowania = true;
-					if(UzasadnieniePostepowaniaChanged!= null)
-						UzasadnieniePostepowaniaChanged(this, null);
+					if(eventUpdate_UzasadnieniePostepowania!= null)
+						eventUpdate_UzasadnieniePostepowania(this, null);
 				}
 			}
 		}

@@ -1141,238 +1141,238 @@ namespace Zapotrz.Model
         {
             // The casts in these delegates require exactly the registered type. For example, a
             // long passed for this int column throws InvalidCastException.
-            reflect.Register("SyZak","6 ZlecMPK_ZAPOT",typeof(int),GetValue:delegate() { return (object)SyZak.SY_zakladu_Z; },SetValue:delegate(object val) { SyZak.SY_zakladu_Z=((int)val); },SetValueInternal:delegate(object val) { SyZak.field_SY_zakladu_Z=((int)val); },IsDirty:delegate(){return SyZak.isDirty_SY_zakladu_Z;});
+            reflect.Register("SyZak","6 ZlecMPK_ZAPOT",typeof(int),getValue:delegate() { return (object)SyZak.SY_zakladu_Z; },setValue:delegate(object val) { SyZak.SY_zakladu_Z=((int)val); },setValueNoCheck:delegate(object val) { SyZak.field_SY_zakladu_Z=((int)val); },isDirty:delegate(){return SyZak.isDirty_SY_zakladu_Z;});
         }
         public virtual void RegisterSyZlec(FieldStack reflect)
         {
             // SetValueInternal skips ZeroStr as well, so a value stored that way is not normalised
             // to the 15-character mask.
-            reflect.Register("SyZlec","6 ZlecMPK_ZAPOT",typeof(string),GetValue:delegate() { return SyZlec; },SetValue:delegate(object val) { SyZlec=((string)val); },SetValueInternal:delegate(object val) { field_SyZlec=((string)val); },IsDirty:delegate(){return isDirty_SyZlec;});
+            reflect.Register("SyZlec","6 ZlecMPK_ZAPOT",typeof(string),getValue:delegate() { return SyZlec; },setValue:delegate(object val) { SyZlec=((string)val); },setValueNoCheck:delegate(object val) { field_SyZlec=((string)val); },isDirty:delegate(){return isDirty_SyZlec;});
         }
         public virtual void RegisterSyStan(FieldStack reflect)
         {
-            reflect.Register("SyStan","6 ZlecMPK_ZAPOT",typeof(int),GetValue:delegate() { return (object)SyStan.Konto_anal_; },SetValue:delegate(object val) { SyStan.Konto_anal_=((int)val); },SetValueInternal:delegate(object val) { SyStan.field_Konto_anal_=((int)val); },IsDirty:delegate(){return SyStan.isDirty_Konto_anal_;});
+            reflect.Register("SyStan","6 ZlecMPK_ZAPOT",typeof(int),getValue:delegate() { return (object)SyStan.Konto_anal_; },setValue:delegate(object val) { SyStan.Konto_anal_=((int)val); },setValueNoCheck:delegate(object val) { SyStan.field_Konto_anal_=((int)val); },isDirty:delegate(){return SyStan.isDirty_Konto_anal_;});
         }
         public virtual void RegisterMPK1(FieldStack reflect)
         {
-            reflect.Register("MPK1","6 ZlecMPK_ZAPOT",typeof(int),GetValue:delegate() { return (object)MPK1.Konto_synt_; },SetValue:delegate(object val) { MPK1.Konto_synt_=((int)val); },SetValueInternal:delegate(object val) { MPK1.field_Konto_synt_=((int)val); },IsDirty:delegate(){return MPK1.isDirty_Konto_synt_;});
+            reflect.Register("MPK1","6 ZlecMPK_ZAPOT",typeof(int),getValue:delegate() { return (object)MPK1.Konto_synt_; },setValue:delegate(object val) { MPK1.Konto_synt_=((int)val); },setValueNoCheck:delegate(object val) { MPK1.field_Konto_synt_=((int)val); },isDirty:delegate(){return MPK1.isDirty_Konto_synt_;});
         }
         public virtual void RegisterMPK2(FieldStack reflect)
         {
-            reflect.Register("MPK2","6 ZlecMPK_ZAPOT",typeof(int),GetValue:delegate() { return (object)MPK2.Konto_subs_; },SetValue:delegate(object val) { MPK2.Konto_subs_=((int)val); },SetValueInternal:delegate(object val) { MPK2.field_Konto_subs_=((int)val); },IsDirty:delegate(){return MPK2.isDirty_Konto_subs_;});
+            reflect.Register("MPK2","6 ZlecMPK_ZAPOT",typeof(int),getValue:delegate() { return (object)MPK2.Konto_subs_; },setValue:delegate(object val) { MPK2.Konto_subs_=((int)val); },setValueNoCheck:delegate(object val) { MPK2.field_Konto_subs_=((int)val); },isDirty:delegate(){return MPK2.isDirty_Konto_subs_;});
         }
         public virtual void RegisterMPK3(FieldStack reflect)
         {
-            reflect.Register("MPK3","6 ZlecMPK_ZAPOT",typeof(int),GetValue:delegate() { return (object)MPK3.Konto_anal_; },SetValue:delegate(object val) { MPK3.Konto_anal_=((int)val); },SetValueInternal:delegate(object val) { MPK3.field_Konto_anal_=((int)val); },IsDirty:delegate(){return MPK3.isDirty_Konto_anal_;});
+            reflect.Register("MPK3","6 ZlecMPK_ZAPOT",typeof(int),getValue:delegate() { return (object)MPK3.Konto_anal_; },setValue:delegate(object val) { MPK3.Konto_anal_=((int)val); },setValueNoCheck:delegate(object val) { MPK3.field_Konto_anal_=((int)val); },isDirty:delegate(){return MPK3.isDirty_Konto_anal_;});
         }
         public virtual void RegisterGRZ_MPK(FieldStack reflect)
         {
             // The label "GRZ MPK" has to match the third argument of the GRZMPK column in
             // GetStructure.
-            reflect.Register("GRZ MPK","6 ZlecMPK_ZAPOT",typeof(string),GetValue:delegate() { return GRZ_MPK.Symb_GRZ; },SetValue:delegate(object val) { GRZ_MPK.Symb_GRZ=((string)val); },SetValueInternal:delegate(object val) { GRZ_MPK.field_Symb_GRZ=((string)val); },IsDirty:delegate(){return GRZ_MPK.isDirty_Symb_GRZ;});
+            reflect.Register("GRZ MPK","6 ZlecMPK_ZAPOT",typeof(string),getValue:delegate() { return GRZ_MPK.Symb_GRZ; },setValue:delegate(object val) { GRZ_MPK.Symb_GRZ=((string)val); },setValueNoCheck:delegate(object val) { GRZ_MPK.field_Symb_GRZ=((string)val); },isDirty:delegate(){return GRZ_MPK.isDirty_Symb_GRZ;});
         }
         public virtual void RegisterZdarz_MPK(FieldStack reflect)
         {
-            reflect.Register("Zdarz MPK","6 ZlecMPK_ZAPOT",typeof(string),GetValue:delegate() { return Zdarz_MPK.SYMB_Zdarzenia; },SetValue:delegate(object val) { Zdarz_MPK.SYMB_Zdarzenia=((string)val); },SetValueInternal:delegate(object val) { Zdarz_MPK.field_SYMB_Zdarzenia=((string)val); },IsDirty:delegate(){return Zdarz_MPK.isDirty_SYMB_Zdarzenia;});
+            reflect.Register("Zdarz MPK","6 ZlecMPK_ZAPOT",typeof(string),getValue:delegate() { return Zdarz_MPK.SYMB_Zdarzenia; },setValue:delegate(object val) { Zdarz_MPK.SYMB_Zdarzenia=((string)val); },setValueNoCheck:delegate(object val) { Zdarz_MPK.field_SYMB_Zdarzenia=((string)val); },isDirty:delegate(){return Zdarz_MPK.isDirty_SYMB_Zdarzenia;});
         }
         public virtual void RegisterMod(FieldStack reflect)
         {
             // The label "Mod?" includes the question mark, as does the matching SqlColumn entry.
-            reflect.Register("Mod?","6 ZlecMPK_ZAPOT",typeof(bool),GetValue:delegate() { return (object)Mod.Tak_Nie_P; },SetValue:delegate(object val) { Mod.Tak_Nie_P=((bool)val); },SetValueInternal:delegate(object val) { Mod.field_Tak_Nie_P=((bool)val); },IsDirty:delegate(){return Mod.isDirty_Tak_Nie_P;});
+            reflect.Register("Mod?","6 ZlecMPK_ZAPOT",typeof(bool),getValue:delegate() { return (object)Mod.Tak_Nie_P; },setValue:delegate(object val) { Mod.Tak_Nie_P=((bool)val); },setValueNoCheck:delegate(object val) { Mod.field_Tak_Nie_P=((bool)val); },isDirty:delegate(){return Mod.isDirty_Tak_Nie_P;});
         }
         public virtual void RegisterPod(FieldStack reflect)
         {
-            reflect.Register("Pod","6 ZlecMPK_ZAPOT",typeof(bool),GetValue:delegate() { return (object)Pod.Tak_Nie_P; },SetValue:delegate(object val) { Pod.Tak_Nie_P=((bool)val); },SetValueInternal:delegate(object val) { Pod.field_Tak_Nie_P=((bool)val); },IsDirty:delegate(){return Pod.isDirty_Tak_Nie_P;});
+            reflect.Register("Pod","6 ZlecMPK_ZAPOT",typeof(bool),getValue:delegate() { return (object)Pod.Tak_Nie_P; },setValue:delegate(object val) { Pod.Tak_Nie_P=((bool)val); },setValueNoCheck:delegate(object val) { Pod.field_Tak_Nie_P=((bool)val); },isDirty:delegate(){return Pod.isDirty_Tak_Nie_P;});
         }
         public virtual void RegisterPom(FieldStack reflect)
         {
-            reflect.Register("Pom","6 ZlecMPK_ZAPOT",typeof(bool),GetValue:delegate() { return (object)Pom.Tak_Nie_P; },SetValue:delegate(object val) { Pom.Tak_Nie_P=((bool)val); },SetValueInternal:delegate(object val) { Pom.field_Tak_Nie_P=((bool)val); },IsDirty:delegate(){return Pom.isDirty_Tak_Nie_P;});
+            reflect.Register("Pom","6 ZlecMPK_ZAPOT",typeof(bool),getValue:delegate() { return (object)Pom.Tak_Nie_P; },setValue:delegate(object val) { Pom.Tak_Nie_P=((bool)val); },setValueNoCheck:delegate(object val) { Pom.field_Tak_Nie_P=((bool)val); },isDirty:delegate(){return Pom.isDirty_Tak_Nie_P;});
         }
         public virtual void RegisterPoz(FieldStack reflect)
         {
-            reflect.Register("Poz","6 ZlecMPK_ZAPOT",typeof(bool),GetValue:delegate() { return (object)Poz.Tak_Nie_P; },SetValue:delegate(object val) { Poz.Tak_Nie_P=((bool)val); },SetValueInternal:delegate(object val) { Poz.field_Tak_Nie_P=((bool)val); },IsDirty:delegate(){return Poz.isDirty_Tak_Nie_P;});
+            reflect.Register("Poz","6 ZlecMPK_ZAPOT",typeof(bool),getValue:delegate() { return (object)Poz.Tak_Nie_P; },setValue:delegate(object val) { Poz.Tak_Nie_P=((bool)val); },setValueNoCheck:delegate(object val) { Poz.field_Tak_Nie_P=((bool)val); },isDirty:delegate(){return Poz.isDirty_Tak_Nie_P;});
         }
         public virtual void RegisterKosztBO(FieldStack reflect)
         {
-            reflect.Register("KosztBO","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)KosztBO.wartosc; },SetValue:delegate(object val) { KosztBO.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { KosztBO.field_wartosc=((decimal)val); },IsDirty:delegate(){return KosztBO.isDirty_wartosc;});
+            reflect.Register("KosztBO","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)KosztBO.wartosc; },setValue:delegate(object val) { KosztBO.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { KosztBO.field_wartosc=((decimal)val); },isDirty:delegate(){return KosztBO.isDirty_wartosc;});
         }
         public virtual void RegisterPrzychBO(FieldStack reflect)
         {
-            reflect.Register("PrzychBO","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)PrzychBO.wartosc; },SetValue:delegate(object val) { PrzychBO.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { PrzychBO.field_wartosc=((decimal)val); },IsDirty:delegate(){return PrzychBO.isDirty_wartosc;});
+            reflect.Register("PrzychBO","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)PrzychBO.wartosc; },setValue:delegate(object val) { PrzychBO.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { PrzychBO.field_wartosc=((decimal)val); },isDirty:delegate(){return PrzychBO.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt01(FieldStack reflect)
         {
-            reflect.Register("Koszt01","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt01.wartosc; },SetValue:delegate(object val) { Koszt01.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt01.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt01.isDirty_wartosc;});
+            reflect.Register("Koszt01","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt01.wartosc; },setValue:delegate(object val) { Koszt01.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt01.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt01.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt02(FieldStack reflect)
         {
-            reflect.Register("Koszt02","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt02.wartosc; },SetValue:delegate(object val) { Koszt02.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt02.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt02.isDirty_wartosc;});
+            reflect.Register("Koszt02","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt02.wartosc; },setValue:delegate(object val) { Koszt02.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt02.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt02.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt03(FieldStack reflect)
         {
-            reflect.Register("Koszt03","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt03.wartosc; },SetValue:delegate(object val) { Koszt03.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt03.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt03.isDirty_wartosc;});
+            reflect.Register("Koszt03","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt03.wartosc; },setValue:delegate(object val) { Koszt03.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt03.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt03.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt04(FieldStack reflect)
         {
-            reflect.Register("Koszt04","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt04.wartosc; },SetValue:delegate(object val) { Koszt04.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt04.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt04.isDirty_wartosc;});
+            reflect.Register("Koszt04","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt04.wartosc; },setValue:delegate(object val) { Koszt04.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt04.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt04.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt05(FieldStack reflect)
         {
-            reflect.Register("Koszt05","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt05.wartosc; },SetValue:delegate(object val) { Koszt05.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt05.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt05.isDirty_wartosc;});
+            reflect.Register("Koszt05","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt05.wartosc; },setValue:delegate(object val) { Koszt05.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt05.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt05.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt06(FieldStack reflect)
         {
-            reflect.Register("Koszt06","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt06.wartosc; },SetValue:delegate(object val) { Koszt06.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt06.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt06.isDirty_wartosc;});
+            reflect.Register("Koszt06","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt06.wartosc; },setValue:delegate(object val) { Koszt06.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt06.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt06.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt07(FieldStack reflect)
         {
-            reflect.Register("Koszt07","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt07.wartosc; },SetValue:delegate(object val) { Koszt07.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt07.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt07.isDirty_wartosc;});
+            reflect.Register("Koszt07","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt07.wartosc; },setValue:delegate(object val) { Koszt07.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt07.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt07.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt08(FieldStack reflect)
         {
-            reflect.Register("Koszt08","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt08.wartosc; },SetValue:delegate(object val) { Koszt08.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt08.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt08.isDirty_wartosc;});
+            reflect.Register("Koszt08","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt08.wartosc; },setValue:delegate(object val) { Koszt08.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt08.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt08.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt09(FieldStack reflect)
         {
-            reflect.Register("Koszt09","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt09.wartosc; },SetValue:delegate(object val) { Koszt09.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt09.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt09.isDirty_wartosc;});
+            reflect.Register("Koszt09","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt09.wartosc; },setValue:delegate(object val) { Koszt09.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt09.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt09.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt10(FieldStack reflect)
         {
-            reflect.Register("Koszt10","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt10.wartosc; },SetValue:delegate(object val) { Koszt10.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt10.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt10.isDirty_wartosc;});
+            reflect.Register("Koszt10","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt10.wartosc; },setValue:delegate(object val) { Koszt10.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt10.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt10.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt11(FieldStack reflect)
         {
-            reflect.Register("Koszt11","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt11.wartosc; },SetValue:delegate(object val) { Koszt11.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt11.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt11.isDirty_wartosc;});
+            reflect.Register("Koszt11","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt11.wartosc; },setValue:delegate(object val) { Koszt11.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt11.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt11.isDirty_wartosc;});
         }
         public virtual void RegisterKoszt12(FieldStack reflect)
         {
-            reflect.Register("Koszt12","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Koszt12.wartosc; },SetValue:delegate(object val) { Koszt12.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Koszt12.field_wartosc=((decimal)val); },IsDirty:delegate(){return Koszt12.isDirty_wartosc;});
+            reflect.Register("Koszt12","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Koszt12.wartosc; },setValue:delegate(object val) { Koszt12.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Koszt12.field_wartosc=((decimal)val); },isDirty:delegate(){return Koszt12.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych01(FieldStack reflect)
         {
-            reflect.Register("Przych01","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych01.wartosc; },SetValue:delegate(object val) { Przych01.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych01.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych01.isDirty_wartosc;});
+            reflect.Register("Przych01","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych01.wartosc; },setValue:delegate(object val) { Przych01.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych01.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych01.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych02(FieldStack reflect)
         {
-            reflect.Register("Przych02","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych02.wartosc; },SetValue:delegate(object val) { Przych02.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych02.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych02.isDirty_wartosc;});
+            reflect.Register("Przych02","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych02.wartosc; },setValue:delegate(object val) { Przych02.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych02.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych02.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych03(FieldStack reflect)
         {
-            reflect.Register("Przych03","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych03.wartosc; },SetValue:delegate(object val) { Przych03.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych03.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych03.isDirty_wartosc;});
+            reflect.Register("Przych03","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych03.wartosc; },setValue:delegate(object val) { Przych03.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych03.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych03.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych04(FieldStack reflect)
         {
-            reflect.Register("Przych04","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych04.wartosc; },SetValue:delegate(object val) { Przych04.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych04.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych04.isDirty_wartosc;});
+            reflect.Register("Przych04","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych04.wartosc; },setValue:delegate(object val) { Przych04.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych04.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych04.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych05(FieldStack reflect)
         {
-            reflect.Register("Przych05","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych05.wartosc; },SetValue:delegate(object val) { Przych05.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych05.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych05.isDirty_wartosc;});
+            reflect.Register("Przych05","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych05.wartosc; },setValue:delegate(object val) { Przych05.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych05.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych05.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych06(FieldStack reflect)
         {
-            reflect.Register("Przych06","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych06.wartosc; },SetValue:delegate(object val) { Przych06.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych06.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych06.isDirty_wartosc;});
+            reflect.Register("Przych06","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych06.wartosc; },setValue:delegate(object val) { Przych06.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych06.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych06.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych07(FieldStack reflect)
         {
-            reflect.Register("Przych07","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych07.wartosc; },SetValue:delegate(object val) { Przych07.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych07.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych07.isDirty_wartosc;});
+            reflect.Register("Przych07","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych07.wartosc; },setValue:delegate(object val) { Przych07.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych07.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych07.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych08(FieldStack reflect)
         {
-            reflect.Register("Przych08","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych08.wartosc; },SetValue:delegate(object val) { Przych08.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych08.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych08.isDirty_wartosc;});
+            reflect.Register("Przych08","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych08.wartosc; },setValue:delegate(object val) { Przych08.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych08.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych08.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych09(FieldStack reflect)
         {
-            reflect.Register("Przych09","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych09.wartosc; },SetValue:delegate(object val) { Przych09.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych09.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych09.isDirty_wartosc;});
+            reflect.Register("Przych09","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych09.wartosc; },setValue:delegate(object val) { Przych09.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych09.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych09.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych10(FieldStack reflect)
         {
-            reflect.Register("Przych10","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych10.wartosc; },SetValue:delegate(object val) { Przych10.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych10.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych10.isDirty_wartosc;});
+            reflect.Register("Przych10","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych10.wartosc; },setValue:delegate(object val) { Przych10.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych10.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych10.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych11(FieldStack reflect)
         {
-            reflect.Register("Przych11","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych11.wartosc; },SetValue:delegate(object val) { Przych11.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych11.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych11.isDirty_wartosc;});
+            reflect.Register("Przych11","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych11.wartosc; },setValue:delegate(object val) { Przych11.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych11.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych11.isDirty_wartosc;});
         }
         public virtual void RegisterPrzych12(FieldStack reflect)
         {
-            reflect.Register("Przych12","6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Przych12.wartosc; },SetValue:delegate(object val) { Przych12.wartosc=((decimal)val); },SetValueInternal:delegate(object val) { Przych12.field_wartosc=((decimal)val); },IsDirty:delegate(){return Przych12.isDirty_wartosc;});
+            reflect.Register("Przych12","6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Przych12.wartosc; },setValue:delegate(object val) { Przych12.wartosc=((decimal)val); },setValueNoCheck:delegate(object val) { Przych12.field_wartosc=((decimal)val); },isDirty:delegate(){return Przych12.isDirty_wartosc;});
         }
         public virtual void RegisterDzOtw(FieldStack reflect)
         {
-            reflect.Register("DzOtw","6 ZlecMPK_ZAPOT",typeof(DateTime),GetValue:delegate() { return (object)DzOtw.Data; },SetValue:delegate(object val) { DzOtw.Data=((DateTime)val); },SetValueInternal:delegate(object val) { DzOtw.field_Data=((DateTime)val); },IsDirty:delegate(){return DzOtw.isDirty_Data;});
+            reflect.Register("DzOtw","6 ZlecMPK_ZAPOT",typeof(DateTime),getValue:delegate() { return (object)DzOtw.Data; },setValue:delegate(object val) { DzOtw.Data=((DateTime)val); },setValueNoCheck:delegate(object val) { DzOtw.field_Data=((DateTime)val); },isDirty:delegate(){return DzOtw.isDirty_Data;});
         }
         public virtual void RegisterDzZam(FieldStack reflect)
         {
-            reflect.Register("DzZam","6 ZlecMPK_ZAPOT",typeof(DateTime),GetValue:delegate() { return (object)DzZam.Data; },SetValue:delegate(object val) { DzZam.Data=((DateTime)val); },SetValueInternal:delegate(object val) { DzZam.field_Data=((DateTime)val); },IsDirty:delegate(){return DzZam.isDirty_Data;});
+            reflect.Register("DzZam","6 ZlecMPK_ZAPOT",typeof(DateTime),getValue:delegate() { return (object)DzZam.Data; },setValue:delegate(object val) { DzZam.Data=((DateTime)val); },setValueNoCheck:delegate(object val) { DzZam.field_Data=((DateTime)val); },isDirty:delegate(){return DzZam.isDirty_Data;});
         }
         public virtual void RegisterDzSys(FieldStack reflect)
         {
-            reflect.Register("DzSys","6 ZlecMPK_ZAPOT",typeof(DateTime),GetValue:delegate() { return (object)DzSys.Data; },SetValue:delegate(object val) { DzSys.Data=((DateTime)val); },SetValueInternal:delegate(object val) { DzSys.field_Data=((DateTime)val); },IsDirty:delegate(){return DzSys.isDirty_Data;});
+            reflect.Register("DzSys","6 ZlecMPK_ZAPOT",typeof(DateTime),getValue:delegate() { return (object)DzSys.Data; },setValue:delegate(object val) { DzSys.Data=((DateTime)val); },setValueNoCheck:delegate(object val) { DzSys.field_Data=((DateTime)val); },isDirty:delegate(){return DzSys.isDirty_Data;});
         }
         public virtual void RegisterDzZap(FieldStack reflect)
         {
-            reflect.Register("DzZap","6 ZlecMPK_ZAPOT",typeof(DateTime),GetValue:delegate() { return (object)DzZap.Data; },SetValue:delegate(object val) { DzZap.Data=((DateTime)val); },SetValueInternal:delegate(object val) { DzZap.field_Data=((DateTime)val); },IsDirty:delegate(){return DzZap.isDirty_Data;});
+            reflect.Register("DzZap","6 ZlecMPK_ZAPOT",typeof(DateTime),getValue:delegate() { return (object)DzZap.Data; },setValue:delegate(object val) { DzZap.Data=((DateTime)val); },setValueNoCheck:delegate(object val) { DzZap.field_Data=((DateTime)val); },isDirty:delegate(){return DzZap.isDirty_Data;});
         }
         public virtual void RegisterEmpty_Name(FieldStack reflect)
         {
             // Columns named Empty_Name* are registered with a null label, matching the null third
             // argument in GetStructure.
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Empty_Name.Obroty; },SetValue:delegate(object val) { Empty_Name.Obroty=((decimal)val); },SetValueInternal:delegate(object val) { Empty_Name.field_Obroty=((decimal)val); },IsDirty:delegate(){return Empty_Name.isDirty_Obroty;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Empty_Name.Obroty; },setValue:delegate(object val) { Empty_Name.Obroty=((decimal)val); },setValueNoCheck:delegate(object val) { Empty_Name.field_Obroty=((decimal)val); },isDirty:delegate(){return Empty_Name.isDirty_Obroty;});
         }
         public virtual void RegisterEmpty_Name_1(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Empty_Name_1.Obroty; },SetValue:delegate(object val) { Empty_Name_1.Obroty=((decimal)val); },SetValueInternal:delegate(object val) { Empty_Name_1.field_Obroty=((decimal)val); },IsDirty:delegate(){return Empty_Name_1.isDirty_Obroty;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Empty_Name_1.Obroty; },setValue:delegate(object val) { Empty_Name_1.Obroty=((decimal)val); },setValueNoCheck:delegate(object val) { Empty_Name_1.field_Obroty=((decimal)val); },isDirty:delegate(){return Empty_Name_1.isDirty_Obroty;});
         }
         public virtual void RegisterEmpty_Name_2(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Empty_Name_2.Obroty; },SetValue:delegate(object val) { Empty_Name_2.Obroty=((decimal)val); },SetValueInternal:delegate(object val) { Empty_Name_2.field_Obroty=((decimal)val); },IsDirty:delegate(){return Empty_Name_2.isDirty_Obroty;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Empty_Name_2.Obroty; },setValue:delegate(object val) { Empty_Name_2.Obroty=((decimal)val); },setValueNoCheck:delegate(object val) { Empty_Name_2.field_Obroty=((decimal)val); },isDirty:delegate(){return Empty_Name_2.isDirty_Obroty;});
         }
         public virtual void RegisterEmpty_Name_3(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Empty_Name_3.Obroty; },SetValue:delegate(object val) { Empty_Name_3.Obroty=((decimal)val); },SetValueInternal:delegate(object val) { Empty_Name_3.field_Obroty=((decimal)val); },IsDirty:delegate(){return Empty_Name_3.isDirty_Obroty;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Empty_Name_3.Obroty; },setValue:delegate(object val) { Empty_Name_3.Obroty=((decimal)val); },setValueNoCheck:delegate(object val) { Empty_Name_3.field_Obroty=((decimal)val); },isDirty:delegate(){return Empty_Name_3.isDirty_Obroty;});
         }
         public virtual void RegisterEmpty_Name_4(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),GetValue:delegate() { return (object)Empty_Name_4.Obroty; },SetValue:delegate(object val) { Empty_Name_4.Obroty=((decimal)val); },SetValueInternal:delegate(object val) { Empty_Name_4.field_Obroty=((decimal)val); },IsDirty:delegate(){return Empty_Name_4.isDirty_Obroty;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(decimal),getValue:delegate() { return (object)Empty_Name_4.Obroty; },setValue:delegate(object val) { Empty_Name_4.Obroty=((decimal)val); },setValueNoCheck:delegate(object val) { Empty_Name_4.field_Obroty=((decimal)val); },isDirty:delegate(){return Empty_Name_4.isDirty_Obroty;});
         }
         public virtual void RegisterEmpty_Name_5(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),GetValue:delegate() { return Empty_Name_5; },SetValue:delegate(object val) { Empty_Name_5=((string)val); },SetValueInternal:delegate(object val) { field_Empty_Name_5=((string)val); },IsDirty:delegate(){return isDirty_Empty_Name_5;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),getValue:delegate() { return Empty_Name_5; },setValue:delegate(object val) { Empty_Name_5=((string)val); },setValueNoCheck:delegate(object val) { field_Empty_Name_5=((string)val); },isDirty:delegate(){return isDirty_Empty_Name_5;});
         }
         public virtual void RegisterEmpty_Name_6(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),GetValue:delegate() { return Empty_Name_6; },SetValue:delegate(object val) { Empty_Name_6=((string)val); },SetValueInternal:delegate(object val) { field_Empty_Name_6=((string)val); },IsDirty:delegate(){return isDirty_Empty_Name_6;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),getValue:delegate() { return Empty_Name_6; },setValue:delegate(object val) { Empty_Name_6=((string)val); },setValueNoCheck:delegate(object val) { field_Empty_Name_6=((string)val); },isDirty:delegate(){return isDirty_Empty_Name_6;});
         }
         public virtual void RegisterEmpty_Name_7(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),GetValue:delegate() { return Empty_Name_7; },SetValue:delegate(object val) { Empty_Name_7=((string)val); },SetValueInternal:delegate(object val) { field_Empty_Name_7=((string)val); },IsDirty:delegate(){return isDirty_Empty_Name_7;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),getValue:delegate() { return Empty_Name_7; },setValue:delegate(object val) { Empty_Name_7=((string)val); },setValueNoCheck:delegate(object val) { field_Empty_Name_7=((string)val); },isDirty:delegate(){return isDirty_Empty_Name_7;});
         }
         public virtual void RegisterEmpty_Name_8(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),GetValue:delegate() { return Empty_Name_8; },SetValue:delegate(object val) { Empty_Name_8=((string)val); },SetValueInternal:delegate(object val) { field_Empty_Name_8=((string)val); },IsDirty:delegate(){return isDirty_Empty_Name_8;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),getValue:delegate() { return Empty_Name_8; },setValue:delegate(object val) { Empty_Name_8=((string)val); },setValueNoCheck:delegate(object val) { field_Empty_Name_8=((string)val); },isDirty:delegate(){return isDirty_Empty_Name_8;});
         }
         public virtual void RegisterEmpty_Name_9(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),GetValue:delegate() { return Empty_Name_9; },SetValue:delegate(object val) { Empty_Name_9=((string)val); },SetValueInternal:delegate(object val) { field_Empty_Name_9=((string)val); },IsDirty:delegate(){return isDirty_Empty_Name_9;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(string),getValue:delegate() { return Empty_Name_9; },setValue:delegate(object val) { Empty_Name_9=((string)val); },setValueNoCheck:delegate(object val) { field_Empty_Name_9=((string)val); },isDirty:delegate(){return isDirty_Empty_Name_9;});
         }
         public virtual void RegisterEmpty_Name_10(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(bool),GetValue:delegate() { return (object)Empty_Name_10.Tak_Nie_P; },SetValue:delegate(object val) { Empty_Name_10.Tak_Nie_P=((bool)val); },SetValueInternal:delegate(object val) { Empty_Name_10.field_Tak_Nie_P=((bool)val); },IsDirty:delegate(){return Empty_Name_10.isDirty_Tak_Nie_P;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(bool),getValue:delegate() { return (object)Empty_Name_10.Tak_Nie_P; },setValue:delegate(object val) { Empty_Name_10.Tak_Nie_P=((bool)val); },setValueNoCheck:delegate(object val) { Empty_Name_10.field_Tak_Nie_P=((bool)val); },isDirty:delegate(){return Empty_Name_10.isDirty_Tak_Nie_P;});
         }
         public virtual void RegisterEmpty_Name_11(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(bool),GetValue:delegate() { return (object)Empty_Name_11.Tak_Nie_P; },SetValue:delegate(object val) { Empty_Name_11.Tak_Nie_P=((bool)val); },SetValueInternal:delegate(object val) { Empty_Name_11.field_Tak_Nie_P=((bool)val); },IsDirty:delegate(){return Empty_Name_11.isDirty_Tak_Nie_P;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(bool),getValue:delegate() { return (object)Empty_Name_11.Tak_Nie_P; },setValue:delegate(object val) { Empty_Name_11.Tak_Nie_P=((bool)val); },setValueNoCheck:delegate(object val) { Empty_Name_11.field_Tak_Nie_P=((bool)val); },isDirty:delegate(){return Empty_Name_11.isDirty_Tak_Nie_P;});
         }
         public virtual void RegisterEmpty_Name_12(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(bool),GetValue:delegate() { return (object)Empty_Name_12.Tak_Nie_P; },SetValue:delegate(object val) { Empty_Name_12.Tak_Nie_P=((bool)val); },SetValueInternal:delegate(object val) { Empty_Name_12.field_Tak_Nie_P=((bool)val); },IsDirty:delegate(){return Empty_Name_12.isDirty_Tak_Nie_P;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(bool),getValue:delegate() { return (object)Empty_Name_12.Tak_Nie_P; },setValue:delegate(object val) { Empty_Name_12.Tak_Nie_P=((bool)val); },setValueNoCheck:delegate(object val) { Empty_Name_12.field_Tak_Nie_P=((bool)val); },isDirty:delegate(){return Empty_Name_12.isDirty_Tak_Nie_P;});
         }
         public virtual void RegisterEmpty_Name_13(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(DateTime),GetValue:delegate() { return (object)Empty_Name_13.Data; },SetValue:delegate(object val) { Empty_Name_13.Data=((DateTime)val); },SetValueInternal:delegate(object val) { Empty_Name_13.field_Data=((DateTime)val); },IsDirty:delegate(){return Empty_Name_13.isDirty_Data;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(DateTime),getValue:delegate() { return (object)Empty_Name_13.Data; },setValue:delegate(object val) { Empty_Name_13.Data=((DateTime)val); },setValueNoCheck:delegate(object val) { Empty_Name_13.field_Data=((DateTime)val); },isDirty:delegate(){return Empty_Name_13.isDirty_Data;});
         }
         public virtual void RegisterEmpty_Name_14(FieldStack reflect)
         {
-            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(DateTime),GetValue:delegate() { return (object)Empty_Name_14.Data; },SetValue:delegate(object val) { Empty_Name_14.Data=((DateTime)val); },SetValueInternal:delegate(object val) { Empty_Name_14.field_Data=((DateTime)val); },IsDirty:delegate(){return Empty_Name_14.isDirty_Data;});
+            reflect.Register(null,"6 ZlecMPK_ZAPOT",typeof(DateTime),getValue:delegate() { return (object)Empty_Name_14.Data; },setValue:delegate(object val) { Empty_Name_14.Data=((DateTime)val); },setValueNoCheck:delegate(object val) { Empty_Name_14.field_Data=((DateTime)val); },isDirty:delegate(){return Empty_Name_14.isDirty_Data;});
         }
         /// <summary>
         /// Always returns the default name, even while a SetSource override is active, so it can
