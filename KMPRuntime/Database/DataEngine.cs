@@ -145,12 +145,13 @@ namespace KMPRuntime.Database
 			return table == null ? 0 : table.DefaultView.Count;
 		}
 
-		public bool HasRow(int rowNumber)
+		/// <summary>Whether the result has the row; without a number, the first one.</summary>
+		public bool HasRow(int rowNumber = 0)
 		{
 			return rowNumber >= 0 && rowNumber < RowCount();
 		}
 
-		public DataRowView ReadRow(int rowNumber)
+		public DataRowView ReadRow(int rowNumber = 0)
 		{
 			return table.DefaultView[rowNumber];
 		}

@@ -6,6 +6,12 @@ namespace KMPRuntime.Database
 	/// </summary>
 	public class SqlColumn
 	{
+		/// <summary>A column that holds no model field, such as the identity id_num.</summary>
+		public SqlColumn(string name, string type)
+			: this(name, type, null)
+		{
+		}
+
 		public SqlColumn(string name, string type, string field)
 		{
 			Name = name;

@@ -140,10 +140,14 @@ namespace KMPRuntime.Database
 			return new TimeSpan(hours, minutes, seconds);
 		}
 
-		/// <summary>The number as 4 bytes, most significant first (as SQL Server casts int to binary).</summary>
-		public static byte[] IntToDbBinary(int val)
+		/// <summary>
+		/// The whole number as 4 bytes, most significant first (as SQL Server casts an int to binary);
+		/// a binary(10) column pads it with zeros after them.
+		/// </summary>
+		public static byte[] IntToDbBinary(decimal val)
 		{
-			return new[] { (byte)(val >> 24), (byte)(val >> 16), (byte)(val >> 8), (byte)val };
+			int number = (int)val;
+			return new[] { (byte)(number >> 24), (byte)(number >> 16), (byte)(number >> 8), (byte)number };
 		}
 
 		public static int DbBinaryToInt(byte[] val)
