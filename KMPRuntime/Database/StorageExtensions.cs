@@ -47,5 +47,10 @@ namespace KMPRuntime.Database
 		{
 			return Storage.DateToDbString(val, format);
 		}
+
+		public static DateTime DbStringToDate(this string val, string format)
+		{
+			return Storage.DbStringToDate(val, format);
+		}
 	}
 }
