@@ -99,7 +99,7 @@ namespace SqlServerStandIn
 		{
 			if (sqlite == null)
 				return;
-			if (Runner.Transaction != null)
+			if (Runner.Transaction != null && Runner.Transaction.Connection != null)
 				Runner.Transaction.Rollback();
 			sqlite.Dispose();
 			sqlite = null;

@@ -193,6 +193,8 @@ namespace SqlServerStandIn
 
 		private void Transact(Token first)
 		{
+			if (Transaction != null && Transaction.Connection == null)
+				Transaction = null;
 			if (first.Is("BEGIN"))
 			{
 				if (Transaction == null)
@@ -668,6 +670,8 @@ namespace SqlServerStandIn
 		{
 			var command = connection.CreateCommand();
 			command.CommandText = sql;
+			if (Transaction != null && Transaction.Connection == null)
+				Transaction = null;
 			if (Transaction != null)
 				command.Transaction = Transaction;
 			if (values != null)
