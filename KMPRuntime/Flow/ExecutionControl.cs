@@ -409,7 +409,7 @@ namespace KMPRuntime.Flow
         /// </summary>
         public void SortByCols(ISqlTable table)
         {
-            var choices = sortColumns.Select(c => new KeyValuePair<string, string>(SortName(c), string.IsNullOrEmpty(c.Description) ? c.Name : c.Description)).ToList();
+            var choices = sortColumns.Select(c => new KeyValuePair<string, string>(SortName(c), string.IsNullOrEmpty(c.Field) ? c.Name : c.Field)).ToList();
             List<string> picked = SortDialog.PickColumns("Sortowanie", choices);
             if (picked != null)
             {

@@ -5,9 +5,9 @@ using KMPRuntime.Database;
 namespace KMPRuntime.Flow
 {
     /// <summary>
-    /// Runs the table (grid) of a task's form: it keeps in the view only the data rows inside
-    /// the table's range, finds the row the table should start on, sets up the scroll bar the
-    /// grid moves by, and searches rows for <see cref="ExecutionControl.SearchRecord"/>.
+    /// Runs the table (grid) of a task's form: it finds the row the table should start on (inside
+    /// the table's range), sets up the scroll bar the grid moves by, and searches the rows inside
+    /// the range for <see cref="ExecutionControl.SearchRecord"/>.
     /// </summary>
     public class TableHandler
     {
@@ -21,7 +21,6 @@ namespace KMPRuntime.Flow
         private readonly ExecutionControl executionControl;
         private readonly ScrollBar scroll;
         private readonly DataFilter filter;
-        private readonly DataEngine source;
         private readonly BoolDelegate range;
         private readonly BoolDelegate locate;
         private readonly BoolDelegate setupRowsPosition;
@@ -40,7 +39,6 @@ namespace KMPRuntime.Flow
             this.executionControl = executionControl;
             this.scroll = scroll;
             this.filter = filter;
-            this.source = source;
             this.range = range;
             this.locate = locate;
             this.setupRowsPosition = setupRowsPosition;
@@ -58,22 +56,14 @@ namespace KMPRuntime.Flow
         internal int CurrentPosition => scroll.Value;
 
         /// <summary>
-        /// Drops the rows outside the range from the view, sets the scroll bar over the rest, and
-        /// with <paramref name="findRow"/> moves to the first row the locate test accepts (the
-        /// last row when none does). Then the screen rows are filled; false when loading the
-        /// selected row failed.
+        /// Sets the scroll bar over the rows of the view and, with <paramref name="findRow"/>,
+        /// moves to the first row inside the range that the locate test accepts (the last row
+        /// when none does). Then the screen rows are filled; false when loading the selected row
+        /// failed.
         /// </summary>
         public bool InitializeView(bool findRow)
         {
             findCancelled = false;
-            int count = source == null ? 0 : source.RowCount();
-            for (int row = count - 1; row >= 0; row--)
-            {
-                if (!dataInitialize(row) || !range())
-                {
-                    filter.Remove(row);
-                }
-            }
             int size = filter.IndexSize();
             scroll.Minimum = 0;
             scroll.LargeChange = 1;
@@ -85,7 +75,7 @@ namespace KMPRuntime.Flow
                 position = size - 1;
                 for (int p = 0; p < size; p++)
                 {
-                    if (dataInitialize(filter.Index(p)) && locate())
+                    if (dataInitialize(filter.Index(p)) && range() && locate())
                     {
                         position = p;
                         break;
@@ -118,7 +108,7 @@ namespace KMPRuntime.Flow
             int current = executionControl?.CurrentDataRow ?? -1;
             for (int p = Math.Max(0, start); p < size && !findCancelled; p++)
             {
-                if (dataInitialize(filter.Index(p)) && matches())
+                if (dataInitialize(filter.Index(p)) && range() && matches())
                 {
                     ShowPosition(p);
                     return true;
