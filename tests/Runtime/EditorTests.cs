@@ -1,0 +1,48 @@
+using System.Globalization;
+using System.Threading;
+using KMPRuntime.UI;
+using Xunit;
+
+namespace Zapotrz.Tests.Runtime
+{
+    /// <summary>What the number and radio fields show and give back.</summary>
+    public class EditorTests
+    {
+        [Fact]
+        public void NumberFieldShowsItsDecimalsAndPadding()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                var amount = new NumberEditor { Minimum = -1000000m, Maximum = 1000000m, DecimalPlaces = 2, ThousandsSeparator = true };
+                amount.SetValueIfDifferent(1234.567m);
+                Assert.Equal("1,234.57", amount.Text);
+                Assert.Equal(1234.57m, amount.Value);
+                Assert.False(amount.IsUserModified);
+
+                var account = new NumberEditor { Maximum = 99999m, HasPadding = true };
+                account.SetValueIfDifferent(123m);
+                Assert.Equal("00123", account.Text);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void RadioValueIsTheFirstCharacterOfTheEntry()
+        {
+            var scope = new MultiRadioButton { RadioItems = "A Cały plan,B Wydział" };
+            Assert.Equal("", (string)scope.Value);
+            scope.Value = "B";
+            Assert.Equal("B", (string)scope.Value);
+
+            var key = new MultiRadioButton { RadioItems = "1 Symbolami,2 Nazwami,3 Kod GUS" };
+            key.Value = 3;
+            int chosen = key.Value;
+            Assert.Equal(3, chosen);
+        }
+    }
+}

@@ -1,0 +1,144 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using Xunit;
+
+namespace Zapotrz.Tests.Runtime
+{
+    /// <summary>The task stack, the modes of a task and the flow between its fields.</summary>
+    public class FlowTests
+    {
+        [Fact]
+        public void StackAnswersForTheTaskInFrontAndItsCallers()
+        {
+            var caller = new ExecutionControl('Q');
+            var front = new ExecutionControl('M');
+            FormStack.Stack.Add(caller);
+            FormStack.Stack.Add(front);
+            try
+            {
+                Assert.True(FormStack.Stack.CheckMode(0, "M"));
+                Assert.True(FormStack.Stack.CheckMode(1, "CQ"));
+                Assert.False(FormStack.Stack.CheckMode(1, "M"));
+                FormStack.Stack.Remove(front);
+                Assert.True(FormStack.Stack.CheckMode(0, "Q"));
+            }
+            finally
+            {
+                FormStack.Stack.Remove(front);
+                FormStack.Stack.Remove(caller);
+            }
+        }
+
+        [Fact]
+        public void TemporaryInsertReturnsToTheModeBeforeIt()
+        {
+            var task = new ExecutionControl('Q', allowUpdate: false);
+            Assert.True(task.IsSelectMode);
+            Assert.False(task.IsEditing);
+            Assert.False(task.RestoreCurrentMode());
+
+            task.SwitchToTemporaryInsert();
+            task.SwitchToTemporaryInsert();
+            Assert.True(task.IsCreateMode);
+            Assert.True(task.RestoreCurrentMode());
+            Assert.True(task.IsSelectMode);
+            Assert.False(task.RestoreCurrentMode());
+
+            // Update is not allowed for this task: the mode stays.
+            task.SwitchToUpdate();
+            Assert.True(task.IsSelectMode);
+        }
+
+        [Fact]
+        public void FlowRunsThePositionsPassedAndStopsWhereAStepRefuses()
+        {
+            var steps = new List<string>();
+            var task = new ExecutionControl('M');
+            task.Flow = (tab, forward, keyboard) =>
+            {
+                steps.Add((forward ? "+" : "-") + tab);
+                return tab != 4;
+            };
+            var from = new TextBox { TabIndex = 1 };
+            var to = new TextBox { TabIndex = 3 };
+            var far = new TextBox { TabIndex = 6 };
+
+            Assert.True(task.ExecuteFlow(null, from, to));
+            Assert.Equal(new[] { "+2", "+3" }, steps);
+
+            steps.Clear();
+            Assert.False(task.ExecuteFlow(null, to, far));
+            Assert.Equal(new[] { "+4" }, steps);
+
+            steps.Clear();
+            Assert.True(task.ExecuteFlow(null, to, from));
+            Assert.Equal(new[] { "-3", "-2" }, steps);
+
+            steps.Clear();
+            Assert.True(task.ExecuteFlow(null, null, from));
+            Assert.Equal(new[] { "+0", "+1" }, steps);
+        }
+
+        [Fact]
+        public void ControlChangeIsReportedOncePerMoveAndNotOnReturnAfterAButton()
+        {
+            var task = new ExecutionControl('M');
+            var field = new TextBox();
+            var button = new Button();
+            task.CurrentControl = field;
+            Assert.True(task.HasControlChanged());
+            Assert.False(task.HasControlChanged());
+
+            task.PreviousControl = field;
+            task.CurrentControl = button;
+            task.SetReentryToPreviousControl();
+            Assert.Same(field, task.CurrentControl);
+            Assert.False(task.HasControlChanged());
+        }
+
+        [Fact]
+        public void KeysWaitWhileTheRowIsNotInitialised()
+        {
+            var task = new ExecutionControl('M');
+            using (var form = new Form())
+            using (var park = new KMPRuntime.UI.CursorParkControl())
+            {
+                Assert.False(task.CanAcceptKeys(form, park));
+                task.IsActive = true;
+                Assert.False(task.CanAcceptKeys(form, park));
+                park.Visible = false;
+                Assert.True(task.CanAcceptKeys(form, park));
+                task.DisableKeys = true;
+                Assert.False(task.CanAcceptKeys(form, park));
+            }
+        }
+
+        [Fact]
+        public void TableStartsOnTheFirstRowInRangeThatLocateAccepts()
+        {
+            var values = new[] { 5, 1, 8, 9, 3 };
+            int loaded = -1;
+            var task = new ExecutionControl('M');
+            using (var scroll = new VScrollBar())
+            {
+                var filter = new DataFilter(values.Length);
+                var shown = new Dictionary<int, int>();
+                var table = new TableHandler(task, scroll, filter, null,
+                    () => values[loaded] != 8,             // range: 8 is outside
+                    () => values[loaded] >= 7,             // locate: the first value of 7 or more
+                    () => true,
+                    row => { loaded = row; return row >= 0 && row < values.Length; },
+                    (screen, data) => shown[screen] = data,
+                    2, 0);
+
+                Assert.True(table.InitializeView(true));
+                Assert.Equal(3, scroll.Value);
+                Assert.Equal(4, scroll.Maximum);
+                Assert.Equal(2, table.dataScrollPosition);
+                Assert.Equal(3, shown[1]);
+            }
+        }
+    }
+}
