@@ -183,8 +183,8 @@ public virtual decimal IloscZap {
 	set {
 		// The value is rounded to three decimals before the comparison, so 1.2344 stored over
 		// 1.234 is not a change.
-		if (field_IloscZap != value.Round(3)) {
-			field_IloscZap = value.Round(3);
+		if (field_IloscZap != Numbers.Round(value, 3)) {
+			field_IloscZap = Numbers.Round(value, 3);
 			isDirty_IloscZap = true;
 			if (eventUpdate_IloscZap != null)
 				eventUpdate_IloscZap(this, null);
@@ -207,8 +207,8 @@ public bool isDirty_IloscStan;
 public virtual decimal IloscStan {
 	get { return field_IloscStan; }
 	set {
-		if (field_IloscStan != value.Round(3)) {
-			field_IloscStan = value.Round(3);
+		if (field_IloscStan != Numbers.Round(value, 3)) {
+			field_IloscStan = Numbers.Round(value, 3);
 			isDirty_IloscStan = true;
 			if (eventUpdate_IloscStan != null)
 				eventUpdate_IloscStan(this, null);
@@ -231,8 +231,8 @@ public bool isDirty_IloscOferta;
 public virtual decimal IloscOferta {
 	get { return field_IloscOferta; }
 	set {
-		if (field_IloscOferta != value.Round(3)) {
-			field_IloscOferta = value.Round(3);
+		if (field_IloscOferta != Numbers.Round(value, 3)) {
+			field_IloscOferta = Numbers.Round(value, 3);
 			isDirty_IloscOferta = true;
 			if (eventUpdate_IloscOferta != null)
 				eventUpdate_IloscOferta(this, null);
@@ -337,8 +337,8 @@ public bool isDirty_IloscZamow;
 public virtual decimal IloscZamow {
 	get { return field_IloscZamow; }
 	set {
-		if (field_IloscZamow != value.Round(3)) {
-			field_IloscZamow = value.Round(3);
+		if (field_IloscZamow != Numbers.Round(value, 3)) {
+			field_IloscZamow = Numbers.Round(value, 3);
 			isDirty_IloscZamow = true;
 			if (eventUpdate_IloscZamow != null)
 				eventUpdate_IloscZamow(this, null);

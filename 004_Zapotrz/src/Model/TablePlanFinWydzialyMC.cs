@@ -19,8 +19,8 @@ namespace Zapotrz.Model
         {
             get
             {
-                if (this.tempSourceName.Count > 0)
-                    return this.tempSourceName[0];
+                if (tempSourceName.Count > 0)
+                    return tempSourceName[0];
                 else return origSourceName;
             }
         }

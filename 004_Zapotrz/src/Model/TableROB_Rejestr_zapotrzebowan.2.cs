@@ -312,7 +312,7 @@ namespace Zapotrz.Model
             {
                 // Unlike the other text fields, this format comes from an instance field rather
                 // than a literal, so it can differ between objects of this class.
-                return this.format_SyGrAsort;
+                return format_SyGrAsort;
             }
         }
         /// <summary>
@@ -330,9 +330,9 @@ namespace Zapotrz.Model
             {
                 // Both the comparison and the assignment use the per-instance format_SyGrAsort, so
                 // changing that format changes how later assignments are normalized and compared.
-                if ((this.field_SyGrAsort != Language.ZeroStr(value, this.format_SyGrAsort)))
+                if ((this.field_SyGrAsort != Language.ZeroStr(value, format_SyGrAsort)))
                 {
-                    this.field_SyGrAsort = Language.ZeroStr(value, this.format_SyGrAsort);
+                    this.field_SyGrAsort = Language.ZeroStr(value, format_SyGrAsort);
                     this.isDirty_SyGrAsort = true;
                     if ((this.sygrasort_isDirtyChanged != null))
                     {

@@ -58,7 +58,7 @@ namespace Zapotrz.Model
                 {
                 if ((tempSourceName.Count > 0))
                     {
-                    return this.tempSourceName[0];
+                    return tempSourceName[0];
                     }
                 return origSourceName;
                 }
