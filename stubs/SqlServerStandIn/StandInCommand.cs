@@ -56,6 +56,8 @@ namespace SqlServerStandIn
 		{
 			int affected;
 			List<DataTable> results = Run(out affected);
+			if (results.Count == 0)
+				results.Add(new DataTable());
 			var reader = new DataTableReader(results.ToArray());
 			if ((behavior & CommandBehavior.CloseConnection) != 0)
 				connection.Close();
