@@ -6,7 +6,6 @@ namespace Zapotrz.BrowseROB
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Predefined;
 	using Zapotrz.Model;
 	using System.Data;
 	using System.Runtime.CompilerServices;

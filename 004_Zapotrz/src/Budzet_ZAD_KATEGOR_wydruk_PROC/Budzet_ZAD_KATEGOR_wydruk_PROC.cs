@@ -3,18 +3,11 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Collections;
 using KMPRuntime.Attribute;
-using KMPRuntime.Criteria;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
-using KMPRuntime.Keyboard;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
-using KMPRuntime.Strings;
-using KMPRuntime.Structure;
 using System.Runtime.CompilerServices;
-using Zapotrz.Stopka_Koniec_wydruku_PROC;
 using Zapotrz.Model;
 
 namespace Zapotrz.Budzet_ZAD_KATEGOR_wydruk_PROC

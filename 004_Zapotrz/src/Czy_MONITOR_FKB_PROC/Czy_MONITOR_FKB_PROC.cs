@@ -18,7 +18,6 @@ using KMPRuntime.Attribute;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using WinApp = KMPRuntime.Windows.Forms.Application;
 
 namespace Zapotrz.Czy_MONITOR_FKB_PROC {
   /// <summary>

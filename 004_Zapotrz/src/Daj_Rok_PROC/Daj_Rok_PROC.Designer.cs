@@ -1,11 +1,7 @@
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
-using KMPRuntime.Model;
-using KMPRuntime.Screen;
 using System.Data;
 using Zapotrz.Model;
 

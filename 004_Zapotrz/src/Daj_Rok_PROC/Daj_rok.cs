@@ -5,7 +5,6 @@ namespace Zapotrz.Daj_Rok_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.Forms;
 	using KMPRuntime.Attribute;
 	using Zapotrz.Model;
 

@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
 using Zapotrz.Model;
 
 namespace Zapotrz.DopiszInicjatoRejestrator_PROC

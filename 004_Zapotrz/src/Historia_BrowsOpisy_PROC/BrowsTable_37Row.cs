@@ -6,14 +6,10 @@ namespace Zapotrz.Historia_BrowsOpisy_PROC {
   using System.Windows.Forms;
   
   using KMPRuntime;
-  using KMPRuntime.DataAccess;
   using KMPRuntime.UI;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.Reporting;
-  using KMPRuntime.Sys;
   
-  using Zapotrz.Tables;
   using Zapotrz.Historia_BrowsOpisy_PROC;
 
   public class BrowsTable_37Row : UserControl {

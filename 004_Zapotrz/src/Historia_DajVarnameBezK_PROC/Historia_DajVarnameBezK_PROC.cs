@@ -8,8 +8,6 @@ namespace Zapotrz.Historia_DajVarnameBezK_PROC
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Data;
-    using KMPRuntime.Data.Controls;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     

@@ -1,7 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Reports;
-using KMPRuntime.Messages;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using System;

@@ -7,8 +7,6 @@ namespace Zapotrz.Kasuj_ParOper_FAX_Email
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Library;
-	using KMPRuntime.Object;
 	using Zapotrz.Model;
 
 	/// <summary>

@@ -5,8 +5,6 @@ namespace Zapotrz.Kasuj_ParOper_FAX_Email
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Library;
-	using KMPRuntime.Object;
 	using Zapotrz.Kasuj_ParOper_FAX_Email;
 	using Zapotrz.Model;
 

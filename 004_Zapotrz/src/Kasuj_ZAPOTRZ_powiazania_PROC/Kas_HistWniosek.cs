@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.KMPControls;
-using KMPRuntime.Utils;
-using KMPRuntime.Menu;
 using KMPRuntime.Flow;
-using KMPRuntime.Preview;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;

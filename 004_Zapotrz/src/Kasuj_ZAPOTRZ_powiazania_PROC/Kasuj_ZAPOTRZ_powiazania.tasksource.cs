@@ -1,22 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Zapotrz.Dictionaries;
 using Zapotrz.Model;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.Flow;
-using KMPRuntime.Process;
-using KMPRuntime.Form;
-using KMPRuntime.Dialog;
-using KMPRuntime.User;
-using KMPRuntime.Menu;
-using KMPRuntime.Progress;
-using KMPRuntime.IO;
-using KMPRuntime.Db;
-using KMPRuntime.SQL;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
-using KMPRuntime.Application.Config;
 using KMPRuntime.Report;
 
 namespace Zapotrz.Kasuj_ZAPOTRZ_powiazania_PROC

@@ -7,12 +7,10 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.Obj;
 using Zapotrz.Model;
 
 namespace Zapotrz.LC_GrupaAsortDecydKontr

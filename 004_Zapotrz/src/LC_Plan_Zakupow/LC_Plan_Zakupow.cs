@@ -8,12 +8,9 @@ using System.Windows.Forms;
 using Zapotrz.Model;
 
 using KMPRuntime.Auth;
-using KMPRuntime.Converted;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Port;
 using KMPRuntime.Report;
 
 namespace Zapotrz.LC_Plan_Zakupow

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 
 using Zapotrz.Model;
-using Zapotrz.iCentr;
 
 
 namespace Zapotrz.Lista_Rezerwacji_Start

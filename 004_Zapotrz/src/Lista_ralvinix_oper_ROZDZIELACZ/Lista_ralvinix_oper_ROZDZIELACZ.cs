@@ -8,11 +8,9 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Constant;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.System;
 using Zapotrz.Model;
 
 namespace Zapotrz.Lista_ralvinix_oper_ROZDZIELACZ

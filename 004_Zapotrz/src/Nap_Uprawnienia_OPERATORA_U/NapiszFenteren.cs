@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.Nap_Uprawnienia_OPERATORA_U

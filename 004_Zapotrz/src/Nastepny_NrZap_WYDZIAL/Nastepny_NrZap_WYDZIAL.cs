@@ -4,12 +4,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.Reporting;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.ProcessReflection;
 using Zapotrz.Model;
 
 namespace Zapotrz.Nastepny_NrZap_WYDZIAL

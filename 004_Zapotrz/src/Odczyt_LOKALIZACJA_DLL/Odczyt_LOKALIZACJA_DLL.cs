@@ -3,11 +3,7 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Integration;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.Strings;
-using Constant;
 using Zapotrz.Model;
 
 namespace Zapotrz.Odczyt_LOKALIZACJA_DLL

@@ -12,14 +12,12 @@
 using Zapotrz.Model;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Database.Impl;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using WinApp = KMPRuntime.Windows.Forms.Application;
 
 namespace Zapotrz.Odczyt_NR_POCZATK_ZAMOWIEN {
   /// <summary>

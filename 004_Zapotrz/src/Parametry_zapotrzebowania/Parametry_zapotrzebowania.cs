@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
 using Zapotrz.Model;
 using Zapotrz.Zmien_z_TXT_na_DATE;
 

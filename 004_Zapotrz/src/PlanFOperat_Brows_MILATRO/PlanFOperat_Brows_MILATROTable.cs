@@ -3,8 +3,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Resource;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 using System;
 using System.ComponentModel;

@@ -3,12 +3,9 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using Zapotrz.Const;
-using Zapotrz.Defs;
-using Zapotrz.Sql;
 namespace Zapotrz.Plan_zakupow_F5
 {
 	/// <summary>

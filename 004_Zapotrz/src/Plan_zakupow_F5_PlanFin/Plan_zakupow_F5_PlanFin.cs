@@ -7,7 +7,6 @@ namespace Zapotrz.Plan_zakupow_F5_PlanFin
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Compiler.SubDataType;
 	using Zapotrz.Model;
 
 	/// <summary>

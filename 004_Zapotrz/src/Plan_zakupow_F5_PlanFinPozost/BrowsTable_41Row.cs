@@ -2,17 +2,11 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Task;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using KMPRuntime.XmlParser;
-using KMPRuntime.Date;
 using Zapotrz;
 using Zapotrz.Const;
-using Zapotrz.Template;
-using Zapotrz.Table;
 namespace Zapotrz.Plan_zakupow_F5_PlanFinPozost {
 /// <summary>
 /// Grid row control for one purchase-plan record. The owning table fills it through InitializeData

@@ -4,19 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Types;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Client;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Temp;
-using KMPRuntime.Diag;
-using KMPRuntime.UIData;
-using KMPRuntime.Pack;
 using Unpack = KMPRuntime.Pack.Unpack;
 using Zapotrz.Model;
-using Zapotrz.Main;
 
 namespace Zapotrz.Poprz_Dostawca_ANALIZA
 {

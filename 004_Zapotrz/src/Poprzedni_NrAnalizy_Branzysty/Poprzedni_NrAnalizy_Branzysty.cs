@@ -1,5 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.Debug;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

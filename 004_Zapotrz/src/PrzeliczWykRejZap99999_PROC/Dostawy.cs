@@ -3,18 +3,10 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Session;
 using KMPRuntime.Lang;
-using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.MathFunc;
-using KMPRuntime.Graphics;
-using KMPRuntime.Globals;
-using static KMPRuntime.Graphics.Method;
 using System.Drawing;
 using KMPRuntime.Database;
 using Zapotrz.Model;
-using KMPLib.HTML;
-using Zapotrz.Init;
 
 namespace Zapotrz.PrzeliczWykRejZap99999_PROC
 {

@@ -1,9 +1,5 @@
-using KMPRuntime.BOM;
-using KMPRuntime.Action;
-using KMPRuntime.Widget;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Popup;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using System.Xml.Serialization;

@@ -4,11 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Media;
-using KList = KMPRuntime.Lang.List;
 
 #pragma warning disable RECS0165 // Asynchronous methods should return a Task instead of void
     

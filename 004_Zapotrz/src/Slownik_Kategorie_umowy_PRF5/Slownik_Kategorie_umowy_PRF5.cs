@@ -5,10 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Interface;
-using KMPRuntime.Data;
-using KMPRuntime.Logging;
-using KPI = KMPRuntime.Interface.Program;
 
 namespace Zapotrz.Slownik_Kategorie_umowy_PRF5
 {

@@ -6,9 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Task;
-using KMPRuntime.Wspolne;
-using Zapotrz.iKomunikat_Plus_zabezp_;
 using Zapotrz.Model;
 
 namespace Zapotrz.Spr_FENTEREN_symbol_ind_mater

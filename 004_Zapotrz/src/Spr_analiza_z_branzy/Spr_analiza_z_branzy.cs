@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Zapotrz.iKomunikat_Plus_zabezp_;
 using Zapotrz.Model;
 
 namespace Zapotrz.Spr_analiza_z_branzy

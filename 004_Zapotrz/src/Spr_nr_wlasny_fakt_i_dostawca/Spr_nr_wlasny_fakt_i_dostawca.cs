@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using System;
 using System.Runtime.CompilerServices;
 using Zapotrz.Model;
-using Zapotrz.iKomunikat_Plus_zabezp_;
 
 namespace Zapotrz.Spr_nr_wlasny_fakt_i_dostawca
 {

@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.MultiForm;
-using KMPRuntime.Rpt;
-using KMPRuntime.Render;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 namespace Zapotrz.Spr_uprawn_do_branzy_z_analizy {

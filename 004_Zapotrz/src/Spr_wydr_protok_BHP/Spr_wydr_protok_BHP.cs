@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 
 
 using Zapotrz.Model;
-using Zapotrz.iKomunikat_Plus_zabezp_;
 
 /// <summary>
 /// Checks every line of one delivery invoice for materials that need an occupational safety

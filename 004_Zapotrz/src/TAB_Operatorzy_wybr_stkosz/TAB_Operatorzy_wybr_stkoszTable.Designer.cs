@@ -4,14 +4,11 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using dec = KMPRuntime.Data.Decimal;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Handlers;
 using Zapotrz.Model;
 
 namespace Zapotrz.TAB_Operatorzy_wybr_stkosz

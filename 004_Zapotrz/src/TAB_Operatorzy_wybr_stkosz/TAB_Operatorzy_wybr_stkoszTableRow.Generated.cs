@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Flow.FormStack;
 
 namespace Zapotrz.TAB_Operatorzy_wybr_stkosz {
 

@@ -2,14 +2,8 @@ namespace Zapotrz.Tab_zamowienia_branzysty {
     using System;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Sql;
-    using KMPRuntime.Data;
-    using KMPRuntime.Format;
     using KMPRuntime.Flow;
-    using KMPRuntime.Device;
-    using KMPRuntime.Device.Report;
     using KMPRuntime.UI;
-    using KMPRuntime.Exception;
     
     
     public class Tab_zamowienia_branzystyTableRow : UserControl {

@@ -1,13 +1,7 @@
 namespace Zapotrz.Tab_zamowienia_branzysty {
     using KMPRuntime.Lang;
-    using KMPRuntime.Sql;
-    using KMPRuntime.Data;
-    using KMPRuntime.Format;
     using KMPRuntime.Flow;
-    using KMPRuntime.Device;
-    using KMPRuntime.Device.Report;
     using KMPRuntime.UI;
-    using KMPRuntime.Exception;
     using Attribute = KMPRuntime.Attribute;
     
     

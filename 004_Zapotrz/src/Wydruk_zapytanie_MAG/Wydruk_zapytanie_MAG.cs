@@ -10,7 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
-using Zapotrz.iCentr;
 // Wydruk_zapytanie_MAG
 
 namespace Zapotrz.Wydruk_zapytanie_MAG

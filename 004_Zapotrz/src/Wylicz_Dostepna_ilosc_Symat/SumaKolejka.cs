@@ -6,7 +6,6 @@ namespace Zapotrz.Wylicz_Dostepna_ilosc_Symat
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Graphic;
     using KMPRuntime.Database;
     using Zapotrz.Model;
 

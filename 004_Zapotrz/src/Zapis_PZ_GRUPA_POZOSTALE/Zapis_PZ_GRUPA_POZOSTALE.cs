@@ -3,10 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Utility;
-using KMPRuntime.Enums;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Database;
 using Zapotrz.Model;
 

@@ -7,8 +7,6 @@ namespace Zapotrz.Zapis_ParOper_FAX_EMail
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Library;
-	using KMPRuntime.Object;
 	using Zapotrz.Model;
 
 	/// <summary>

@@ -3,12 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Database.ODBC;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Printout;
-using KMPRuntime.StoredProc;
 using Zapotrz.Model;
 
 namespace Zapotrz.Zapis_WYDZAMOW_IL_LINII_XS

@@ -6,8 +6,6 @@ using System.Drawing.Printing;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Debugging;
-using KMPRuntime.Screen;
 using KMPRuntime.Flow;
 using Zapotrz.Model;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using KPA = KMPRuntime.Attribute;
 using KFA = KMPRuntime.Flow.FormStack;
 using KLE = KMPRuntime.Lang.Language;
-using KLA = KMPRuntime.Lang.Arrays;
 
 namespace Zapotrz.Zmien_w_P1_P2_na_P3
 {

@@ -5,13 +5,7 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.KMP;
 using KMPRuntime.Lang;
-using IpCoreCommon;
-using IpCoreIpClOrAddr;
-using IpCoreIpOrIpcl;
-using IpCoreIpOr;
-using IpCoreActLog;
 
 namespace Zapotrz.iDrukarki_PRF5
 {

@@ -2,18 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DataGridView;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.XLang;
-using KMPRuntime.Menu;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Adapter;
-using KMPRuntime.Procedure;
-using KMPRuntime.Web;
-using KMPRuntime.Exceptions;
 using Zapotrz.Model;
 
 namespace Zapotrz.iInfo_roczne_PROC

@@ -1,14 +1,9 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Calc;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using ST = KMPRuntime.Lang.Strings;
-using KMPRuntime.Menu;
-using KMPRuntime.Model;
-using KMPRuntime.Screen;
 using System;
 using System.Data;
 using Zapotrz.Model;

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Compute;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Window;
 
 namespace Zapotrz.iZmienna_wstecz_WARTOSC_PROC
 {
