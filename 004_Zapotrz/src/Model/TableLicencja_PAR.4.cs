@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using System.Data;
 using static KMPRuntime.Database.Storage;
-//TMP using static KMPRuntime.NetFramework;
 
 namespace Zapotrz.Model
 {
