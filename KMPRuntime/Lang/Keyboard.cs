@@ -1,14 +1,24 @@
 using System;
 using System.Collections.Generic;
+using System.Text;
+using System.Windows.Forms;
 
 namespace KMPRuntime.Lang
 {
 	/// <summary>
-	/// The key queue of the programs and the map of keys to events (EventDefs names).
+	/// The key queue of the programs and the map of keys to events (EventDefs names). A form hands
+	/// each key it gets (ProcessCmdKey) to KeyPress, then takes the queue's head (PeekKeyBuffer,
+	/// PoolKeyBuffer) and asks IsEventKey which event it stands for; programs put keys and events
+	/// in the queue themselves (KeyPut). A key no program wants goes back to the control through
+	/// SendKeys, and IgnoreNextKey lets it pass when it comes round again.
 	/// </summary>
 	public static class Keyboard
 	{
 		static readonly Dictionary<string, List<string>> eventKeys = new Dictionary<string, List<string>>();
+		static readonly List<string> queue = new List<string>();
+		static readonly List<Keys> sentBack = new List<Keys>();
+		static string lastKey = "";
+		static readonly HashSet<string> eventNames = EventNames();
 
 		/// <summary>Binds a key to an event; a key may serve several events, an event several keys.</summary>
 		public static void AddEventKey(string eventName, string key)
@@ -27,6 +37,221 @@ namespace KMPRuntime.Lang
 			if (key == eventName) return true;
 			List<string> events;
 			return eventKeys.TryGetValue(key, out events) && events.Contains(eventName);
+		}
+
+		/// <summary>Puts keys and events at the end of the queue: "&lt;Name&gt;" tokens and plain characters.</summary>
+		public static void KeyPut(string keys)
+		{
+			queue.AddRange(Tokens(keys));
+		}
+
+		/// <summary>Puts a key the form received at the end of the queue.</summary>
+		public static void KeyPress(Keys keyData)
+		{
+			queue.Add(KeyName(keyData));
+		}
+
+		/// <summary>The queue's head without taking it; "" when the queue is empty.</summary>
+		public static string PeekKeyBuffer()
+		{
+			return queue.Count > 0 ? queue[0] : "";
+		}
+
+		/// <summary>Takes the queue's head (it becomes the last key); "" when the queue is empty.</summary>
+		public static string PoolKeyBuffer()
+		{
+			if (queue.Count == 0) return "";
+			lastKey = queue[0];
+			queue.RemoveAt(0);
+			return lastKey;
+		}
+
+		/// <summary>Takes an Esc waiting in the queue: true when there was one (a running batch stops).</summary>
+		public static bool PoolEscKey()
+		{
+			int i = queue.FindIndex(k => IsEventKey(k, EventDefs.EventExit) || k == EventDefs.KeyEsc);
+			if (i < 0) return false;
+			lastKey = queue[i];
+			queue.RemoveAt(i);
+			return true;
+		}
+
+		public static void KeyClear()
+		{
+			queue.Clear();
+		}
+
+		public static string GetLastKey()
+		{
+			return lastKey;
+		}
+
+		/// <summary>The event the last key stands for (its first bound event), or the key itself.</summary>
+		public static string GetLastEvent()
+		{
+			List<string> events;
+			return eventKeys.TryGetValue(lastKey, out events) && events.Count > 0 ? events[0] : lastKey;
+		}
+
+		/// <summary>
+		/// True when the control itself handles the key (a text box its characters and caret keys, a
+		/// multi-line box Enter and the vertical keys, a list or combo box the vertical keys, a button
+		/// Enter and Space); then the form leaves it to the control.
+		/// </summary>
+		public static bool AcceptsKey(string key, Control control)
+		{
+			while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+				control = ((ContainerControl)control).ActiveControl;
+			if (control == null || string.IsNullOrEmpty(key)) return false;
+			string name = key.Length > 2 && key[0] == '<' ? key.Substring(1, key.Length - 2) : key;
+			bool vertical = name == "Up" || name == "Down" || name == "PageUp" || name == "PageDown";
+			TextBoxBase text = control as TextBoxBase;
+			if (text != null)
+			{
+				if (text.Multiline && (vertical || (name == "Enter" && (!(text is TextBox) || ((TextBox)text).AcceptsReturn))))
+					return true;
+				if (name == "Left" || name == "Right" || name == "Home" || name == "End" || name == "Shift+Left" || name == "Shift+Right")
+					return true;
+				if (!text.ReadOnly && (name == "Back" || name == "Delete" || key.Length == 1 || IsCharacterKey(name)))
+					return true;
+				return false;
+			}
+			ComboBox combo = control as ComboBox;
+			if (combo != null)
+				return vertical || (combo.DroppedDown && name == "Enter") || (combo.DropDownStyle != ComboBoxStyle.DropDownList && (name == "Left" || name == "Right" || key.Length == 1));
+			if (control is ListBox || control is ListView || control is TreeView || control is DataGridView)
+				return vertical || name == "Home" || name == "End";
+			if (control is ButtonBase)
+				return name == "Enter" || name == "Space" || key == " ";
+			return false;
+		}
+
+		/// <summary>Sends the key back to the focused control; the form lets it pass when it arrives (IgnoreNextKey).</summary>
+		public static void SendKeys(string key)
+		{
+			if (string.IsNullOrEmpty(key)) return;
+			StringBuilder send = new StringBuilder();
+			foreach (string token in Tokens(key))
+			{
+				Keys keys;
+				string text = SendKeysText(token, out keys);
+				if (text == null) continue; // an event: no keystroke stands for it
+				sentBack.Add(keys);
+				send.Append(text);
+			}
+			if (send.Length > 0)
+				System.Windows.Forms.SendKeys.Send(send.ToString());
+		}
+
+		public static void SendShiftTabKey()
+		{
+			SendKeys("<Shift+Tab>");
+		}
+
+		/// <summary>True (once) for a key that SendKeys sent back.</summary>
+		public static bool IgnoreNextKey(Keys keyData)
+		{
+			int i = sentBack.IndexOf(keyData);
+			if (i < 0) return false;
+			sentBack.RemoveAt(i);
+			return true;
+		}
+
+		static HashSet<string> EventNames()
+		{
+			HashSet<string> names = new HashSet<string>();
+			foreach (System.Reflection.FieldInfo f in typeof(EventDefs).GetFields())
+				if (f.Name.StartsWith("Event", StringComparison.Ordinal))
+					names.Add((string)f.GetValue(null));
+			return names;
+		}
+
+		static List<string> Tokens(string keys)
+		{
+			List<string> tokens = new List<string>();
+			if (keys == null) return tokens;
+			for (int i = 0; i < keys.Length; i++)
+			{
+				int end = keys[i] == '<' ? keys.IndexOf('>', i + 1) : -1;
+				if (end > i + 1)
+				{
+					tokens.Add(keys.Substring(i, end - i + 1));
+					i = end;
+				}
+				else
+					tokens.Add(keys[i].ToString());
+			}
+			return tokens;
+		}
+
+		/// <summary>The queue's name of a key: "&lt;Ctrl+F4&gt;", "&lt;Enter&gt;", "&lt;A&gt;".</summary>
+		static string KeyName(Keys keyData)
+		{
+			Keys code = keyData & Keys.KeyCode;
+			string name;
+			switch (code)
+			{
+				case Keys.Return: name = "Enter"; break;
+				case Keys.Escape: name = "Escape"; break;
+				case Keys.PageDown: name = "PageDown"; break;
+				case Keys.PageUp: name = "PageUp"; break;
+				default: name = code.ToString(); break;
+			}
+			if ((keyData & Keys.Shift) != 0) name = "Shift+" + name;
+			if ((keyData & Keys.Alt) != 0) name = "Alt+" + name;
+			if ((keyData & Keys.Control) != 0) name = "Ctrl+" + name;
+			return "<" + name + ">";
+		}
+
+		static bool IsCharacterKey(string name)
+		{
+			if (name.StartsWith("Shift+", StringComparison.Ordinal)) name = name.Substring(6);
+			return (name.Length == 1 && char.IsLetter(name[0])) || (name.Length == 2 && name[0] == 'D' && char.IsDigit(name[1]))
+				|| name == "Space" || name.StartsWith("Oem", StringComparison.Ordinal) || name.StartsWith("NumPad", StringComparison.Ordinal);
+		}
+
+		/// <summary>The SendKeys text of a token and the Keys it arrives as; null for an event.</summary>
+		static string SendKeysText(string token, out Keys keys)
+		{
+			keys = Keys.None;
+			if (token.Length == 1)
+			{
+				char c = token[0];
+				keys = char.IsLetter(c) ? (Keys)char.ToUpperInvariant(c) | (char.IsUpper(c) ? Keys.Shift : Keys.None)
+					: char.IsDigit(c) ? Keys.D0 + (c - '0') : c == ' ' ? Keys.Space : Keys.None;
+				return "+^%~(){}[]".IndexOf(c) >= 0 ? "{" + c + "}" : token;
+			}
+			if (eventNames.Contains(token)) return null;
+			string name = token.Substring(1, token.Length - 2);
+			string prefix = "";
+			while (true)
+			{
+				if (name.StartsWith("Ctrl+", StringComparison.Ordinal)) { prefix += "^"; keys |= Keys.Control; name = name.Substring(5); }
+				else if (name.StartsWith("Alt+", StringComparison.Ordinal)) { prefix += "%"; keys |= Keys.Alt; name = name.Substring(4); }
+				else if (name.StartsWith("Shift+", StringComparison.Ordinal)) { prefix += "+"; keys |= Keys.Shift; name = name.Substring(6); }
+				else break;
+			}
+			string text;
+			Keys code;
+			switch (name)
+			{
+				case "Enter": text = "{ENTER}"; code = Keys.Return; break;
+				case "Escape": text = "{ESC}"; code = Keys.Escape; break;
+				case "Back": text = "{BACKSPACE}"; code = Keys.Back; break;
+				case "Delete": text = "{DELETE}"; code = Keys.Delete; break;
+				case "PageDown": text = "{PGDN}"; code = Keys.PageDown; break;
+				case "PageUp": text = "{PGUP}"; code = Keys.PageUp; break;
+				case "Space": text = " "; code = Keys.Space; break;
+				default:
+					if (!Enum.TryParse(name, out code) || code == Keys.None)
+						return null;
+					if (code >= Keys.A && code <= Keys.Z) text = name.ToLowerInvariant();
+					else if (code >= Keys.D0 && code <= Keys.D9) text = name.Substring(1);
+					else text = "{" + name.ToUpperInvariant() + "}";
+					break;
+			}
+			keys |= code;
+			return prefix + text;
 		}
 	}
 }

@@ -172,6 +172,106 @@ namespace KMPRuntime.Lang
 		}
 		#endregion
 
+		/// <summary>A text read into a string field: shaped by the field's picture.</summary>
+		public static string ValStr(string value, string format)
+		{
+			return ZeroStr(value, format);
+		}
+
+		#region Dates as day numbers
+		static readonly DateTime DayOne = new DateTime(1, 1, 1);
+
+		/// <summary>The day number of the date (1 January of year 1 is day 1); the empty date is day 0.</summary>
+		public static int DateToDays(DateTime date)
+		{
+			return date == Dates.InitialDate ? 0 : (date.Date - DayOne).Days + 1;
+		}
+
+		/// <summary>The date of the day number; 0 or less is the empty date.</summary>
+		public static DateTime DaysToDate(long days)
+		{
+			return days <= 0 ? Dates.InitialDate : DayOne.AddDays(days - 1);
+		}
+		#endregion
+
+		#region Values of any type
+		/// <summary>The value when the condition holds, else null (no value).</summary>
+		public static object CondValue(bool condition, object value)
+		{
+			return condition ? value : null;
+		}
+
+		/// <summary>
+		/// -1, 0 or 1 as a is below, equal to or above b: numbers by value, dates and times in time,
+		/// texts by character with trailing blanks aside, false below true; null below any value.
+		/// </summary>
+		public static int ObjCompare(object a, object b)
+		{
+			if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+			if (IsNumber(a) && IsNumber(b))
+				return Math.Sign(Convert.ToDecimal(a, CultureInfo.InvariantCulture).CompareTo(Convert.ToDecimal(b, CultureInfo.InvariantCulture)));
+			if (a is string || b is string)
+				return Math.Sign(string.CompareOrdinal(Convert.ToString(a, CultureInfo.InvariantCulture).TrimEnd(' '), Convert.ToString(b, CultureInfo.InvariantCulture).TrimEnd(' ')));
+			IComparable ca = a as IComparable;
+			if (ca != null && a.GetType() == b.GetType())
+				return Math.Sign(ca.CompareTo(b));
+			throw new ArgumentException("Values of " + a.GetType().Name + " and " + b.GetType().Name + " cannot be compared.");
+		}
+
+		public static bool ObjLess(object a, object b)
+		{
+			return ObjCompare(a, b) < 0;
+		}
+
+		public static bool ObjGreater(object a, object b)
+		{
+			return ObjCompare(a, b) > 0;
+		}
+
+		public static bool ObjEquals(object a, object b)
+		{
+			return ObjCompare(a, b) == 0;
+		}
+
+		/// <summary>The sum of two numbers, a date moved by a number of days, or two texts joined.</summary>
+		public static object AddObj(object a, object b)
+		{
+			if (a is DateTime && IsNumber(b))
+				return ((DateTime)a).AddDays((double)Convert.ToDecimal(b, CultureInfo.InvariantCulture));
+			if (a is TimeSpan && IsNumber(b))
+				return ((TimeSpan)a).Add(TimeSpan.FromSeconds((double)Convert.ToDecimal(b, CultureInfo.InvariantCulture)));
+			if (a is string || b is string)
+				return Convert.ToString(a, CultureInfo.InvariantCulture) + Convert.ToString(b, CultureInfo.InvariantCulture);
+			return Convert.ToDecimal(a ?? 0, CultureInfo.InvariantCulture) + Convert.ToDecimal(b ?? 0, CultureInfo.InvariantCulture);
+		}
+
+		static bool IsNumber(object v)
+		{
+			return v is decimal || v is int || v is long || v is double || v is short || v is float || v is byte;
+		}
+		#endregion
+
+		/// <summary>The character of the given code, as a one-character text.</summary>
+		public static string ToOldChar(decimal code)
+		{
+			return ((char)(int)code).ToString();
+		}
+
+		/// <summary>
+		/// The number cut (not rounded) to <paramref name="decimals"/> decimals and to its last
+		/// <paramref name="wholeDigits"/> whole digits.
+		/// </summary>
+		public static decimal NumberPart(decimal value, int wholeDigits, int decimals)
+		{
+			decimal scale = 1;
+			for (int i = 0; i < decimals; i++) scale *= 10;
+			decimal cut = Math.Truncate(value * scale) / scale;
+			decimal limit = 1;
+			for (int i = 0; i < wholeDigits; i++) limit *= 10;
+			decimal whole = Math.Truncate(cut);
+			return whole % limit + (cut - whole);
+		}
+
 		static string RangeKey(string entry)
 		{
 			string t = (entry ?? "").Trim();

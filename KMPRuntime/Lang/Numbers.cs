@@ -10,5 +10,31 @@ namespace KMPRuntime.Lang
 		{
 			return Math.Round(value, decimals, MidpointRounding.AwayFromZero);
 		}
+
+		/// <summary>The quotient; 0 when dividing by 0.</summary>
+		public static decimal div(decimal dividend, decimal divisor)
+		{
+			return divisor == 0 ? 0 : dividend / divisor;
+		}
+
+		public static decimal Min(decimal a, decimal b)
+		{
+			return a <= b ? a : b;
+		}
+
+		public static decimal Max(decimal a, decimal b)
+		{
+			return a >= b ? a : b;
+		}
+
+		public static T Min<T>(T a, T b) where T : IComparable<T>
+		{
+			return a.CompareTo(b) <= 0 ? a : b;
+		}
+
+		public static T Max<T>(T a, T b) where T : IComparable<T>
+		{
+			return a.CompareTo(b) >= 0 ? a : b;
+		}
 	}
 }
