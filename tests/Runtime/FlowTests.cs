@@ -1,7 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
+using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using Xunit;
 
 namespace Zapotrz.Tests.Runtime
@@ -138,6 +140,60 @@ namespace Zapotrz.Tests.Runtime
                 Assert.Equal(4, scroll.Maximum);
                 Assert.Equal(2, table.dataScrollPosition);
                 Assert.Equal(3, shown[1]);
+            }
+        }
+    
+        [Fact]
+        public void QueuedGlobalKeysEndTheApplicationOrLogOutAndOtherKeysPassOn()
+        {
+            Zapotrz.Const.EventMap.Initialize();
+            Form before = FormStack.Stack.MainForm;
+            try
+            {
+                foreach (Keys key in new[] { Keys.Alt | Keys.F4, Keys.F2 })
+                {
+                    using (var main = new Form { ShowInTaskbar = false })
+                    {
+                        main.Show();
+                        FormStack.Stack.MainForm = main;
+                        Users.PerformLogin = true;
+                        Keyboard.KeyClear();
+                        Keyboard.KeyPress(key);
+                        Keyboard.KeyPress(Keys.Escape);
+
+                        string rest = GlobalEventHandler.HandleGlobalEvents(Keyboard.PoolKeyBuffer());
+                        if (key == Keys.F2)
+                        {
+                            Assert.True(Keyboard.IsEventKey(rest, EventDefs.EventCancel));
+                            Assert.True(main.Visible);
+                            Assert.True(Users.PerformLogin);
+                        }
+                        else
+                        {
+                            Assert.Null(rest);
+                            Assert.False(main.Visible);
+                            Assert.False(Users.PerformLogin);
+                        }
+                        Assert.True(Keyboard.PoolEscKey());
+                    }
+                }
+
+                using (var main = new Form { ShowInTaskbar = false })
+                {
+                    main.Show();
+                    FormStack.Stack.MainForm = main;
+                    Users.PerformLogin = false;
+                    Keyboard.KeyPut(EventDefs.EventCloseApplication);
+                    Assert.Null(GlobalEventHandler.HandleGlobalEvents(Keyboard.PoolKeyBuffer()));
+                    Assert.False(main.Visible);
+                    Assert.True(Users.PerformLogin);
+                }
+            }
+            finally
+            {
+                FormStack.Stack.MainForm = before;
+                Users.PerformLogin = false;
+                Keyboard.KeyClear();
             }
         }
     }
