@@ -462,7 +462,7 @@ namespace Zapotrz
             {
                 // All of create, update and delete are enabled, so each of the three mode checks
                 // in the loop can call Update on the same row.
-                this.executionControl = new ExecutionControl('M', is_create: true, is_update: true, is_delete: true, is_const: true);
+                this.executionControl = new ExecutionControl('M', true, true, true, true);
                 this.RegisterUpdateHandlers();
                 FormStack.Stack.Add(this.executionControl);
                 this.InitDatabase();

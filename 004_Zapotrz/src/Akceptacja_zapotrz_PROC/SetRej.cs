@@ -263,7 +263,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
         {
             // The control is pushed on FormStack for the whole run and removed only after
             // Terminate.
-            executionControl = new ExecutionControl(MODE: 'M', DataLoop: true, DeleteEnabled: true, CreateEnabled: true, UpdateEnabled: true); FormStack.Stack.Add(executionControl); 
+            executionControl = new ExecutionControl('M', true, true, true, true); FormStack.Stack.Add(executionControl); 
             InitDatabase();
             
             // The loop stops at the first row number that has no record, or when Esc is pressed

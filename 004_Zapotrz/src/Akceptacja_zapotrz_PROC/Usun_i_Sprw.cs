@@ -176,7 +176,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC {
 		public virtual void Run() {
 			// Mode 'Q' with no data source: this task reads no table and runs its single row only
 			// to drive the delete and the link cleanup.
-			executionControl = new ExecutionControl('Q', isDynamicMode: true, isReturnFromForm: true, isExitFromForm: true, isExecuteAuditTrail: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			TaskInitialize();
 			// DataInitialize always returns true, so the exit comes only from RowLoadData seeing a

@@ -194,7 +194,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC {
 		}
 		public virtual void Run() {
 			// Mode 'D' makes each loaded row go through Delete in Run's loop.
-			executionControl = new ExecutionControl('D', isDynamicMode: true, isReturnFromForm: true, isExitFromForm: true, isExecuteAuditTrail: true);
+			executionControl = new ExecutionControl('D', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			//INITPROGRAM
 			TaskInitialize();

@@ -79,7 +79,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC {
 		}
 		public virtual void Run() {
 			// Mode 'D': every row that loads is deleted, and Insert and Update are not reached.
-			executionControl = new ExecutionControl('D', isDynamicMode: true, isReturnFromForm: true, isExitFromForm: true, isExecuteAuditTrail: true);
+			executionControl = new ExecutionControl('D', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			//INITPROGRAM
 			InitDatabase();

@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Windows.Forms;
 
-using Application=KMPRuntime.Basic.Application;
 using Auth=KMPRuntime.Auth;
-using Configure=KMPRuntime.Basic.Configure;
 using Database=KMPRuntime.Database;
-using Field=KMPRuntime.Lang.Field;
 using Language=KMPRuntime.Lang.Language;
 using FormStack=KMPRuntime.Flow.FormStack;
 using Strings=KMPRuntime.Lang.Strings;
 using ExecutionControl=KMPRuntime.Flow.ExecutionControl;
-using Exec=KMPRuntime.Flow.Exec;
-using Values=KMPRuntime.Basic.Values;
-using Messages=KMPRuntime.Basic.Messages;
 using Flow=KMPRuntime.Flow;
 using Lang=KMPRuntime.Lang;
 

@@ -11,7 +11,6 @@ namespace Zapotrz.BrowseROB
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using Strings = KMPRuntime.Lang.Strings;
-	using SysTables = KMPRuntime.Predefined.SysTables;
 
 	#endregion
 

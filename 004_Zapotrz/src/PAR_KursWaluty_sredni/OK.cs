@@ -52,7 +52,7 @@ namespace Zapotrz.PAR_KursWaluty_sredni
 
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', Create: true, Update: true, Select: true, Delete: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             TaskInitialize();
             // KeyIsExit in RowLoadData always starts true, so this loop body never runs and Run

@@ -84,7 +84,7 @@ namespace Zapotrz.PAR_KursWaluty_sredni
 
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', Create: true, Update: true, Select: true, Delete: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             FormStack.Stack.Add(executionControl);
             InitDatabase();
             for (int RowNumber = 0; RowLoadData(RowNumber); ++RowNumber)

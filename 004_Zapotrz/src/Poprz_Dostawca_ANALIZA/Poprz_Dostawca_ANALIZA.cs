@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using Unpack = KMPRuntime.Pack.Unpack;
 using Zapotrz.Model;
 
 namespace Zapotrz.Poprz_Dostawca_ANALIZA

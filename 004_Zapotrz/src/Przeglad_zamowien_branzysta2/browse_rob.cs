@@ -150,7 +150,7 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('M', updateMode: true, selectMode: true, createMode: true, allowEmptyList: true);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -577,7 +577,7 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
 
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', hasOrder: true, hasHistory: true, isCalledInteractively: true, isSubtask: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;

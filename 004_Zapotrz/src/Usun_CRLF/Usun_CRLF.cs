@@ -243,7 +243,7 @@ namespace Zapotrz.Usun_CRLF
 
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', processDisplayWriteEvents: true, processPrintEvents: true, processPunchEvents: true, processMailEvents: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;

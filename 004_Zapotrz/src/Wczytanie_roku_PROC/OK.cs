@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using PrinterInfo = KMPRuntime.Print.PrinterInfo;
 
 using Zapotrz.Model;
 

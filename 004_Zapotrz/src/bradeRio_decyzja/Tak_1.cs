@@ -2,9 +2,6 @@ namespace Zapotrz.bradeRio_decyzja
 {
 	using System;
 	using System.Windows.Forms;
-	using DRukowanie = KMDataDruki.DRukowanie;
-	using Log = KMBase.Log;
-	using MenuZewn = miniTiGr2005.FormShell.MenuZewn;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 	using FormStack = KMPRuntime.Flow.FormStack;
 	using ParentProgram = KMPRuntime.Attribute.ParentProgram;

@@ -368,7 +368,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('Q', flow: true, bindControls: true, initDatabase: true, updateControls: true);
+			executionControl = new ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -200,7 +200,7 @@ namespace Zapotrz.iImport_1_91
 
 		public virtual void Run()
 		{
-			executionControl = new ExecutionControl('C', active: true, refresh: true, cancel: true, write: true);
+			executionControl = new ExecutionControl('C', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;

@@ -515,7 +515,7 @@ namespace Zapotrz.iImport_1_91
         {
             // Created anew on each Run. BindControls checks for null because field events can fire
             // before this point.
-            executionControl = new ExecutionControl('C', inputReset: true, mdiSwitch: true, inputAccept: true, inputKeyDown: true);
+            executionControl = new ExecutionControl('C', true, true, true, true);
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;
