@@ -30,11 +30,11 @@ namespace Zapotrz.Model
 					// The handler field stays null until a subscriber is added. Delegate.Remove
 					// also returns null once the last handler is removed, so this check is needed
 					// on every set.
-					if (changed_Empty_Name_27 != null)
+					if (eventUpdate_Empty_Name_27 != null)
 					{
 						// Handlers get this row as the sender and null instead of an EventArgs
 						// instance. Subscribers must not dereference the second argument.
-						changed_Empty_Name_27(this, null);
+						eventUpdate_Empty_Name_27(this, null);
 					}
 				}
 			}
@@ -66,9 +66,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_28 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_28 = true;
-					if (changed_Empty_Name_28 != null)
+					if (eventUpdate_Empty_Name_28 != null)
 					{
-						changed_Empty_Name_28(this, null);
+						eventUpdate_Empty_Name_28(this, null);
 					}
 				}
 			}
@@ -95,9 +95,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_29 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_29 = true;
-					if (changed_Empty_Name_29 != null)
+					if (eventUpdate_Empty_Name_29 != null)
 					{
-						changed_Empty_Name_29(this, null);
+						eventUpdate_Empty_Name_29(this, null);
 					}
 				}
 			}
@@ -124,9 +124,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_30 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_30 = true;
-					if (changed_Empty_Name_30 != null)
+					if (eventUpdate_Empty_Name_30 != null)
 					{
-						changed_Empty_Name_30(this, null);
+						eventUpdate_Empty_Name_30(this, null);
 					}
 				}
 			}
@@ -153,9 +153,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_31 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_31 = true;
-					if (changed_Empty_Name_31 != null)
+					if (eventUpdate_Empty_Name_31 != null)
 					{
-						changed_Empty_Name_31(this, null);
+						eventUpdate_Empty_Name_31(this, null);
 					}
 				}
 			}
@@ -182,9 +182,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_32 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_32 = true;
-					if (changed_Empty_Name_32 != null)
+					if (eventUpdate_Empty_Name_32 != null)
 					{
-						changed_Empty_Name_32(this, null);
+						eventUpdate_Empty_Name_32(this, null);
 					}
 				}
 			}
@@ -211,9 +211,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_33 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_33 = true;
-					if (changed_Empty_Name_33 != null)
+					if (eventUpdate_Empty_Name_33 != null)
 					{
-						changed_Empty_Name_33(this, null);
+						eventUpdate_Empty_Name_33(this, null);
 					}
 				}
 			}
@@ -240,9 +240,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_34 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_34 = true;
-					if (changed_Empty_Name_34 != null)
+					if (eventUpdate_Empty_Name_34 != null)
 					{
-						changed_Empty_Name_34(this, null);
+						eventUpdate_Empty_Name_34(this, null);
 					}
 				}
 			}
@@ -269,9 +269,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_35 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_35 = true;
-					if (changed_Empty_Name_35 != null)
+					if (eventUpdate_Empty_Name_35 != null)
 					{
-						changed_Empty_Name_35(this, null);
+						eventUpdate_Empty_Name_35(this, null);
 					}
 				}
 			}
@@ -298,9 +298,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_36 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_36 = true;
-					if (changed_Empty_Name_36 != null)
+					if (eventUpdate_Empty_Name_36 != null)
 					{
-						changed_Empty_Name_36(this, null);
+						eventUpdate_Empty_Name_36(this, null);
 					}
 				}
 			}
@@ -327,9 +327,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_37 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_37 = true;
-					if (changed_Empty_Name_37 != null)
+					if (eventUpdate_Empty_Name_37 != null)
 					{
-						changed_Empty_Name_37(this, null);
+						eventUpdate_Empty_Name_37(this, null);
 					}
 				}
 			}
@@ -356,9 +356,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_38 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_38 = true;
-					if (changed_Empty_Name_38 != null)
+					if (eventUpdate_Empty_Name_38 != null)
 					{
-						changed_Empty_Name_38(this, null);
+						eventUpdate_Empty_Name_38(this, null);
 					}
 				}
 			}
@@ -385,9 +385,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_39 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_39 = true;
-					if (changed_Empty_Name_39 != null)
+					if (eventUpdate_Empty_Name_39 != null)
 					{
-						changed_Empty_Name_39(this, null);
+						eventUpdate_Empty_Name_39(this, null);
 					}
 				}
 			}
@@ -414,9 +414,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_40 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_40 = true;
-					if (changed_Empty_Name_40 != null)
+					if (eventUpdate_Empty_Name_40 != null)
 					{
-						changed_Empty_Name_40(this, null);
+						eventUpdate_Empty_Name_40(this, null);
 					}
 				}
 			}
@@ -443,9 +443,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_41 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_41 = true;
-					if (changed_Empty_Name_41 != null)
+					if (eventUpdate_Empty_Name_41 != null)
 					{
-						changed_Empty_Name_41(this, null);
+						eventUpdate_Empty_Name_41(this, null);
 					}
 				}
 			}
@@ -472,9 +472,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_42 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_42 = true;
-					if (changed_Empty_Name_42 != null)
+					if (eventUpdate_Empty_Name_42 != null)
 					{
-						changed_Empty_Name_42(this, null);
+						eventUpdate_Empty_Name_42(this, null);
 					}
 				}
 			}
@@ -501,9 +501,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_43 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_43 = true;
-					if (changed_Empty_Name_43 != null)
+					if (eventUpdate_Empty_Name_43 != null)
 					{
-						changed_Empty_Name_43(this, null);
+						eventUpdate_Empty_Name_43(this, null);
 					}
 				}
 			}
@@ -530,9 +530,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_44 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_44 = true;
-					if (changed_Empty_Name_44 != null)
+					if (eventUpdate_Empty_Name_44 != null)
 					{
-						changed_Empty_Name_44(this, null);
+						eventUpdate_Empty_Name_44(this, null);
 					}
 				}
 			}
@@ -559,9 +559,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_45 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_45 = true;
-					if (changed_Empty_Name_45 != null)
+					if (eventUpdate_Empty_Name_45 != null)
 					{
-						changed_Empty_Name_45(this, null);
+						eventUpdate_Empty_Name_45(this, null);
 					}
 				}
 			}
@@ -588,9 +588,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_46 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_46 = true;
-					if (changed_Empty_Name_46 != null)
+					if (eventUpdate_Empty_Name_46 != null)
 					{
-						changed_Empty_Name_46(this, null);
+						eventUpdate_Empty_Name_46(this, null);
 					}
 				}
 			}
@@ -617,9 +617,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_47 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_47 = true;
-					if (changed_Empty_Name_47 != null)
+					if (eventUpdate_Empty_Name_47 != null)
 					{
-						changed_Empty_Name_47(this, null);
+						eventUpdate_Empty_Name_47(this, null);
 					}
 				}
 			}
@@ -646,9 +646,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_48 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_48 = true;
-					if (changed_Empty_Name_48 != null)
+					if (eventUpdate_Empty_Name_48 != null)
 					{
-						changed_Empty_Name_48(this, null);
+						eventUpdate_Empty_Name_48(this, null);
 					}
 				}
 			}
@@ -675,9 +675,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_49 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_49 = true;
-					if (changed_Empty_Name_49 != null)
+					if (eventUpdate_Empty_Name_49 != null)
 					{
-						changed_Empty_Name_49(this, null);
+						eventUpdate_Empty_Name_49(this, null);
 					}
 				}
 			}
@@ -712,9 +712,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_50 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_50 = true;
-					if (changed_Empty_Name_50 != null)
+					if (eventUpdate_Empty_Name_50 != null)
 					{
-						changed_Empty_Name_50(this, null);
+						eventUpdate_Empty_Name_50(this, null);
 					}
 				}
 			}
@@ -741,9 +741,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_51 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_51 = true;
-					if (changed_Empty_Name_51 != null)
+					if (eventUpdate_Empty_Name_51 != null)
 					{
-						changed_Empty_Name_51(this, null);
+						eventUpdate_Empty_Name_51(this, null);
 					}
 				}
 			}
@@ -770,9 +770,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_52 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_52 = true;
-					if (changed_Empty_Name_52 != null)
+					if (eventUpdate_Empty_Name_52 != null)
 					{
-						changed_Empty_Name_52(this, null);
+						eventUpdate_Empty_Name_52(this, null);
 					}
 				}
 			}
@@ -799,9 +799,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_53 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_53 = true;
-					if (changed_Empty_Name_53 != null)
+					if (eventUpdate_Empty_Name_53 != null)
 					{
-						changed_Empty_Name_53(this, null);
+						eventUpdate_Empty_Name_53(this, null);
 					}
 				}
 			}
@@ -828,9 +828,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_54 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_54 = true;
-					if (changed_Empty_Name_54 != null)
+					if (eventUpdate_Empty_Name_54 != null)
 					{
-						changed_Empty_Name_54(this, null);
+						eventUpdate_Empty_Name_54(this, null);
 					}
 				}
 			}
@@ -857,9 +857,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_55 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_55 = true;
-					if (changed_Empty_Name_55 != null)
+					if (eventUpdate_Empty_Name_55 != null)
 					{
-						changed_Empty_Name_55(this, null);
+						eventUpdate_Empty_Name_55(this, null);
 					}
 				}
 			}
@@ -886,9 +886,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_56 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_56 = true;
-					if (changed_Empty_Name_56 != null)
+					if (eventUpdate_Empty_Name_56 != null)
 					{
-						changed_Empty_Name_56(this, null);
+						eventUpdate_Empty_Name_56(this, null);
 					}
 				}
 			}
@@ -915,9 +915,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_57 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_57 = true;
-					if (changed_Empty_Name_57 != null)
+					if (eventUpdate_Empty_Name_57 != null)
 					{
-						changed_Empty_Name_57(this, null);
+						eventUpdate_Empty_Name_57(this, null);
 					}
 				}
 			}
@@ -944,9 +944,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_58 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_58 = true;
-					if (changed_Empty_Name_58 != null)
+					if (eventUpdate_Empty_Name_58 != null)
 					{
-						changed_Empty_Name_58(this, null);
+						eventUpdate_Empty_Name_58(this, null);
 					}
 				}
 			}
@@ -973,9 +973,9 @@ namespace Zapotrz.Model
 				{
 					field_Empty_Name_59 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
 					isDirty_Empty_Name_59 = true;
-					if (changed_Empty_Name_59 != null)
+					if (eventUpdate_Empty_Name_59 != null)
 					{
-						changed_Empty_Name_59(this, null);
+						eventUpdate_Empty_Name_59(this, null);
 					}
 				}
 			}

@@ -533,8 +533,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_11 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_11)) {
 					field_Empty_Name_11 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_11);
 					isDirty_Empty_Name_11 = true;
-					if (changed_Empty_Name_11 != null) {
-						changed_Empty_Name_11(this, null);
+					if (eventUpdate_Empty_Name_11 != null) {
+						eventUpdate_Empty_Name_11(this, null);
 					}
 				}
 			}
@@ -548,8 +548,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_12 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_12)) {
 					field_Empty_Name_12 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_12);
 					isDirty_Empty_Name_12 = true;
-					if (changed_Empty_Name_12 != null) {
-						changed_Empty_Name_12(this, null);
+					if (eventUpdate_Empty_Name_12 != null) {
+						eventUpdate_Empty_Name_12(this, null);
 					}
 				}
 			}
@@ -563,8 +563,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_13 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_13)) {
 					field_Empty_Name_13 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_13);
 					isDirty_Empty_Name_13 = true;
-					if (changed_Empty_Name_13 != null) {
-						changed_Empty_Name_13(this, null);
+					if (eventUpdate_Empty_Name_13 != null) {
+						eventUpdate_Empty_Name_13(this, null);
 					}
 				}
 			}
@@ -578,8 +578,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_14 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_14)) {
 					field_Empty_Name_14 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_14);
 					isDirty_Empty_Name_14 = true;
-					if (changed_Empty_Name_14 != null) {
-						changed_Empty_Name_14(this, null);
+					if (eventUpdate_Empty_Name_14 != null) {
+						eventUpdate_Empty_Name_14(this, null);
 					}
 				}
 			}
@@ -593,8 +593,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_15 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_15)) {
 					field_Empty_Name_15 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_15);
 					isDirty_Empty_Name_15 = true;
-					if (changed_Empty_Name_15 != null) {
-						changed_Empty_Name_15(this, null);
+					if (eventUpdate_Empty_Name_15 != null) {
+						eventUpdate_Empty_Name_15(this, null);
 					}
 				}
 			}
@@ -608,8 +608,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_16 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_16)) {
 					field_Empty_Name_16 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_16);
 					isDirty_Empty_Name_16 = true;
-					if (changed_Empty_Name_16 != null) {
-						changed_Empty_Name_16(this, null);
+					if (eventUpdate_Empty_Name_16 != null) {
+						eventUpdate_Empty_Name_16(this, null);
 					}
 				}
 			}
@@ -623,8 +623,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_17 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_17)) {
 					field_Empty_Name_17 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_17);
 					isDirty_Empty_Name_17 = true;
-					if (changed_Empty_Name_17 != null) {
-						changed_Empty_Name_17(this, null);
+					if (eventUpdate_Empty_Name_17 != null) {
+						eventUpdate_Empty_Name_17(this, null);
 					}
 				}
 			}
@@ -638,8 +638,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_18 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_18)) {
 					field_Empty_Name_18 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_18);
 					isDirty_Empty_Name_18 = true;
-					if (changed_Empty_Name_18 != null) {
-						changed_Empty_Name_18(this, null);
+					if (eventUpdate_Empty_Name_18 != null) {
+						eventUpdate_Empty_Name_18(this, null);
 					}
 				}
 			}
@@ -653,8 +653,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_19 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_19)) {
 					field_Empty_Name_19 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_19);
 					isDirty_Empty_Name_19 = true;
-					if (changed_Empty_Name_19 != null) {
-						changed_Empty_Name_19(this, null);
+					if (eventUpdate_Empty_Name_19 != null) {
+						eventUpdate_Empty_Name_19(this, null);
 					}
 				}
 			}
@@ -672,8 +672,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_20 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_20)) {
 					field_Empty_Name_20 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_20);
 					isDirty_Empty_Name_20 = true;
-					if (changed_Empty_Name_20 != null) {
-						changed_Empty_Name_20(this, null);
+					if (eventUpdate_Empty_Name_20 != null) {
+						eventUpdate_Empty_Name_20(this, null);
 					}
 				}
 			}
@@ -687,8 +687,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_21 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_21)) {
 					field_Empty_Name_21 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_21);
 					isDirty_Empty_Name_21 = true;
-					if (changed_Empty_Name_21 != null) {
-						changed_Empty_Name_21(this, null);
+					if (eventUpdate_Empty_Name_21 != null) {
+						eventUpdate_Empty_Name_21(this, null);
 					}
 				}
 			}
@@ -702,8 +702,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_22 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_22)) {
 					field_Empty_Name_22 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_22);
 					isDirty_Empty_Name_22 = true;
-					if (changed_Empty_Name_22 != null) {
-						changed_Empty_Name_22(this, null);
+					if (eventUpdate_Empty_Name_22 != null) {
+						eventUpdate_Empty_Name_22(this, null);
 					}
 				}
 			}
@@ -717,8 +717,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_23 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_23)) {
 					field_Empty_Name_23 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_23);
 					isDirty_Empty_Name_23 = true;
-					if (changed_Empty_Name_23 != null) {
-						changed_Empty_Name_23(this, null);
+					if (eventUpdate_Empty_Name_23 != null) {
+						eventUpdate_Empty_Name_23(this, null);
 					}
 				}
 			}
@@ -732,8 +732,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_24 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_24)) {
 					field_Empty_Name_24 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_24);
 					isDirty_Empty_Name_24 = true;
-					if (changed_Empty_Name_24 != null) {
-						changed_Empty_Name_24(this, null);
+					if (eventUpdate_Empty_Name_24 != null) {
+						eventUpdate_Empty_Name_24(this, null);
 					}
 				}
 			}
@@ -747,8 +747,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_25 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_25)) {
 					field_Empty_Name_25 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_25);
 					isDirty_Empty_Name_25 = true;
-					if (changed_Empty_Name_25 != null) {
-						changed_Empty_Name_25(this, null);
+					if (eventUpdate_Empty_Name_25 != null) {
+						eventUpdate_Empty_Name_25(this, null);
 					}
 				}
 			}
@@ -762,8 +762,8 @@ namespace Zapotrz.Model {
 				if (field_Empty_Name_26 != KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_26)) {
 					field_Empty_Name_26 = KMPRuntime.Lang.Language.ZeroStr(value, format_Empty_Name_26);
 					isDirty_Empty_Name_26 = true;
-					if (changed_Empty_Name_26 != null) {
-						changed_Empty_Name_26(this, null);
+					if (eventUpdate_Empty_Name_26 != null) {
+						eventUpdate_Empty_Name_26(this, null);
 					}
 				}
 			}

@@ -295,9 +295,9 @@ namespace Zapotrz.Model
 					field_String_1 = Language.ZeroStr(value, format_String_1);
 					isDirty_String_1 = true;
 
-					if (String_1Changed != null)
+					if (eventUpdate_String_1 != null)
 					{
-						String_1Changed(this, null);
+						eventUpdate_String_1(this, null);
 					}
 				}
 
@@ -328,9 +328,9 @@ namespace Zapotrz.Model
 					field_String_2 = Language.ZeroStr(value, format_String_2);
 					isDirty_String_2 = true;
 
-					if (String_2Changed != null)
+					if (eventUpdate_String_2 != null)
 					{
-						String_2Changed(this, null);
+						eventUpdate_String_2(this, null);
 					}
 				}
 
@@ -361,9 +361,9 @@ namespace Zapotrz.Model
 					field_String_3 = Language.ZeroStr(value, format_String_3);
 					isDirty_String_3 = true;
 
-					if (String_3Changed != null)
+					if (eventUpdate_String_3 != null)
 					{
-						String_3Changed(this, null);
+						eventUpdate_String_3(this, null);
 					}
 				}
 
@@ -394,9 +394,9 @@ namespace Zapotrz.Model
 					field_String_4 = Language.ZeroStr(value, format_String_4);
 					isDirty_String_4 = true;
 
-					if (String_4Changed != null)
+					if (eventUpdate_String_4 != null)
 					{
-						String_4Changed(this, null);
+						eventUpdate_String_4(this, null);
 					}
 				}
 
@@ -427,9 +427,9 @@ namespace Zapotrz.Model
 					field_String_5 = Language.ZeroStr(value, format_String_5);
 					isDirty_String_5 = true;
 
-					if (String_5Changed != null)
+					if (eventUpdate_String_5 != null)
 					{
-						String_5Changed(this, null);
+						eventUpdate_String_5(this, null);
 					}
 				}
 
@@ -511,9 +511,9 @@ namespace Zapotrz.Model
 					field_Data_1 = value;
 					isDirty_Data_1 = true;
 
-					if (Data_1Changed != null)
+					if (eventUpdate_Data_1 != null)
 					{
-						Data_1Changed(this, null);
+						eventUpdate_Data_1(this, null);
 					}
 				}
 
@@ -567,9 +567,9 @@ namespace Zapotrz.Model
 					field_Data_2 = value;
 					isDirty_Data_2 = true;
 
-					if (Data_2Changed != null)
+					if (eventUpdate_Data_2 != null)
 					{
-						Data_2Changed(this, null);
+						eventUpdate_Data_2(this, null);
 					}
 				}
 
@@ -613,9 +613,9 @@ namespace Zapotrz.Model
 					field_Data_3 = value;
 					isDirty_Data_3 = true;
 
-					if (Data_3Changed != null)
+					if (eventUpdate_Data_3 != null)
 					{
-						Data_3Changed(this, null);
+						eventUpdate_Data_3(this, null);
 					}
 				}
 
@@ -659,9 +659,9 @@ namespace Zapotrz.Model
 					field_Data_4 = value;
 					isDirty_Data_4 = true;
 
-					if (Data_4Changed != null)
+					if (eventUpdate_Data_4 != null)
 					{
-						Data_4Changed(this, null);
+						eventUpdate_Data_4(this, null);
 					}
 				}
 
@@ -705,9 +705,9 @@ namespace Zapotrz.Model
 					field_Data_5 = value;
 					isDirty_Data_5 = true;
 
-					if (Data_5Changed != null)
+					if (eventUpdate_Data_5 != null)
 					{
-						Data_5Changed(this, null);
+						eventUpdate_Data_5(this, null);
 					}
 				}
 
@@ -755,9 +755,9 @@ namespace Zapotrz.Model
 					field_Log_1 = value;
 					isDirty_Log_1 = true;
 
-					if (Log_1Changed != null)
+					if (eventUpdate_Log_1 != null)
 					{
-						Log_1Changed(this, null);
+						eventUpdate_Log_1(this, null);
 					}
 				}
 
@@ -806,9 +806,9 @@ namespace Zapotrz.Model
 					field_Log_2 = value;
 					isDirty_Log_2 = true;
 
-					if (Log_2Changed != null)
+					if (eventUpdate_Log_2 != null)
 					{
-						Log_2Changed(this, null);
+						eventUpdate_Log_2(this, null);
 					}
 				}
 
@@ -852,9 +852,9 @@ namespace Zapotrz.Model
 					field_Log_3 = value;
 					isDirty_Log_3 = true;
 
-					if (Log_3Changed != null)
+					if (eventUpdate_Log_3 != null)
 					{
-						Log_3Changed(this, null);
+						eventUpdate_Log_3(this, null);
 					}
 				}
 
@@ -898,9 +898,9 @@ namespace Zapotrz.Model
 					field_Log_4 = value;
 					isDirty_Log_4 = true;
 
-					if (Log_4Changed != null)
+					if (eventUpdate_Log_4 != null)
 					{
-						Log_4Changed(this, null);
+						eventUpdate_Log_4(this, null);
 					}
 				}
 
@@ -944,9 +944,9 @@ namespace Zapotrz.Model
 					field_Log_5 = value;
 					isDirty_Log_5 = true;
 
-					if (Log_5Changed != null)
+					if (eventUpdate_Log_5 != null)
 					{
-						Log_5Changed(this, null);
+						eventUpdate_Log_5(this, null);
 					}
 				}
 
@@ -994,9 +994,9 @@ namespace Zapotrz.Model
 					field_Kl_1_1 = Language.ZeroStr(value, format_Kl_1_1);
 					isDirty_Kl_1_1 = true;
 
-					if (Kl_1_1Changed != null)
+					if (eventUpdate_Kl_1_1 != null)
 					{
-						Kl_1_1Changed(this, null);
+						eventUpdate_Kl_1_1(this, null);
 					}
 				}
 
@@ -1027,9 +1027,9 @@ namespace Zapotrz.Model
 					field_Kl_1_2 = Language.ZeroStr(value, format_Kl_1_2);
 					isDirty_Kl_1_2 = true;
 
-					if (Kl_1_2Changed != null)
+					if (eventUpdate_Kl_1_2 != null)
 					{
-						Kl_1_2Changed(this, null);
+						eventUpdate_Kl_1_2(this, null);
 					}
 				}
 
@@ -1060,9 +1060,9 @@ namespace Zapotrz.Model
 					field_Kl_1_3 = Language.ZeroStr(value, format_Kl_1_3);
 					isDirty_Kl_1_3 = true;
 
-					if (Kl_1_3Changed != null)
+					if (eventUpdate_Kl_1_3 != null)
 					{
-						Kl_1_3Changed(this, null);
+						eventUpdate_Kl_1_3(this, null);
 					}
 				}
 
@@ -1093,9 +1093,9 @@ namespace Zapotrz.Model
 					field_Kl_1_4 = Language.ZeroStr(value, format_Kl_1_4);
 					isDirty_Kl_1_4 = true;
 
-					if (Kl_1_4Changed != null)
+					if (eventUpdate_Kl_1_4 != null)
 					{
-						Kl_1_4Changed(this, null);
+						eventUpdate_Kl_1_4(this, null);
 					}
 				}
 
@@ -1126,9 +1126,9 @@ namespace Zapotrz.Model
 					field_Kl_1_5 = Language.ZeroStr(value, format_Kl_1_5);
 					isDirty_Kl_1_5 = true;
 
-					if (Kl_1_5Changed != null)
+					if (eventUpdate_Kl_1_5 != null)
 					{
-						Kl_1_5Changed(this, null);
+						eventUpdate_Kl_1_5(this, null);
 					}
 				}
 
@@ -1159,9 +1159,9 @@ namespace Zapotrz.Model
 					field_Kl_1_6 = Language.ZeroStr(value, format_Kl_1_6);
 					isDirty_Kl_1_6 = true;
 
-					if (Kl_1_6Changed != null)
+					if (eventUpdate_Kl_1_6 != null)
 					{
-						Kl_1_6Changed(this, null);
+						eventUpdate_Kl_1_6(this, null);
 					}
 				}
 
@@ -1192,9 +1192,9 @@ namespace Zapotrz.Model
 					field_Kl_1_7 = Language.ZeroStr(value, format_Kl_1_7);
 					isDirty_Kl_1_7 = true;
 
-					if (Kl_1_7Changed != null)
+					if (eventUpdate_Kl_1_7 != null)
 					{
-						Kl_1_7Changed(this, null);
+						eventUpdate_Kl_1_7(this, null);
 					}
 				}
 
@@ -1225,9 +1225,9 @@ namespace Zapotrz.Model
 					field_Kl_2_1 = Language.ZeroStr(value, format_Kl_2_1);
 					isDirty_Kl_2_1 = true;
 
-					if (Kl_2_1Changed != null)
+					if (eventUpdate_Kl_2_1 != null)
 					{
-						Kl_2_1Changed(this, null);
+						eventUpdate_Kl_2_1(this, null);
 					}
 				}
 
@@ -1258,9 +1258,9 @@ namespace Zapotrz.Model
 					field_Kl_2_2 = Language.ZeroStr(value, format_Kl_2_2);
 					isDirty_Kl_2_2 = true;
 
-					if (Kl_2_2Changed != null)
+					if (eventUpdate_Kl_2_2 != null)
 					{
-						Kl_2_2Changed(this, null);
+						eventUpdate_Kl_2_2(this, null);
 					}
 				}
 
@@ -1291,9 +1291,9 @@ namespace Zapotrz.Model
 					field_Kl_2_3 = Language.ZeroStr(value, format_Kl_2_3);
 					isDirty_Kl_2_3 = true;
 
-					if (Kl_2_3Changed != null)
+					if (eventUpdate_Kl_2_3 != null)
 					{
-						Kl_2_3Changed(this, null);
+						eventUpdate_Kl_2_3(this, null);
 					}
 				}
 
@@ -1324,9 +1324,9 @@ namespace Zapotrz.Model
 					field_Kl_2_4 = Language.ZeroStr(value, format_Kl_2_4);
 					isDirty_Kl_2_4 = true;
 
-					if (Kl_2_4Changed != null)
+					if (eventUpdate_Kl_2_4 != null)
 					{
-						Kl_2_4Changed(this, null);
+						eventUpdate_Kl_2_4(this, null);
 					}
 				}
 
@@ -1357,9 +1357,9 @@ namespace Zapotrz.Model
 					field_Kl_2_5 = Language.ZeroStr(value, format_Kl_2_5);
 					isDirty_Kl_2_5 = true;
 
-					if (Kl_2_5Changed != null)
+					if (eventUpdate_Kl_2_5 != null)
 					{
-						Kl_2_5Changed(this, null);
+						eventUpdate_Kl_2_5(this, null);
 					}
 				}
 
@@ -1390,9 +1390,9 @@ namespace Zapotrz.Model
 					field_Kl_2_6 = Language.ZeroStr(value, format_Kl_2_6);
 					isDirty_Kl_2_6 = true;
 
-					if (Kl_2_6Changed != null)
+					if (eventUpdate_Kl_2_6 != null)
 					{
-						Kl_2_6Changed(this, null);
+						eventUpdate_Kl_2_6(this, null);
 					}
 				}
 
@@ -1423,9 +1423,9 @@ namespace Zapotrz.Model
 					field_Kl_2_7 = Language.ZeroStr(value, format_Kl_2_7);
 					isDirty_Kl_2_7 = true;
 
-					if (Kl_2_7Changed != null)
+					if (eventUpdate_Kl_2_7 != null)
 					{
-						Kl_2_7Changed(this, null);
+						eventUpdate_Kl_2_7(this, null);
 					}
 				}
 
@@ -1456,9 +1456,9 @@ namespace Zapotrz.Model
 					field_Kl_3_1 = Language.ZeroStr(value, format_Kl_3_1);
 					isDirty_Kl_3_1 = true;
 
-					if (Kl_3_1Changed != null)
+					if (eventUpdate_Kl_3_1 != null)
 					{
-						Kl_3_1Changed(this, null);
+						eventUpdate_Kl_3_1(this, null);
 					}
 				}
 

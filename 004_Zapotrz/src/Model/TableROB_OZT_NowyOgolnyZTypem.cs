@@ -312,7 +312,7 @@ namespace Zapotrz.Model {
           // stored value is whatever the second call returns for the same input and format.
           field_Kl_1_1 = Language.ZeroStr(value,  format_Kl_1_1);
           isDirty_Kl_1_1 = true;        
-          if(validateKl_1_1 != null) validateKl_1_1(this, null);
+          if(eventUpdate_Kl_1_1 != null) eventUpdate_Kl_1_1(this, null);
                   }
       }
     }
@@ -325,7 +325,7 @@ namespace Zapotrz.Model {
                 if(field_Kl_1_2 != Language.ZeroStr(value,  format_Kl_1_2)) {
           field_Kl_1_2 = Language.ZeroStr(value,  format_Kl_1_2);
           isDirty_Kl_1_2 = true;        
-          if(validateKl_1_2 != null) validateKl_1_2(this, null);
+          if(eventUpdate_Kl_1_2 != null) eventUpdate_Kl_1_2(this, null);
                   }
       }
     }
@@ -338,7 +338,7 @@ namespace Zapotrz.Model {
                 if(field_Kl_1_3 != Language.ZeroStr(value,  format_Kl_1_3)) {
           field_Kl_1_3 = Language.ZeroStr(value,  format_Kl_1_3);
           isDirty_Kl_1_3 = true;        
-          if(validateKl_1_3 != null) validateKl_1_3(this, null);
+          if(eventUpdate_Kl_1_3 != null) eventUpdate_Kl_1_3(this, null);
                   }
       }
     }
@@ -351,7 +351,7 @@ namespace Zapotrz.Model {
                 if(field_Kl_1_4 != Language.ZeroStr(value,  format_Kl_1_4)) {
           field_Kl_1_4 = Language.ZeroStr(value,  format_Kl_1_4);
           isDirty_Kl_1_4 = true;        
-          if(validateKl_1_4 != null) validateKl_1_4(this, null);
+          if(eventUpdate_Kl_1_4 != null) eventUpdate_Kl_1_4(this, null);
                   }
       }
     }
@@ -364,7 +364,7 @@ namespace Zapotrz.Model {
                 if(field_Kl_1_5 != Language.ZeroStr(value,  format_Kl_1_5)) {
           field_Kl_1_5 = Language.ZeroStr(value,  format_Kl_1_5);
           isDirty_Kl_1_5 = true;        
-          if(validateKl_1_5 != null) validateKl_1_5(this, null);
+          if(eventUpdate_Kl_1_5 != null) eventUpdate_Kl_1_5(this, null);
                   }
       }
     }
@@ -377,7 +377,7 @@ namespace Zapotrz.Model {
                 if(field_Kl_1_6 != Language.ZeroStr(value,  format_Kl_1_6)) {
           field_Kl_1_6 = Language.ZeroStr(value,  format_Kl_1_6);
           isDirty_Kl_1_6 = true;        
-          if(validateKl_1_6 != null) validateKl_1_6(this, null);
+          if(eventUpdate_Kl_1_6 != null) eventUpdate_Kl_1_6(this, null);
                   }
       }
     }
@@ -390,7 +390,7 @@ namespace Zapotrz.Model {
                 if(field_Kl_1_7 != Language.ZeroStr(value,  format_Kl_1_7)) {
           field_Kl_1_7 = Language.ZeroStr(value,  format_Kl_1_7);
           isDirty_Kl_1_7 = true;        
-          if(validateKl_1_7 != null) validateKl_1_7(this, null);
+          if(eventUpdate_Kl_1_7 != null) eventUpdate_Kl_1_7(this, null);
                   }
       }
     }
@@ -403,7 +403,7 @@ namespace Zapotrz.Model {
                 if(field_String_1 != Language.ZeroStr(value,  format_String_1)) {
           field_String_1 = Language.ZeroStr(value,  format_String_1);
           isDirty_String_1 = true;        
-          if(validateString_1 != null) validateString_1(this, null);
+          if(eventUpdate_String_1 != null) eventUpdate_String_1(this, null);
                   }
       }
     }
@@ -416,7 +416,7 @@ namespace Zapotrz.Model {
                 if(field_String_2 != Language.ZeroStr(value,  format_String_2)) {
           field_String_2 = Language.ZeroStr(value,  format_String_2);
           isDirty_String_2 = true;        
-          if(validateString_2 != null) validateString_2(this, null);
+          if(eventUpdate_String_2 != null) eventUpdate_String_2(this, null);
                   }
       }
     }
@@ -429,7 +429,7 @@ namespace Zapotrz.Model {
                 if(field_String_3 != Language.ZeroStr(value,  format_String_3)) {
           field_String_3 = Language.ZeroStr(value,  format_String_3);
           isDirty_String_3 = true;        
-          if(validateString_3 != null) validateString_3(this, null);
+          if(eventUpdate_String_3 != null) eventUpdate_String_3(this, null);
                   }
       }
     }
@@ -442,7 +442,7 @@ namespace Zapotrz.Model {
                 if(field_String_4 != Language.ZeroStr(value,  format_String_4)) {
           field_String_4 = Language.ZeroStr(value,  format_String_4);
           isDirty_String_4 = true;        
-          if(validateString_4 != null) validateString_4(this, null);
+          if(eventUpdate_String_4 != null) eventUpdate_String_4(this, null);
                   }
       }
     }
@@ -455,7 +455,7 @@ namespace Zapotrz.Model {
                 if(field_String_5 != Language.ZeroStr(value,  format_String_5)) {
           field_String_5 = Language.ZeroStr(value,  format_String_5);
           isDirty_String_5 = true;        
-          if(validateString_5 != null) validateString_5(this, null);
+          if(eventUpdate_String_5 != null) eventUpdate_String_5(this, null);
                   }
       }
     }
@@ -493,7 +493,7 @@ namespace Zapotrz.Model {
                 if(field_Log_1 != value) {
           field_Log_1 = value;
           isDirty_Log_1 = true;        
-          if(validateLog_1 != null) validateLog_1(this, null);
+          if(eventUpdate_Log_1 != null) eventUpdate_Log_1(this, null);
                   }
       }
     }
@@ -514,7 +514,7 @@ namespace Zapotrz.Model {
                 if(field_Log_2 != value) {
           field_Log_2 = value;
           isDirty_Log_2 = true;        
-          if(validateLog_2 != null) validateLog_2(this, null);
+          if(eventUpdate_Log_2 != null) eventUpdate_Log_2(this, null);
                   }
       }
     }
@@ -531,7 +531,7 @@ namespace Zapotrz.Model {
                 if(field_Log_3 != value) {
           field_Log_3 = value;
           isDirty_Log_3 = true;        
-          if(validateLog_3 != null) validateLog_3(this, null);
+          if(eventUpdate_Log_3 != null) eventUpdate_Log_3(this, null);
                   }
       }
     }
@@ -548,7 +548,7 @@ namespace Zapotrz.Model {
                 if(field_Log_4 != value) {
           field_Log_4 = value;
           isDirty_Log_4 = true;        
-          if(validateLog_4 != null) validateLog_4(this, null);
+          if(eventUpdate_Log_4 != null) eventUpdate_Log_4(this, null);
                   }
       }
     }
@@ -565,7 +565,7 @@ namespace Zapotrz.Model {
                 if(field_Log_5 != value) {
           field_Log_5 = value;
           isDirty_Log_5 = true;        
-          if(validateLog_5 != null) validateLog_5(this, null);
+          if(eventUpdate_Log_5 != null) eventUpdate_Log_5(this, null);
                   }
       }
     }
@@ -582,7 +582,7 @@ namespace Zapotrz.Model {
                 if(field_Log_6 != value) {
           field_Log_6 = value;
           isDirty_Log_6 = true;        
-          if(validateLog_6 != null) validateLog_6(this, null);
+          if(eventUpdate_Log_6 != null) eventUpdate_Log_6(this, null);
                   }
       }
     }
@@ -599,7 +599,7 @@ namespace Zapotrz.Model {
                 if(field_Log_7 != value) {
           field_Log_7 = value;
           isDirty_Log_7 = true;        
-          if(validateLog_7 != null) validateLog_7(this, null);
+          if(eventUpdate_Log_7 != null) eventUpdate_Log_7(this, null);
                   }
       }
     }
@@ -616,7 +616,7 @@ namespace Zapotrz.Model {
                 if(field_Log_8 != value) {
           field_Log_8 = value;
           isDirty_Log_8 = true;        
-          if(validateLog_8 != null) validateLog_8(this, null);
+          if(eventUpdate_Log_8 != null) eventUpdate_Log_8(this, null);
                   }
       }
     }
@@ -633,7 +633,7 @@ namespace Zapotrz.Model {
                 if(field_Log_9 != value) {
           field_Log_9 = value;
           isDirty_Log_9 = true;        
-          if(validateLog_9 != null) validateLog_9(this, null);
+          if(eventUpdate_Log_9 != null) eventUpdate_Log_9(this, null);
                   }
       }
     }
@@ -653,7 +653,7 @@ namespace Zapotrz.Model {
                 if(field_A1 != Language.ZeroStr(value,  format_A1)) {
           field_A1 = Language.ZeroStr(value,  format_A1);
           isDirty_A1 = true;        
-          if(validateA1 != null) validateA1(this, null);
+          if(eventUpdate_A1 != null) eventUpdate_A1(this, null);
                   }
       }
     }
@@ -666,7 +666,7 @@ namespace Zapotrz.Model {
                 if(field_A2 != Language.ZeroStr(value,  format_A2)) {
           field_A2 = Language.ZeroStr(value,  format_A2);
           isDirty_A2 = true;        
-          if(validateA2 != null) validateA2(this, null);
+          if(eventUpdate_A2 != null) eventUpdate_A2(this, null);
                   }
       }
     }
@@ -679,7 +679,7 @@ namespace Zapotrz.Model {
                 if(field_A3 != Language.ZeroStr(value,  format_A3)) {
           field_A3 = Language.ZeroStr(value,  format_A3);
           isDirty_A3 = true;        
-          if(validateA3 != null) validateA3(this, null);
+          if(eventUpdate_A3 != null) eventUpdate_A3(this, null);
                   }
       }
     }
@@ -692,7 +692,7 @@ namespace Zapotrz.Model {
                 if(field_A4 != Language.ZeroStr(value,  format_A4)) {
           field_A4 = Language.ZeroStr(value,  format_A4);
           isDirty_A4 = true;        
-          if(validateA4 != null) validateA4(this, null);
+          if(eventUpdate_A4 != null) eventUpdate_A4(this, null);
                   }
       }
     }
@@ -705,7 +705,7 @@ namespace Zapotrz.Model {
                 if(field_A5 != Language.ZeroStr(value,  format_A5)) {
           field_A5 = Language.ZeroStr(value,  format_A5);
           isDirty_A5 = true;        
-          if(validateA5 != null) validateA5(this, null);
+          if(eventUpdate_A5 != null) eventUpdate_A5(this, null);
                   }
       }
     }
@@ -740,7 +740,7 @@ namespace Zapotrz.Model {
                 if(field_L1 != value) {
           field_L1 = value;
           isDirty_L1 = true;        
-          if(validateL1 != null) validateL1(this, null);
+          if(eventUpdate_L1 != null) eventUpdate_L1(this, null);
                   }
       }
     }
@@ -759,7 +759,7 @@ namespace Zapotrz.Model {
                 if(field_L2 != value) {
           field_L2 = value;
           isDirty_L2 = true;        
-          if(validateL2 != null) validateL2(this, null);
+          if(eventUpdate_L2 != null) eventUpdate_L2(this, null);
                   }
       }
     }
@@ -776,7 +776,7 @@ namespace Zapotrz.Model {
                 if(field_L3 != value) {
           field_L3 = value;
           isDirty_L3 = true;        
-          if(validateL3 != null) validateL3(this, null);
+          if(eventUpdate_L3 != null) eventUpdate_L3(this, null);
                   }
       }
     }
@@ -793,7 +793,7 @@ namespace Zapotrz.Model {
                 if(field_L4 != value) {
           field_L4 = value;
           isDirty_L4 = true;        
-          if(validateL4 != null) validateL4(this, null);
+          if(eventUpdate_L4 != null) eventUpdate_L4(this, null);
                   }
       }
     }

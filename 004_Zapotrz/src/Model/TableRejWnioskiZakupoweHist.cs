@@ -236,8 +236,8 @@ namespace Zapotrz.Model
 					isDirty_LpZapisu = true;
 					// The event fires after both the field and the dirty flag are updated, so a
 					// handler reading LpZapisu or isDirty_LpZapisu sees the new state.
-					if (eventLpZapisu != null) {
-						eventLpZapisu(this, (System.EventArgs)null);
+					if (eventUpdate_LpZapisu != null) {
+						eventUpdate_LpZapisu(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -267,8 +267,8 @@ namespace Zapotrz.Model
 				if (field_LpZapisuRel != value) {
 					field_LpZapisuRel = value;
 					isDirty_LpZapisuRel = true;
-					if (eventLpZapisuRel != null) {
-						eventLpZapisuRel(this, (System.EventArgs)null);
+					if (eventUpdate_LpZapisuRel != null) {
+						eventUpdate_LpZapisuRel(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -298,8 +298,8 @@ namespace Zapotrz.Model
 				if (field_Rok != value) {
 					field_Rok = value;
 					isDirty_Rok = true;
-					if (eventRok != null) {
-						eventRok(this, (System.EventArgs)null);
+					if (eventUpdate_Rok != null) {
+						eventUpdate_Rok(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -329,8 +329,8 @@ namespace Zapotrz.Model
 				if (field_NrWniosku != value) {
 					field_NrWniosku = value;
 					isDirty_NrWniosku = true;
-					if (eventNrWniosku != null) {
-						eventNrWniosku(this, (System.EventArgs)null);
+					if (eventUpdate_NrWniosku != null) {
+						eventUpdate_NrWniosku(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -364,8 +364,8 @@ namespace Zapotrz.Model
 				if (field_DataWniosku != value) {
 					field_DataWniosku = value;
 					isDirty_DataWniosku = true;
-					if (eventDataWniosku != null) {
-						eventDataWniosku(this, (System.EventArgs)null);
+					if (eventUpdate_DataWniosku != null) {
+						eventUpdate_DataWniosku(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -395,8 +395,8 @@ namespace Zapotrz.Model
 				if (field_NrZapotrzebowania != value) {
 					field_NrZapotrzebowania = value;
 					isDirty_NrZapotrzebowania = true;
-					if (eventNrZapotrzebowania != null) {
-						eventNrZapotrzebowania(this, (System.EventArgs)null);
+					if (eventUpdate_NrZapotrzebowania != null) {
+						eventUpdate_NrZapotrzebowania(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -426,8 +426,8 @@ namespace Zapotrz.Model
 				if (field_LpPozGlownejPlan != value) {
 					field_LpPozGlownejPlan = value;
 					isDirty_LpPozGlownejPlan = true;
-					if (eventLpPozGlownejPlan != null) {
-						eventLpPozGlownejPlan(this, (System.EventArgs)null);
+					if (eventUpdate_LpPozGlownejPlan != null) {
+						eventUpdate_LpPozGlownejPlan(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -473,8 +473,8 @@ namespace Zapotrz.Model
 				if (field_Inicjator_NazwaWydzialu != Language.ZeroStr(value, TableRejWnioskiZakupoweHist.format_Inicjator_NazwaWydzialu)) {
 					field_Inicjator_NazwaWydzialu = Language.ZeroStr(value, TableRejWnioskiZakupoweHist.format_Inicjator_NazwaWydzialu);
 					isDirty_Inicjator_NazwaWydzialu = true;
-					if (eventInicjator_NazwaWydzialu != null) {
-						eventInicjator_NazwaWydzialu(this, (System.EventArgs)null);
+					if (eventUpdate_Inicjator_NazwaWydzialu != null) {
+						eventUpdate_Inicjator_NazwaWydzialu(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -496,8 +496,8 @@ namespace Zapotrz.Model
 				if (field_NazwaZamowienia != Language.ZeroStr(value, TableRejWnioskiZakupoweHist.format_NazwaZamowienia)) {
 					field_NazwaZamowienia = Language.ZeroStr(value, TableRejWnioskiZakupoweHist.format_NazwaZamowienia);
 					isDirty_NazwaZamowienia = true;
-					if (eventNazwaZamowienia != null) {
-						eventNazwaZamowienia(this, (System.EventArgs)null);
+					if (eventUpdate_NazwaZamowienia != null) {
+						eventUpdate_NazwaZamowienia(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -518,8 +518,8 @@ namespace Zapotrz.Model
 				if (field_Uzasadnienie != Language.ZeroStr(value, TableRejWnioskiZakupoweHist.format_Uzasadnienie)) {
 					field_Uzasadnienie = Language.ZeroStr(value, TableRejWnioskiZakupoweHist.format_Uzasadnienie);
 					isDirty_Uzasadnienie = true;
-					if (eventUzasadnienie != null) {
-						eventUzasadnienie(this, (System.EventArgs)null);
+					if (eventUpdate_Uzasadnienie != null) {
+						eventUpdate_Uzasadnienie(this, (System.EventArgs)null);
 					}
 				}
 			}
@@ -561,8 +561,8 @@ namespace Zapotrz.Model
 				if (field_KursEUR != Numbers.Round(value, 5)) {
 					field_KursEUR = Numbers.Round(value, 5);
 					isDirty_KursEUR = true;
-					if (eventKursEUR != null) {
-						eventKursEUR(this, (System.EventArgs)null);
+					if (eventUpdate_KursEUR != null) {
+						eventUpdate_KursEUR(this, (System.EventArgs)null);
 					}
 				}
 			}

@@ -110,8 +110,8 @@ namespace Zapotrz.Model
 					// have no normalization step.
 					field_Wyliczenie_Data = value;
 					isDirty_Wyliczenie_Data = true;
-					if(Wyliczenie_DataChanged!= null)
-						Wyliczenie_DataChanged(this, null);
+					if(eventUpdate_Wyliczenie_Data!= null)
+						eventUpdate_Wyliczenie_Data(this, null);
 				}
 			}
 		}
@@ -159,8 +159,8 @@ namespace Zapotrz.Model
 
 					field_Wyliczenie_Osoba = Language.ZeroStr(value,FormatWyliczenie_Osoba);
 					isDirty_Wyliczenie_Osoba = true;
-					if(Wyliczenie_OsobaChanged!= null)
-						Wyliczenie_OsobaChanged(this, null);
+					if(eventUpdate_Wyliczenie_Osoba!= null)
+						eventUpdate_Wyliczenie_Osoba(this, null);
 				}
 			}
 		}
@@ -187,8 +187,8 @@ namespace Zapotrz.Model
 
 					field_TermilUmowy = value;
 					isDirty_TermilUmowy = true;
-					if(TermilUmowyChanged!= null)
-						TermilUmowyChanged(this, null);
+					if(eventUpdate_TermilUmowy!= null)
+						eventUpdate_TermilUmowy(this, null);
 				}
 			}
 		}
@@ -392,8 +392,8 @@ namespace Zapotrz.Model
 
 					field_TrybUdzieleniaZamowienia = Language.ZeroStr(value,FormatTrybUdzieleniaZamowienia);
 					isDirty_TrybUdzieleniaZamowienia = true;
-					if(TrybUdzieleniaZamowieniaChanged!= null)
-						TrybUdzieleniaZamowieniaChanged(this, null);
+					if(eventUpdate_TrybUdzieleniaZamowienia!= null)
+						eventUpdate_TrybUdzieleniaZamowienia(this, null);
 				}
 			}
 		}
@@ -422,8 +422,8 @@ namespace Zapotrz.Model
 
 					field_KryteriumOceny = Language.ZeroStr(value,FormatKryteriumOceny);
 					isDirty_KryteriumOceny = true;
-					if(KryteriumOcenyChanged!= null)
-						KryteriumOcenyChanged(this, null);
+					if(eventUpdate_KryteriumOceny!= null)
+						eventUpdate_KryteriumOceny(this, null);
 				}
 			}
 		}
@@ -450,8 +450,8 @@ namespace Zapotrz.Model
 
 					field_WarunkiPostepowania = Language.ZeroStr(value,FormatWarunkiPostepowania);
 					isDirty_WarunkiPostepowania = true;
-					if(WarunkiPostepowaniaChanged!= null)
-						WarunkiPostepowaniaChanged(this, null);
+					if(eventUpdate_WarunkiPostepowania!= null)
+						eventUpdate_WarunkiPostepowania(this, null);
 				}
 			}
 		}
@@ -478,8 +478,8 @@ namespace Zapotrz.Model
 
 					field_ListaWykonawcow = Language.ZeroStr(value,FormatListaWykonawcow);
 					isDirty_ListaWykonawcow = true;
-					if(ListaWykonawcowChanged!= null)
-						ListaWykonawcowChanged(this, null);
+					if(eventUpdate_ListaWykonawcow!= null)
+						eventUpdate_ListaWykonawcow(this, null);
 				}
 			}
 		}
@@ -534,8 +534,8 @@ namespace Zapotrz.Model
 
 					field_TerminOgloszenia = value;
 					isDirty_TerminOgloszenia = true;
-					if(TerminOgloszeniaChanged!= null)
-						TerminOgloszeniaChanged(this, null);
+					if(eventUpdate_TerminOgloszenia!= null)
+						eventUpdate_TerminOgloszenia(this, null);
 				}
 			}
 		}
@@ -575,8 +575,8 @@ namespace Zapotrz.Model
 
 					field_TerminZlozeniaOferty = value;
 					isDirty_TerminZlozeniaOferty = true;
-					if(TerminZlozeniaOfertyChanged!= null)
-						TerminZlozeniaOfertyChanged(this, null);
+					if(eventUpdate_TerminZlozeniaOferty!= null)
+						eventUpdate_TerminZlozeniaOferty(this, null);
 				}
 			}
 		}
@@ -616,8 +616,8 @@ namespace Zapotrz.Model
 
 					field_TerminWyboruOferty = value;
 					isDirty_TerminWyboruOferty = true;
-					if(TerminWyboruOfertyChanged!= null)
-						TerminWyboruOfertyChanged(this, null);
+					if(eventUpdate_TerminWyboruOferty!= null)
+						eventUpdate_TerminWyboruOferty(this, null);
 				}
 			}
 		}
@@ -657,8 +657,8 @@ namespace Zapotrz.Model
 
 					field_TerminPodpisaniaUmowy = value;
 					isDirty_TerminPodpisaniaUmowy = true;
-					if(TerminPodpisaniaUmowyChanged!= null)
-						TerminPodpisaniaUmowyChanged(this, null);
+					if(eventUpdate_TerminPodpisaniaUmowy!= null)
+						eventUpdate_TerminPodpisaniaUmowy(this, null);
 				}
 			}
 		}
@@ -698,8 +698,8 @@ namespace Zapotrz.Model
 
 					field_SkladKomisji = Language.ZeroStr(value,FormatSkladKomisji);
 					isDirty_SkladKomisji = true;
-					if(SkladKomisjiChanged!= null)
-						SkladKomisjiChanged(this, null);
+					if(eventUpdate_SkladKomisji!= null)
+						eventUpdate_SkladKomisji(this, null);
 				}
 			}
 		}
@@ -726,8 +726,8 @@ namespace Zapotrz.Model
 
 					field_InneInformacje = Language.ZeroStr(value,FormatInneInformacje);
 					isDirty_InneInformacje = true;
-					if(InneInformacjeChanged!= null)
-						InneInformacjeChanged(this, null);
+					if(eventUpdate_InneInformacje!= null)
+						eventUpdate_InneInformacje(this, null);
 				}
 			}
 		}
@@ -754,8 +754,8 @@ namespace Zapotrz.Model
 
 					field_KlasyfikacjaZamowienia = Language.ZeroStr(value,FormatKlasyfikacjaZamowienia);
 					isDirty_KlasyfikacjaZamowienia = true;
-					if(KlasyfikacjaZamowieniaChanged!= null)
-						KlasyfikacjaZamowieniaChanged(this, null);
+					if(eventUpdate_KlasyfikacjaZamowienia!= null)
+						eventUpdate_KlasyfikacjaZamowienia(this, null);
 				}
 			}
 		}
@@ -782,8 +782,8 @@ namespace Zapotrz.Model
 
 					field_Kontroler_PozPlanFinasowy = Language.ZeroStr(value,FormatKontroler_PozPlanFinasowy);
 					isDirty_Kontroler_PozPlanFinasowy = true;
-					if(Kontroler_PozPlanFinasowyChanged!= null)
-						Kontroler_PozPlanFinasowyChanged(this, null);
+					if(eventUpdate_Kontroler_PozPlanFinasowy!= null)
+						eventUpdate_Kontroler_PozPlanFinasowy(this, null);
 				}
 			}
 		}
@@ -810,8 +810,8 @@ namespace Zapotrz.Model
 
 					field_Kontroler_PozPlanInwest = Language.ZeroStr(value,FormatKontroler_PozPlanInwest);
 					isDirty_Kontroler_PozPlanInwest = true;
-					if(Kontroler_PozPlanInwestChanged!= null)
-						Kontroler_PozPlanInwestChanged(this, null);
+					if(eventUpdate_Kontroler_PozPlanInwest!= null)
+						eventUpdate_Kontroler_PozPlanInwest(this, null);
 				}
 			}
 		}
@@ -852,8 +852,8 @@ namespace Zapotrz.Model
 
                     field_A1 = Language.ZeroStr(value, FormatA1);
                     isDirty_A1 = true;
-					if(A1Changed!= null)
-						A1Changed(this, null);
+					if(eventUpdate_A1!= null)
+						eventUpdate_A1(this, null);
 				}
 			}
 		}
@@ -880,8 +880,8 @@ namespace Zapotrz.Model
 
                     field_A2 = Language.ZeroStr(value, FormatA2);
                     isDirty_A2 = true;
-					if(A2Changed!= null)
-						A2Changed(this, null);
+					if(eventUpdate_A2!= null)
+						eventUpdate_A2(this, null);
 				}
 			}
 		}
@@ -908,8 +908,8 @@ namespace Zapotrz.Model
 
                     field_A3 = Language.ZeroStr(value, FormatA3);
                     isDirty_A3 = true;
-					if(A3Changed!= null)
-						A3Changed(this, null);
+					if(eventUpdate_A3!= null)
+						eventUpdate_A3(this, null);
 				}
 			}
 		}

@@ -423,7 +423,7 @@ namespace Zapotrz.Model {
                 if (field_LpZapisu != value) {
                     field_LpZapisu = value;
                     isDirty_LpZapisu = true;
-                    if (LpZapisuChanged != null) LpZapisuChanged(this, null);
+                    if (eventUpdate_LpZapisu != null) eventUpdate_LpZapisu(this, null);
                 }
             }
         }
@@ -457,7 +457,7 @@ namespace Zapotrz.Model {
                 if (field_Rok != value) {
                     field_Rok = value;
                     isDirty_Rok = true;
-                    if (RokChanged != null) RokChanged(this, null);
+                    if (eventUpdate_Rok != null) eventUpdate_Rok(this, null);
                 }
             }
         }
@@ -490,7 +490,7 @@ namespace Zapotrz.Model {
                 if (field_NrWniosku != value) {
                     field_NrWniosku = value;
                     isDirty_NrWniosku = true;
-                    if (NrWniosku_Changed != null) NrWniosku_Changed(this, null);
+                    if (eventUpdate_NrWniosku != null) eventUpdate_NrWniosku(this, null);
                 }
             }
         }
@@ -519,7 +519,7 @@ namespace Zapotrz.Model {
                 if (field_DataWniosku != value) {
                     field_DataWniosku = value;
                     isDirty_DataWniosku = true;
-                    if (DataWnioskuChanged != null) DataWnioskuChanged(this, null);
+                    if (eventUpdate_DataWniosku != null) eventUpdate_DataWniosku(this, null);
                 }
             }
         }
@@ -550,7 +550,7 @@ namespace Zapotrz.Model {
                 if (field_NrZapotrzebowania != value) {
                     field_NrZapotrzebowania = value;
                     isDirty_NrZapotrzebowania = true;
-                    if (NrZapotrzebowania_Changed != null) NrZapotrzebowania_Changed(this, null);
+                    if (eventUpdate_NrZapotrzebowania != null) eventUpdate_NrZapotrzebowania(this, null);
                 }
             }
         }
@@ -579,7 +579,7 @@ namespace Zapotrz.Model {
                 if (field_LpPozGlownejPlan != value) {
                     field_LpPozGlownejPlan = value;
                     isDirty_LpPozGlownejPlan = true;
-                    if (LpPozGlownejPlanChanged != null) LpPozGlownejPlanChanged(this, null);
+                    if (eventUpdate_LpPozGlownejPlan != null) eventUpdate_LpPozGlownejPlan(this, null);
                 }
             }
         }
@@ -624,7 +624,7 @@ namespace Zapotrz.Model {
                 if (field_Inicjator_NazwaWydzialu != KMPRuntime.Lang.Language.ZeroStr(value, format_Inicjator_NazwaWydzialu)) {
                     field_Inicjator_NazwaWydzialu = KMPRuntime.Lang.Language.ZeroStr(value, format_Inicjator_NazwaWydzialu);
                     isDirty_Inicjator_NazwaWydzialu = true;
-                    if (Inicjator_NazwaWydzialuChanged != null) Inicjator_NazwaWydzialuChanged(this, null);
+                    if (eventUpdate_Inicjator_NazwaWydzialu != null) eventUpdate_Inicjator_NazwaWydzialu(this, null);
                 }
             }
         }
@@ -644,7 +644,7 @@ namespace Zapotrz.Model {
                 if (field_NazwaZamowienia != KMPRuntime.Lang.Language.ZeroStr(value, format_NazwaZamowienia)) {
                     field_NazwaZamowienia = KMPRuntime.Lang.Language.ZeroStr(value, format_NazwaZamowienia);
                     isDirty_NazwaZamowienia = true;
-                    if (NazwaZamowieniaChanged != null) NazwaZamowieniaChanged(this, null);
+                    if (eventUpdate_NazwaZamowienia != null) eventUpdate_NazwaZamowienia(this, null);
                 }
             }
         }
@@ -664,7 +664,7 @@ namespace Zapotrz.Model {
                 if (field_Uzasadnienie != KMPRuntime.Lang.Language.ZeroStr(value, format_Uzasadnienie)) {
                     field_Uzasadnienie = KMPRuntime.Lang.Language.ZeroStr(value, format_Uzasadnienie);
                     isDirty_Uzasadnienie = true;
-                    if (UzasadnienieChanged != null) UzasadnienieChanged(this, null);
+                    if (eventUpdate_Uzasadnienie != null) eventUpdate_Uzasadnienie(this, null);
                 }
             }
         }
@@ -709,7 +709,7 @@ namespace Zapotrz.Model {
                 if (field_KursEUR != KMPRuntime.Lang.Numbers.Round(value, 5)) {
                     field_KursEUR = KMPRuntime.Lang.Numbers.Round(value, 5);
                     isDirty_KursEUR = true;
-                    if (KursEUR_Changed != null) KursEUR_Changed(this, null);
+                    if (eventUpdate_KursEUR != null) eventUpdate_KursEUR(this, null);
                 }
             }
         }
@@ -740,7 +740,7 @@ namespace Zapotrz.Model {
                 if (field_Wyliczenie_PodstawaI_inne != KMPRuntime.Lang.Language.ZeroStr(value, format_Wyliczenie_PodstawaI_inne)) {
                     field_Wyliczenie_PodstawaI_inne = KMPRuntime.Lang.Language.ZeroStr(value, format_Wyliczenie_PodstawaI_inne);
                     isDirty_Wyliczenie_PodstawaI_inne = true;
-                    if (Wyliczenie_PodstawaI_inne_Changed != null) Wyliczenie_PodstawaI_inne_Changed(this, null);
+                    if (eventUpdate_Wyliczenie_PodstawaI_inne != null) eventUpdate_Wyliczenie_PodstawaI_inne(this, null);
                 }
             }
         }
@@ -760,7 +760,7 @@ namespace Zapotrz.Model {
                 if (field_Wyliczenie_Podstawa1 != KMPRuntime.Lang.Language.ZeroStr(value, format_Wyliczenie_Podstawa1)) {
                     field_Wyliczenie_Podstawa1 = KMPRuntime.Lang.Language.ZeroStr(value, format_Wyliczenie_Podstawa1);
                     isDirty_Wyliczenie_Podstawa1 = true;
-                    if (Wyliczenie_Podstawa1_Changed != null) Wyliczenie_Podstawa1_Changed(this, null);
+                    if (eventUpdate_Wyliczenie_Podstawa1 != null) eventUpdate_Wyliczenie_Podstawa1(this, null);
                 }
             }
         }

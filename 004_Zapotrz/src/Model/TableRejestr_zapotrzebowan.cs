@@ -206,9 +206,9 @@ namespace Zapotrz.Model
                 {
                     field_Rok = value;
                     isDirty_Rok = true;
-                    if (ChangedRok != null) 
+                    if (eventUpdate_Rok != null) 
                     {
-                        ChangedRok(this, null);
+                        eventUpdate_Rok(this, null);
                     }
                 }
             }
@@ -260,9 +260,9 @@ namespace Zapotrz.Model
                     // is evaluated twice on each real change.
                     field_OperRej = Language.ZeroStr( value, format_OperRej );
                     isDirty_OperRej = true;
-                    if (ChangedOperRej != null) 
+                    if (eventUpdate_OperRej != null) 
                     {
-                        ChangedOperRej(this, null);
+                        eventUpdate_OperRej(this, null);
                     }
                 }
             }
@@ -301,9 +301,9 @@ namespace Zapotrz.Model
                 {
                     field_NrZap = value;
                     isDirty_NrZap = true;
-                    if (ChangedNrZap != null) 
+                    if (eventUpdate_NrZap != null) 
                     {
-                        ChangedNrZap(this, null);
+                        eventUpdate_NrZap(this, null);
                     }
                 }
             }
@@ -342,9 +342,9 @@ namespace Zapotrz.Model
                 {
                     field_LpZap = value;
                     isDirty_LpZap = true;
-                    if (ChangedLpZap != null) 
+                    if (eventUpdate_LpZap != null) 
                     {
-                        ChangedLpZap(this, null);
+                        eventUpdate_LpZap(this, null);
                     }
                 }
             }
@@ -380,9 +380,9 @@ namespace Zapotrz.Model
                 {
                     field_SyMat = Language.ZeroStr( value, format_SyMat );
                     isDirty_SyMat = true;
-                    if (ChangedSyMat != null) 
+                    if (eventUpdate_SyMat != null) 
                     {
-                        ChangedSyMat(this, null);
+                        eventUpdate_SyMat(this, null);
                     }
                 }
             }
@@ -410,9 +410,9 @@ namespace Zapotrz.Model
                 {
                     field_Status = Language.ZeroStr( value, format_Status );
                     isDirty_Status = true;
-                    if (ChangedStatus != null) 
+                    if (eventUpdate_Status != null) 
                     {
-                        ChangedStatus(this, null);
+                        eventUpdate_Status(this, null);
                     }
                 }
             }
@@ -439,9 +439,9 @@ namespace Zapotrz.Model
                 {
                     field_Status_R = value;
                     isDirty_Status_R = true;
-                    if (ChangedStatus_R != null) 
+                    if (eventUpdate_Status_R != null) 
                     {
-                        ChangedStatus_R(this, null);
+                        eventUpdate_Status_R(this, null);
                     }
                 }
             }
@@ -475,9 +475,9 @@ namespace Zapotrz.Model
                 {
                     field_Status_Z = value;
                     isDirty_Status_Z = true;
-                    if (ChangedStatus_Z != null) 
+                    if (eventUpdate_Status_Z != null) 
                     {
-                        ChangedStatus_Z(this, null);
+                        eventUpdate_Status_Z(this, null);
                     }
                 }
             }
@@ -517,9 +517,9 @@ namespace Zapotrz.Model
                 {
                     field_NrAnalizy = value;
                     isDirty_NrAnalizy = true;
-                    if (ChangedNrAnalizy != null) 
+                    if (eventUpdate_NrAnalizy != null) 
                     {
-                        ChangedNrAnalizy(this, null);
+                        eventUpdate_NrAnalizy(this, null);
                     }
                 }
             }
@@ -565,9 +565,9 @@ namespace Zapotrz.Model
                 {
                     field_Jm = Language.ZeroStr( value, format_Jm );
                     isDirty_Jm = true;
-                    if (ChangedJm != null) 
+                    if (eventUpdate_Jm != null) 
                     {
-                        ChangedJm(this, null);
+                        eventUpdate_Jm(this, null);
                     }
                 }
             }
@@ -596,9 +596,9 @@ namespace Zapotrz.Model
                     // three decimal places.
                     field_Ilosc = Numbers.Round( value, 3 );
                     isDirty_Ilosc = true;
-                    if (ChangedIlosc != null) 
+                    if (eventUpdate_Ilosc != null) 
                     {
-                        ChangedIlosc(this, null);
+                        eventUpdate_Ilosc(this, null);
                     }
                 }
             }
@@ -634,9 +634,9 @@ namespace Zapotrz.Model
                 {
                     field_IloscOfer = Numbers.Round( value, 3 );
                     isDirty_IloscOfer = true;
-                    if (ChangedIloscOfer != null) 
+                    if (eventUpdate_IloscOfer != null) 
                     {
-                        ChangedIloscOfer(this, null);
+                        eventUpdate_IloscOfer(this, null);
                     }
                 }
             }
@@ -670,9 +670,9 @@ namespace Zapotrz.Model
                 {
                     field_KodCertyfikatu = Language.ZeroStr( value, format_KodCertyfikatu );
                     isDirty_KodCertyfikatu = true;
-                    if (ChangedKodCertyfikatu != null) 
+                    if (eventUpdate_KodCertyfikatu != null) 
                     {
-                        ChangedKodCertyfikatu(this, null);
+                        eventUpdate_KodCertyfikatu(this, null);
                     }
                 }
             }
@@ -713,9 +713,9 @@ namespace Zapotrz.Model
                 {
                     field_IloscStan = Numbers.Round( value, 3 );
                     isDirty_IloscStan = true;
-                    if (ChangedIloscStan != null) 
+                    if (eventUpdate_IloscStan != null) 
                     {
-                        ChangedIloscStan(this, null);
+                        eventUpdate_IloscStan(this, null);
                     }
                 }
             }
@@ -749,9 +749,9 @@ namespace Zapotrz.Model
                 {
                     field_IloscDost = Numbers.Round( value, 3 );
                     isDirty_IloscDost = true;
-                    if (ChangedIloscDost != null) 
+                    if (eventUpdate_IloscDost != null) 
                     {
-                        ChangedIloscDost(this, null);
+                        eventUpdate_IloscDost(this, null);
                     }
                 }
             }
@@ -785,9 +785,9 @@ namespace Zapotrz.Model
                 {
                     field_IloscWyd = Numbers.Round( value, 3 );
                     isDirty_IloscWyd = true;
-                    if (ChangedIloscWyd != null) 
+                    if (eventUpdate_IloscWyd != null) 
                     {
-                        ChangedIloscWyd(this, null);
+                        eventUpdate_IloscWyd(this, null);
                     }
                 }
             }
@@ -821,9 +821,9 @@ namespace Zapotrz.Model
                 {
                     field_TrybObslu = Language.ZeroStr( value, format_TrybObslu );
                     isDirty_TrybObslu = true;
-                    if (ChangedTrybObslu != null) 
+                    if (eventUpdate_TrybObslu != null) 
                     {
-                        ChangedTrybObslu(this, null);
+                        eventUpdate_TrybObslu(this, null);
                     }
                 }
             }
@@ -851,9 +851,9 @@ namespace Zapotrz.Model
                 {
                     field_LWydrZap = value;
                     isDirty_LWydrZap = true;
-                    if (ChangedLWydrZap != null) 
+                    if (eventUpdate_LWydrZap != null) 
                     {
-                        ChangedLWydrZap(this, null);
+                        eventUpdate_LWydrZap(this, null);
                     }
                 }
             }
@@ -899,9 +899,9 @@ namespace Zapotrz.Model
                 {
                     field_Branza = value;
                     isDirty_Branza = true;
-                    if (ChangedBranza != null) 
+                    if (eventUpdate_Branza != null) 
                     {
-                        ChangedBranza(this, null);
+                        eventUpdate_Branza(this, null);
                     }
                 }
             }
@@ -953,9 +953,9 @@ namespace Zapotrz.Model
                 {
                     field_NrDokZam = value;
                     isDirty_NrDokZam = true;
-                    if (ChangedNrDokZam != null) 
+                    if (eventUpdate_NrDokZam != null) 
                     {
-                        ChangedNrDokZam(this, null);
+                        eventUpdate_NrDokZam(this, null);
                     }
                 }
             }
@@ -997,9 +997,9 @@ namespace Zapotrz.Model
                 {
                     field_IloscZam = Numbers.Round( value, 3 );
                     isDirty_IloscZam = true;
-                    if (ChangedIloscZam != null) 
+                    if (eventUpdate_IloscZam != null) 
                     {
-                        ChangedIloscZam(this, null);
+                        eventUpdate_IloscZam(this, null);
                     }
                 }
             }
@@ -1065,9 +1065,9 @@ namespace Zapotrz.Model
                 {
                     field_WyliczonaIlosc = value;
                     isDirty_WyliczonaIlosc = true;
-                    if (ChangedWyliczonaIlosc != null) 
+                    if (eventUpdate_WyliczonaIlosc != null) 
                     {
-                        ChangedWyliczonaIlosc(this, null);
+                        eventUpdate_WyliczonaIlosc(this, null);
                     }
                 }
             }
@@ -1103,9 +1103,9 @@ namespace Zapotrz.Model
                 {
                     field_Uwagi = value;
                     isDirty_Uwagi = true;
-                    if (ChangedUwagi != null) 
+                    if (eventUpdate_Uwagi != null) 
                     {
-                        ChangedUwagi(this, null);
+                        eventUpdate_Uwagi(this, null);
                     }
                 }
             }
@@ -1141,9 +1141,9 @@ namespace Zapotrz.Model
                 {
                     field_IloscDoMagazynu = value;
                     isDirty_IloscDoMagazynu = true;
-                    if (ChangedIloscDoMagazynu != null) 
+                    if (eventUpdate_IloscDoMagazynu != null) 
                     {
-                        ChangedIloscDoMagazynu(this, null);
+                        eventUpdate_IloscDoMagazynu(this, null);
                     }
                 }
             }
@@ -1177,9 +1177,9 @@ namespace Zapotrz.Model
                 {
                     field_CzyWgPlanu = value;
                     isDirty_CzyWgPlanu = true;
-                    if (ChangedCzyWgPlanu != null) 
+                    if (eventUpdate_CzyWgPlanu != null) 
                     {
-                        ChangedCzyWgPlanu(this, null);
+                        eventUpdate_CzyWgPlanu(this, null);
                     }
                 }
             }
@@ -1213,9 +1213,9 @@ namespace Zapotrz.Model
                 {
                     field_CzyDostawcaSugerowany = value;
                     isDirty_CzyDostawcaSugerowany = true;
-                    if (ChangedCzyDostawcaSugerowany != null) 
+                    if (eventUpdate_CzyDostawcaSugerowany != null) 
                     {
-                        ChangedCzyDostawcaSugerowany(this, null);
+                        eventUpdate_CzyDostawcaSugerowany(this, null);
                     }
                 }
             }
@@ -1349,9 +1349,9 @@ namespace Zapotrz.Model
                 {
                     field_Osoba_Sporzadza = Language.ZeroStr( value, format_Osoba_Sporzadza );
                     isDirty_Osoba_Sporzadza = true;
-                    if (ChangedOsoba_Sporzadza != null) 
+                    if (eventUpdate_Osoba_Sporzadza != null) 
                     {
-                        ChangedOsoba_Sporzadza(this, null);
+                        eventUpdate_Osoba_Sporzadza(this, null);
                     }
                 }
             }
@@ -1374,9 +1374,9 @@ namespace Zapotrz.Model
                 {
                     field_Osoba_Akceptuje = Language.ZeroStr( value, format_Osoba_Akceptuje );
                     isDirty_Osoba_Akceptuje = true;
-                    if (ChangedOsoba_Akceptuje != null) 
+                    if (eventUpdate_Osoba_Akceptuje != null) 
                     {
-                        ChangedOsoba_Akceptuje(this, null);
+                        eventUpdate_Osoba_Akceptuje(this, null);
                     }
                 }
             }
@@ -1399,9 +1399,9 @@ namespace Zapotrz.Model
                 {
                     field_Osoba_Decydent = Language.ZeroStr( value, format_Osoba_Decydent );
                     isDirty_Osoba_Decydent = true;
-                    if (ChangedOsoba_Decydent != null) 
+                    if (eventUpdate_Osoba_Decydent != null) 
                     {
-                        ChangedOsoba_Decydent(this, null);
+                        eventUpdate_Osoba_Decydent(this, null);
                     }
                 }
             }
@@ -1424,9 +1424,9 @@ namespace Zapotrz.Model
                 {
                     field_Osoba_Kontroler = Language.ZeroStr( value, format_Osoba_Kontroler );
                     isDirty_Osoba_Kontroler = true;
-                    if (ChangedOsoba_Kontroler != null) 
+                    if (eventUpdate_Osoba_Kontroler != null) 
                     {
-                        ChangedOsoba_Kontroler(this, null);
+                        eventUpdate_Osoba_Kontroler(this, null);
                     }
                 }
             }
