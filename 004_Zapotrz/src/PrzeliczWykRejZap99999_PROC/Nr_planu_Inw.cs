@@ -4,6 +4,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
+using static KMPRuntime.Lang.Strings;
 using System.Drawing;
 using KMPRuntime.Database;
 using Zapotrz.Model;
