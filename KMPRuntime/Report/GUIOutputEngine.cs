@@ -8,21 +8,26 @@ using System.Windows.Forms;
 namespace KMPRuntime.Report
 {
     /// <summary>
-    /// A printed report: each <see cref="Append"/> adds a line of the values of one record;
-    /// the record form named as the page header (the name given here without its "Header"
-    /// ending) is repeated at the top of each page, the footer one at its bottom, with the
-    /// latest header and footer values appended. <see cref="Generate"/> lays the pages out and
-    /// shows them in a print preview (or prints them straight away).
+    /// A printed report: each <see cref="Append"/> adds a line of the values of one record, a
+    /// fixed number of lines a page; the record form named as the page header (the name given
+    /// here without its "Header" ending) stands at the top of each page, the footer one at its
+    /// bottom, each with the values appended with the page's lines (so a page number appended
+    /// with them is the page's own). <see cref="Generate"/> shows the pages in a print preview
+    /// (or prints them straight away).
     /// </summary>
     public class GUIOutputEngine
     {
+        private readonly object owner;
         private readonly string headerForm;
         private readonly string footerForm;
         private readonly bool printDirect;
         private readonly bool landscape;
         private readonly List<string> body = new List<string>();
+        private readonly Dictionary<int, string> pageHeaders = new Dictionary<int, string>();
+        private readonly Dictionary<int, string> pageFooters = new Dictionary<int, string>();
         private string header = "";
         private string footer = "";
+        private bool registered;
 
         /// <param name="owner">The task printing.</param>
         /// <param name="reportNamespace">The namespace of the report's forms.</param>
@@ -32,10 +37,12 @@ namespace KMPRuntime.Report
         /// <param name="landscape">Prints across the page.</param>
         public GUIOutputEngine(object owner, string reportNamespace, string pageHeader, string pageFooter = null, bool printDirect = false, bool landscape = false)
         {
+            this.owner = owner;
             headerForm = Strip(pageHeader, "Header");
             footerForm = Strip(pageFooter, "Footer");
             this.printDirect = printDirect;
             this.landscape = landscape;
+            registered = TaskFiles.Register(owner, this);
         }
 
         /// <summary>
@@ -45,6 +52,10 @@ namespace KMPRuntime.Report
         /// </summary>
         public void Append(string reportNamespace, string formName, object[] data, object[] headerData, object[] footerData)
         {
+            if (!registered)
+            {
+                registered = TaskFiles.Register(owner, this);
+            }
             if (headerData != null && headerData.Length > 0)
             {
                 header = Line(headerData);
@@ -69,8 +80,16 @@ namespace KMPRuntime.Report
                 }
                 return;
             }
+            pageHeaders[Page] = header;
+            pageFooters[Page] = footer;
             body.Add(Line(data));
         }
+
+        /// <summary>Lines of the body a page.</summary>
+        internal int LinesPerPage => landscape ? 40 : 60;
+
+        /// <summary>The page the next line goes on (1 the first).</summary>
+        internal int Page => body.Count / LinesPerPage + 1;
 
         /// <summary>Lays the pages out and shows (or prints) them.</summary>
         public void Generate()
@@ -87,23 +106,26 @@ namespace KMPRuntime.Report
                 document.BeginPrint += (s, e) => next = 0;
                 document.PrintPage += (s, e) =>
                 {
+                    int page = next / LinesPerPage + 1;
+                    string pageHeader = pageHeaders.TryGetValue(page, out string h) ? h : header;
+                    string pageFooter = pageFooters.TryGetValue(page, out string f) ? f : footer;
                     float lineHeight = font.GetHeight(e.Graphics);
                     RectangleF area = e.MarginBounds;
                     float y = area.Top;
-                    if (header.Length > 0)
+                    if (pageHeader.Length > 0)
                     {
-                        e.Graphics.DrawString(header, font, Brushes.Black, area.Left, y);
+                        e.Graphics.DrawString(pageHeader, font, Brushes.Black, area.Left, y);
                         y += 2 * lineHeight;
                     }
-                    float bottom = area.Bottom - (footer.Length > 0 ? 2 * lineHeight : 0);
-                    while (next < body.Count && y + lineHeight <= bottom)
+                    int end = Math.Min(body.Count, page * LinesPerPage);
+                    while (next < end)
                     {
                         e.Graphics.DrawString(body[next++], font, Brushes.Black, area.Left, y);
                         y += lineHeight;
                     }
-                    if (footer.Length > 0)
+                    if (pageFooter.Length > 0)
                     {
-                        e.Graphics.DrawString(footer, font, Brushes.Black, area.Left, area.Bottom - lineHeight);
+                        e.Graphics.DrawString(pageFooter, font, Brushes.Black, area.Left, area.Bottom - lineHeight);
                     }
                     e.HasMorePages = next < body.Count;
                 };
@@ -120,6 +142,8 @@ namespace KMPRuntime.Report
                 }
             }
             body.Clear();
+            pageHeaders.Clear();
+            pageFooters.Clear();
         }
 
         private static string Line(object[] values)

@@ -16,6 +16,7 @@ namespace KMPRuntime.Report
         public TextInputEngine(object owner, string path)
         {
             reader = File.Exists(path) ? new StreamReader(path, Encoding.Default) : null;
+            TaskFiles.Register(owner, this);
         }
 
         /// <summary>True when no line is left to read (or the file is missing or closed).</summary>

@@ -17,6 +17,7 @@ namespace KMPRuntime.Report
         private readonly bool crlf;
         private readonly List<string> lines = new List<string>();
         private readonly Dictionary<Type, TextOutputForm> forms = new Dictionary<Type, TextOutputForm>();
+        private bool registered;
 
         /// <param name="owner">The task the forms belong to.</param>
         /// <param name="path">The file written.</param>
@@ -28,6 +29,7 @@ namespace KMPRuntime.Report
             this.path = path;
             this.append = append;
             this.crlf = crlf;
+            registered = TaskFiles.Register(owner, this);
         }
 
         /// <summary>
@@ -36,6 +38,10 @@ namespace KMPRuntime.Report
         /// </summary>
         public void Append(Type formType, object[] data, object[] headerData, object[] footerData)
         {
+            if (!registered)
+            {
+                registered = TaskFiles.Register(owner, this);
+            }
             lines.AddRange(FormOf(formType).Render(new OutputRecord(data)));
         }
 

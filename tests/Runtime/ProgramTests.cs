@@ -1,8 +1,11 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
 
@@ -62,6 +65,46 @@ namespace Zapotrz.Tests.Runtime
             Assert.StartsWith("2024", OperatorLine());
             Assert.False(second.executionControl.IsSelectMode);
             Assert.Equal(0, second.executionControl.CurrentDataRow);
+        }
+    
+        [Fact]
+        public void AWrongAnalysisNumberIsToldInAMessageThatKeysTypedAheadCannotClose()
+        {
+            new TableAnalizy().CreateTable();
+            string shown = null;
+            string aheadLeft = null;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
+                if (message != null && message.Visible)
+                {
+                    timer.Stop();
+                    shown = message.Controls.OfType<Label>().Single().Text;
+                    aheadLeft = Keyboard.PeekKeyBuffer();
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (++ticks > 100)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            Keyboard.KeyPut(EventDefs.KeyEnter);
+            timer.Start();
+
+            var check = Zapotrz.Spr_nr_analizy.Spr_nr_analizy.Provide(null);
+            check.Run(2024, 7, null);
+            timer.Dispose();
+
+            Assert.False(check.v_R_Czy_znalez);
+            Assert.Equal("Nieprawidłowy numer analizy.", shown);
+            Assert.Equal("", aheadLeft);
+            Assert.False(check.ProgiKomunikat_Plus_zabezp_.Visible);
+            Assert.False(check.ProgiKomunikat_Plus_zabezp_.executionControl.IsActive);
         }
     }
 }

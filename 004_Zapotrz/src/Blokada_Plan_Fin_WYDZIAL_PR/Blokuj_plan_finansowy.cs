@@ -25,7 +25,7 @@ namespace Zapotrz.Blokada_Plan_Fin_WYDZIAL_PR
 		public Blokada_Plan_Fin_WYDZIAL_PR parent;
 		public DataEngine DataSourcetablePlanFinWydzialyMC;
 		public TablePlanFinWydzialyMC tablePlanFinWydzialyMC = new TablePlanFinWydzialyMC();
-		public iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+		public iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 
 		public Blokuj_plan_finansowy()
 		{
@@ -104,7 +104,7 @@ namespace Zapotrz.Blokada_Plan_Fin_WYDZIAL_PR
 
 		void TaskFinalize()
 		{
-			ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.Provide(this);
+			ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
 			ProgiKomunikat_Plus_zabezp_.Run("Operacja zakończona");
 		}
 

@@ -29,7 +29,7 @@ namespace Zapotrz.Spr_analiza_z_branzy
 		[ParentProgram(true,true)] public object parent;
 		private DataEngine DataSource5tableSLOW_Branze;
 		private DataEngine DataSource9tableAnalizy;
-		public iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+		public iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		public TableSLOW_Branze tableSLOW_BranzeLink5 = new TableSLOW_Branze();
 		public TableAnalizy tableAnalizyLink9 = new TableAnalizy();
 		private DataRok data_v_P_Rok_analizy = new DataRok();
@@ -353,13 +353,13 @@ namespace Zapotrz.Spr_analiza_z_branzy
 			// A missing analysis with a positive trade names the trade in the message. The trade
 			// name is empty when the dictionary has no row for that number.
 			if ( ! (v_R_Czy_znalez) && v_P_Branza > 0) {
-				ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.Provide (this);
+				ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide (this);
 				ProgiKomunikat_Plus_zabezp_.Run("Analiza zapotrzebowań nie dotyczy branży:" + "&" + Language.Str(v_P_Branza,"2P0Z0") + " " + tableSLOW_BranzeLink5.Nazwa.Nazwa_1);
 			}
 			// A missing analysis with trade 0 is reported as an empty analysis instead. A negative
 			// trade matches neither branch, so no message is shown.
 			if ( ! (v_R_Czy_znalez) && v_P_Branza == 0) {
-				ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.Provide (this);
+				ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide (this);
 				ProgiKomunikat_Plus_zabezp_.Run("Analiza jest pusta");
 			}
 		}

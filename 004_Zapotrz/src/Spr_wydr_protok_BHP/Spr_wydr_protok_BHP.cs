@@ -421,7 +421,7 @@ public string field_v_P_Nr_faktury_wlasny = Language.ZeroStr("","XXXXXXXXXXXXXXX
     if(v_R_Czy_pozycje_BHP && !v_R_Czy_wydruk_prot_BHP)
     {
      
-       ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.Provide(this);
+       ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
 
        ProgiKomunikat_Plus_zabezp_.Run("Nie wydrukowano protokołu BHP dla indeksów materiałowych z dostawy " + Strings.STrim(v_P_Nr_faktury_wlasny));
 

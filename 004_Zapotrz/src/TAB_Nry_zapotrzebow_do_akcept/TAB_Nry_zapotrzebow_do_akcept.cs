@@ -53,7 +53,7 @@ namespace Zapotrz.TAB_Nry_zapotrzebow_do_akcept
 
         public OK TaskOK;
         
-        public iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+        public iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
         
         public iNacisnij_klawisz ProgiNacisnij_klawisz;
 

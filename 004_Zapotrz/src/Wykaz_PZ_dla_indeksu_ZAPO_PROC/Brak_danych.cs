@@ -19,7 +19,7 @@ public ExecutionControl executionControl;
 public FieldStack reflect;
 [ParentProgram(false, true)]
 public Transakcje parent;
-public iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
+public iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 private IContainer components = null;
 public ExtendedPanel PanelEmpty_Name;
 public WideLabel LabelAsortyment;
@@ -95,7 +95,7 @@ public CursorParkControl recordFinalizeControl;
 		// Clearing this flag lets RowFinalize run again for the newly loaded row.
 		executionControl.FinalizeRecord = false;
 
-		ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.Provide(this);
+		ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
 
 		ProgiKomunikat_Plus_zabezp_.Run("Brak danych");
 
