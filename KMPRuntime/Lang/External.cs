@@ -1,0 +1,117 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+
+namespace KMPRuntime.Lang
+{
+	/// <summary>
+	/// Calls out of the program: operating-system commands, functions of other assemblies named
+	/// "Module.Function" (SydaTia.OpenFenterenFenrarix runs FunkcjeUzytkownika.OpenFenterenFenrarix of
+	/// SydaTia.dll), and pictures of the "@library.name" form.
+	/// </summary>
+	public static class External
+	{
+		/// <summary>
+		/// Runs a command line (program, then its arguments); with <paramref name="wait"/> until it
+		/// ends. False when the program cannot be started.
+		/// </summary>
+		public static bool ExternalProgramCall(string command, bool wait = false)
+		{
+			string line = (command ?? "").Trim();
+			if (line.Length == 0) return false;
+			string file, arguments;
+			if (line[0] == '"')
+			{
+				int end = line.IndexOf('"', 1);
+				file = end < 0 ? line.Trim('"') : line.Substring(1, end - 1);
+				arguments = end < 0 ? "" : line.Substring(end + 1).Trim();
+			}
+			else
+			{
+				int space = line.IndexOf(' ');
+				file = space < 0 ? line : line.Substring(0, space);
+				arguments = space < 0 ? "" : line.Substring(space + 1).Trim();
+			}
+			try
+			{
+				using (Process process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
+				{
+					if (wait && process != null) process.WaitForExit();
+				}
+				return true;
+			}
+			catch (System.ComponentModel.Win32Exception)
+			{
+				return false;
+			}
+		}
+
+		/// <summary>Runs the function "Module.Function" of the module's assembly and gives its result.</summary>
+		public static object ExecuteUserFunction(string name, params object[] args)
+		{
+			return Invoke(name, args ?? new object[0]);
+		}
+
+		/// <summary>Runs the procedure "Module.Procedure" of the module's assembly.</summary>
+		public static void ExecuteUserProc(string name, params object[] args)
+		{
+			Invoke(name, args ?? new object[0]);
+		}
+
+		/// <summary>
+		/// Calls the function "Module.Function" of a library; <paramref name="signature"/> gives one
+		/// letter per argument and one for the result ("AAAA": three texts giving a text).
+		/// </summary>
+		public static object DLLFunctionCall(string name, string signature, params object[] args)
+		{
+			return Invoke(name, args ?? new object[0]);
+		}
+
+		/// <summary>
+		/// The picture "@library.name" (a file name.bmp/.png/.gif/.ico in the library's folder under
+		/// the folder the config's BitmapFolder names, else "images" beside the program) or a picture
+		/// file by its path; null when there is none.
+		/// </summary>
+		public static Image LoadBitmap(string name)
+		{
+			string text = (name ?? "").Trim();
+			if (text.Length == 0) return null;
+			string[] candidates;
+			if (text[0] == '@')
+			{
+				string folder = ConfigurationManager.AppSettings["BitmapFolder"];
+				if (string.IsNullOrEmpty(folder)) folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "images");
+				string[] parts = text.Substring(1).Split(new[] { '.' }, 2);
+				string basePath = parts.Length == 2 ? Path.Combine(folder, parts[0], parts[1]) : Path.Combine(folder, parts[0]);
+				candidates = new[] { ".bmp", ".png", ".gif", ".ico", ".jpg" }.Select(ext => basePath + ext).ToArray();
+			}
+			else
+				candidates = new[] { text };
+			foreach (string file in candidates)
+				if (File.Exists(file))
+					using (Image image = Image.FromFile(file))
+						return new Bitmap(image);
+			return null;
+		}
+
+		/// <summary>The public static method named by "Module.Method" (quotes aside) in the assembly Module, run with the arguments.</summary>
+		static object Invoke(string name, object[] args)
+		{
+			string text = (name ?? "").Trim().Trim('\'', '"');
+			int dot = text.LastIndexOf('.');
+			if (dot <= 0) throw new ArgumentException("A function is named \"Module.Function\": " + name, "name");
+			string module = text.Substring(0, dot), method = text.Substring(dot + 1);
+			Assembly assembly = AppDomain.CurrentDomain.GetAssemblies().FirstOrDefault(a => string.Equals(a.GetName().Name, module, StringComparison.OrdinalIgnoreCase))
+				?? Assembly.Load(new AssemblyName(module));
+			foreach (Type type in assembly.GetExportedTypes())
+				foreach (MethodInfo m in type.GetMethods(BindingFlags.Public | BindingFlags.Static))
+					if (string.Equals(m.Name, method, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == args.Length)
+						return m.Invoke(null, args);
+			throw new MissingMethodException(module, method);
+		}
+	}
+}
