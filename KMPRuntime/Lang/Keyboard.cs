@@ -15,19 +15,25 @@ namespace KMPRuntime.Lang
 	public static class Keyboard
 	{
 		static readonly Dictionary<string, List<string>> eventKeys = new Dictionary<string, List<string>>();
-		static readonly List<string> queue = new List<string>();
-		static readonly List<Keys> sentBack = new List<Keys>();
-		static string lastKey = "";
+		// The queue belongs to the thread whose message loop feeds it (the UI thread), like the keys.
+		[ThreadStatic] static List<string> keyQueue;
+		[ThreadStatic] static List<Keys> keysSentBack;
+		[ThreadStatic] static string lastKey;
+		static List<string> queue { get { return keyQueue ?? (keyQueue = new List<string>()); } }
+		static List<Keys> sentBack { get { return keysSentBack ?? (keysSentBack = new List<Keys>()); } }
 		static readonly HashSet<string> eventNames = EventNames();
 
 		/// <summary>Binds a key to an event; a key may serve several events, an event several keys.</summary>
 		public static void AddEventKey(string eventName, string key)
 		{
-			List<string> events;
-			if (!eventKeys.TryGetValue(key, out events))
-				eventKeys[key] = events = new List<string>();
-			if (!events.Contains(eventName))
-				events.Add(eventName);
+			lock (eventKeys)
+			{
+				List<string> events;
+				if (!eventKeys.TryGetValue(key, out events))
+					eventKeys[key] = events = new List<string>();
+				if (!events.Contains(eventName))
+					events.Add(eventName);
+			}
 		}
 
 		/// <summary>True when the key is the event itself or a key bound to it.</summary>
@@ -35,8 +41,11 @@ namespace KMPRuntime.Lang
 		{
 			if (key == null || eventName == null) return false;
 			if (key == eventName) return true;
-			List<string> events;
-			return eventKeys.TryGetValue(key, out events) && events.Contains(eventName);
+			lock (eventKeys)
+			{
+				List<string> events;
+				return eventKeys.TryGetValue(key, out events) && events.Contains(eventName);
+			}
 		}
 
 		/// <summary>Puts keys and events at the end of the queue: "&lt;Name&gt;" tokens and plain characters.</summary>
@@ -83,14 +92,16 @@ namespace KMPRuntime.Lang
 
 		public static string GetLastKey()
 		{
-			return lastKey;
+			return lastKey ?? "";
 		}
 
 		/// <summary>The event the last key stands for (its first bound event), or the key itself.</summary>
 		public static string GetLastEvent()
 		{
 			List<string> events;
-			return eventKeys.TryGetValue(lastKey, out events) && events.Count > 0 ? events[0] : lastKey;
+			string key = GetLastKey();
+			lock (eventKeys)
+				return eventKeys.TryGetValue(key, out events) && events.Count > 0 ? events[0] : key;
 		}
 
 		/// <summary>

@@ -105,5 +105,30 @@ namespace Zapotrz.Tests.Runtime
 			Assert.True(Language.ObjLess("ABC", "ABD  "));
 			Assert.Equal(0, Language.ObjCompare(5, 5.0m));
 		}
+
+		[Fact]
+		public void TypedChoicesAndOutsideFunctionsResolve()
+		{
+			var tak = new DataTak_Nie_P();
+			Assert.Equal("Tak", Common.FindRangedText("t", "Nie", tak.range_Tak_Nie_P));
+			Assert.Equal("Nie", Common.FindRangedText("x", "Nie", tak.range_Tak_Nie_P));
+			Assert.Equal("", Common.FindRangedText(" ", "Tak", tak.range_Tak_Nie_P));
+
+			Assert.Equal("T|ZAPOTRZ", External.ExecuteUserFunction("Zapotrz.Tests.Echo", new object[] { "ZAPOTRZ" }));
+			Assert.Throws<System.MissingMethodException>(() => External.ExecuteUserFunction("Zapotrz.Tests.NoSuch", "x"));
+			Assert.False(External.ExternalProgramCall("no-such-program-here --x"));
+		}
+	}
+}
+
+namespace Zapotrz.Tests.Runtime.Functions
+{
+	/// <summary>A function that External.ExecuteUserFunction finds by "Zapotrz.Tests.Echo".</summary>
+	public static class UserFunctions
+	{
+		public static string Echo(string text)
+		{
+			return "T|" + text;
+		}
 	}
 }
