@@ -120,7 +120,7 @@ public class LiczRejZap{
 
    void InitDatabase() {
       executionControl.RestoreCurrentMode();
-      tableRejestr_zapotrzebowan.SetFields("Rok,RokPlanu,LpPozGlPlan,PlanFinansowy,PlanInwest,Status_R,SyMat,Ilosc,CenaSugerow,RokAnalizy,NrAnalizy,RokZamow,NrDokZam");
+      tableRejestr_zapotrzebowan.SetFields("Rok,NrZap,LpZap,RokPlanu,LpPozGlPlan,PlanFinansowy,PlanInwest,Status_R,SyMat,Ilosc,CenaSugerow,RokAnalizy,NrAnalizy,RokZamow,NrDokZam");
       tableRejestr_zapotrzebowan.CreateTable();
       tableRejestr_zapotrzebowan.SetWhereFilter(@"(Rok = @RokMin) AND (RokPlanu = @RokPlanuMin) AND (LpPozGlPlan = @LpPozGlPlanMin)");
       tableRejestr_zapotrzebowan.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRejestr_zapotrzebowan.GetKey(1, true));
