@@ -10,6 +10,9 @@ namespace KMPRuntime.Lang
 	/// </summary>
 	public static class Runtime
 	{
+		/// <summary>The text a cleared status line or label shows.</summary>
+		public const string BlankString = "";
+
 		/// <summary>Gives the focus to a control, or brings a form to the front; nothing for no control.</summary>
 		public static void Focus(object target)
 		{

@@ -96,6 +96,8 @@ namespace Zapotrz.Tests.Runtime
 			Assert.Equal(0, Strings.SIndexOf("abcd", "."));
 			Assert.Equal("x  yab", Strings.SReplace("xabyab", "  ", 2, 2));
 			Assert.True(Strings.StrEquals("ABC  ", "ABC"));
+			Assert.Equal("a\r\nb\r\nc", Common.PrepareMultilineText("a\nb\rc"));
+			Assert.Equal("ę", Common._ISO_8859_2_ToChar(0xea));
 
 			Assert.Equal(new DateTime(2024, 2, 29), Dates.EndOfMonth(Dates.Add(Dates.InitialDate, 2024, 2, 1)));
 			DateTime day = new DateTime(2024, 3, 5);
