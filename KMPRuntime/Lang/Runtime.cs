@@ -52,9 +52,10 @@ namespace KMPRuntime.Lang
 
 		/// <summary>
 		/// The number of the record the task <paramref name="generation"/> levels up (0: this one)
-		/// is at: its executionControl's CurrentDataRow, counted from 1.
+		/// is at: its executionControl's CurrentDataRow, counted from 1; 0 when there is no such
+		/// task or it has not started its loop.
 		/// </summary>
-		public static int IterCount(object task, int generation)
+		public static int IterCount(object task, int generation = 0)
 		{
 			for (int i = 0; i < generation && task != null; i++)
 				task = ParentOf(task);
@@ -62,7 +63,8 @@ namespace KMPRuntime.Lang
 			FieldInfo control = task.GetType().GetField("executionControl", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 			object execution = control == null ? null : control.GetValue(task);
 			PropertyInfo row = execution == null ? null : execution.GetType().GetProperty("CurrentDataRow");
-			return row == null ? 0 : (int)row.GetValue(execution, null) + 1;
+			int current = row == null ? -1 : (int)row.GetValue(execution, null);
+			return current < 0 ? 0 : current + 1;
 		}
 
 		/// <summary>True when a program's form can serve again: it has the parent now asked for and still stands.</summary>
