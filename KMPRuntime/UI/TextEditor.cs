@@ -40,6 +40,9 @@ namespace KMPRuntime.UI
         /// <summary>With a full picture, the cursor goes on to the next field by itself.</summary>
         public bool AutoSkip { get; set; }
 
+        /// <summary>The name the program's logic knows the field by.</summary>
+        public string UserName { get; set; }
+
         public new ContentAlignment TextAlign
         {
             get

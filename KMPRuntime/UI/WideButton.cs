@@ -13,6 +13,9 @@ namespace KMPRuntime.UI
             UseVisualStyleBackColor = false;
         }
 
+        /// <summary>The name the program's logic knows the button by.</summary>
+        public string UserName { get; set; }
+
         public override void NotifyDefault(bool value)
         {
             base.NotifyDefault(false);

@@ -42,34 +42,34 @@ namespace Zapotrz.iExport_100_150
 		{
             // Each field is followed by one blank column. Here the year takes columns 0 to 3,
             // column 4 stays empty, and the number starts at 5.
-            base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(5, 0, 6, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(12, 0, 6, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.Right);
+            base.TextField(5, 0, 6, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(12, 0, 6, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
             // Text fields keep the default alignment. Numeric fields are right-aligned so their
             // digits line up at the right edge of the column.
             base.TextField(19, 0, 20, 1, (string)((object[])record.Data)[3]);
-            base.TextField(40, 0, 2, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(40, 0, 2, 1, (string)((object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
             base.TextField(43, 0, 10, 1, (string)((object[])record.Data)[5]);
             base.TextField(54, 0, 3, 1, (string)((object[])record.Data)[6]);
-            base.TextField(58, 0, 13, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(72, 0, 13, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(86, 0, 13, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(58, 0, 13, 1, (string)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(72, 0, 13, 1, (string)((object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(86, 0, 13, 1, (string)((object[])record.Data)[9], TextOutputForm.HorizontalAlign.Right);
             base.TextField(100, 0, 1, 1, (string)((object[])record.Data)[10]);
-            base.TextField(102, 0, 4, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(107, 0, 6, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(102, 0, 4, 1, (string)((object[])record.Data)[11], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(107, 0, 6, 1, (string)((object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
             base.TextField(114, 0, 10, 1, (string)((object[])record.Data)[13]);
-            base.TextField(125, 0, 2, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(128, 0, 13, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(125, 0, 2, 1, (string)((object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(128, 0, 13, 1, (string)((object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
             // The two amount columns are 19 wide, and the quantity columns are 13.
-            base.TextField(142, 0, 19, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(162, 0, 19, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(182, 0, 7, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(142, 0, 19, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(162, 0, 19, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(182, 0, 7, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
             base.TextField(190, 0, 10, 1, (string)((object[])record.Data)[19]);
             base.TextField(201, 0, 7, 1, (string)((object[])record.Data)[20]);
-            base.TextField(209, 0, 3, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(213, 0, 2, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(209, 0, 3, 1, (string)((object[])record.Data)[21], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(213, 0, 2, 1, (string)((object[])record.Data)[22], TextOutputForm.HorizontalAlign.Right);
             base.TextField(216, 0, 7, 1, (string)((object[])record.Data)[23]);
-            base.TextField(224, 0, 2, 1, (string)((object[])record.Data)[24], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(224, 0, 2, 1, (string)((object[])record.Data)[24], TextOutputForm.HorizontalAlign.Right);
 		}
 		/// <summary>
 		/// This reads back the exact columns Generate writes, in the same order, into the parent's

@@ -31,9 +31,9 @@ namespace Zapotrz.iExport_100_150
         {
             // Data must be an object array of six strings in this order. Fields are separated by
             // one blank column, so the path occupies 18 through 145.
-            TextField(0, 0, 7, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
-			TextField(8, 0, 4, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
-			TextField(13, 0, 4, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
+            TextField(0, 0, 7, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right);
+			TextField(8, 0, 4, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+			TextField(13, 0, 4, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
             TextField(18, 0, 128, 1, (string)((object[])record.Data)[3]);
             TextField(147, 0, 10, 1, (string)((object[])record.Data)[4]);
             TextField(158, 0, 10, 1, (string)((object[])record.Data)[5]);

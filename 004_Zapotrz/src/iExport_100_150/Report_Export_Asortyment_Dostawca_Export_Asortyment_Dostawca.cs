@@ -40,10 +40,10 @@ namespace Zapotrz.iExport_100_150
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-            base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(0, 0, 10, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
             base.TextField(11, 0, 20, 1, (string)((object[])record.Data)[1]);
-            base.TextField(32, 0, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(40, 0, 19, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(32, 0, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
+            base.TextField(40, 0, 19, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
 		}
 		/// <summary>
 		/// Columns must match Generate exactly. Only the material symbol is run through its format

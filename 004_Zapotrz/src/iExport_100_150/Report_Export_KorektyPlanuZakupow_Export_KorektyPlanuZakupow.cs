@@ -35,10 +35,10 @@ namespace Zapotrz.iExport_100_150 {
             object[] data = (object[])record.Data;
             // The first four fields, and the five 19-wide fields at 204-303, are centred, so their
             // padding can sit on both sides of the value.
-            TextField(0, 0, 10, 1, (string)data[0],               TextOutputForm.HorizontalAlign.Centre);
-            TextField(11, 0, 10, 1, (string)data[1],              TextOutputForm.HorizontalAlign.Centre);
-            TextField(22, 0, 10, 1, (string)data[2],              TextOutputForm.HorizontalAlign.Centre);
-            TextField(33, 0, 19, 1, (string)data[3],              TextOutputForm.HorizontalAlign.Centre);
+            TextField(0, 0, 10, 1, (string)data[0],               TextOutputForm.HorizontalAlign.Center);
+            TextField(11, 0, 10, 1, (string)data[1],              TextOutputForm.HorizontalAlign.Center);
+            TextField(22, 0, 10, 1, (string)data[2],              TextOutputForm.HorizontalAlign.Center);
+            TextField(33, 0, 19, 1, (string)data[3],              TextOutputForm.HorizontalAlign.Center);
             TextField(53, 0, 10, 1, (string)data[4]);
             TextField(64, 0, 10, 1, (string)data[5]);
             TextField(75, 0, 1, 1, (string)data[6]);
@@ -64,11 +64,11 @@ namespace Zapotrz.iExport_100_150 {
             TextField(171, 0, 10, 1, (string)data[26]);
             TextField(182, 0, 10, 1, (string)data[27]);
             TextField(193, 0, 10, 1, (string)data[28]);
-            TextField(204, 0, 19, 1, (string)data[29],            TextOutputForm.HorizontalAlign.Centre);
-            TextField(224, 0, 19, 1, (string)data[30],            TextOutputForm.HorizontalAlign.Centre);
-            TextField(244, 0, 19, 1, (string)data[31],            TextOutputForm.HorizontalAlign.Centre);
-            TextField(264, 0, 19, 1, (string)data[32],            TextOutputForm.HorizontalAlign.Centre);
-            TextField(284, 0, 19, 1, (string)data[33],            TextOutputForm.HorizontalAlign.Centre);
+            TextField(204, 0, 19, 1, (string)data[29],            TextOutputForm.HorizontalAlign.Center);
+            TextField(224, 0, 19, 1, (string)data[30],            TextOutputForm.HorizontalAlign.Center);
+            TextField(244, 0, 19, 1, (string)data[31],            TextOutputForm.HorizontalAlign.Center);
+            TextField(264, 0, 19, 1, (string)data[32],            TextOutputForm.HorizontalAlign.Center);
+            TextField(284, 0, 19, 1, (string)data[33],            TextOutputForm.HorizontalAlign.Center);
             TextField(304, 0, 30, 1, (string)data[34]);
             TextField(335, 0, 30, 1, (string)data[35]);
             TextField(366, 0, 50, 1, (string)data[36]);

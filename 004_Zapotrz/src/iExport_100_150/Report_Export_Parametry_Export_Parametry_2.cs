@@ -38,11 +38,11 @@ namespace Zapotrz.iExport_100_150
 			this.TextField(166, 0, 1, 1, (string) ((object[])record.Data)[5]);
 			this.TextField(168, 0, 10, 1, (string) ((object[])record.Data)[6]);
 			// The amount is right-aligned in 25 columns, so its digits end at column 203.
-			this.TextField(179, 0, 25, 1, (string) ((object[])record.Data)[7], HorizontalAlign.RIGHT);
+			this.TextField(179, 0, 25, 1, (string) ((object[])record.Data)[7], HorizontalAlign.Right);
 			this.TextField(205, 0, 10, 1, (string) ((object[])record.Data)[8]);
 			this.TextField(216, 0, 10, 1, (string) ((object[])record.Data)[9]);
-			this.TextField(227, 0, 25, 1, (string) ((object[])record.Data)[10], HorizontalAlign.RIGHT);
-			this.TextField(253, 0, 25, 1, (string) ((object[])record.Data)[11], HorizontalAlign.RIGHT);
+			this.TextField(227, 0, 25, 1, (string) ((object[])record.Data)[10], HorizontalAlign.Right);
+			this.TextField(253, 0, 25, 1, (string) ((object[])record.Data)[11], HorizontalAlign.Right);
 			this.TextField(279, 0, 1, 1, (string) ((object[])record.Data)[12]);
 			this.TextField(281, 0, 1, 1, (string) ((object[])record.Data)[13]);
 			this.TextField(283, 0, 50, 1, (string) ((object[])record.Data)[14]);

@@ -43,7 +43,7 @@ namespace Zapotrz.iExport_100_150 {
             // order, and every element is cast to string. The plan year goes right-aligned into
             // columns 0 to 3, and column 4 is left as a separator.
             TextField(0,0,4,1,(string)((object[])record.Data)[0]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             // Each field starts one column after the previous one ends, leaving a single separator
             // column. For example, the plan number covers columns 5 to 11, so the next field
@@ -54,115 +54,115 @@ namespace Zapotrz.iExport_100_150 {
             // right-aligned, with starts 20 apart: 13, 33, 53 and so on up to 233. Right alignment
             // keeps digits flush with the end of the field.
             TextField(13,0,19,1,(string)((object[])record.Data)[2]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(33,0,19,1,(string)((object[])record.Data)[3]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(53,0,19,1,(string)((object[])record.Data)[4]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(73,0,19,1,(string)((object[])record.Data)[5]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(93,0,19,1,(string)((object[])record.Data)[6]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(113,0,19,1,(string)((object[])record.Data)[7]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(133,0,19,1,(string)((object[])record.Data)[8]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(153,0,19,1,(string)((object[])record.Data)[9]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(173,0,19,1,(string)((object[])record.Data)[10]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(193,0,19,1,(string)((object[])record.Data)[11]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(213,0,19,1,(string)((object[])record.Data)[12]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(233,0,19,1,(string)((object[])record.Data)[13]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             // Elements 14 to 25 are a second block of twelve amounts, columns 253 to 491. They use
             // the same 19-wide, 20-step pattern.
             TextField(253,0,19,1,(string)((object[])record.Data)[14]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(273,0,19,1,(string)((object[])record.Data)[15]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(293,0,19,1,(string)((object[])record.Data)[16]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(313,0,19,1,(string)((object[])record.Data)[17]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(333,0,19,1,(string)((object[])record.Data)[18]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(353,0,19,1,(string)((object[])record.Data)[19]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(373,0,19,1,(string)((object[])record.Data)[20]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(393,0,19,1,(string)((object[])record.Data)[21]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(413,0,19,1,(string)((object[])record.Data)[22]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(433,0,19,1,(string)((object[])record.Data)[23]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(453,0,19,1,(string)((object[])record.Data)[24]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(473,0,19,1,(string)((object[])record.Data)[25]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             // Elements 26 to 37 are a third block of twelve amounts, columns 493 to 731.
             TextField(493,0,19,1,(string)((object[])record.Data)[26]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(513,0,19,1,(string)((object[])record.Data)[27]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(533,0,19,1,(string)((object[])record.Data)[28]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(553,0,19,1,(string)((object[])record.Data)[29]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(573,0,19,1,(string)((object[])record.Data)[30]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(593,0,19,1,(string)((object[])record.Data)[31]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(613,0,19,1,(string)((object[])record.Data)[32]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(633,0,19,1,(string)((object[])record.Data)[33]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(653,0,19,1,(string)((object[])record.Data)[34]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(673,0,19,1,(string)((object[])record.Data)[35]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(693,0,19,1,(string)((object[])record.Data)[36]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(713,0,19,1,(string)((object[])record.Data)[37]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             // The operator and the date are 10 columns each, left-aligned. They fill 733 to 742
             // and 744 to 753.
@@ -226,19 +226,19 @@ namespace Zapotrz.iExport_100_150 {
             // Five 19-column right-aligned amounts start at 884 and step by 20, ending at column
             // 982.
             TextField(884,0,19,1,(string)((object[])record.Data)[63]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(904,0,19,1,(string)((object[])record.Data)[64]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(924,0,19,1,(string)((object[])record.Data)[65]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(944,0,19,1,(string)((object[])record.Data)[66]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             TextField(964,0,19,1,(string)((object[])record.Data)[67]
-                ,TextOutputForm.HorizontalAlign.RIGHT
+                ,TextOutputForm.HorizontalAlign.Right
             );
             // The trailing text fields are 30, 30 and 50 columns wide. The last one ends at column
             // 1095, the final column of the width given in GetSize.

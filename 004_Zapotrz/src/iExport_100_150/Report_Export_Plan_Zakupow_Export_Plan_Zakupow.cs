@@ -50,23 +50,23 @@ namespace Zapotrz.iExport_100_150
         {
             // Every element of record.Data is cast to String, so a non-string value in any slot
             // throws InvalidCastException here instead of being formatted.
-            this.TextField(0, 0, 10, 1, (System.String)record.Data[0], HorizontalAlign.Centre);
-            this.TextField(11, 0, 4, 1, (System.String)record.Data[1], HorizontalAlign.Centre);
-            this.TextField(16, 0, 10, 1, (System.String)record.Data[2], HorizontalAlign.Centre);
+            this.TextField(0, 0, 10, 1, (System.String)record.Data[0], HorizontalAlign.Center);
+            this.TextField(11, 0, 4, 1, (System.String)record.Data[1], HorizontalAlign.Center);
+            this.TextField(16, 0, 10, 1, (System.String)record.Data[2], HorizontalAlign.Center);
             this.TextField(27, 0, 6, 1, (System.String)record.Data[3]);
-            this.TextField(34, 0, 3, 1, (System.String)record.Data[4], HorizontalAlign.Centre);
+            this.TextField(34, 0, 3, 1, (System.String)record.Data[4], HorizontalAlign.Center);
             this.TextField(38, 0, 7, 1, (System.String)record.Data[5]);
             this.TextField(46, 0, 20, 1, (System.String)record.Data[6]);
             this.TextField(67, 0, 40, 1, (System.String)record.Data[7]);
-            this.TextField(108, 0, 2, 1, (System.String)record.Data[8], HorizontalAlign.Centre);
+            this.TextField(108, 0, 2, 1, (System.String)record.Data[8], HorizontalAlign.Center);
             this.TextField(111, 0, 4, 1, (System.String)record.Data[9]);
-            this.TextField(116, 0, 15, 1, (System.String)record.Data[10], HorizontalAlign.Centre);
-            this.TextField(132, 0, 19, 1, (System.String)record.Data[11], HorizontalAlign.Centre);
+            this.TextField(116, 0, 15, 1, (System.String)record.Data[10], HorizontalAlign.Center);
+            this.TextField(132, 0, 19, 1, (System.String)record.Data[11], HorizontalAlign.Center);
             this.TextField(152, 0, 10, 1, (System.String)record.Data[12]);
-            this.TextField(163, 0, 19, 1, (System.String)record.Data[13], HorizontalAlign.Centre);
-            this.TextField(183, 0, 19, 1, (System.String)record.Data[14], HorizontalAlign.Centre);
+            this.TextField(163, 0, 19, 1, (System.String)record.Data[13], HorizontalAlign.Center);
+            this.TextField(183, 0, 19, 1, (System.String)record.Data[14], HorizontalAlign.Center);
             this.TextField(203, 0, 10, 1, (System.String)record.Data[15]);
-            this.TextField(214, 0, 19, 1, (System.String)record.Data[16], HorizontalAlign.Centre);
+            this.TextField(214, 0, 19, 1, (System.String)record.Data[16], HorizontalAlign.Center);
             this.TextField(234, 0, 1, 1, (System.String)record.Data[17]);
             this.TextField(236, 0, 10, 1, (System.String)record.Data[18]);
             this.TextField(247, 0, 10, 1, (System.String)record.Data[19]);
@@ -93,11 +93,11 @@ namespace Zapotrz.iExport_100_150
             this.TextField(354, 0, 10, 1, (System.String)record.Data[40]);
             this.TextField(365, 0, 10, 1, (System.String)record.Data[41]);
             this.TextField(376, 0, 10, 1, (System.String)record.Data[42]);
-            this.TextField(387, 0, 19, 1, (System.String)record.Data[43], HorizontalAlign.Centre);
-            this.TextField(407, 0, 19, 1, (System.String)record.Data[44], HorizontalAlign.Centre);
-            this.TextField(427, 0, 19, 1, (System.String)record.Data[45], HorizontalAlign.Centre);
-            this.TextField(447, 0, 19, 1, (System.String)record.Data[46], HorizontalAlign.Centre);
-            this.TextField(467, 0, 19, 1, (System.String)record.Data[47], HorizontalAlign.Centre);
+            this.TextField(387, 0, 19, 1, (System.String)record.Data[43], HorizontalAlign.Center);
+            this.TextField(407, 0, 19, 1, (System.String)record.Data[44], HorizontalAlign.Center);
+            this.TextField(427, 0, 19, 1, (System.String)record.Data[45], HorizontalAlign.Center);
+            this.TextField(447, 0, 19, 1, (System.String)record.Data[46], HorizontalAlign.Center);
+            this.TextField(467, 0, 19, 1, (System.String)record.Data[47], HorizontalAlign.Center);
             this.TextField(487, 0, 30, 1, (System.String)record.Data[48]);
             this.TextField(518, 0, 30, 1, (System.String)record.Data[49]);
             this.TextField(549, 0, 50, 1, (System.String)record.Data[50]);

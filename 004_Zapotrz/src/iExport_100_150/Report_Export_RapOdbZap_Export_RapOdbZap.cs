@@ -38,24 +38,24 @@ namespace Zapotrz.iExport_100_150
         {
             // Each (start, length) pair here must match the one used for the same value in Read,
             // or exported lines will be read back into the wrong fields.
-            TextField(0, 0, 4, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.center);
-            TextField(5, 0, 3, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.center);
-            TextField(9, 0, 7, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.center);
-            TextField(17, 0, 7, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.center);
+            TextField(0, 0, 4, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.Center);
+            TextField(5, 0, 3, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Center);
+            TextField(9, 0, 7, 1, (string) ((object[]) record.Data)[2], HorizontalAlign.Center);
+            TextField(17, 0, 7, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Center);
             TextField(25, 0, 10, 1, (string) ((object[]) record.Data)[4]);
             TextField(36, 0, 10, 1, (string) ((object[]) record.Data)[5]);
-            TextField(47, 0, 4, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.center);
-            TextField(52, 0, 6, 1, (string) ((object[]) record.Data)[7], HorizontalAlign.center);
-            TextField(59, 0, 6, 1, (string) ((object[]) record.Data)[8], HorizontalAlign.center);
+            TextField(47, 0, 4, 1, (string) ((object[]) record.Data)[6], HorizontalAlign.Center);
+            TextField(52, 0, 6, 1, (string) ((object[]) record.Data)[7], HorizontalAlign.Center);
+            TextField(59, 0, 6, 1, (string) ((object[]) record.Data)[8], HorizontalAlign.Center);
             TextField(66, 0, 20, 1, (string) ((object[]) record.Data)[9]);
             TextField(87, 0, 60, 1, (string) ((object[]) record.Data)[10]);
             TextField(148, 0, 5, 1, (string) ((object[]) record.Data)[11]);
             TextField(154, 0, 10, 1, (string) ((object[]) record.Data)[12]);
             TextField(165, 0, 30, 1, (string) ((object[]) record.Data)[13]);
             TextField(196, 0, 10, 1, (string) ((object[]) record.Data)[14]);
-            TextField(207, 0, 18, 1, (string) ((object[]) record.Data)[15], HorizontalAlign.center);
-            TextField(226, 0, 2, 1, (string) ((object[]) record.Data)[16], HorizontalAlign.center);
-            TextField(229, 0, 18, 1, (string) ((object[]) record.Data)[17], HorizontalAlign.center);
+            TextField(207, 0, 18, 1, (string) ((object[]) record.Data)[15], HorizontalAlign.Center);
+            TextField(226, 0, 2, 1, (string) ((object[]) record.Data)[16], HorizontalAlign.Center);
+            TextField(229, 0, 18, 1, (string) ((object[]) record.Data)[17], HorizontalAlign.Center);
         }
 
         /// <summary>

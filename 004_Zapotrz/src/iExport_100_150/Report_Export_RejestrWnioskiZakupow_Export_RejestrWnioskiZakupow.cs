@@ -53,14 +53,14 @@ namespace Zapotrz.iExport_100_150
             // is the previous start plus its width plus 1, for example 0 + 8 + 1 = 9, then 9 + 4 +
             // 1 = 14. Keep this spacing when inserting a field, or every later start column
             // shifts.
-            base.TextField(0, 0, 8, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(9, 0, 4, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(14, 0, 8, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(0, 0, 8, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(9, 0, 4, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(14, 0, 8, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             // Fields written without an alignment argument use the base class's default alignment.
             // Only the numeric-looking fields are passed RIGHT.
             base.TextField(23, 0, 10, 1, (string)((object[])record.Data)[3]);
-            base.TextField(34, 0, 8, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(43, 0, 6, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(34, 0, 8, 1, (string)((object[])record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(43, 0, 6, 1, (string)((object[])record.Data)[5], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             base.TextField(50, 0, 7, 1, (string)((object[])record.Data)[6]);
             base.TextField(58, 0, 40, 1, (string)((object[])record.Data)[7]);
             // The 255- and 512-column text fields make up most of the line. Here 99 + 255 + 1 =
@@ -71,9 +71,9 @@ namespace Zapotrz.iExport_100_150
             // These two 19-column fields and the 16-column field that follows are right-aligned.
             // They are read back as raw strings through the _String setters, so the padding stays
             // part of the text those setters receive.
-            base.TextField(868, 0, 19, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(888, 0, 19, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(908, 0, 16, 1, (string)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(868, 0, 19, 1, (string)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(888, 0, 19, 1, (string)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(908, 0, 16, 1, (string)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             base.TextField(925, 0, 255, 1, (string)((object[])record.Data)[13]);
             base.TextField(1181, 0, 20, 1, (string)((object[])record.Data)[14]);
             base.TextField(1202, 0, 20, 1, (string)((object[])record.Data)[15]);
@@ -129,11 +129,11 @@ namespace Zapotrz.iExport_100_150
             base.TextField(3383, 0, 10, 1, (string)((object[])record.Data)[61]);
             // The five right-aligned 19-column fields at 3394 to 3474 feed N1 to N5 in Read. Each
             // step is 19 + 1 = 20 columns.
-            base.TextField(3394, 0, 19, 1, (string)((object[])record.Data)[62], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(3414, 0, 19, 1, (string)((object[])record.Data)[63], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(3434, 0, 19, 1, (string)((object[])record.Data)[64], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(3454, 0, 19, 1, (string)((object[])record.Data)[65], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-            base.TextField(3474, 0, 19, 1, (string)((object[])record.Data)[66], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+            base.TextField(3394, 0, 19, 1, (string)((object[])record.Data)[62], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(3414, 0, 19, 1, (string)((object[])record.Data)[63], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(3434, 0, 19, 1, (string)((object[])record.Data)[64], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(3454, 0, 19, 1, (string)((object[])record.Data)[65], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+            base.TextField(3474, 0, 19, 1, (string)((object[])record.Data)[66], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
             base.TextField(3494, 0, 30, 1, (string)((object[])record.Data)[67]);
             base.TextField(3525, 0, 30, 1, (string)((object[])record.Data)[68]);
             base.TextField(3556, 0, 50, 1, (string)((object[])record.Data)[69]);

@@ -42,53 +42,53 @@ namespace Zapotrz.iExport_100_150 {
             // ends. For example, this field spans columns 0 to 3, column 4 is left as a gap, and
             // the next field starts at 5. Read uses the same start and width for each field, so
             // any change here must be matched there.
-            TextField(0, 0, 4, 1, (String)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(0, 0, 4, 1, (String)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
             TextField(5, 0, 7, 1, (String)((Object[])record.Data)[1]);
             TextField(13, 0, 10, 1, (String)((Object[])record.Data)[2]);
             // Right-aligned fields are the numeric ones (years, numbers, ordinal positions,
             // quantities, amounts). The others, such as codes, dates and names, keep the default
             // alignment.
-            TextField(24, 0, 3, 1, (String)((Object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(28, 0, 7, 1, (String)((Object[])record.Data)[4], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(24, 0, 3, 1, (String)((Object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
+            TextField(28, 0, 7, 1, (String)((Object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
             TextField(36, 0, 3, 1, (String)((Object[])record.Data)[5]);
-            TextField(40, 0, 6, 1, (String)((Object[])record.Data)[6], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(40, 0, 6, 1, (String)((Object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
             TextField(47, 0, 10, 1, (String)((Object[])record.Data)[7]);
-            TextField(58, 0, 6, 1, (String)((Object[])record.Data)[8], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(58, 0, 6, 1, (String)((Object[])record.Data)[8], TextOutputForm.HorizontalAlign.Right);
             TextField(65, 0, 20, 1, (String)((Object[])record.Data)[9]);
             TextField(86, 0, 7, 1, (String)((Object[])record.Data)[10]);
             TextField(94, 0, 15, 1, (String)((Object[])record.Data)[11]);
-            TextField(110, 0, 2, 1, (String)((Object[])record.Data)[12], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(113, 0, 2, 1, (String)((Object[])record.Data)[13], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(116, 0, 4, 1, (String)((Object[])record.Data)[14], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(121, 0, 8, 1, (String)((Object[])record.Data)[15], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(110, 0, 2, 1, (String)((Object[])record.Data)[12], TextOutputForm.HorizontalAlign.Right);
+            TextField(113, 0, 2, 1, (String)((Object[])record.Data)[13], TextOutputForm.HorizontalAlign.Right);
+            TextField(116, 0, 4, 1, (String)((Object[])record.Data)[14], TextOutputForm.HorizontalAlign.Right);
+            TextField(121, 0, 8, 1, (String)((Object[])record.Data)[15], TextOutputForm.HorizontalAlign.Right);
             TextField(130, 0, 3, 1, (String)((Object[])record.Data)[16]);
             TextField(134, 0, 10, 1, (String)((Object[])record.Data)[17]);
             TextField(145, 0, 4, 1, (String)((Object[])record.Data)[18]);
             // The quantity fields are 12 wide. The price and amount fields further on are 19 wide,
             // and the same width is used again when reading them back.
-            TextField(150, 0, 12, 1, (String)((Object[])record.Data)[19], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(163, 0, 12, 1, (String)((Object[])record.Data)[20], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(150, 0, 12, 1, (String)((Object[])record.Data)[19], TextOutputForm.HorizontalAlign.Right);
+            TextField(163, 0, 12, 1, (String)((Object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
             TextField(176, 0, 3, 1, (String)((Object[])record.Data)[21]);
             TextField(180, 0, 7, 1, (String)((Object[])record.Data)[22]);
             TextField(188, 0, 10, 1, (String)((Object[])record.Data)[23]);
-            TextField(199, 0, 19, 1, (String)((Object[])record.Data)[24], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(219, 0, 12, 1, (String)((Object[])record.Data)[25], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(232, 0, 12, 1, (String)((Object[])record.Data)[26], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(245, 0, 12, 1, (String)((Object[])record.Data)[27], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(199, 0, 19, 1, (String)((Object[])record.Data)[24], TextOutputForm.HorizontalAlign.Right);
+            TextField(219, 0, 12, 1, (String)((Object[])record.Data)[25], TextOutputForm.HorizontalAlign.Right);
+            TextField(232, 0, 12, 1, (String)((Object[])record.Data)[26], TextOutputForm.HorizontalAlign.Right);
+            TextField(245, 0, 12, 1, (String)((Object[])record.Data)[27], TextOutputForm.HorizontalAlign.Right);
             // One-character fields (here and at 407 to 415, 776 and 778) each sit between single
             // gaps, so the next field starts two columns later.
             TextField(258, 0, 1, 1, (String)((Object[])record.Data)[28]);
             TextField(260, 0, 10, 1, (String)((Object[])record.Data)[29]);
-            TextField(271, 0, 2, 1, (String)((Object[])record.Data)[30], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(271, 0, 2, 1, (String)((Object[])record.Data)[30], TextOutputForm.HorizontalAlign.Right);
             TextField(274, 0, 10, 1, (String)((Object[])record.Data)[31]);
             TextField(285, 0, 10, 1, (String)((Object[])record.Data)[32]);
-            TextField(296, 0, 2, 1, (String)((Object[])record.Data)[33], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(296, 0, 2, 1, (String)((Object[])record.Data)[33], TextOutputForm.HorizontalAlign.Right);
             TextField(299, 0, 10, 1, (String)((Object[])record.Data)[34]);
-            TextField(310, 0, 4, 1, (String)((Object[])record.Data)[35], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(310, 0, 4, 1, (String)((Object[])record.Data)[35], TextOutputForm.HorizontalAlign.Right);
             TextField(315, 0, 3, 1, (String)((Object[])record.Data)[36]);
-            TextField(319, 0, 8, 1, (String)((Object[])record.Data)[37], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(319, 0, 8, 1, (String)((Object[])record.Data)[37], TextOutputForm.HorizontalAlign.Right);
             TextField(328, 0, 10, 1, (String)((Object[])record.Data)[38]);
-            TextField(339, 0, 12, 1, (String)((Object[])record.Data)[39], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(339, 0, 12, 1, (String)((Object[])record.Data)[39], TextOutputForm.HorizontalAlign.Right);
             TextField(352, 0, 10, 1, (String)((Object[])record.Data)[40]);
             TextField(363, 0, 10, 1, (String)((Object[])record.Data)[41]);
             TextField(374, 0, 10, 1, (String)((Object[])record.Data)[42]);
@@ -101,21 +101,21 @@ namespace Zapotrz.iExport_100_150 {
             TextField(415, 0, 1, 1, (String)((Object[])record.Data)[49]);
             // These five 19-wide amounts are packed back to back: 417, 437, 457, 477, 497, each
             // start being 20 after the previous one.
-            TextField(417, 0, 19, 1, (String)((Object[])record.Data)[50], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(437, 0, 19, 1, (String)((Object[])record.Data)[51], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(457, 0, 19, 1, (String)((Object[])record.Data)[52], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(477, 0, 19, 1, (String)((Object[])record.Data)[53], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(497, 0, 19, 1, (String)((Object[])record.Data)[54], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(417, 0, 19, 1, (String)((Object[])record.Data)[50], TextOutputForm.HorizontalAlign.Right);
+            TextField(437, 0, 19, 1, (String)((Object[])record.Data)[51], TextOutputForm.HorizontalAlign.Right);
+            TextField(457, 0, 19, 1, (String)((Object[])record.Data)[52], TextOutputForm.HorizontalAlign.Right);
+            TextField(477, 0, 19, 1, (String)((Object[])record.Data)[53], TextOutputForm.HorizontalAlign.Right);
+            TextField(497, 0, 19, 1, (String)((Object[])record.Data)[54], TextOutputForm.HorizontalAlign.Right);
             TextField(517, 0, 10, 1, (String)((Object[])record.Data)[55]);
             TextField(528, 0, 10, 1, (String)((Object[])record.Data)[56]);
             TextField(539, 0, 10, 1, (String)((Object[])record.Data)[57]);
             TextField(550, 0, 10, 1, (String)((Object[])record.Data)[58]);
             TextField(561, 0, 10, 1, (String)((Object[])record.Data)[59]);
-            TextField(572, 0, 7, 1, (String)((Object[])record.Data)[60], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(580, 0, 7, 1, (String)((Object[])record.Data)[61], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(588, 0, 7, 1, (String)((Object[])record.Data)[62], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(596, 0, 7, 1, (String)((Object[])record.Data)[63], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(604, 0, 7, 1, (String)((Object[])record.Data)[64], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(572, 0, 7, 1, (String)((Object[])record.Data)[60], TextOutputForm.HorizontalAlign.Right);
+            TextField(580, 0, 7, 1, (String)((Object[])record.Data)[61], TextOutputForm.HorizontalAlign.Right);
+            TextField(588, 0, 7, 1, (String)((Object[])record.Data)[62], TextOutputForm.HorizontalAlign.Right);
+            TextField(596, 0, 7, 1, (String)((Object[])record.Data)[63], TextOutputForm.HorizontalAlign.Right);
+            TextField(604, 0, 7, 1, (String)((Object[])record.Data)[64], TextOutputForm.HorizontalAlign.Right);
             // The 40-wide fields hold person names. Text longer than 40 would not fit its slot in
             // the fixed layout.
             TextField(612, 0, 40, 1, (String)((Object[])record.Data)[65]);
@@ -128,10 +128,10 @@ namespace Zapotrz.iExport_100_150 {
             TextField(821, 0, 40, 1, (String)((Object[])record.Data)[72]);
             TextField(862, 0, 10, 1, (String)((Object[])record.Data)[73]);
             TextField(873, 0, 40, 1, (String)((Object[])record.Data)[74]);
-            TextField(914, 0, 6, 1, (String)((Object[])record.Data)[75], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(921, 0, 6, 1, (String)((Object[])record.Data)[76], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(914, 0, 6, 1, (String)((Object[])record.Data)[75], TextOutputForm.HorizontalAlign.Right);
+            TextField(921, 0, 6, 1, (String)((Object[])record.Data)[76], TextOutputForm.HorizontalAlign.Right);
             TextField(928, 0, 6, 1, (String)((Object[])record.Data)[77]);
-            TextField(935, 0, 19, 1, (String)((Object[])record.Data)[78], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(935, 0, 19, 1, (String)((Object[])record.Data)[78], TextOutputForm.HorizontalAlign.Right);
             TextField(955, 0, 10, 1, (String)((Object[])record.Data)[79]);
             TextField(966, 0, 7, 1, (String)((Object[])record.Data)[80]);
             TextField(974, 0, 7, 1, (String)((Object[])record.Data)[81]);

@@ -27,8 +27,8 @@ namespace Zapotrz.iExport_100_150 {
 		/// address.
 		/// </summary>
 		protected override void Generate( OutputRecord record ) {						
-			TextField(  0,  0,  6,  1, (string) ( (Object[]) record.Data )[ 0], HorizontalAlign.H_CENTER );
-			TextField(  7,  0,  2,  1, (string) ( (Object[]) record.Data )[ 1], HorizontalAlign.H_CENTER );
+			TextField(  0,  0,  6,  1, (string) ( (Object[]) record.Data )[ 0], HorizontalAlign.Center );
+			TextField(  7,  0,  2,  1, (string) ( (Object[]) record.Data )[ 1], HorizontalAlign.Center );
 			TextField( 10,  0, 60,  1, (string) ( (Object[]) record.Data )[ 2] );			
 		}
 

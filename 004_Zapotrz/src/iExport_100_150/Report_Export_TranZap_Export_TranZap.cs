@@ -36,31 +36,31 @@ namespace Zapotrz.iExport_100_150
             // Each field is followed by one blank separator column. For example, year takes
             // columns 0 to 3 and the next field starts at 5. Record.Data must be an object array
             // of at least 26 strings, in this order.
-            TextField(0,0,4,1,(string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(5,0,6,1,(string)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(12,0,6,1,(string)((object[])record.Data)[2],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(0,0,4,1,(string)((object[])record.Data)[0],TextOutputForm.HorizontalAlign.Right);
+            TextField(5,0,6,1,(string)((object[])record.Data)[1],TextOutputForm.HorizontalAlign.Right);
+            TextField(12,0,6,1,(string)((object[])record.Data)[2],TextOutputForm.HorizontalAlign.Right);
             // Fields without an alignment argument use the base default, while numeric fields are
             // right-aligned. Read relies on the same columns, so the alignment only affects
             // padding.
             TextField(19,0,20,1,(string)((object[])record.Data)[3]);
-            TextField(40,0,2,1,(string)((object[])record.Data)[4],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(43,0,4,1,(string)((object[])record.Data)[5],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(48,0,2,1,(string)((object[])record.Data)[6],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(51,0,3,1,(string)((object[])record.Data)[7],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(55,0,2,1,(string)((object[])record.Data)[8],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(58,0,7,1,(string)((object[])record.Data)[9],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(40,0,2,1,(string)((object[])record.Data)[4],TextOutputForm.HorizontalAlign.Right);
+            TextField(43,0,4,1,(string)((object[])record.Data)[5],TextOutputForm.HorizontalAlign.Right);
+            TextField(48,0,2,1,(string)((object[])record.Data)[6],TextOutputForm.HorizontalAlign.Right);
+            TextField(51,0,3,1,(string)((object[])record.Data)[7],TextOutputForm.HorizontalAlign.Right);
+            TextField(55,0,2,1,(string)((object[])record.Data)[8],TextOutputForm.HorizontalAlign.Right);
+            TextField(58,0,7,1,(string)((object[])record.Data)[9],TextOutputForm.HorizontalAlign.Right);
             TextField(66,0,3,1,(string)((object[])record.Data)[10]);
-            TextField(70,0,6,1,(string)((object[])record.Data)[11],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(77,0,4,1,(string)((object[])record.Data)[12],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(70,0,6,1,(string)((object[])record.Data)[11],TextOutputForm.HorizontalAlign.Right);
+            TextField(77,0,4,1,(string)((object[])record.Data)[12],TextOutputForm.HorizontalAlign.Right);
             TextField(82,0,20,1,(string)((object[])record.Data)[13]);
-            TextField(103,0,18,1,(string)((object[])record.Data)[14],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(122,0,18,1,(string)((object[])record.Data)[15],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(141,0,7,1,(string)((object[])record.Data)[16],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(103,0,18,1,(string)((object[])record.Data)[14],TextOutputForm.HorizontalAlign.Right);
+            TextField(122,0,18,1,(string)((object[])record.Data)[15],TextOutputForm.HorizontalAlign.Right);
+            TextField(141,0,7,1,(string)((object[])record.Data)[16],TextOutputForm.HorizontalAlign.Right);
             TextField(149,0,10,1,(string)((object[])record.Data)[17]);
-            TextField(160,0,7,1,(string)((object[])record.Data)[18],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(160,0,7,1,(string)((object[])record.Data)[18],TextOutputForm.HorizontalAlign.Right);
             TextField(168,0,10,1,(string)((object[])record.Data)[19]);
-            TextField(179,0,2,1,(string)((object[])record.Data)[20],TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(182,0,2,1,(string)((object[])record.Data)[21],TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(179,0,2,1,(string)((object[])record.Data)[20],TextOutputForm.HorizontalAlign.Right);
+            TextField(182,0,2,1,(string)((object[])record.Data)[21],TextOutputForm.HorizontalAlign.Right);
             TextField(185,0,10,1,(string)((object[])record.Data)[22]);
             TextField(196,0,10,1,(string)((object[])record.Data)[23]);
             TextField(207,0,10,1,(string)((object[])record.Data)[24]);

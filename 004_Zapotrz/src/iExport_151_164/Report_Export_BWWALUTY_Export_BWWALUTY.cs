@@ -41,10 +41,10 @@ return
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 3, 1, (string) ((object[]) record.Data)[0]);
-			TextField(4, 0, 3, 1, (string) ((object[]) record.Data)[1], TextOutputForm.HorizontalAlign.HAlignLeft);
+			TextField(4, 0, 3, 1, (string) ((object[]) record.Data)[1], TextOutputForm.HorizontalAlign.Left);
 			TextField(8, 0, 6, 1, (string) ((object[]) record.Data)[2]);
 			TextField(15, 0, 20, 1, (string) ((object[]) record.Data)[3]);
-			TextField(36, 0, 5, 1, (string) ((object[]) record.Data)[4], TextOutputForm.HorizontalAlign.HAlignLeft);
+			TextField(36, 0, 5, 1, (string) ((object[]) record.Data)[4], TextOutputForm.HorizontalAlign.Left);
 			TextField(42, 0, 1, 1, (string) ((object[]) record.Data)[5]);
 		}
 

@@ -70,11 +70,11 @@ namespace Zapotrz.iExport_151_164
           TextField(287, 0, 10, 1,(string) ((object[]) record.Data)[27]);
           // The five amounts are right-aligned in their 19-column slots. Each slot starts 20
           // columns after the previous one (298, 318, 338, 358, 378).
-          TextField(298, 0, 19, 1,(string) ((object[]) record.Data)[28], HorizontalAlign.RIGHT);
-          TextField(318, 0, 19, 1,(string) ((object[]) record.Data)[29], HorizontalAlign.RIGHT);
-          TextField(338, 0, 19, 1,(string) ((object[]) record.Data)[30], HorizontalAlign.RIGHT);
-          TextField(358, 0, 19, 1,(string) ((object[]) record.Data)[31], HorizontalAlign.RIGHT);
-          TextField(378, 0, 19, 1,(string) ((object[]) record.Data)[32], HorizontalAlign.RIGHT);
+          TextField(298, 0, 19, 1,(string) ((object[]) record.Data)[28], HorizontalAlign.Right);
+          TextField(318, 0, 19, 1,(string) ((object[]) record.Data)[29], HorizontalAlign.Right);
+          TextField(338, 0, 19, 1,(string) ((object[]) record.Data)[30], HorizontalAlign.Right);
+          TextField(358, 0, 19, 1,(string) ((object[]) record.Data)[31], HorizontalAlign.Right);
+          TextField(378, 0, 19, 1,(string) ((object[]) record.Data)[32], HorizontalAlign.Right);
           TextField(398, 0, 30, 1,(string) ((object[]) record.Data)[33]);
           TextField(429, 0, 30, 1,(string) ((object[]) record.Data)[34]);
           TextField(460, 0, 50, 1,(string) ((object[]) record.Data)[35]);

@@ -38,14 +38,14 @@ namespace Zapotrz.iExport_151_164
 			TextField(2, 0, 10, 1, (string)((object[])record.Data)[1]);
 			// Plan year, plant, account and amount columns are right-aligned, so Read must accept
 			// values padded with leading blanks.
-			TextField(13, 0, 4, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
+			TextField(13, 0, 4, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
 			TextField(18, 0, 7, 1, (string)((object[])record.Data)[3]);
-			TextField(26, 0, 3, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
-			TextField(30, 0, 7, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
+			TextField(26, 0, 3, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
+			TextField(30, 0, 7, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
 			TextField(38, 0, 10, 1, (string)((object[])record.Data)[6]);
 			TextField(49, 0, 10, 1, (string)((object[])record.Data)[7]);
 			TextField(60, 0, 10, 1, (string)((object[])record.Data)[8]);
-			TextField(71, 0, 7, 1, (string)((object[])record.Data)[9], HorizontalAlign.RIGHT);
+			TextField(71, 0, 7, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
 			TextField(79, 0, 1, 1, (string)((object[])record.Data)[10]);
 			TextField(81, 0, 35, 1, (string)((object[])record.Data)[11]);
 			TextField(117, 0, 1, 1, (string)((object[])record.Data)[12]);
@@ -72,11 +72,11 @@ namespace Zapotrz.iExport_151_164
 			TextField(224, 0, 10, 1, (string)((object[])record.Data)[33]);
 			TextField(235, 0, 10, 1, (string)((object[])record.Data)[34]);
 			// Five amount fields of width 19 each, starting at 246 and stepping by 20 up to 326.
-			TextField(246, 0, 19, 1, (string)((object[])record.Data)[35], HorizontalAlign.RIGHT);
-			TextField(266, 0, 19, 1, (string)((object[])record.Data)[36], HorizontalAlign.RIGHT);
-			TextField(286, 0, 19, 1, (string)((object[])record.Data)[37], HorizontalAlign.RIGHT);
-			TextField(306, 0, 19, 1, (string)((object[])record.Data)[38], HorizontalAlign.RIGHT);
-			TextField(326, 0, 19, 1, (string)((object[])record.Data)[39], HorizontalAlign.RIGHT);
+			TextField(246, 0, 19, 1, (string)((object[])record.Data)[35], HorizontalAlign.Right);
+			TextField(266, 0, 19, 1, (string)((object[])record.Data)[36], HorizontalAlign.Right);
+			TextField(286, 0, 19, 1, (string)((object[])record.Data)[37], HorizontalAlign.Right);
+			TextField(306, 0, 19, 1, (string)((object[])record.Data)[38], HorizontalAlign.Right);
+			TextField(326, 0, 19, 1, (string)((object[])record.Data)[39], HorizontalAlign.Right);
 			TextField(346, 0, 30, 1, (string)((object[])record.Data)[40]);
 			TextField(377, 0, 30, 1, (string)((object[])record.Data)[41]);
 			TextField(408, 0, 50, 1, (string)((object[])record.Data)[42]);

@@ -30,10 +30,10 @@ namespace Zapotrz.iExport_165_173
            // Positions and widths must match Read, or exported lines will not read back into the
            // same fields.
            this.TextField(0, 0, 3, 1, (System.String)((System.Object[])record.Data)[0]);
-           this.TextField(4, 0, 4, 1, (System.String)((System.Object[])record.Data)[1], HorizontalAlign.Centr);
-           this.TextField(9, 0, 6, 1, (System.String)((System.Object[])record.Data)[2], HorizontalAlign.Centr);
+           this.TextField(4, 0, 4, 1, (System.String)((System.Object[])record.Data)[1], HorizontalAlign.Center);
+           this.TextField(9, 0, 6, 1, (System.String)((System.Object[])record.Data)[2], HorizontalAlign.Center);
            this.TextField(16, 0, 30, 1, (System.String)((System.Object[])record.Data)[3]);
-           this.TextField(47, 0, 6, 1, (System.String)((System.Object[])record.Data)[4], HorizontalAlign.Centr);
+           this.TextField(47, 0, 6, 1, (System.String)((System.Object[])record.Data)[4], HorizontalAlign.Center);
            this.TextField(54, 0, 10, 1, (System.String)((System.Object[])record.Data)[5]);
            this.TextField(65, 0, 10, 1, (System.String)((System.Object[])record.Data)[6]);
         }

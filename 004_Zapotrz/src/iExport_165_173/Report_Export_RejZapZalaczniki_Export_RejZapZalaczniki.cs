@@ -33,11 +33,11 @@ namespace Zapotrz.iExport_165_173
         {
             // Each field is followed by one blank column. The year takes columns 0–3, so the next
             // field starts at 5, not 4.
-            this.TextField( 0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.RIGHT ); //RokString
+            this.TextField( 0, 0, 4, 1, (string)((object[])record.Data)[0], HorizontalAlign.Right ); //RokString
             // The numeric-looking fields (year, requisition range and the N values) are
             // right-aligned. The text fields default to the other alignment.
-            this.TextField( 5, 0, 6, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT ); //NrZapOD_String
-            this.TextField( 12, 0, 6, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT ); //NrZapDO_String
+            this.TextField( 5, 0, 6, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right ); //NrZapOD_String
+            this.TextField( 12, 0, 6, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right ); //NrZapDO_String
             this.TextField( 19, 0, 90, 1, (string)((object[])record.Data)[3] ); //FizycznaNazwaPlikuBezSciezki
             this.TextField( 110, 0, 60, 1, (string)((object[])record.Data)[4] ); //NazwaZalacznikaOpis
             this.TextField( 171, 0, 10, 1, (string)((object[])record.Data)[5] ); //Operator
@@ -71,11 +71,11 @@ namespace Zapotrz.iExport_165_173
             this.TextField( 362, 0, 10, 1, (string)((object[])record.Data)[31] ); //D5_Data_string
             // Each N value takes 19 columns plus one gap, so they start 20 apart: 373, 393, 413,
             // 433, 453.
-            this.TextField( 373, 0, 19, 1, (string)((object[])record.Data)[32], HorizontalAlign.RIGHT ); //N1_wartosc_String
-            this.TextField( 393, 0, 19, 1, (string)((object[])record.Data)[33], HorizontalAlign.RIGHT ); //N2_wartosc_String
-            this.TextField( 413, 0, 19, 1, (string)((object[])record.Data)[34], HorizontalAlign.RIGHT ); //N3_wartosc_String
-            this.TextField( 433, 0, 19, 1, (string)((object[])record.Data)[35], HorizontalAlign.RIGHT ); //N4_wartosc_String
-            this.TextField( 453, 0, 19, 1, (string)((object[])record.Data)[36], HorizontalAlign.RIGHT ); //N5_wartosc_String
+            this.TextField( 373, 0, 19, 1, (string)((object[])record.Data)[32], HorizontalAlign.Right ); //N1_wartosc_String
+            this.TextField( 393, 0, 19, 1, (string)((object[])record.Data)[33], HorizontalAlign.Right ); //N2_wartosc_String
+            this.TextField( 413, 0, 19, 1, (string)((object[])record.Data)[34], HorizontalAlign.Right ); //N3_wartosc_String
+            this.TextField( 433, 0, 19, 1, (string)((object[])record.Data)[35], HorizontalAlign.Right ); //N4_wartosc_String
+            this.TextField( 453, 0, 19, 1, (string)((object[])record.Data)[36], HorizontalAlign.Right ); //N5_wartosc_String
             this.TextField( 473, 0, 30, 1, (string)((object[])record.Data)[37] ); //A30_1
             this.TextField( 504, 0, 30, 1, (string)((object[])record.Data)[38] ); //A30_2
             this.TextField( 535, 0, 50, 1, (string)((object[])record.Data)[39] ); //A50

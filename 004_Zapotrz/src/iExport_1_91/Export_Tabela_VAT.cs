@@ -731,7 +731,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			// The formatted value is right-aligned in 3 columns, so 8 becomes "  8" and 23 becomes
 			// " 23".
-			TextField(0 , 0 , 3 , 1 , (string)((object[])record.Data)[0] , TextOutputForm.HorizontalAlign.AlignRight);
+			TextField(0 , 0 , 3 , 1 , (string)((object[])record.Data)[0] , TextOutputForm.HorizontalAlign.Right);
 		}
 
 		///<summary>Read input at current loop context. Not normally implemented.</summary>

@@ -41,7 +41,7 @@ namespace Zapotrz.iExport_1_91
 			TextField(0, 0, 1, 1, (string)((Object[])record.Data)[0]);
 			// Numeric-looking fields (indexes 1, 18, 20, 24) are right-aligned; the rest use the
 			// default alignment. Read takes the padded text back as a string for these.
-			TextField(2, 0, 7, 1, (string)((Object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(2, 0, 7, 1, (string)((Object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
 			TextField(10, 0, 30, 1, (string)((Object[])record.Data)[2]);
 			TextField(41, 0, 30, 1, (string)((Object[])record.Data)[3]);
 			TextField(72, 0, 30, 1, (string)((Object[])record.Data)[4]);
@@ -58,13 +58,13 @@ namespace Zapotrz.iExport_1_91
 			TextField(354, 0, 10, 1, (string)((Object[])record.Data)[15]);
 			TextField(365, 0, 1, 1, (string)((Object[])record.Data)[16]);
 			TextField(367, 0, 1, 1, (string)((Object[])record.Data)[17]);
-			TextField(369, 0, 4, 1, (string)((Object[])record.Data)[18], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(369, 0, 4, 1, (string)((Object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
 			TextField(374, 0, 1, 1, (string)((Object[])record.Data)[19]);
-			TextField(376, 0, 6, 1, (string)((Object[])record.Data)[20], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(376, 0, 6, 1, (string)((Object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
 			TextField(383, 0, 13, 1, (string)((Object[])record.Data)[21]);
 			TextField(397, 0, 1, 1, (string)((Object[])record.Data)[22]);
 			TextField(399, 0, 1, 1, (string)((Object[])record.Data)[23]);
-			TextField(401, 0, 10, 1, (string)((Object[])record.Data)[24], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(401, 0, 10, 1, (string)((Object[])record.Data)[24], TextOutputForm.HorizontalAlign.Right);
 			TextField(412, 0, 20, 1, (string)((Object[])record.Data)[25]);
 			TextField(433, 0, 10, 1, (string)((Object[])record.Data)[26]);
 			TextField(444, 0, 30, 1, (string)((Object[])record.Data)[27]);

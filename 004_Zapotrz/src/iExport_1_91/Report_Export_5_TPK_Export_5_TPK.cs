@@ -31,9 +31,9 @@ namespace Zapotrz.iExport_1_91
         {
             // Each field leaves one blank column before the next. This field covers columns 0 to
             // 2, and the next starts at 4.
-            this.TextField(0, 0, 3, 1, (string)((object[])record.Data)[0],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(4, 0, 4, 1, (string)((object[])record.Data)[1],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(9, 0, 7, 1, (string)((object[])record.Data)[2],  TextOutputForm.HorizontalAlign.alignRIGHT);
+            this.TextField(0, 0, 3, 1, (string)((object[])record.Data)[0],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(4, 0, 4, 1, (string)((object[])record.Data)[1],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(9, 0, 7, 1, (string)((object[])record.Data)[2],  TextOutputForm.HorizontalAlign.Right);
             // Columns 17 to 66 hold one-column flags at every second column, except the 30-column
             // name at 19. 19 + 30 = 49, so the next flag sits at 50.
             this.TextField(17, 0, 1, 1, (string)((object[])record.Data)[3]);
@@ -50,39 +50,39 @@ namespace Zapotrz.iExport_1_91
             // The thirty 25-column amounts step by 26. They start at 68, which gives 68 + 30 × 26
             // = 848, where the balance-group flag begins. Changing this width shifts every later
             // column in both Generate and Read.
-            this.TextField(68, 0, 25, 1, (string)((object[])record.Data)[14],  TextOutputForm.HorizontalAlign.alignRIGHT);
+            this.TextField(68, 0, 25, 1, (string)((object[])record.Data)[14],  TextOutputForm.HorizontalAlign.Right);
             // The amounts alternate in pairs, one field mirrored into WN and the next into MA. The
             // pairs run from period 0 through period 12, which is 26 fields.
-            this.TextField(94, 0, 25, 1, (string)((object[])record.Data)[15],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(120, 0, 25, 1, (string)((object[])record.Data)[16],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(146, 0, 25, 1, (string)((object[])record.Data)[17],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(172, 0, 25, 1, (string)((object[])record.Data)[18],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(198, 0, 25, 1, (string)((object[])record.Data)[19],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(224, 0, 25, 1, (string)((object[])record.Data)[20],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(250, 0, 25, 1, (string)((object[])record.Data)[21],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(276, 0, 25, 1, (string)((object[])record.Data)[22],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(302, 0, 25, 1, (string)((object[])record.Data)[23],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(328, 0, 25, 1, (string)((object[])record.Data)[24],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(354, 0, 25, 1, (string)((object[])record.Data)[25],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(380, 0, 25, 1, (string)((object[])record.Data)[26],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(406, 0, 25, 1, (string)((object[])record.Data)[27],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(432, 0, 25, 1, (string)((object[])record.Data)[28],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(458, 0, 25, 1, (string)((object[])record.Data)[29],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(484, 0, 25, 1, (string)((object[])record.Data)[30],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(510, 0, 25, 1, (string)((object[])record.Data)[31],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(536, 0, 25, 1, (string)((object[])record.Data)[32],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(562, 0, 25, 1, (string)((object[])record.Data)[33],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(588, 0, 25, 1, (string)((object[])record.Data)[34],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(614, 0, 25, 1, (string)((object[])record.Data)[35],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(640, 0, 25, 1, (string)((object[])record.Data)[36],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(666, 0, 25, 1, (string)((object[])record.Data)[37],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(692, 0, 25, 1, (string)((object[])record.Data)[38],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(718, 0, 25, 1, (string)((object[])record.Data)[39],  TextOutputForm.HorizontalAlign.alignRIGHT);
+            this.TextField(94, 0, 25, 1, (string)((object[])record.Data)[15],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(120, 0, 25, 1, (string)((object[])record.Data)[16],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(146, 0, 25, 1, (string)((object[])record.Data)[17],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(172, 0, 25, 1, (string)((object[])record.Data)[18],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(198, 0, 25, 1, (string)((object[])record.Data)[19],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(224, 0, 25, 1, (string)((object[])record.Data)[20],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(250, 0, 25, 1, (string)((object[])record.Data)[21],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(276, 0, 25, 1, (string)((object[])record.Data)[22],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(302, 0, 25, 1, (string)((object[])record.Data)[23],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(328, 0, 25, 1, (string)((object[])record.Data)[24],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(354, 0, 25, 1, (string)((object[])record.Data)[25],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(380, 0, 25, 1, (string)((object[])record.Data)[26],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(406, 0, 25, 1, (string)((object[])record.Data)[27],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(432, 0, 25, 1, (string)((object[])record.Data)[28],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(458, 0, 25, 1, (string)((object[])record.Data)[29],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(484, 0, 25, 1, (string)((object[])record.Data)[30],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(510, 0, 25, 1, (string)((object[])record.Data)[31],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(536, 0, 25, 1, (string)((object[])record.Data)[32],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(562, 0, 25, 1, (string)((object[])record.Data)[33],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(588, 0, 25, 1, (string)((object[])record.Data)[34],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(614, 0, 25, 1, (string)((object[])record.Data)[35],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(640, 0, 25, 1, (string)((object[])record.Data)[36],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(666, 0, 25, 1, (string)((object[])record.Data)[37],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(692, 0, 25, 1, (string)((object[])record.Data)[38],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(718, 0, 25, 1, (string)((object[])record.Data)[39],  TextOutputForm.HorizontalAlign.Right);
             // The last four amounts map to OgWN, OgMA, SumaSWN and SumaSMA in Read.
-            this.TextField(744, 0, 25, 1, (string)((object[])record.Data)[40],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(770, 0, 25, 1, (string)((object[])record.Data)[41],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(796, 0, 25, 1, (string)((object[])record.Data)[42],  TextOutputForm.HorizontalAlign.alignRIGHT);
-            this.TextField(822, 0, 25, 1, (string)((object[])record.Data)[43],  TextOutputForm.HorizontalAlign.alignRIGHT);
+            this.TextField(744, 0, 25, 1, (string)((object[])record.Data)[40],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(770, 0, 25, 1, (string)((object[])record.Data)[41],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(796, 0, 25, 1, (string)((object[])record.Data)[42],  TextOutputForm.HorizontalAlign.Right);
+            this.TextField(822, 0, 25, 1, (string)((object[])record.Data)[43],  TextOutputForm.HorizontalAlign.Right);
             this.TextField(848, 0, 1, 1, (string)((object[])record.Data)[44]);
             // This 3-column field is read back as an int through FormatSymbolGrupySald, so its
             // content must parse under that format.

@@ -38,7 +38,7 @@ namespace Zapotrz.iExport_1_91
 		/// <summary>
 		/// Writes one fixed-width line. Each field starts one column after the previous one ends,
 		/// which leaves a single separator column between fields. For example, SyZak fills columns
-		/// 0 to 2, column 3 is the gap, and SyMag starts at 4. Fields with HorizontalAlign.RIGHT
+		/// 0 to 2, column 3 is the gap, and SyMag starts at 4. Fields with HorizontalAlign.Right
 		/// are padded on the left, so values line up at the right edge of their column. The others
 		/// use the default alignment.
 		/// </summary>
@@ -47,34 +47,34 @@ namespace Zapotrz.iExport_1_91
 			// record.Data must be an object[] of at least 64 strings, in exactly this index order.
 			// Index n goes to the column written on its line. Each element is cast to string, so
 			// an element of another type throws here.
-			TextField(0, 0, 3, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.RIGHT); // tableATran.SyZak.FieldParamA
-			TextField(4, 0, 2, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.RIGHT); // tableATran.SyMag.FieldParamA
+			TextField(0, 0, 3, 1, (string) ((object[]) record.Data)[0], HorizontalAlign.Right); // tableATran.SyZak.FieldParamA
+			TextField(4, 0, 2, 1, (string) ((object[]) record.Data)[1], HorizontalAlign.Right); // tableATran.SyMag.FieldParamA
 			TextField(7, 0, 3, 1, (string) ((object[]) record.Data)[2]); // tableATran.SyDok.FieldParamA
-			TextField(11, 0, 6, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.RIGHT); // tableATran.NrDok.FieldParamA
+			TextField(11, 0, 6, 1, (string) ((object[]) record.Data)[3], HorizontalAlign.Right); // tableATran.NrDok.FieldParamA
 			// DzWyst, DzReal, data1, DzPartii and Date_63 each take 10 columns. On reading, this
 			// text goes into the matching _String property.
 			TextField(18, 0, 10, 1, (string) ((object[]) record.Data)[4]); // tableATran.DzWyst.FieldParamA
 			TextField(29, 0, 10, 1, (string) ((object[]) record.Data)[5]); // tableATran.DzReal.FieldParamA
 			TextField(40, 0, 20, 1, (string) ((object[]) record.Data)[6]); // tableATran.SyMat.FieldParamA
-			TextField(61, 0, 2, 1, (string) ((object[]) record.Data)[7], HorizontalAlign.RIGHT); // tableATran.WyrCen.FieldParamA
+			TextField(61, 0, 2, 1, (string) ((object[]) record.Data)[7], HorizontalAlign.Right); // tableATran.WyrCen.FieldParamA
 			// Quantities, prices and values are right-aligned, so their digits end at the column's
 			// last position.
-			TextField(64, 0, 18, 1, (string) ((object[]) record.Data)[8], HorizontalAlign.RIGHT); // tableATran.Ilo.FieldParamA
-			TextField(83, 0, 14, 1, (string) ((object[]) record.Data)[9], HorizontalAlign.RIGHT); // tableATran.CenaEw.FieldParamA
-			TextField(98, 0, 14, 1, (string) ((object[]) record.Data)[10], HorizontalAlign.RIGHT); // tableATran.CenaSp.FieldParamA
-			TextField(113, 0, 14, 1, (string) ((object[]) record.Data)[11], HorizontalAlign.RIGHT); // tableATran.CenaPrz.FieldParamA
-			TextField(128, 0, 19, 1, (string) ((object[]) record.Data)[12], HorizontalAlign.RIGHT); // tableATran.WarEw.FieldParamA
-			TextField(148, 0, 19, 1, (string) ((object[]) record.Data)[13], HorizontalAlign.RIGHT); // tableATran.WarSprz.FieldParamA
-			TextField(168, 0, 19, 1, (string) ((object[]) record.Data)[14], HorizontalAlign.RIGHT); // tableATran.WarPrz.FieldParamA
-			TextField(188, 0, 19, 1, (string) ((object[]) record.Data)[15], HorizontalAlign.RIGHT); // tableATran.WarRab.FieldParamA
-			TextField(208, 0, 19, 1, (string) ((object[]) record.Data)[16], HorizontalAlign.RIGHT); // tableATran.WarVAT.FieldParamA
-			TextField(228, 0, 19, 1, (string) ((object[]) record.Data)[17], HorizontalAlign.RIGHT); // tableATran.WMarD.FieldParamA
-			TextField(248, 0, 19, 1, (string) ((object[]) record.Data)[18], HorizontalAlign.RIGHT); // tableATran.WKoZak.FieldParamA
-			TextField(268, 0, 6, 1, (string) ((object[]) record.Data)[19], HorizontalAlign.RIGHT); // tableATran.ProRab.FieldParamA
-			TextField(275, 0, 6, 1, (string) ((object[]) record.Data)[20], HorizontalAlign.RIGHT); // tableATran.ProVat.FieldParamA
-			TextField(282, 0, 6, 1, (string) ((object[]) record.Data)[21], HorizontalAlign.RIGHT); // tableATran.ProMarH.FieldParamA
-			TextField(289, 0, 6, 1, (string) ((object[]) record.Data)[22], HorizontalAlign.RIGHT); // tableATran.ProMarD.FieldParamA
-			TextField(296, 0, 6, 1, (string) ((object[]) record.Data)[23], HorizontalAlign.RIGHT); // tableATran.StoVat.FieldParamA
+			TextField(64, 0, 18, 1, (string) ((object[]) record.Data)[8], HorizontalAlign.Right); // tableATran.Ilo.FieldParamA
+			TextField(83, 0, 14, 1, (string) ((object[]) record.Data)[9], HorizontalAlign.Right); // tableATran.CenaEw.FieldParamA
+			TextField(98, 0, 14, 1, (string) ((object[]) record.Data)[10], HorizontalAlign.Right); // tableATran.CenaSp.FieldParamA
+			TextField(113, 0, 14, 1, (string) ((object[]) record.Data)[11], HorizontalAlign.Right); // tableATran.CenaPrz.FieldParamA
+			TextField(128, 0, 19, 1, (string) ((object[]) record.Data)[12], HorizontalAlign.Right); // tableATran.WarEw.FieldParamA
+			TextField(148, 0, 19, 1, (string) ((object[]) record.Data)[13], HorizontalAlign.Right); // tableATran.WarSprz.FieldParamA
+			TextField(168, 0, 19, 1, (string) ((object[]) record.Data)[14], HorizontalAlign.Right); // tableATran.WarPrz.FieldParamA
+			TextField(188, 0, 19, 1, (string) ((object[]) record.Data)[15], HorizontalAlign.Right); // tableATran.WarRab.FieldParamA
+			TextField(208, 0, 19, 1, (string) ((object[]) record.Data)[16], HorizontalAlign.Right); // tableATran.WarVAT.FieldParamA
+			TextField(228, 0, 19, 1, (string) ((object[]) record.Data)[17], HorizontalAlign.Right); // tableATran.WMarD.FieldParamA
+			TextField(248, 0, 19, 1, (string) ((object[]) record.Data)[18], HorizontalAlign.Right); // tableATran.WKoZak.FieldParamA
+			TextField(268, 0, 6, 1, (string) ((object[]) record.Data)[19], HorizontalAlign.Right); // tableATran.ProRab.FieldParamA
+			TextField(275, 0, 6, 1, (string) ((object[]) record.Data)[20], HorizontalAlign.Right); // tableATran.ProVat.FieldParamA
+			TextField(282, 0, 6, 1, (string) ((object[]) record.Data)[21], HorizontalAlign.Right); // tableATran.ProMarH.FieldParamA
+			TextField(289, 0, 6, 1, (string) ((object[]) record.Data)[22], HorizontalAlign.Right); // tableATran.ProMarD.FieldParamA
+			TextField(296, 0, 6, 1, (string) ((object[]) record.Data)[23], HorizontalAlign.Right); // tableATran.StoVat.FieldParamA
 			// Text identifiers such as RoAs, ZD, Opis and SyWal are written without RIGHT
 			// alignment, unlike the numeric fields around them.
 			TextField(303, 0, 3, 1, (string) ((object[]) record.Data)[24]); // tableATran.RoAs.FieldParamA
@@ -82,46 +82,46 @@ namespace Zapotrz.iExport_1_91
 			// Logical_60 to Logical_62 hold a single character. On reading they go to
 			// Tak_Nie_P_String.
 			TextField(307, 0, 1, 1, (string) ((object[]) record.Data)[25]); // tableATran.PrzeTran.FieldParamA
-			TextField(309, 0, 7, 1, (string) ((object[]) record.Data)[26], HorizontalAlign.RIGHT); // tableATran.LpDz.FieldParamA
-			TextField(317, 0, 4, 1, (string) ((object[]) record.Data)[27], HorizontalAlign.RIGHT); // tableATran.Rok.FieldParamA
-			TextField(322, 0, 2, 1, (string) ((object[]) record.Data)[28], HorizontalAlign.RIGHT); // tableATran.Mies.FieldParamA
+			TextField(309, 0, 7, 1, (string) ((object[]) record.Data)[26], HorizontalAlign.Right); // tableATran.LpDz.FieldParamA
+			TextField(317, 0, 4, 1, (string) ((object[]) record.Data)[27], HorizontalAlign.Right); // tableATran.Rok.FieldParamA
+			TextField(322, 0, 2, 1, (string) ((object[]) record.Data)[28], HorizontalAlign.Right); // tableATran.Mies.FieldParamA
 			// Konto1, Konto2 and Konto3 take 3, 4 and 7 columns. MPK_1 to MPK_3 at 382 use the
 			// same widths and are read back through the same Konto setters.
-			TextField(325, 0, 3, 1, (string) ((object[]) record.Data)[29], HorizontalAlign.RIGHT); // tableATran.Konto1.FieldParamA
-			TextField(329, 0, 4, 1, (string) ((object[]) record.Data)[30], HorizontalAlign.RIGHT); // tableATran.Konto2.FieldParamA
-			TextField(334, 0, 7, 1, (string) ((object[]) record.Data)[31], HorizontalAlign.RIGHT); // tableATran.Konto3.FieldParamA
+			TextField(325, 0, 3, 1, (string) ((object[]) record.Data)[29], HorizontalAlign.Right); // tableATran.Konto1.FieldParamA
+			TextField(329, 0, 4, 1, (string) ((object[]) record.Data)[30], HorizontalAlign.Right); // tableATran.Konto2.FieldParamA
+			TextField(334, 0, 7, 1, (string) ((object[]) record.Data)[31], HorizontalAlign.Right); // tableATran.Konto3.FieldParamA
 			TextField(342, 0, 3, 1, (string) ((object[]) record.Data)[32]); // tableATran.GRZ
 			TextField(346, 0, 15, 1, (string) ((object[]) record.Data)[33]); // tableATran.ZD.FieldParamA
-			TextField(362, 0, 4, 1, (string) ((object[]) record.Data)[34], HorizontalAlign.RIGHT); // tableATran.LpDow.FieldParamA
+			TextField(362, 0, 4, 1, (string) ((object[]) record.Data)[34], HorizontalAlign.Right); // tableATran.LpDow.FieldParamA
 			TextField(367, 0, 10, 1, (string) ((object[]) record.Data)[35]); // tableATran.data1
 			TextField(378, 0, 1, 1, (string) ((object[]) record.Data)[36]); // tableATran.TPP.FieldParamA
 			TextField(380, 0, 1, 1, (string) ((object[]) record.Data)[37]); // tableATran.FifoLifoPrzepisz.FieldParamA
-			TextField(382, 0, 3, 1, (string) ((object[]) record.Data)[38], HorizontalAlign.RIGHT); // tableATran.MPK_1.FieldParamA
-			TextField(386, 0, 4, 1, (string) ((object[]) record.Data)[39], HorizontalAlign.RIGHT); // tableATran.MPK_2.FieldParamA
-			TextField(391, 0, 7, 1, (string) ((object[]) record.Data)[40], HorizontalAlign.RIGHT); // tableATran.MPK_3.FieldParamA
+			TextField(382, 0, 3, 1, (string) ((object[]) record.Data)[38], HorizontalAlign.Right); // tableATran.MPK_1.FieldParamA
+			TextField(386, 0, 4, 1, (string) ((object[]) record.Data)[39], HorizontalAlign.Right); // tableATran.MPK_2.FieldParamA
+			TextField(391, 0, 7, 1, (string) ((object[]) record.Data)[40], HorizontalAlign.Right); // tableATran.MPK_3.FieldParamA
 			// SyBranz is read through Konto_anal__String, the same setter and the same width of 7
 			// as Konto3.
-			TextField(399, 0, 7, 1, (string) ((object[]) record.Data)[41], HorizontalAlign.RIGHT); // tableATran.SyBranz.FieldParamA
-			TextField(407, 0, 14, 1, (string) ((object[]) record.Data)[42], HorizontalAlign.RIGHT); // tableATran.CenaPrzedUp.FieldParamA
+			TextField(399, 0, 7, 1, (string) ((object[]) record.Data)[41], HorizontalAlign.Right); // tableATran.SyBranz.FieldParamA
+			TextField(407, 0, 14, 1, (string) ((object[]) record.Data)[42], HorizontalAlign.Right); // tableATran.CenaPrzedUp.FieldParamA
 			// LpDowBHP is 14 wide and is read back through Cena_String, like the price fields.
-			TextField(422, 0, 14, 1, (string) ((object[]) record.Data)[43], HorizontalAlign.RIGHT); // tableATran.LpDowBHP.FieldParamA
-			TextField(437, 0, 14, 1, (string) ((object[]) record.Data)[44], HorizontalAlign.RIGHT); // tableATran.Num3.FieldParamA
+			TextField(422, 0, 14, 1, (string) ((object[]) record.Data)[43], HorizontalAlign.Right); // tableATran.LpDowBHP.FieldParamA
+			TextField(437, 0, 14, 1, (string) ((object[]) record.Data)[44], HorizontalAlign.Right); // tableATran.Num3.FieldParamA
 			TextField(452, 0, 30, 1, (string) ((object[]) record.Data)[45]); // tableATran.Opis
 			TextField(483, 0, 1, 1, (string) ((object[]) record.Data)[46]); // tableATran.Log3.FieldParamA
-			TextField(485, 0, 3, 1, (string) ((object[]) record.Data)[47], HorizontalAlign.RIGHT); // tableATran.KRST.FieldParamA
+			TextField(485, 0, 3, 1, (string) ((object[]) record.Data)[47], HorizontalAlign.Right); // tableATran.KRST.FieldParamA
 			TextField(489, 0, 4, 1, (string) ((object[]) record.Data)[48]); // tableATran.DSP
 			TextField(494, 0, 10, 1, (string) ((object[]) record.Data)[49]); // tableATran.DzPartii.FieldParamA
-			TextField(505, 0, 4, 1, (string) ((object[]) record.Data)[50], HorizontalAlign.RIGHT); // tableATran.NrKolPartii.FieldParamA
+			TextField(505, 0, 4, 1, (string) ((object[]) record.Data)[50], HorizontalAlign.Right); // tableATran.NrKolPartii.FieldParamA
 			TextField(510, 0, 1, 1, (string) ((object[]) record.Data)[51]); // tableATran.RoznKurs.FieldParamA
 			TextField(512, 0, 3, 1, (string) ((object[]) record.Data)[52]); // tableATran.SyWal.FieldParamA
-			TextField(516, 0, 14, 1, (string) ((object[]) record.Data)[53], HorizontalAlign.RIGHT); // tableATran.KursNab.FieldParamA
-			TextField(531, 0, 19, 1, (string) ((object[]) record.Data)[54], HorizontalAlign.RIGHT); // tableATran.OdchKurs.FieldParamA
-			TextField(551, 0, 19, 1, (string) ((object[]) record.Data)[55], HorizontalAlign.RIGHT); // tableATran.RozlKurs.FieldParamA
+			TextField(516, 0, 14, 1, (string) ((object[]) record.Data)[53], HorizontalAlign.Right); // tableATran.KursNab.FieldParamA
+			TextField(531, 0, 19, 1, (string) ((object[]) record.Data)[54], HorizontalAlign.Right); // tableATran.OdchKurs.FieldParamA
+			TextField(551, 0, 19, 1, (string) ((object[]) record.Data)[55], HorizontalAlign.Right); // tableATran.RozlKurs.FieldParamA
 			// The three widest columns are 25 each. They end at 595, 621 and 647, and each is
 			// followed by its one-column gap.
-			TextField(571, 0, 25, 1, (string) ((object[]) record.Data)[56], HorizontalAlign.RIGHT); // tableATran.Numeric_57.FieldParamA
-			TextField(597, 0, 25, 1, (string) ((object[]) record.Data)[57], HorizontalAlign.RIGHT); // tableATran.Numeric_58.FieldParamA
-			TextField(623, 0, 25, 1, (string) ((object[]) record.Data)[58], HorizontalAlign.RIGHT); // tableATran.Numeric_59.FieldParamA
+			TextField(571, 0, 25, 1, (string) ((object[]) record.Data)[56], HorizontalAlign.Right); // tableATran.Numeric_57.FieldParamA
+			TextField(597, 0, 25, 1, (string) ((object[]) record.Data)[57], HorizontalAlign.Right); // tableATran.Numeric_58.FieldParamA
+			TextField(623, 0, 25, 1, (string) ((object[]) record.Data)[58], HorizontalAlign.Right); // tableATran.Numeric_59.FieldParamA
 			TextField(649, 0, 1, 1, (string) ((object[]) record.Data)[59]); // tableATran.Logical_60.FieldParamA
 			TextField(651, 0, 1, 1, (string) ((object[]) record.Data)[60]); // tableATran.Logical_61.FieldParamA
 			TextField(653, 0, 1, 1, (string) ((object[]) record.Data)[61]); // tableATran.Logical_62.FieldParamA

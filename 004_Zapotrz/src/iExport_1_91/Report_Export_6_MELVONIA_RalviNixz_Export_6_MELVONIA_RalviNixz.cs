@@ -43,8 +43,8 @@ namespace Zapotrz.iExport_1_91 {
         protected override void Generate(KMPRuntime.Report.OutputRecord record) {
             // One blank column follows each field: this one spans columns 0-2, column 3 stays
             // empty, and the next field starts at 4.
-            TextField(0, 0, 3, 1, ((string)(((object[])(record.Data))[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(4, 0, 7, 1, ((string)(((object[])(record.Data))[1])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
+            TextField(0, 0, 3, 1, ((string)(((object[])(record.Data))[0])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(4, 0, 7, 1, ((string)(((object[])(record.Data))[1])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
             // Columns 12-41, with 42 left blank, so the next field starts at 43. A longer value
             // cannot grow a field without shifting every later column in both methods.
             TextField(12, 0, 30, 1, ((string)(((object[])(record.Data))[2])));
@@ -55,21 +55,21 @@ namespace Zapotrz.iExport_1_91 {
             TextField(218, 0, 70, 1, ((string)(((object[])(record.Data))[7])));
             // The account parts that carry an explicit LEFT alignment keep it, so that Read sees
             // the same padding it was written with.
-            TextField(289, 0, 7, 1, ((string)(((object[])(record.Data))[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(297, 0, 3, 1, ((string)(((object[])(record.Data))[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(301, 0, 4, 1, ((string)(((object[])(record.Data))[10])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(306, 0, 7, 1, ((string)(((object[])(record.Data))[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(314, 0, 3, 1, ((string)(((object[])(record.Data))[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(318, 0, 4, 1, ((string)(((object[])(record.Data))[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(323, 0, 7, 1, ((string)(((object[])(record.Data))[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
+            TextField(289, 0, 7, 1, ((string)(((object[])(record.Data))[8])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(297, 0, 3, 1, ((string)(((object[])(record.Data))[9])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(301, 0, 4, 1, ((string)(((object[])(record.Data))[10])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(306, 0, 7, 1, ((string)(((object[])(record.Data))[11])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(314, 0, 3, 1, ((string)(((object[])(record.Data))[12])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(318, 0, 4, 1, ((string)(((object[])(record.Data))[13])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(323, 0, 7, 1, ((string)(((object[])(record.Data))[14])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
             TextField(331, 0, 3, 1, ((string)(((object[])(record.Data))[15])));
             TextField(335, 0, 15, 1, ((string)(((object[])(record.Data))[16])));
             TextField(351, 0, 3, 1, ((string)(((object[])(record.Data))[17])));
             TextField(355, 0, 15, 1, ((string)(((object[])(record.Data))[18])));
             TextField(371, 0, 10, 1, ((string)(((object[])(record.Data))[19])));
-            TextField(382, 0, 25, 1, ((string)(((object[])(record.Data))[20])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(408, 0, 25, 1, ((string)(((object[])(record.Data))[21])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
-            TextField(434, 0, 25, 1, ((string)(((object[])(record.Data))[22])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.LEFT);
+            TextField(382, 0, 25, 1, ((string)(((object[])(record.Data))[20])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(408, 0, 25, 1, ((string)(((object[])(record.Data))[21])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
+            TextField(434, 0, 25, 1, ((string)(((object[])(record.Data))[22])), KMPRuntime.Report.TextOutputForm.HorizontalAlign.Left);
             TextField(460, 0, 10, 1, ((string)(((object[])(record.Data))[23])));
             TextField(471, 0, 10, 1, ((string)(((object[])(record.Data))[24])));
             TextField(482, 0, 10, 1, ((string)(((object[])(record.Data))[25])));

@@ -56,7 +56,7 @@ public class Report_Export_ADM_Parametry_Export_ADM_Parametry : K.Report.TextOut
         TextField(724, 0, 30, 1, (string)(((object[])(record.Data))[11]));
         TextField(755, 0, 30, 1, (string)(((object[])(record.Data))[12]));
         // The page-length field is right-aligned in 6 columns and is read back as raw text.
-        TextField(786, 0, 6, 1, (string)(((object[])(record.Data))[13]), K.Report.TextOutputForm.HorizontalAlign.RIGHT);
+        TextField(786, 0, 6, 1, (string)(((object[])(record.Data))[13]), K.Report.TextOutputForm.HorizontalAlign.Right);
         TextField(793, 0, 1, 1, (string)(((object[])(record.Data))[14]));
         TextField(795, 0, 1, 1, (string)(((object[])(record.Data))[15]));
         TextField(797, 0, 128, 1, (string)(((object[])(record.Data))[16]));
@@ -66,10 +66,10 @@ public class Report_Export_ADM_Parametry_Export_ADM_Parametry : K.Report.TextOut
         TextField(1229, 0, 100, 1, (string)(((object[])(record.Data))[20]));
         // The four default-width fields are 3 wide and right-aligned. For example, 1330 + 3 + 1
         // gives 1334 for the next one.
-        TextField(1330, 0, 3, 1, (string)(((object[])(record.Data))[21]), K.Report.TextOutputForm.HorizontalAlign.RIGHT);
-        TextField(1334, 0, 3, 1, (string)(((object[])(record.Data))[22]), K.Report.TextOutputForm.HorizontalAlign.RIGHT);
-        TextField(1338, 0, 3, 1, (string)(((object[])(record.Data))[23]), K.Report.TextOutputForm.HorizontalAlign.RIGHT);
-        TextField(1342, 0, 3, 1, (string)(((object[])(record.Data))[24]), K.Report.TextOutputForm.HorizontalAlign.RIGHT);
+        TextField(1330, 0, 3, 1, (string)(((object[])(record.Data))[21]), K.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(1334, 0, 3, 1, (string)(((object[])(record.Data))[22]), K.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(1338, 0, 3, 1, (string)(((object[])(record.Data))[23]), K.Report.TextOutputForm.HorizontalAlign.Right);
+        TextField(1342, 0, 3, 1, (string)(((object[])(record.Data))[24]), K.Report.TextOutputForm.HorizontalAlign.Right);
         // The fifteen program codes are 2 wide, with a stride of 3 from 1346 up to 1388.
         TextField(1346, 0, 2, 1, (string)(((object[])(record.Data))[25]));
         TextField(1349, 0, 2, 1, (string)(((object[])(record.Data))[26]));

@@ -39,10 +39,10 @@ namespace Zapotrz.iExport_1_91
 		{
 			// Each field leaves one blank column before the next, so start = previous start +
 			// previous width + 1. Here 0 + 3 + 1 gives the next field's start of 4.
-			this.TextField(0, 0, 3, 1, (String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(4, 0, 2, 1, (String)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(0, 0, 3, 1, (String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(4, 0, 2, 1, (String)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(7, 0, 3, 1, (String)((object[])record.Data)[2]);
-			this.TextField(11, 0, 6, 1, (String)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(11, 0, 6, 1, (String)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			// The three date fields take 10 columns each, starting at 18, 29 and 40 (18 + 10 + 1 =
 			// 29).
 			this.TextField(18, 0, 10, 1, (String)((object[])record.Data)[4]);
@@ -54,43 +54,43 @@ namespace Zapotrz.iExport_1_91
 			this.TextField(57, 0, 10, 1, (String)((object[])record.Data)[10]);
 			// The three-part account (3, 4 and 7 columns) is right-aligned part by part. The
 			// cost-centre account at 105, 109 and 114 repeats the same layout.
-			this.TextField(68, 0, 3, 1, (String)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(72, 0, 4, 1, (String)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(77, 0, 7, 1, (String)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(68, 0, 3, 1, (String)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(72, 0, 4, 1, (String)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(77, 0, 7, 1, (String)((object[])record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(85, 0, 3, 1, (String)((object[])record.Data)[14]);
 			this.TextField(89, 0, 15, 1, (String)((object[])record.Data)[15]);
-			this.TextField(105, 0, 3, 1, (String)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(109, 0, 4, 1, (String)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(114, 0, 7, 1, (String)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(105, 0, 3, 1, (String)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(109, 0, 4, 1, (String)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(114, 0, 7, 1, (String)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(122, 0, 3, 1, (String)((object[])record.Data)[19]);
 			this.TextField(126, 0, 15, 1, (String)((object[])record.Data)[20]);
-			this.TextField(142, 0, 7, 1, (String)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(142, 0, 7, 1, (String)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(150, 0, 15, 1, (String)((object[])record.Data)[22]);
 			this.TextField(166, 0, 30, 1, (String)((object[])record.Data)[23]);
 			this.TextField(197, 0, 1, 1, (String)((object[])record.Data)[24]);
-			this.TextField(199, 0, 7, 1, (String)((object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(199, 0, 7, 1, (String)((object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(207, 0, 15, 1, (String)((object[])record.Data)[26]);
 			// This is the widest field, 70 columns from 223 to 292; the gap column 293 comes
 			// before the next field at 294.
 			this.TextField(223, 0, 70, 1, (String)((object[])record.Data)[27]);
 			this.TextField(294, 0, 10, 1, (String)((object[])record.Data)[28]);
-			this.TextField(305, 0, 4, 1, (String)((object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(310, 0, 2, 1, (String)((object[])record.Data)[30], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(305, 0, 4, 1, (String)((object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(310, 0, 2, 1, (String)((object[])record.Data)[30], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(313, 0, 1, 1, (String)((object[])record.Data)[31]);
 			this.TextField(315, 0, 15, 1, (String)((object[])record.Data)[32]);
-			this.TextField(331, 0, 7, 1, (String)((object[])record.Data)[33], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(331, 0, 7, 1, (String)((object[])record.Data)[33], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(339, 0, 3, 1, (String)((object[])record.Data)[34]);
 			this.TextField(343, 0, 10, 1, (String)((object[])record.Data)[35]);
 			this.TextField(354, 0, 1, 1, (String)((object[])record.Data)[36]);
 			// The three 14-column numeric fields are right-aligned so values line up at the right
 			// edge.
-			this.TextField(356, 0, 14, 1, (String)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(371, 0, 14, 1, (String)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(386, 0, 14, 1, (String)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(356, 0, 14, 1, (String)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(371, 0, 14, 1, (String)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(386, 0, 14, 1, (String)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(401, 0, 30, 1, (String)((object[])record.Data)[40]);
 			this.TextField(432, 0, 1, 1, (String)((object[])record.Data)[41]);
 			this.TextField(434, 0, 1, 1, (String)((object[])record.Data)[42]);
-			this.TextField(436, 0, 7, 1, (String)((object[])record.Data)[43], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(436, 0, 7, 1, (String)((object[])record.Data)[43], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		}
 
 		/// <summary>

@@ -69,7 +69,7 @@ namespace Zapotrz.iExport_1_91
 			// Page length is the only right-aligned field. Read passes its 6 columns straight to
 			// the string property without a ValStr format, so any padding is left for that
 			// property to handle.
-			TextField(105, 0, 6, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
+			TextField(105, 0, 6, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
 			TextField(112, 0, 1, 1, (string)((object[])record.Data)[5]);
 			TextField(114, 0, 60, 1, (string)((object[])record.Data)[6]);
 			TextField(175, 0, 60, 1, (string)((object[])record.Data)[7]);

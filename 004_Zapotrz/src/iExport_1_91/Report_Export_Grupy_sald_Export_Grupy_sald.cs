@@ -20,7 +20,7 @@ namespace Zapotrz.iExport_1_91 {
 			base.TextField(0, 0, 3, 1, (string)((object[])record.Data)[0]);	
 			base.TextField(4, 0, 30, 1, (string)((object[])record.Data)[1]);	
 			// Right-aligned, so a shorter number is padded on the left within its 4 columns.
-			base.TextField(35, 0, 4, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);	
+			base.TextField(35, 0, 4, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);	
 		}
 		
 		public override void Read() {

@@ -33,7 +33,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			TextField(0, 0, 10, 1, (string) record.Data[0]);
 			// Line number is right-aligned in four columns with one separating space on each side.
-			TextField(11, 0, 4, 1, (string) record.Data[1], HorizontalAlign.RIGHT);
+			TextField(11, 0, 4, 1, (string) record.Data[1], HorizontalAlign.Right);
 			TextField(16, 0, 100, 1, (string) record.Data[2]);
 		}
 		public override void Read()

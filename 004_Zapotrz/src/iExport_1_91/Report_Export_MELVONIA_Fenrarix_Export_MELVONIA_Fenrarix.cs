@@ -53,16 +53,16 @@ namespace Zapotrz.iExport_1_91
 			// Each field is followed by one blank separator column. For example, this field covers
 			// columns 0 to 2, and the next one starts at 4. Codes and amounts are right-aligned,
 			// while names, dates and text are left-aligned.
-			TextField(0, 0, 3, 1, (string) ((object[]) record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(4, 0, 2, 1, (string) ((object[]) record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(0, 0, 3, 1, (string) ((object[]) record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+			TextField(4, 0, 2, 1, (string) ((object[]) record.Data)[1], TextOutputForm.HorizontalAlign.Right);
 			TextField(7, 0, 20, 1, (string) ((object[]) record.Data)[2]);
-			TextField(28, 0, 2, 1, (string) ((object[]) record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(28, 0, 2, 1, (string) ((object[]) record.Data)[3], TextOutputForm.HorizontalAlign.Right);
 			TextField(31, 0, 6, 1, (string) ((object[]) record.Data)[4]);
 			TextField(38, 0, 40, 1, (string) ((object[]) record.Data)[5]);
 			TextField(79, 0, 15, 1, (string) ((object[]) record.Data)[6]);
-			TextField(95, 0, 14, 1, (string) ((object[]) record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(110, 0, 14, 1, (string) ((object[]) record.Data)[8], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(125, 0, 14, 1, (string) ((object[]) record.Data)[9], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(95, 0, 14, 1, (string) ((object[]) record.Data)[7], TextOutputForm.HorizontalAlign.Right);
+			TextField(110, 0, 14, 1, (string) ((object[]) record.Data)[8], TextOutputForm.HorizontalAlign.Right);
+			TextField(125, 0, 14, 1, (string) ((object[]) record.Data)[9], TextOutputForm.HorizontalAlign.Right);
 			TextField(140, 0, 10, 1, (string) ((object[]) record.Data)[10]);
 			TextField(151, 0, 10, 1, (string) ((object[]) record.Data)[11]);
 			TextField(162, 0, 10, 1, (string) ((object[]) record.Data)[12]);
@@ -70,82 +70,82 @@ namespace Zapotrz.iExport_1_91
 			// From here, amounts take 18 columns and values take 19, each plus one separator. This
 			// gives a step of 19 between quantity fields and 20 between value fields. For example,
 			// 184 + 18 + 1 = 203.
-			TextField(184, 0, 18, 1, (string) ((object[]) record.Data)[14], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(203, 0, 19, 1, (string) ((object[]) record.Data)[15], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(223, 0, 18, 1, (string) ((object[]) record.Data)[16], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(242, 0, 18, 1, (string) ((object[]) record.Data)[17], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(261, 0, 19, 1, (string) ((object[]) record.Data)[18], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(281, 0, 19, 1, (string) ((object[]) record.Data)[19], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(184, 0, 18, 1, (string) ((object[]) record.Data)[14], TextOutputForm.HorizontalAlign.Right);
+			TextField(203, 0, 19, 1, (string) ((object[]) record.Data)[15], TextOutputForm.HorizontalAlign.Right);
+			TextField(223, 0, 18, 1, (string) ((object[]) record.Data)[16], TextOutputForm.HorizontalAlign.Right);
+			TextField(242, 0, 18, 1, (string) ((object[]) record.Data)[17], TextOutputForm.HorizontalAlign.Right);
+			TextField(261, 0, 19, 1, (string) ((object[]) record.Data)[18], TextOutputForm.HorizontalAlign.Right);
+			TextField(281, 0, 19, 1, (string) ((object[]) record.Data)[19], TextOutputForm.HorizontalAlign.Right);
 			// Twelve monthly quantities start here, at 301 + 19·(month − 1). The next twelve
 			// follow the same pattern from 529, and both groups are read back into IPrz01..12 and
 			// IRoz01..12.
-			TextField(301, 0, 18, 1, (string) ((object[]) record.Data)[20], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(320, 0, 18, 1, (string) ((object[]) record.Data)[21], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(339, 0, 18, 1, (string) ((object[]) record.Data)[22], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(358, 0, 18, 1, (string) ((object[]) record.Data)[23], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(377, 0, 18, 1, (string) ((object[]) record.Data)[24], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(396, 0, 18, 1, (string) ((object[]) record.Data)[25], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(415, 0, 18, 1, (string) ((object[]) record.Data)[26], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(434, 0, 18, 1, (string) ((object[]) record.Data)[27], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(453, 0, 18, 1, (string) ((object[]) record.Data)[28], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(472, 0, 18, 1, (string) ((object[]) record.Data)[29], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(491, 0, 18, 1, (string) ((object[]) record.Data)[30], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(510, 0, 18, 1, (string) ((object[]) record.Data)[31], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(529, 0, 18, 1, (string) ((object[]) record.Data)[32], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(548, 0, 18, 1, (string) ((object[]) record.Data)[33], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(567, 0, 18, 1, (string) ((object[]) record.Data)[34], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(586, 0, 18, 1, (string) ((object[]) record.Data)[35], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(605, 0, 18, 1, (string) ((object[]) record.Data)[36], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(624, 0, 18, 1, (string) ((object[]) record.Data)[37], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(643, 0, 18, 1, (string) ((object[]) record.Data)[38], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(662, 0, 18, 1, (string) ((object[]) record.Data)[39], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(681, 0, 18, 1, (string) ((object[]) record.Data)[40], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(700, 0, 18, 1, (string) ((object[]) record.Data)[41], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(719, 0, 18, 1, (string) ((object[]) record.Data)[42], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(738, 0, 18, 1, (string) ((object[]) record.Data)[43], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(301, 0, 18, 1, (string) ((object[]) record.Data)[20], TextOutputForm.HorizontalAlign.Right);
+			TextField(320, 0, 18, 1, (string) ((object[]) record.Data)[21], TextOutputForm.HorizontalAlign.Right);
+			TextField(339, 0, 18, 1, (string) ((object[]) record.Data)[22], TextOutputForm.HorizontalAlign.Right);
+			TextField(358, 0, 18, 1, (string) ((object[]) record.Data)[23], TextOutputForm.HorizontalAlign.Right);
+			TextField(377, 0, 18, 1, (string) ((object[]) record.Data)[24], TextOutputForm.HorizontalAlign.Right);
+			TextField(396, 0, 18, 1, (string) ((object[]) record.Data)[25], TextOutputForm.HorizontalAlign.Right);
+			TextField(415, 0, 18, 1, (string) ((object[]) record.Data)[26], TextOutputForm.HorizontalAlign.Right);
+			TextField(434, 0, 18, 1, (string) ((object[]) record.Data)[27], TextOutputForm.HorizontalAlign.Right);
+			TextField(453, 0, 18, 1, (string) ((object[]) record.Data)[28], TextOutputForm.HorizontalAlign.Right);
+			TextField(472, 0, 18, 1, (string) ((object[]) record.Data)[29], TextOutputForm.HorizontalAlign.Right);
+			TextField(491, 0, 18, 1, (string) ((object[]) record.Data)[30], TextOutputForm.HorizontalAlign.Right);
+			TextField(510, 0, 18, 1, (string) ((object[]) record.Data)[31], TextOutputForm.HorizontalAlign.Right);
+			TextField(529, 0, 18, 1, (string) ((object[]) record.Data)[32], TextOutputForm.HorizontalAlign.Right);
+			TextField(548, 0, 18, 1, (string) ((object[]) record.Data)[33], TextOutputForm.HorizontalAlign.Right);
+			TextField(567, 0, 18, 1, (string) ((object[]) record.Data)[34], TextOutputForm.HorizontalAlign.Right);
+			TextField(586, 0, 18, 1, (string) ((object[]) record.Data)[35], TextOutputForm.HorizontalAlign.Right);
+			TextField(605, 0, 18, 1, (string) ((object[]) record.Data)[36], TextOutputForm.HorizontalAlign.Right);
+			TextField(624, 0, 18, 1, (string) ((object[]) record.Data)[37], TextOutputForm.HorizontalAlign.Right);
+			TextField(643, 0, 18, 1, (string) ((object[]) record.Data)[38], TextOutputForm.HorizontalAlign.Right);
+			TextField(662, 0, 18, 1, (string) ((object[]) record.Data)[39], TextOutputForm.HorizontalAlign.Right);
+			TextField(681, 0, 18, 1, (string) ((object[]) record.Data)[40], TextOutputForm.HorizontalAlign.Right);
+			TextField(700, 0, 18, 1, (string) ((object[]) record.Data)[41], TextOutputForm.HorizontalAlign.Right);
+			TextField(719, 0, 18, 1, (string) ((object[]) record.Data)[42], TextOutputForm.HorizontalAlign.Right);
+			TextField(738, 0, 18, 1, (string) ((object[]) record.Data)[43], TextOutputForm.HorizontalAlign.Right);
 			// Twelve monthly values start here, at 757 + 20·(month − 1). A second twelve continue
 			// from 997, and the run of 19-wide fields ends with index 68 at 1237. These are read
 			// back into WPrz01..12, WRoz01..12 and WOdch.
-			TextField(757, 0, 19, 1, (string) ((object[]) record.Data)[44], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(777, 0, 19, 1, (string) ((object[]) record.Data)[45], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(797, 0, 19, 1, (string) ((object[]) record.Data)[46], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(817, 0, 19, 1, (string) ((object[]) record.Data)[47], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(837, 0, 19, 1, (string) ((object[]) record.Data)[48], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(857, 0, 19, 1, (string) ((object[]) record.Data)[49], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(877, 0, 19, 1, (string) ((object[]) record.Data)[50], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(897, 0, 19, 1, (string) ((object[]) record.Data)[51], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(917, 0, 19, 1, (string) ((object[]) record.Data)[52], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(937, 0, 19, 1, (string) ((object[]) record.Data)[53], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(957, 0, 19, 1, (string) ((object[]) record.Data)[54], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(977, 0, 19, 1, (string) ((object[]) record.Data)[55], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(997, 0, 19, 1, (string) ((object[]) record.Data)[56], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1017, 0, 19, 1, (string) ((object[]) record.Data)[57], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1037, 0, 19, 1, (string) ((object[]) record.Data)[58], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1057, 0, 19, 1, (string) ((object[]) record.Data)[59], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1077, 0, 19, 1, (string) ((object[]) record.Data)[60], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1097, 0, 19, 1, (string) ((object[]) record.Data)[61], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1117, 0, 19, 1, (string) ((object[]) record.Data)[62], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1137, 0, 19, 1, (string) ((object[]) record.Data)[63], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1157, 0, 19, 1, (string) ((object[]) record.Data)[64], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1177, 0, 19, 1, (string) ((object[]) record.Data)[65], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1197, 0, 19, 1, (string) ((object[]) record.Data)[66], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1217, 0, 19, 1, (string) ((object[]) record.Data)[67], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1237, 0, 19, 1, (string) ((object[]) record.Data)[68], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(757, 0, 19, 1, (string) ((object[]) record.Data)[44], TextOutputForm.HorizontalAlign.Right);
+			TextField(777, 0, 19, 1, (string) ((object[]) record.Data)[45], TextOutputForm.HorizontalAlign.Right);
+			TextField(797, 0, 19, 1, (string) ((object[]) record.Data)[46], TextOutputForm.HorizontalAlign.Right);
+			TextField(817, 0, 19, 1, (string) ((object[]) record.Data)[47], TextOutputForm.HorizontalAlign.Right);
+			TextField(837, 0, 19, 1, (string) ((object[]) record.Data)[48], TextOutputForm.HorizontalAlign.Right);
+			TextField(857, 0, 19, 1, (string) ((object[]) record.Data)[49], TextOutputForm.HorizontalAlign.Right);
+			TextField(877, 0, 19, 1, (string) ((object[]) record.Data)[50], TextOutputForm.HorizontalAlign.Right);
+			TextField(897, 0, 19, 1, (string) ((object[]) record.Data)[51], TextOutputForm.HorizontalAlign.Right);
+			TextField(917, 0, 19, 1, (string) ((object[]) record.Data)[52], TextOutputForm.HorizontalAlign.Right);
+			TextField(937, 0, 19, 1, (string) ((object[]) record.Data)[53], TextOutputForm.HorizontalAlign.Right);
+			TextField(957, 0, 19, 1, (string) ((object[]) record.Data)[54], TextOutputForm.HorizontalAlign.Right);
+			TextField(977, 0, 19, 1, (string) ((object[]) record.Data)[55], TextOutputForm.HorizontalAlign.Right);
+			TextField(997, 0, 19, 1, (string) ((object[]) record.Data)[56], TextOutputForm.HorizontalAlign.Right);
+			TextField(1017, 0, 19, 1, (string) ((object[]) record.Data)[57], TextOutputForm.HorizontalAlign.Right);
+			TextField(1037, 0, 19, 1, (string) ((object[]) record.Data)[58], TextOutputForm.HorizontalAlign.Right);
+			TextField(1057, 0, 19, 1, (string) ((object[]) record.Data)[59], TextOutputForm.HorizontalAlign.Right);
+			TextField(1077, 0, 19, 1, (string) ((object[]) record.Data)[60], TextOutputForm.HorizontalAlign.Right);
+			TextField(1097, 0, 19, 1, (string) ((object[]) record.Data)[61], TextOutputForm.HorizontalAlign.Right);
+			TextField(1117, 0, 19, 1, (string) ((object[]) record.Data)[62], TextOutputForm.HorizontalAlign.Right);
+			TextField(1137, 0, 19, 1, (string) ((object[]) record.Data)[63], TextOutputForm.HorizontalAlign.Right);
+			TextField(1157, 0, 19, 1, (string) ((object[]) record.Data)[64], TextOutputForm.HorizontalAlign.Right);
+			TextField(1177, 0, 19, 1, (string) ((object[]) record.Data)[65], TextOutputForm.HorizontalAlign.Right);
+			TextField(1197, 0, 19, 1, (string) ((object[]) record.Data)[66], TextOutputForm.HorizontalAlign.Right);
+			TextField(1217, 0, 19, 1, (string) ((object[]) record.Data)[67], TextOutputForm.HorizontalAlign.Right);
+			TextField(1237, 0, 19, 1, (string) ((object[]) record.Data)[68], TextOutputForm.HorizontalAlign.Right);
 			// The widths return to 18 here for five quantities, the last of which covers columns
 			// 1333 to 1350.
-			TextField(1257, 0, 18, 1, (string) ((object[]) record.Data)[69], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1276, 0, 18, 1, (string) ((object[]) record.Data)[70], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1295, 0, 18, 1, (string) ((object[]) record.Data)[71], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1314, 0, 18, 1, (string) ((object[]) record.Data)[72], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1333, 0, 18, 1, (string) ((object[]) record.Data)[73], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1257, 0, 18, 1, (string) ((object[]) record.Data)[69], TextOutputForm.HorizontalAlign.Right);
+			TextField(1276, 0, 18, 1, (string) ((object[]) record.Data)[70], TextOutputForm.HorizontalAlign.Right);
+			TextField(1295, 0, 18, 1, (string) ((object[]) record.Data)[71], TextOutputForm.HorizontalAlign.Right);
+			TextField(1314, 0, 18, 1, (string) ((object[]) record.Data)[72], TextOutputForm.HorizontalAlign.Right);
+			TextField(1333, 0, 18, 1, (string) ((object[]) record.Data)[73], TextOutputForm.HorizontalAlign.Right);
 			// These are single-column flags, each followed by a separator. They sit at columns
 			// 1352, 1469, 1471 and 1473.
 			TextField(1352, 0, 1, 1, (string) ((object[]) record.Data)[74]);
-			TextField(1354, 0, 3, 1, (string) ((object[]) record.Data)[75], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1354, 0, 3, 1, (string) ((object[]) record.Data)[75], TextOutputForm.HorizontalAlign.Right);
 			TextField(1358, 0, 4, 1, (string) ((object[]) record.Data)[76]);
-			TextField(1363, 0, 14, 1, (string) ((object[]) record.Data)[77], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1378, 0, 14, 1, (string) ((object[]) record.Data)[78], TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(1393, 0, 14, 1, (string) ((object[]) record.Data)[79], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(1363, 0, 14, 1, (string) ((object[]) record.Data)[77], TextOutputForm.HorizontalAlign.Right);
+			TextField(1378, 0, 14, 1, (string) ((object[]) record.Data)[78], TextOutputForm.HorizontalAlign.Right);
+			TextField(1393, 0, 14, 1, (string) ((object[]) record.Data)[79], TextOutputForm.HorizontalAlign.Right);
 			// This 60-column text field ends at 1467. The three one-column flags after it fill the
 			// line up to its last column.
 			TextField(1408, 0, 60, 1, (string) ((object[]) record.Data)[80]);

@@ -42,9 +42,9 @@ public class Report_Export_MELVONIA_Fenteren_Export_MELVONIA_Fenteren : KMPRunti
 		// 19, column 20 is left blank, and the next field starts at 21. Keep that gap when moving
 		// offsets, or adjacent values run together and Read splits them wrongly.
 		TextField (0, 0, 20, 1, (System.String) ((object[]) record.Data)[0]);
-		TextField (21, 0, 2, 1, (System.String) ((object[]) record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
+		TextField (21, 0, 2, 1, (System.String) ((object[]) record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		TextField (24, 0, 6, 1, (System.String) ((object[]) record.Data)[2]);
-		TextField (31, 0, 7, 1, (System.String) ((object[]) record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
+		TextField (31, 0, 7, 1, (System.String) ((object[]) record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		TextField (39, 0, 40, 1, (System.String) ((object[]) record.Data)[4]);
 		TextField (80, 0, 30, 1, (System.String) ((object[]) record.Data)[5]);
 		TextField (111, 0, 10, 1, (System.String) ((object[]) record.Data)[6]);
@@ -56,42 +56,42 @@ public class Report_Export_MELVONIA_Fenteren_Export_MELVONIA_Fenteren : KMPRunti
 		// Columns written right-aligned are the ones whose targets in Read are *_String properties
 		// of quantities, prices, rates and conversions. A value wider than its column does not fit
 		// the fixed slot, so widths must cover the largest formatted value.
-		TextField (160, 0, 8, 1, (System.String) ((object[]) record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (169, 0, 8, 1, (System.String) ((object[]) record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (178, 0, 8, 1, (System.String) ((object[]) record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (187, 0, 14, 1, (System.String) ((object[]) record.Data)[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (202, 0, 14, 1, (System.String) ((object[]) record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (217, 0, 14, 1, (System.String) ((object[]) record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (232, 0, 6, 1, (System.String) ((object[]) record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (239, 0, 6, 1, (System.String) ((object[]) record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (246, 0, 6, 1, (System.String) ((object[]) record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
+		TextField (160, 0, 8, 1, (System.String) ((object[]) record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (169, 0, 8, 1, (System.String) ((object[]) record.Data)[13], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (178, 0, 8, 1, (System.String) ((object[]) record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (187, 0, 14, 1, (System.String) ((object[]) record.Data)[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (202, 0, 14, 1, (System.String) ((object[]) record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (217, 0, 14, 1, (System.String) ((object[]) record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (232, 0, 6, 1, (System.String) ((object[]) record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (239, 0, 6, 1, (System.String) ((object[]) record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (246, 0, 6, 1, (System.String) ((object[]) record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		TextField (253, 0, 10, 1, (System.String) ((object[]) record.Data)[21]);
 		TextField (264, 0, 10, 1, (System.String) ((object[]) record.Data)[22]);
 		TextField (275, 0, 10, 1, (System.String) ((object[]) record.Data)[23]);
-		TextField (286, 0, 18, 1, (System.String) ((object[]) record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (305, 0, 18, 1, (System.String) ((object[]) record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
+		TextField (286, 0, 18, 1, (System.String) ((object[]) record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (305, 0, 18, 1, (System.String) ((object[]) record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		TextField (324, 0, 10, 1, (System.String) ((object[]) record.Data)[26]);
 		TextField (335, 0, 10, 1, (System.String) ((object[]) record.Data)[27]);
 		TextField (346, 0, 10, 1, (System.String) ((object[]) record.Data)[28]);
 		// Single-column fields here and at 398, 516, 518 and 520 are read back into
 		// Tak_Nie_P_String properties, so each holds exactly one character.
 		TextField (357, 0, 1, 1, (System.String) ((object[]) record.Data)[29]);
-		TextField (359, 0, 6, 1, (System.String) ((object[]) record.Data)[30], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
+		TextField (359, 0, 6, 1, (System.String) ((object[]) record.Data)[30], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		TextField (366, 0, 15, 1, (System.String) ((object[]) record.Data)[31]);
 		TextField (382, 0, 15, 1, (System.String) ((object[]) record.Data)[32]);
 		TextField (398, 0, 1, 1, (System.String) ((object[]) record.Data)[33]);
-		TextField (400, 0, 3, 1, (System.String) ((object[]) record.Data)[34], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
+		TextField (400, 0, 3, 1, (System.String) ((object[]) record.Data)[34], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		TextField (404, 0, 4, 1, (System.String) ((object[]) record.Data)[35]);
-		TextField (409, 0, 14, 1, (System.String) ((object[]) record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (424, 0, 14, 1, (System.String) ((object[]) record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
-		TextField (439, 0, 14, 1, (System.String) ((object[]) record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
+		TextField (409, 0, 14, 1, (System.String) ((object[]) record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (424, 0, 14, 1, (System.String) ((object[]) record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+		TextField (439, 0, 14, 1, (System.String) ((object[]) record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		TextField (454, 0, 30, 1, (System.String) ((object[]) record.Data)[39]);
 		TextField (485, 0, 30, 1, (System.String) ((object[]) record.Data)[40]);
 		TextField (516, 0, 1, 1, (System.String) ((object[]) record.Data)[41]);
 		TextField (518, 0, 1, 1, (System.String) ((object[]) record.Data)[42]);
 		TextField (520, 0, 1, 1, (System.String) ((object[]) record.Data)[43]);
 		// Last field, ending at column 529 with no trailing gap.
-		TextField (522, 0, 7, 1, (System.String) ((object[]) record.Data)[44], KMPRuntime.Report.TextOutputForm.HorizontalAlign.AlignRight);
+		TextField (522, 0, 7, 1, (System.String) ((object[]) record.Data)[44], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 	}
 
 	/// <summary>

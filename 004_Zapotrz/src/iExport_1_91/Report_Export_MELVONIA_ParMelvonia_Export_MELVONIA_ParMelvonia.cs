@@ -34,17 +34,17 @@ namespace Zapotrz.iExport_1_91
 			TextField(0 ,0 ,20 ,1 ,(string)((object[])record.Data)[0]);
 			// Centred fields pad both sides when the value is shorter than the width. A reader of
 			// the file has to trim both sides, not only the right.
-			TextField(21 ,0 ,4 ,1 ,(string)((object[])record.Data)[1] ,HorizontalAlign.CENTER);
-			TextField(26 ,0 ,2 ,1 ,(string)((object[])record.Data)[2] ,HorizontalAlign.CENTER);
+			TextField(21 ,0 ,4 ,1 ,(string)((object[])record.Data)[1] ,HorizontalAlign.Center);
+			TextField(26 ,0 ,2 ,1 ,(string)((object[])record.Data)[2] ,HorizontalAlign.Center);
 			TextField(29 ,0 ,1 ,1 ,(string)((object[])record.Data)[3]);
-			TextField(31 ,0 ,1 ,1 ,(string)((object[])record.Data)[4] ,HorizontalAlign.CENTER);
-			TextField(33 ,0 ,2 ,1 ,(string)((object[])record.Data)[5] ,HorizontalAlign.CENTER);
+			TextField(31 ,0 ,1 ,1 ,(string)((object[])record.Data)[4] ,HorizontalAlign.Center);
+			TextField(33 ,0 ,2 ,1 ,(string)((object[])record.Data)[5] ,HorizontalAlign.Center);
 			TextField(36 ,0 ,1 ,1 ,(string)((object[])record.Data)[6]);
 			TextField(38 ,0 ,23 ,1 ,(string)((object[])record.Data)[7]);
-			TextField(62 ,0 ,2 ,1 ,(string)((object[])record.Data)[8] ,HorizontalAlign.CENTER);
-			TextField(65 ,0 ,2 ,1 ,(string)((object[])record.Data)[9] ,HorizontalAlign.CENTER);
-			TextField(68 ,0 ,2 ,1 ,(string)((object[])record.Data)[10] ,HorizontalAlign.CENTER);
-			TextField(71 ,0 ,1 ,1 ,(string)((object[])record.Data)[11] ,HorizontalAlign.CENTER);
+			TextField(62 ,0 ,2 ,1 ,(string)((object[])record.Data)[8] ,HorizontalAlign.Center);
+			TextField(65 ,0 ,2 ,1 ,(string)((object[])record.Data)[9] ,HorizontalAlign.Center);
+			TextField(68 ,0 ,2 ,1 ,(string)((object[])record.Data)[10] ,HorizontalAlign.Center);
+			TextField(71 ,0 ,1 ,1 ,(string)((object[])record.Data)[11] ,HorizontalAlign.Center);
 			TextField(73 ,0 ,1 ,1 ,(string)((object[])record.Data)[12]);
 			TextField(75 ,0 ,1 ,1 ,(string)((object[])record.Data)[13]);
 			TextField(77 ,0 ,1 ,1 ,(string)((object[])record.Data)[14]);
@@ -64,9 +64,9 @@ namespace Zapotrz.iExport_1_91
 			TextField(105 ,0 ,1 ,1 ,(string)((object[])record.Data)[28]);
 			TextField(107 ,0 ,1 ,1 ,(string)((object[])record.Data)[29]);
 			TextField(109 ,0 ,1 ,1 ,(string)((object[])record.Data)[30]);
-			TextField(111 ,0 ,3 ,1 ,(string)((object[])record.Data)[31] ,HorizontalAlign.CENTER);
-			TextField(115 ,0 ,4 ,1 ,(string)((object[])record.Data)[32] ,HorizontalAlign.CENTER);
-			TextField(120 ,0 ,7 ,1 ,(string)((object[])record.Data)[33] ,HorizontalAlign.CENTER);
+			TextField(111 ,0 ,3 ,1 ,(string)((object[])record.Data)[31] ,HorizontalAlign.Center);
+			TextField(115 ,0 ,4 ,1 ,(string)((object[])record.Data)[32] ,HorizontalAlign.Center);
+			TextField(120 ,0 ,7 ,1 ,(string)((object[])record.Data)[33] ,HorizontalAlign.Center);
 			TextField(128 ,0 ,1 ,1 ,(string)((object[])record.Data)[34]);
 			TextField(130 ,0 ,1 ,1 ,(string)((object[])record.Data)[35]);
 			TextField(132 ,0 ,1 ,1 ,(string)((object[])record.Data)[36]);

@@ -45,7 +45,7 @@ namespace Zapotrz.iExport_1_91
             TextField(0, 0, 10, 1, (string)((object[])record.Data)[0]); // Operator tekstowe
             // The sequence number is right-aligned in its 4 columns, so Read must take the same
             // span, columns 11 to 14.
-            TextField(11, 0, 4, 1, (string)((object[])record.Data)[1],HorizontalAlign.right         ); // Nr_kolejny_String tekstowe
+            TextField(11, 0, 4, 1, (string)((object[])record.Data)[1],HorizontalAlign.Right         ); // Nr_kolejny_String tekstowe
             TextField(16, 0, 30, 1, (string)((object[])record.Data)[2]); // AkcjaZnak tekstowe
         }
 

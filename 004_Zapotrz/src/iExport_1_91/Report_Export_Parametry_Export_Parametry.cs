@@ -29,11 +29,11 @@ namespace Zapotrz.iExport_1_91 {
 		/// </summary>
 		protected override void Generate (OutputRecord record) {
 			base.TextField (0, 0, 10, 1, ((string) ((object[]) record.Data)[0]));
-			base.TextField (11, 0, 4, 1, ((string) ((object[]) record.Data)[1]), TextOutputForm.HorizontalAlign.Middle);
+			base.TextField (11, 0, 4, 1, ((string) ((object[]) record.Data)[1]), TextOutputForm.HorizontalAlign.Center);
 			base.TextField (16, 0, 10, 1, ((string) ((object[]) record.Data)[2]));
 			base.TextField (27, 0, 1, 1, ((string) ((object[]) record.Data)[3]));
 			base.TextField (29, 0, 1, 1, ((string) ((object[]) record.Data)[4]));
-			base.TextField (31, 0, 15, 1, ((string) ((object[]) record.Data)[5]), TextOutputForm.HorizontalAlign.Middle);
+			base.TextField (31, 0, 15, 1, ((string) ((object[]) record.Data)[5]), TextOutputForm.HorizontalAlign.Center);
 			base.TextField (47, 0, 60, 1, ((string) ((object[]) record.Data)[6]));
 			base.TextField (108, 0, 60, 1, ((string) ((object[]) record.Data)[7]));
 			base.TextField (169, 0, 60, 1, ((string) ((object[]) record.Data)[8]));

@@ -32,14 +32,14 @@ namespace Zapotrz.iExport_1_91
 		protected override void Generate(OutputRecord record)
 		{
 			TextField(0, 0, 10, 1, (string) record.Data[0]);
-			TextField(11, 0, 4, 1, (string) record.Data[1], HorizontalAlign.RIGHT);
+			TextField(11, 0, 4, 1, (string) record.Data[1], HorizontalAlign.Right);
 			TextField(16, 0, 10, 1, (string) record.Data[2]);
 			TextField(27, 0, 1, 1, (string) record.Data[3]);
 			// Yes/no and type flags take one column each, separated by single spaces.
 			TextField(29, 0, 1, 1, (string) record.Data[4]);
 			// Numeric value is right-aligned in 15 columns, from 31 up to 45, leaving column 46
 			// blank.
-			TextField(31, 0, 15, 1, (string) record.Data[5], HorizontalAlign.RIGHT);
+			TextField(31, 0, 15, 1, (string) record.Data[5], HorizontalAlign.Right);
 			TextField(47, 0, 60, 1, (string) record.Data[6]);
 			TextField(108, 0, 60, 1, (string) record.Data[7]);
 			TextField(169, 0, 60, 1, (string) record.Data[8]);

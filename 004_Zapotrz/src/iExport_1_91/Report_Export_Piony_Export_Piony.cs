@@ -29,7 +29,7 @@ namespace Zapotrz.iExport_1_91
 		/// </summary>
 		protected override void Generate(OutputRecord record)
 		{
-			this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
 			this.TextField(5, 0, 7, 1, (string)((object[])record.Data)[1]);
 			this.TextField(13, 0, 30, 1, (string)((object[])record.Data)[2]);
 			this.TextField(44, 0, 1, 1, (string)((object[])record.Data)[3]);

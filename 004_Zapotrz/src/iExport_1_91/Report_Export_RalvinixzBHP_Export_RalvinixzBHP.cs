@@ -33,9 +33,9 @@ namespace Zapotrz.iExport_1_91
 		{
 			// Year, plant and account are right-aligned so the numeric codes line up; the text
 			// fields use the default alignment.
-			this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(9, 0, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(9, 0, 7, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
 			this.TextField(17, 0, 30, 1, (string)((object[])record.Data)[3]);
 			this.TextField(48, 0, 30, 1, (string)((object[])record.Data)[4]);
 			this.TextField(79, 0, 7, 1, (string)((object[])record.Data)[5]);
@@ -50,9 +50,9 @@ namespace Zapotrz.iExport_1_91
 			this.TextField(315, 0, 1, 1, (string)((object[])record.Data)[14]);
 			this.TextField(317, 0, 1, 1, (string)((object[])record.Data)[15]);
 			// The three amounts are 19 columns each, at 319, 339 and 359.
-			this.TextField(319, 0, 19, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(339, 0, 19, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(359, 0, 19, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(319, 0, 19, 1, (string)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(339, 0, 19, 1, (string)((object[])record.Data)[17], TextOutputForm.HorizontalAlign.Right);
+			this.TextField(359, 0, 19, 1, (string)((object[])record.Data)[18], TextOutputForm.HorizontalAlign.Right);
 		}
 		/// <summary>
 		/// Must use the same columns and widths as Generate, or values land in the wrong fields.

@@ -28,10 +28,10 @@ namespace Zapotrz.iExport_1_91 {
       /// Data needs at least 5 string elements in this order.
       /// </summary>
       protected override void Generate(OutputRecord record) {
-         TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-         TextField(5, 0, 3, 1, (String)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
+         TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+         TextField(5, 0, 3, 1, (String)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
          TextField(9, 0, 7, 1, (String)((object[])record.Data)[2]);
-         TextField(17, 0, 7, 1, (String)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
+         TextField(17, 0, 7, 1, (String)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
          TextField(25, 0, 7, 1, (String)((object[])record.Data)[4]);
       }
       

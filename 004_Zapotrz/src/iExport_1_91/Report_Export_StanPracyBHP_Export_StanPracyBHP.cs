@@ -24,7 +24,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			// Each field is followed by one blank separator column, so a field's start equals the
 			// previous start plus its width plus one, for example 0 + 4 + 1 = 5.
-			base.TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			base.TextField(5, 0, 7, 1, (String)((object[])record.Data)[1]);
 			base.TextField(13, 0, 30, 1, (String)((object[])record.Data)[2]);
 			base.TextField(44, 0, 1, 1, (String)((object[])record.Data)[3]);
@@ -36,9 +36,9 @@ namespace Zapotrz.iExport_1_91
 			base.TextField(174, 0, 1, 1, (String)((object[])record.Data)[9]);
 			// The three 19-column numeric fields are right-aligned, like the 4-column year, so the
 			// digits end at the field's last column.
-			base.TextField(176, 0, 19, 1, (String)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(196, 0, 19, 1, (String)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			base.TextField(216, 0, 19, 1, (String)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			base.TextField(176, 0, 19, 1, (String)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(196, 0, 19, 1, (String)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			base.TextField(216, 0, 19, 1, (String)((object[])record.Data)[12], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		}
 		public override void Read()
 		{

@@ -33,15 +33,15 @@ namespace Zapotrz.iExport_1_91 {
       protected override void Generate(OutputRecord record) {
          // Fields are separated by one blank column, e.g. year at 0 to 3, then the next field
          // starting at 5.
-         TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-         TextField(5, 0, 3, 1, (String)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
+         TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+         TextField(5, 0, 3, 1, (String)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
          TextField(9, 0, 7, 1, (String)((object[])record.Data)[2]);
-         TextField(17, 0, 7, 1, (String)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
+         TextField(17, 0, 7, 1, (String)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
          TextField(25, 0, 7, 1, (String)((object[])record.Data)[4]);
          TextField(33, 0, 10, 1, (String)((object[])record.Data)[5]);
          TextField(44, 0, 10, 1, (String)((object[])record.Data)[6]);
          // Right-aligned in 18 columns so numbers line up on their last digit.
-         TextField(55, 0, 18, 1, (String)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.RIGHT);
+         TextField(55, 0, 18, 1, (String)((object[])record.Data)[7], TextOutputForm.HorizontalAlign.Right);
          TextField(74, 0, 3, 1, (String)((object[])record.Data)[8]);
          TextField(78, 0, 3, 1, (String)((object[])record.Data)[9]);
          TextField(82, 0, 3, 1, (String)((object[])record.Data)[10]);
@@ -51,7 +51,7 @@ namespace Zapotrz.iExport_1_91 {
          TextField(92, 0, 1, 1, (String)((object[])record.Data)[13]);
          TextField(94, 0, 1, 1, (String)((object[])record.Data)[14]);
          TextField(96, 0, 1, 1, (String)((object[])record.Data)[15]);
-         TextField(98, 0, 3, 1, (String)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.RIGHT);
+         TextField(98, 0, 3, 1, (String)((object[])record.Data)[16], TextOutputForm.HorizontalAlign.Right);
       }
       
       /// <summary>

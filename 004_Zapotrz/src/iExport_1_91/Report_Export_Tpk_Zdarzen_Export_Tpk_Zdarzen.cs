@@ -43,44 +43,44 @@ namespace Zapotrz.iExport_1_91
             this.TextField(4, 0, 15, 1, (string)((object[])record.Data)[1]);
             // The account parts and all amounts are right-aligned. The code fields keep the
             // default alignment.
-            this.TextField(20, 0, 3, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-            this.TextField(24, 0, 4, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
-            this.TextField(29, 0, 7, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
+            this.TextField(20, 0, 3, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+            this.TextField(24, 0, 4, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
+            this.TextField(29, 0, 7, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
             this.TextField(37, 0, 1, 1, (string)((object[])record.Data)[5]);
             this.TextField(39, 0, 1, 1, (string)((object[])record.Data)[6]);
             // Indexes 7 to 32 are debit and credit pairs for periods 0 to 12. Each 25-wide amount
             // starts 26 columns after the previous one, at 41 + 26·k, so k = 25 gives 691.
-            this.TextField(41, 0, 25, 1, (string)((object[])record.Data)[7], HorizontalAlign.RIGHT);
-            this.TextField(67, 0, 25, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
-            this.TextField(93, 0, 25, 1, (string)((object[])record.Data)[9], HorizontalAlign.RIGHT);
-            this.TextField(119, 0, 25, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-            this.TextField(145, 0, 25, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
-            this.TextField(171, 0, 25, 1, (string)((object[])record.Data)[12], HorizontalAlign.RIGHT);
-            this.TextField(197, 0, 25, 1, (string)((object[])record.Data)[13], HorizontalAlign.RIGHT);
-            this.TextField(223, 0, 25, 1, (string)((object[])record.Data)[14], HorizontalAlign.RIGHT);
-            this.TextField(249, 0, 25, 1, (string)((object[])record.Data)[15], HorizontalAlign.RIGHT);
-            this.TextField(275, 0, 25, 1, (string)((object[])record.Data)[16], HorizontalAlign.RIGHT);
-            this.TextField(301, 0, 25, 1, (string)((object[])record.Data)[17], HorizontalAlign.RIGHT);
-            this.TextField(327, 0, 25, 1, (string)((object[])record.Data)[18], HorizontalAlign.RIGHT);
-            this.TextField(353, 0, 25, 1, (string)((object[])record.Data)[19], HorizontalAlign.RIGHT);
-            this.TextField(379, 0, 25, 1, (string)((object[])record.Data)[20], HorizontalAlign.RIGHT);
-            this.TextField(405, 0, 25, 1, (string)((object[])record.Data)[21], HorizontalAlign.RIGHT);
-            this.TextField(431, 0, 25, 1, (string)((object[])record.Data)[22], HorizontalAlign.RIGHT);
-            this.TextField(457, 0, 25, 1, (string)((object[])record.Data)[23], HorizontalAlign.RIGHT);
-            this.TextField(483, 0, 25, 1, (string)((object[])record.Data)[24], HorizontalAlign.RIGHT);
-            this.TextField(509, 0, 25, 1, (string)((object[])record.Data)[25], HorizontalAlign.RIGHT);
-            this.TextField(535, 0, 25, 1, (string)((object[])record.Data)[26], HorizontalAlign.RIGHT);
-            this.TextField(561, 0, 25, 1, (string)((object[])record.Data)[27], HorizontalAlign.RIGHT);
-            this.TextField(587, 0, 25, 1, (string)((object[])record.Data)[28], HorizontalAlign.RIGHT);
-            this.TextField(613, 0, 25, 1, (string)((object[])record.Data)[29], HorizontalAlign.RIGHT);
-            this.TextField(639, 0, 25, 1, (string)((object[])record.Data)[30], HorizontalAlign.RIGHT);
-            this.TextField(665, 0, 25, 1, (string)((object[])record.Data)[31], HorizontalAlign.RIGHT);
-            this.TextField(691, 0, 25, 1, (string)((object[])record.Data)[32], HorizontalAlign.RIGHT);
+            this.TextField(41, 0, 25, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
+            this.TextField(67, 0, 25, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
+            this.TextField(93, 0, 25, 1, (string)((object[])record.Data)[9], HorizontalAlign.Right);
+            this.TextField(119, 0, 25, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
+            this.TextField(145, 0, 25, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
+            this.TextField(171, 0, 25, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
+            this.TextField(197, 0, 25, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
+            this.TextField(223, 0, 25, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+            this.TextField(249, 0, 25, 1, (string)((object[])record.Data)[15], HorizontalAlign.Right);
+            this.TextField(275, 0, 25, 1, (string)((object[])record.Data)[16], HorizontalAlign.Right);
+            this.TextField(301, 0, 25, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
+            this.TextField(327, 0, 25, 1, (string)((object[])record.Data)[18], HorizontalAlign.Right);
+            this.TextField(353, 0, 25, 1, (string)((object[])record.Data)[19], HorizontalAlign.Right);
+            this.TextField(379, 0, 25, 1, (string)((object[])record.Data)[20], HorizontalAlign.Right);
+            this.TextField(405, 0, 25, 1, (string)((object[])record.Data)[21], HorizontalAlign.Right);
+            this.TextField(431, 0, 25, 1, (string)((object[])record.Data)[22], HorizontalAlign.Right);
+            this.TextField(457, 0, 25, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
+            this.TextField(483, 0, 25, 1, (string)((object[])record.Data)[24], HorizontalAlign.Right);
+            this.TextField(509, 0, 25, 1, (string)((object[])record.Data)[25], HorizontalAlign.Right);
+            this.TextField(535, 0, 25, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
+            this.TextField(561, 0, 25, 1, (string)((object[])record.Data)[27], HorizontalAlign.Right);
+            this.TextField(587, 0, 25, 1, (string)((object[])record.Data)[28], HorizontalAlign.Right);
+            this.TextField(613, 0, 25, 1, (string)((object[])record.Data)[29], HorizontalAlign.Right);
+            this.TextField(639, 0, 25, 1, (string)((object[])record.Data)[30], HorizontalAlign.Right);
+            this.TextField(665, 0, 25, 1, (string)((object[])record.Data)[31], HorizontalAlign.Right);
+            this.TextField(691, 0, 25, 1, (string)((object[])record.Data)[32], HorizontalAlign.Right);
             // Indexes 33 to 36 hold the totals, in the same order that Read assigns them.
-            this.TextField(717, 0, 25, 1, (string)((object[])record.Data)[33], HorizontalAlign.RIGHT);
-            this.TextField(743, 0, 25, 1, (string)((object[])record.Data)[34], HorizontalAlign.RIGHT);
-            this.TextField(769, 0, 25, 1, (string)((object[])record.Data)[35], HorizontalAlign.RIGHT);
-            this.TextField(795, 0, 25, 1, (string)((object[])record.Data)[36], HorizontalAlign.RIGHT);
+            this.TextField(717, 0, 25, 1, (string)((object[])record.Data)[33], HorizontalAlign.Right);
+            this.TextField(743, 0, 25, 1, (string)((object[])record.Data)[34], HorizontalAlign.Right);
+            this.TextField(769, 0, 25, 1, (string)((object[])record.Data)[35], HorizontalAlign.Right);
+            this.TextField(795, 0, 25, 1, (string)((object[])record.Data)[36], HorizontalAlign.Right);
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ public class Report_Export_Variables_Export_Variables : K.Report.TextOutputForm
     {
         // The variable number is right-aligned in columns 0 to 3. Data must be an object array of
         // at least 2 strings.
-        TextField(0, 0, 4, 1, (string)(((object[])(record.Data))[0]), K.Report.TextOutputForm.HorizontalAlign.RIGHT);
+        TextField(0, 0, 4, 1, (string)(((object[])(record.Data))[0]), K.Report.TextOutputForm.HorizontalAlign.Right);
         TextField(5, 0, 5, 1, (string)(((object[])(record.Data))[1]));
     }
     public override void Read()

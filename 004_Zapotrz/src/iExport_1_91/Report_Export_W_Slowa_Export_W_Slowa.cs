@@ -31,8 +31,8 @@ namespace Zapotrz.iExport_1_91
         protected override void Generate(OutputRecord record)
         {
             // record.Data must be an object array of at least five strings, in field order.
-            TextField(0, 0, 7, 1, (string)((object[])(record.Data))[0], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(8, 0, 7, 1, (string)((object[])(record.Data))[1], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(0, 0, 7, 1, (string)((object[])(record.Data))[0], TextOutputForm.HorizontalAlign.Right);
+            TextField(8, 0, 7, 1, (string)((object[])(record.Data))[1], TextOutputForm.HorizontalAlign.Right);
             TextField(16, 0, 40, 1, (string)((object[])(record.Data))[2]);
             TextField(57, 0, 10, 1, (string)((object[])(record.Data))[3]);
             TextField(68, 0, 10, 1, (string)((object[])(record.Data))[4]);

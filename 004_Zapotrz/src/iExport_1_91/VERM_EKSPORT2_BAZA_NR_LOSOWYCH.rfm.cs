@@ -28,7 +28,7 @@ namespace Zapotrz.iExport_1_91
         protected override void Generate(OutputRecord record)
         {
             TextField(0, 0, 1, 1, (string) ((object[]) record.Data)[0]);
-            TextField(2, 0, 7, 1, (string) ((object[]) record.Data)[1], TextOutputForm.HorizontalAlign.Lewo);
+            TextField(2, 0, 7, 1, (string) ((object[]) record.Data)[1], TextOutputForm.HorizontalAlign.Left);
         }
 
         /// <summary>

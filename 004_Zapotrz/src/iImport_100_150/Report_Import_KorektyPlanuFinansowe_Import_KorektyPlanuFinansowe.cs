@@ -38,13 +38,13 @@ namespace Zapotrz.iImport_100_150
       // Every column is followed by one blank separator character. For example, this column covers
       // 0–9 and the next starts at 11. Read uses the same start and width pairs, so a position
       // changed here must also be changed there.
-      this.TextField(0,0,10,1,(string)(((object[])record.Data)[0]), HorizontalAlign.RIGHT);
-      this.TextField(11,0,4,1,(string)(((object[])record.Data)[1]), HorizontalAlign.RIGHT);
+      this.TextField(0,0,10,1,(string)(((object[])record.Data)[0]), HorizontalAlign.Right);
+      this.TextField(11,0,4,1,(string)(((object[])record.Data)[1]), HorizontalAlign.Right);
       this.TextField(16,0,7,1,(string)(((object[])record.Data)[2]));
       this.TextField(24,0,10,1,(string)(((object[])record.Data)[3]));
       // The amount column, like N1–N5, is 19 wide and right-aligned, so values line up on their
       // last digit and Read gets them back padded on the left.
-      this.TextField(35,0,19,1,(string)(((object[])record.Data)[4]), HorizontalAlign.RIGHT);
+      this.TextField(35,0,19,1,(string)(((object[])record.Data)[4]), HorizontalAlign.Right);
       this.TextField(55,0,100,1,(string)(((object[])record.Data)[5]));
       this.TextField(156,0,10,1,(string)(((object[])record.Data)[6]));
       this.TextField(167,0,10,1,(string)(((object[])record.Data)[7]));
@@ -80,11 +80,11 @@ namespace Zapotrz.iImport_100_150
       this.TextField(285,0,10,1,(string)(((object[])record.Data)[29]));
       this.TextField(296,0,10,1,(string)(((object[])record.Data)[30]));
       // N1–N5 lie 20 apart (19 characters plus the separator): 307, 327, 347, 367, 387.
-      this.TextField(307,0,19,1,(string)(((object[])record.Data)[31]), HorizontalAlign.RIGHT);
-      this.TextField(327,0,19,1,(string)(((object[])record.Data)[32]), HorizontalAlign.RIGHT);
-      this.TextField(347,0,19,1,(string)(((object[])record.Data)[33]), HorizontalAlign.RIGHT);
-      this.TextField(367,0,19,1,(string)(((object[])record.Data)[34]), HorizontalAlign.RIGHT);
-      this.TextField(387,0,19,1,(string)(((object[])record.Data)[35]), HorizontalAlign.RIGHT);
+      this.TextField(307,0,19,1,(string)(((object[])record.Data)[31]), HorizontalAlign.Right);
+      this.TextField(327,0,19,1,(string)(((object[])record.Data)[32]), HorizontalAlign.Right);
+      this.TextField(347,0,19,1,(string)(((object[])record.Data)[33]), HorizontalAlign.Right);
+      this.TextField(367,0,19,1,(string)(((object[])record.Data)[34]), HorizontalAlign.Right);
+      this.TextField(387,0,19,1,(string)(((object[])record.Data)[35]), HorizontalAlign.Right);
       // The last three text columns (30, 30 and 50 wide) fill the line to its end at 519.
       this.TextField(407,0,30,1,(string)(((object[])record.Data)[36]));
       this.TextField(438,0,30,1,(string)(((object[])record.Data)[37]));

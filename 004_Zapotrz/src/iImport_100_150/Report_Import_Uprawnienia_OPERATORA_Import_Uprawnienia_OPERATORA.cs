@@ -29,13 +29,13 @@ public class Report_Import_Uprawnienia_OPERATORA_Import_Uprawnienia_OPERATORA : 
     /// element type fails the cast.
     /// </summary>
     protected override void Generate(KMPRuntime.Report.OutputRecord record) {
-        this.TextField(0, 0, 10, 1, (string)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
+        this.TextField(0, 0, 10, 1, (string)((Object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
         this.TextField(11, 0, 10, 1, (string)((Object[])record.Data)[1]);
         this.TextField(22, 0, 50, 1, (string)((Object[])record.Data)[2]);
-        this.TextField(73, 0, 3, 1, (string)((Object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
-        this.TextField(77, 0, 7, 1, (string)((Object[])record.Data)[4], TextOutputForm.HorizontalAlign.RIGHT);
+        this.TextField(73, 0, 3, 1, (string)((Object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
+        this.TextField(77, 0, 7, 1, (string)((Object[])record.Data)[4], TextOutputForm.HorizontalAlign.Right);
         this.TextField(85, 0, 7, 1, (string)((Object[])record.Data)[5]);
-        this.TextField(93, 0, 2, 1, (string)((Object[])record.Data)[6], TextOutputForm.HorizontalAlign.RIGHT);
+        this.TextField(93, 0, 2, 1, (string)((Object[])record.Data)[6], TextOutputForm.HorizontalAlign.Right);
     }
 
     /// <summary>

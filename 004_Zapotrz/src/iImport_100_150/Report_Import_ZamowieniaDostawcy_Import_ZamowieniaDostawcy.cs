@@ -35,13 +35,13 @@ namespace Zapotrz.iImport_100_150 {
       // Every field is separated from the next by one blank column, e.g. year 0–3, gap at 4,
       // number from 5. Inserting or widening a field means shifting every later start here and in
       // Read.
-      TextField( 0,0,4,1,(String)((Object[])record.Data)[0], HorizontalAlign.right );
-      TextField( 5,0,7,1,(String)((Object[])record.Data)[1], HorizontalAlign.right );
-      TextField(13,0,7,1,(String)((Object[])record.Data)[2], HorizontalAlign.right );
+      TextField( 0,0,4,1,(String)((Object[])record.Data)[0], HorizontalAlign.Right );
+      TextField( 5,0,7,1,(String)((Object[])record.Data)[1], HorizontalAlign.Right );
+      TextField(13,0,7,1,(String)((Object[])record.Data)[2], HorizontalAlign.Right );
       TextField(21,0,1,1,(String)((Object[])record.Data)[3] );
-      TextField(23,0,3,1,(String)((Object[])record.Data)[4], HorizontalAlign.right );
+      TextField(23,0,3,1,(String)((Object[])record.Data)[4], HorizontalAlign.Right );
       TextField(27,0,160,1,(String)((Object[])record.Data)[5] );
-      TextField(188,0,10,1,(String)((Object[])record.Data)[6], HorizontalAlign.right );
+      TextField(188,0,10,1,(String)((Object[])record.Data)[6], HorizontalAlign.Right );
       TextField(199,0,1,1,(String)((Object[])record.Data)[7] );
       TextField(201,0,1,1,(String)((Object[])record.Data)[8] );
       TextField(203,0,1,1,(String)((Object[])record.Data)[9] );

@@ -36,10 +36,10 @@ public class Report_Import_ZmianaAnalizy_Import_ZmianaAnalizy : KMPRuntime.Repor
     {
         // Fields are separated by one blank column: year 0-3, number 5-10, date 12-21, flag 23-24,
         // operator 26-35.
-        TextField(0, 0, 4, 1, (String)((System.Object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-        TextField(5, 0, 6, 1, (String)((System.Object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+        TextField(0, 0, 4, 1, (String)((System.Object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+        TextField(5, 0, 6, 1, (String)((System.Object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
         TextField(12, 0, 10, 1, (String)((System.Object[])record.Data)[2]);
-        TextField(23, 0, 2, 1, (String)((System.Object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+        TextField(23, 0, 2, 1, (String)((System.Object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
         TextField(26, 0, 10, 1, (String)((System.Object[])record.Data)[4]);
     }
     /// <summary>

@@ -27,18 +27,18 @@ public class Report_Import_Rejestr_ZapotrzUmowy_Import_Rejestr_ZapotrzUmowy : KM
 		// separator. For example, 0 + 4 + 1 = 5 is where the next field starts. Start, width and
 		// alignment here must stay identical to the matching TextRead call in Read, or reading
 		// back shifts every later field.
-		TextField(0,0,4,1,(String)((Object[])record.Data)[0],HorizontalAlign.RIGHT);
-		TextField(5,0,6,1,(String)((Object[])record.Data)[1],HorizontalAlign.RIGHT);
-		TextField(12,0,6,1,(String)((Object[])record.Data)[2],HorizontalAlign.RIGHT);
-		TextField(19,0,4,1,(String)((Object[])record.Data)[3],HorizontalAlign.RIGHT);
+		TextField(0,0,4,1,(String)((Object[])record.Data)[0],HorizontalAlign.Right);
+		TextField(5,0,6,1,(String)((Object[])record.Data)[1],HorizontalAlign.Right);
+		TextField(12,0,6,1,(String)((Object[])record.Data)[2],HorizontalAlign.Right);
+		TextField(19,0,4,1,(String)((Object[])record.Data)[3],HorizontalAlign.Right);
 		TextField(24,0,7,1,(String)((Object[])record.Data)[4]);
 		TextField(32,0,30,1,(String)((Object[])record.Data)[5]);
 		TextField(63,0,7,1,(String)((Object[])record.Data)[6]);
 		TextField(71,0,7,1,(String)((Object[])record.Data)[7]);
 		TextField(79,0,7,1,(String)((Object[])record.Data)[8]);
 		TextField(87,0,7,1,(String)((Object[])record.Data)[9]);
-		TextField(95,0,3,1,(String)((Object[])record.Data)[10],HorizontalAlign.RIGHT);
-		TextField(99,0,7,1,(String)((Object[])record.Data)[11],HorizontalAlign.RIGHT);
+		TextField(95,0,3,1,(String)((Object[])record.Data)[10],HorizontalAlign.Right);
+		TextField(99,0,7,1,(String)((Object[])record.Data)[11],HorizontalAlign.Right);
 		TextField(107,0,7,1,(String)((Object[])record.Data)[12]);
 		TextField(115,0,1,1,(String)((Object[])record.Data)[13]);
 		TextField(117,0,1,1,(String)((Object[])record.Data)[14]);
@@ -65,11 +65,11 @@ public class Report_Import_Rejestr_ZapotrzUmowy_Import_Rejestr_ZapotrzUmowy : KM
 		TextField(233,0,10,1,(String)((Object[])record.Data)[35]);
 		// These five fields are 19 characters wide and right-aligned, so values of different
 		// lengths end in the same column.
-		TextField(244,0,19,1,(String)((Object[])record.Data)[36],HorizontalAlign.RIGHT);
-		TextField(264,0,19,1,(String)((Object[])record.Data)[37],HorizontalAlign.RIGHT);
-		TextField(284,0,19,1,(String)((Object[])record.Data)[38],HorizontalAlign.RIGHT);
-		TextField(304,0,19,1,(String)((Object[])record.Data)[39],HorizontalAlign.RIGHT);
-		TextField(324,0,19,1,(String)((Object[])record.Data)[40],HorizontalAlign.RIGHT);
+		TextField(244,0,19,1,(String)((Object[])record.Data)[36],HorizontalAlign.Right);
+		TextField(264,0,19,1,(String)((Object[])record.Data)[37],HorizontalAlign.Right);
+		TextField(284,0,19,1,(String)((Object[])record.Data)[38],HorizontalAlign.Right);
+		TextField(304,0,19,1,(String)((Object[])record.Data)[39],HorizontalAlign.Right);
+		TextField(324,0,19,1,(String)((Object[])record.Data)[40],HorizontalAlign.Right);
 		TextField(344,0,30,1,(String)((Object[])record.Data)[41]);
 		TextField(375,0,10,1,(String)((Object[])record.Data)[42]);
 		TextField(386,0,10,1,(String)((Object[])record.Data)[43]);

@@ -78,11 +78,11 @@ namespace Zapotrz.iImport_151_164
 			TextField(287, 0, 10, 1, (string)data[27]); //D5.Data_string
 			// The numbers are right-aligned so their digits line up at column 316 and similar end
 			// columns. Read depends on these same 19-column fields.
-			TextField(298, 0, 19, 1, (string)data[28], HorizontalAlign.RIGHT); //N1
-			TextField(318, 0, 19, 1, (string)data[29], HorizontalAlign.RIGHT); //N2
-			TextField(338, 0, 19, 1, (string)data[30], HorizontalAlign.RIGHT); //N3
-			TextField(358, 0, 19, 1, (string)data[31], HorizontalAlign.RIGHT); //N4
-			TextField(378, 0, 19, 1, (string)data[32], HorizontalAlign.RIGHT); //N5
+			TextField(298, 0, 19, 1, (string)data[28], HorizontalAlign.Right); //N1
+			TextField(318, 0, 19, 1, (string)data[29], HorizontalAlign.Right); //N2
+			TextField(338, 0, 19, 1, (string)data[30], HorizontalAlign.Right); //N3
+			TextField(358, 0, 19, 1, (string)data[31], HorizontalAlign.Right); //N4
+			TextField(378, 0, 19, 1, (string)data[32], HorizontalAlign.Right); //N5
 			TextField(398, 0, 30, 1, (string)data[33]); //A30_1
 			TextField(429, 0, 30, 1, (string)data[34]); //A30_2
 			TextField(460, 0, 50, 1, (string)data[35]); //A50

@@ -34,7 +34,7 @@ namespace Zapotrz.iImport_151_164
 				TextField(0, 0, 2, 1, ((string) ((Object[])record.Data)[0]));
 				// The account and the amount and quantity fields are right-aligned. Any reader of
 				// the file must trim leading spaces from them, not trailing ones.
-				TextField(3, 0, 7, 1, ((string) ((Object[])record.Data)[1]), HorizontalAlign.RIGHT);
+				TextField(3, 0, 7, 1, ((string) ((Object[])record.Data)[1]), HorizontalAlign.Right);
 				TextField(11, 0, 30, 1, ((string) ((Object[])record.Data)[2]));
 				TextField(42, 0, 6, 1, ((string) ((Object[])record.Data)[3]));
 				TextField(49, 0, 10, 1, ((string) ((Object[])record.Data)[4]));
@@ -48,12 +48,12 @@ namespace Zapotrz.iImport_151_164
 				TextField(101, 0, 30, 1, ((string) ((Object[])record.Data)[12]));
 				TextField(132, 0, 30, 1, ((string) ((Object[])record.Data)[13]));
 				TextField(163, 0, 30, 1, ((string) ((Object[])record.Data)[14]));
-				TextField(194, 0, 19, 1, ((string) ((Object[])record.Data)[15]), HorizontalAlign.RIGHT);
-				TextField(214, 0, 19, 1, ((string) ((Object[])record.Data)[16]), HorizontalAlign.RIGHT);
-				TextField(234, 0, 19, 1, ((string) ((Object[])record.Data)[17]), HorizontalAlign.RIGHT);
-				TextField(254, 0, 18, 1, ((string) ((Object[])record.Data)[18]), HorizontalAlign.RIGHT);
-				TextField(273, 0, 18, 1, ((string) ((Object[])record.Data)[19]), HorizontalAlign.RIGHT);
-				TextField(292, 0, 18, 1, ((string) ((Object[])record.Data)[20]), HorizontalAlign.RIGHT);
+				TextField(194, 0, 19, 1, ((string) ((Object[])record.Data)[15]), HorizontalAlign.Right);
+				TextField(214, 0, 19, 1, ((string) ((Object[])record.Data)[16]), HorizontalAlign.Right);
+				TextField(234, 0, 19, 1, ((string) ((Object[])record.Data)[17]), HorizontalAlign.Right);
+				TextField(254, 0, 18, 1, ((string) ((Object[])record.Data)[18]), HorizontalAlign.Right);
+				TextField(273, 0, 18, 1, ((string) ((Object[])record.Data)[19]), HorizontalAlign.Right);
+				TextField(292, 0, 18, 1, ((string) ((Object[])record.Data)[20]), HorizontalAlign.Right);
 				TextField(311, 0, 10, 1, ((string) ((Object[])record.Data)[21]));
 				TextField(322, 0, 10, 1, ((string) ((Object[])record.Data)[22]));
 				TextField(333, 0, 10, 1, ((string) ((Object[])record.Data)[23]));

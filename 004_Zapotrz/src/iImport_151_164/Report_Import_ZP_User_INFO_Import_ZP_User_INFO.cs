@@ -34,7 +34,7 @@ namespace Zapotrz.iImport_151_164
 		{
 			// Right-aligned fields here and at indices 8 to 11 and 36 to 40 are padded on the
 			// left. Their values end at the last column of the field, whatever their length.
-			TextField(0, 0, 10, 1,(String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(0, 0, 10, 1,(String)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(11, 0, 10, 1, (String)((object[])record.Data)[1]);
 			TextField(22, 0, 10, 1,(String)((object[])record.Data)[2]);
 			TextField(33, 0, 2, 1, (String)((object[])record.Data)[3]);
@@ -42,10 +42,10 @@ namespace Zapotrz.iImport_151_164
 			TextField(97, 0, 60, 1, (String)((object[])record.Data)[5]);
 			TextField(158, 0, 60, 1, (String)((object[])record.Data)[6]);
 			TextField(219, 0, 255, 1, (String)((object[])record.Data)[7]);
-			TextField(475, 0, 4, 1,(String)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(480, 0, 8, 1,(String)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(489, 0, 4, 1,(String)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(494, 0, 8, 1,(String)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(475, 0, 4, 1,(String)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(480, 0, 8, 1,(String)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(489, 0, 4, 1,(String)((object[])record.Data)[10], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(494, 0, 8, 1,(String)((object[])record.Data)[11], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(503, 0, 1, 1, (String)((object[])record.Data)[12]);
 			TextField(505, 0, 1, 1, (String)((object[])record.Data)[13]);
 			TextField(507, 0, 1, 1, (String)((object[])record.Data)[14]);
@@ -73,11 +73,11 @@ namespace Zapotrz.iImport_151_164
 			// Five 19-wide right-aligned fields follow, each starting 20 columns after the
 			// previous one: 634, 654, 674, 694 and 714. The last ends at 732, so a separator
 			// column is left before 734.
-			TextField(634, 0, 19, 1,(String)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(654, 0, 19, 1,(String)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(674, 0, 19, 1,(String)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(694, 0, 19, 1,(String)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(714, 0, 19, 1,(String)((object[])record.Data)[40], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(634, 0, 19, 1,(String)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(654, 0, 19, 1,(String)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(674, 0, 19, 1,(String)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(694, 0, 19, 1,(String)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(714, 0, 19, 1,(String)((object[])record.Data)[40], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(734, 0, 30, 1, (String)((object[])record.Data)[41]);
 			TextField(765, 0, 30, 1, (String)((object[])record.Data)[42]);
 			TextField(796, 0, 50, 1, (String)((object[])record.Data)[43]);

@@ -29,7 +29,7 @@ namespace Zapotrz.iImport_165_173 {
 			TextField(39, 0, 7, 1, (string)((object[])record.Data)[2]);
 			// The period and all amount and number fields are right-aligned. Left-aligned fields
 			// would still fit, but the padding would move to the other side.
-			TextField(47, 0, 10, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
+			TextField(47, 0, 10, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
 			TextField(58, 0, 7, 1, (string)((object[])record.Data)[4]);
 			TextField(66, 0, 7, 1, (string)((object[])record.Data)[5]);
 			TextField(74, 0, 7, 1, (string)((object[])record.Data)[6]);
@@ -39,14 +39,14 @@ namespace Zapotrz.iImport_165_173 {
 			// Eight 25-wide amount fields sit in a row: plan net and gross, period executed net
 			// and gross, pending net and gross, cumulative net and gross. They start every 26
 			// columns: 162, 188, ... 344.
-			TextField(162, 0, 25, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
-			TextField(188, 0, 25, 1, (string)((object[])record.Data)[11], HorizontalAlign.RIGHT);
-			TextField(214, 0, 25, 1, (string)((object[])record.Data)[12], HorizontalAlign.RIGHT);
-			TextField(240, 0, 25, 1, (string)((object[])record.Data)[13], HorizontalAlign.RIGHT);
-			TextField(266, 0, 25, 1, (string)((object[])record.Data)[14], HorizontalAlign.RIGHT);
-			TextField(292, 0, 25, 1, (string)((object[])record.Data)[15], HorizontalAlign.RIGHT);
-			TextField(318, 0, 25, 1, (string)((object[])record.Data)[16], HorizontalAlign.RIGHT);
-			TextField(344, 0, 25, 1, (string)((object[])record.Data)[17], HorizontalAlign.RIGHT);
+			TextField(162, 0, 25, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
+			TextField(188, 0, 25, 1, (string)((object[])record.Data)[11], HorizontalAlign.Right);
+			TextField(214, 0, 25, 1, (string)((object[])record.Data)[12], HorizontalAlign.Right);
+			TextField(240, 0, 25, 1, (string)((object[])record.Data)[13], HorizontalAlign.Right);
+			TextField(266, 0, 25, 1, (string)((object[])record.Data)[14], HorizontalAlign.Right);
+			TextField(292, 0, 25, 1, (string)((object[])record.Data)[15], HorizontalAlign.Right);
+			TextField(318, 0, 25, 1, (string)((object[])record.Data)[16], HorizontalAlign.Right);
+			TextField(344, 0, 25, 1, (string)((object[])record.Data)[17], HorizontalAlign.Right);
 			TextField(370, 0, 10, 1, (string)((object[])record.Data)[18]);
 			// Five single-character attributes at 381, 383, ... 389, each separated by a blank
 			// column.
@@ -75,11 +75,11 @@ namespace Zapotrz.iImport_165_173 {
 			TextField(499, 0, 10, 1, (string)((object[])record.Data)[41]);
 			// Five 19-wide number fields every 20 columns, from 510 to 590. The last ends at 608,
 			// and the next field starts at 610.
-			TextField(510, 0, 19, 1, (string)((object[])record.Data)[42], HorizontalAlign.RIGHT);
-			TextField(530, 0, 19, 1, (string)((object[])record.Data)[43], HorizontalAlign.RIGHT);
-			TextField(550, 0, 19, 1, (string)((object[])record.Data)[44], HorizontalAlign.RIGHT);
-			TextField(570, 0, 19, 1, (string)((object[])record.Data)[45], HorizontalAlign.RIGHT);
-			TextField(590, 0, 19, 1, (string)((object[])record.Data)[46], HorizontalAlign.RIGHT);
+			TextField(510, 0, 19, 1, (string)((object[])record.Data)[42], HorizontalAlign.Right);
+			TextField(530, 0, 19, 1, (string)((object[])record.Data)[43], HorizontalAlign.Right);
+			TextField(550, 0, 19, 1, (string)((object[])record.Data)[44], HorizontalAlign.Right);
+			TextField(570, 0, 19, 1, (string)((object[])record.Data)[45], HorizontalAlign.Right);
+			TextField(590, 0, 19, 1, (string)((object[])record.Data)[46], HorizontalAlign.Right);
 			TextField(610, 0, 30, 1, (string)((object[])record.Data)[47]);
 			TextField(641, 0, 10, 1, (string)((object[])record.Data)[48]);
 			TextField(652, 0, 10, 1, (string)((object[])record.Data)[49]);

@@ -28,9 +28,9 @@ namespace Zapotrz.iImport_165_173
         
         protected override void Generate(OutputRecord record)
         {
-            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(5, 0, 6, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(12, 0, 6, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
+            TextField(5, 0, 6, 1, (string)((object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
+            TextField(12, 0, 6, 1, (string)((object[])record.Data)[2], TextOutputForm.HorizontalAlign.Right);
             TextField(19, 0, 90, 1, (string)((object[])record.Data)[3]);
             TextField(110, 0, 60, 1, (string)((object[])record.Data)[4]);
             TextField(171, 0, 10, 1, (string)((object[])record.Data)[5]);
@@ -60,11 +60,11 @@ namespace Zapotrz.iImport_165_173
             TextField(340, 0, 10, 1, (string)((object[])record.Data)[29]);
             TextField(351, 0, 10, 1, (string)((object[])record.Data)[30]);
             TextField(362, 0, 10, 1, (string)((object[])record.Data)[31]);
-            TextField(373, 0, 19, 1, (string)((object[])record.Data)[32], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(393, 0, 19, 1, (string)((object[])record.Data)[33], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(413, 0, 19, 1, (string)((object[])record.Data)[34], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(433, 0, 19, 1, (string)((object[])record.Data)[35], TextOutputForm.HorizontalAlign.RIGHT);
-            TextField(453, 0, 19, 1, (string)((object[])record.Data)[36], TextOutputForm.HorizontalAlign.RIGHT);
+            TextField(373, 0, 19, 1, (string)((object[])record.Data)[32], TextOutputForm.HorizontalAlign.Right);
+            TextField(393, 0, 19, 1, (string)((object[])record.Data)[33], TextOutputForm.HorizontalAlign.Right);
+            TextField(413, 0, 19, 1, (string)((object[])record.Data)[34], TextOutputForm.HorizontalAlign.Right);
+            TextField(433, 0, 19, 1, (string)((object[])record.Data)[35], TextOutputForm.HorizontalAlign.Right);
+            TextField(453, 0, 19, 1, (string)((object[])record.Data)[36], TextOutputForm.HorizontalAlign.Right);
             TextField(473, 0, 30, 1, (string)((object[])record.Data)[37]);
             TextField(504, 0, 30, 1, (string)((object[])record.Data)[38]);
             TextField(535, 0, 50, 1, (string)((object[])record.Data)[39]);

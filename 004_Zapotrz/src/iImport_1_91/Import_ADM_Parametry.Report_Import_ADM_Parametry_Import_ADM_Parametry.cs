@@ -50,7 +50,7 @@ namespace Zapotrz.iImport_1_91
             TextField(755, 0, 30, 1, (string)(((object[])record.Data)[12]));
             // Numeric text is right-aligned in its 6 columns; Read takes it back as raw text into
             // DlStrony_String, not through ValStr.
-            TextField(786, 0, 6, 1, (string)(((object[])record.Data)[13]), HorizontalAlign.RIGHT);
+            TextField(786, 0, 6, 1, (string)(((object[])record.Data)[13]), HorizontalAlign.Right);
             TextField(793, 0, 1, 1, (string)(((object[])record.Data)[14]));
             TextField(795, 0, 1, 1, (string)(((object[])record.Data)[15]));
             TextField(797, 0, 128, 1, (string)(((object[])record.Data)[16]));
@@ -60,10 +60,10 @@ namespace Zapotrz.iImport_1_91
             TextField(1229, 0, 100, 1, (string)(((object[])record.Data)[20]));
             // The four width fields are 3 columns each, right-aligned, starting 4 apart (1330,
             // 1334, 1338, 1342).
-            TextField(1330, 0, 3, 1, (string)(((object[])record.Data)[21]), HorizontalAlign.RIGHT);
-            TextField(1334, 0, 3, 1, (string)(((object[])record.Data)[22]), HorizontalAlign.RIGHT);
-            TextField(1338, 0, 3, 1, (string)(((object[])record.Data)[23]), HorizontalAlign.RIGHT);
-            TextField(1342, 0, 3, 1, (string)(((object[])record.Data)[24]), HorizontalAlign.RIGHT);
+            TextField(1330, 0, 3, 1, (string)(((object[])record.Data)[21]), HorizontalAlign.Right);
+            TextField(1334, 0, 3, 1, (string)(((object[])record.Data)[22]), HorizontalAlign.Right);
+            TextField(1338, 0, 3, 1, (string)(((object[])record.Data)[23]), HorizontalAlign.Right);
+            TextField(1342, 0, 3, 1, (string)(((object[])record.Data)[24]), HorizontalAlign.Right);
             // Fifteen 2-column program fields start 3 apart, from 1346 up to 1388.
             TextField(1346, 0, 2, 1, (string)(((object[])record.Data)[25]));
             TextField(1349, 0, 2, 1, (string)(((object[])record.Data)[26]));

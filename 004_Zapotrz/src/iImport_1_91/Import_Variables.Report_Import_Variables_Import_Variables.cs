@@ -24,7 +24,7 @@ namespace Zapotrz.iImport_1_91
 
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            TextField(0, 0, 4, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.RIGHT);
+            TextField(0, 0, 4, 1, (string)(((object[])record.Data)[0]), HorizontalAlign.Right);
             TextField(5, 0, 5, 1, (string)(((object[])record.Data)[1]));
         }
 

@@ -38,15 +38,15 @@ namespace Zapotrz.iImport_1_91
 			// Fields are separated by one blank column, e.g. 0–9, then 11–17; these offsets must
 			// match Read exactly.
 			TextField(0, 0, 10, 1, (string)((object[])record.Data)[0]);
-			TextField(11, 0, 7, 1, (string)((object[])record.Data)[1], HorizontalAlign.CENTER);
+			TextField(11, 0, 7, 1, (string)((object[])record.Data)[1], HorizontalAlign.Center);
 			TextField(19, 0, 3, 1, (string)((object[])record.Data)[2]);
 			TextField(23, 0, 15, 1, (string)((object[])record.Data)[3]);
-			TextField(39, 0, 2, 1, (string)((object[])record.Data)[4], HorizontalAlign.CENTER);
-			TextField(42, 0, 4, 1, (string)((object[])record.Data)[5], HorizontalAlign.CENTER);
-			TextField(47, 0, 3, 1, (string)((object[])record.Data)[6], HorizontalAlign.CENTER);
-			TextField(51, 0, 4, 1, (string)((object[])record.Data)[7], HorizontalAlign.CENTER);
-			TextField(56, 0, 7, 1, (string)((object[])record.Data)[8], HorizontalAlign.CENTER);
-			TextField(64, 0, 10, 1, (string)((object[])record.Data)[9], HorizontalAlign.CENTER);
+			TextField(39, 0, 2, 1, (string)((object[])record.Data)[4], HorizontalAlign.Center);
+			TextField(42, 0, 4, 1, (string)((object[])record.Data)[5], HorizontalAlign.Center);
+			TextField(47, 0, 3, 1, (string)((object[])record.Data)[6], HorizontalAlign.Center);
+			TextField(51, 0, 4, 1, (string)((object[])record.Data)[7], HorizontalAlign.Center);
+			TextField(56, 0, 7, 1, (string)((object[])record.Data)[8], HorizontalAlign.Center);
+			TextField(64, 0, 10, 1, (string)((object[])record.Data)[9], HorizontalAlign.Center);
 		}
 
 		/// <summary>

@@ -36,7 +36,7 @@ namespace Zapotrz.iImport_1_91 {
     }
     protected override void Generate(OutputRecord   record) {
       TextField(0, 0, 1, 1, (string)((_System.Object[])record.Data)[0]);
-      TextField(2, 0, 7, 1, (string)((_System.Object[])record.Data)[1], HorizontalAlign.right);
+      TextField(2, 0, 7, 1, (string)((_System.Object[])record.Data)[1], HorizontalAlign.Right);
     }
     public override void Read() {
       // Read must use the same column offsets and widths as Generate, or imported keys and numbers

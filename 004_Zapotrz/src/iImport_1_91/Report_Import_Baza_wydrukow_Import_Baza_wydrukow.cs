@@ -57,13 +57,13 @@ namespace Zapotrz.iImport_1_91
             base.TextField( 157, 0, 8, 1, (String) data[5] );
             // The size and the three amounts are right-aligned, so their digits end at the field's
             // last column.
-            base.TextField( 166, 0, 10, 1, (String) data[6], TextOutputForm.HorizontalAlign.RIGHT );
+            base.TextField( 166, 0, 10, 1, (String) data[6], TextOutputForm.HorizontalAlign.Right );
             base.TextField( 177, 0, 1, 1, (String) data[7] );
             base.TextField( 179, 0, 1, 1, (String) data[8] );
             base.TextField( 181, 0, 1, 1, (String) data[9] );
-            base.TextField( 183, 0, 25, 1, (String) data[10], TextOutputForm.HorizontalAlign.RIGHT );
-            base.TextField( 209, 0, 25, 1, (String) data[11], TextOutputForm.HorizontalAlign.RIGHT );
-            base.TextField( 235, 0, 25, 1, (String) data[12], TextOutputForm.HorizontalAlign.RIGHT );
+            base.TextField( 183, 0, 25, 1, (String) data[10], TextOutputForm.HorizontalAlign.Right );
+            base.TextField( 209, 0, 25, 1, (String) data[11], TextOutputForm.HorizontalAlign.Right );
+            base.TextField( 235, 0, 25, 1, (String) data[12], TextOutputForm.HorizontalAlign.Right );
             base.TextField( 261, 0, 10, 1, (String) data[13] );
             base.TextField( 272, 0, 10, 1, (String) data[14] );
             base.TextField( 283, 0, 10, 1, (String) data[15] );

@@ -46,8 +46,8 @@ namespace Zapotrz.iImport_1_91
         /// </summary>
         protected override void Generate(KMPRuntime.Report.OutputRecord record)
         {
-            base.TextField(0, 0, 4, 1, ((string)(((object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.CENTER);
-            base.TextField(5, 0, 7, 1, ((string)(((object[])(record.Data))[1])), TextOutputForm.HorizontalAlign.CENTER);
+            base.TextField(0, 0, 4, 1, ((string)(((object[])(record.Data))[0])), TextOutputForm.HorizontalAlign.Center);
+            base.TextField(5, 0, 7, 1, ((string)(((object[])(record.Data))[1])), TextOutputForm.HorizontalAlign.Center);
             base.TextField(13, 0, 10, 1, ((string)(((object[])(record.Data))[2])));
             base.TextField(24, 0, 20, 1, ((string)(((object[])(record.Data))[3])));
             base.TextField(45, 0, 10, 1, ((string)(((object[])(record.Data))[4])));
@@ -56,7 +56,7 @@ namespace Zapotrz.iImport_1_91
             base.TextField(60, 0, 1, 1, ((string)(((object[])(record.Data))[7])));
             base.TextField(62, 0, 1, 1, ((string)(((object[])(record.Data))[8])));
             base.TextField(64, 0, 1, 1, ((string)(((object[])(record.Data))[9])));
-            base.TextField(66, 0, 3, 1, ((string)(((object[])(record.Data))[10])), TextOutputForm.HorizontalAlign.CENTER);
+            base.TextField(66, 0, 3, 1, ((string)(((object[])(record.Data))[10])), TextOutputForm.HorizontalAlign.Center);
             base.TextField(70, 0, 60, 1, ((string)(((object[])(record.Data))[11])));
             base.TextField(131, 0, 60, 1, ((string)(((object[])(record.Data))[12])));
             base.TextField(192, 0, 60, 1, ((string)(((object[])(record.Data))[13])));

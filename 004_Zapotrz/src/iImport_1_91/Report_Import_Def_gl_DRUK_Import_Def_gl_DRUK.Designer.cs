@@ -46,7 +46,7 @@ namespace Zapotrz.iImport_1_91
 			TextField(0, 0, 10, 1, (string)((object[])record.Data)[0]);
 			TextField(11, 0, 10, 1, (string)((object[])record.Data)[1]);
 			TextField(22, 0, 11, 1, (string)((object[])record.Data)[2]);
-			TextField(34, 0, 10, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(34, 0, 10, 1, (string)((object[])record.Data)[3], TextOutputForm.HorizontalAlign.Right);
 			TextField(45, 0, 500, 1, (string)((object[])record.Data)[4]);
 			TextField(546, 0, 20, 1, (string)((object[])record.Data)[5]);
 			TextField(567, 0, 20, 1, (string)((object[])record.Data)[6]);

@@ -48,7 +48,7 @@ namespace Zapotrz.iImport_1_91
 			TextField(22, 0, 1, 1, (string)((object[])record.Data)[2]);
 			TextField(24, 0, 20, 1, (string)((object[])record.Data)[3]);
 			TextField(45, 0, 50, 1, (string)((object[])record.Data)[4]);
-			TextField(96, 0, 3, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(96, 0, 3, 1, (string)((object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
 			TextField(100, 0, 1, 1, (string)((object[])record.Data)[6]);
 			TextField(102, 0, 50, 1, (string)((object[])record.Data)[7]);
 			TextField(153, 0, 30, 1, (string)((object[])record.Data)[8]);
@@ -63,7 +63,7 @@ namespace Zapotrz.iImport_1_91
 			TextField(248, 0, 20, 1, (string)((object[])record.Data)[17]);
 			TextField(269, 0, 20, 1, (string)((object[])record.Data)[18]);
 			TextField(290, 0, 1, 1, (string)((object[])record.Data)[19]);
-			TextField(292, 0, 10, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(292, 0, 10, 1, (string)((object[])record.Data)[20], TextOutputForm.HorizontalAlign.Right);
 		}
 		
 		public override void Read()

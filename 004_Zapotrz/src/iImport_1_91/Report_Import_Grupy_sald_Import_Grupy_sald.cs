@@ -33,7 +33,7 @@ namespace Zapotrz.iImport_1_91 {
 		protected override void Generate(OutputRecord Record) {
 			base.TextField(0, 0, 3, 1, (string)((object[])Record.Data)[0]);
 			base.TextField(4, 0, 30, 1, (string)((object[])Record.Data)[1]);
-			base.TextField(35, 0, 4, 1, (string)((object[])Record.Data)[2], TextOutputForm.HorizontalAlign.CENTER);
+			base.TextField(35, 0, 4, 1, (string)((object[])Record.Data)[2], TextOutputForm.HorizontalAlign.Center);
 		}
 
 		public override void Read() {

@@ -40,9 +40,9 @@ namespace Zapotrz.iImport_1_91
 			// start.
 			TextField(0, 0, 10, 1, (string)((object[]) record.Data)[0]);
 			TextField(11, 0, 80, 1, (string)((object[]) record.Data)[1]);
-			TextField(92, 0, 3, 1, (string)((object[]) record.Data)[2], HorizontalAlign.CENTER);
-			TextField(96, 0, 4, 1, (string)((object[]) record.Data)[3], HorizontalAlign.CENTER);
-			TextField(101, 0, 7, 1, (string)((object[]) record.Data)[4], HorizontalAlign.CENTER);
+			TextField(92, 0, 3, 1, (string)((object[]) record.Data)[2], HorizontalAlign.Center);
+			TextField(96, 0, 4, 1, (string)((object[]) record.Data)[3], HorizontalAlign.Center);
+			TextField(101, 0, 7, 1, (string)((object[]) record.Data)[4], HorizontalAlign.Center);
 			TextField(109, 0, 3, 1, (string)((object[]) record.Data)[5]);
 			TextField(113, 0, 15, 1, (string)((object[]) record.Data)[6]);
 			TextField(129, 0, 1, 1, (string)((object[]) record.Data)[7]);
@@ -53,12 +53,12 @@ namespace Zapotrz.iImport_1_91
 			TextField(166, 0, 20, 1, (string)((object[]) record.Data)[12]);
 			// Columns 187-222 repeat the layout of 92-127 (three account parts, group symbol,
 			// event symbol) for a second account.
-			TextField(187, 0, 3, 1, (string)((object[]) record.Data)[13], HorizontalAlign.CENTER);
-			TextField(191, 0, 4, 1, (string)((object[]) record.Data)[14], HorizontalAlign.CENTER);
-			TextField(196, 0, 7, 1, (string)((object[]) record.Data)[15], HorizontalAlign.CENTER);
+			TextField(187, 0, 3, 1, (string)((object[]) record.Data)[13], HorizontalAlign.Center);
+			TextField(191, 0, 4, 1, (string)((object[]) record.Data)[14], HorizontalAlign.Center);
+			TextField(196, 0, 7, 1, (string)((object[]) record.Data)[15], HorizontalAlign.Center);
 			TextField(204, 0, 3, 1, (string)((object[]) record.Data)[16]);
 			TextField(208, 0, 15, 1, (string)((object[]) record.Data)[17]);
-			TextField(224, 0, 25, 1, (string)((object[]) record.Data)[18], HorizontalAlign.CENTER);
+			TextField(224, 0, 25, 1, (string)((object[]) record.Data)[18], HorizontalAlign.Center);
 		}
 
 		/// <summary>

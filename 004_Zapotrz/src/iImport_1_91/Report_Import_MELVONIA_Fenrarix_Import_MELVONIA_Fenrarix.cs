@@ -51,20 +51,20 @@ namespace Zapotrz.iImport_1_91
             // (indices 0 to 83) already formatted. The centred fields are the codes, prices,
             // quantities and values; the names, numbers, dates and flags are written with the
             // default alignment.
-            TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(4, 0, 2, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(0, 0, 3, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(4, 0, 2, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             // The item number takes 20 columns, 7 to 26; column 27 is the separator before the
             // price marker at 28.
             TextField(7, 0, 20, 1, (string)((object[])record.Data)[2]);
-            TextField(28, 0, 2, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(28, 0, 2, 1, (string)((object[])record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             TextField(31, 0, 6, 1, (string)((object[])record.Data)[4]);
             TextField(38, 0, 40, 1, (string)((object[])record.Data)[5]);
             TextField(79, 0, 15, 1, (string)((object[])record.Data)[6]);
             // The three prices take 14 columns each, at 95, 110 and 125: each start is the
             // previous start plus 14 plus one separator.
-            TextField(95, 0, 14, 1, (string)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(110, 0, 14, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(125, 0, 14, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(95, 0, 14, 1, (string)((object[])record.Data)[7], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(110, 0, 14, 1, (string)((object[])record.Data)[8], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(125, 0, 14, 1, (string)((object[])record.Data)[9], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             // The four dates take 10 columns each, at 140, 151, 162 and 173.
             TextField(140, 0, 10, 1, (string)((object[])record.Data)[10]);
             TextField(151, 0, 10, 1, (string)((object[])record.Data)[11]);
@@ -73,79 +73,79 @@ namespace Zapotrz.iImport_1_91
             // Quantities are 18 columns wide and values 19, so the step between starts alternates
             // between 19 and 20. For example, the quantity at 184 ends at 201 and the value begins
             // at 203.
-            TextField(184, 0, 18, 1, (string)((object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(203, 0, 19, 1, (string)((object[])record.Data)[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(223, 0, 18, 1, (string)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(242, 0, 18, 1, (string)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(261, 0, 19, 1, (string)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(281, 0, 19, 1, (string)((object[])record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(184, 0, 18, 1, (string)((object[])record.Data)[14], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(203, 0, 19, 1, (string)((object[])record.Data)[15], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(223, 0, 18, 1, (string)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(242, 0, 18, 1, (string)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(261, 0, 19, 1, (string)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(281, 0, 19, 1, (string)((object[])record.Data)[19], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             // The twelve monthly receipt quantities and then the twelve monthly issue quantities
             // are 18 wide, stepping by 19 from 301 up to 738.
-            TextField(301, 0, 18, 1, (string)((object[])record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(320, 0, 18, 1, (string)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(339, 0, 18, 1, (string)((object[])record.Data)[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(358, 0, 18, 1, (string)((object[])record.Data)[23], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(377, 0, 18, 1, (string)((object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(396, 0, 18, 1, (string)((object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(415, 0, 18, 1, (string)((object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(434, 0, 18, 1, (string)((object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(453, 0, 18, 1, (string)((object[])record.Data)[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(472, 0, 18, 1, (string)((object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(491, 0, 18, 1, (string)((object[])record.Data)[30], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(510, 0, 18, 1, (string)((object[])record.Data)[31], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(529, 0, 18, 1, (string)((object[])record.Data)[32], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(548, 0, 18, 1, (string)((object[])record.Data)[33], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(567, 0, 18, 1, (string)((object[])record.Data)[34], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(586, 0, 18, 1, (string)((object[])record.Data)[35], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(605, 0, 18, 1, (string)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(624, 0, 18, 1, (string)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(643, 0, 18, 1, (string)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(662, 0, 18, 1, (string)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(681, 0, 18, 1, (string)((object[])record.Data)[40], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(700, 0, 18, 1, (string)((object[])record.Data)[41], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(719, 0, 18, 1, (string)((object[])record.Data)[42], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(738, 0, 18, 1, (string)((object[])record.Data)[43], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(301, 0, 18, 1, (string)((object[])record.Data)[20], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(320, 0, 18, 1, (string)((object[])record.Data)[21], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(339, 0, 18, 1, (string)((object[])record.Data)[22], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(358, 0, 18, 1, (string)((object[])record.Data)[23], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(377, 0, 18, 1, (string)((object[])record.Data)[24], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(396, 0, 18, 1, (string)((object[])record.Data)[25], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(415, 0, 18, 1, (string)((object[])record.Data)[26], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(434, 0, 18, 1, (string)((object[])record.Data)[27], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(453, 0, 18, 1, (string)((object[])record.Data)[28], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(472, 0, 18, 1, (string)((object[])record.Data)[29], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(491, 0, 18, 1, (string)((object[])record.Data)[30], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(510, 0, 18, 1, (string)((object[])record.Data)[31], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(529, 0, 18, 1, (string)((object[])record.Data)[32], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(548, 0, 18, 1, (string)((object[])record.Data)[33], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(567, 0, 18, 1, (string)((object[])record.Data)[34], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(586, 0, 18, 1, (string)((object[])record.Data)[35], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(605, 0, 18, 1, (string)((object[])record.Data)[36], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(624, 0, 18, 1, (string)((object[])record.Data)[37], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(643, 0, 18, 1, (string)((object[])record.Data)[38], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(662, 0, 18, 1, (string)((object[])record.Data)[39], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(681, 0, 18, 1, (string)((object[])record.Data)[40], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(700, 0, 18, 1, (string)((object[])record.Data)[41], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(719, 0, 18, 1, (string)((object[])record.Data)[42], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(738, 0, 18, 1, (string)((object[])record.Data)[43], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             // The twelve monthly receipt values and then the twelve monthly issue values are 19
             // wide, stepping by 20 from 757 up to 1217. The value at 1237 follows them.
-            TextField(757, 0, 19, 1, (string)((object[])record.Data)[44], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(777, 0, 19, 1, (string)((object[])record.Data)[45], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(797, 0, 19, 1, (string)((object[])record.Data)[46], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(817, 0, 19, 1, (string)((object[])record.Data)[47], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(837, 0, 19, 1, (string)((object[])record.Data)[48], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(857, 0, 19, 1, (string)((object[])record.Data)[49], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(877, 0, 19, 1, (string)((object[])record.Data)[50], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(897, 0, 19, 1, (string)((object[])record.Data)[51], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(917, 0, 19, 1, (string)((object[])record.Data)[52], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(937, 0, 19, 1, (string)((object[])record.Data)[53], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(957, 0, 19, 1, (string)((object[])record.Data)[54], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(977, 0, 19, 1, (string)((object[])record.Data)[55], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(997, 0, 19, 1, (string)((object[])record.Data)[56], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1017, 0, 19, 1, (string)((object[])record.Data)[57], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1037, 0, 19, 1, (string)((object[])record.Data)[58], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1057, 0, 19, 1, (string)((object[])record.Data)[59], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1077, 0, 19, 1, (string)((object[])record.Data)[60], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1097, 0, 19, 1, (string)((object[])record.Data)[61], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1117, 0, 19, 1, (string)((object[])record.Data)[62], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1137, 0, 19, 1, (string)((object[])record.Data)[63], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1157, 0, 19, 1, (string)((object[])record.Data)[64], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1177, 0, 19, 1, (string)((object[])record.Data)[65], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1197, 0, 19, 1, (string)((object[])record.Data)[66], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1217, 0, 19, 1, (string)((object[])record.Data)[67], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1237, 0, 19, 1, (string)((object[])record.Data)[68], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(757, 0, 19, 1, (string)((object[])record.Data)[44], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(777, 0, 19, 1, (string)((object[])record.Data)[45], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(797, 0, 19, 1, (string)((object[])record.Data)[46], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(817, 0, 19, 1, (string)((object[])record.Data)[47], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(837, 0, 19, 1, (string)((object[])record.Data)[48], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(857, 0, 19, 1, (string)((object[])record.Data)[49], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(877, 0, 19, 1, (string)((object[])record.Data)[50], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(897, 0, 19, 1, (string)((object[])record.Data)[51], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(917, 0, 19, 1, (string)((object[])record.Data)[52], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(937, 0, 19, 1, (string)((object[])record.Data)[53], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(957, 0, 19, 1, (string)((object[])record.Data)[54], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(977, 0, 19, 1, (string)((object[])record.Data)[55], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(997, 0, 19, 1, (string)((object[])record.Data)[56], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1017, 0, 19, 1, (string)((object[])record.Data)[57], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1037, 0, 19, 1, (string)((object[])record.Data)[58], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1057, 0, 19, 1, (string)((object[])record.Data)[59], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1077, 0, 19, 1, (string)((object[])record.Data)[60], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1097, 0, 19, 1, (string)((object[])record.Data)[61], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1117, 0, 19, 1, (string)((object[])record.Data)[62], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1137, 0, 19, 1, (string)((object[])record.Data)[63], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1157, 0, 19, 1, (string)((object[])record.Data)[64], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1177, 0, 19, 1, (string)((object[])record.Data)[65], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1197, 0, 19, 1, (string)((object[])record.Data)[66], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1217, 0, 19, 1, (string)((object[])record.Data)[67], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1237, 0, 19, 1, (string)((object[])record.Data)[68], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             // The five quantities from 1257 to 1333 return to width 18 and a step of 19.
-            TextField(1257, 0, 18, 1, (string)((object[])record.Data)[69], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1276, 0, 18, 1, (string)((object[])record.Data)[70], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1295, 0, 18, 1, (string)((object[])record.Data)[71], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1314, 0, 18, 1, (string)((object[])record.Data)[72], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1333, 0, 18, 1, (string)((object[])record.Data)[73], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(1257, 0, 18, 1, (string)((object[])record.Data)[69], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1276, 0, 18, 1, (string)((object[])record.Data)[70], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1295, 0, 18, 1, (string)((object[])record.Data)[71], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1314, 0, 18, 1, (string)((object[])record.Data)[72], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1333, 0, 18, 1, (string)((object[])record.Data)[73], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             // The one-column flag at 1352 ends there, so the next field starts at 1354, after
             // separator column 1353.
             TextField(1352, 0, 1, 1, (string)((object[])record.Data)[74]);
-            TextField(1354, 0, 3, 1, (string)((object[])record.Data)[75], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(1354, 0, 3, 1, (string)((object[])record.Data)[75], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             TextField(1358, 0, 4, 1, (string)((object[])record.Data)[76]);
-            TextField(1363, 0, 14, 1, (string)((object[])record.Data)[77], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1378, 0, 14, 1, (string)((object[])record.Data)[78], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
-            TextField(1393, 0, 14, 1, (string)((object[])record.Data)[79], KMPRuntime.Report.TextOutputForm.HorizontalAlign.CENTER);
+            TextField(1363, 0, 14, 1, (string)((object[])record.Data)[77], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1378, 0, 14, 1, (string)((object[])record.Data)[78], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
+            TextField(1393, 0, 14, 1, (string)((object[])record.Data)[79], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Center);
             // The description is 60 columns, 1408 to 1467. The three one-column flags that follow
             // sit on every second column: 1469, 1471 and 1473.
             TextField(1408, 0, 60, 1, (string)((object[])record.Data)[80]);

@@ -32,16 +32,16 @@ namespace Zapotrz.iImport_1_91
             // Columns 0-125 match the 126-wide line from GetSize; each field is followed by one
             // blank column, so a field's start is the previous start plus width plus one.
             TextField(0, 0, 20, 1, (string)((object[])record.Data)[0]);
-            TextField(21, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
-            TextField(36, 0, 18, 1, (string)((object[])record.Data)[2], HorizontalAlign.RIGHT);
-            TextField(55, 0, 19, 1, (string)((object[])record.Data)[3], HorizontalAlign.RIGHT);
+            TextField(21, 0, 14, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
+            TextField(36, 0, 18, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
+            TextField(55, 0, 19, 1, (string)((object[])record.Data)[3], HorizontalAlign.Right);
             TextField(75, 0, 10, 1, (string)((object[])record.Data)[4]);
-            TextField(86, 0, 4, 1, (string)((object[])record.Data)[5], HorizontalAlign.RIGHT);
-            TextField(91, 0, 2, 1, (string)((object[])record.Data)[6], HorizontalAlign.RIGHT);
-            TextField(94, 0, 18, 1, (string)((object[])record.Data)[7], HorizontalAlign.RIGHT);
-            TextField(113, 0, 2, 1, (string)((object[])record.Data)[8], HorizontalAlign.RIGHT);
+            TextField(86, 0, 4, 1, (string)((object[])record.Data)[5], HorizontalAlign.Right);
+            TextField(91, 0, 2, 1, (string)((object[])record.Data)[6], HorizontalAlign.Right);
+            TextField(94, 0, 18, 1, (string)((object[])record.Data)[7], HorizontalAlign.Right);
+            TextField(113, 0, 2, 1, (string)((object[])record.Data)[8], HorizontalAlign.Right);
             TextField(116, 0, 3, 1, (string)((object[])record.Data)[9]);
-            TextField(120, 0, 6, 1, (string)((object[])record.Data)[10], HorizontalAlign.RIGHT);
+            TextField(120, 0, 6, 1, (string)((object[])record.Data)[10], HorizontalAlign.Right);
         }
 
         public override void Read()

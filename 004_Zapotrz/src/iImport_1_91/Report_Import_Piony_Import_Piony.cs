@@ -40,7 +40,7 @@ namespace Zapotrz.iImport_1_91
     {
       // Each field is followed by a one-column gap, so field starts are the previous start plus
       // width plus one (0+4+1 = 5).
-      base.TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.HORIZONTAL_ALIGN_RIGHT);
+      base.TextField(0, 0, 4, 1, (String)((object[])record.Data)[0], TextOutputForm.HorizontalAlign.Right);
       base.TextField(5, 0, 7, 1, (String)((object[])record.Data)[1]);
       base.TextField(13, 0, 30, 1, (String)((object[])record.Data)[2]);
       base.TextField(44, 0, 1, 1, (String)((object[])record.Data)[3]);

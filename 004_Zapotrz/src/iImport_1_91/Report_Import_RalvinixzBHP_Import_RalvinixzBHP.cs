@@ -30,9 +30,9 @@ namespace Zapotrz.iImport_1_91
 		{
 			// The year, plant, account and the three 19-character values are right-aligned. The
 			// text columns keep the default alignment.
-			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(9, 0, 7, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(0, 0, 4, 1, (string)((object[])record.Data)[0], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(5, 0, 3, 1, (string)((object[])record.Data)[1], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(9, 0, 7, 1, (string)((object[])record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(17, 0, 30, 1, (string)((object[])record.Data)[3]);
 			TextField(48, 0, 30, 1, (string)((object[])record.Data)[4]);
 			TextField(79, 0, 7, 1, (string)((object[])record.Data)[5]);
@@ -46,9 +46,9 @@ namespace Zapotrz.iImport_1_91
 			TextField(313, 0, 1, 1, (string)((object[])record.Data)[13]);
 			TextField(315, 0, 1, 1, (string)((object[])record.Data)[14]);
 			TextField(317, 0, 1, 1, (string)((object[])record.Data)[15]);
-			TextField(319, 0, 19, 1, (string)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(339, 0, 19, 1, (string)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			TextField(359, 0, 19, 1, (string)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			TextField(319, 0, 19, 1, (string)((object[])record.Data)[16], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(339, 0, 19, 1, (string)((object[])record.Data)[17], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			TextField(359, 0, 19, 1, (string)((object[])record.Data)[18], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 		}
 		/// <summary>
 		/// Offsets and widths here must match Generate exactly, or a written line reads back into

@@ -37,7 +37,7 @@ namespace Zapotrz.iImport_1_91
         {
             // Each field leaves one blank column after it, e.g. the year fills 0-3 and the next
             // starts at 5.
-            TextField(0,0,4,1,(string)((object[])record.Data)[0], HorizontalAlign.RIGHT);
+            TextField(0,0,4,1,(string)((object[])record.Data)[0], HorizontalAlign.Right);
             TextField(5,0,6,1,(string)((object[])record.Data)[1]);
             TextField(12,0,30,1,(string)((object[])record.Data)[2]);
             TextField(43,0,10,1,(string)((object[])record.Data)[3]);

@@ -50,15 +50,15 @@ namespace Zapotrz.iImport_1_91
 			// Fields 9 to 13 are the only right-aligned ones, each 10 wide. All other fields use
 			// the default alignment.
 			TextField(47, 0, 10, 1, (string)((object[])record.Data)[9],
-				KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+				KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(58, 0, 10, 1, (string)((object[])record.Data)[10],
-				KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+				KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(69, 0, 10, 1, (string)((object[])record.Data)[11],
-				KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+				KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(80, 0, 10, 1, (string)((object[])record.Data)[12],
-				KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+				KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(91, 0, 10, 1, (string)((object[])record.Data)[13],
-				KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+				KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			TextField(102, 0, 1, 1, (string)((object[])record.Data)[14]);
 			TextField(104, 0, 1, 1, (string)((object[])record.Data)[15]);
 			TextField(106, 0, 1, 1, (string)((object[])record.Data)[16]);

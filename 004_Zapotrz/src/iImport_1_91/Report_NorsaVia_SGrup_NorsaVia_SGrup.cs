@@ -60,9 +60,9 @@ namespace Zapotrz.iImport_1_91
 			this.TextField(7, 0, 30, 1, (string) ((object[]) record.Data)[1]);
 			// The amounts are right aligned within their 25 columns, while every other field uses
 			// the default alignment.
-			this.TextField(38, 0, 25, 1, (string) ((object[]) record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(64, 0, 25, 1, (string) ((object[]) record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
-			this.TextField(90, 0, 25, 1, (string) ((object[]) record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.RIGHT);
+			this.TextField(38, 0, 25, 1, (string) ((object[]) record.Data)[2], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(64, 0, 25, 1, (string) ((object[]) record.Data)[3], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
+			this.TextField(90, 0, 25, 1, (string) ((object[]) record.Data)[4], KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);
 			this.TextField(116, 0, 10, 1, (string) ((object[]) record.Data)[5]);
 			this.TextField(127, 0, 10, 1, (string) ((object[]) record.Data)[6]);
 			this.TextField(138, 0, 10, 1, (string) ((object[]) record.Data)[7]);

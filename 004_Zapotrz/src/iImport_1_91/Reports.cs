@@ -30,7 +30,7 @@ namespace Zapotrz.iImport_1_91
       TextField(0, 0, 10, 1, (System.String)((System.Object[])record.Data)[0]);
       // The number is right-aligned in its four columns, so Read takes it as a raw string and
       // leaves the parsing to Nr_kolejny_String.
-      TextField(11, 0, 4, 1, (System.String)((System.Object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
+      TextField(11, 0, 4, 1, (System.String)((System.Object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
       TextField(16, 0, 100, 1, (System.String)((System.Object[])record.Data)[2]);
     }
     public override void Read()
@@ -63,12 +63,12 @@ namespace Zapotrz.iImport_1_91
       // Generate expects record.Data to be an object array of nine strings in the same order as
       // the columns; a shorter array or a non-string item fails the cast.
       TextField(0, 0, 10, 1, (System.String)((System.Object[])record.Data)[0]);
-      TextField(11, 0, 4, 1, (System.String)((System.Object[])record.Data)[1], TextOutputForm.HorizontalAlign.RIGHT);
+      TextField(11, 0, 4, 1, (System.String)((System.Object[])record.Data)[1], TextOutputForm.HorizontalAlign.Right);
       TextField(16, 0, 10, 1, (System.String)((System.Object[])record.Data)[2]);
       TextField(27, 0, 1, 1, (System.String)((System.Object[])record.Data)[3]);
       TextField(29, 0, 1, 1, (System.String)((System.Object[])record.Data)[4]);
       // The amount is right-aligned in 15 columns; a longer value does not fit the field.
-      TextField(31, 0, 15, 1, (System.String)((System.Object[])record.Data)[5], TextOutputForm.HorizontalAlign.RIGHT);
+      TextField(31, 0, 15, 1, (System.String)((System.Object[])record.Data)[5], TextOutputForm.HorizontalAlign.Right);
       TextField(47, 0, 60, 1, (System.String)((System.Object[])record.Data)[6]);
       TextField(108, 0, 60, 1, (System.String)((System.Object[])record.Data)[7]);
       TextField(169, 0, 60, 1, (System.String)((System.Object[])record.Data)[8]);

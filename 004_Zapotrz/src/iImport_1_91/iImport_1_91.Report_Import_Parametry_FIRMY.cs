@@ -50,7 +50,7 @@ namespace Zapotrz.iImport_1_91
             // The second field and the five 25-wide fields from column 260 are the only
             // right-aligned ones. Read takes them as raw strings, so their leading padding is
             // passed through to the *_String setters.
-            this.TextField(14, 0, 11, 1, (string)((object[])record.Data)[1], HorizontalAlign.RIGHT);
+            this.TextField(14, 0, 11, 1, (string)((object[])record.Data)[1], HorizontalAlign.Right);
             this.TextField(26, 0, 10, 1, (string)((object[])record.Data)[2]);
             this.TextField(37, 0, 1, 1, (string)((object[])record.Data)[3]);
             this.TextField(39, 0, 10, 1, (string)((object[])record.Data)[4]);
@@ -72,11 +72,11 @@ namespace Zapotrz.iImport_1_91
             this.TextField(227, 0, 10, 1, (string)((object[])record.Data)[20]);
             this.TextField(238, 0, 10, 1, (string)((object[])record.Data)[21]);
             this.TextField(249, 0, 10, 1, (string)((object[])record.Data)[22]);
-            this.TextField(260, 0, 25, 1, (string)((object[])record.Data)[23], HorizontalAlign.RIGHT);
-            this.TextField(286, 0, 25, 1, (string)((object[])record.Data)[24], HorizontalAlign.RIGHT);
-            this.TextField(312, 0, 25, 1, (string)((object[])record.Data)[25], HorizontalAlign.RIGHT);
-            this.TextField(338, 0, 25, 1, (string)((object[])record.Data)[26], HorizontalAlign.RIGHT);
-            this.TextField(364, 0, 25, 1, (string)((object[])record.Data)[27], HorizontalAlign.RIGHT);
+            this.TextField(260, 0, 25, 1, (string)((object[])record.Data)[23], HorizontalAlign.Right);
+            this.TextField(286, 0, 25, 1, (string)((object[])record.Data)[24], HorizontalAlign.Right);
+            this.TextField(312, 0, 25, 1, (string)((object[])record.Data)[25], HorizontalAlign.Right);
+            this.TextField(338, 0, 25, 1, (string)((object[])record.Data)[26], HorizontalAlign.Right);
+            this.TextField(364, 0, 25, 1, (string)((object[])record.Data)[27], HorizontalAlign.Right);
             this.TextField(390, 0, 1, 1, (string)((object[])record.Data)[28]);
             this.TextField(392, 0, 1, 1, (string)((object[])record.Data)[29]);
             this.TextField(394, 0, 1, 1, (string)((object[])record.Data)[30]);

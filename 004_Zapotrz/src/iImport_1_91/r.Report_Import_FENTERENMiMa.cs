@@ -35,8 +35,8 @@ public class Report_Import_FENTERENMiMa_Import_FENTERENMiMa : TextOutputForm {
       TextField(    21, 0,  40,  1, (string)((object[])record.Data)[ 1] );
       // Quantities are right-aligned in 18 columns and hold the text form of the number, which
       // Read parses through the ilosc_String setters.
-      TextField(    62, 0,  18,  1, (string)((object[])record.Data)[ 2], HorizontalAlign.RIGHT );
-      TextField(    81, 0,  18,  1, (string)((object[])record.Data)[ 3], HorizontalAlign.RIGHT );
+      TextField(    62, 0,  18,  1, (string)((object[])record.Data)[ 2], HorizontalAlign.Right );
+      TextField(    81, 0,  18,  1, (string)((object[])record.Data)[ 3], HorizontalAlign.Right );
       TextField(   100, 0,  10,  1, (string)((object[])record.Data)[ 4] );
       TextField(   111, 0,  10,  1, (string)((object[])record.Data)[ 5] );
       TextField(   122, 0,  10,  1, (string)((object[])record.Data)[ 6] );
@@ -46,9 +46,9 @@ public class Report_Import_FENTERENMiMa_Import_FENTERENMiMa : TextOutputForm {
       TextField(   144, 0,   1,  1, (string)((object[])record.Data)[ 9] );
       TextField(   146, 0,   1,  1, (string)((object[])record.Data)[10] );
       TextField(   148, 0,   1,  1, (string)((object[])record.Data)[11] );
-      TextField(   150, 0,  18,  1, (string)((object[])record.Data)[12], HorizontalAlign.RIGHT );
-      TextField(   169, 0,  18,  1, (string)((object[])record.Data)[13], HorizontalAlign.RIGHT );
-      TextField(   188, 0,  18,  1, (string)((object[])record.Data)[14], HorizontalAlign.RIGHT );
+      TextField(   150, 0,  18,  1, (string)((object[])record.Data)[12], HorizontalAlign.Right );
+      TextField(   169, 0,  18,  1, (string)((object[])record.Data)[13], HorizontalAlign.Right );
+      TextField(   188, 0,  18,  1, (string)((object[])record.Data)[14], HorizontalAlign.Right );
       TextField(   207, 0,  30,  1, (string)((object[])record.Data)[15] );
    }
 
