@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.Threading;
+using System.Windows.Forms;
 using KMPRuntime.UI;
 using Xunit;
 
@@ -43,6 +44,34 @@ namespace Zapotrz.Tests.Runtime
             key.Value = 3;
             int chosen = key.Value;
             Assert.Equal(3, chosen);
+        }
+    
+        private class Typing : TextEditor
+        {
+            public string Type(string keys)
+            {
+                foreach (char c in keys)
+                {
+                    OnKeyPress(new KeyPressEventArgs(c));
+                }
+                return Text;
+            }
+        }
+
+        [Fact]
+        public void TypedTextKeepsToThePicture()
+        {
+            var date = new Typing { Mask = "####/##/##" };
+            Assert.Equal("2024/12/31", date.Type("2024x1231"));
+            Assert.Equal("2024/12/31", date.Type("9"));
+
+            var code = new Typing { Mask = "UUU-##" };
+            Assert.Equal("ABC-1", code.Type("abc1"));
+
+            var any = new Typing { Mask = "XXXX" };
+            any.Type("ab");
+            any.SelectionStart = 0;
+            Assert.Equal("zab", any.Type("z"));
         }
     }
 }
