@@ -54,6 +54,12 @@ namespace KMPRuntime.Lang
 			queue.AddRange(Tokens(keys));
 		}
 
+		/// <summary>The forms' KeyDown handlers put the key they received this way (as KeyPress).</summary>
+		public static void KeyPut(Keys keyData)
+		{
+			KeyPress(keyData);
+		}
+
 		/// <summary>Puts a key the form received at the end of the queue.</summary>
 		public static void KeyPress(Keys keyData)
 		{

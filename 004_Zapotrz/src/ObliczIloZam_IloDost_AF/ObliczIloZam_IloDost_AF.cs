@@ -108,7 +108,7 @@ namespace Zapotrz.ObliczIloZam_IloDost_AF
 
 		private void RegisterFields()
 		{
-			reflect = new FieldStack(this, _using_all: true);
+			reflect = new FieldStack(this, true);
 			data_PAR_Rok.Register(reflect, "PAR Rok");
 			data_PAR_SyMat.Register(reflect, "PAR SyMat");
 			data_RET_Ilosc.Register(reflect, "RET Ilosc");
@@ -226,7 +226,7 @@ namespace Zapotrz.ObliczIloZam_IloDost_AF
 
 		public virtual void Run()
 		{
-			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', firstRecordClear: true, boundClose: true, disableEdit: true, deleteUseLogicalDelete: true);
+			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
