@@ -55,6 +55,12 @@ namespace KMPRuntime.Lang
 			fields.Add(new Field { Name = label, Table = labelGroup, Type = type, Get = getValue, Set = setValue, SetRaw = setValueNoCheck, Dirty = isDirty });
 		}
 
+		/// <summary>A field registered without a bare setter: the setter serves for both.</summary>
+		public void Register(string label, string labelGroup, Type type, GetValue getValue, SetValue setValue, IsDirty isDirty)
+		{
+			Register(label, labelGroup, type, getValue, setValue, setValue, isDirty);
+		}
+
 		/// <summary>The stack of the task above (the owner's [ParentProgram] field), or null for a program.</summary>
 		FieldStack Parent
 		{

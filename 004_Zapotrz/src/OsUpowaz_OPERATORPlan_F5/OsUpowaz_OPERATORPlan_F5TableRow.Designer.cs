@@ -4,7 +4,6 @@ namespace Zapotrz.OsUpowaz_OPERATORPlan_F5
     using System.Drawing;
     using System.Collections;
     using System.Windows.Forms;
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
