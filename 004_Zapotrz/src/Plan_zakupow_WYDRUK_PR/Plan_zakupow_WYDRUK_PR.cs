@@ -60,7 +60,7 @@ namespace Zapotrz.Plan_zakupow_WYDRUK_PR
 
 		public bool isDirty_v_wydzialOperatora;
 
-		[ParentProgram(true, true, null, null, false)]
+		[ParentProgram(true, true)]
 		public object parent;
 
 		/// <summary>
