@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
@@ -194,6 +195,47 @@ namespace Zapotrz.Tests.Runtime
                 FormStack.Stack.MainForm = before;
                 Users.PerformLogin = false;
                 Keyboard.KeyClear();
+            }
+        }
+    
+        [Fact]
+        public void SearchFindsTheRowsInRangeWhoseValueStartsWithTheText()
+        {
+            var names = new[] { "Kowal", "Nowak", "kowalski", "Zieliński", "Kowalczyk" };
+            int loaded = -1;
+            var task = new ExecutionControl('M');
+            using (var scroll = new VScrollBar())
+            {
+                var table = new TableHandler(task, scroll, new DataFilter(names.Length), null,
+                    () => loaded != 2,                     // range: the third row is outside
+                    () => true, () => true,
+                    row => { loaded = row; return row >= 0 && row < names.Length; },
+                    (screen, data) => { }, 3, 0);
+                table.InitializeView(true);
+                task.AddSearchableValue(() => names[loaded]);
+                task.CurrentDataRow = 0;
+
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Szukaj");
+                    if (prompt != null)
+                    {
+                        timer.Stop();
+                        prompt.Controls.OfType<TextBox>().Single().Text = "KOWAL";
+                        prompt.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                scroll.Value = 1;
+                Assert.True(task.SearchRecord());
+                timer.Dispose();
+                Assert.Equal(0, scroll.Value);
+
+                Assert.True(task.SearchNextRecord());
+                Assert.Equal(4, scroll.Value);
+                Assert.False(task.SearchNextRecord());
+                Assert.Equal(4, scroll.Value);
             }
         }
     }
