@@ -19,7 +19,10 @@ namespace Zapotrz.Tests.Runtime
 			var ozt = new TableROB_OZT_NowyOgolnyZTypem();
 			ozt.eventUpdate_A1 += (s, e) => calls++;
 			ozt.A1 = "x";
-			Assert.Equal(3, calls);
+			var kody = new TableDodatkowe_kody_DR();
+			kody.eventUpdate_Empty_Name_24 += (s, e) => calls++;
+			kody.Empty_Name_24 = "x";
+			Assert.Equal(4, calls);
 		}
 	}
 }

@@ -37,7 +37,7 @@ namespace Zapotrz.Model
                     isDirty_ON_Dod_3 = true;
                     // Handlers get null as the event arguments and must not read from them. No
                     // event is raised when the normalised value is unchanged.
-                    if (ON_Dod_3Changed != null) ON_Dod_3Changed(this, null);
+                    if (eventUpdate_ON_Dod_3 != null) eventUpdate_ON_Dod_3(this, null);
                 }
             }
         }
@@ -56,7 +56,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises OFF_Dod_3Changed; its mask literal must match
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_OFF_Dod_3; its mask literal must match
         /// FormatOFF_Dod_3.
         /// </summary>
         public virtual string OFF_Dod_3
@@ -72,7 +72,7 @@ namespace Zapotrz.Model
                 {
                     field_OFF_Dod_3 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_OFF_Dod_3 = true;
-                    if (OFF_Dod_3Changed != null) OFF_Dod_3Changed(this, null);
+                    if (eventUpdate_OFF_Dod_3 != null) eventUpdate_OFF_Dod_3(this, null);
                 }
             }
         }
@@ -86,7 +86,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Carriage_ReturnChanged; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Carriage_Return; its mask literal must
         /// match FormatCarriage_Return.
         /// </summary>
         public virtual string Carriage_Return
@@ -102,7 +102,7 @@ namespace Zapotrz.Model
                 {
                     field_Carriage_Return = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Carriage_Return = true;
-                    if (Carriage_ReturnChanged != null) Carriage_ReturnChanged(this, null);
+                    if (eventUpdate_Carriage_Return != null) eventUpdate_Carriage_Return(this, null);
                 }
             }
         }
@@ -116,7 +116,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Line_spacing_16Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Line_spacing_16; its mask literal must
         /// match FormatLine_spacing_16.
         /// </summary>
         public virtual string Line_spacing_16
@@ -132,7 +132,7 @@ namespace Zapotrz.Model
                 {
                     field_Line_spacing_16 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Line_spacing_16 = true;
-                    if (Line_spacing_16Changed != null) Line_spacing_16Changed(this, null);
+                    if (eventUpdate_Line_spacing_16 != null) eventUpdate_Line_spacing_16(this, null);
                 }
             }
         }
@@ -146,7 +146,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Line_spacing_18Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Line_spacing_18; its mask literal must
         /// match FormatLine_spacing_18.
         /// </summary>
         public virtual string Line_spacing_18
@@ -162,7 +162,7 @@ namespace Zapotrz.Model
                 {
                     field_Line_spacing_18 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Line_spacing_18 = true;
-                    if (Line_spacing_18Changed != null) Line_spacing_18Changed(this, null);
+                    if (eventUpdate_Line_spacing_18 != null) eventUpdate_Line_spacing_18(this, null);
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_NameChanged; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name; its mask literal must
         /// match FormatEmpty_Name.
         /// </summary>
         public virtual string Empty_Name
@@ -192,7 +192,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name = true;
-                    if (Empty_NameChanged != null) Empty_NameChanged(this, null);
+                    if (eventUpdate_Empty_Name != null) eventUpdate_Empty_Name(this, null);
                 }
             }
         }
@@ -206,7 +206,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_1Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_1; its mask literal must
         /// match FormatEmpty_Name_1.
         /// </summary>
         public virtual string Empty_Name_1
@@ -222,7 +222,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_1 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_1 = true;
-                    if (Empty_Name_1Changed != null) Empty_Name_1Changed(this, null);
+                    if (eventUpdate_Empty_Name_1 != null) eventUpdate_Empty_Name_1(this, null);
                 }
             }
         }
@@ -236,7 +236,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_2Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_2; its mask literal must
         /// match FormatEmpty_Name_2.
         /// </summary>
         public virtual string Empty_Name_2
@@ -252,7 +252,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_2 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_2 = true;
-                    if (Empty_Name_2Changed != null) Empty_Name_2Changed(this, null);
+                    if (eventUpdate_Empty_Name_2 != null) eventUpdate_Empty_Name_2(this, null);
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_3Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_3; its mask literal must
         /// match FormatEmpty_Name_3.
         /// </summary>
         public virtual string Empty_Name_3
@@ -282,7 +282,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_3 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_3 = true;
-                    if (Empty_Name_3Changed != null) Empty_Name_3Changed(this, null);
+                    if (eventUpdate_Empty_Name_3 != null) eventUpdate_Empty_Name_3(this, null);
                 }
             }
         }
@@ -296,7 +296,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_4Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_4; its mask literal must
         /// match FormatEmpty_Name_4.
         /// </summary>
         public virtual string Empty_Name_4
@@ -312,7 +312,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_4 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_4 = true;
-                    if (Empty_Name_4Changed != null) Empty_Name_4Changed(this, null);
+                    if (eventUpdate_Empty_Name_4 != null) eventUpdate_Empty_Name_4(this, null);
                 }
             }
         }
@@ -326,7 +326,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_5Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_5; its mask literal must
         /// match FormatEmpty_Name_5.
         /// </summary>
         public virtual string Empty_Name_5
@@ -342,7 +342,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_5 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_5 = true;
-                    if (Empty_Name_5Changed != null) Empty_Name_5Changed(this, null);
+                    if (eventUpdate_Empty_Name_5 != null) eventUpdate_Empty_Name_5(this, null);
                 }
             }
         }
@@ -356,7 +356,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_6Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_6; its mask literal must
         /// match FormatEmpty_Name_6.
         /// </summary>
         public virtual string Empty_Name_6
@@ -372,7 +372,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_6 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_6 = true;
-                    if (Empty_Name_6Changed != null) Empty_Name_6Changed(this, null);
+                    if (eventUpdate_Empty_Name_6 != null) eventUpdate_Empty_Name_6(this, null);
                 }
             }
         }
@@ -386,7 +386,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_7Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_7; its mask literal must
         /// match FormatEmpty_Name_7.
         /// </summary>
         public virtual string Empty_Name_7
@@ -402,7 +402,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_7 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_7 = true;
-                    if (Empty_Name_7Changed != null) Empty_Name_7Changed(this, null);
+                    if (eventUpdate_Empty_Name_7 != null) eventUpdate_Empty_Name_7(this, null);
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_8Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_8; its mask literal must
         /// match FormatEmpty_Name_8.
         /// </summary>
         public virtual string Empty_Name_8
@@ -432,7 +432,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_8 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_8 = true;
-                    if (Empty_Name_8Changed != null) Empty_Name_8Changed(this, null);
+                    if (eventUpdate_Empty_Name_8 != null) eventUpdate_Empty_Name_8(this, null);
                 }
             }
         }
@@ -446,7 +446,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_9Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_9; its mask literal must
         /// match FormatEmpty_Name_9.
         /// </summary>
         public virtual string Empty_Name_9
@@ -462,7 +462,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_9 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_9 = true;
-                    if (Empty_Name_9Changed != null) Empty_Name_9Changed(this, null);
+                    if (eventUpdate_Empty_Name_9 != null) eventUpdate_Empty_Name_9(this, null);
                 }
             }
         }
@@ -476,7 +476,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_10Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_10; its mask literal must
         /// match FormatEmpty_Name_10.
         /// </summary>
         public virtual string Empty_Name_10
@@ -492,7 +492,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_10 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_10 = true;
-                    if (Empty_Name_10Changed != null) Empty_Name_10Changed(this, null);
+                    if (eventUpdate_Empty_Name_10 != null) eventUpdate_Empty_Name_10(this, null);
                 }
             }
         }
@@ -506,7 +506,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_11Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_11; its mask literal must
         /// match FormatEmpty_Name_11.
         /// </summary>
         public virtual string Empty_Name_11
@@ -522,7 +522,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_11 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_11 = true;
-                    if (Empty_Name_11Changed != null) Empty_Name_11Changed(this, null);
+                    if (eventUpdate_Empty_Name_11 != null) eventUpdate_Empty_Name_11(this, null);
                 }
             }
         }
@@ -536,7 +536,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_12Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_12; its mask literal must
         /// match FormatEmpty_Name_12.
         /// </summary>
         public virtual string Empty_Name_12
@@ -552,7 +552,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_12 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_12 = true;
-                    if (Empty_Name_12Changed != null) Empty_Name_12Changed(this, null);
+                    if (eventUpdate_Empty_Name_12 != null) eventUpdate_Empty_Name_12(this, null);
                 }
             }
         }
@@ -566,7 +566,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_13Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_13; its mask literal must
         /// match FormatEmpty_Name_13.
         /// </summary>
         public virtual string Empty_Name_13
@@ -582,7 +582,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_13 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_13 = true;
-                    if (Empty_Name_13Changed != null) Empty_Name_13Changed(this, null);
+                    if (eventUpdate_Empty_Name_13 != null) eventUpdate_Empty_Name_13(this, null);
                 }
             }
         }
@@ -596,7 +596,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_14Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_14; its mask literal must
         /// match FormatEmpty_Name_14.
         /// </summary>
         public virtual string Empty_Name_14
@@ -612,7 +612,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_14 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_14 = true;
-                    if (Empty_Name_14Changed != null) Empty_Name_14Changed(this, null);
+                    if (eventUpdate_Empty_Name_14 != null) eventUpdate_Empty_Name_14(this, null);
                 }
             }
         }
@@ -626,7 +626,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_15Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_15; its mask literal must
         /// match FormatEmpty_Name_15.
         /// </summary>
         public virtual string Empty_Name_15
@@ -642,7 +642,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_15 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_15 = true;
-                    if (Empty_Name_15Changed != null) Empty_Name_15Changed(this, null);
+                    if (eventUpdate_Empty_Name_15 != null) eventUpdate_Empty_Name_15(this, null);
                 }
             }
         }
@@ -656,7 +656,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_16Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_16; its mask literal must
         /// match FormatEmpty_Name_16.
         /// </summary>
         public virtual string Empty_Name_16
@@ -672,7 +672,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_16 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_16 = true;
-                    if (Empty_Name_16Changed != null) Empty_Name_16Changed(this, null);
+                    if (eventUpdate_Empty_Name_16 != null) eventUpdate_Empty_Name_16(this, null);
                 }
             }
         }
@@ -686,7 +686,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_17Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_17; its mask literal must
         /// match FormatEmpty_Name_17.
         /// </summary>
         public virtual string Empty_Name_17
@@ -702,7 +702,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_17 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_17 = true;
-                    if (Empty_Name_17Changed != null) Empty_Name_17Changed(this, null);
+                    if (eventUpdate_Empty_Name_17 != null) eventUpdate_Empty_Name_17(this, null);
                 }
             }
         }
@@ -716,7 +716,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_18Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_18; its mask literal must
         /// match FormatEmpty_Name_18.
         /// </summary>
         public virtual string Empty_Name_18
@@ -732,7 +732,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_18 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_18 = true;
-                    if (Empty_Name_18Changed != null) Empty_Name_18Changed(this, null);
+                    if (eventUpdate_Empty_Name_18 != null) eventUpdate_Empty_Name_18(this, null);
                 }
             }
         }
@@ -746,7 +746,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_19Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_19; its mask literal must
         /// match FormatEmpty_Name_19.
         /// </summary>
         public virtual string Empty_Name_19
@@ -762,7 +762,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_19 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_19 = true;
-                    if (Empty_Name_19Changed != null) Empty_Name_19Changed(this, null);
+                    if (eventUpdate_Empty_Name_19 != null) eventUpdate_Empty_Name_19(this, null);
                 }
             }
         }
@@ -776,7 +776,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_20Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_20; its mask literal must
         /// match FormatEmpty_Name_20.
         /// </summary>
         public virtual string Empty_Name_20
@@ -792,7 +792,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_20 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_20 = true;
-                    if (Empty_Name_20Changed != null) Empty_Name_20Changed(this, null);
+                    if (eventUpdate_Empty_Name_20 != null) eventUpdate_Empty_Name_20(this, null);
                 }
             }
         }
@@ -806,7 +806,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_21Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_21; its mask literal must
         /// match FormatEmpty_Name_21.
         /// </summary>
         public virtual string Empty_Name_21
@@ -822,7 +822,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_21 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_21 = true;
-                    if (Empty_Name_21Changed != null) Empty_Name_21Changed(this, null);
+                    if (eventUpdate_Empty_Name_21 != null) eventUpdate_Empty_Name_21(this, null);
                 }
             }
         }
@@ -836,7 +836,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_22Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_22; its mask literal must
         /// match FormatEmpty_Name_22.
         /// </summary>
         public virtual string Empty_Name_22
@@ -852,7 +852,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_22 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_22 = true;
-                    if (Empty_Name_22Changed != null) Empty_Name_22Changed(this, null);
+                    if (eventUpdate_Empty_Name_22 != null) eventUpdate_Empty_Name_22(this, null);
                 }
             }
         }
@@ -866,7 +866,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_23Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_23; its mask literal must
         /// match FormatEmpty_Name_23.
         /// </summary>
         public virtual string Empty_Name_23
@@ -882,7 +882,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_23 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_23 = true;
-                    if (Empty_Name_23Changed != null) Empty_Name_23Changed(this, null);
+                    if (eventUpdate_Empty_Name_23 != null) eventUpdate_Empty_Name_23(this, null);
                 }
             }
         }
@@ -896,7 +896,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_24Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_24; its mask literal must
         /// match FormatEmpty_Name_24.
         /// </summary>
         public virtual string Empty_Name_24
@@ -912,7 +912,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_24 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_24 = true;
-                    if (Empty_Name_24Changed != null) Empty_Name_24Changed(this, null);
+                    if (eventUpdate_Empty_Name_24 != null) eventUpdate_Empty_Name_24(this, null);
                 }
             }
         }
@@ -926,7 +926,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_25Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_25; its mask literal must
         /// match FormatEmpty_Name_25.
         /// </summary>
         public virtual string Empty_Name_25
@@ -942,7 +942,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_25 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_25 = true;
-                    if (Empty_Name_25Changed != null) Empty_Name_25Changed(this, null);
+                    if (eventUpdate_Empty_Name_25 != null) eventUpdate_Empty_Name_25(this, null);
                 }
             }
         }
@@ -956,7 +956,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_26Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_26; its mask literal must
         /// match FormatEmpty_Name_26.
         /// </summary>
         public virtual string Empty_Name_26
@@ -972,7 +972,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_26 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_26 = true;
-                    if (Empty_Name_26Changed != null) Empty_Name_26Changed(this, null);
+                    if (eventUpdate_Empty_Name_26 != null) eventUpdate_Empty_Name_26(this, null);
                 }
             }
         }
@@ -986,7 +986,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_27Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_27; its mask literal must
         /// match FormatEmpty_Name_27.
         /// </summary>
         public virtual string Empty_Name_27
@@ -1002,7 +1002,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_27 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_27 = true;
-                    if (Empty_Name_27Changed != null) Empty_Name_27Changed(this, null);
+                    if (eventUpdate_Empty_Name_27 != null) eventUpdate_Empty_Name_27(this, null);
                 }
             }
         }
@@ -1016,7 +1016,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_28Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_28; its mask literal must
         /// match FormatEmpty_Name_28.
         /// </summary>
         public virtual string Empty_Name_28
@@ -1032,7 +1032,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_28 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_28 = true;
-                    if (Empty_Name_28Changed != null) Empty_Name_28Changed(this, null);
+                    if (eventUpdate_Empty_Name_28 != null) eventUpdate_Empty_Name_28(this, null);
                 }
             }
         }
@@ -1046,7 +1046,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_29Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_29; its mask literal must
         /// match FormatEmpty_Name_29.
         /// </summary>
         public virtual string Empty_Name_29
@@ -1062,7 +1062,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_29 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_29 = true;
-                    if (Empty_Name_29Changed != null) Empty_Name_29Changed(this, null);
+                    if (eventUpdate_Empty_Name_29 != null) eventUpdate_Empty_Name_29(this, null);
                 }
             }
         }
@@ -1076,7 +1076,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_30Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_30; its mask literal must
         /// match FormatEmpty_Name_30.
         /// </summary>
         public virtual string Empty_Name_30
@@ -1092,7 +1092,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_30 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_30 = true;
-                    if (Empty_Name_30Changed != null) Empty_Name_30Changed(this, null);
+                    if (eventUpdate_Empty_Name_30 != null) eventUpdate_Empty_Name_30(this, null);
                 }
             }
         }
@@ -1106,7 +1106,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_31Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_31; its mask literal must
         /// match FormatEmpty_Name_31.
         /// </summary>
         public virtual string Empty_Name_31
@@ -1122,7 +1122,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_31 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_31 = true;
-                    if (Empty_Name_31Changed != null) Empty_Name_31Changed(this, null);
+                    if (eventUpdate_Empty_Name_31 != null) eventUpdate_Empty_Name_31(this, null);
                 }
             }
         }
@@ -1136,7 +1136,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_32Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_32; its mask literal must
         /// match FormatEmpty_Name_32.
         /// </summary>
         public virtual string Empty_Name_32
@@ -1152,7 +1152,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_32 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_32 = true;
-                    if (Empty_Name_32Changed != null) Empty_Name_32Changed(this, null);
+                    if (eventUpdate_Empty_Name_32 != null) eventUpdate_Empty_Name_32(this, null);
                 }
             }
         }
@@ -1166,7 +1166,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_33Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_33; its mask literal must
         /// match FormatEmpty_Name_33.
         /// </summary>
         public virtual string Empty_Name_33
@@ -1182,7 +1182,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_33 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_33 = true;
-                    if (Empty_Name_33Changed != null) Empty_Name_33Changed(this, null);
+                    if (eventUpdate_Empty_Name_33 != null) eventUpdate_Empty_Name_33(this, null);
                 }
             }
         }
@@ -1196,7 +1196,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_34Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_34; its mask literal must
         /// match FormatEmpty_Name_34.
         /// </summary>
         public virtual string Empty_Name_34
@@ -1212,7 +1212,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_34 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_34 = true;
-                    if (Empty_Name_34Changed != null) Empty_Name_34Changed(this, null);
+                    if (eventUpdate_Empty_Name_34 != null) eventUpdate_Empty_Name_34(this, null);
                 }
             }
         }
@@ -1226,7 +1226,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Uses the same steps as ON_Dod_3 and raises Empty_Name_35Changed; its mask literal must
+        /// Uses the same steps as ON_Dod_3 and raises eventUpdate_Empty_Name_35; its mask literal must
         /// match FormatEmpty_Name_35.
         /// </summary>
         public virtual string Empty_Name_35
@@ -1242,7 +1242,7 @@ namespace Zapotrz.Model
                 {
                     field_Empty_Name_35 = Language.ZeroStr(value, "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX");
                     isDirty_Empty_Name_35 = true;
-                    if (Empty_Name_35Changed != null) Empty_Name_35Changed(this, null);
+                    if (eventUpdate_Empty_Name_35 != null) eventUpdate_Empty_Name_35(this, null);
                 }
             }
         }

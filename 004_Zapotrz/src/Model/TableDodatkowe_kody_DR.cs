@@ -229,8 +229,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_Bold = Language.ZeroStr(value, format_OFF_Bold);
 					isDirty_OFF_Bold = true;
-					if (OFF_BoldChanged != null)
-						OFF_BoldChanged(this, null);
+					if (eventUpdate_OFF_Bold != null)
+						eventUpdate_OFF_Bold(this, null);
 				}
 			}
 		}
@@ -257,8 +257,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_Italic = Language.ZeroStr(value, format_ON_Italic);
 					isDirty_ON_Italic = true;
-					if (ON_ItalicChanged != null)
-						ON_ItalicChanged(this, null);
+					if (eventUpdate_ON_Italic != null)
+						eventUpdate_ON_Italic(this, null);
 				}
 			}
 		}
@@ -285,8 +285,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_Italic = Language.ZeroStr(value, format_OFF_Italic);
 					isDirty_OFF_Italic = true;
-					if (OFF_ItalicChanged != null)
-						OFF_ItalicChanged(this, null);
+					if (eventUpdate_OFF_Italic != null)
+						eventUpdate_OFF_Italic(this, null);
 				}
 			}
 		}
@@ -316,8 +316,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_SubScript = Language.ZeroStr(value, format_ON_SubScript);
 					isDirty_ON_SubScript = true;
-					if (ON_SubScriptChanged != null)
-						ON_SubScriptChanged(this, null);
+					if (eventUpdate_ON_SubScript != null)
+						eventUpdate_ON_SubScript(this, null);
 				}
 			}
 		}
@@ -344,8 +344,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_SubScript = Language.ZeroStr(value, format_OFF_SubScript);
 					isDirty_OFF_SubScript = true;
-					if (OFF_SubScriptChanged != null)
-						OFF_SubScriptChanged(this, null);
+					if (eventUpdate_OFF_SubScript != null)
+						eventUpdate_OFF_SubScript(this, null);
 				}
 			}
 		}
@@ -372,8 +372,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_SuperScript = Language.ZeroStr(value, format_ON_SuperScript);
 					isDirty_ON_SuperScript = true;
-					if (ON_SuperScriptChanged != null)
-						ON_SuperScriptChanged(this, null);
+					if (eventUpdate_ON_SuperScript != null)
+						eventUpdate_ON_SuperScript(this, null);
 				}
 			}
 		}
@@ -400,8 +400,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_SuperScript = Language.ZeroStr(value, format_OFF_SuperScript);
 					isDirty_OFF_SuperScript = true;
-					if (OFF_SuperScriptChanged != null)
-						OFF_SuperScriptChanged(this, null);
+					if (eventUpdate_OFF_SuperScript != null)
+						eventUpdate_OFF_SuperScript(this, null);
 				}
 			}
 		}
@@ -428,8 +428,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_Double_Width = Language.ZeroStr(value, format_ON_Double_Width);
 					isDirty_ON_Double_Width = true;
-					if (ON_Double_WidthChanged != null)
-						ON_Double_WidthChanged(this, null);
+					if (eventUpdate_ON_Double_Width != null)
+						eventUpdate_ON_Double_Width(this, null);
 				}
 			}
 		}
@@ -456,8 +456,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_Double_Width = Language.ZeroStr(value, format_OFF_Double_Width);
 					isDirty_OFF_Double_Width = true;
-					if (OFF_Double_WidthChanged != null)
-						OFF_Double_WidthChanged(this, null);
+					if (eventUpdate_OFF_Double_Width != null)
+						eventUpdate_OFF_Double_Width(this, null);
 				}
 			}
 		}
@@ -484,8 +484,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_Double_Height = Language.ZeroStr(value, format_ON_Double_Height);
 					isDirty_ON_Double_Height = true;
-					if (ON_Double_HeightChanged != null)
-						ON_Double_HeightChanged(this, null);
+					if (eventUpdate_ON_Double_Height != null)
+						eventUpdate_ON_Double_Height(this, null);
 				}
 			}
 		}
@@ -515,8 +515,8 @@ namespace Zapotrz.Model
 				{
 					field_Off_Double_Height = Language.ZeroStr(value, format_Off_Double_Height);
 					isDirty_Off_Double_Height = true;
-					if (Off_Double_HeightChanged != null)
-						Off_Double_HeightChanged(this, null);
+					if (eventUpdate_Off_Double_Height != null)
+						eventUpdate_Off_Double_Height(this, null);
 				}
 			}
 		}
@@ -543,8 +543,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_Double_WH = Language.ZeroStr(value, format_ON_Double_WH);
 					isDirty_ON_Double_WH = true;
-					if (ON_Double_WHChanged != null)
-						ON_Double_WHChanged(this, null);
+					if (eventUpdate_ON_Double_WH != null)
+						eventUpdate_ON_Double_WH(this, null);
 				}
 			}
 		}
@@ -571,8 +571,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_Double_WH = Language.ZeroStr(value, format_OFF_Double_WH);
 					isDirty_OFF_Double_WH = true;
-					if (OFF_Double_WHChanged != null)
-						OFF_Double_WHChanged(this, null);
+					if (eventUpdate_OFF_Double_WH != null)
+						eventUpdate_OFF_Double_WH(this, null);
 				}
 			}
 		}
@@ -599,8 +599,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_Underline = Language.ZeroStr(value, format_ON_Underline);
 					isDirty_ON_Underline = true;
-					if (ON_UnderlineChanged != null)
-						ON_UnderlineChanged(this, null);
+					if (eventUpdate_ON_Underline != null)
+						eventUpdate_ON_Underline(this, null);
 				}
 			}
 		}
@@ -627,8 +627,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_Underline = Language.ZeroStr(value, format_OFF_Underline);
 					isDirty_OFF_Underline = true;
-					if (OFF_UnderlineChanged != null)
-						OFF_UnderlineChanged(this, null);
+					if (eventUpdate_OFF_Underline != null)
+						eventUpdate_OFF_Underline(this, null);
 				}
 			}
 		}
@@ -660,8 +660,8 @@ namespace Zapotrz.Model
 				{
 					field_RESET = Language.ZeroStr(value, format_RESET);
 					isDirty_RESET = true;
-					if (RESETChanged != null)
-						RESETChanged(this, null);
+					if (eventUpdate_RESET != null)
+						eventUpdate_RESET(this, null);
 				}
 			}
 		}
@@ -692,8 +692,8 @@ namespace Zapotrz.Model
 				{
 					field_FF_wysow_papieru = Language.ZeroStr(value, format_FF_wysow_papieru);
 					isDirty_FF_wysow_papieru = true;
-					if (FF_wysow_papieruChanged != null)
-						FF_wysow_papieruChanged(this, null);
+					if (eventUpdate_FF_wysow_papieru != null)
+						eventUpdate_FF_wysow_papieru(this, null);
 				}
 			}
 		}
@@ -720,8 +720,8 @@ namespace Zapotrz.Model
 				{
 					field_Unidirectional = Language.ZeroStr(value, format_Unidirectional);
 					isDirty_Unidirectional = true;
-					if (UnidirectionalChanged != null)
-						UnidirectionalChanged(this, null);
+					if (eventUpdate_Unidirectional != null)
+						eventUpdate_Unidirectional(this, null);
 				}
 			}
 		}
@@ -748,8 +748,8 @@ namespace Zapotrz.Model
 				{
 					field_Bidirectional = Language.ZeroStr(value, format_Bidirectional);
 					isDirty_Bidirectional = true;
-					if (BidirectionalChanged != null)
-						BidirectionalChanged(this, null);
+					if (eventUpdate_Bidirectional != null)
+						eventUpdate_Bidirectional(this, null);
 				}
 			}
 		}
@@ -776,8 +776,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_Dod_1 = Language.ZeroStr(value, format_ON_Dod_1);
 					isDirty_ON_Dod_1 = true;
-					if (ON_Dod_1Changed != null)
-						ON_Dod_1Changed(this, null);
+					if (eventUpdate_ON_Dod_1 != null)
+						eventUpdate_ON_Dod_1(this, null);
 				}
 			}
 		}
@@ -804,8 +804,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_Dod_1 = Language.ZeroStr(value, format_OFF_Dod_1);
 					isDirty_OFF_Dod_1 = true;
-					if (OFF_Dod_1Changed != null)
-						OFF_Dod_1Changed(this, null);
+					if (eventUpdate_OFF_Dod_1 != null)
+						eventUpdate_OFF_Dod_1(this, null);
 				}
 			}
 		}
@@ -832,8 +832,8 @@ namespace Zapotrz.Model
 				{
 					field_ON_Dod_2 = Language.ZeroStr(value, format_ON_Dod_2);
 					isDirty_ON_Dod_2 = true;
-					if (ON_Dod_2Changed != null)
-						ON_Dod_2Changed(this, null);
+					if (eventUpdate_ON_Dod_2 != null)
+						eventUpdate_ON_Dod_2(this, null);
 				}
 			}
 		}
@@ -860,8 +860,8 @@ namespace Zapotrz.Model
 				{
 					field_OFF_Dod_2 = Language.ZeroStr(value, format_OFF_Dod_2);
 					isDirty_OFF_Dod_2 = true;
-					if (OFF_Dod_2Changed != null)
-						OFF_Dod_2Changed(this, null);
+					if (eventUpdate_OFF_Dod_2 != null)
+						eventUpdate_OFF_Dod_2(this, null);
 				}
 			}
 		}

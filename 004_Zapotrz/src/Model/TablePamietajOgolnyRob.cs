@@ -492,7 +492,7 @@ namespace Zapotrz.Model
 		/// <summary>
 		/// The date setter compares the whole DateTime value, including any time of day, even
 		/// though the format shows only the date. Assigning the same day with a different time
-		/// therefore marks the field dirty and raises Data_1Changed, even though Data_1_String
+		/// therefore marks the field dirty and raises eventUpdate_Data_1, even though Data_1_String
 		/// reads the same before and after.
 		/// </summary>
 		public virtual DateTime Data_1

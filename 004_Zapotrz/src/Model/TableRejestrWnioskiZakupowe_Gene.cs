@@ -705,7 +705,7 @@ namespace Zapotrz.Model {
                 // The rate is rounded to 5 places before the comparison as well as before storing,
                 // which matches the 5 decimal places of format_KursEUR. For example, after
                 // 4.123456 is stored as 4.12346, assigning 4.123461 rounds to the same value, so
-                // it neither marks the field dirty nor raises KursEUR_Changed.
+                // it neither marks the field dirty nor raises eventUpdate_KursEUR.
                 if (field_KursEUR != KMPRuntime.Lang.Numbers.Round(value, 5)) {
                     field_KursEUR = KMPRuntime.Lang.Numbers.Round(value, 5);
                     isDirty_KursEUR = true;

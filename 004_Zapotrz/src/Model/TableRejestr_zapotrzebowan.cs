@@ -224,7 +224,7 @@ namespace Zapotrz.Model
             {
                 // Text is parsed with the column format and falls back to 0. The assignment goes
                 // through Rok, so a parsed value that differs still marks the column dirty and
-                // raises ChangedRok.
+                // raises eventUpdate_Rok.
                 Rok = Language.ValInt( value, format_Rok, null, 0 ); 
             }
         }
