@@ -190,6 +190,10 @@ namespace KMPRuntime.Flow
         /// </summary>
         public void ReinitDialog(Form form)
         {
+            if (form == null || form.IsDisposed || !form.Visible || IsOnClosed)
+            {
+                return;
+            }
             Form = form;
             IsActive = true;
             IsTerminating = false;
