@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Attribute = KMPRuntime.Attribute;
-using KMPRuntime.RDB;
 
 namespace Zapotrz.Akceptacja_Procesy_PR
 {

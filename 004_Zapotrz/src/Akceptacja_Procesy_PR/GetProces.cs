@@ -1,10 +1,8 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Family;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
 using KMPRuntime.Database;
 using System.Collections.Generic;
 using System.Windows.Forms;

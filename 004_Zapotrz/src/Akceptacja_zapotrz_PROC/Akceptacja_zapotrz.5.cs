@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Debugging;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC
 {

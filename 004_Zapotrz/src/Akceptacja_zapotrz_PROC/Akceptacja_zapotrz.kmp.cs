@@ -6,14 +6,10 @@ using System.Collections.Generic;
 using KMPRuntime;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
-using KMPRuntime.Config;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Builtin;
 using KMPRuntime.Attribute;
-using KMPRuntime.ReportBuilder;
 using Zapotrz.Const;
 using Zapotrz.Model;
 

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Cursor;
 using KMPRuntime.Lang;
 using EventDefs = KMPRuntime.Lang.EventDefs;
 using KMPRuntime.Database;

@@ -2,16 +2,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using KMPRuntime;
-using KMPRuntime.ControlReplacement;
-using KMPRuntime.Dms.Api.V1;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Panels;
-using KMPRuntime.Print;
-using KMPRuntime.WinForms;
-using KMPRuntime.Xml;
-using KMPRuntime.XPath;
-using KMPRuntime.Web;
-using KMPRuntime.Reporting.Business;
 namespace Zapotrz.Akceptacja_zapotrz_PROC {
     public partial class BROWSE : System.Windows.Forms.UserControl {
         /// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Db;
 using Auth = KMPRuntime.Auth;
 namespace Zapotrz.Akceptacja_zapotrz_PROC
 {

@@ -3,7 +3,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sessions;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 using System;

@@ -8,15 +8,10 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC {
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Form;
-	using KMPRuntime.DE;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Print;
-	using KMPRuntime.SQL;
 	using KMPRuntime.Database;
 	using KMPRuntime.Data;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Serialization;
 
 	/// <summary>
 	/// Summary description for BROWSETable_40.

@@ -10,7 +10,6 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using Zapotrz.UI;
 	
 	using BROWSE = Zapotrz.Akceptacja_zapotrz_PROC.BROWSE;
 	

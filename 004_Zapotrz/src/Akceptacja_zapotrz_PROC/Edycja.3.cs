@@ -1,11 +1,8 @@
-using SYSTEM;
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Zapotrz;
 using KMPRuntime.Lang;
-using MONTA_typy;
-using Eventerd;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC
 {

@@ -4,17 +4,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using KMPRuntime;
-using KMPRuntime.Comm;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Xml;
-using KMPRuntime.DB;
-using KMPRuntime.DB.Filtering;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
-using KMPRuntime.Rpt;
-using KMPRuntime.Xls;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC
 {

@@ -2,13 +2,7 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.MainApplication;
-using KMPRuntime.Native;
-using KMPRuntime.Controls;
-using KMPRuntime.Transfer;
-using KMPRuntime.Printing;
 using KMPRuntime.Lang;
-using KMPRuntime.Visual;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 namespace Zapotrz.Akceptacja_zapotrz_PROC

@@ -4,12 +4,9 @@ using System.Runtime.CompilerServices;
 using Zapotrz.Model;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Buffer;
-using KMPRuntime.Communication;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.DataConversion;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC

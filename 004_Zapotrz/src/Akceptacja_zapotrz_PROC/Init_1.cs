@@ -7,7 +7,6 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using Zapotrz.Database;
     using Zapotrz.Model;
 
 	using KMPRuntime.Attribute;

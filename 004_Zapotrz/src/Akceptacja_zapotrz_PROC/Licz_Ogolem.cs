@@ -2,7 +2,6 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 {
     using System.Data;
     using KMPRuntime.Attribute;
-    using KMPRuntime.DatabaseFunction;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
 

@@ -1,7 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.DataBase;
 using KMPRuntime;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC

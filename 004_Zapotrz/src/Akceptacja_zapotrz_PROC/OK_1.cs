@@ -3,12 +3,10 @@ using System.Collections;
 using System.Data.OleDb;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Connection;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Util;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC
 {

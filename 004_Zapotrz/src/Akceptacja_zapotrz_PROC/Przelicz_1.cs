@@ -6,9 +6,6 @@ using Attribute = KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Program = KMPRuntime.Program;
-using SemanticLogger = KMPRuntime.Logger.SemanticLogger;
-using V8DynamicSource = KMPRuntime.IO.V8DynamicSource;
 using Zapotrz.Model;
 namespace Zapotrz.Akceptacja_zapotrz_PROC {
     ///<summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Func;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using Zapotrz.Model;

@@ -3,12 +3,8 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using KMPRuntime.UserInterfaces;
-using Zapotrz.Commons;
 using Zapotrz.Model;
-using Zapotrz.UserInterfaces;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC
 {

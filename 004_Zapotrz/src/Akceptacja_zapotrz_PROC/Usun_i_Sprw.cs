@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ControlKMPd;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.Auth;
 
 #pragma warning disable 0109

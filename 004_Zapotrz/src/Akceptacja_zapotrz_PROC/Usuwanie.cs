@@ -4,15 +4,12 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ControlKMPd;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.Auth;
-using KMPRuntime.MSSql.Transaction;
 
 #pragma warning disable 0109
 

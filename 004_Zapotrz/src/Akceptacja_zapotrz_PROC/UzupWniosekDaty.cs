@@ -5,8 +5,6 @@ using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
-using KMPRuntime.TransAct;
 using KMPRuntime.Attribute;
 
 using Zapotrz.Model;

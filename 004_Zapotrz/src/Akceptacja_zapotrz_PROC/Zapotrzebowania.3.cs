@@ -5,7 +5,6 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.BusinessLogic;
     using KMPRuntime.Lang;
     using Zapotrz.Model;
     using Zapotrz.Main_Program;

@@ -2,17 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Globals.Collections;
-using KMPRuntime.Common;
-using KMPRuntime.Connection;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Collections;
-using KMPRuntime.Operation;
-using KMPRuntime.Sql;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC

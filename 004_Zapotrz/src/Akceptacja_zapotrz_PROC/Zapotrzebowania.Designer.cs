@@ -9,9 +9,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 	using System.Resources;
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.Property;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lib;
 	using KMPRuntime.UI;
 	
 	public partial class Zapotrzebowania : System.Windows.Forms.Form

@@ -6,10 +6,7 @@ using Attribute = KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Program = KMPRuntime.Program;
-using SemanticLogger = KMPRuntime.Logger.SemanticLogger;
 using Nullable = System.Nullable;
-using V8DynamicSource = KMPRuntime.IO.V8DynamicSource;
 using Zapotrz.SLOW_Asortymenty_MELVONIA;
 using Zapotrz.TAB_Rejestry_operatora;
 namespace Zapotrz.Akceptacja_zapotrz_PROC {

@@ -3,11 +3,9 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
-using Zapotrz.Windows;
 using Zapotrz.Model;
 namespace Zapotrz.Akceptacja_zapotrz_PROC
 {

@@ -2,13 +2,11 @@ using System.Data;
 using System.Collections.Generic;
 using System.Collections;
 using System.Windows.Forms;
-using ControlKMPd;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.Auth;
 
 #pragma warning disable 0109

@@ -2,18 +2,12 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Controls;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using static KMPRuntime.Database.DataEngine;
-using static KMPRuntime.Lang.Crc32;
-using static KMPRuntime.Lang.DBArray;
 using static KMPRuntime.Lang.Dates;
-using static KMPRuntime.Lang.Digits;
 using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Lang.FieldAccess;
 using static KMPRuntime.Lang.Numbers;
-using static KMPRuntime.Lang.Printing;
 using static KMPRuntime.Lang.Strings;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC

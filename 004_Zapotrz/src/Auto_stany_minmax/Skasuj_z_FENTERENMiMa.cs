@@ -11,7 +11,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
 
 /// <summary>
 /// Child task that deletes material min/max records whose material code equals the code of the

@@ -11,7 +11,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
 
 /// <summary>
 /// Child task that deletes the parent's current stock-level row by matching plant, department and

@@ -11,7 +11,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
 
 /// <summary>
 /// Child task that deletes department min/max records for the parent row's plant, department and

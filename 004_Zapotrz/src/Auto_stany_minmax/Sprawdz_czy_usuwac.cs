@@ -1,29 +1,14 @@
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Bearing;
-using KMPRuntime.Collections;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
-using KMPRuntime.Design;
 using KMPRuntime.Flow;
-using KMPRuntime.FSys;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.STD;
-using KMPRuntime.STKA;
-using KMPRuntime.Tools;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using Zapotrz.Badania_bljarnosci_odplywu_VBA;
-using Zapotrz.Zgodnosc_MIN_MAX_NA_MAT_MIN_VBA;
-using Zapotrz.Zgodnosc_MIN_MAX_NA_MAT_MAX_VBA;
-using Zapotrz.Wpisz_stan_MIN_MAX_VBA;
-using Zapotrz.Domka_pustej_tabeli_MIN_MAX_VBA;
 using Zapotrz.Auto_stany_minmax;
 using Zapotrz.bradeRio_decyzja;
 using Zapotrz.Model;
-using KMPRuntime.Lang.Abstract;
 namespace Zapotrz.Auto_stany_minmax {
     /// <summary>
     /// Asks the user to confirm the deletion and runs Usuwaj_wg_przedzialow only when the answer is

@@ -11,7 +11,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
 
 /// <summary>
 /// Batch task that walks the stock-level rows selected by the range filter and, for each row, runs

@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Data;
 using KMPRuntime;
-using KMPRuntime.DB;
-using KMPRuntime.Rpg;
 using KMPRuntime.Lang;
 using System.Media;
-using KMPRuntime.Forms;
 
 namespace Zapotrz.Auto_stany_minmax
 {

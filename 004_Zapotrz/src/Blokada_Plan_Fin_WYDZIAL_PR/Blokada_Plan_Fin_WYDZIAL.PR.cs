@@ -6,8 +6,6 @@ using Microsoft.Win32;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Object;
-using KMPRuntime.Form;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 

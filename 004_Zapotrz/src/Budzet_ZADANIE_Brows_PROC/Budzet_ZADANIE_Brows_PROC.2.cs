@@ -4,15 +4,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Object;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Event;
 using KMPRuntime.Database;
-using KMPRuntime.Operator;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
-using KMPRuntime.Parser;
 using Zapotrz.Model;
 
 namespace Zapotrz.Budzet_ZADANIE_Brows_PROC

@@ -3,9 +3,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
-using KMPRuntime.TextUI;
-using Z = Zapotrz.Class;
 
 namespace Zapotrz.Budzet_zadaniowy_Pokaz_PR
 {

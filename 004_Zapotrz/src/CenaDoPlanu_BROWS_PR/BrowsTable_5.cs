@@ -7,16 +7,10 @@ namespace Zapotrz.CenaDoPlanu_BROWS_PR
 	using System.Windows.Forms;
 	using System.Data.Common;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Config;
 	using KMPRuntime.Database;
-	using KMPRuntime.Database.SQL;
-	using TableLink = KMPRuntime.Lang.TableLink;
 	using KMPRuntime.Flow;
-	using KMPRuntime.IO;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Net;
 	using KMPRuntime.UI;
-	using KMPRuntime.Security;
 
 	#line 1 ".\\Extended\\BROWS_PR\\Table_5.CS"
 	/// <summary>

@@ -9,12 +9,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Properties;
-using KMPRuntime.Support;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using Zapotrz.Resources;
 
 
 

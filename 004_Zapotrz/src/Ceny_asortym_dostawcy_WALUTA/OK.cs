@@ -9,11 +9,8 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
-	using KMPRuntime.Form;
 	using String = KMPRuntime.Lang.Strings;
-	using Integer = KMPRuntime.Lang.Integers;
 	using Number = KMPRuntime.Lang.Numbers;
-	using Mask = KMPRuntime.Lang.Masks;
 	using Zapotrz.Model;
 
 	/// <summary>

@@ -2,13 +2,8 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
 {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Lang;
-	using KMPRuntime.OpenUI;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Math;
-	using KMPRuntime.KpiTable;
-	using KMPRuntime.KpiTable.Implementation.OpenUI;
-	using KMPRuntime.KpiTable.Database;
 	using System.Windows.Forms;
 	
 	/// <summary>

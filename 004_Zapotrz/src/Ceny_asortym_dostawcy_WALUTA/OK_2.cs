@@ -2,15 +2,9 @@ using System.Collections;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.Area;
 using KMPRuntime.Flow;
-using KMPRuntime.Collect;
 using KMPRuntime.Database;
-using KMPRuntime.Field;
 using KMPRuntime.Lang;
-using KMPRuntime.Porcelain;
-using KMPRuntime.Println;
-using KMPRuntime.Utils;
 using KMPRuntime.Attribute;
 
 

@@ -9,7 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using Zapotrz.Type;
 using Zapotrz.Model;
 namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA_1
 {

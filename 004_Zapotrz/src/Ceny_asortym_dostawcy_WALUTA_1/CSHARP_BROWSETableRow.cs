@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Properties;
-using KMPRuntime.ScriptRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Win.Mdi;
 using Microsoft.Win32;
 using System.Collections;
 using System.ComponentModel;

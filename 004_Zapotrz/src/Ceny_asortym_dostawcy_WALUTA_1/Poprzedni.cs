@@ -5,7 +5,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
-using Zapotrz.Semafor;
 
 namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA_1
 {

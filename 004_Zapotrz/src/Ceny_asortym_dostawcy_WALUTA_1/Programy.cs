@@ -1,11 +1,7 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Diag;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Messaging;
-using KMPRuntime.Runtime;
 using Zapotrz.Model;
 using Zapotrz.Zmien_z_DATE_na_TXT;
 

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Link = Zapotrz.Daj_Orginal_NrDost_STRING_PROC.Link;
 using Zapotrz.Odczyt_RD_SLPolaczony;
-using Zapotrz.Odczyt_ParMelvonia_GR_Dostaw_ORG;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
 using System;
 using System.Data;
 using System.Windows.Forms;

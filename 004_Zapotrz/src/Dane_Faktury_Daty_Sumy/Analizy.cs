@@ -1,14 +1,12 @@
 namespace Zapotrz.Dane_Faktury_Daty_Sumy
 {
 	using System.Windows.Forms;
-	using KMPRuntime.Material;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Data;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using Ado=KMPRuntime.Database.AdoDataSourceType;
 	using RowState=System.Data.DataRowState;
 	using View=System.Data.DataView;
 	using ViewState=System.Data.DataViewRowState;

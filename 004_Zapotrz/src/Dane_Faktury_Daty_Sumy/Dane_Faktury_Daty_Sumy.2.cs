@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
-using Zapotrz.Grupa_analityk_NOWA_AK;
 using Zapotrz.Zmien_z_TXT_na_DATE;
 using Zapotrz.Spr_blok_rekordu_DOSTAS;
 using Zapotrz.Zmien_z_DATE_na_TXT;

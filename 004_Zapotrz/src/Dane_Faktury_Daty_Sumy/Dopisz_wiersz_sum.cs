@@ -5,18 +5,12 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Datatypes;
-using KMPRuntime.UICtrl;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using Zapotrz.Model;
 using Zapotrz.Zmien_z_DATE_na_TXT;
-using static KMPRuntime.Lang.Char;
 using static KMPRuntime.Lang.Dates;
-using static KMPRuntime.Lang.DrawUtil;
-using static KMPRuntime.Lang.Forms;
 using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Database.DbCommon;
 using static KMPRuntime.Lang.Numbers;
 
 

@@ -4,17 +4,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Datatypes;
-using KMPRuntime.UICtrl;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using Zapotrz.Model;
-using static KMPRuntime.Lang.Char;
 using static KMPRuntime.Lang.Dates;
-using static KMPRuntime.Lang.DrawUtil;
-using static KMPRuntime.Lang.Forms;
 using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Database.DbCommon;
 using static KMPRuntime.Lang.Numbers;
 
 

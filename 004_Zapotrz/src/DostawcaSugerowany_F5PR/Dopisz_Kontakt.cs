@@ -11,12 +11,6 @@ namespace Zapotrz.DostawcaSugerowany_F5PR
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Control;
-    using KMPRuntime.Util;
-    using KMPRuntime.VCL;
-    using KMPRuntime.VCL.Action;
-    using KMPRuntime.VCL.Dataset;
-    using KMPRuntime.VCL.Events;
 
     /// <summary>
     /// Finds or prepares the contact row for the current supplier's account group, analytic

@@ -11,12 +11,6 @@ namespace Zapotrz.DostawcaSugerowany_F5PR
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Control;
-    using KMPRuntime.Util;
-    using KMPRuntime.VCL;
-    using KMPRuntime.VCL.Action;
-    using KMPRuntime.VCL.Dataset;
-    using KMPRuntime.VCL.Events;
 
     /// <summary>
     /// Walks the supplier's FAX contacts and appends each one, trimmed and followed by a comma, to

@@ -10,12 +10,6 @@ namespace Zapotrz.DostawcaSugerowany_F5PR
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Control;
-    using KMPRuntime.Util;
-    using KMPRuntime.VCL;
-    using KMPRuntime.VCL.Action;
-    using KMPRuntime.VCL.Dataset;
-    using KMPRuntime.VCL.Events;
 
     /// <summary>
     /// Confirms the chosen supplier: copies its data to the caller's return fields, then stores the

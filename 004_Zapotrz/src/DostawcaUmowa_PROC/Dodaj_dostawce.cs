@@ -5,7 +5,6 @@ namespace Zapotrz.DostawcaUmowa_PROC
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Graphics;
     using KMPRuntime.Lang;
     /// <summary>
     /// Opens supplier selection for the contracts screen while a temporary working table is in use,

@@ -2,13 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflect;
-using KMPRuntime.Calc;
 using KMPRuntime.Database;
-using KMPRuntime.Log;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
 namespace Zapotrz.DostawcaUmowa_PROC
 {

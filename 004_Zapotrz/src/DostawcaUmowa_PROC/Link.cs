@@ -5,7 +5,6 @@ namespace Zapotrz.DostawcaUmowa_PROC
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Graphics;
     using KMPRuntime.Lang;
     /// <summary>
     /// Saves the contract the parent dialog is editing: it looks the record up by analyst group,

@@ -4,7 +4,6 @@ namespace Zapotrz.DostawcaUmowa_PROC
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Graphics;
     using KMPRuntime.Lang;
     public class OK
     {

@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Cnv;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Print;
-using KMPRuntime.SQL;
-using KMPRuntime.Sys;
-using KMPRuntime.Sys.File;
 
 /// <summary>
 /// This is one 704x23 browse row. Four editors sit between vertical border labels at x = 0, 75, 302

@@ -6,12 +6,9 @@ using System.Windows.Forms;
 using System.Data;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Modeling;
-using KMPRuntime.Controllers;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Microsoft;
 using KMPRuntime.UI;
 
 using Zapotrz.DostawcaUmowa_PROC;

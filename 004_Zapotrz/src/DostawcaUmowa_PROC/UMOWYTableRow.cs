@@ -8,18 +8,14 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 
 //@TYPE_form_CS_UMOWY_begin-namespace
 using KmpEditorSpace   = KMPRuntime.UI.TextEditor;
 using KmpDateEditSpace = KMPRuntime.UI.DateEditor;
-using KmpMemoEditSpace = KMPRuntime.UI.MemoEditor;
 
 namespace Zapotrz.DostawcaUmowa_PROC
 {
-	using KMPRuntime.Lang.Collections;
-	using KMPRuntime.UI.Components;
 //@TYPE_form_CS_user-generated
 //@TYPE_form_CS_UMOWY_generated-namespace-end
   

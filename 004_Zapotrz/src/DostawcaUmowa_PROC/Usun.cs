@@ -6,7 +6,6 @@ namespace Zapotrz.DostawcaUmowa_PROC
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Graphics;
     using KMPRuntime.Lang;
     /// <summary>
     /// Deletes the selected supplier's contracts after a yes/no question. Nothing is removed unless

@@ -4,11 +4,6 @@ namespace Zapotrz.DostawcyDoZap_PROC
 
 using System.Drawing.Text;
 using System.Windows.Forms;
-using KplBase;
-using KplRun;
-using ZAPOTRZ;
-using ProcHelper;
-using KplFilterExpression;
 
 #endregion
 

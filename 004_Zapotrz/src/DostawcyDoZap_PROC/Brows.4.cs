@@ -3,15 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.KMPChannelServices;
-using RecordConstants;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.PrintSupport;
 using KMPRuntime.Flow;
-using KMPRuntime.Text;
 using KMPRuntime.Lang;
-using KMPRuntime.Zezwol;
 namespace Zapotrz.DostawcyDoZap_PROC
 {
 	public partial class Brows : System.Windows.Forms.Form

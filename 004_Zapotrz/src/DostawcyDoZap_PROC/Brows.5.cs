@@ -4,10 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime;
-using KMPRuntime.Editors;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Queries;
 using col = Zapotrz.BrowsColumns;
 
 namespace Zapotrz.DostawcyDoZap_PROC

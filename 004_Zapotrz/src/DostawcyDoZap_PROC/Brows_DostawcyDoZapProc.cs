@@ -7,7 +7,6 @@ using System.Resources;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Resources;
 
 namespace Zapotrz.DostawcyDoZap_PROC
 {

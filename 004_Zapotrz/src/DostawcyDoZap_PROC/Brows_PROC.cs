@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.List;
 
 namespace Zapotrz.DostawcyDoZap_PROC
 {

@@ -16,7 +16,6 @@ namespace Zapotrz.DostawcyDoZap_PROC
     using Zapotrz.Main_Program;
     using Zapotrz.bradeRio_decyzja;
     using Zapotrz.Dostawca_ROB;
-    using Zapotrz.iKomunikatVerify_PROC;
     using Zapotrz.iNacisnij_klawisz;
     
     public partial class Dodaj_dostawce : Form

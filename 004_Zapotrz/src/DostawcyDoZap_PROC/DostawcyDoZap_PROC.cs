@@ -1,12 +1,9 @@
 using System;
-using Daten.Sys.OLEDB;
 using KMPRuntime;
-using KMPRuntime.Dat;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
-using KMPRuntime.Data.Axapta;
 namespace Zapotrz.DostawcyDoZap_PROC
 {
 	public class DostawcyDoZap_PROC

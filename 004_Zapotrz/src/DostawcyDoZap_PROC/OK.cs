@@ -7,10 +7,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 
-using Zapotrz.Controllers;
-using Zapotrz.Helpers;
 using Zapotrz.Model;
 
 namespace Zapotrz.DostawcyDoZap_PROC

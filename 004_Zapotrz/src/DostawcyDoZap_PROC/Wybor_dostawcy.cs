@@ -3,11 +3,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Connection;
-using KMPRuntime.Reporting;
-using KMPRuntime.EventFramework;
-using KMPRuntime.EventFramework.Listeners;
-using KMPRuntime.EventFramework.Writers;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.DostawcyDoZap_PROC {

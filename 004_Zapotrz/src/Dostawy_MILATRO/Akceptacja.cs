@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Text;
-using KMPRuntime.Draw;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Database;

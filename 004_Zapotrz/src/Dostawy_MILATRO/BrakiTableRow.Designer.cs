@@ -1,7 +1,6 @@
 namespace Zapotrz.Dostawy_MILATRO {
 	using System;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Db;
 	using KMPRuntime.Flow;
 
 	public class BrakiTableRow : System.Windows.Forms.UserControl {

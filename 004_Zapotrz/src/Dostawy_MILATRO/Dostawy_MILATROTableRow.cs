@@ -6,12 +6,8 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Export;
-using KMPRuntime.Search;
 using KMPRuntime.UI;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
-using KMPRuntime.PersistentData;
 using Zapotrz.Const;
 namespace Zapotrz.Dostawy_MILATRO
 {

@@ -2,9 +2,7 @@
 
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMP;
 using Zapotrz.Model;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -1,15 +1,11 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Collections.Generic;
-using System.KMP.DB;
-using System.KMP.DD;
-using System.KMP.Validators;
 using KMPRuntime.UI;
 
 namespace Zapotrz.Dostawy_MILATRO

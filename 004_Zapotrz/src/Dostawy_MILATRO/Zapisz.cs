@@ -3,9 +3,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using KMP;
 using Zapotrz.Model;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

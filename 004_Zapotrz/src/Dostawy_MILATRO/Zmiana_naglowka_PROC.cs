@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using Zapotrz;

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using Zapotrz;

@@ -4,7 +4,6 @@ namespace Zapotrz.Dostawy_MILATRO_AUTO
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Serialize;
 	using KMPRuntime.Database;
 
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Interface;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 

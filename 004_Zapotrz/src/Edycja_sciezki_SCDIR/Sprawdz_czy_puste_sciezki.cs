@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Task;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;

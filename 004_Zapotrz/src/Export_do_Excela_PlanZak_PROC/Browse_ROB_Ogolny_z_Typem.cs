@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using KMPRuntime;
-using KMPRuntime.DataExchange;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

@@ -12,9 +12,7 @@ using KMPRuntime.Attribute;
 
 using EventDefs = KMPRuntime.Lang.EventDefs;
 using Language = KMPRuntime.Lang.Language;
-using Math = KMPRuntime.Lang.Math;
 using Runtime = KMPRuntime.Lang.Runtime;
-using Statements = KMPRuntime.Lang.Statements;
 using Strings = KMPRuntime.Lang.Strings;
 
 namespace Zapotrz.Export_do_Excela_PlanZak_PROC

@@ -3,20 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Operator;
 using KMPRuntime.UI;
 using Zapotrz.Model;
-using Zapotrz.Wpisz_komorke_PROC;
 using Zapotrz.iKomunikat_Plus_zabezp_;
 using Zapotrz.bradeRio_decyzja;
 using Zapotrz.Export_do_Excela_PlanZak_PROC;
-using Zapotrz.Zwieksz_litere_PROC;
-using KMPRuntime.DotNetUtils;
 using System.ComponentModel;
 namespace Zapotrz.Export_do_Excela_PlanZak_PROC
 {

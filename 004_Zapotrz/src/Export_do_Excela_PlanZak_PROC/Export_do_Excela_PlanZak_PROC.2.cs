@@ -6,8 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using Zapotrz.Wpisz_komorke_PROC;
-using Zapotrz.Zwieksz_litere_PROC;
 
 namespace Zapotrz.Export_do_Excela_PlanZak_PROC
 {

@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.KmpCommands.View;
 using Zapotrz;
 
 

@@ -9,8 +9,6 @@ namespace Zapotrz.Export_do_Excela_PlanZak_PROC {
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using Zapotrz.Wpisz_komorke_PROC;
-    using Zapotrz.Zwieksz_litere_PROC;
     #endregion
     
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.GUI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

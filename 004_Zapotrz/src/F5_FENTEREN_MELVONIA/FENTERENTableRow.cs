@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.System;
 namespace Zapotrz.F5_FENTEREN_MELVONIA
 {
     /// <summary>

@@ -2,11 +2,9 @@ using System;
 using System.Data;
 using System.Collections;
 using KMPRuntime.Lang;
-using KMPRuntime.Connection;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.SyntaxError;
 
 namespace Zapotrz.F5_FENTEREN_MELVONIA
 {

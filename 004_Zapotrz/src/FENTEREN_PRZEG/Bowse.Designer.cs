@@ -8,11 +8,8 @@ namespace Zapotrz.FENTEREN_PRZEG
     using KMPRuntime;
     using KMPRuntime.UI;
     using KMPRuntime.Data;
-    using KMPRuntime.Navigation;
     using Zapotrz;
 
-    using Zapotrz.Common;
-    using Zapotrz.FENTEREN_PRZEG.Bindings;
 
 
     public partial class Bowse : System.Windows.Forms.Form

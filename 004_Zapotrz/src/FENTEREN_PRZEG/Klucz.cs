@@ -5,7 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.ExceptionHandlers;
 namespace Zapotrz.FENTEREN_PRZEG
 {
 	/// <summary>

@@ -4,7 +4,6 @@ namespace Zapotrz.FENTEREN_PRZEG
     using System.Collections;
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Util;
     using KMPRuntime.Attribute;
     using KMPRuntime.Data;
     using KMPRuntime.Flow;

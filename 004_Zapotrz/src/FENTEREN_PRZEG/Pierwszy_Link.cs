@@ -6,11 +6,8 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using Zapotrz.Model;
 using KMPRuntime.Flow;
-using KMPRuntime.Scripting;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
-using KMPRuntime.Communication;
-using KMPRuntime.Tools;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.FENTEREN_PRZEG

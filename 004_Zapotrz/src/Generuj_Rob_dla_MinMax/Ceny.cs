@@ -1,7 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Assets;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 

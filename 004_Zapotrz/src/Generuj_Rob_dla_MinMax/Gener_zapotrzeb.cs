@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Assets;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;

@@ -8,12 +8,9 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.View;
 
 #region Custom namespaces
-using Zapotrz.Controller;
 using Zapotrz.Model;
-using Zapotrz.View;
 using Zapotrz.iNazwa_ROB_losowy;
 using Zapotrz.PAR_Jedna_grupa_as_do_ZAPOTRZ;
 using Zapotrz.PAR_Tryby_TworzWniosek;

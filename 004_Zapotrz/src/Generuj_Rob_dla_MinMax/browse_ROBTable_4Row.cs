@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.ExceptionHandling;
-using KMPRuntime.Task;
 using Zapotrz.Const;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;

@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Window;
 using KMPRuntime.Database;
 
 namespace Zapotrz.Generuj_Rob_dla_MinMax

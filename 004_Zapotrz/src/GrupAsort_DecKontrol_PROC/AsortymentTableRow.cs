@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
-using KMPRuntime.Search;
 using KMPRuntime.Flow;
 using formMain = KMPRuntime.Flow.FormStack.Stack;
 using KMPRuntime.Database;

@@ -1,14 +1,9 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Constants;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Text;
-using KMPRuntime.Windows;
 namespace Zapotrz.GrupAsort_DecKontrol_PROC
 {
 	public class INIT

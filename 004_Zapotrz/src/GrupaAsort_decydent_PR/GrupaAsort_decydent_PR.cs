@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data.DBEntity;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Win;
 using Zapotrz.GrupAsort_DecKontrol_PROC;
 using Zapotrz.Model;
 namespace Zapotrz.GrupaAsort_decydent_PR

@@ -1,10 +1,7 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Data;
-using KMPRuntime.Grid;
-using KMPRuntime.Date;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 

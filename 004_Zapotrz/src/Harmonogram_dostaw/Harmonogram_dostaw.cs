@@ -7,10 +7,8 @@ namespace Zapotrz.Harmonogram_dostaw {
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Db;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Structs;
 	
 	public class Harmonogram_dostaw : Form {
 		private const string format_v_GrAnalityk = "U";

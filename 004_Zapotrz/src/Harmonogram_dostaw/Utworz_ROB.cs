@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
-using KMPRuntime.Graphics;
 using KMPRuntime.Database;
 
 namespace Zapotrz.Harmonogram_dostaw

@@ -2,12 +2,7 @@ using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Define;
 using KMPRuntime.Flow;
-using KMPRuntime.Query;
-using KMPDefine;
-using KMPTableHandlers;
-using KMPTableHandlers.Base;
 
 namespace Zapotrz.Harmonogram_dostaw {
 	public class ok {

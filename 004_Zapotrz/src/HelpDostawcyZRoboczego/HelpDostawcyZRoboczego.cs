@@ -5,8 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Printer;
-using KMPRuntime.GUI;
 using System.Collections.Generic;
 
 namespace Zapotrz.HelpDostawcyZRoboczego {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Dialogs;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;

@@ -11,14 +11,6 @@ namespace Zapotrz.Historia_BrowsPola_PROC {
 	using KMPRuntime.Data;
 	using KMPRuntime.UI;
 	using Zapotrz.Const;
-	using Zapotrz.Data;
-	using Zapotrz.Dod;
-	using Zapotrz.Dziekanat;
-	using Zapotrz.Edit;
-	using Zapotrz.Klienci;
-	using Zapotrz.Rejestry;
-	using Zapotrz.Tasks;
-	using Zapotrz.Windows;
 	using KMPRuntime.Lang;
 	
 	#endregion

@@ -2,12 +2,9 @@ namespace Zapotrz.Historia_BrowsPola_PROC {
   
   using System;  
   using System.Windows.Forms;
-  using KMPRuntime.DB;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.Resources;
   using KMPRuntime.UI;
-  using KMPRuntime.Sys;
 
 
   

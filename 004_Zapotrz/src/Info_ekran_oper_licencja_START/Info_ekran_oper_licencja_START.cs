@@ -3,15 +3,9 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Bitmap;
-using KMPRuntime.Convert;
 using KMPRuntime.Database;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
-using KMPRuntime.Format;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
-using KMPRuntime.System;
 using Zapotrz;
 using Zapotrz.Model;
 

@@ -2,23 +2,14 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Zapotrz.Branch;
-using Zapotrz.My_Classes;
 using static KMPRuntime.Flow.ExecutionControl;
-using static KMPRuntime.Lang.FieldLinkDelegates;
-using static KMPRuntime.Lang.MathDefs;
-using static KMPRuntime.Lang.MethodLinkDelegates;
 using static KMPRuntime.Lang.Runtime;
-using static KMPRuntime.Lang.WinAPI;
-using static Zapotrz.My_Classes.Artykul;
-using static Zapotrz.Programs.Globalfunc;
 
 namespace Zapotrz.Info_ekran_oper_licencja_START
 {

@@ -3,7 +3,6 @@ namespace Zapotrz.Jednostki_miary_MENU {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Storage;
     using System.Windows.Forms;
 
 

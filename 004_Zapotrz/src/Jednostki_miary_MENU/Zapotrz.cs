@@ -4,19 +4,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Enum;
-using KMPRuntime.Lang.Drawing;
-using KMPRuntime.Lang.Report;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Model;
-using KMPRuntime.Support;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 
 using Zapotrz.Const;
-using Zapotrz.Data;
 using Zapotrz.Model;
 using Zapotrz.Jednostki_miary_MENU;
 

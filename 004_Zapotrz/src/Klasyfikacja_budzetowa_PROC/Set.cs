@@ -1,8 +1,6 @@
 using System;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Base;
-using KMPRuntime.Realia;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;

@@ -1,6 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Base;
-using KMPRuntime.Realia;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Source;
 using Zapotrz.Model;
 namespace Zapotrz.Komorki_KP {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Task;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.Komorki_KP {

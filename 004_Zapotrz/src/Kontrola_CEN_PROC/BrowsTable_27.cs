@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Query;
 using KMPRuntime.Flow;
 
 using Zapotrz.Model;

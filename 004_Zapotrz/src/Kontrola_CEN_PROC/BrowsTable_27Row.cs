@@ -4,12 +4,10 @@ using System.Windows.Forms ;
 using System.ComponentModel ;
 using System.Collections.Generic;
 
-using KMPRuntime.Exceptions ;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
  
 using Zapotrz ;
-using Zapotrz.App_Code ;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 

@@ -14,11 +14,8 @@ namespace Zapotrz.Kontrola_CEN_PROC
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Print;
-    using KMPRuntime.Structure;
 
 
-    using KMPRuntime.Input;
 
     using Zapotrz.Model;
 

@@ -9,7 +9,6 @@ namespace Zapotrz.Kontrola_CEN_PROC
 	using KMPRuntime.Lang;
 	
 	using Form = System.Windows.Forms.Form;
-	using KMPRuntime.Expr;
 
 	
 	using rl = Zapotrz.Kontrola_CEN_PROC;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

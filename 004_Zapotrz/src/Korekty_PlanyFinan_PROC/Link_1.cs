@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Zapotrz.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Button;
 using KMPRuntime.Attribute;
 namespace Zapotrz.Korekty_PlanyFinan_PROC {
     /// <summary>

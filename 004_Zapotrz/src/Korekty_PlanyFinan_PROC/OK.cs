@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Button;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 namespace Zapotrz.Korekty_PlanyFinan_PROC {

@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Base;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using WData = KMPRuntime.WData;
 using Zapotrz.Model;
 
 namespace Zapotrz.Korekty_planu_wydzialu_ilo_war

@@ -6,9 +6,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Process;
-using KMPRuntime.Serialize;
-using KMPRuntime.Windows;
 using Zapotrz.Model;
 
 namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {

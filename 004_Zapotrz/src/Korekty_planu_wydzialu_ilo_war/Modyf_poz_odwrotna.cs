@@ -5,13 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Input;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
-using KMPRuntime.Variable;
-using KMPRuntime.Workspace;
-using KMPRuntime.XML;
-using KMPRuntime.Utility;
 using Zapotrz.Model;
 
 

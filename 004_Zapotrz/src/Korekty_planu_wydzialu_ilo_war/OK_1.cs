@@ -6,8 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Miscellaneous;
-using KMPRuntime.Database.Interbase;
 using Zapotrz.Model;
 
 namespace Zapotrz.Korekty_planu_wydzialu_ilo_war

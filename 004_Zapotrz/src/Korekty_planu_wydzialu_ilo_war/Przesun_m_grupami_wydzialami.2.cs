@@ -3,15 +3,10 @@ using System.Collections;
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Events;
 using Microsoft.Win32;
-using Listas = KMPRuntime.UI.ListView;
-using Menus = KMPRuntime.UI.Menu;
 
 namespace Zapotrz.Korekty_planu_wydzialu_ilo_war
 {

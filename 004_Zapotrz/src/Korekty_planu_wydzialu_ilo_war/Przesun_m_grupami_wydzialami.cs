@@ -7,7 +7,6 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using KMPRuntime.Math.Arithmetic;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
 

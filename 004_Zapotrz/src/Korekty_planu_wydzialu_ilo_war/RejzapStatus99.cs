@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
 using Zapotrz.Model;
-using KMPRuntime.Cache;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

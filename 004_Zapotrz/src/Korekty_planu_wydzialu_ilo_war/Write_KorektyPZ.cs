@@ -8,7 +8,6 @@ using System.Collections;
 using System.Data;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Net;
 using Zapotrz.Model;
 namespace Zapotrz.Korekty_planu_wydzialu_ilo_war
 {

@@ -6,11 +6,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Window;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
-using KMPRuntime.Export;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.LC_Plan_Finansowy

@@ -10,8 +10,6 @@ namespace Zapotrz.Licencja_CSharp_PR
   using KMPRuntime.Auth;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Misc;
-  using KMPRuntime.Memory;
   using KMPRuntime.UI;
   using Zapotrz.Model;
   

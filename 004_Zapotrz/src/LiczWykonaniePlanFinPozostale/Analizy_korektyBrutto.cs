@@ -1,9 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Exec;
-using KMPRuntime.DB;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 

@@ -10,12 +10,10 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mapper;
 using KMPRuntime.UI;
 using Zapotrz.Const;
 using Zapotrz.iKomunikat_Plus_zabezp_;
 using Zapotrz.Main_Program;
-using Zapotrz.Main_Program_commons;
 using Zapotrz.Model;
 using Zapotrz.Wydruk_zapotrzebowania_EDYTOR;
 

@@ -3,12 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Query;
 using KMPRuntime.UI;
-using KMPRuntime.Configuration;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
-using KMPRuntime.Threads;
 
 namespace Zapotrz.Lista_Rezerwacji_Operatora
 {

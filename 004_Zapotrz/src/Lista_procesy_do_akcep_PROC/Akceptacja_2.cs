@@ -3,19 +3,10 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 	using System;
 	using System.Data;
 	using System.Collections;
-	using KMPRuntime.Core;
-	using KMPRuntime.Bean;
-	using KMPRuntime.GUI;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Operation;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Event;
-	using KMPRuntime.Row;
-	using KMPRuntime.Form;
 	using KMPRuntime.Database;
-	using KMPRuntime.Disk;
-	using KMPRuntime.Logic;
 	using KMPRuntime.Auth;
 	using Zapotrz;
 	/// <summary>

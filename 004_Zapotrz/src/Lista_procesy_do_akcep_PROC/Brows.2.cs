@@ -1,14 +1,8 @@
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Eval;
 using KMPRuntime.Flow;
-using KMPRuntime.Performance;
-using KMPRuntime.Diagnostics;
 using KMPRuntime.UI;
-using KMPRuntime.Util.MultiFileSelect;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.List;
-using KMPRuntime.Lang.Stream;
 using Zapotrz.Model;
 
 namespace Zapotrz.Lista_procesy_do_akcep_PROC{ 

@@ -1,16 +1,12 @@
 namespace Zapotrz.Lista_procesy_do_akcep_PROC {
     using System.Windows.Forms;
     using System;
-    using KMPRuntime.Interactions;
     using KMPRuntime.Tables;
     using KMPRuntime.Auth;
     using System.Data;
     using KMPRuntime.Lang;
     using System.Resources;
     using System.Drawing.Printing;
-    using KMPRuntime.Util;
-    using KMPRuntime.Fdl;
-    using dbtablesClass = KMPRuntime.Application.Database;
 
     public partial class Brows : Form {
         /// <summary>

@@ -2,12 +2,7 @@ using System;
 using System.Drawing;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using KMPRuntime.Text;
-using KMPRuntime.IO;
-using KMPRuntime.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Date;
-using Cst;
 
 namespace Zapotrz.Lista_procesy_do_akcep_PROC 
 {

@@ -1,9 +1,4 @@
-using KMPRuntime.DAL.Directive;
-using KMPRuntime.DAL.Xml;
-using KMPRuntime.DAL;
-using KMPRuntime.FileDialog;
 using KMPRuntime.Flow;
-using KMPRuntime.Mapping;
 using KMPRuntime.UI;
 using KMPRuntime;
 using System;

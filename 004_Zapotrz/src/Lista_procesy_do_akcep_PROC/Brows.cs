@@ -2,18 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Method;
-using KMPRuntime.Common;
-using KMPRuntime.Command;
 using KMPRuntime.Database;
-using KMPRuntime.GUI;
-using KMPRuntime.Input;
-using KMPRuntime.Link;
-using KMPRuntime.Logic;
 using KMPRuntime.Lang;
-using KMPRuntime.Web;
 using KMPRuntime.Report;
-using KMPRuntime.Network;
 using Zapotrz.Model;
 using Zapotrz;
 

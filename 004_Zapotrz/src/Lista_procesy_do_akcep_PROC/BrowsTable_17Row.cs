@@ -6,12 +6,8 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.IO;
 using KMPRuntime.Flow;
-using KMPRuntime.Printer;
-using KMPRuntime.Printer.Job;
 using Zapotrz.Const;
-using Zapotrz.Db;
 
 namespace Zapotrz.Lista_procesy_do_akcep_PROC
 {

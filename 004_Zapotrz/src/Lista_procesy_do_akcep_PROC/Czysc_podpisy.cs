@@ -6,27 +6,11 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC {
 	using System.Collections; 
 	using System.Windows.Forms; 
 	using KMPRuntime; 
-	using KMPRuntime.Const; 
 	using KMPRuntime.Lang; 
 	using KMPRuntime.Attribute; 
 	using KMPRuntime.Flow; 
-	using KMPRuntime.Actions; 
 	using KMPRuntime.Database; 
-	using KMPRuntime.Grid; 
-	using KMPRuntime.Controls; 
-	using KMPRuntime.DataView; 
-	using KMPRuntime.Scheduler; 
-	using KMPRuntime.Objects; 
-	using KMPRuntime.Interface; 
-	using KMPRuntime.Transactions; 
-	using KMPRuntime.SimpleTypes; 
-	using KMPRuntime.Validation; 
-	using KMPRuntime.Sessions; 
-	using KMPRuntime.Mapout; 
 	using KMPRuntime.Auth; 
-	using KMPRuntime.Source; 
-	using KMPRuntime.DataLink; 
-	using KMPRuntime.Xml;  
 	
 	/// <summary>
 	/// Batch program that walks the requisitions of one year within a number range and withdraws

@@ -1,11 +1,7 @@
 using System.Collections;
-using KMPRuntime.Device.ControlProxy;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Device.Chart;
-using KMPRuntime.Graphics;
-using KMPRuntime.Device.XReport;
 
 
 using KMPRuntime;

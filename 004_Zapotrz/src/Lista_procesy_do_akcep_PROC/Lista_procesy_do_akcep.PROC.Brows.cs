@@ -1,20 +1,9 @@
 namespace Zapotrz.Lista_procesy_do_akcep_PROC
 {
-    using KMPRuntime.DynamicCalls;
     using KMPRuntime.Flow;
-    using KMPRuntime.Internal;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Lock;
-    using KMPRuntime.Persistence.DataSource;
-    using KMPRuntime.Reporting;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Control;
-    using KMPRuntime.UI.Input;
-    using KMPRuntime.UI.Table;
     using Zapotrz.Const;
-    using Zapotrz.KMPConst;
-    using Zapotrz.WYDRUKI;
-    using Zapotrz.ZapotrzebowanieAkcepty_PROC.Podfunkcje;
     using Lang = KMPRuntime.Lang;
     using Flow = KMPRuntime.Flow;
     using CheckBox = System.Windows.Forms.CheckBox;

@@ -6,8 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
-using KMPRuntime.Vers;
 
 namespace Zapotrz.Lista_procesy_do_akcep_PROC
 {

@@ -1,9 +1,7 @@
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Zapotrz.Model;

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Script;
 using Zapotrz.Model;
 
 namespace Zapotrz.Lista_procesy_do_akcep_PROC {

@@ -1,16 +1,10 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Adapter;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
-using KMPRuntime.HTML;
-using KMPRuntime.IO;
-using KMPRuntime.Text;
 using KMPRuntime.Lang;
-using KMPRuntime.DbAccess;
 using Zapotrz;
-using KMPRuntime.Property;
 using Zapotrz.Model;
 
 namespace Zapotrz.Lista_procesy_do_akcep_PROC

@@ -7,12 +7,9 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
    using KMPRuntime;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
-   using KMPRuntime.Lang.Csharp;
    using KMPRuntime.Database;
-   using KMPRuntime.Application;
    using KMPRuntime.Auth;
    using KMPRuntime.Attribute;
-   using KMPRuntime.Window;
    using Environment = System.Environment;
    /// <summary>
    /// Finds out whether the current user is listed as a decider (TYP "D") or a controller (TYP "K")

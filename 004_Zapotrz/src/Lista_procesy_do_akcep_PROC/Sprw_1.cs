@@ -1,10 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Reports;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Attribute;
-using KMPRuntime.VAT;
 
 namespace Zapotrz.Lista_procesy_do_akcep_PROC
 {

@@ -1,10 +1,7 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DebbugingSupport;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflect;
-using KMPRuntime.Shell;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;

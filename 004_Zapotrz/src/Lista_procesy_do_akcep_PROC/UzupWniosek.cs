@@ -1,12 +1,8 @@
 using System;
 using System.Collections;
-using KMPRuntime.Device.ControlProxy;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Device.Chart;
-using KMPRuntime.Graphics;
-using KMPRuntime.Device.XReport;
 
 
 using KMPRuntime;

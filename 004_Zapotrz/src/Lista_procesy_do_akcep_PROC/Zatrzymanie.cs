@@ -1,9 +1,7 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.Attribute;
-using KMPRuntime.Symbol;
 using System.Runtime.CompilerServices;
 
 namespace Zapotrz.Lista_procesy_do_akcep_PROC

@@ -12,8 +12,6 @@ namespace Zapotrz.Lista_uzasadnienie_wniosku
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Load;
-    using KMPRuntime.Menu;
     using KMPRuntime.UI;
 
     #endregion

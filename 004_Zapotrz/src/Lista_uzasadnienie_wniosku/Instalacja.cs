@@ -5,15 +5,10 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Settings;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Auth;
-using KMPRuntime.List;
-using KMPRuntime.Print;
 using Zapotrz.Model;
-using Zapotrz.Logic;
 namespace Zapotrz.Lista_uzasadnienie_wniosku
 {
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Date;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Collections;

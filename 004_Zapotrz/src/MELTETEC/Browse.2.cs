@@ -5,7 +5,6 @@ namespace Zapotrz.MELTETEC {
     using System.Resources;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Collections;
     using KMPRuntime.Data;
 
     public partial class Browse : Form {

@@ -1,14 +1,10 @@
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Workspace;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Environment;
 using KMPRuntime.Database;
-using KMPRuntime.Menu;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using Zapotrz.Model;
 
 namespace Zapotrz.MELTETEC {

@@ -4,12 +4,9 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Clients;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Workflow;
 using Zapotrz.Model;
 
 namespace Zapotrz.MELTETEC

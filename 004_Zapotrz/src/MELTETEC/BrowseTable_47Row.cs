@@ -11,8 +11,6 @@ using Zapotrz.MELTETEC;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Com;
-using KMPRuntime.UI.Controls;
 using KMPRuntime.Flow;
 
 

@@ -1,9 +1,6 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Utils;
 using System.Windows.Forms;
-using Khd;
-using KMPRuntime.DB.Local;
 
 namespace Zapotrz.MELTETEC
 {

@@ -4,13 +4,8 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Db;
-using KMPRuntime.DynamicLibrary;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Util;
 using Zapotrz.Model;
 
 //Package Zapotrz::MELTETEC at MELTETEC.KMP:96

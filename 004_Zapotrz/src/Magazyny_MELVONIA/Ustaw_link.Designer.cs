@@ -7,9 +7,7 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Work;
 
-using Zapotrz.Enums;
 using Zapotrz.Model;
 
 namespace Zapotrz.Magazyny_MELVONIA

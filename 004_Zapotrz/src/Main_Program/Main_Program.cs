@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Base;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
@@ -23,8 +22,6 @@ using Zapotrz.Wywolanie_CTRLPlusF8;
 using Zapotrz.Przegladanie_faktur_branzysta;
 using Zapotrz.Przeglad_zamowien_branzysta2;
 using Zapotrz.Przeglad_zapotrzeb_branzysta;
-using Zapotrz.iZe_schowka_CTRLPlusV;
-using Zapotrz.iDo_schowka_CTRLPlusI;
 using Zapotrz.Tajne_AK_MENU;
 
 namespace Zapotrz.Main_Program {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Drivers;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;

@@ -1,16 +1,10 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.Flow;
-using KMPRuntime.Maski;
-using KMPRuntime.Environment;
 using KMPRuntime.Attribute;
-using KMPRuntime.Graphics;
 using Zapotrz.Model;
-using Zapotrz.Query;
 using System.Collections.Generic;
-using Zapotrz.Daj_sciezke_TEMP_PROC;
 
 namespace Zapotrz.Naprawa_Indeksowanie_SQL_PROC {
     public class Naprawa_Indeksowanie_SQL_PROC {

@@ -6,9 +6,7 @@ using System.Runtime.Remoting.Contexts;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.SQL;
 using KMPRuntime.Database;
-using KMPRuntime.ISAM;
 using Zapotrz.Model;
 
 namespace Zapotrz.Niezrealizowane_zamowienia

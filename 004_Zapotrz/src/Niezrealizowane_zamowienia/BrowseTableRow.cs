@@ -7,12 +7,9 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.BusinessPrototypes;
 using KMPRuntime.Report;
 using VCL = KMPRuntime.VCL;
-using KMPRuntime.Base;
 using KMPRuntime.Flow;
-using KMPRuntime.DocumentType;
 
 namespace Zapotrz.Niezrealizowane_zamowienia
 {

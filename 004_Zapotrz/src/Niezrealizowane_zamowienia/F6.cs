@@ -3,30 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
-using KMPRuntime.Internet;
-using KMPRuntime.SMS;
-using KMPRuntime.Timer;
-using KMPRuntime.Office;
-using KMPRuntime.OS;
-using KMPRuntime.Shell;
-using KMPRuntime.Mail;
-using KMPRuntime.Printer;
-using KMPRuntime.Backup;
-using KMPRuntime.Dde;
-using KMPRuntime.Load;
-using KMPRuntime.Plot;
-using KMPRuntime.Encrypt;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.User;
-using KMPRuntime.Maintenance;
-using KMPRuntime.EDI;
 using Zapotrz.Model;
-using KMPRuntime.Stream;
 using Database = KMPRuntime.Database.Database;
-using Zapotrz.Controls.Custom;
 namespace Zapotrz.Niezrealizowane_zamowienia
 {
 	/// <summary>

@@ -5,10 +5,7 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sql;
-using KMPRuntime.TextUI;
 using Zapotrz.Model;
-using Z = Zapotrz.Class;
 
 namespace Zapotrz.Niezrealizowane_zamowienia
 {

@@ -4,11 +4,8 @@ namespace Zapotrz.Niezrealizowane_zamowienia {
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Db;
-	using KMPRuntime.DialogHelper;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Utility;
 
 	/// <summary>
 	/// Confirmation step of the print-order dialog: sets the grandparent's OK flag to yes, queues a

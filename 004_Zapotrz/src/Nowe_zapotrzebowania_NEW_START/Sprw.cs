@@ -3,18 +3,11 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
-using KMPRuntime.Remote;
 using KMPRuntime.Data;
-using KMPRuntime.Gui;
-using KMPRuntime.Client;
-using KMPRuntime.Site;
 using System.Collections.Generic;
-using KMPRuntime.Import;
-using KMPRuntime.Export;
 using Zapotrz.Model;
 using KMPRuntime.Attribute;
 using Zapotrz.Const;
-using KMPRuntime.Configuration;
 
 namespace Zapotrz.Nowe_zapotrzebowania_NEW_START {
 /// <summary>

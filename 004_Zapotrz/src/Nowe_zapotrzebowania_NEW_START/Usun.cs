@@ -5,8 +5,6 @@ using KMPRuntime.Lang;
 using System.Collections.Generic;
 using System.Data;
 using System;
-using Zapotrz.KasujRejZap;
-using Zapotrz.KasujWniosek;
 using Zapotrz.Model;
 using Zapotrz.bradeRio_decyzja;
 

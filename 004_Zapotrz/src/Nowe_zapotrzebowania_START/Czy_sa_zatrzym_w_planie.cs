@@ -5,12 +5,9 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Gui;
 using KMPRuntime.Auth;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using Ovot = KMPRuntime.ObjectValidationType;
-using Ovr = KMPRuntime.ObjectValidationResult;
 using Zapotrz.Model;
 
 namespace Zapotrz.Nowe_zapotrzebowania_START

@@ -5,8 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Queries;
-using KMPRuntime.GraphicalIO;
 using Zapotrz.Nowe_zapotrzebowania_START;
 using Zapotrz.Model;
 namespace Zapotrz.Nowe_zapotrzebowania_START

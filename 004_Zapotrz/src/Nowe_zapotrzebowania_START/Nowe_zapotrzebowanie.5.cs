@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Forms.Dialogs;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Nowe_zapotrzebowania_START

@@ -3,11 +3,8 @@ namespace Zapotrz.Nowe_zapotrzebowania_START
     using System;
     using System.Windows.Forms;
     using Zapotrz;
-    using KMPRuntime.Client;
-    using KMPRuntime.DB;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lib;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
 

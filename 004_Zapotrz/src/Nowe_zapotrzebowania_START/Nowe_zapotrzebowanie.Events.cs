@@ -1,8 +1,6 @@
 using System.Windows;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Buttons;
-using KMPRuntime.UI.Tables.Grid.Columns;
 using Zapotrz.Model;
 
 namespace Zapotrz.Nowe_zapotrzebowania_START

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Ado;
 
 namespace Zapotrz.Nowe_zapotrzebowania_START
 {

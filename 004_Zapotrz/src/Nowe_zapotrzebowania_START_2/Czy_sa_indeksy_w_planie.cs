@@ -6,14 +6,8 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 	using System.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Dlg;
-	using KMPRuntime.Inq;
-	using KMPRuntime.IOEngine.Customization;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
-	using KMPRuntime.SMP;
 	using KMPRuntime.UI;
-	using KMPRuntime.Utils.ExportXlsTool;
 
 	/// <summary>
 	/// Checks whether the purchasing plan rows matching the parent's filters contain at least one

@@ -4,14 +4,9 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
     using System.Collections;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using KMPRuntime.Configuration;
-    using KMPRuntime.DataBase;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Logging;
     using KMPRuntime.Report;
-    using KMPRuntime.Scroll;
-    using KMPRuntime.Security;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;
     using Zapotrz.Model;

@@ -1,18 +1,10 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.System;
-using KMPRuntime.UserInterface;
-using KMPRuntime.UserInterface.CSViewControl;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.UserInterface.Mouse;
 using System.Windows.Forms;
-using KbgWin = KMPRuntime.System.Windows;
-using KmpSmart = KMPRuntime.SmartCard;
-using KmpConfig = KMPRuntime.Config;
 using Zapotrz;
 using Zapotrz.Model;
-using Zapotrz.Zapotrz_o;
 using Zapotrz.Nowe_zapotrzebowania_START_2;
 
 namespace Zapotrz.Nowe_zapotrzebowania_START_2

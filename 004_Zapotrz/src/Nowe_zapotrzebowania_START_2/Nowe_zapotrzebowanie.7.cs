@@ -2,11 +2,9 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Consts;
 using KMPRuntime.UI;
 
 using Lang = KMPRuntime.Lang;
-using Task = KMPRuntime.Flow.Task;
 using Auth = KMPRuntime.Auth;
 
 namespace Zapotrz.Nowe_zapotrzebowania_START_2

@@ -1,9 +1,6 @@
 namespace Zapotrz.Nowe_zapotrzebowania_START_2 {
     using KMPRuntime.Auth;
-    using KMPRuntime.Charts;
-    using KMPRuntime.GUI;
     using KMPRuntime.Lang;
-    using KMPRuntime.Querying;
     using System;
     using System.Data;
     using System.Data.Common;

@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Lifecycle;
 using KMPRuntime.UI;
 
 using KMPRuntime.Flow;
-using KMPRuntime.Task;
-using KMPRuntime.UI.GridPanel;
 using DateTime = KMPRuntime.Lang.Date;
-using Math = KMPRuntime.Lang.Math;
 using Main_Program = Zapotrz.Main_Program.Main_Program;
 using Model = Zapotrz.Model;
 using Nowe_zapotrzebowania_START_2 = Zapotrz.Nowe_zapotrzebowania_START_2.Nowe_zapotrzebowania_START_2;

@@ -5,14 +5,8 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
-	using KMPRuntime.Dlg;
-	using KMPRuntime.Inq;
-	using KMPRuntime.IOEngine.Customization;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Model;
-	using KMPRuntime.SMP;
 	using KMPRuntime.UI;
-	using KMPRuntime.Utils.ExportXlsTool;
 
 	/// <summary>
 	/// Marks on the grandparent program that the user wants to exit, then queues Esc so the open

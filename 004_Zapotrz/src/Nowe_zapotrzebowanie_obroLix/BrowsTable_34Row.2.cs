@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.API;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;

@@ -6,9 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.DatabaseResult;
-using KMPRuntime.Items;
-using KMPRuntime.Control;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 

@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
-using KMPRuntime.Controls;
 using KMPRuntime.Attribute;
 using Zapotrz;
 

@@ -4,7 +4,6 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
 
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.DB;
 
 	public partial class Edycja : System.Windows.Forms.Form {
 		/// <summary>

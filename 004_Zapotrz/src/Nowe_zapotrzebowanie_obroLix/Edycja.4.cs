@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.MXML;
 using Zapotrz;
 using Zapotrz.Model;
 

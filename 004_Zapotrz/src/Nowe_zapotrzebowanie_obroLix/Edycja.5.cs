@@ -1,20 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
-using Melvonex;
-using Melvonex.DateNorm;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Cursor;
-using KMPRuntime.Data.Database;
-using KMPRuntime.Data.Record;
 using KMPRuntime.Lang;
-using KMPRuntime.UI.App;
-using KMPRuntime.UI.ControlWrappers;
-using KMPRuntime.UI.Events;
-using KMPRuntime.UI.Widget;
-using Zapotrz.Nowe_zapotrzebowanie_obroLix.Sq;
-using static KMPRuntime.Lang.KMPClr;
-using static Zapotrz.KMPRuntime_AdapterSupport;
 using KMPRuntime.UI;
 
 

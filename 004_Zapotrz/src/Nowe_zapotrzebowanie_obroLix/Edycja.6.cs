@@ -1,11 +1,6 @@
 using System;
-using KMPRuntime.Dv;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Command;
-using KMPRuntime.Text;
-using KMPRuntime.Ui;
-using KMPRuntime.Ui.Win;
 using Auth = KMPRuntime.Auth;
 
 #pragma warning disable CS0108

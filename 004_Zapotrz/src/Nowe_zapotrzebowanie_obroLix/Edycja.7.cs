@@ -3,7 +3,6 @@ using System.Data;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.KmpUI;
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix{
 public partial class Edycja: System.Windows.Forms.Form{
 #region Finalizacja

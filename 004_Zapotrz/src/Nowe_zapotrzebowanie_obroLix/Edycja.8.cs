@@ -1,9 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Desktop.SimpleServices;
-using KMPRuntime.Visual.Controls;
-using KMPRuntime.Data.Access;
-using KMPRuntime.Auth.Simple;
 using System.Windows.Forms;
 using Zapotrz.Model;
 

@@ -1,7 +1,6 @@
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
     using System;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Db;
     using static KMPRuntime.Lang.Strings;
     
     

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Util;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;

@@ -1,14 +1,9 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Properties;
-using KMPRuntime.Take;
-using KMPRuntime.Task;
 using KMPRuntime.UI;
 using Zapotrz.iCentr;
 using Zapotrz.Model;

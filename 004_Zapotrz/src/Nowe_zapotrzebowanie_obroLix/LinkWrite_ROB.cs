@@ -8,9 +8,6 @@ using KMPRuntime.Lang ;
 using KMPRuntime.Flow ;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Widgets;
-using KMPRuntime.Windows;
-using d_slow = Zapotrz.Model.Slow_narzutow_i_cen_dok_powiaz;
 
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
 /// <summary>

@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Utils;
 using System;
 using System.Windows.Forms;
 using Zapotrz.Model;

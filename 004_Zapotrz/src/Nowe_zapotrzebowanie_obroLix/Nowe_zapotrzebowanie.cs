@@ -4,24 +4,8 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Computator;
-using KMPRuntime.GUI.Button;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.Tabs;
-using KMPRuntime.GUI.Control;
-using KMPRuntime.Language;
-using KMPRuntime.GUI.Control.GatunekTowaru;
-using KMPRuntime.GUI.Control.Typ;
-using KMPRuntime.GUI.Control.AsortRodzajTypNode;
-using KMPRuntime.GUI.Control.ZwarteTP;
-using KMPRuntime.GUI.Control.RodzAsortD;
-using KMPRuntime.GUI.Control.ReglaDuza;
-using KMPRuntime.GUI.Control.ReglaDuza.ReglaTree;
 
-using Zapotrz.Action;
-using Zapotrz.GUI.Control;
 using Zapotrz.Model;
-using Zapotrz.GUI;
 
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
 {    

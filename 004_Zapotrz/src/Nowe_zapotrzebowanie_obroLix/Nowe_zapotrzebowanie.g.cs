@@ -9,13 +9,10 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
 	
 	using KMPRuntime;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Db;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Util;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
-	using KMPRuntime.Xml;
 	
 	/// <summary>
 	/// Nowe_zapotrzebowanie Form

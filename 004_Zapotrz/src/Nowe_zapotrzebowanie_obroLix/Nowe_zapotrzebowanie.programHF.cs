@@ -3,33 +3,13 @@ using Zapotrz.Model;
 #pragma warning restore 0105
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
 	using System;
-	using KMPRuntime.Runtime;
 	using KMPRuntime.Report;
-	using KMPRuntime.Program;
-	using KMPRuntime.Utils;
-	using KMPRuntime.Enum;
-	using KMPRuntime.Type;
-	using KMPRuntime.Msg;
-	using KMPRuntime.Log;
-	using KMPRuntime.Net;
-	using KMPRuntime.Parser;
-	using KMPRuntime.Program.SpecialFunction;
 	using KMPRuntime.Database;
 	using DB = KMPRuntime.Database;
-	using KMPRuntime.Ctrl;
 	using KMPRuntime.Attribute;
-	using _KMP = KMPRuntime.Config.Preprocessor;
-	using KMPRuntime.Config;
-	using KMPRuntime.Device;
-	using KMPRuntime.Ocl;
-	using KMPRuntime.Db;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using SF = KMPRuntime.Builtins.SpecialFunctions;
-	using Random = KMPRuntime.Math.Random;
 	using System.Windows.Forms;
-	using MouseButtons = KMPRuntime.Extern.WinForms.MouseButtons;
-	using DragDropEffects = KMPRuntime.Extern.WinForms.DragDropEffects;
 	using Zapotrz;
 	public partial class Nowe_zapotrzebowanie: Form {
 		public virtual bool DataInitialize(Int32 RowNumber) {

@@ -1,13 +1,10 @@
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
     using System;
     using System.Windows.Forms;
-    using KMPRuntime.Builtin;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Model;
     using Zapotrz.Model;
-    using KMPDataProvider = KMPRuntime.Database.DataProvider;
     using DateTime = System.DateTime;
 
     public partial class Nowe_zapotrzebowanie : System.Windows.Forms.Form {

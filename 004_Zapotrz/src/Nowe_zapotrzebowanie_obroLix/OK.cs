@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Vis;
-using KMPRuntime.VisComp;
 using Microsoft;
 using Microsoft.VisualBasic;
 using KMPRuntime.Attribute;

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.Buffer;
-using KMPRuntime.Communication;
-using KMPRuntime.Communication.Email;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using ProgramArguments = KMPRuntime.Lang.SystemManager.Application.ProgramArguments;
 
 using Zapotrz.Daj_SYKOMKP_dla_Ralvinixz;
 using Zapotrz.iKomunikat_Plus_zabezp_;

@@ -5,7 +5,6 @@ using lang = KMPRuntime.Lang;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
 using KMPRuntime.Database;
-using KMPRuntime.Type;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;

@@ -2,21 +2,11 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Gui;
-using KMPRuntime.Frx;
-using KMPRuntime.Ado;
 using KMPRuntime.Lang;
-using KMPRuntime.Csv;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Structures;
 using KMPRuntime.Report;
-using KMPRuntime.Cyclops;
 using KMPRuntime.Attribute;
-using KMPRuntime.Web;
-using KMPRuntime.HG.Lang;
-using KMPRuntime.Xml;
 using Zapotrz.Model;
 
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix

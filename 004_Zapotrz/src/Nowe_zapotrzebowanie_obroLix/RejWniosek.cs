@@ -7,7 +7,6 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Gui;
     using KMPRuntime.Lang;
 
     using Zapotrz.DAJ_KursEUR;

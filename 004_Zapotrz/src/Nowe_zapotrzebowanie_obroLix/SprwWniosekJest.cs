@@ -6,7 +6,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Report.Builtin;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 using Zapotrz;

@@ -1,10 +1,6 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Diagnostics;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Terminal;
-using KMPRuntime.Windows;
 using KMPRuntime.Database;
 
 

@@ -1,12 +1,8 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Diagnostics;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Terminal;
-using KMPRuntime.Windows;
 
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
  /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 
 namespace Zapotrz.Nowe_zapotrzebowanie_obroLix

@@ -1,6 +1,4 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Grid;
-using KMPRuntime.Window;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using Zapotrz;

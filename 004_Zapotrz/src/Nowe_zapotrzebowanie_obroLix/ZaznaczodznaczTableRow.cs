@@ -2,7 +2,6 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
     using System;
     using System.Collections.Generic;
     using KMPRuntime.Data;
-    using KMPRuntime.Db;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

@@ -2,7 +2,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Container;
 using Data = System.Data;
 using System.Data;
 using System.Drawing.Printing;

@@ -3,14 +3,9 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Program;
 using KMPRuntime.Attribute;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Select;
-using KMPRuntime.Sort;
-using KMPRuntime.GUI.Controls;
 namespace Zapotrz.O_programie  {
 	/// <summary>
 	/// Report step that prints the three company name lines, the city and the street from the

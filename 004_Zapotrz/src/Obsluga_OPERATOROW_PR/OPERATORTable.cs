@@ -7,11 +7,9 @@ using Zapotrz.Model;
 using Zapotrz.Obsluga_OPERATOROW_PR;
 using Zapotrz;
 using KMPRuntime.Attribute;
-using KMPRuntime.Calc;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using KMPRuntime.UI;
 
 namespace Zapotrz.Obsluga_OPERATOROW_PR

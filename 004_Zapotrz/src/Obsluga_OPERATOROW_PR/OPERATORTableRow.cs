@@ -10,7 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using KMPRuntime.UI;
 
 namespace Zapotrz.Obsluga_OPERATOROW_PR

@@ -10,8 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Module;
-using KMPRuntime.System;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 using Zapotrz.Main_Program;

@@ -6,7 +6,6 @@ namespace Zapotrz.OsUpowaz_OPERATORPlan_F5
     using System.Windows.Forms;
     using System.ComponentModel;
     using KMPRuntime.Lang;
-    using KMPRuntime.Common;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

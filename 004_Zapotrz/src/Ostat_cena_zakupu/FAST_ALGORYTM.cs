@@ -10,7 +10,6 @@ using Zapotrz.Model;
 
 using Kmr = KMPRuntime.Lang;
 using Flow = KMPRuntime.Flow;
-using AUXF = KMPRuntime.Lang.AuxFunc;
 
 namespace Zapotrz.Ostat_cena_zakupu
 {

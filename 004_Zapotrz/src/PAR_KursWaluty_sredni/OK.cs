@@ -1,11 +1,8 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Resource;
-using KMPRuntime.Settings;
 
 namespace Zapotrz.PAR_KursWaluty_sredni
 {

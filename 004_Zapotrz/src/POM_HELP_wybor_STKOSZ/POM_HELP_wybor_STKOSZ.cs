@@ -5,7 +5,6 @@ using Zapotrz.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 namespace Zapotrz.POM_HELP_wybor_STKOSZ
 {
     /*

@@ -4,18 +4,11 @@ using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using KMPRuntime.Report;
 using Zapotrz.Model;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Math;
-using static KMPRuntime.Lang.Operators;
 using static KMPRuntime.Lang.Strings;
-using static Zapotrz.Zapotrzeb;
-using static Zapotrz.Zapotrzeb.Kontekst;
 
 namespace Zapotrz.PZ_Online_VeryfikKwotFin_PROC
 {

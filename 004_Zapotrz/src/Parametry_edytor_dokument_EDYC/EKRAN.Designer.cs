@@ -4,16 +4,12 @@ namespace Zapotrz.Parametry_edytor_dokument_EDYC
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using KMPRuntime.DB;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
 
-	using Zapotrz.iKomunikatVerify_PROC;
 	using Zapotrz.iKomunikat_Plus_zabezp_;
 	using Zapotrz.iNacisnij_klawisz;
 	using Zapotrz.CzyRUN_CSharp_PROC;
-	using Zapotrz.Edytor;
-	using Zapotrz.ok;
 	using Zapotrz.Odczyt_FolderWspolny_PAR;
 	using Zapotrz.Zakoncz_lancuch_znakiem;
 	using Zapotrz.Zapis_FolderWspolny_PAR;

@@ -8,7 +8,6 @@ namespace Zapotrz.Parametry_edytor_dokument_EDYC
 	
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.DB;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	using KMPRuntime.Auth;

@@ -8,14 +8,9 @@ namespace Zapotrz.Parametry_edytor_dokument_EDYC
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Cmd;
 	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.StdFun;
-	using KMPRuntime.Sys;
-	using KMPRuntime.Window;
-	using Zapotrz.EKRAN;
 	using Zapotrz.iZapisz_START_pozycja_menu_PR;
 	using Zapotrz.Odczyt_LOKALIZACJA_EDYTORA;
 	using Zapotrz.Odczyt_LOKALIZACJA_DLL;

@@ -13,9 +13,6 @@
 #pragma warning disable IDE0004
 #pragma warning disable IDE0011
 #pragma warning disable CS0164
-using RETMessageProvider = KMPRuntime.Lang.IVariableMessageProvider;
-using CommaMessageProvider = KMPRuntime.Lang.IVariableMessageProvider;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
 using System;
 using System.Collections;

@@ -2,8 +2,6 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Text;
-using KMPRuntime.Graphics;
 using DataSet = System.Data.DataSet;
 using Attribute = KMPRuntime.Attribute;
 using Zapotrz;

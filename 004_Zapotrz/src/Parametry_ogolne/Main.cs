@@ -10,7 +10,6 @@ namespace Zapotrz.Parametry_ogolne
     using Zapotrz.PAR_Tryby_TworzWniosek;
     using Zapotrz.PAR_KursEUR;
     using Zapotrz.PAR_KursData;
-    using Zapotrz.Odczyt_UPRAWNIENI_DO_PODPISOW;
     
     
     using System; public class ok
@@ -121,7 +120,6 @@ namespace Zapotrz.Parametry_ogolne
     using Zapotrz.PAR_Tryby_TworzWniosek;
     using Zapotrz.PAR_KursEUR;
     using Zapotrz.PAR_KursData;
-    using Zapotrz.Odczyt_UPRAWNIENI_DO_PODPISOW;
     
     
     using System;

@@ -6,28 +6,16 @@ using System.Security;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQLExtend;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using KMPRuntime.UserInterface;
 using Zapotrz;
 using Zapotrz.Model;
 
-using Zapotrz.Jasper;
 
-using Xilium.CefGlue;
-using CefNet.WinApi;
-using KMPRuntime.FTP;
 
-using System.Net.Http;
-using System.Net.Http.Headers;
 using Microsoft.VisualBasic;
 
-using KMPRuntime.Standard.EventTriggers;
-using KMPRuntime.BizTalk;
 
-using KMPRuntime.JK;
 
 
 using System.Collections.Generic;

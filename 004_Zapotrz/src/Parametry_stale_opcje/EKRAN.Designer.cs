@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 
-using Constants = KMPRuntime.Lang.Constants;
  using Zapotrz.Model;
 
 namespace Zapotrz.Parametry_stale_opcje

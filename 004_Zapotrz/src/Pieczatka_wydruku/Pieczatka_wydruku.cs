@@ -7,7 +7,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using Zapotrz.Model;
 
 namespace Zapotrz.Pieczatka_wydruku {

@@ -8,16 +8,11 @@ namespace Zapotrz.Piony_MENU
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Environment = System.Environment;
-    using KMPRuntime.Component;
     using KMPRuntime.Data;
     using KMPRuntime.Database;
-    using KMPRuntime.Dialog;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Print;
     using KMPRuntime.UI;
-    using KMPRuntime.Remote;
-    using KMPRuntime.Web;
     using KMPRuntime.Attribute;
     using Language = KMPRuntime.Lang.Language;
     using DataRowView = System.Data.DataRowView;

@@ -1,21 +1,10 @@
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using kmpux;
-using kmpux.Interfaces;
 using KMPRuntime;
-using KMPRuntime.PCObjects;
 using KMPRuntime.Database;
-using KMPRuntime.Interact;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporting;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.Regions;
-using KMPRuntime.Program.ControlPar;
-using KMPRuntime.Program.FilterCond;
-using KMPRuntime.Program.Initialize;
-using KMPRuntime.Program.TipTabeli;
-using KMPRuntime.Script;
 using KMPRuntime.Attribute;
 
 using Zapotrz;

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Form.Control;
-using KMPRuntime.Form;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 

@@ -8,9 +8,6 @@ namespace Zapotrz.Piony_MENU
     using System.Collections.Generic;
     
     using Attribute = KMPRuntime.Attribute;
-    using Log = KMPRuntime.Log;
-    using Web = KMPRuntime.Web;
-    using Sys = KMPRuntime.Sys;
     using Flow = KMPRuntime.Flow;
     using Lang = KMPRuntime.Lang;
     using Report = KMPRuntime.Report;

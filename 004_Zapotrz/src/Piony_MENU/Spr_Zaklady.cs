@@ -4,8 +4,6 @@ namespace Zapotrz.Piony_MENU
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Operators;
-	using KMPRuntime.WinForms;
 	using System;
 	using System.Collections.Generic;
 	using System.Data;

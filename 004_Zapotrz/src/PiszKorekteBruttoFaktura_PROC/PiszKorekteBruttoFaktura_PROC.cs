@@ -4,9 +4,7 @@ using System.Collections;
 using System.Windows.Forms;
 using Zapotrz.Model;
 using KMPRuntime.Flow;
-using KMPRuntime.Files;
 using KMPRuntime.Lang;
-using KMPRuntime.Fields;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 

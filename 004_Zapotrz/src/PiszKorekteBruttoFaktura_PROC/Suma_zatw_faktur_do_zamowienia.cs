@@ -8,14 +8,9 @@ namespace Zapotrz.PiszKorekteBruttoFaktura_PROC {
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.DataHandling;
-    using KMPRuntime.Debug;
     using KMPRuntime.Flow;
-    using KMPRuntime.Graphics;
     using KMPRuntime.Lang;
-    using KMPRuntime.Compatibility;
     using Zapotrz.Model;
-    using KMPRuntime.Windows;
     
     
     public class Suma_zatw_faktur_do_zamowienia {

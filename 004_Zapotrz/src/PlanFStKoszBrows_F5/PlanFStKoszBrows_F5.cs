@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using KMPRuntime.Attribute;
-using KMPRuntime.Action;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

@@ -3,15 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Assemblies;
-using KMPRuntime.Controller;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Z_PlanFStKoszBrows.Lang;
-using Z_PlanFStKoszBrows;
-using Czasy;
-using Przedsiebiorstwo;
 
 namespace Zapotrz.PlanFStKoszBrows_F5
 {

@@ -6,7 +6,6 @@ namespace Zapotrz.PlanFinansowyMC_PROC {
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
-  using KMPRuntime.UI.UIHelpers;
 
 
   partial class EKRAN {

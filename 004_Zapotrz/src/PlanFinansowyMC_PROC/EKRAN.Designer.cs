@@ -8,13 +8,8 @@ namespace Zapotrz.PlanFinansowyMC_PROC
     using System.Windows.Forms;
 	using System.ComponentModel;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Lang.Data;
-	using KMPRuntime.Data.Session;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Core;
 	using KMPRuntime.UI;
-	using KMPRuntime.UI.Grid;
-	using KMPRuntime.Integration;
 	using Zapotrz;
 
 	partial class EKRAN

@@ -1,13 +1,8 @@
-using Zapotrz.PlanFinansowyMC;
 using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Window;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
-using KMPRuntime.Export;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
 using Zapotrz.LC_Plan_Finansowy;
 

@@ -4,37 +4,11 @@ using System.Data;
 
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Errors;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Procedures;
 using KMPRuntime.Report;
-using KMPRuntime.Print;
-using PrinterInfo = KMPRuntime.Print.PrinterInfo;
-using KMPRuntime.Type.Dostep;
-using KMPRuntime.Zestawienie_i_ustawienie_tabel;
-using KMPRuntime.Type.Wojewodztwo;
-using KMPRuntime.Type.ParagrafGR;
-using KMPRuntime.Type.Czas_zdarzenia;
-using KMPRuntime.Type.ParametryPlikuTXT;
-using KMPRuntime.Type.WartoscPolaRTF;
-using KMPRuntime.Type.Stanowiska;
-using KMPRuntime.Type.Tryb;
-using KMPRuntime.Type.Porownaj2slowa;
-using KMPRuntime.Type.Ponizej10;
-using KMPRuntime.Type.UliczkaSTAN;
-using KMPRuntime.Zapotrzebowanie;
-using KMPRuntime.Type.ZostalaNr;
-using KMPRuntime.Type.T_h_PlatnoscSf8;
-using KMPRuntime.Type.Miesiac;
-using KMPRuntime.Type.NazwaPlikuTXT;
-using KMPRuntime.Type.KodSTAN_4_Orig;
-using KMPRuntime.Type.OpisNazwyPlikuWChory;
-using KMPRuntime.Type.Rejestr;
 
 using Zapotrz.Model;
-using DEKRETACJA_RUNTIME;
-using COMMON_CONFIG;
 
 namespace Zapotrz.PlanFinansowyMC_PROC
 {

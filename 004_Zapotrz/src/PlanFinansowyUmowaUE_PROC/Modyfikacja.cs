@@ -2,7 +2,6 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Relation;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Button;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
 namespace Zapotrz.PlanFinansowyUmowaUE_PROC {

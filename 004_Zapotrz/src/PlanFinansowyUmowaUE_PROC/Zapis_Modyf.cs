@@ -3,7 +3,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Relation;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
 

@@ -1,13 +1,8 @@
 using System.Collections;
 using KMPRuntime.Attribute;
-using KMPRuntime.Reports;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
-using KMPRuntime.Sql;
-using Common = KMPRuntime.Lang.Stdlib;
-using Zapotrz.Parameters;
 using Zapotrz.Model;
 namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 {

@@ -9,13 +9,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Scripting;
-using KMPRuntime.Configuration;
-using KMPRuntime.Processes;
-using KMPRuntime.Reports;
-using KMPRuntime.Mathematics;
-using KMPRuntime.Trace;
-using KMPRuntime.Data.SqlClient;
 using Zapotrz.Plan_finans_inwes_realizacjaPR;
 using Zapotrz;
 

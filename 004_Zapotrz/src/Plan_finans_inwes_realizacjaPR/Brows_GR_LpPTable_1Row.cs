@@ -7,15 +7,8 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR {
   using KMPRuntime;
   using KMPRuntime.UI;
   using KMPRuntime.Database;
-  using KMPRuntime.SQLControls;
   using KMPRuntime.Flow;
-  using KMPRuntime.Library;
   using KMPRuntime.Lang;
-  using KMPRuntime.DanyWczytane;
-  using KMPRuntime.Services;
-  using KMPComponents;
-  using KMPRuntime.Forms;
-  using KMPHelpPages;
   using E = KMPRuntime.Lang.Runtime;
   /// <summary>
   /// One row of the table, showing two group codes, the planned amount, two editable amounts and

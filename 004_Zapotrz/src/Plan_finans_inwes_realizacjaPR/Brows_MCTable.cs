@@ -6,7 +6,6 @@ using Zapotrz.Model;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Format;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 

@@ -4,13 +4,10 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Configuration;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Messaging;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Api;
 
 namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 {

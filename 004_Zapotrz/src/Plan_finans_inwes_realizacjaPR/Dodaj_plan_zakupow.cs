@@ -5,7 +5,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR {
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.View;
     using KMPRuntime.Attribute;
 
     /// <summary>

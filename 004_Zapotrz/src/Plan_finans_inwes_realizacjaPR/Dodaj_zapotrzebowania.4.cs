@@ -1,8 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.Common.Strings;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Win.Forms.Controls;
 using System;
 using System.Windows.Forms;
 

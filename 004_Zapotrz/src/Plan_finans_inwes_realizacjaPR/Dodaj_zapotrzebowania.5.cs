@@ -8,8 +8,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
     using KMPRuntime.UI;
-    using KMPRuntime.Collections;
-    using KMPRuntime.Configuration;
     using Zapotrz;
     using Zapotrz.Model;
     

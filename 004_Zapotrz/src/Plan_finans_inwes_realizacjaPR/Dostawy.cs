@@ -1,10 +1,7 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Common;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Resolver;
 using Zapotrz.Model;
 
 namespace Zapotrz.Plan_finans_inwes_realizacjaPR

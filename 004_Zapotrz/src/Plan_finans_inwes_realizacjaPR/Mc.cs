@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Database;
 using System.Collections.Generic;
 using Zapotrz.Model;

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
-using KMPRuntime.Invoke;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

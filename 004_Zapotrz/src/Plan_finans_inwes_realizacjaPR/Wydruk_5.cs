@@ -6,7 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using Zapotrz.Model;
-using Zapotrz.Stopka_Koniec_wydruku_PROC;
 
 namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 {

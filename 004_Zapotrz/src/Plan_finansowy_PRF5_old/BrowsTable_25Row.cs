@@ -6,9 +6,7 @@ using System.ComponentModel;
 using System.Resources;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using KMPRuntime.Conversion;
 
 namespace Zapotrz.Plan_finansowy_PRF5_old
 {

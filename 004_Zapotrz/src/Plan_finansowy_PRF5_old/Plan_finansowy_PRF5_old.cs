@@ -3,9 +3,7 @@
 namespace Zapotrz.Plan_finansowy_PRF5_old {
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
-	using KMPRuntime.DD;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Drawing;
 	using KMPRuntime.Attribute;
 	using Zapotrz.Model;
 

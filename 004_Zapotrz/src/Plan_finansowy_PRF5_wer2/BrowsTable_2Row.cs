@@ -4,9 +4,7 @@ using System.Drawing;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Data.KmpDataSet;
 using KMPRuntime.UI;
-using Zapotrz.Plan_finansowy_PRF5_wer2.Tables;
 
 namespace Zapotrz.Plan_finansowy_PRF5_wer2
 {

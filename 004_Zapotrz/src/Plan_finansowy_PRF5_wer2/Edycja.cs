@@ -6,24 +6,20 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.UGUI;
 using KMPRuntime.UI;
 
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
-using Zapotrz.UGUI;
 using Zapotrz.LC_Plan_Finansowy;
 using Zapotrz.LinkSumyGl_i_PlanFIn_PROC;
 using Zapotrz.SLOW_Komorki_organizacyjne;
 using Zapotrz.iKomunikat_Plus_zabezp_;
 using Zapotrz.Tablica_procesow_PRF5;
-using Zapotrz.iKomunikatVerify_PROC;
 using Zapotrz.iNacisnij_klawisz;
 
 namespace Zapotrz.Plan_finansowy_PRF5_wer2

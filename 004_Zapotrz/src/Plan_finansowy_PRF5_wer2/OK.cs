@@ -1,7 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Ui;
 using Zapotrz.Model;
 
 

@@ -7,7 +7,6 @@ namespace Zapotrz.Plan_finansowy_PRF5_wer2
     using Zapotrz.Model;
     using Zapotrz.Odczyt_rok_B_DATA_BO;
     using Zapotrz.Odczyt_UMOWYUE;
-    using Zapotrz.Odczyt_UPRAWNIENI_DO_PODPISOW;
     using Zapotrz.SetRokPlanu_PROC;
     using Zapotrz.Wczytanie_roku_PROC;
     

@@ -3,7 +3,6 @@ namespace Zapotrz.Plan_finansowy_PRF5_wer2 {
   using System.Collections.Generic;
   using System.ComponentModel;
   using System.Windows.Forms;
-  using KMPRuntime.DB;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
   using KMPRuntime.Attribute;

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflect;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 

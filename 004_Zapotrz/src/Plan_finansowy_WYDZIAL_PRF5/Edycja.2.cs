@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 
 #pragma warning disable 465

@@ -5,12 +5,10 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Print;
 using Zapotrz;
 using Zapotrz.Main_Program;
 using Zapotrz.LC_PlanFinWydz_Rok_Wydz_NrPlan;
 using Zapotrz.Plan_finansowy_PRF5_wer2;
-using Zapotrz.iKomunikatVerify_PROC;
 using Zapotrz.iNacisnij_klawisz;
 
 namespace Zapotrz.Plan_finansowy_WYDZIAL_PRF5

@@ -4,12 +4,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.TypeReferences;
 using KMPRuntime.Auth;
-using KMPRuntime.Connection;
-using KMPRuntime.Internet;
-using KMPRuntime.Storage;
-using KMPRuntime.ReportReferences;
 using Zapotrz.Model;
 
 namespace Zapotrz.Plan_finansowy_WYDZIAL_PRF5 {

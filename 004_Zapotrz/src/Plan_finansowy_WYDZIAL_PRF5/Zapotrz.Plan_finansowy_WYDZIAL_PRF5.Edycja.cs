@@ -2,12 +2,8 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Record;
-using KMPRuntime.Store;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Functions;
-using KMPRuntime.Sql;
 
 namespace Zapotrz.Plan_finansowy_WYDZIAL_PRF5
 {

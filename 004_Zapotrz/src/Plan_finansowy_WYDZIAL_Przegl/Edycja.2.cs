@@ -10,7 +10,6 @@ using Zapotrz.LC_PlanFinWydz_Rok_Wydz_NrPlan;
 using Zapotrz.Model;
 using Zapotrz.Plan_finansowy_PRF5_wer2;
 using Zapotrz.SLOW_Komorki_organizacyjne;
-using Zapotrz.iKomunikatVerify_PROC;
 using Zapotrz.iNacisnij_klawisz;
 namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl
 {

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Wab;
 using AssemblyStringTable = KMPRuntime.Lang.Language;
 
 namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl {

@@ -6,9 +6,6 @@ using KMPRuntime.Lang;
 using static KMPRuntime.Lang.Strings;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Keyboard;
-using static KMPRuntime.Lang.Windows;
-using static Zapotrz.Model.Tables;
-using Zapotrz.KI_Zapotrz.Plan_finansowy_WYDZIAL_Przegl;
 using Zapotrz.Model;
 
 namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl

@@ -4,13 +4,6 @@ using System.Runtime.Remoting;
 using System.ComponentModel;
 using System.Security;
 using System.Windows.Forms;
-using KMPServices = KMPRuntime.KMPLogic.Services;
-using KMPLogic = KMPRuntime.KMPLogic;
-using KMPDataGridViewCells = KMPRuntime.KMPDataGridViewCells;
-using KMPDataComboBoxCells = KMPRuntime.KMPDataComboBoxCells;
-using KMPDataLinkCells = KMPRuntime.KMPDataLinkCells;
-using KMPDataTextBoxCells = KMPRuntime.KMPDataTextBoxCells;
-using KMPLabelFormat = KMPRuntime.KMPLabelFormat;
 
 namespace Zapotrz.Plan_zakupowSUMY_PROC
 {

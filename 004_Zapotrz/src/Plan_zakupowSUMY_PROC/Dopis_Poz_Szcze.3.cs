@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Trn;
-using KMPRuntime.Min;
 
 
 namespace Zapotrz.Plan_zakupowSUMY_PROC

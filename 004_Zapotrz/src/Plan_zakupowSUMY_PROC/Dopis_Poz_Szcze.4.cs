@@ -5,20 +5,8 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Sql;
 
 using Zapotrz.iNacisnij_klawisz;
-using Zapotrz.iZmiana_pola;
-using Zapotrz.OK1;
-using Zapotrz.PiszProc;
-using Zapotrz.ProgiKomunikat_Plus_zabezp_;
-using Zapotrz.ProgOstat_cena_zakupu;
-using Zapotrz.ProgSLOW_Komorki_organizacyjne;
-using Zapotrz.ProgSLOW_Asortymenty_MELVONIA;
-using Zapotrz.SetWarMC;
-using Zapotrz.Usun_Pozz;
-using Zapotrz.ZerujZmienne;
-using Zapotrz.Plan_zakupow2;
 
 namespace Zapotrz.Plan_zakupowSUMY_PROC
 {

@@ -2,7 +2,6 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC {
     using System;
     using System.Windows.Forms;
     using KMPRuntime.Data;
-    using KMPRuntime.DataManager;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;

@@ -6,8 +6,6 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC {
 using KMPRuntime.Attribute;
 using Lang = KMPRuntime.Lang;
 using Flow = KMPRuntime.Flow;
-using DataAccess = KMPRuntime.DataAccess;
-using DataControls = KMPRuntime.DataControls;
 using Report = KMPRuntime.Report;
 using Keyboard = KMPRuntime.Lang.Keyboard;
 

@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime;
-using Zapotrz.Plan_zakupowSUMY;
 using Zapotrz.Model;
 
 namespace Zapotrz.Plan_zakupowSUMY_PROC {

@@ -1,12 +1,8 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Fields;
 using KMPRuntime.Attribute;
-using KMPRuntime.Station;
 using System.Windows.Forms;
-using KMPRuntime.Exceptions;
-using Tables = KMPRuntime.Tables;
 using Zapotrz.Model;
 using Zapotrz.PAR_WartoscBezWnioskuDO;
 

@@ -5,10 +5,8 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Structure;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Document;
 using Zapotrz.Model;
 
 namespace Zapotrz.Plan_zakupowSUMY_PROC

@@ -6,9 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 
 using Zapotrz.Model;

@@ -6,14 +6,8 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
   using System.Windows.Forms;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
-  using KMPRuntime.Entry;
   using KMPRuntime.Flow;
-  using KMPRuntime.Grid;
-  using KMPRuntime.Help;
   using KMPRuntime.Lang;
-  using KMPRuntime.Mask;
-  using KMPRuntime.System;
-  using KMPRuntime.Validator;
  
   using Zapotrz.Model;
 

@@ -6,7 +6,6 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Extensions;
 
     using System.Collections.Generic;
     using System.Data;

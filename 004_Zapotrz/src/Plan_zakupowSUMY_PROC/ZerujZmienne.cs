@@ -4,18 +4,8 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
   using System.Windows.Forms;
   using KMPRuntime.Attribute;
   using KMPRuntime.Database;
-  using KMPRuntime.Drivers;
-  using KMPRuntime.Entry;
   using KMPRuntime.Flow;
-  using KMPRuntime.Grid;
-  using KMPRuntime.Help;
   using KMPRuntime.Lang;
-  using KMPRuntime.Mask;
-  using KMPRuntime.Print;
-  using KMPRuntime.Reports;
-  using KMPRuntime.Sort;
-  using KMPRuntime.System;
-  using KMPRuntime.Validator;
  
   using Zapotrz.Model;
 

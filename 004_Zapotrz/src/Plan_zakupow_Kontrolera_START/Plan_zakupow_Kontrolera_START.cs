@@ -13,19 +13,12 @@ namespace Zapotrz.Plan_zakupow_Kontrolera_START
   using KMPRuntime.Lang;
   using KMPRuntime.Database;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Exceptions;
   using KMPRuntime.Flow;
-  using KMPRuntime.Types;
   using KMPRuntime.UI;
-  using KMPRuntime.Const;
   using KMPRuntime.Auth;
-  using KMPRuntime.Solver;
-  using KMPRuntime.Monitor;
   using Zapotrz.Main_Program;
-  using Zapotrz.Main_Launcher;
   using Zapotrz.Const;
   using Zapotrz.Model;
-  using Zapotrz.Task;
   /// <summary>
   /// Dialog started with Run. It loads the type "K" controller row for the entered id and that
   /// controller's department, and checks ZP_PLAZAK and a year of at least 2000. On confirmation it

@@ -3,13 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using KMPRuntime;
-using KMPRuntime.KMPBDE;
-using ProceduresCommon;
 using KMPRuntime.UI;
-using KMPRuntime.Kerm;
-using ZapotrzAppAnonymous;
-using KMP.BDE;
-using KMP;
 namespace Zapotrz.Plan_zakupow_PROC
 {
 	public partial class Dopis_Poz_Szcze : System.Windows.Forms.Form

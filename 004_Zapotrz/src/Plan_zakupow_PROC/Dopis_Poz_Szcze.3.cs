@@ -1,5 +1,4 @@
 namespace Zapotrz.Plan_zakupow_PROC {
-  using KMPRuntime.Db;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using System;

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
-using KMPRuntime.Logs;
-using KMPRuntime.Sql;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Plan_zakupow_PROC {

@@ -3,13 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using Zapotrz.Plan_zakupow_PROC.Dopis_Poz_SzczeBlocks.MojaArit;
-using Zapotrz.Plan_zakupow_PROC.Dopis_Poz_SzczeBlocks.MojaFaktura;
-using Zapotrz.Plan_zakupow_PROC.Dopis_Poz_SzczeBlocks.MojaFakturaKosztowy;
-using Zapotrz.Plan_zakupow_PROC.Dopis_Poz_SzczeBlocks.Wzorsub;
-using Zapotrz.Plan_zakupow_PROC.Dopis_Poz_SzczeBlocks.Wz_NumBind;
-using Zapotrz.Plan_zakupow_PROC.Dopis_Poz_SzczeBlocks.Wz_IndColor;
-using Zapotrz.Plan_zakupow_PROC.Dopis_Poz_SzczeBlocks.Wz_Datget;
 
 namespace Zapotrz.Plan_zakupow_PROC
 {

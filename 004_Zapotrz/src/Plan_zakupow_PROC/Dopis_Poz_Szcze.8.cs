@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.DataBinding;
-using KMPRuntime.Application;
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
-using KMPRuntime.ScriptServices;
 namespace Zapotrz.Plan_zakupow_PROC
 {
 	public partial class Dopis_Poz_Szcze : System.Windows.Forms.Form

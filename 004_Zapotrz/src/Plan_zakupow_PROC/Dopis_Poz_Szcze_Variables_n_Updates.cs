@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using KMPRuntime.DataAccess;
 using Zapotrz.Model;
 
 namespace Zapotrz.Plan_zakupow_PROC

@@ -15,7 +15,6 @@ using System.Drawing;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Object;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;

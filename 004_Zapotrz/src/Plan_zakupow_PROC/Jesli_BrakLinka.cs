@@ -3,16 +3,12 @@ namespace Zapotrz.Plan_zakupow_PROC {
     using System.Windows.Forms;
     using System.Data;
     using KMPRuntime;
-    using KMPRuntime.Resources;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Stat;
-    using KMPRuntime.Device;
     using KMPRuntime.Auth;
     using KMPRuntime.Report;
-    using Zapotrz.Resources;
     using Zapotrz.Model;
     
     /// <summary>

@@ -1,7 +1,6 @@
 namespace Zapotrz.Plan_zakupow_PROC
 {
   using KMPRuntime;
-  using KMPRuntime.Args;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;

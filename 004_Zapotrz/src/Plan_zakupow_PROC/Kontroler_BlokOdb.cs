@@ -13,8 +13,6 @@ namespace Zapotrz.Plan_zakupow_PROC
     using KMPRuntime.UI;
     using KMPRuntime.Auth;
     using KMPRuntime.Flow;
-    using KMPRuntime.Topics;
-    using TablicaArray = KMPRuntime.Lang.Array;
 
     /// <summary>
     ///

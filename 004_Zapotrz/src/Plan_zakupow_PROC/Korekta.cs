@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using Zapotrz.Main_Program;

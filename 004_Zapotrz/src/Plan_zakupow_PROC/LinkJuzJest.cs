@@ -4,9 +4,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Database;
-using KMPRuntime.App;
 
 using Zapotrz.Model;
 

@@ -7,15 +7,6 @@ namespace Zapotrz.Plan_zakupow_PROC
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using Zapotrz.EDecimalFormats;
-    using Zapotrz.Cursors;
-    using Zapotrz.Forms;
-    using Zapotrz.Keys;
-    using Zapotrz.ModTableLinkRows;
-    using Zapotrz.Repositories;
-    using Zapotrz.Scopes;
-    using Zapotrz.Tables;
-    using Zapotrz.Validations;
 
     /// <summary>
     /// <para xml:lang="pl">Plan zakupów (PROC - Modyfik-Poz-Szcze)</para>

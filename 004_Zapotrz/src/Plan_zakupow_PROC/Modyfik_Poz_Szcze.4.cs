@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using KMPRuntime.Types;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;

@@ -5,11 +5,8 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Class;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
-using KMPRuntime.IO;
 
 using Zapotrz;
 using Zapotrz.Model;

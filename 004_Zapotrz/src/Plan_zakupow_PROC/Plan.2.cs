@@ -3,15 +3,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
-using KMPRuntime.Dbc;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Graphics;
-using KMPRuntime.Operators;
-using KMPRuntime.Print;
-using KMPRuntime.Reporting;
 
 namespace Zapotrz.Plan_zakupow_PROC
 {

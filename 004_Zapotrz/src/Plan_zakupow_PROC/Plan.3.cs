@@ -7,15 +7,7 @@ using System.Data.Common;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Cfg;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
-using KMPRuntime.Obx;
-using KMPRuntime.Obx.AutoRouting;
-using KMPRuntime.Gui.UserViews.ViewUtilities;
-using KMPRuntime.Gui.DataViews;
-using KMPRuntime.Gui.UserViews.ViewContainers.Inspect;
-using KMPRuntime.Gui.UserViews.ViewContainers.HolidayInspect;
 
 namespace Zapotrz.Plan_zakupow_PROC
 {

@@ -1,16 +1,6 @@
-using KMPRuntime.Core;
-using KMPRuntime.Validation;
-using KMPRuntime.Reports;
-using KMPRuntime.Environment;
-using KMPRuntime.Extensions.OracleExtensions;
-using KMPRuntime.Extensions.FirebirdExtensions;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Actions;
 using KMPRuntime.Tables;
-using KMPRuntime.Graphics;
-using KMPRuntime.KmrXml;
-using KMPRuntime.DataServices;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 using KMPRuntime;

@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Db;
 using KMPRuntime.Report;
-using KMPRuntime.Thread;
-using KMPRuntime.Plat;
 
 namespace Zapotrz.Plan_zakupow_PROC
 {

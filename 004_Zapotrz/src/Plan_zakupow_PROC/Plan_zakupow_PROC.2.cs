@@ -4,9 +4,6 @@ namespace Zapotrz.Plan_zakupow_PROC {
     using KMPRuntime;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Flow.Expressions;
-    using KMPRuntime.Flow.Functions;
-    using KMPRuntime.Flow.Commands;
     using System.Data.Common;
     using KMPRuntime.Attribute;
     

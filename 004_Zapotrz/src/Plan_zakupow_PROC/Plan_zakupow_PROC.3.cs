@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Controls;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 using Przel = Zapotrz.Przelicz_PROC.Przelicz_PROC;

@@ -6,10 +6,7 @@ using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using KMPRuntime.Lang;
-using KMPRuntime.Base;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
-using KMPRuntime.XSD;
 namespace Zapotrz.Plan_zakupow_PROC {
     public partial class Plan : System.Windows.Forms.Form    {
         private void EditEmpty_Name_Enter(object sender, EventArgs e) {

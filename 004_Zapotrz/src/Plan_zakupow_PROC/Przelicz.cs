@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
-using KMPRuntime.Geometry;
 using Zapotrz.Model;
 
 namespace Zapotrz.Plan_zakupow_PROC

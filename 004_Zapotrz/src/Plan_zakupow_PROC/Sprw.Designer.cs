@@ -2,14 +2,12 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Zapotrz.Model;
-using Zapotrz.Printout;
 namespace Zapotrz.Plan_zakupow_PROC
 {
     public class Sprw

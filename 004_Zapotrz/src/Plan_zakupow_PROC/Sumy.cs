@@ -5,11 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Intrinsic;
 using KMPRuntime.Lang;
-using KMPRuntime.Tasks;
-using KMPRuntime.Types;
-using KMPRuntime.Windows;
 using Zapotrz;
 
 namespace Zapotrz.Plan_zakupow_PROC

@@ -5,10 +5,8 @@ namespace Zapotrz.Plan_zakupow_PROC {
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime.Database;
-    using KMPRuntime.Goto;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Contract;
     
     
     /// <summary>

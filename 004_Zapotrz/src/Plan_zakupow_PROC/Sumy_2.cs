@@ -10,8 +10,6 @@ namespace Zapotrz.Plan_zakupow_PROC
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using static KMPRuntime.Database.FbConnUtil;
-	using static KMPRuntime.Database.ServiceDataSetTableAdapterUtil;
 	using Zapotrz.LC_Plan_Zakupow;
 	using Zapotrz.LinkSumyFinMiesiacPlan_PROC;
 	using Zapotrz.LinkSumyGl_i_PlanFIn_PROC;

@@ -12,8 +12,6 @@ namespace Zapotrz.Plan_zakupow_PROC
 	using KMPRuntime;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using static KMPRuntime.Database.FbConnUtil;
-	using static KMPRuntime.Database.ServiceDataSetTableAdapterUtil;
 
 	public partial class Sumy_2
 	{

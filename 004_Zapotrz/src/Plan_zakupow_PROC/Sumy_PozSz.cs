@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Database;
-using KMPRuntime.Misc;
 using KMPRuntime.Report;
-using KMPRuntime.Textile;
-using KMPRuntime.WinForms;
 using Zapotrz;
 using KMPRuntime.Flow;
 

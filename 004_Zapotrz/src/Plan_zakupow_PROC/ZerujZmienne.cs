@@ -4,10 +4,8 @@ namespace Zapotrz.Plan_zakupow_PROC {
     using System.Collections;
     using System.Windows.Forms;
     using KMPRuntime.Database;
-    using KMPRuntime.Goto;
     using KMPRuntime.Flow;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Contract;
     using Zapotrz;
     
     

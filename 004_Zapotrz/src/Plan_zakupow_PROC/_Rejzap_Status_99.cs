@@ -5,16 +5,12 @@ using KMPRuntime;
 using Zapotrz.Daj_SYKOMKP_dla_Ralvinixz;
 using Zapotrz.Const;
 using Zapotrz.Plan_zakupow_PROC;
-using KMPRuntime.Exception;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Localization;
-using KMPRuntime.Sys;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
-using KMPRuntime.Lang.String;
 
 namespace Zapotrz.Plan_zakupow_PROC
 {

@@ -1,11 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Plan_zakupow_START {

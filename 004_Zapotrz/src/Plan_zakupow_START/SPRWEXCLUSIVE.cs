@@ -9,13 +9,10 @@ using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Zapotrz.Model;
-using KMPRuntime.Type;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Mapping;
-using KMPRuntime.Extensions;
 
 namespace Zapotrz.Plan_zakupow_START
 {

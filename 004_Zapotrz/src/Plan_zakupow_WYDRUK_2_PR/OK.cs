@@ -1,9 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Remote;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 

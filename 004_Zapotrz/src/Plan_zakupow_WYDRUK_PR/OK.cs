@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Types;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.Plan_zakupow_WYDRUK_PR

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using KMPRuntime.Base;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

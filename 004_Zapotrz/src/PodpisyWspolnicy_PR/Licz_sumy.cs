@@ -3,8 +3,6 @@ using System.Data;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Utils;
-using KMPRuntime.Converter;
 using KMPRuntime.Database;
 
 using Zapotrz.Model;

@@ -2,8 +2,6 @@ using System;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Utils;
-using KMPRuntime.Converter;
 
 namespace Zapotrz.PodpisyWspolnicy_PR
 {

@@ -14,7 +14,6 @@ using KMPRuntime.Database;
 
 using Zapotrz.Model;
 using Zapotrz.OsUpowaz_OPERATORPlan_F5;
-using Zapotrz.iKomunikatVerify_PROC;
 using Zapotrz.iNacisnij_klawisz;
 
 using KMPRuntime.Attribute;

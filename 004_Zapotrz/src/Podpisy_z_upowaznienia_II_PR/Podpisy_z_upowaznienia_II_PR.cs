@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Resources;
 using KMPRuntime.Database;
-using KMPRuntime.Dialogs;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz;

@@ -6,7 +6,6 @@ namespace Zapotrz.Pokaz_uwagi_ROB {
   using System.ComponentModel;
   using System.Drawing;
   using System.Windows.Forms;
-  using KmPascal;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
    

@@ -6,12 +6,10 @@ namespace Zapotrz.Pokaz_uwagi_ROB {
   using System.ComponentModel;
   using System.Runtime.CompilerServices;
   using System.Windows.Forms;
-  using KmPascal;
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
-  using Files_Zapotrz;
   using Zapotrz.Main_Program;
 
   [System.Reflection.Obfuscation(Exclude=true)]

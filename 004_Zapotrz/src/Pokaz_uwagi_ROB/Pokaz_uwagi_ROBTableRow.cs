@@ -6,8 +6,6 @@ namespace Zapotrz.Pokaz_uwagi_ROB
     using System.Drawing;
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.DB;
-    using KMPRuntime.Executions;
     using KMPRuntime.Lang;
     
     

@@ -2,11 +2,9 @@ using System.Collections.Generic;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Object;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Logger;
 using Zapotrz.Model;
 
 namespace Zapotrz.Pokaz_uwagi_ROB

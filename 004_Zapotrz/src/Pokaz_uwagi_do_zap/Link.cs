@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.KRuntimeException;
-using KMPRuntime.Net;
-using KMPRuntime.Internals;
 
 namespace Zapotrz.Pokaz_uwagi_do_zap
 {

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using Zapotrz.Model;
 using Zapotrz.Odczyt_ParOper_FAX_Email;
 using Zapotrz.iNazwa_ROB_losowy;

@@ -1,8 +1,6 @@
 using KMPRuntime.Flow ;
 using KMPRuntime.Lang ;
-using KMPRuntime.SQL ;
 using KMPRuntime.Report ;
-using KMPRuntime.Dialogs ;
 using KMPRuntime.Attribute ;
 using Zapotrz;
 

@@ -2,18 +2,11 @@
 
 using System;
 using System.Collections;
-using KmpProject.Library;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Ipc;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Data;
-using KMPProject.Library.Forms;
-using KMPCommon.Trigger;
-using KMPCommon.Remote;
-using KMPCommon.Types;
-using KMPCommon.Report.EPrint;
 using Zapotrz.Const;
 
 #endregion

@@ -4,10 +4,7 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2 {
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Console;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Form;
-	using KMPRuntime.Sql;
 	public class OK_1 {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;

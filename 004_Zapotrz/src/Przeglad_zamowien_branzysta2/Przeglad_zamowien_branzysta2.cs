@@ -1,11 +1,8 @@
 using System;
 using System.Data.SqlTypes;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
-using KMPRuntime.Submit;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.DB;
 
 namespace Zapotrz.Przeglad_zamowien_branzysta2
 {

@@ -10,7 +10,6 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2 {
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
-  using KMPRuntime.Util;
   using Zapotrz.Main_Program;
 	using iNacisnij_klawisz = Zapotrz.iNacisnij_klawisz;
 

@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Const;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz.Const;
-using Zapotrz.MasterData;
-using Zapotrz.MasterData.SQL;
 using Zapotrz.Model;
-using Zapotrz.Model.SQL;
 
 namespace Zapotrz.Przeglad_zamowien_branzysta2 {
     public partial class dostawcy : Form {

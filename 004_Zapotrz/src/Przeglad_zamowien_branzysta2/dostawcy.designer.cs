@@ -1,6 +1,5 @@
 namespace Zapotrz.Przeglad_zamowien_branzysta2
 {
-    using KMPRuntime.Const;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
@@ -10,10 +9,7 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2
     using System.Drawing;
     using System.Windows.Forms;
     using Zapotrz.Const;
-    using Zapotrz.MasterData;
-    using Zapotrz.MasterData.SQL;
     using Zapotrz.Model;
-    using Zapotrz.Model.SQL;
 
     partial class dostawcy
     {

@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Kernel;
 using KMPRuntime.Attribute;
-using KMPRuntime.Elements;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Flex;
 
 namespace Zapotrz.Przeglad_zamowien_branzysta2
 {

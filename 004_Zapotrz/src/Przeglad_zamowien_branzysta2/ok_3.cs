@@ -4,7 +4,6 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2 {
     using System.Windows.Forms;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
     using KMPRuntime.Lang;
     
     public class ok_3 {

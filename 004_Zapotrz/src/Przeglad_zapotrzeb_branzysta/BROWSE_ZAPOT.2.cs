@@ -3,16 +3,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Db4o;
-using KMPRuntime.Data.SqlServer;
-using KMPRuntime.Drawing;
 using System.Data.SqlTypes;
-using KMPRuntime.Persistence;
-using KMPRuntime.Service;
-using KMPRuntime.Service.KMPlatform;
-using Zapotrz.Dms;
 using Zapotrz.Model;
-using Zapotrz.Services;
 
 namespace Zapotrz.Przeglad_zapotrzeb_branzysta
 {

@@ -3,16 +3,10 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
     using Zapotrz.Const;
     using KMPRuntime;
     using KMPRuntime.Auth;
-    using KMPRuntime.Country;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.IO;
-    using KMPRuntime.Lang.Location;
-    using KMPRuntime.Lang.Net;
-    using KMPRuntime.Security;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Report;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -5,11 +5,9 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
     using System.Drawing;
     using System.Windows.Forms;
     using System.Xml.Serialization;
-    using KMPRuntime.Base;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Global;
     using KMPRuntime.Data;
 
 public partial class BROWSE_ZAPOT : System.Windows.Forms.Form

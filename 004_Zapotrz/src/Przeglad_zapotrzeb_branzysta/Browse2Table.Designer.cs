@@ -10,7 +10,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Record;
     using Zapotrz.Model;
 
     public class Browse2Table: UserControl {

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.SqlProvider;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Reporting;
 using Zapotrz.Przeglad_zapotrzeb_branzysta;
 using Zapotrz.Const;
 

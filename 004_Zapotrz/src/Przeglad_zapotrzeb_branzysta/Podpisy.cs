@@ -6,11 +6,9 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Constants;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
 

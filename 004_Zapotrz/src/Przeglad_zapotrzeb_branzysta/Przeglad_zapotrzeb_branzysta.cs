@@ -4,18 +4,9 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
     using System.Data.Sql;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.BaseForms;
-    using KMPRuntime.Events;
     using KMPRuntime.Data;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Threading;
-    using KMPRuntime.Device;
-    using KMPRuntime.Math;
     using KMPRuntime.Auth;
-    using KMPRuntime.Environment;
-    using KMPRuntime.Config;
-    using KMPRuntime.Registry;
-    using KMPRuntime.Resources;
     
     public class Przeglad_zapotrzeb_branzysta {
         

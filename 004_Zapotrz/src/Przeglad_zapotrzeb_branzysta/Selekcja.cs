@@ -6,7 +6,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
     using System.Windows.Forms;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Classes;
     using KMPRuntime.UI;
     using KMPRuntime.Attribute;
     using Zapotrz.Model;

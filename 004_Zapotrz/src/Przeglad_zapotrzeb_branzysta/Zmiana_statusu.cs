@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.View;
 using Zapotrz.bradeRio_decyzja;
 using Zapotrz.Zmiana_statusu_zamowienia;
 using Zapotrz.Wstawia_do_kolejki;

@@ -9,7 +9,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Schemas;
 
     public class browse_robTableRow : System.Windows.Forms.UserControl {
         public int RowNumber;

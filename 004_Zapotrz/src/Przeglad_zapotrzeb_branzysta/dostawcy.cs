@@ -9,16 +9,13 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
-    using KMPRuntime.Const;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Global;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using Zapotrz;
     using Zapotrz.Const;
-    using Zapotrz.Libraries;
     using Zapotrz.Main_Program;
     using Zapotrz.Model;
     

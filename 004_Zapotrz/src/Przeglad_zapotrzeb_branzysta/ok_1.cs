@@ -2,13 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
-using KMPRuntime.Client;
 using KMPRuntime.Flow;
-using KMPRuntime.Message;
 using KMPRuntime.Data;
 using KMPRuntime.Attribute;
-using KMPMessageManager = KMPRuntime.Message.MessageManager;
-using static KMPRuntime.Lang.Types;
 using static System.Math;
 
 namespace Zapotrz.Przeglad_zapotrzeb_branzysta

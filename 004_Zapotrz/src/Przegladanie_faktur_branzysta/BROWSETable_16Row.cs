@@ -9,13 +9,7 @@ using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 
-using Zapotrz.Dane_pomocnicze;
-using Zapotrz.Dane_ínstalator;
-using Zapotrz.Przegladanie_faktur_branzysta.ContextActions;
-using Zapotrz.Przegladanie_faktur_branzysta.Validation;
-using Zapotrz.All.Validation;
 
 namespace Zapotrz.Przegladanie_faktur_branzysta
 {

@@ -2,7 +2,6 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 {
     using Zapotrz.Daj_Rok_PROC;
     using Zapotrz.Daj_Rok_Obrotowy_PROC;
-    using Zapotrz.Grupa_analityk_NOWA_AK;
     using Zapotrz.INIT_pierwsza_niezatw_faktura;
     using Zapotrz.INIT_dane_faktury_dla_nr_wlasn;
     using Zapotrz.INIT_pierwsza_zatw_faktura;

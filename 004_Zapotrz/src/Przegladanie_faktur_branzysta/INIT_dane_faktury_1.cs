@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Name;
 using Zapotrz.Model;
 using Zapotrz.Zmien_z_TXT_na_DATE;
 

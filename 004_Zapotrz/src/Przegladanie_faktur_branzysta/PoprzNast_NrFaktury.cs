@@ -6,8 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Name;
-using KMPRuntime.MathDotNet;
 using System.Runtime.CompilerServices;
 
 namespace Zapotrz.Przegladanie_faktur_branzysta

@@ -3,18 +3,7 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using KMPRuntime.Logging;
-	using KMPRuntime.Counting;
-	using KMPRuntime.Contexts;
-	using KMPRuntime.Serialization;
-	using KMPRuntime.Db;
-	using KMPRuntime.DBStructures;
-	using KMPRuntime.Windows;
-	using KMPRuntime.Threading;
 	using KMPRuntime.UI;
-	using KMPRuntime.Utils;
-	using KMPRuntime.DataEditing;
-	using KMPRuntime.CodeComponents;
 	
 	public partial class Wybor : Form
 	{

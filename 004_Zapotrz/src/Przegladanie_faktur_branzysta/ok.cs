@@ -4,13 +4,9 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Reports;
 using KMPRuntime.Data;
-using KMPRuntime.Base;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Common;
-using KMPRuntime.Grid;
 
 namespace Zapotrz.Przegladanie_faktur_branzysta {
     public class ok {

@@ -5,9 +5,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Name;
 using Zapotrz.Magazyny_MELVONIA;
-using KMPRuntime.MathDotNet;
 using System.Runtime.CompilerServices;
 
 namespace Zapotrz.Przegladanie_faktur_branzysta

@@ -12,13 +12,11 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Translation;
 using KMPRuntime.UI;
 
 using Strings = KMPRuntime.Lang.Strings;
 
 using Zapotrz.Const;
-using Zapotrz.Fields;
 using Zapotrz.Model;
 using Zapotrz.Stany_Magazynowe_w_1_2;
 

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Form;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 using System.ComponentModel;

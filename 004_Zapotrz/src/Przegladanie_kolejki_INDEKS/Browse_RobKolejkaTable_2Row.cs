@@ -9,7 +9,6 @@ namespace Zapotrz.Przegladanie_kolejki_INDEKS
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.Db;
     using Zapotrz.Const;
     
     /// <summary>

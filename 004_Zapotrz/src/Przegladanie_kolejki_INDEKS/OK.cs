@@ -1,14 +1,10 @@
 using System;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Connection;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Sql;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.System;
-using KMPRuntime.Table;
 
 namespace Zapotrz.Przegladanie_kolejki_INDEKS
 {

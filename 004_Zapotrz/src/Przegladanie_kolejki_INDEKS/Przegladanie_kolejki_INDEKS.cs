@@ -3,10 +3,8 @@ using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Design;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Vars;
 using Zapotrz.Przegladanie_kolejki_INDEKS;
 using Zapotrz.Model;
 

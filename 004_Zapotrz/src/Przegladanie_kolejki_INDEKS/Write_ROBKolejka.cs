@@ -8,24 +8,11 @@ namespace Zapotrz.Przegladanie_kolejki_INDEKS {
 	using System.Security.Cryptography;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Coll;
 	using KMPRuntime.Database;
-	using KMPRuntime.FlowControl;
-	using KMPRuntime.Forms;
-	using KMPRuntime.Form;
-	using KMPRuntime.Graph;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Startup;
-	using KMPRuntime.Communication;
-	using KMPRuntime.Network;
-	using KMPRuntime.Http;
-	using KMPRuntime.Json;
-	using KMPRuntime.Security;
 	using Zapotrz;
 	using Zapotrz.Model;
 	using Zapotrz.Przegladanie_kolejki_INDEKS;
-	using Zapotrz.View.Przegladanie_kolejki_INDEKS;
-	using Zapotrz.Wydaj_material;
 	using Zapotrz.Zmien_z_TXT_na_DATE;
 	
 	/// <summary>

@@ -12,10 +12,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
-using KMPRuntime.Common;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Task;
 using Zapotrz.Model;
 
 namespace Zapotrz.Przegladanie_kolejki_PROC

@@ -4,9 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
-using KMPRuntime.Browse;
-using KMPRuntime.Cursors;
-using KMPRuntime.Model;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

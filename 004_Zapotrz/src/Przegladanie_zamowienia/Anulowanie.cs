@@ -7,8 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
 
 using Zapotrz.Model;

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Controls;
 using KMPRuntime.Attribute;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using Zapotrz.Model;
-using Zapotrz.Fwd;
 using Zapotrz;
 using Zapotrz.bradeRio_decyzja;
 

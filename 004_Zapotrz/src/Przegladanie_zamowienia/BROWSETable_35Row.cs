@@ -4,7 +4,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Provider;
 using KMPRuntime.Flow;     // for use by flow expressions
 using KMPRuntime.Lang;     // for use by flow expressions
 using KMPRuntime.UI;

@@ -1,6 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
 using Zapotrz.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -2,14 +2,10 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Data;
-using KMPRuntime.Engine;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
-using KMPRuntime.Table;
 using Zapotrz.Daj_Rok_PROC;
 using Zapotrz.Daj_Rok_Obrotowy_PROC;
-using Zapotrz.Grupa_analityk_NOWA_AK;
 using Zapotrz.Nast_NrZamowien_Branzysty;
 
 namespace Zapotrz.Przegladanie_zamowienia {

@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Attribute;
-using KMPRuntime.ControlArray;
 using KMPRuntime.Data;
-using KMPRuntime.DataObject;
-using KMPRuntime.DataObject.DataBinding;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.DevExpress;
 using KMPRuntime.Lang;
-using KMPRuntime.UserInterface;
-using KMPRuntime.OperatingSystem;
 
 namespace Zapotrz.Przegladanie_zamowienia
 {

@@ -9,20 +9,8 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz.Model;
-using Zapotrz.Nazwa_analitykiA24P1V;
-using Zapotrz.Nazwa_d_analitykiG24;
-using Zapotrz.Nazwa_d_analitykiH24;
-using Zapotrz.Nazwa_dostawcyA24P3V;
-using Zapotrz.Nazwa_dostawcyH24;
-using Zapotrz.Nazwa_przedsiebiorstwaA24P0V;
-using Zapotrz.Nazwa_przedsiebiorstwaA24P2V;
-using Zapotrz.Nazwa_przedsiebiorstwaH24;
-using Zapotrz.Nazwa_zestawuI30;
 using Zapotrz.Przegladanie_zamowienia;
-using Zapotrz.Przegladanie_zapotrzebowania;
 using Zapotrz.Rozdzial_zapotrzebowania;
-using Zapotrz.Zakonczenie_nazwa_analizy;
-using Zapotrz.Zakonczenie_nazwa_zapotrzebowania;
 using Zapotrz.iNacisnij_klawisz_ESC;
 
 namespace Zapotrz.Przegladanie_zamowienia

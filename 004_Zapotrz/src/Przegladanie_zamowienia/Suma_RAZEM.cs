@@ -9,7 +9,6 @@ namespace Zapotrz.Przegladanie_zamowienia
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using KMPRuntime.Data;
-    using KMPRuntime.CSLinq;
     using Zapotrz.Model;
 
     public class Suma_RAZEM

@@ -4,12 +4,9 @@ namespace Zapotrz.Przegladanie_zamowienia {
 	using System.Collections;
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Serialization;
 	using KMPRuntime.Database;
-	using KMPRuntime.App;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.Window;
 	using Zapotrz.Model;
 
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Windows;
 using Zapotrz.Model;
 using User = KMPRuntime.Auth.Users;
 using KMPRuntime.Attribute;

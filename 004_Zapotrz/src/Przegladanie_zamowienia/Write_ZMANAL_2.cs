@@ -5,12 +5,9 @@ namespace Zapotrz.Przegladanie_zamowienia {
 	using KMPRuntime;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Serialization;
 	using KMPRuntime.Database;
-	using KMPRuntime.App;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.Window;
 	using Zapotrz.Model;
 
 	/// <summary>

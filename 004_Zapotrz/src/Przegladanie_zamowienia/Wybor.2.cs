@@ -6,10 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using KMPRuntime.Config;
-using KmpData;
-using KmpData.Crystal;
 
 namespace Zapotrz.Przegladanie_zamowienia
 {

@@ -1,13 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Values;
-using KMPRuntime.Remoting;
-using KMPRuntime.Workspace;
 using Zapotrz.Model;
 
 namespace Zapotrz.Przegladanie_zamowienia

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using KMPRuntime;
-using KMPRuntime.UIPlugins;
 using KMPRuntime.Database;
-using KMPRuntime.AuthenticationServices;
 using Zapotrz.Model;
 using Zapotrz.Przegladanie_zamowienia;
 

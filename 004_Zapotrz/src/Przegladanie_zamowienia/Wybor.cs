@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using KMPRuntime.Dialog;
 using KMPRuntime.Report;
-using KMPRuntime.Format;
-using KMPRuntime.Module;
-using KMPRuntime.Select;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using Zapotrz.Model;

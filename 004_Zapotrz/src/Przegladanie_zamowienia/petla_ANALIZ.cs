@@ -3,16 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using Zapotrz.Model;
 using Zapotrz.iCentr;
-using KMPRuntime.ImportedTable;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Component;
-using KMPRuntime.Transact;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
-using KMPRuntime.Screen;
-using KMPRuntime.Encoding;
-using KMPRuntime.LegacyFile;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.Przegladanie_zamowienia {

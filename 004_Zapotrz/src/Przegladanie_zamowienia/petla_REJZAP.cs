@@ -2,16 +2,9 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using Zapotrz.Model;
-using KMPRuntime.ImportedTable;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Component;
-using KMPRuntime.Transact;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
-using KMPRuntime.Screen;
-using KMPRuntime.Encoding;
-using KMPRuntime.LegacyFile;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.Przegladanie_zamowienia {

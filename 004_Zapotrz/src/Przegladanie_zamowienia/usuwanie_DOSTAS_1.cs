@@ -4,15 +4,9 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Assertion;
-using KMPRuntime.Calendar;
-using KMPRuntime.Collections;
 using KMPRuntime.Database;
-using KMPRuntime.DataDisplay;
 using KMPRuntime.Flow;
-using KMPRuntime.ModelViews;
 using KMPRuntime.Report;
-using KMPRuntime.TimerControl;
 using Zapotrz.Model;
 using Zapotrz.Przegladanie_zamowienia;
 

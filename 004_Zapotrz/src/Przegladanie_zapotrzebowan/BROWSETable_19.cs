@@ -9,10 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Threading;
-using KMPRuntime.Files;
-using KMPRuntime.Print;
-using KMPRuntime.Ole;
 using KMPRuntime.UI;
 
 using DbType = System.Data.DbType;

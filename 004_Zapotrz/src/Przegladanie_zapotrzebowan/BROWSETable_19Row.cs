@@ -3,12 +3,9 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Variable;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Source;
-using KMPRuntime.DBAccess;
 namespace Zapotrz.Przegladanie_zapotrzebowan
 {
 	/// <summary>

@@ -4,7 +4,6 @@ namespace Zapotrz.Przegladanie_zapotrzebowan
     using System.Collections.Generic;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Manipulation;
     using KMPRuntime.Database;
     using KMPRuntime.Auth;
     using KMPRuntime.Attribute;

@@ -4,14 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.DBService;
-using KMPRuntime.Dialog;
-using KMPRuntime.Document;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
-using KMPRuntime.Migration;
-using KMPRuntime.Query;
 
 namespace Zapotrz.Przegladanie_zapotrzebowan
 {

@@ -2,7 +2,6 @@ namespace Zapotrz.Przegladanie_zapotrzebowan
 {
   using KMPRuntime.Attribute;
   using KMPRuntime.Lang;
-  using KMPRuntime.DB;
   using KMPRuntime.Flow;
 
   // this is a code behind file of Nastepny

@@ -3,7 +3,6 @@ namespace Zapotrz.Przegladanie_zapotrzebowan
   using KMPRuntime.Attribute;
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.DB;
 
   // this is a code behind file of Poprzedni
 

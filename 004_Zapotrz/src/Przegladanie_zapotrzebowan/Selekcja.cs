@@ -5,7 +5,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using KMPRuntime.Declare;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -1,5 +1,3 @@
-using KMPRuntime.Lang.Extensions;
-using KMPRuntime.Lang.Lists;
 namespace Zapotrz.Przegladanie_zapotrzebowan
 {
 	/// <summary>

@@ -1,6 +1,4 @@
 namespace Zapotrz.Przegladanie_zapotrzebowan {
-    using KMPRuntime.Lang.Extensions;
-    using KMPRuntime.Lang.Lists;
     using Zapotrz.Main_Program;
     
     

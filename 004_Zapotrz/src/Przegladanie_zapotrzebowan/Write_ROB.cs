@@ -4,16 +4,10 @@ using System.Resources;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Docs;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Ctrl;
 using KMPRuntime.Flow;
-using KMPRuntime.Sys;
 using KMPRuntime.Database;
-using KMPRuntime.Tran;
-using KMPRuntime.Cnst;
-using KMPRuntime.Gui;
 using Zapotrz.Model;
 
 namespace Zapotrz.Przegladanie_zapotrzebowan

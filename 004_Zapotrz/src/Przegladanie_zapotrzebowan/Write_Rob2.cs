@@ -1,7 +1,5 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Managers;
-using KMPRuntime.OpenDcm;
 using System.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

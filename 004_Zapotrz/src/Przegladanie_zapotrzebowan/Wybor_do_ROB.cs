@@ -5,9 +5,7 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Controls;
 using KMPRuntime.Attribute;
-using Zapotrz.Fields;
 using Zapotrz.Model;
 
 namespace Zapotrz.Przegladanie_zapotrzebowan

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using KMPRuntime.Columns;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

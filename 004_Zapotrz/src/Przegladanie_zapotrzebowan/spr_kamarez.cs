@@ -6,7 +6,6 @@ namespace Zapotrz.Przegladanie_zapotrzebowan
     using System.Data;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Manipulation;
     using KMPRuntime.Database;
     using KMPRuntime.Auth;
     using KMPRuntime.Attribute;

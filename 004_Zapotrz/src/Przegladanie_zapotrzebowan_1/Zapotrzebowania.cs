@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Table;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

@@ -6,8 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Resource;
-using KMPRuntime.Control;
 using Zapotrz.Model;
 
 

@@ -5,7 +5,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Quatatix.Model;
 using Zapotrz.Model;
 namespace Zapotrz.Przelicz_PROC
 {

@@ -1,13 +1,8 @@
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Cursor;
-using KMPRuntime.Text;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
-using KMPRuntime.Widget;
 using KMPRuntime.Attribute;
-using KMPRuntime.Attribute.Col;
 
 namespace Zapotrz.Przelicz_PROC
 {

@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Zapotrz.iKomunikatVerify_PROC;
 using Zapotrz.iNacisnij_klawisz;
 using Zapotrz.Model;
 using Zapotrz.Stanowiska_kosztow_BHP_MENU;

@@ -4,9 +4,7 @@ using System.Drawing.Printing;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Common;
 using KMPRuntime.Attribute;
-using KMPRuntime.Subsystem;
 
 
 namespace Zapotrz.Przepisz_PAM_OgRob_PROC {

@@ -10,16 +10,10 @@ namespace Zapotrz.Przepisz_WSZYSTKO_do_nowego_SL {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Log;
-    using KMPRuntime.Sort;
     using Zapotrz;
-    using Zapotrz.Glowne;
     using Zapotrz.Main_Program;
     using Zapotrz.Model;
-    using Button = KMPRuntime.UI.Button;
     using DateEditor = KMPRuntime.UI.DateEditor;
-    using Editor = KMPRuntime.UI.Editor;
-    using GroupBox = KMPRuntime.UI.GroupBox;
     using NumberEditor = KMPRuntime.UI.NumberEditor;
     using TextEditor = KMPRuntime.UI.TextEditor;
     using TimeEditor = KMPRuntime.UI.TimeEditor;

@@ -8,8 +8,6 @@ namespace Zapotrz.Przepisz_Zal_Plikdo_BAZY_U
   using KMPRuntime.Database ;
   using KMPRuntime.UI ;
   using KMPRuntime.Lang ;
-  using KMPRuntime.KMPPath ;
-  using KMPRuntime.Resources ;
   using global::Zapotrz.Main_Program ;
   using global::Zapotrz.Model ;
   using global::System.IO ;

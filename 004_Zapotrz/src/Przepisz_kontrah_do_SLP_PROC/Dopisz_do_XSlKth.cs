@@ -7,26 +7,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Log;
-using KMPRuntime.Mail;
-using KMPRuntime.Net;
-using KMPRuntime.Process;
-using KMPRuntime.Resource ;
-using KMPRuntime.Types;
-using KMPRuntime.Storage;
-using KMPRuntime.Conversion;
-using KMPRuntime.Anything;
-using KMPRuntime.DataTools;
-using KMPRuntime.Util;
-using KMPRuntime.Interface;
-using KMPRuntime.BackgroundWorker;
 using KMPRuntime.Auth;
-using KMPRuntime.Hardware;
 using FS_Premium = Zapotrz.Przepisz_kontrah_do_SLP_PROC;
-using Zapotrz.En_PrzepiszKontrahDoSlpPROC;
-using Zapotrz.Fn_PrzepiszKontrahDoSlpPROC;
 using Zapotrz.Model;
-using Zapotrz.Model.Tabela;
 
 namespace Zapotrz.Przepisz_kontrah_do_SLP_PROC
 {

@@ -4,15 +4,11 @@ using KMPRuntime.Flow;
 
 using System.Data.SqlClient;
 
-using System.Data.Objects;
-using System.Data.Entity.Core;
-using System.Data.Entity.Core.EntityClient;
 using System.Collections.Generic;
 
 // imports
 using System;
 using System.Windows.Forms;
-using System.Data.Entity;
 using System.Xml.Xsl;
 using System.Collections;
 

@@ -1,8 +1,6 @@
 namespace Zapotrz.Przydzial_branzysty
 {
     using KMPRuntime.Attribute;
-    using KMPRuntime.DAL;
-    using KMPRuntime.DBCode;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

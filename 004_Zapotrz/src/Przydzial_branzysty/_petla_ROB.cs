@@ -1,5 +1,4 @@
 using System;
-using ExternalHKMP2CS;
 
 
 namespace Zapotrz.Przydzial_branzysty

@@ -13,7 +13,6 @@ namespace Zapotrz.Przyj_do_realizacji_PROCPR
     using Zapotrz.Main_Program;
     using Zapotrz.Model;
     using Zapotrz.SLOW_Rejestry_tematyczne;
-    using Zapotrz.iKomunikatVerify_PROC;
     using Zapotrz.iNacisnij_klawisz;
     
     /// <summary>

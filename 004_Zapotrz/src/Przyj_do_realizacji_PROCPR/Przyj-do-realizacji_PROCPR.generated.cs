@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.UserInterface;
-using KMPRuntime.Lang.Format;
 using Zapotrz.Model;
 
 namespace Zapotrz.Przyj_do_realizacji_PROCPR

@@ -12,8 +12,6 @@ using Zapotrz.Model;
 using Zapotrz.Przyj_do_realizacji_PROCPR;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using Zapotrz.Model.Annotations;
-using Zapotrz.Model.Annotations.Relations;
 using KMPRuntime.Lang;
 
 // [Zapotrz.Przyj_do_realizacji_PROCPR] PROCPR

@@ -1,7 +1,6 @@
 using KMPRuntime.Attribute;
 namespace Zapotrz.Przyj_do_realizacji_PROCPR
 {
-    using SysLog = KMPRuntime.System.Logger;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
 

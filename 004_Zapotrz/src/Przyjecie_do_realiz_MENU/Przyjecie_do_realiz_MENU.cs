@@ -2,14 +2,9 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Program;
 using KMPRuntime.Attribute;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Select;
-using KMPRuntime.Sort;
-using KMPRuntime.GUI.Controls;
 namespace Zapotrz.Przyjecie_do_realiz_MENU  {
 	/// <summary>
 	/// Menu entry that opens acceptance of requisitions for fulfilment through

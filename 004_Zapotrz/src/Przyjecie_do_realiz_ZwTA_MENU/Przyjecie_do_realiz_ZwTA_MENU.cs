@@ -9,14 +9,8 @@ namespace Zapotrz.Przyjecie_do_realiz_ZwTA_MENU
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Lang.Math;
-    using KMPRuntime.Reporting;
-    using KMPRuntime.Services;
-    using KMPRuntime.Services.ProcessInstance;
 
-    using KMPRuntime.Lang.Strings;
 
     #endregion
     public class Przyjecie_do_realiz_ZwTA_MENU

@@ -2,10 +2,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Structure.Interface;
-using KMPRuntime.Structure.File;
-using KMPRuntime.Structure.DataBase;
-using KMPRuntime.UserInterface;
 using ControlAlias = System.Windows.Forms.Control;
 #endregion
 

@@ -1,7 +1,6 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using System;
 using System.Collections;
 using System.Windows.Forms;

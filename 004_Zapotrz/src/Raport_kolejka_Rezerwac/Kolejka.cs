@@ -1,8 +1,6 @@
 using System;
-using KMPRuntime.ApplicationData;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Devices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Model;

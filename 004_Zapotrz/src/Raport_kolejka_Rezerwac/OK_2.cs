@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Design;
-using KMPRuntime.Display;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 namespace Zapotrz.Raport_kolejka_Rezerwac

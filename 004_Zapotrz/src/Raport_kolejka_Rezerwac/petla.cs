@@ -4,7 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
-using Zapotrz.Tool;
 
 namespace Zapotrz.Raport_kolejka_Rezerwac
 {

@@ -4,7 +4,6 @@ namespace Zapotrz.Raport_nieodebranych_PROC
     using KMPRuntime.Lang;
     using Zapotrz.Const;
     using KMPRuntime.UI;
-    using Zapotrz.TableStructs;
     using System;
     using System.Windows.Forms;
 

@@ -8,8 +8,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Serialization;
-using KMPRuntime.Util;
 
 using Zapotrz.Daj_Rok_PROC;
 using Zapotrz.Model;

@@ -1,10 +1,7 @@
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Winforms;
 using KMPRuntime.Database;
-using KMPRuntime.EventSystem;
-using KMPRuntime.AOP;
 using KMPRuntime.Auth;
 using System.Windows.Forms;
 using System.Data;

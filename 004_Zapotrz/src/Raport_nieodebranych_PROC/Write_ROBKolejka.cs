@@ -9,29 +9,9 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Command;
-using KMPRuntime.Lang.ControlFlow;
-using KMPRuntime.Lang.Date;
-using KMPRuntime.Lang.Expression;
-using KMPRuntime.Lang.File;
-using KMPRuntime.Lang.Function.Date;
-using KMPRuntime.Lang.Function.Integer;
-using KMPRuntime.Lang.Operation.Date;
-using KMPRuntime.Lang.Operation.Float;
-using KMPRuntime.Lang.Operation.Integer;
-using KMPRuntime.Lang.Operation.Logical;
-using KMPRuntime.Lang.Operation.String;
-using KMPRuntime.Lang.Plugins;
-using KMPRuntime.Lang.Type;
-using KMPRuntime.Messaging;
 using KMPRuntime.Report;
-using KMPRuntime.Widget;
-using KMPRuntime.Widget.Menu;
 using Zapotrz.Model;
 using Zapotrz.Raport_nieodebranych_PROC;
-using Zapotrz.Zalicz_poszcegolne_MAT_do_zam;
-using Zapotrz.Zapotrz_wzor;
-using Zapotrz.Zmien_jednostke_miary_indeksu;
 
 namespace Zapotrz.Raport_nieodebranych_PROC
 {

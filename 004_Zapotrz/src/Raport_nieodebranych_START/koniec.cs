@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
 
 namespace Zapotrz.Raport_nieodebranych_START
 {

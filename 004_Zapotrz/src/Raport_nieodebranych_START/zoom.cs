@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Db;
 
 namespace Zapotrz.Raport_nieodebranych_START
 {

@@ -3,13 +3,8 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataDriver;
 using KMPRuntime.Lang;
-using DT = KMPRuntime.DataDriver.DataTypes;
-using WD = KMPRuntime.DataDriver.WinDataProvider;
-using AD = KMPRuntime.DataDriver.AnywhereDataProvider;
 using RE = KMPRuntime.Report;
-using KMPRuntime.Controls;
 
 namespace Zapotrz.Raport_statusu_99_w2_PR
 {

@@ -16,7 +16,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
-using Zapotrz.Stopka_Koniec_wydruku_PROC;
 
 using Timer = System.Windows.Forms.Timer;
 

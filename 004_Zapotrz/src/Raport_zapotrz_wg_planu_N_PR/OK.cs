@@ -2,14 +2,8 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Attribute;
-using KMPRuntime.DB;
-using KMPRuntime.Xml;
-using KMPRuntime.Configuration;
-using KMPRuntime.IO;
 using KMPRuntime.Flow;
-using KMPRuntime.Mail;
 using KMPRuntime.Lang;
-using KMPRuntime.Service;
 
 namespace Zapotrz.Raport_zapotrz_wg_planu_N_PR
 {

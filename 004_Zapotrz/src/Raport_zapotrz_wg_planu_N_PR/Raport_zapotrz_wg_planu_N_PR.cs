@@ -11,7 +11,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using ComboBox = KMPRuntime.UI.ComboBox;
 using Zapotrz;
 using Zapotrz.Model;
 

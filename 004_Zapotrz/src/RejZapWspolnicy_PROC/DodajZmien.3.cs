@@ -1,11 +1,7 @@
 using System;
-using KMPRuntime.Exec;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Handlers;
-using KMPRuntime.Services;
-using KMPRuntime.Tasks;
 using BindingSource = System.Windows.Forms.BindingSource;
 using Cursor = System.Windows.Forms.Cursor;
 using Timer = System.Windows.Forms.Timer;

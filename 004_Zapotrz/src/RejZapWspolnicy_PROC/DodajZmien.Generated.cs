@@ -8,32 +8,6 @@ namespace Zapotrz.RejZapWspolnicy_PROC
   using KMPRuntime.Flow;
   using System.Windows.Forms;
   using System.Diagnostics.CodeAnalysis;
-  using SyZak_RECORD = Zapotrz.Zapotrz_BASE.SyZak_RECORD;
-  using NaZak_RECORD = Zapotrz.Zapotrz_BASE.NaZak_RECORD;
-  using SyStan_RECORD = Zapotrz.Zapotrz_BASE.SyStan_RECORD;
-  using NaStan_RECORD = Zapotrz.Zapotrz_BASE.NaStan_RECORD;
-  using Rok_RECORD = Zapotrz.Zapotrz_BASE.Rok_RECORD;
-  using NrPlanuFin_RECORD = Zapotrz.Zapotrz_BASE.NrPlanuFin_RECORD;
-  using DSNrPlanuFinDataRecord = Zapotrz.Zapotrz_BASE.DSNrPlanuFinDataRecord;
-  using P_Plan_Tab_Fin_RECORD = Zapotrz.Zapotrz_BASE.P_Plan_Tab_Fin_RECORD;
-  using P_okr_Ident_RECORD = Zapotrz.Zapotrz_BASE.P_okr_Ident_RECORD;
-  using Operator_RECORD = Zapotrz.Zapotrz_BASE.Operator_RECORD;
-  using Zakres_RECORD = Zapotrz.Zapotrz_BASE.Zakres_RECORD;
-  using UED_RECORD = Zapotrz.Zapotrz_BASE.UED_RECORD;
-  using OpisPozycji_RECORD = Zapotrz.Zapotrz_BASE.OpisPozycji_RECORD;
-  using Komunikat_RECORD = Zapotrz.Zapotrz_BASE.Komunikat_RECORD;
-  using Kwit_Rez_RECORD = Zapotrz.Zapotrz_BASE.Kwit_Rez_RECORD;
-  using Wspolnicy_RECORD = Zapotrz.Zapotrz_BASE.Wspolnicy_RECORD;
-  using p_obc_ident_RECORD = Zapotrz.Zapotrz_BASE.p_obc_ident_RECORD;
-  using kom_act_ident_RECORD = Zapotrz.Zapotrz_BASE.kom_act_ident_RECORD;
-  using StawkaVatID_RECORD = Zapotrz.Zapotrz_BASE.StawkaVatID_RECORD;
-  using Sek_Odb_RECORD = Zapotrz.Zapotrz_BASE.Sek_Odb_RECORD;
-  using Sek_Odb1_RECORD = Zapotrz.Zapotrz_BASE.Sek_Odb1_RECORD;
-  using Sek_Odb2_RECORD = Zapotrz.Zapotrz_BASE.Sek_Odb2_RECORD;
-  using PA2_baza_podatnik_RECORD = Zapotrz.Zapotrz_BASE.PA2_baza_podatnik_RECORD;
-  using LP_podat_pob_ident_RECORD = Zapotrz.Zapotrz_BASE.LP_podat_pob_ident_RECORD;
-  using LP_podat_pob_wyszuk_RECORD = Zapotrz.Zapotrz_BASE.LP_podat_pob_wyszuk_RECORD;
-  using Status_RECORD = Zapotrz.Zapotrz_BASE.Status_RECORD;
 
   public partial class DodajZmien : Form
   {

@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using Zapotrz.Global;
 using Zapotrz.Model;
 
 namespace Zapotrz.RejZapWspolnicy_PROC

@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using Zapotrz.Global;
 using Zapotrz.Model;
 
 namespace Zapotrz.RejZapWspolnicy_PROC

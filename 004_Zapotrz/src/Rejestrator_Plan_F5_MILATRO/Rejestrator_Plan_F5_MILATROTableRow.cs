@@ -1,7 +1,6 @@
 namespace Zapotrz.Rejestrator_Plan_F5_MILATRO
 {
     using KMPRuntime.Flow;
-    using KMPRuntime.Help;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using System;

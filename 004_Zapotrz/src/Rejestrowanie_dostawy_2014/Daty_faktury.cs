@@ -5,12 +5,10 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Expression;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using Zapotrz.Model;
-using Zapotrz.Tool;
 namespace Zapotrz.Rejestrowanie_dostawy_2014
 {
     /** 

@@ -1,9 +1,6 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Rejestrowanie_dostawy_2014

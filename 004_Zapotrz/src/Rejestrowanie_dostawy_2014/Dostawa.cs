@@ -8,7 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Zapotrz.Model;
-using Zapotrz.Walutownik;
 
 namespace Zapotrz.Rejestrowanie_dostawy_2014 {
     /// <summary>

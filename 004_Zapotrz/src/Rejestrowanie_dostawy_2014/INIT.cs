@@ -9,7 +9,6 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014 {
     using KMPRuntime.Auth;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Invalidation;
     using KMPRuntime.Lang;
     
     

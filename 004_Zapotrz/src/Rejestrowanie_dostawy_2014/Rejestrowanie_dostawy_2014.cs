@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
-using KMPRuntime.System;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Event;
 using KMPRuntime.Attribute;
-using Zapotrz.Global;
 
 namespace Zapotrz.Rejestrowanie_dostawy_2014
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Collections;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 using System.Data.Common;

@@ -1,15 +1,10 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.Core;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Query;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using KMPRuntime.Collections;
-using KMPRuntime.Handlers;
 
 namespace Zapotrz.Rejestrowanie_dostawy_2014
 {

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Gui;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
 using Zapotrz.Model;
 
 namespace Zapotrz.Rejestrowanie_dostawy_2014 {

@@ -1,14 +1,10 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Table;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Printout;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Popular;
 
 namespace Zapotrz.Rejestrowanie_dostawy_2014
 {

@@ -2,18 +2,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
-using KMPRuntime.Validators;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Reporter;
 using KMPRuntime.Auth;
-using KMPRuntime.Api;
-using KMPRuntime.Exports;
-using KMPRuntime.Menu;
-using KMPRuntime.Cloud;
-using KMPRuntime.Extensions;
 using KMPRuntime;
 namespace Zapotrz.Rejestrowanie_dostawy_2014
 {

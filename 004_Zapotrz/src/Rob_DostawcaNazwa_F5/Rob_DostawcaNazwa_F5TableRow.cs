@@ -1,11 +1,7 @@
 using System;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Cursor;
-using KMPRuntime.Data.Types;
-using KMPRuntime.Misc;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using PROGRESS.Data.Comparison;
 
 namespace Zapotrz.Rob_DostawcaNazwa_F5
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Altova.Types;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

@@ -1,14 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Captain;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Config;
 using KMPRuntime.Data;
-using KMPRuntime.ExtensionFunctions;
 
 namespace Zapotrz.Roznice_w_slowniku_Z_i_AC{
 	public partial class Browse_robTable_3Row

@@ -3,22 +3,12 @@ using System.Collections.Generic;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Captain;
 using System.Xml.Xsl;
-using KMP;
-using KMP.IO;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Config;
 using KMPRuntime.Data;
-using KMPRuntime.ExtensionFunctions;
-using KMP.Expression;
-using KMP.Expression.Lang;
-using KMP.Expression.Data;
-using KMP.Expression.Data.AggregateFunctions;
-using KMP.Expression.RelExpression;
 
 namespace Zapotrz.Roznice_w_slowniku_Z_i_AC
 {

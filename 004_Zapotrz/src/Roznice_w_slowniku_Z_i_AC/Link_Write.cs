@@ -2,14 +2,9 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.exe;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Report.Figure;
-using KMPRuntime.Report.Formula;
-using KMPRuntime.Report.Segment;
-using KMPRuntime.Report.Text;
 using System.Data;
 
 namespace Zapotrz.Roznice_w_slowniku_Z_i_AC

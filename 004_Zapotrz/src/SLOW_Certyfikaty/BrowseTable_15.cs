@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using StaticBQ = KMPRuntime.Lang.Language;
-using DynamicBQ = KMPRuntime.Lang.Utilities;
 
 namespace Zapotrz.SLOW_Certyfikaty
 {

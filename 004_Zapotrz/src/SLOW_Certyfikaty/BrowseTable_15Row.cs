@@ -4,7 +4,6 @@ namespace Zapotrz.SLOW_Certyfikaty {
   using System.Drawing;
   using System.Collections;
   using System.Windows.Forms;
-  using KMPRuntime.DB;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
   using KMPRuntime.Data;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Export;
 using KMPRuntime.Attribute;
 
 

@@ -4,17 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Abstract;
 using KMPRuntime.Auth;
-using KMPRuntime.Collection;
-using KMPRuntime.Common;
 using KMPRuntime.Database;
-using KMPRuntime.Dynamic;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Store;
-using KMPRuntime.Validate;
 
 using KMPRuntime.Attribute;
 

@@ -1,13 +1,8 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.RT;
-using KMPRuntime.DB;
-using KMPRuntime.IO;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Inst;
-using KMPRuntime.VirtualTables;
 
 namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA
 {

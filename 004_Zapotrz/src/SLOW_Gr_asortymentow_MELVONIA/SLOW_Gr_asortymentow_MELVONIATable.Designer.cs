@@ -7,7 +7,6 @@ namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA {
   using KMPRuntime.Lang;
   using KMPRuntime.UI;
   using KMPRuntime.Database;
-  using KMPRuntime.Event;
   using KMPRuntime.Flow;
   using Zapotrz.Model;
 

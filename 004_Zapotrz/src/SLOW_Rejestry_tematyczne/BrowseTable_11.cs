@@ -4,13 +4,9 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using KMPRuntime.Report;
-using KMPRuntime.Session;
 using KMPRuntime.UI;
-using KMPRuntime.Update;
 
 using System.ComponentModel;
 using System.Data;

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.WizardRuntime;
 using Zapotrz;
 using Zapotrz.Model;
 using Zapotrz.SLOW_Rejestry_tematyczne;

@@ -2,7 +2,6 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne
 {
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.Func;
     using KMPRuntime.Flow;
     using KMPRuntime.Auth;
     using KMPRuntime.Database;

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.WizardRuntime;
 using Zapotrz;
 using Zapotrz.bradeRio_decyzja;
 using Zapotrz.Model;

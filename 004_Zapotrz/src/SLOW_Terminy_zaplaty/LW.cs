@@ -3,14 +3,9 @@ using System.Collections;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.App;
 using KMPRuntime.Flow;
-using KMPRuntime.Build;
-using KMPRuntime.VisualComponents;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
-using kmpObjectOriented;
 // LW: SLOW_Terminy_zaplaty (Zapotrz)
 namespace Zapotrz.SLOW_Terminy_zaplaty
 {

@@ -2,14 +2,9 @@ using System.Collections;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.App;
 using KMPRuntime.Flow;
-using KMPRuntime.Build;
-using KMPRuntime.VisualComponents;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls;
-using kmpObjectOriented;
 // Task: OK (Zapotrz)
 namespace Zapotrz.SLOW_Terminy_zaplaty
 {

@@ -6,9 +6,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Reporting;
 using KMPRuntime.Flow;
-using KMPRuntime.Collections;
 
 namespace Zapotrz.SLOW_Warunki_dostawy {
 /// <summary>

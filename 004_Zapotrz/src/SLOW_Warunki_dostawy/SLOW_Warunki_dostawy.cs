@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.GlobalData;
 using KMPRuntime.Lang;
-using KMPRuntime.Tools;
 using Zapotrz.Model;
 
 namespace Zapotrz.SLOW_Warunki_dostawy

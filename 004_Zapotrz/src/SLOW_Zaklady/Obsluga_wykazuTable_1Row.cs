@@ -4,12 +4,9 @@ using System.Data.SqlClient;
 
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.DB;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Validation;
 
 namespace Zapotrz.SLOW_Zaklady
 {

@@ -11,7 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Codec;
 using Zapotrz.Model;
 using Zapotrz.Const;
 

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Storage;
 using KMPRuntime.UI;
-using KMPRuntime.UI.VisualEffects;
-using KMPRuntime.Util;
 using KMPRuntime.Attribute;
 namespace Zapotrz.SL_Adres_dostawy_F5PR
 {

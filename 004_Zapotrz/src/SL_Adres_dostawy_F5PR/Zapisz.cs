@@ -9,7 +9,6 @@ using System.Windows.Forms;
 namespace Zapotrz.SL_Adres_dostawy_F5PR {
 	using KMPRuntime;
 	using global::KMPRuntime.Attribute;
-	using KMPRuntime.DataControls;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;

@@ -9,7 +9,6 @@ using KMPRuntime.UI ;
 using KMPRuntime.Flow ;
 using KMPRuntime.Attribute ;
 using KMPRuntime.Database ;
-using KMPRuntime.Database.Util ;
 using Zapotrz.Model ;                                   // table types
 
 namespace Zapotrz.SL_Zdarzen_PR

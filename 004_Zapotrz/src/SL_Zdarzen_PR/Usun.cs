@@ -1,6 +1,4 @@
 using Zapotrz.Model;
-using Zapotrz.Model.Stream;
-using Zapotrz.SL_Zdarzen_PR.UI;
 using System;
 using System.Collections;
 using System.Data;

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Compat;
 using KMPRuntime.UI;
 using Zapotrz.Const;
 using Zapotrz.Model;

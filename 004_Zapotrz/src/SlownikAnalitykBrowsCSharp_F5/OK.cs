@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.View;
 
 namespace Zapotrz.SlownikAnalitykBrowsCSharp_F5 {
 /// <summary>

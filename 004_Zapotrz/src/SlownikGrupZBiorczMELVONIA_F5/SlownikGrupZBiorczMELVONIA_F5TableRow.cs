@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.SqlDb;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.UI.Tables;
 using Zapotrz.Model;
 
 namespace Zapotrz.SlownikGrup_MELVONIA_F5 {

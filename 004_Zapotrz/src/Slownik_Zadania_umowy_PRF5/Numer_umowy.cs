@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 
-using ArrayList = KMPRuntime.Lang.ArrayList;
 
 public class Numer_umowy : System.Windows.Forms.Form
 {

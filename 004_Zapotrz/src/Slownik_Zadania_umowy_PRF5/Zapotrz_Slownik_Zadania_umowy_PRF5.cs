@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Command;
-using KMPRuntime.Fields;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using DBTables = Zapotrz.Model;

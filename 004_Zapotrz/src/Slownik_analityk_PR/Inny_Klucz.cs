@@ -7,11 +7,8 @@ namespace Zapotrz.Slownik_analityk_PR
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Data;
-	using KMPRuntime.Db;
-	using KMPRuntime.Event;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Op;
 	using KMPRuntime.UI;
 	using Zapotrz.Analiza_KL_Glownego_PROC;
 	using Zapotrz.Const;

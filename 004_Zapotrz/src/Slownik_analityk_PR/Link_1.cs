@@ -1,19 +1,12 @@
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Serializers;
 using KMPRuntime.Attribute;
-using KMPRuntime.Aware;
 using KMPRuntime.Database;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
-using KMPRuntime.Hooks;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.Model;
-using Zapotrz.Intrface;
-using Mediator = Zapotrz.Intrface.Mediator;
-using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

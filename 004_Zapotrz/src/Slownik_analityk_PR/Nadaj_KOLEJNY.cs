@@ -9,11 +9,8 @@ namespace Zapotrz.Slownik_analityk_PR
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
     using Zapotrz.Model;
-    using static KMPRuntime.Flow.DataAgent;
     using static KMPRuntime.Lang.Language;
-    using static KMPRuntime.Console.ScreenIO;
     using static KMPRuntime.Lang.Keyboard;
-    using static KMPRuntime.Lang.GlobalCache;
 
 #pragma warning disable CS0414
 

@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using Zapotrz.Model;
 using System;
 using VariantType = System.Data.SqlDbType;
-using KMPRuntime.Drawing;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

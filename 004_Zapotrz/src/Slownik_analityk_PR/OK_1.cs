@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using System.Resources;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Lang.Math;
-using KMPRuntime.Interface;
-using KMPRuntime.ActionsDB;
 
 namespace Zapotrz.Slownik_analityk_PR {
   public class OK_1 {

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.BaseModules;
 using KMPRuntime.Attribute;
-using KMPRuntime.Util;
 using System.Windows.Forms;
-using KMPRuntime.Windows.Forms;
-using KMPRuntime.Util.Output;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

@@ -1,8 +1,6 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.SqlGateway;
-using KMPRuntime.UIControl;
 using System.Runtime;
 
 namespace Zapotrz.Slownik_analityk_PR

@@ -1,14 +1,10 @@
 using System.Windows.Forms;
-using KMPRuntime.Debug;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.Model;
-using Zapotrz.Intrface;
-using Mediator = Zapotrz.Intrface.Mediator;
-using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

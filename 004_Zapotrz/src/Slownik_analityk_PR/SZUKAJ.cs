@@ -1,6 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Debug;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -8,9 +7,6 @@ using KMPRuntime.Lang;
 using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.iCentr;
 using Zapotrz.Model;
-using Zapotrz.Intrface;
-using Mediator = Zapotrz.Intrface.Mediator;
-using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 
-using KMP.Framework;
 using KMPRuntime;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.WindowsDevices;
 using KMPRuntime.Lang;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 
 using Zapotrz.Model;

@@ -13,7 +13,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;
 using Zapotrz.Blokada_KASOWANIE_S_PROC;
-using Zapotrz.Czy_jest_blokada_SPlusDPlusRPROC;
 using Zapotrz.Blokada_WRITE_SPlusD_PROC;
 
 namespace Zapotrz.Slownik_analityk_PR

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using Zapotrz.Main_Program;
 using Zapotrz.Slownik_analityk_PR;
-using Zapotrz.Czy_jest_blokada_SPlusDPlusRPROC;
 using Zapotrz.Blokada_KASOWANIE_S_PROC;
 using Zapotrz.Blokada_WRITE_SPlusD_PROC;
 

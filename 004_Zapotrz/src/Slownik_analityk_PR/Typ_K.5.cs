@@ -5,7 +5,6 @@ using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Compiler;
 using Zapotrz;
 using Zapotrz.Slownik_analityk_PR;
 

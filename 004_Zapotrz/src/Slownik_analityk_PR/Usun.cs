@@ -2,26 +2,13 @@ namespace Zapotrz.Slownik_analityk_PR
 {
   using KMPRuntime.Lang;
   using KMPRuntime.Flow;
-  using KMPRuntime.GUI;
   using KMPRuntime.Database;
-  using KMPRuntime.Channels;
-  using KMPRuntime.DataFile;
-  using KMPRuntime.DataLink;
-  using KMPRuntime.Print;
-  using KMPRuntime.Web;
   using KMPRuntime.Attribute;
   using System;
   using System.Data;
   using System.Windows.Forms;
   using Zapotrz.Model;
-  using Zapotrz.Support;
-  using Zapotrz.Data;
   using Zapotrz.Slownik_analityk_PR;
-  using Zapotrz.Code;
-  using Zapotrz.Wydruki;
-  using Zapotrz.Zakupy_VAT.Bufor_VAT_Wydruki;
-  using Zapotrz.Slowniki;
-  using Zapotrz.Amortyzacja_PR;
 
   public class Usun
   {

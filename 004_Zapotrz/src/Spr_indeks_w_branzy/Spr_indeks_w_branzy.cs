@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.ComponentModel;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Logic;
 
 namespace Zapotrz.Spr_indeks_w_branzy
 {

@@ -5,15 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Drawing;
-using KMPRuntime.UI.Windows;
 using KMPRuntime;
-using KMPRuntime.Workflow;
-using WorkDir = Zapotrz.WorkDir;
 using Zapotrz;
 
 namespace Zapotrz.Spraw_CzySaPodpisy_MILATRO {

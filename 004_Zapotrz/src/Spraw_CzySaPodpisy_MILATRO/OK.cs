@@ -6,10 +6,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Client;
-using KMPRuntime.Console;
-using KMPRuntime.Store;
-using KMPRuntime.Container;
 
 using Zapotrz.Spraw_CzySaPodpisy_MILATRO;
 	

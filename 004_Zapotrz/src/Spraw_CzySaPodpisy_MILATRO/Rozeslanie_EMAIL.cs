@@ -1,9 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Session;
 using KMPRuntime.Data;
-using KMPRuntime.Security;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Clarion=KMPRuntime.Lang.Language;

@@ -15,7 +15,6 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using Zapotrz.Spraw_CzySaPodpisy_MILATRO;
 using Zapotrz.Odczyt_IloscDniAlertu;
-using Zapotrz.Odczyt_UPRAWNIENI_DO_PODPISOW;
 using Zapotrz.Odczyt_ZAP_WGCEN_BRUTTO;
 using Zapotrz.Odczyt_RD_SLPolaczony;
 using Zapotrz.iNazwa_ROB_losowy;

@@ -1,5 +1,4 @@
 using KMPRuntime.Flow;
-using KMPRuntime.KMPAnnotation;
 using KMPRuntime.Lang;
 
 using System;

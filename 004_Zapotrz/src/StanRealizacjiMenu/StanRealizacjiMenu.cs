@@ -4,12 +4,8 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Database.MsSql;
-using KMPRuntime.DataType;
 using KMPRuntime.Flow;
-using KMPRuntime.Grid;
 using KMPRuntime.Lang;
-using KMPRuntime.Utilities;
 using Zapotrz.Model;
 namespace Zapotrz.StanRealizacjiMenu {
 	/// <summary>

@@ -1,11 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using Zapotrz.Global;
 using Zapotrz.Model;
 using Zapotrz.Stanowiska_Pracy_MENU;
 

@@ -1,12 +1,10 @@
 namespace Zapotrz.Stanowiska_Pracy_MENU
 {
-	using KMPRuntime.Application;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Data;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.System;
 
 	/// <summary>
 	/// [Progiform] - OK_1

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Interface;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Stanowiska_Pracy_MENU {

@@ -1,13 +1,11 @@
 namespace Zapotrz.Stanowiska_Pracy_MENU
 {
 	using System;
-	using KMPRuntime.Application;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Data;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.System;
 	using Zapotrz.iKomunikat_Plus_zabezp_;
 	using Zapotrz.bradeRio_decyzja;
 	using Zapotrz.Model;

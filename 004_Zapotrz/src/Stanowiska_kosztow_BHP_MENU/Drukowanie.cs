@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database; 
 using KMPRuntime.Report;
 using System.Data;               
-using KMPRuntime.Report.Custom;  
                                  
                                  
 namespace Zapotrz.Stanowiska_kosztow_BHP_MENU                

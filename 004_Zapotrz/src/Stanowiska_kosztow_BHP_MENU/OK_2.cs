@@ -1,23 +1,10 @@
 namespace Zapotrz.Stanowiska_kosztow_BHP_MENU
 {
-    using KMPRuntime.Configuration;
     using KMPRuntime.Database;
-    using KMPRuntime.DebugAndAccess;
     using KMPRuntime.Data;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Drawing;
     using KMPRuntime.Flow;
-    using KMPRuntime.IO;
-    using KMPRuntime.Kernel;
     using KMPRuntime.Lang;
-    using KMPRuntime.Net;
-    using KMPRuntime.Printing;
-    using KMPRuntime.Text;
-    using KMPRuntime.Util;
-    using KMPRuntime.Widget;
-    using Field = KMPRuntime.Lang.Field;
-    using TextReader = KMPRuntime.IO.TextReader;
-    using TextWriter = KMPRuntime.IO.TextWriter;
     
     public class OK_2
     {

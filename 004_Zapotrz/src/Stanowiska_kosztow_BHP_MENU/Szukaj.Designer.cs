@@ -9,12 +9,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 
-using And = KMPRuntime.Lang.Math;
-using Ctl = KMPRuntime.UI.UserInterface;
 using Dialog = KMPRuntime.Lang.Dialog;
 using External = KMPRuntime.Lang.External;
 using Math = System.Math;
-using Or = KMPRuntime.Lang.Math;
 using Runtime = KMPRuntime.Lang.Runtime;
 using Strings = KMPRuntime.Lang.Strings;
 

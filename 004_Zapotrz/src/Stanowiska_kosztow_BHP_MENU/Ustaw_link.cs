@@ -5,7 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 namespace Zapotrz.Stanowiska_kosztow_BHP_MENU

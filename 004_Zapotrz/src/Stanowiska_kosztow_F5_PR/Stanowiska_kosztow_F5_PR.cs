@@ -2,11 +2,9 @@ namespace Zapotrz.Stanowiska_kosztow_F5_PR
 {
   using KMPRuntime.Lang;
   using KMPRuntime.Auth;
-  using KMPRuntime.Base;
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
   using KMPRuntime.Database;
-  using KMPRuntime.Gui;
   using KMPRuntime.Report;
   using Zapotrz.Model;
   using Zapotrz.Const;

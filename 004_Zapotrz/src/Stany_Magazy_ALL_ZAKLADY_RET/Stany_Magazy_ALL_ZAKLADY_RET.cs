@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.View;
 
 namespace Zapotrz.Stany_Magazy_ALL_ZAKLADY_RET {
 

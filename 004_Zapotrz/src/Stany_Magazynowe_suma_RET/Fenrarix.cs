@@ -8,7 +8,6 @@ namespace Zapotrz.Stany_Magazynowe_suma_RET
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
    using KMPRuntime.Database;
-   using KMPRuntime.Device;
    using KMPRuntime.Attribute;
    using Zapotrz;
    using Zapotrz.Model;

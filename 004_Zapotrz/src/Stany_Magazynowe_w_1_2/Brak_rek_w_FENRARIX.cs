@@ -11,7 +11,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using Zapotrz.Main_Program;
 using KMPRuntime.Flow;
-using KMPRuntime.Connect;
 using Zapotrz.Stany_Magazynowe_w_1_2;
 
 namespace Zapotrz.Stany_Magazynowe_w_1_2

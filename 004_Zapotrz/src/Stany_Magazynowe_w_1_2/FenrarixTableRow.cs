@@ -6,7 +6,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Unity;
 
 namespace Zapotrz.Stany_Magazynowe_w_1_2
 {

@@ -3,11 +3,9 @@ namespace Zapotrz.Stany_Magazynowe_w_1_2 {
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Graphics;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Media;
 	using Zapotrz.Model;
 
     ////////////////////////////////////////////////////////////////

@@ -2,10 +2,8 @@ namespace Zapotrz.Stany_Magazynowe_w_1_2 {
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Graphics;
 	using KMPRuntime.Database;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Media;
 	using KMPRuntime.Attribute;
 	using Zapotrz.Model;
 

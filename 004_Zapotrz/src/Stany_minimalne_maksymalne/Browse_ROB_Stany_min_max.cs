@@ -1,7 +1,6 @@
 #pragma warning disable 108
 using Zapotrz;
 using Zapotrz.Stany_minimalne_maksymalne;
-using Zapotrz.Properties;
 using Zapotrz.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

@@ -7,9 +7,6 @@ namespace Zapotrz.Stany_minimalne_maksymalne
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Data;
-	using KMPRuntime.Lang.Interfaces;
-	using KMPRuntime.Lang.Properties;
-	using KMPRuntime.Math;
 	using KMPRuntime.UI;
 
 	public class Browse_ROB_Stany_min_maxTableRow: UserControl

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using Zapotrz.Model;
-using Cons = KMPRuntime.Constants;
 using Lang = KMPRuntime.Lang;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

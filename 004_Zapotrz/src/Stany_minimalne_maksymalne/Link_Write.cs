@@ -1,6 +1,5 @@
 namespace Zapotrz.Stany_minimalne_maksymalne {
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Frame.Control;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using Zapotrz.Model;
 using Zapotrz.Stany_minimalne_maksymalne;
-using Zapotrz.Controller;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

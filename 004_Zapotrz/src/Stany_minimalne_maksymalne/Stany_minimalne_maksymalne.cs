@@ -5,10 +5,7 @@ using System.Linq;
 using System.Data;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
-using KMPRuntime.Graphics;
 using KMPRuntime.Database;
-using KMPRuntime.Output;
-using KMPRuntime.Util;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 #region PROGRAM_parameters

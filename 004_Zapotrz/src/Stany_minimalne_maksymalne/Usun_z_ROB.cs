@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.Odbc;
 using KMPRuntime.Flow;
-using KMPRuntime.Logic;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;

@@ -5,17 +5,10 @@ namespace Zapotrz.Startowy_C_SHARP {
 	using System.Data;
 	using KMPRuntime.Attribute;
 	using Lang = KMPRuntime.Lang.Language;
-	using Field = KMPRuntime.Lang.Field;
-	using FieldType = KMPRuntime.Lang.FieldType;
-	using CenturyRule = KMPRuntime.Lang.CenturyRule;
 	using TypeFlow = KMPRuntime.Flow;
 	using TypeDatabase = KMPRuntime.Database;
-	using TypeUI = KMPRuntime.UserInterface;
 	using TypeAuth = KMPRuntime.Auth;
-	using TypeReports = KMPRuntime.Reports;
 	using ZapModel = Zapotrz.Model;
-	using ZapUI = Zapotrz.UserInterface;
-	using ZapReports = Zapotrz.Reports;
 	
 	/// <summary>
 	/// Loads the current year's reporting-period record, or fills a default one running from 1

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Windows.Forms;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.StruktOrgBHP_MENU {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Windows.Forms;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.StruktOrgBHP_MENU {

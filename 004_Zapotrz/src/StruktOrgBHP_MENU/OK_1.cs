@@ -1,28 +1,18 @@
 using System;
 using KMPRuntime.Attribute;
-using KMPRuntime.Commons;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Windows;
-using KMPRuntime.Windows.DataComponents;
-using KMPRuntime.Windows.Component;
 using DT = System.Data;
 using IO = System.IO;
 
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.Lang.Objects;
-using static KMPRuntime.Database.DbSchema;
 using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Lang.Math;
-using static KMPRuntime.Lang.Financial;
 using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.FormattingBase;
 using static KMPRuntime.Lang.Keyboard;
 
 using Zapotrz.Const;
-using Zapotrz.Class;
 using Zapotrz.Model;
 using Zapotrz;
 namespace Zapotrz.StruktOrgBHP_MENU

@@ -1,12 +1,5 @@
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.KClasses;
-using KMPRuntime.Drivers;
-using KMPRuntime.USE;
-using KMPRuntime.TCP;
-using KMPRuntime.CCF;
-using KMPRuntime.Events;
 using KMPRuntime.Attribute;
 using Zapotrz;
 

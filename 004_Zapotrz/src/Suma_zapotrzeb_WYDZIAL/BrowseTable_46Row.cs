@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Flow;
-using KMPRuntime.Internal;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Drawing;

@@ -4,15 +4,12 @@ using System.Collections;
 
 
 
-using KMPRuntime.Runtime;
 
 using KMPRuntime.Lang;
 
 using KMPRuntime.Flow;
 
-using KMPRuntime.Interface;
 
-using KMPRuntime.Media;
 
 using KMPRuntime.Database;
 

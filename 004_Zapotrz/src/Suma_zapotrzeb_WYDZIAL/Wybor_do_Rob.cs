@@ -7,15 +7,12 @@ using System.Collections;
 
 using System.Data;
 
-using KMPRuntime.Runtime;
 
 using KMPRuntime.Lang;
 
 using KMPRuntime.Flow;
 
-using KMPRuntime.Interface;
 
-using KMPRuntime.Media;
 
 using KMPRuntime.Database;
 

@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DataTypes;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Zapotrz.DataContainment;
 using Zapotrz.Model;
 
 namespace Zapotrz.Synchron_SLP_raport_MILATRO {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.ReportPrint;
 using KMPRuntime.Attribute;
 using Zapotrz;
 using Zapotrz.Model;

@@ -11,10 +11,8 @@ using System.Data;
 // # Runtime libraries
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.MainHandlers;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;
-using KMPRuntime.Optional;
 using KMPRuntime.Database;
 using Zapotrz.Model;
 using System.ComponentModel;

@@ -7,9 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.DataTypes;
-using KMPRuntime.Layout15;
-using KMPRuntime.Misc;
 using Zapotrz;
 using Zapotrz.Model;
 

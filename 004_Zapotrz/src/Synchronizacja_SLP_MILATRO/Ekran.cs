@@ -6,11 +6,7 @@ namespace Zapotrz.Synchronizacja_SLP_MILATRO {
     using System.Drawing;
     using System.Linq.Expressions;
     using System.Windows.Forms;
-    using j = KMPRuntime.Attribute.TableAttribute;
-    using k = KMPRuntime.Attribute.TableFieldAttribute;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Config;
-    using KMPRuntime.Dialog;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflect;
-using KMPRuntime.Calc;
 using KMPRuntime.Database;
-using KMPRuntime.Log;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
 namespace Zapotrz.Synchronizacja_z_Pervasivem_PR
 {

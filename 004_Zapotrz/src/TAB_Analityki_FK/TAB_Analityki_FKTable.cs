@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using Zapotrz.Model;
-using Zapotrz.Style;
 using Zapotrz.TAB_Analityki_FK;
 using TAB_Analityki_FKTable = Zapotrz.TAB_Analityki_FK.TAB_Analityki_FKTable;
 using TAB_Analityki_FKTableRow = Zapotrz.TAB_Analityki_FK.TAB_Analityki_FKTableRow;

@@ -6,13 +6,10 @@ namespace Zapotrz.TAB_Branze_operatora
     using KMPRuntime.Attribute;
     using KMPRuntime.Auth;
     using KMPRuntime.Lang;
-    using KMPRuntime.Core;
-    using KMPRuntime.Asynchronous;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using KMPRuntime.UI;
     using KMPRuntime.Report;
-    using KMPRuntime.Repository;
     using KMPRuntime;
     using Zapotrz.Model;
     using Zapotrz.TAB_Branze_operatora;

@@ -1,5 +1,4 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Timer;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -11,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz;
-using CUSTOM_CODE;
 using Zapotrz.Model;
 
 

@@ -8,7 +8,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Windows;
 
 namespace Zapotrz.TAB_Dostawcy_asortymentu {
     /// <summary>

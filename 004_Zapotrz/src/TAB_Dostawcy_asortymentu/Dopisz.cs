@@ -3,7 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Mag;
 using Zapotrz.Model;
 
 namespace Zapotrz.TAB_Dostawcy_asortymentu

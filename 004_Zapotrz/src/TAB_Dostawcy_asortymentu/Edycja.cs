@@ -11,7 +11,6 @@ namespace Zapotrz.TAB_Dostawcy_asortymentu {
 	using System.Data;
 	using System.CodeDom.Compiler;
 	using KMPRuntime.Attribute;
-	using Zapotrz.SLOW_Analityki_FK;
 	/// <summary>
 	/// Modal dialog that adds one supplier account to the current item's supplier list. The parent
 	/// Browse and its parent provide the item and the analytic group.

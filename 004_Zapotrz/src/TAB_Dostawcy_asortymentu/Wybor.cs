@@ -2,7 +2,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Mag;
 
 namespace Zapotrz.TAB_Dostawcy_asortymentu
 {

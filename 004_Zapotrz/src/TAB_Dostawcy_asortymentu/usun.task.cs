@@ -4,7 +4,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Windows;
 using System;
 using System.Collections.Generic;
 using System.Data;

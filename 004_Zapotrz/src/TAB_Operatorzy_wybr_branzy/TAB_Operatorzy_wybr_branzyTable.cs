@@ -6,11 +6,9 @@ using System.Drawing;
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Execution;
 using Zapotrz.Model;
 
 public class TAB_Operatorzy_wybr_branzyTable : UserControl

@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Runtime;
-using static KMPRuntime.Lang.UserMessages;
 using static Zapotrz.Main_Program.Main_Program;
 
 using Zapotrz.Model;

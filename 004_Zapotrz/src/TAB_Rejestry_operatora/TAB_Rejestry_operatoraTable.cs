@@ -9,7 +9,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 
 namespace Zapotrz.TAB_Rejestry_operatora
 {

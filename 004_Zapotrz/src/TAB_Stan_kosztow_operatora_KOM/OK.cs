@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Tasks;
 using KMPRuntime.Attribute;
 
 #endregion

@@ -3,7 +3,6 @@ namespace Zapotrz.TAB_Stan_kosztow_operatora_KOM {
     using System.Drawing;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using KMPRuntime.Global;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

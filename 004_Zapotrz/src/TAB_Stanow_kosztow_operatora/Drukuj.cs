@@ -3,11 +3,9 @@ namespace Zapotrz.TAB_Stanow_kosztow_operatora
   using System;
   using KMPRuntime.Lang;
   using KMPRuntime.Auth;
-  using KMPRuntime.Base;
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
   using KMPRuntime.Database;
-  using KMPRuntime.Gui;
   using KMPRuntime.Report;
   using Zapotrz.Model;
   using Zapotrz.Const;

@@ -7,11 +7,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Math;
 using Zapotrz;
 using Zapotrz.Model;
 using Zapotrz.Main_Program;
-using KMPRuntime.RuleEngine;
 
 namespace Zapotrz.TW_ListaDoAkceptacji_PROC {
 	public partial class Browse_ROB_Ogolny_z_Typem: System.Windows.Forms.Form {

@@ -1,10 +1,5 @@
 using System;
-using KMPRuntime.Serialization;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Flow.Expressions;
-using KMPRuntime.DataBase;
-using KMPRuntime.Reports;
 
 namespace Zapotrz.TW_ListaDoAkceptacji_PROC {
 	

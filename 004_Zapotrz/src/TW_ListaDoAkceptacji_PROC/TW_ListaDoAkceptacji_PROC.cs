@@ -6,7 +6,6 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC {
     using System.Windows.Forms;
     using System.Runtime.CompilerServices;
     using KMPRuntime.Flow;
-    using KMPRuntime.HMI;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Report;

@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using System.Media;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
-using KMPRuntime.Databases;
-using KMPRuntime.Dialogs;
-using KMPRuntime.Controls;
 
 namespace Zapotrz.TW_ListaDoAkceptacji_PROC
 {

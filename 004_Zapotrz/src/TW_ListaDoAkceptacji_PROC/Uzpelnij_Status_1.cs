@@ -2,14 +2,11 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Collections;
-using KMPGenerated.Action;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
-using KMPRuntime.Messaging;
 using Zapotrz.Model;
 namespace Zapotrz.TW_ListaDoAkceptacji_PROC
 {

@@ -7,8 +7,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Zapotrz.Pomocnicze;
-using Zapotrz.Properties;
 using Zapotrz.Tablica_OPERATOROW;
 
 namespace Zapotrz.Tablica_OPERATOROW

@@ -1,12 +1,8 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Callback;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
-using KMPRuntime.Launcher;
 using KMPRuntime.UI;
-using KMPRuntime.User;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -13,7 +13,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util.Shared;
 
 using Zapotrz.Main_Program;
 using Zapotrz.Odczyt_ParOper_FAX_Email;

@@ -1,10 +1,8 @@
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Current;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Int;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using Zapotrz.Model;

@@ -4,20 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
-using KMPRuntime.Math;
-using KMPRuntime.Migration.View;
-using KMPRuntime.Migration.ViewIO;
-using KMPRuntime.Resources;
-using KMPRuntime.SMS.Datasets;
-using KMPRuntime.SMS.Reports;
-using KMPRuntime.SMS.SMSArray;
-using KMPRuntime.SMS.View;
-using KMPRuntime.System;
-using KMPRuntime.Untared;
-using KMPRuntime.Xml;
 using Zapotrz.Model;
 
 namespace Zapotrz.Tablica_OPERATOROW

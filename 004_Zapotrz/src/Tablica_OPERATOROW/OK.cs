@@ -1,8 +1,6 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Current;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Int;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using Zapotrz.Model;

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Current;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Int;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using Zapotrz.Model;

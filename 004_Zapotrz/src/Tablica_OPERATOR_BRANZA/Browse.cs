@@ -8,15 +8,10 @@ namespace Zapotrz.Tablica_OPERATOR_BRANZA {
     using System.ComponentModel;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Arit;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.FileUtils;
-    using KMPRuntime.SystemUtils;
     using KMPRuntime.Database;
     using KMPRuntime.Data;
-    using KMPRuntime.Model;
-    using AttributeException = KMPRuntime.Attribute.AttributeException;
     
     
     public class Browse : System.Windows.Forms.Form {

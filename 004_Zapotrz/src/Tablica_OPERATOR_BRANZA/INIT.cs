@@ -4,23 +4,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
-using KMPRuntime.Lang.ExpressionLanguage.Functional;
-using KMPRuntime.Flow.LogicBox;
-using KMPRuntime.Flow.LogicBox.Conditioned.Case;
-using KMPRuntime.Flow.LogicBox.Conditioned.Case.SearchCase;
-using KMPRuntime.Flow.LogicBox.Conditioned.Cond;
-using KMPRuntime.Flow.LogicBox.Conditioned.Cond.SearchCondition;
-using KMPRuntime.Spaces;
-using KMPRuntime.Messaging.MessageBox;
-using KMPRuntime.Object;
-using KMPRuntime.Forms.AppRootForm;
-using KMPRuntime.Reporting.Schema;
-using KMPRuntime.Messaging.Signaling;
-using KMPRuntime.Reporting.Printing;
-using KMPRuntime.Reporting.Printing.Print;
-using KMPRuntime.Messaging.Alert;
-using KMPRuntime.Directory;
 
 
 

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
 using System.Windows.Forms;
 
 namespace Zapotrz.Tablica_OPERATOR_BRANZA

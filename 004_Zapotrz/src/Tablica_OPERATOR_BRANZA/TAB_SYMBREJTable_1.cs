@@ -5,7 +5,6 @@ namespace Zapotrz.Tablica_OPERATOR_BRANZA {
     using KMPRuntime.Report;
     using KMPRuntime.Attribute;
     using KMPRuntime.Lang;
-    using KMPRuntime.WgEdit;
     using Zapotrz;
     using System;
     using System.ComponentModel;

@@ -6,7 +6,6 @@ namespace Zapotrz.Tablica_OPERATOR_BRANZA {
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Print;
     using Db = KMPRuntime.Database;
     using Upr = KMPRuntime.Database;
     using UI = KMPRuntime.UI;

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
 using KMPRuntime.Database;
 
 using Zapotrz.bradeRio_decyzja;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using Microsoft.Win32;
 using KMPRuntime.Lang;
-using KMPRuntime.Device;
-using KMPRuntime.Xml;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Database;

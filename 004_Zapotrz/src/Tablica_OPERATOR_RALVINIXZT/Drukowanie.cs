@@ -1,4 +1,3 @@
-using KMPRuntime.Program;
 using KMPRuntime.Report;
 using System;
 using System.Collections.Generic;

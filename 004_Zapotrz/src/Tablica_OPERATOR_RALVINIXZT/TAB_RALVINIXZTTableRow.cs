@@ -5,14 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Tasks;
-using KMPRuntime.Logging;
-using KMPRuntime.XMLLogging;
-using KMPRuntime.Loader;
-using KMPRuntime.Expressions.Class;
-using KMPRuntime.Rep;
-using MasterConfiguration;
-using ApplicationConfiguration;
 
 namespace Zapotrz.Tablica_OPERATOR_RALVINIXZT
 {

@@ -3,13 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
-using KMPRuntime.ControlMethod;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Font;
 using KMPRuntime.Database;
-using Zapotrz.Config;
 using Zapotrz.Model;
 namespace Zapotrz.Tablica_OPERATOR_RALVINIXZT
 {

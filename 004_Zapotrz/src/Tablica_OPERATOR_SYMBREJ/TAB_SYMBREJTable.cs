@@ -10,7 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Utility;
 using Zapotrz.Model;
 
 #endregion

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Net;
 
 namespace Zapotrz.Tablica_OPERATOR_SYMBREJ
 {

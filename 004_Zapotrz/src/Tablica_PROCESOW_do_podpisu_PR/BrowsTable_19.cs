@@ -12,12 +12,6 @@ using global::KMPRuntime.Database;
 using global::KMPRuntime.Flow;
 using global::KMPRuntime.Lang;
 using global::KMPRuntime.UI;
-using NummericHelpers=KMP.NummericHelpers;
-using DateTimeHelpers=KMP.DateTimeHelpers;
-using StringHelpers=KMP.StringHelpers;
-using GlobalValues=Zapotrz.GlobalValues;
-using DBParameters=KMPRuntime.Database.DBParameters;
-using run_return=KMPRuntime.Common.run_return;
 using Common=KMPRuntime.Lang.Common;
 
 namespace Zapotrz.Tablica_PROCESOW_do_podpisu_PR

@@ -6,7 +6,6 @@ namespace Zapotrz.Tablica_PROCESOW_do_podpisu_PR {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Graph;
     using KMPRuntime.Lang;
     using Zapotrz.Model;
     using Zapotrz.OZT_Kasuj_TypROB_Og_PROC;

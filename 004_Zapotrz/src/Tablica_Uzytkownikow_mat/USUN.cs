@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.File;
 using KMPRuntime.Flow;
-using KMPRuntime.Device;
 using KMPRuntime.Auth;
 using KMPRuntime.Data;
 using Zapotrz.Model;
-using Zapotrz.Common;
 using KMPRuntime.Attribute;
-using Zapotrz.Model.Cursor;
-using KMPRuntime.Event;
-using KMPRuntime.Resource;
 using Zapotrz;
 using Zapotrz.Const;
-using Zapotrz.Interface;
 
 namespace Zapotrz.Tablica_Uzytkownikow_mat
 {

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Types;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 namespace Zapotrz.Tablica_Uzytkownikow_mat {

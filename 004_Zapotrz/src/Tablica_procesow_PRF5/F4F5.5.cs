@@ -5,8 +5,6 @@ namespace Zapotrz.Tablica_procesow_PRF5
 	using System.Windows.Forms;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;	
-	using KMPRuntime.Lang.Threading;
-	using KMPRuntime.Lang.SqlExtensions;
 	using KMPRuntime.Data;
 	using KMPRuntime.Flow;	
 

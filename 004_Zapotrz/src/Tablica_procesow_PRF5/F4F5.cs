@@ -1,17 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zapotrz.KMPDataBase;
-using Zapotrz.KMPCSTypes;
-using KMPRuntime.Access;
 using KMPRuntime.Attribute;
-using KMPRuntime.Constraint;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Property;
-using KMPRuntime.Type;
 using KMPRuntime.UI;
-using Zapotrz.TaskServer;
 
 namespace Zapotrz.Tablica_procesow_PRF5
 {

@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
-using KMPRuntime.Db.NoSql;
-using KMPRuntime.Drukowanie;
 using KMPRuntime.Data;
-using KMPRuntime.Kontrolki;
-using KMPRuntime.Klient.Parametry_2;
 namespace Zapotrz.Tablica_procesow_PRF5 {
 	public partial class F4F5 : System.Windows.Forms.Form {
 		/// <summary>

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Math;
 using Zapotrz.Model;
 using KMPRuntime.Lang;
 

@@ -6,11 +6,9 @@ namespace Zapotrz.Tablica_procesow_PRF5
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using Zapotrz.Model;
-	using KMPRuntime.AppError;
 	using System.Windows.Forms;
 	using System.Runtime.CompilerServices;
 	using KMPRuntime;
-	using KMPRuntime.Service;
 	
 	/// <summary>
 	/// Finds the description of the action named by the first character of P_Data, for the

@@ -4,9 +4,7 @@ using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Graphic;
 using KMPRuntime.Lang;
-using KMPRuntime.Program;
 using Zapotrz.Model;
 
 namespace Zapotrz.Tablica_procesow_PRF5 {

@@ -5,11 +5,9 @@ namespace Zapotrz.Tablica_procesow_PRF5
 	using KMPRuntime.Flow;
 	using KMPRuntime.Database;
 	using Zapotrz.Model;
-	using KMPRuntime.AppError;
 	using System.Windows.Forms;
 	using System.Runtime.CompilerServices;
 	using KMPRuntime;
-	using KMPRuntime.Service;
 	
 	/// <summary>
 	/// Swaps two entries of the parent's process table: every field of entry P_Nr_1 is exchanged

@@ -12,8 +12,6 @@ using Zapotrz.DalriDor;
 using Zapotrz.Tajne_AK_MENU;
 using Zapotrz.Reset_Debugger;
 using Zapotrz.iBROWSY_dla_FK_U;
-using Zapotrz.iUzytkownicy_ilosc_PR;
-using Zapotrz.iWylicz_i_wpisz_LICENCJE_PR;
 using Zapotrz.Licencja_CSharp_PR;
 using KMPRuntime.Auth;
 

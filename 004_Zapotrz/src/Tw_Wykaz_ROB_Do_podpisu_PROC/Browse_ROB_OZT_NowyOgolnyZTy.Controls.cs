@@ -1,14 +1,11 @@
 using KMPRuntime;
-using KMPRuntime.Gui;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.GUIFlows;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Globalization;
 using Zapotrz.Model;
 
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC

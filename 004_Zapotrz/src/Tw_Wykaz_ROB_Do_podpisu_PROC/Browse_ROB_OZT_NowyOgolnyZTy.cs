@@ -5,8 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Globalization;
-using KMPRuntime.GUIFlows;
 using Zapotrz.Model;
 
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.UI;
 using KMPRuntime;
-using KMPRuntime.Runtime;
 using KMPRuntime;
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC
 {

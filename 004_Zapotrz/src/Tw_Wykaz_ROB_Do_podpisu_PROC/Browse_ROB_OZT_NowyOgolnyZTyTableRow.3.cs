@@ -3,22 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Browser;
-using KMPRuntime.Cache;
-using KMPRuntime.Commands;
-using KMPRuntime.Configuration;
-using KMPRuntime.Converters;
 using KMPRuntime.Data;
-using KMPRuntime.Documents;
-using KMPRuntime.Layout;
-using KMPRuntime.Reports;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
-using KMPRuntime.XPress;
-using KMPRuntime.XPress.XTransForms;
 using System.Windows.Forms;
-using Mos.FormControls;
-using Mos.CrossHelpers;
 using KMPRuntime.Data;
 
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC

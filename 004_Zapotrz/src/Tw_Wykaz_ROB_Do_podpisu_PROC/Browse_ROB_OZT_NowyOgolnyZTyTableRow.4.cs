@@ -2,19 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using KMPRuntime.Lib.DBMgt;
-using KMPRuntime.Lib.DesignPattern;
-using KMPRuntime.Lib.Dialog;
-using KMPRuntime.Lib.ExceptionExt;
-using KMPRuntime.Lib.Formatting;
-using KMPRuntime.Lib.Mail;
-using KMPRuntime.Lib.Report;
-using KMPRuntime.Lib.Resource;
-using KMPRuntime.Lib.Xml;
-using KMPRuntime.Lib.FileNameExt;
-using KMPRuntime.Lib.ConstExt;
-using KMPRuntime.Lib.String;
-using KMPRuntime.Lib.UtilityBase;
 using KMPRuntime.UI;
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC{
   public partial class Browse_ROB_OZT_NowyOgolnyZTyTableRow : System.Windows.Forms.UserControl

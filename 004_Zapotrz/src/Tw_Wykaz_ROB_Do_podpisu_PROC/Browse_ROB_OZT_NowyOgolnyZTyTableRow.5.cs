@@ -3,13 +3,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
-using Kadra2;
-using KDBaseDataFuncLib;
-using KDFilesManager;
-using KDSysUtils;
-using Mathematic;
-using KDSystemDataStructure;
-using KDQBES;
 
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC {
 	public partial class Browse_ROB_OZT_NowyOgolnyZTyTableRow : System.Windows.Forms.UserControl {

@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.ComponentModel;
-using KMPRuntime.Function;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.KMPLogging;
 using Zapotrz;
 
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Data;
-using KMPRuntime.Tasks;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC
 {

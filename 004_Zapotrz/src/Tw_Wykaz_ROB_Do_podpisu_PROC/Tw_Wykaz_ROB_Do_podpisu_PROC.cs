@@ -6,12 +6,8 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Runtime.CompilerServices;
 
-using KMPRuntime.DAO;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Config;
-using KMPRuntime.Progress;
-using KMPRuntime.Logger;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC

@@ -4,7 +4,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Type;
 using Zapotrz.Model;
 using Zapotrz.Tworz_Zapytanie_PROC;
 namespace Zapotrz.Tworz_Zapytanie_PROC

@@ -5,7 +5,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Type;
 using Zapotrz;
 using Zapotrz.Model;
 using Zapotrz.Tworz_Zapytanie_PROC;

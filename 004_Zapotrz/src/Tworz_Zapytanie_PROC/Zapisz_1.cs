@@ -11,7 +11,6 @@ namespace Zapotrz.Tworz_Zapytanie_PROC
     using KMPRuntime.Lang;
     using Zapotrz.Model;
     using Zapotrz;
-    using Zapotrz.Grupa_analityk_NOWA_AK;
 
     /// <summary>
     /// Client Program Instance Class

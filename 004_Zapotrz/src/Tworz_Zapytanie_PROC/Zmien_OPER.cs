@@ -8,7 +8,6 @@ namespace Zapotrz.Tworz_Zapytanie_PROC {
   using KMPRuntime.Lang;
   using KMPRuntime.Data;
   using KMPRuntime.Database;
-  using KMPRuntime.Logging;
   public class Zmien_OPER {
     public ExecutionControl executionControl;
     public FieldStack reflect;

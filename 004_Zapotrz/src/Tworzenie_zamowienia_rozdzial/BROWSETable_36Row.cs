@@ -5,23 +5,12 @@ namespace Zapotrz.Tworzenie_zamowienia_rozdzial
     using System.Collections;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using KMPRuntime.Calendar;
     using KMPRuntime.Data;
-    using KMPRuntime.Data.SqlSchema;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Server.JIT;
-    using KMPRuntime.Server.MD;
-    using KMPRuntime.Server.MD.Tools;
-    using KMPRuntime.SQL;
-    using KMPRuntime.SQL.Tools;
     using KMPRuntime.UI;
     using CultureInfo = System.Globalization.CultureInfo;
     using Zapotrz;
-    using Zapotrz.ROB_Tabela_asortymentow;
-    using Zapotrz.Analizy;
-    using Zapotrz.Fenteren;
-    using DateTime = KMPRuntime.Calendar.DateTime;
     /// <summary>
     /// One visual row of the browse list. It shows the item, unit, supplier price, remaining
     /// quantity, its value and the offered quantity for one record. It reads from the browsed table

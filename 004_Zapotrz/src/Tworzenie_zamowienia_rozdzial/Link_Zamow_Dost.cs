@@ -6,9 +6,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
-using KMPRuntime.Types;
-using KMPRuntime.GUI;
 using Zapotrz.Model;
 
 namespace Zapotrz.Tworzenie_zamowienia_rozdzial

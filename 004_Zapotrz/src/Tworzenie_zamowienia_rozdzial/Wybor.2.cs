@@ -5,16 +5,13 @@ namespace Zapotrz.Tworzenie_zamowienia_rozdzial
     using System.Collections;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using KMPRuntime.Connection;
     using KMPRuntime.Attribute;
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Output;
     using KMPRuntime.UI;
     using KMPRuntime.Database;
     using Zapotrz.Model;
-    using Zapotrz.View;
     using Zapotrz;
     #pragma warning restore 105
 

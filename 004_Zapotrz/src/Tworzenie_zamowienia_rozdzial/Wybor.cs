@@ -10,10 +10,6 @@ using System;
 using KMPRuntime.Lang;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Tasks.Magic.Control;
-using KMPRuntime.Components.Data.Sources;
-using KMPRuntime.Components.Data.Definitions;
-using KMPRuntime.Components.Events;
 using KMPRuntime.Flow;
 
 namespace Zapotrz.Tworzenie_zamowienia_rozdzial {

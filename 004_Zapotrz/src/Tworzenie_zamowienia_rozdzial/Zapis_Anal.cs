@@ -6,8 +6,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using Defs = KMPRuntime.Lang.ProgramDefs;
 
 // Zapis_Anal
 namespace Zapotrz.Tworzenie_zamowienia_rozdzial

@@ -5,8 +5,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using Defs = KMPRuntime.Lang.ProgramDefs;
 
 // ok
 namespace Zapotrz.Tworzenie_zamowienia_rozdzial

@@ -2,7 +2,6 @@
 #define TRACE
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Component;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using System;

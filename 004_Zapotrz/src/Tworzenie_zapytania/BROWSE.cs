@@ -1,7 +1,6 @@
 #pragma warning disable 109
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using G = KMPRuntime.UI.GraphicLib;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using Dat = KMPRuntime.Database;

@@ -6,18 +6,11 @@ using System.Drawing;
 using System.Web;
 using System.Xml.Serialization;
 
-using KMPRuntime.File;
 using KMPRuntime.Lang;
-using KMPRuntime.WorkArea;
-using KMPRuntime.WorkArea.KnowledgeBase;
-using KMPRuntime.Env;
-using KMPRuntime.Lang.Interface;
-using KMPRuntime.Reporting;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.OLE;
 
 namespace Zapotrz.Tworzenie_zapytania {
 	public class BROWSETable_33 : System.Windows.Forms.UserControl {

@@ -20,12 +20,10 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 
-using KMPSql = KMPRuntime.Sql;
 
 using static KMPRuntime.Lang.EventDefs;
 using static KMPRuntime.Lang.Keyboard;
 using KMPRuntime.Flow;
-using KMPRuntime.Lang.DE;
 
 
 namespace Zapotrz.Tworzenie_zapytania

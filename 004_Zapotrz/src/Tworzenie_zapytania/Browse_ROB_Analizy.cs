@@ -7,7 +7,6 @@ using System.ComponentModel;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.System;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 
 namespace Zapotrz.Tworzenie_zapytania {
 	/// <summary>

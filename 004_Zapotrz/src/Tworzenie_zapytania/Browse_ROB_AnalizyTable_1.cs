@@ -9,7 +9,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Statement;
 namespace Zapotrz.Tworzenie_zapytania
 {
 	/// <summary>

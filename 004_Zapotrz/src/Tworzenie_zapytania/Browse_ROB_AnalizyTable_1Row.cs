@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Zapotrz.Entities;
 
 namespace Zapotrz.Tworzenie_zapytania
 {

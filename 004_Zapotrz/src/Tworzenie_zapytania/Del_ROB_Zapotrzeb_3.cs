@@ -4,14 +4,10 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Common;
 using System.Windows.Forms;
 using Zapotrz.Model;
 using KMPRuntime;
 
-using static KMPRuntime.Lang.LibraryFunction;
-using static KMPRuntime.Lang.TypeConversion;
-using static KMPRuntime.Lang.BooleanLogic;
 
 namespace Zapotrz.Tworzenie_zapytania
 

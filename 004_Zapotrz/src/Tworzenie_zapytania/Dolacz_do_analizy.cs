@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;

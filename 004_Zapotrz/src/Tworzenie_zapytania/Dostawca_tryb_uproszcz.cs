@@ -9,7 +9,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using Zapotrz.Grupa_analityk_NOWA_AK;
 using Zapotrz.iNacisnij_klawisz;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;

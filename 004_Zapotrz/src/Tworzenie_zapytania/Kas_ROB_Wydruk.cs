@@ -2,8 +2,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Window;
-using KMPRuntime.Widget;
 using System.Data;
 using Zapotrz.Model;
  

@@ -3,7 +3,6 @@ namespace Zapotrz.Tworzenie_zapytania {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.Types;
 	using Zapotrz.Model;
 
 	/// <summary>

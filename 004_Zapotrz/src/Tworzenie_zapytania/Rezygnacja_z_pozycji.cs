@@ -8,10 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Exception;
-using KMPRuntime.Model;
-using KMPRuntime.Util;
-using KMPRuntime.Windows.Forms;
 using Zapotrz.Model;
 using Zapotrz.Tworzenie_zapytania;
 namespace Zapotrz.Tworzenie_zapytania {

@@ -8,10 +8,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Ui;
 using Zapotrz;
 using Zapotrz.Model;
-using _KMP_HelperProvider;
 
 namespace Zapotrz.Tworzenie_zapytania
  {

@@ -3,15 +3,9 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Events;
-using KMPRuntime.Temp;
-using KMPRuntime.Search;
 using KMPRuntime.Attribute;
-using KMPRuntime.FlowParser;
-using KMPRuntime.Customization;
 
 using Zapotrz.Model;
 

@@ -1,4 +1,3 @@
-using bc=KMPRuntime.Database.BussinesComponent;
 
 namespace Zapotrz.Tworzenie_zapytania {
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
 using KMPRuntime.Attribute;
 
 using Zapotrz.Model;

@@ -2,11 +2,7 @@ namespace Zapotrz.Tworzenie_zapytania {
 	using System.Data.SqlClient;
 	using KMPRuntime;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Validate;
-	using KMPRuntime.DbAccess;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Configure;
-	using KMPRuntime.ControlPanel;
 	using KMPRuntime.Flow;
 	
 	public class ok_1 {

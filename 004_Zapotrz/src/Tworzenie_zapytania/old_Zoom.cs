@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Drivers;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Rule;
 using Zapotrz.Model;
 using A=KMPRuntime.Attribute;
 

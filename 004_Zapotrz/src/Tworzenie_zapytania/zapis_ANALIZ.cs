@@ -12,11 +12,8 @@ namespace Zapotrz.Tworzenie_zapytania
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Widget;
-	using KMPRuntime.Stor;
 	using Zapotrz;
 	using Zapotrz.Model;
-	using Zapotrz.View;
 
 	public class Zapis_ANALIZ
 	{

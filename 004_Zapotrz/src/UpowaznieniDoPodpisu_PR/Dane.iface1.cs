@@ -7,7 +7,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Zapotrz.iKomunikatVerify_PROC;
 using Zapotrz.iNacisnij_klawisz;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;

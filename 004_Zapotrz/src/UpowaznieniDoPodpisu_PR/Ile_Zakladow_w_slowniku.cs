@@ -1,16 +1,11 @@
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using Report = KMPRuntime.Printer.Report;
-using ReportHtml = KMPRuntime.Printer.ReportHtml;
-using ReportCsv = KMPRuntime.Printer.ReportCsv;
 using System.Collections.Generic;
 using Zapotrz.Model;
-using KMPRuntime.Form.FormObject;
 using System.Windows.Forms;
 using System.Media;
 namespace Zapotrz.UpowaznieniDoPodpisu_PR

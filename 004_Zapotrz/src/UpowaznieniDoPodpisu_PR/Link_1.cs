@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using Zapotrz.DopiszDecKontr_PROC;
 using Zapotrz.DopiszInicjatoRejestrator_PROC;
 using Zapotrz.Model;
-using Zapotrz.UpowaznieniaDoPodpisu_PR;
 
 namespace Zapotrz.UpowaznieniDoPodpisu_PR 
 {

@@ -7,7 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
-using Zapotrz.UpowaznieniaDoPodpisu_PR;
 
 namespace Zapotrz.UpowaznieniDoPodpisu_PR 
 {

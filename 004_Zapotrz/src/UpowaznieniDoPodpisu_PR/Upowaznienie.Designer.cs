@@ -18,7 +18,6 @@ namespace Zapotrz.UpowaznieniDoPodpisu_PR
 	using Zapotrz.Main_Program;
 	using Zapotrz.Plan_finansowy_PRF5_old;
 	using Zapotrz.Tablica_OPERATOROW;
-	using Zapotrz.iKomunikatVerify_PROC;
 	using Zapotrz.iNacisnij_klawisz;
 	public partial class Upowaznienie : Form
 	{

@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.bradeRio_decyzja;
 using Zapotrz.Model;
-using Zapotrz.UpowaznieniaDoPodpisu_PR;
 
 namespace Zapotrz.UpowaznieniDoPodpisu_PR 
 {

@@ -1,14 +1,11 @@
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Controls;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;
 using System.Windows.Forms;
 using Zapotrz.Blokow_Odblokow_nr_faktury;
-using Zapotrz.Grupa_analityk_NOWA_AK;
-using Zapotrz.SLOW_Analityki_FK;
 using Zapotrz.Spr_blok_rekordu_DOSTAS;
 using Zapotrz.Usuwanie_nr_faktury;
 

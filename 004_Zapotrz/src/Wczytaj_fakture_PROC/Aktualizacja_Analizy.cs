@@ -6,11 +6,8 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Editors;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
 
 using Zapotrz.Model;
 using Zapotrz;

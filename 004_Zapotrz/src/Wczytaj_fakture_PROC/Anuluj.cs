@@ -3,15 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
 using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 using Database = KMPRuntime.Database;
 using Language = KMPRuntime.Lang.Language;
 using Dates = KMPRuntime.Lang.Dates;
 using Strings = KMPRuntime.Lang.Strings;
 using Attribute = KMPRuntime.Attribute.ParentProgram;
-using VGroup = KMPRuntime.Control.GroupBox;
-using Frame = KMPRuntime.Control.Frame;
 
 namespace Zapotrz.Wczytaj_fakture_PROC
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
 using Zapotrz.Kasuj_ZAPOTRZ_powiazania_PROC;
 namespace Zapotrz.Wniosek_START_PR

@@ -2,10 +2,8 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Table;
 using Zapotrz.Model;
 namespace Zapotrz.Wniosek_START_PR
 {

@@ -6,8 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
-using KMPRuntime.Controls;
 
 namespace Zapotrz.Wniosek_START_PR
 {

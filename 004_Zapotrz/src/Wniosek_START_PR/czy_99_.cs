@@ -7,8 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
-using KMPRuntime.Controls;
 using Zapotrz.Model;
 
 namespace Zapotrz.Wniosek_START_PR

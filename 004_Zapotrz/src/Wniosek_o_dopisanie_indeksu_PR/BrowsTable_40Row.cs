@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Data.SQLUtils;
 using KMPRuntime.Lang;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
 
 namespace Zapotrz.Wniosek_o_dopisanie_indeksu_PR {

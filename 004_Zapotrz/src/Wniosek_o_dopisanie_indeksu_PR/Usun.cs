@@ -6,11 +6,9 @@ using KMPRuntime.Database;
 using Zapotrz;
 using Zapotrz.Model;
 using Zapotrz.bradeRio_decyzja;
-using Zapotrz.Procedures;
 using System.Windows.Forms;
 using System.Data;
 using System.Collections.Generic;
-using Message = Zapotrz.bradeRio_decyzja.bradeRio_decyzja;
 
 namespace Zapotrz.Wniosek_o_dopisanie_indeksu_PR
 {

@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Runtime.CompilerServices;
 using Zapotrz.Model;
-using Zapotrz.Grupa_analityk_NOWA_AK;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 

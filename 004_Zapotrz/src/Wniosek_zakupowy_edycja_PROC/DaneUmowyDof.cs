@@ -5,20 +5,10 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
-using KMPRuntime.ISAM;
 using KMPRuntime.Lang;
-using KMPRuntime.LibForm;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
-using KMPRuntime.Type;
 using Microsoft.Win32;
-using Zapotrz.Data;
-using Zapotrz.Form;
 using Zapotrz.Model;
-using Zapotrz.Options;
-using Zapotrz.Report;
-using Zapotrz.Types;
 
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 {

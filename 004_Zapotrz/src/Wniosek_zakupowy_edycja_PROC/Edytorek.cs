@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using Zapotrz;
 using Zapotrz.Model;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.BaseObjects;
-using KMPRuntime.DBAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;

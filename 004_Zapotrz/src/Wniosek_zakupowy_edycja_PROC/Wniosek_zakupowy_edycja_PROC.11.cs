@@ -4,14 +4,8 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.DataBinding;
-using KMPRuntime.Drawing;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logging;
-using KMPRuntime.Logic;
-using KMPRuntime.Net;
 using KMPRuntime.UI;
 
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC

@@ -7,13 +7,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Collections;
-using KMPRuntime.LinkThread;
-using KMPRuntime.Remote;
-using KMPRuntime.Email;
-using KMPRuntime.Internet;
-using KMPRuntime.Transactions;
-using KMPRuntime.Serialize;
 
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 {

@@ -4,7 +4,6 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Win;
     using System;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Timers;
 using System.Windows.Forms;
-using KMPData;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;

@@ -1,9 +1,5 @@
-using KMPRuntime.Interpreter;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
 using KMPRuntime.Tables;
-using KMPRuntime.Job;
-using KMPRuntime.Other;
 
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 {

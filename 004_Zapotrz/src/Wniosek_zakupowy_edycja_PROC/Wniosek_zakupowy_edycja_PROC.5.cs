@@ -1,10 +1,6 @@
 using KMPRuntime.Flow;
-using KMPRuntime.Properties;
 using KMPRuntime.Data;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
-using KMPRuntime.Class;
 
 
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC {

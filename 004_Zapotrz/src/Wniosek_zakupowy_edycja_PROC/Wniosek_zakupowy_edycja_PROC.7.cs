@@ -7,9 +7,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
-	using KMPRuntime.Lang.Data;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Lang.Data.BooleanExpressions;
 
 	/// <summary>
 	/// User code for: Wniosek_zakupowy_edycja_PROC

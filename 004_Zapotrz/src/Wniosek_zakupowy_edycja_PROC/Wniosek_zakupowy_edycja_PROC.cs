@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Obj;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
 

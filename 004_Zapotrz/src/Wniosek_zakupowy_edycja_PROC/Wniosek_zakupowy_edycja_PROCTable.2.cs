@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
-using Zapotrz.Properties;
 using Zapotrz;
 using Zapotrz.Model;
-using Zapotrz.Model.Dao;
-using Zapotrz.Model.Process;
-using Zapotrz.Model.Security;
-using Zapotrz.Model.Security.Behavior_Interface;
 
 /*================================================================================*/
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC {

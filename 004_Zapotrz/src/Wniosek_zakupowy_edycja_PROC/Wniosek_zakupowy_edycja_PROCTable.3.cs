@@ -1,6 +1,5 @@
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 {
-    using KMPRuntime.CSharp;
     using KMPRuntime.Database;
     using System;
     using System.Data;

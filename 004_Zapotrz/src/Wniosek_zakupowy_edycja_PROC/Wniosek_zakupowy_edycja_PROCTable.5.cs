@@ -1,20 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using KMP.Business;
-using KMPLib;
-using KMPLib.Operations;
-using KMPLib.Work.Tables;
-using KMPWindows;
 using KMPRuntime;
-using KMPDataHandler;
-using KMPLog;
-using KMPcs.C_lib;
-using KMPcs.Projekt;
-using KMPcs.Opcje;
-using KMPcs.Programowanie;
-using KMPcs.DB;
-using KMPcs.Parametry;
 
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 {

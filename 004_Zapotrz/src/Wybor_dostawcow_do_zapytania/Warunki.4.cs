@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Xml;
 using KMPRuntime.Flow;
-using KMPRuntime.Host;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

@@ -3,14 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Background;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Auth;
-using Zapotrz.Dialog.Raport.Print;
 using Zapotrz.Model;
 
 namespace Zapotrz.Wybor_dostawcow_do_zapytania

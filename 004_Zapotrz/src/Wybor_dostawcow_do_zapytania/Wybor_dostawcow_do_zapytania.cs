@@ -6,14 +6,12 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using System.Windows.Forms;
-using KMPRuntime.Export;
 using Zapotrz.Model;
 using Zapotrz;
 using Zapotrz.Wybor_dostawcow_do_zapytania;
 using Zapotrz.iZapisz_START_pozycja_menu_PR;
 using Zapotrz.iNazwa_ROB_losowy;
 using Zapotrz.iKasuj_ROB;
-using KMPRuntime.Utils;
 using KMPRuntime.Auth;
 
 namespace Zapotrz.Wybor_dostawcow_do_zapytania

@@ -5,8 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Query;
-using KMPRuntime.Database.Query.Hosted;
 
 namespace Zapotrz.Wybor_dostawcow_do_zapytania
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using KMPRuntime.Control;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.KMP;
 using KMPRuntime.Lang;
-using KMPRuntime.Swc;
 namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 	/// <summary>
 	/// Moves the parent to the next or previous analysis for the operator, then refreshes the

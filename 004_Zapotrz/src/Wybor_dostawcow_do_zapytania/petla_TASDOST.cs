@@ -1,15 +1,10 @@
     using System;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Control;
     using KMPRuntime.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Math;
-    using KMPRuntime.Mathematics;
-    using KMPRuntime.Util;
-    using Zapotrz.Logika_aplikacji;
     using Zapotrz.Model;
 
     namespace Zapotrz.Wybor_dostawcow_do_zapytania {

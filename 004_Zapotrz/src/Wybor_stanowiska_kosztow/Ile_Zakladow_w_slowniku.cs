@@ -2,7 +2,6 @@ using System.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Database.Internal;
 using KMPRuntime.Flow;
 using Zapotrz.Model;
 

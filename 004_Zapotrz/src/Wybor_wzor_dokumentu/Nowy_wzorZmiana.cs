@@ -1,8 +1,5 @@
-using Kmprt=KMPRuntime.Db;
 using Kmp=KMPRuntime.Lang;
-using Kmpc=KMPRuntime.Lang.Convert;
 using Kmpe=KMPRuntime;
-using KmpEdit=KMPRuntime.Lang.Edit;
 using Kflw=KMPRuntime.Flow;
 using KmpUi=KMPRuntime.UI;
 

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.TCL;
 using KMPRuntime.Flow;
-using KMPRuntime.Connect;
-using KMPRuntime.Library.Calendar;
 using KMPRuntime.Attribute;
 using System.Collections;
 using Zapotrz.Model;

@@ -6,8 +6,6 @@ using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Print;
-using KMPRuntime.Debug;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using System.Configuration.Internal;

@@ -1,20 +1,11 @@
 using System.Collections;
 using System.Windows.Forms;
 
-using Formularz = KMPRuntime.Forms.Form;
-using kGrid = KMPRuntime.Forms.DataGrid;
-using kTextBox = KMPRuntime.Forms.TextBox;
-using kComboBox = KMPRuntime.Forms.ComboBox;
-using kListBox = KMPRuntime.Forms.ListBox;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz;
-using Zapotrz.SEGA;
-using Zapotrz.SIS;
-using Zapotrz.Center;
 using Zapotrz.iCentr;
-using Zapotrz.Kontrolki;
 
 namespace Zapotrz.Wydruk_analizy_EDYTOR {
     public class Selekcja {

@@ -7,8 +7,6 @@ using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.Schema;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;

@@ -8,7 +8,6 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Const.Colors;
     using KMPRuntime.Attribute;
     
     

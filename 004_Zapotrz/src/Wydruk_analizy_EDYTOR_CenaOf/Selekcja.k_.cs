@@ -2,12 +2,8 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
 {
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using AnalizyCN;
-    using BazaCenMtrz.Properties;
-    using Zapotrz.AnalizyCen;
     using Zapotrz.iCentr;
     using Zapotrz.Model;
-    using KmpBCMatrix.Common;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

@@ -2,12 +2,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
-using ZapotrzRuntime.Common;
 using Zapotrz.Model;
 
 namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf

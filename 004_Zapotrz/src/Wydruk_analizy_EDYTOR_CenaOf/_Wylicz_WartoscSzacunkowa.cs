@@ -10,9 +10,7 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
     using System.Collections.Generic;
 
     using KMPRuntime.Database;
-    using KMPRuntime.Utils;
     using KMPRuntime.Flow;
-    using KMPRuntime.Lib;
     using KMPRuntime.Attribute;
 
     public class _Wylicz_WartoscSzacunkowa

@@ -4,12 +4,8 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using AnalizyCN;
-    using BazaCenMtrz.Properties;
-    using Zapotrz.AnalizyCen;
     using Zapotrz.iCentr;
     using Zapotrz.Model;
-    using KmpBCMatrix.Common;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;

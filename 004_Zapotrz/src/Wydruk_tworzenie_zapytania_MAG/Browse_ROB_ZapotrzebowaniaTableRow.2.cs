@@ -4,8 +4,6 @@ using System.Windows.Forms.Layout;
 using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.WorkflowElements;
-using KMPRuntime.Runtime;
 
 namespace Zapotrz.Wydruk_tworzenie_zapytania_MAG
 {

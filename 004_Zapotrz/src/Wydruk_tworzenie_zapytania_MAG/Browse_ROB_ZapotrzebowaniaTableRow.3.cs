@@ -10,8 +10,6 @@ namespace Zapotrz.Wydruk_tworzenie_zapytania_MAG
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Grid;
-    using KMPRuntime.UI.Wizard;
     using KMPRuntime.Lang;
 
     public partial class Browse_ROB_ZapotrzebowaniaTableRow : System.Windows.Forms.UserControl

@@ -5,9 +5,7 @@ using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using Headquarters;
 using Zapotrz;
-using Zapotrz.Data;
 using Zapotrz.Wydruk_tworzenie_zapytania_MAG;
 
 namespace Zapotrz.Wydruk_tworzenie_zapytania_MAG

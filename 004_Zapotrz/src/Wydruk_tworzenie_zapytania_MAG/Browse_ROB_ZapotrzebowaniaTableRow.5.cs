@@ -6,10 +6,6 @@ using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Security;
-using KMPRuntime.Reporting;
-using KMPRuntime.Odbc;
-using KMPRuntime.Misc;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
 

@@ -6,18 +6,9 @@ namespace Zapotrz.Wydruk_tworzenie_zapytania_MAG
     using System.Windows.Forms;
     
     using KMPRuntime.UI;
-    using KMPRuntime.Attributes;
-    using KMPRuntime.Controls;
     using KMPRuntime.Flow;
     using KMPRuntime.Data;
-    using KMPRuntime.DataClient;
-    using KMPRuntime.DataTables;
     
-    using Enums = Zapotrz.Enums;
-    using Fields = Zapotrz.Fields;
-    using Functions = Zapotrz.Functions;
-    using Tables = Zapotrz.Tables;
-    using Variables = Zapotrz.Variables;
     
     
     public partial class Browse_ROB_ZapotrzebowaniaTableRow : System.Windows.Forms.UserControl

@@ -1,9 +1,6 @@
 namespace Zapotrz.Wydruk_zamowienia_wielostronic
 {
 	using KMPRuntime.Database;
-	using KMPRuntime.Math;
-	using KMPRuntime.FileSystem;
-	using KMPRuntime.Forms;
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

@@ -1,18 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.DatabaseConnection;
-using KMPRuntime.Expression;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
-using KMPRuntime.PrintDriver;
-using KMPRuntime.WindowsForms;
-using KMPRuntime.WindowsForms.Controls;
-using KMPRuntime.WindowsForms.DataGridService;
-using KMPRuntime.Runtime;
-using KMPRuntime.Model;
-using KMPRuntime.Model.Alpha3;
-using KMPRuntime.Model.Alpha4;
 
 namespace Zapotrz.Wydruk_zamowienia_wielostronic
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Rsynt;
 namespace Zapotrz.Wydruk_zamowienia_wielostronic
 {
 	public partial class Wydruk

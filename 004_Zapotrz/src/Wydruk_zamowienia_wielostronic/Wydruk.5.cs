@@ -1,21 +1,4 @@
 using System.Windows.Forms;
-using KPM;
-using KPM.Runtime.EventProcessor;
-using KPM.Runtime;
-using KPM.Runtime.Binders;
-using KPM.Runtime.DataAccess.Process;
-using KPM.Runtime.DataAccess.Datafile;
-using KPM.Sfx;
-using KPM.Process;
-using KPM.Runtime.Attributes.Fields;
-using KPM.Runtime.Attributes.Tables;
-using KPM.Runtime.Attributes.Indexes;
-using KPM.Runtime.Attributes.Datafile;
-using KPM.Runtime.Attributes.Args;
-using KPM.Runtime.Hierarchy;
-using KPM.Graphics;
-using KPM.MultiTable;
-using KPM.Native;
 using System.Xml.Serialization;
 
 namespace Zapotrz.Wydruk_zamowienia_wielostronic

@@ -1,17 +1,7 @@
 using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using Open = Zapotrz.Open;
-using Call = Zapotrz.Call;
-using Kasuj_komunikat = Zapotrz.Kasuj_komunikat;
-using TextDocument = Zapotrz.TextDocument;
-using Plik = Zapotrz.Plik;
-using Field = Zapotrz.Field;
-using SekwencjaKontr = Zapotrz.SekwencjaKontr;
-using Komunikat = Zapotrz.Komunikat;
-using KomunikatPlus = Zapotrz.KomunikatPlus;
 using KMPRuntime.Flow;
-using KMPRuntime.Visual;
 
 namespace Zapotrz.Wydruk_zamowienia_wielostronic
 {

@@ -2,14 +2,11 @@ using System;
 using System.Data;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Auth.Profiles;
 using KPrg = Zapotrz.Wydruk_zamowienia_wielostronic;
-using KMPRuntime.Printing;
 
 namespace Zapotrz.Wydruk_zamowienia_wielostronic
 {

@@ -4,19 +4,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Binding;
 using KMPRuntime.Database;
-using KMPRuntime.Error;
 using KMPRuntime.Flow;
-using KMPRuntime.Functions;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using DTC = KMPRuntime.Database.TableConsole;
-using FORMS = KMPRuntime.Lang.DotForms;
-using MATH = KMPRuntime.Math.Math;
-using SYS = KMPRuntime.Lang.DotNet;
 using TEXT = KMPRuntime.Lang.Strings;
-using VTC = KMPRuntime.Database.ViewConsole;
 
 
 namespace Zapotrz.Wydruk_zamowienia_wielostronic

@@ -7,7 +7,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Library;
 using System.Data;
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 {

@@ -2,16 +2,9 @@ using System;
 using System.Security.Principal;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Locale;
-using KMPRuntime.Form;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Task;
-using KMPRuntime.Security;
-using Decimal = KMPRuntime.Lang.Decimal;
-using String = KMPRuntime.Lang.String;
 using Zapotrz.Model;
 using Zapotrz.Wydruk_zapotrzebowania_EDYTOR;
 

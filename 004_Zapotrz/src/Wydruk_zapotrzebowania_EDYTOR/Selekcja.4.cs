@@ -1,26 +1,7 @@
 using System.Data;
-using KMPRuntime.KIT.FORMS;
-using KMPRuntime.KIT.FUNCTIONS;
-using KMPRuntime.KIT.REPORTS;
 using Zapotrz.Model;
-using Zapotrz.View;
-using Zapotrz.Services;
-using Zapotrz.DataViews;
-using static KMPRuntime.KIT.FUNCTIONS.Functions;
-using static Zapotrz.DataSource;
-using static Zapotrz.QueryAndData;
-using static Zapotrz.Participants;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Common;
-using KMPRuntime.Database.Oracle;
-using KMPRuntime.Presenter.PresenterInterface.type;
-using KMPRuntime.ObjectReference;
-using KMPRuntime.KIT.EXECUTE_GP;
-using KMPRuntime.KIT.READ_PRINT_GP;
 using System.Windows.Forms;
-using static KMPRuntime.Policy.PolicyExpression;
-using KMPRuntime.KIT.DOCS;
-using static Zapotrz.mDataSet;
 #pragma warning disable 0219
 
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR {

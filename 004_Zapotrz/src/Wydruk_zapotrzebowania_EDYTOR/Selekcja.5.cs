@@ -1,6 +1,4 @@
 using System;
-using KPTools;
-using SortTypes;
 using Zapotrz.Model;
 
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR

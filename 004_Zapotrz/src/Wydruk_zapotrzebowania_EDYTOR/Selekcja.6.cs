@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Zapotrz.Model;
 using Zapotrz;
-using Zapotrz.UserFunction;
 
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 {

@@ -1,6 +1,4 @@
 using System;
-using KMPRuntime.Sys.Var;
-using KMPRuntime.Kernel;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using Zapotrz.Model;

@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Core;
-using KMPRuntime.Db;
 
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 {

@@ -6,7 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using Zapotrz.View;
 using Zapotrz.Model;
 
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR

@@ -6,10 +6,6 @@ using KMPRuntime.Flow;
 using Zapotrz.Model;
 using static KMPRuntime.Lang.Language;
 using static KMPRuntime.Lang.Strings;
-using static KMPRuntime.Lang.DateTime;
-using static KMPRuntime.Lang.Files;
-using static KMPRuntime.Lang.Directories;
-using static KMPRuntime.Lang.System;
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 {
     /// <summary>

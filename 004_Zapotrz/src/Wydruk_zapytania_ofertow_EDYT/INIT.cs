@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 using Zapotrz.Odczyt_parametrow_WYDRUKU;
-using Zapotrz.Grupa_analityk_NOWA_AK;
 using Zapotrz.Odczyt_WIELEWZOROWDOK;
 using Zapotrz.Odczyt_LOKALIZACJA_EDYTORA_tes;
 using Zapotrz.Wybor_wzor_dokumentu;

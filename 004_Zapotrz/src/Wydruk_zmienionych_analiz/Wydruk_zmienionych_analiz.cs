@@ -5,7 +5,6 @@ using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Internationalization;
 
 using Zapotrz.Model;
 

@@ -8,7 +8,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Zapotrz.Wydrukuj_dane_MinMax.Model;
 using Zapotrz.Model;
 namespace Zapotrz.Wydrukuj_dane_MinMax
 {

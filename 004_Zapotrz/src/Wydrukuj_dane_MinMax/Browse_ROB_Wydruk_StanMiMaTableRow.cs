@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
-using KMPRuntime.CA;
-using KMPRuntime.Client;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
-using KMPRuntime.Record;
-using KMPRuntime.SQL;
-using KMPRuntime.Support;
 using KMPRuntime.UI;
 namespace Zapotrz.Wydrukuj_dane_MinMax {
 	public class Browse_ROB_Wydruk_StanMiMaTableRow : System.Windows.Forms.UserControl {

@@ -3,15 +3,9 @@ namespace Zapotrz.Wydrukuj_dane_MinMax
 	using System;
 	using System.Collections;
 	using System.Windows.Forms;
-	using KMPRuntime.Validate;
-	using KMPRuntime.Debug;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Function;
 	using KMPRuntime.UI;
-	using ZAPKMPRuntime.UI;
-	using ZAPKMPRuntime.Validate;
-	using ZAPKMPRuntime.Function;
 
 	public class Popraw_
 	{

@@ -6,7 +6,6 @@ namespace Zapotrz.Wydrukuj_dane_MinMax {
         using KMPRuntime.Database;
         using KMPRuntime.Flow;
         using KMPRuntime.Lang;
-        using KMPRuntime.OS;
         using KMPRuntime.UI;
         using System;
         using System.ComponentModel;

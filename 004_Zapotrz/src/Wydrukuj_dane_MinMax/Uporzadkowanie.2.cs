@@ -5,12 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
 using KMPRuntime.Report;
-using KMPRuntime.Db;
-using ADO = KMPRuntime.Db.ADO;
-using ADONET = KMPRuntime.Db.ADONET;
-using TableCopy = KMPRuntime.Db.TableCopy;
 using KMPRuntime;
 
 namespace Zapotrz.Wydrukuj_dane_MinMax

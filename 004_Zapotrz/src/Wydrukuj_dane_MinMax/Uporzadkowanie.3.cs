@@ -1,10 +1,5 @@
 using KMPRuntime.Database;
-using KMPRuntime.Expressions;
-using KMPRuntime.Functions;
-using KMPRuntime.String;
-using KMPRuntime.View;
 using System.Windows.Forms;
-using Zapotrz.View;
 using Zapotrz.Model;
 
 namespace Zapotrz.Wydrukuj_dane_MinMax

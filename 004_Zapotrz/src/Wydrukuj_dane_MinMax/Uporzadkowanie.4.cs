@@ -3,10 +3,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.SqlServer;
-using KMPRuntime.Xbase;
 using KMPRuntime.UI;
-using KMPRuntime.Net;
 
 namespace Zapotrz.Wydrukuj_dane_MinMax
 {

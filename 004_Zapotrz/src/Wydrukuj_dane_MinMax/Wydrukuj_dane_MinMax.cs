@@ -1,10 +1,7 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.KmpCommon;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
-using KMPRuntime.WinForms;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

@@ -5,18 +5,12 @@ using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.Flow;
-using KMPRuntime.Int;
-using KMPRuntime.Rtl;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.Syst;
-using KMPRuntime.Validation;
 using Zapotrz.Stanowiska_kosztow_MELVONIA;
 using Zapotrz.Model;
 using Zapotrz.Podpowiedz_PROC;
-using Zapotrz.Wartosc_symbolu_DR_PROC_FK;
 using Zapotrz.iCentr;
 
 namespace Zapotrz.Wykaz_PZ_dla_indeksu_MELVONIA_PROC

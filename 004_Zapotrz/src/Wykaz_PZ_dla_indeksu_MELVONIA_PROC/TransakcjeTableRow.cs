@@ -2,15 +2,12 @@ using System;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.MDC;
-using KMPRuntime.Model;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
-using Zapotrz.Schema;
 
 namespace Zapotrz.Wykaz_PZ_dla_indeksu_MELVONIA_PROC
 {

@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.BFile;
 using Zapotrz.iKomunikat_Plus_zabezp_;
 
 namespace Zapotrz.Wykaz_PZ_dla_indeksu_ZAPO_PROC

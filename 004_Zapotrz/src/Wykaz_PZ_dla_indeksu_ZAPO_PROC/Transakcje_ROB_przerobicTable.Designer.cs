@@ -1,9 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.List;
-using KMPRuntime.Transform;
-using KMPRuntime.Database.Proc;
 using KMPRuntime.Database;
-using KMPRuntime.UI.Grid;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -12,7 +8,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Action;
 using Zapotrz.Model;
 
 namespace Zapotrz.Wykaz_PZ_dla_indeksu_ZAPO_PROC

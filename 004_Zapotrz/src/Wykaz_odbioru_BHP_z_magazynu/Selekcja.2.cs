@@ -2,14 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.WinForms;
-using KMPRuntime.BDE;
-using KMPRuntime.DB;
-using KMPRuntime.WinForms.Components.Common;
-using KMPRuntime.Lang.Connections;
 
-using Zapotrz.Tables;
-using Zapotrz.Wykaz_odbioru_BHP_z_magazynu.Types;
 namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu
 {
 	public partial class Selekcja

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Calc;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Env;
 using KMPRuntime.Attribute;
-using KMPRuntime.Misc;
-using DateTime = KMPRuntime.Calc.KMPDateTime;
 
 namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu {
 public partial class Selekcja {

@@ -6,24 +6,8 @@ using KMPRuntime.Lang;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Keyword;
-using KMPRuntime.Database.Function;
-using KMPRuntime.Database.Function.Preprocessor;
-using KMPRuntime.Database.Flow;
-using KMPRuntime.Database.Service;
-using KMPRuntime.Database.Report;
-using KMPRuntime.Database.Report.Builtin;
-using KMPRuntime.Database.Property;
-using KMPRuntime.Database.Message;
-using KMPRuntime.Database.Csv;
-using KMPRuntime.Database.Id;
 
 using KMPRuntime.Flow;
-using KMPRuntime.Container;
-using KMPRuntime.Max;
-using KMPRuntime.Max.Expression;
-using KMPRuntime.Session;
-using Zapotrz.Evaluation;
 
 namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu
 {

@@ -13,7 +13,6 @@ using Zapotrz;
 using Zapotrz.Daj_Rok_PROC;
 using Zapotrz.Model;
 using Zapotrz.Odczyt_parametrow_WYDRUKU;
-using Zapotrz.Grupa_analityk_NOWA_AK;
 using Zapotrz.Zmien_z_DATE_na_TXT;
 using Zapotrz.Wykaz_odbioru_z_magazynu;
 

@@ -3,7 +3,6 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu
     using System;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Config;
     using Zapotrz.Model;
     
     

@@ -1,12 +1,8 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Model.DBContext;
-using KMPRuntime.Model.Persistance;
-using KMPRuntime.Reflection;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Application;
 
 namespace Zapotrz.Wykaz_odbioru_z_magazynu
 {

@@ -1,16 +1,9 @@
 using System;
-using KMPClasses;
 using KMPRuntime;
 using Microsoft.Win32;
 using KMPRuntime.Auth;
-using KMPRuntime.Dialogs;
-using KMPRuntime.Force;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Base;
-using KMPRuntime.Print;
-using UpdateHandler = KMPRuntime.Force.UpdateHandler;
-using DeleteHandler = KMPRuntime.Force.DeleteHandler;
 using KMPRuntime.Data;
 
 #pragma warning disable 0109

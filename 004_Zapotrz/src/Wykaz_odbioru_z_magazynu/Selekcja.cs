@@ -3,8 +3,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Diagnostics;
-using KMPRuntime.Dynamic;
 using ProgramSettings = System.Configuration.ConfigurationManager;
 namespace Zapotrz.Wykaz_odbioru_z_magazynu
 {

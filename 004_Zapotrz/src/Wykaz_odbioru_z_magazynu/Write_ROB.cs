@@ -2,16 +2,9 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu
 {
 
 extern alias krt;
-using krt.KMPRuntime.Flow;
-using krt.KMPRuntime.History;
-using krt.KMPRuntime.Lang;
-using krt.KMPRuntime.Math;
-using krt.KMPRuntime.Database;
 
-using krt.KMPRuntime.Globals;
 using System.Windows.Forms;
 using System.Data;
-using krt.KMPRuntime.Text;
 
 
 

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Env;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Messaging;
-using KMPRuntime.Text;
 using KMPRuntime.Attribute;
-using Zapotrz.Metadata;
 using Zapotrz.Model;
 
 namespace Zapotrz.Wykaz_odbioru_z_magazynu

@@ -8,12 +8,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Io;
 using KMPRuntime.UI;
-using KMPRuntime.Mapi;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Program;
 using KMPRuntime.Flow;
 
 using Zapotrz.Main_Program;

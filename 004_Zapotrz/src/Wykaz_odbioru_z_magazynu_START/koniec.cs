@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Core;
-using KMPRuntime.Drivers;
 using KMPRuntime.Flow;
-using KMPRuntime.Store;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Display;
-using KMPRuntime.Display.Model;
 
 namespace Zapotrz.Wykaz_odbioru_z_magazynu_START
 {

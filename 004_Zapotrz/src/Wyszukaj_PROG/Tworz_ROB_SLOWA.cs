@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Button;
-using KMPRuntime.Resources;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using Zapotrz;

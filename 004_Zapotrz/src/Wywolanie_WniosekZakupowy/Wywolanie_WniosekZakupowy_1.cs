@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
 

@@ -2,10 +2,8 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Design;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Vars;
 using Zapotrz.Model;
 using Zapotrz.ZP_Kursy_walut;
 

@@ -1,6 +1,4 @@
 using KMPRuntime.Auth;
-using KMPRuntime.BR;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
@@ -8,20 +6,8 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using Buffer = KMPRuntime.Buffer;
-using Char = KMPRuntime.Lang.Char;
-using File = KMPRuntime.Lang.File;
-using int16 = KMPRuntime.Int16;
-using Long = KMPRuntime.Int64;
 
-using Sys = KMPRuntime.Lang.System;
-using Text = KMPRuntime.Lang.Text;
 using Zapotrz.Const;
-using Zapotrz.Access;
-using Zapotrz.Baza_danych_do_konwersji;
-using Zapotrz.Branze;
-using Zapotrz.Asortymenty;
-using Zapotrz.UI;
 
 namespace Zapotrz.ZP_Zamowienia {
   /*!

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Action;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

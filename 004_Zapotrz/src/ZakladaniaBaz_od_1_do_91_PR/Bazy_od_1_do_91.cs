@@ -3,16 +3,11 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using Zapotrz;
-using Zapotrz.DeklaracjeBuforow;
-using Zapotrz.DeklaracjeParametrow;
 using KMPRuntime.Flow;
-using KMPRuntime.Assert;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.User;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Math;
 
 
 namespace Zapotrz.ZakladaniaBaz_od_1_do_91_PR

@@ -8,8 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Logging;
-using KMPRuntime.Validation;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 

@@ -1,17 +1,12 @@
 using System.Web;
 using System.Windows.Forms;
-using System.Windows.Controls;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Utils;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Lang.Controls;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Driver;
-using KMPRuntime.Database.Utils;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 

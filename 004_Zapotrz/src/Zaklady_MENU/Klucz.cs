@@ -7,9 +7,6 @@ using KMPRuntime;
 
 #region el Imports
 using KMPRuntime.Attribute;
-using KMPRuntime.DataAccess;
-using KMPRuntime.DataAccess.Key;
-using KMPRuntime.DataAccess.SQL;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Main_Program;

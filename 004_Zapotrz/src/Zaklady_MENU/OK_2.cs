@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.DbOleDescendants;
 using Zapotrz.Zaklady_MENU;
 
 namespace Zapotrz.Zaklady_MENU

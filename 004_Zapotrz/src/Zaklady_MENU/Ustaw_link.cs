@@ -1,19 +1,14 @@
 using System;
 using System.Web;
 using System.Windows.Forms;
-using System.Windows.Controls;
 using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Utils;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-using KMPRuntime.Lang.Controls;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Driver;
-using KMPRuntime.Database.Utils;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 

@@ -10,9 +10,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Misc;
 using KMPRuntime.Flow;
-using KMPRuntime.Layout;
 #endregion
 
 namespace Zapotrz.Zaklady_MENU

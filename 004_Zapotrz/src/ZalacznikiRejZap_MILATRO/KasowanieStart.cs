@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Compiler;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -1,5 +1,4 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Compiler;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Io;
 
 namespace Zapotrz.ZamowieniaEdycja_PROC {
   public class Analizy {

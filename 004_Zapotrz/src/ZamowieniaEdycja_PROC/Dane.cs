@@ -14,7 +14,6 @@ using Zapotrz;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
 using Zapotrz.SLOW_Terminy_zaplaty;
-using Zapotrz.iKomunikatVerify_PROC;
 using Zapotrz.Wydruk_zamowienia_wielostronic;
 using Zapotrz.iNacisnij_klawisz;
 using Language = KMPRuntime.Lang.Language;

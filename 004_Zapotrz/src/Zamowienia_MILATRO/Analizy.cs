@@ -1,11 +1,9 @@
 using System.Collections;
 using System.Data;
 using KMPRuntime.Auth;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataBinding;
 using KMPRuntime.Database;
 using Zapotrz.Zamowienia_MILATRO;
 using Zapotrz.Model;

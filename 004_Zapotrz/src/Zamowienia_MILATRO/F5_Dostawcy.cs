@@ -4,17 +4,10 @@ namespace Zapotrz.Zamowienia_MILATRO
   using System.Collections;
   using System.Data;
   using System.Windows.Forms;
-  using KMPRuntime.Core;
   using KMPRuntime.Database;
-  using KMPRuntime.DataStore;
   using KMPRuntime.Flow;
   using KMPRuntime;
-  using KMPRuntime.Lang.Base;
   using KMPRuntime.Lang;
-  using KMPRuntime.Lang.Tables;
-  using KMPRuntime.LocalSystem;
-  using KMPRuntime.Processing;
-  using KMPRuntime.UI.Decorators;
   using KMPRuntime.UI;
   using KMPRuntime.Attribute;
   using Zapotrz.Main_Program;

@@ -1,10 +1,7 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
-using KMPRuntime.Device.Screen;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Presentation.Terminal;
 using Zapotrz.Model;
 
 namespace Zapotrz.Zamowienia_MILATRO

@@ -2,13 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Dialog;
-using KMPRuntime.Helper;
-using KMPRuntime.Procedure;
-using KMPRuntime.Support;
-using KMPRuntime.DataSet;
-using KMPRuntime.Query;
-using KMPRuntime.Query.Helpers;
 using Zapotrz.Zamowienia_MILATRO;
 namespace Zapotrz.Zamowienia_MILATRO {
     /// <summary>

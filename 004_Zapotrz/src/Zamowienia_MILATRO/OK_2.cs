@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Base;
 using KMPRuntime.Data;
-using KMPRuntime.Insp;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 namespace Zapotrz.Zamowienia_MILATRO

@@ -1,9 +1,6 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Device;
-using KMPRuntime.Device.Screen;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Presentation.Terminal;
 using System;
 
 namespace Zapotrz.Zamowienia_MILATRO

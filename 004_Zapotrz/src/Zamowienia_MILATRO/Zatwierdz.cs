@@ -4,7 +4,6 @@ namespace Zapotrz.Zamowienia_MILATRO {
     using System.Data;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using KMPRuntime.Exceptions;
     using KMPRuntime.Lang;
     
     

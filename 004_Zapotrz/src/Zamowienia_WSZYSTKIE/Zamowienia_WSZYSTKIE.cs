@@ -1,7 +1,5 @@
 #pragma warning disable 0219
 
-using Zapotrz.Control;
-using Zapotrz.Menu_Client_A_Dostawa;
 
 namespace Zapotrz.Zamowienia_WSZYSTKIE
 {

@@ -5,17 +5,10 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using KMPRuntime.Base;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
 using KMPRuntime.Flow;
-using KMPRuntime.Form;
-using KMPRuntime.Table;
-using KMPRuntime.Task;
 using KMPRuntime.UI;
-using KMPRuntime.Resource;
 using KMPRuntime.Database;
-using KMPRuntime.DatabaseModel;
 using KMPRuntime.Attribute;
 
 using Zapotrz.Model;

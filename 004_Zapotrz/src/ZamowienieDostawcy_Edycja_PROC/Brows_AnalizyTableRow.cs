@@ -5,11 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Config;
-using KMPRuntime.Controllers;
-using KMPRuntime.Controllers.Types;
-using KMPRuntime.Controllers.Visualization;
-using KMPRuntime.Security;
 
 namespace Zapotrz.ZamowienieDostawcy_Edycja_PROC
 {

@@ -2,10 +2,7 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Type;
 using KMPRuntime.Attribute;
-using KMPRuntime.Components;
-using KMPRuntime.Forms;
 using Zapotrz.Model;
 
 namespace Zapotrz.ZamowienieDostawcy_Edycja_PROC {

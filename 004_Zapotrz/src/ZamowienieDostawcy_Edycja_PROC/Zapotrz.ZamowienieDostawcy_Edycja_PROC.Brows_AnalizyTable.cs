@@ -6,11 +6,8 @@ namespace Zapotrz.ZamowienieDostawcy_Edycja_PROC {
     using System.Data;
     using System.Drawing;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Util;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using KMPRuntime.Mapping;
-    using KMPRuntime.Xml;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
 

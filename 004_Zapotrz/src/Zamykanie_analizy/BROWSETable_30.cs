@@ -7,11 +7,9 @@ namespace Zapotrz.Zamykanie_analizy {
     using System.Runtime.CompilerServices;
     using System.Data;
     using KMPRuntime;
-    using KMPRuntime.Table;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.Program;
     using KMPRuntime.Flow;
 
     

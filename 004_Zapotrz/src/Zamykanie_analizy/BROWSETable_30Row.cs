@@ -7,11 +7,8 @@ namespace Zapotrz.Zamykanie_analizy
     #endif
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
-    using KMPRuntime.Procedure;
     using KMPRuntime.Flow;
-    using KMPRuntime.License;
     using KMPRuntime.Data;
-    using KMPRuntime.Datasource;
     using System.Collections;
     using System.ComponentModel;
     using System.Drawing;

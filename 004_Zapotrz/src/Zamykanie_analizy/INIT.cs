@@ -5,14 +5,11 @@ using System.Collections;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Dbg;
 using Zapotrz.Const;
 using Zapotrz.Daj_Rok_PROC;
 using Zapotrz.Daj_Rok_Obrotowy_PROC;
-using Zapotrz.Grupa_analityk_NOWA_AK;
 using Zapotrz.Nastepny_NrAnalizy;
 
 namespace Zapotrz.Zamykanie_analizy

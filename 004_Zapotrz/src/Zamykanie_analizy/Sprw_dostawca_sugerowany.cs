@@ -5,17 +5,13 @@ namespace Zapotrz.Zamykanie_analizy
     using System.Data;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.Database.SourceManager;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Reporting;
     using Zapotrz.Model;
     using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
     using FieldStack = KMPRuntime.Lang.FieldStack;
-    using Formats = KMPRuntime.Lang.Formats;
     using Keyboard = KMPRuntime.Lang.Keyboard;
     using Language = KMPRuntime.Lang.Language;
-    using Primitive = KMPRuntime.Lang.Primitive;
     using Strings = KMPRuntime.Lang.Strings;
     /// <summary>
     /// Checks one requisition line at a time against its suggested-supplier record and notifies the

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Lang.Types;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;

@@ -3,30 +3,15 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Configuration;
 using System.Data.OleDb;
 using KMPRuntime.Attribute;
-using KMPRuntime.Identifier;
-using KMPRuntime.Build;
-using KMPRuntime.Field;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.ListView;
 using KMPRuntime.Database;
-using KMPRuntime.Sql;
-using KMPRuntime.Task;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.Graphic;
-using KMPRuntime.Preview;
-using KMPRuntime.Control;
-using KMPRuntime.ComError;
-using KMPRuntime.ReportShare;
-using KMPRuntime.BrowseShare;
 using Zapotrz.Wybor_dostawcow_do_zapytania;
 using Zapotrz.Model;
-using KMPRuntime.FieldShare;
-using KmpLib;
 
 namespace Zapotrz.Zamykanie_analizy
 {

@@ -5,9 +5,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
-using KMPRuntime.Graphics;
 using Zapotrz;
 using Zapotrz.Model;
 

@@ -7,13 +7,8 @@ namespace Zapotrz.Zapis_FakturaPlusDost_do_REJDOST
 	using KMPRuntime;
 	using KMPRuntime.Auth;
 	using KMPRuntime.Database;
-	using KMPRuntime.Execution;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Library;
-	using KMPRuntime.Math;
-	using KMPRuntime.Platform;
-	using KMPRuntime.Strings;
 	using KMPRuntime.UI;
 	using Zapotrz.Model;
 	

@@ -6,7 +6,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Type;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 

@@ -6,9 +6,7 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
-using KMPRuntime.AcuFields;
 
-using KMPRuntime.Event;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

@@ -7,8 +7,6 @@ using System.Drawing.Printing;
 using System.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.SQL;
-using KMPRuntime.Applications;
 using KMPRuntime.Flow;
 
 /// <summary>

@@ -1,13 +1,9 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Job;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Types;
-using KMPRuntime.Forms;
 
 using System;
 using System.Collections.Generic;

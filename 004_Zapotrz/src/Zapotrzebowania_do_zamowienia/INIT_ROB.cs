@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Transactions;
 
 namespace Zapotrz.Zapotrzebowania_do_zamowienia
 {

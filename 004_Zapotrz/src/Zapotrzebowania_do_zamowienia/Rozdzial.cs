@@ -10,12 +10,10 @@ using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Sql;
 using KMPRuntime.Flow;
 using Query = KMPRuntime.Database.DataEngine.Call;
 
 using Zapotrz;
-using Zapotrz.UI;
 using Zapotrz.Model;
 
 namespace Zapotrz.Zapotrzebowania_do_zamowienia

@@ -1,4 +1,3 @@
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System;

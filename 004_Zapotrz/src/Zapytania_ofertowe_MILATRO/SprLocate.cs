@@ -1,16 +1,11 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
-using KmpApplications;
-using KmpApplications.Table;
 using KMPRuntime;
-using KMPRuntime.Annotation;
 using KMPRuntime.Attribute;
-using KMPRuntime.CustomTask;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Limit;
 using Zapotrz.Model;
 
 namespace Zapotrz.Zapytania_ofertowe_MILATRO {

@@ -4,11 +4,7 @@ namespace Zapotrz.Zapytania_ofertowe_MILATRO {
     using KMPRuntime.Auth;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Message;
     using KMPRuntime.Report;
-    using KMPRuntime.Serialize;
-    using KMPRuntime.Types;
-    using KMPRuntime.Database.Json;
     using KMPRuntime.Database;
     using Zapotrz.Model;
     

@@ -3,10 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.QueryWN;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.KMP;
 
 namespace Zapotrz.Zapytania_ofertowe_Status6 {
     public class Zapytania_ofertowe_Status6 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Zapotrz.Daj_Rok_PROC;
 using Zapotrz.Daj_Rok_Obrotowy_PROC;
-using Zapotrz.Grupa_analityk_NOWA_AK;
 using Zapotrz.INIT_pierwsza_niezatw_faktura;
 using Zapotrz.INIT_dane_faktury_dla_nr_wlasn;
 using Zapotrz.Odczyt_CZY_FAKTURA_BEZ_PZ;
@@ -11,7 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Validation;
 using System.Windows.Forms;
 
 namespace Zapotrz.Zatwierdzanie_faktury_2014 {

@@ -5,10 +5,8 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
     using System.Data;
     using System.Runtime.CompilerServices;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Base;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Generic;
     using KMPRuntime.Lang;
     
     /// <summary>

@@ -5,10 +5,8 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
     using System.Windows.Forms;
     using System.Runtime.CompilerServices;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Base;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Generic;
     using KMPRuntime.Lang;
     
     public class PoprzNast_NrFaktury

@@ -5,10 +5,8 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014 {
    using System.Data;
    using System.Windows.Forms;
    using System.ComponentModel;
-   using KMPRuntime.DataAccess;
    using KMPRuntime.Lang;
    using KMPRuntime.UI;
-   using KMPRuntime.Lang.Forms;
    using KMPRuntime.Flow;
    
    public partial class Wybor : System.Windows.Forms.Form {

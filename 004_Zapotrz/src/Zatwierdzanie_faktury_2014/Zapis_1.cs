@@ -4,14 +4,10 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Bal;
 using KMPRuntime.Database;
-using KMPRuntime.Diagnostics;
 using KMPRuntime.Flow;
-using KMPRuntime.InsertOLE;
 using KMPRuntime.Lang;
 using Zapotrz.Zmien_z_DATE_na_TXT;
-using KMPRuntime.Analysis;
 using Zapotrz.Model;
 
 namespace Zapotrz.Zatwierdzanie_faktury_2014

@@ -6,7 +6,6 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014 {
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.VSPRuntime;
 
     public class Zatwierdzanie_faktury_2014 {
 

@@ -1,21 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
-using KMPRuntime.Key;
-using KMPRuntime.SqlCommand;
-using KMPRuntime.IO;
 using KMPRuntime.Database;
-using KMPRuntime.Control;
-using KMPRuntime.Graphics;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.WinForms;
 using Zapotrz;
-using Zapotrz.Datatypes;
-using Zapotrz.Interface;
 using Zapotrz.Model;
-using Zapotrz.Components;
 using Zapotrz.Zatwierdzanie_faktury_2014;
 namespace Zapotrz.Zatwierdzanie_faktury_2014
 {

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Bal;
 using KMPRuntime.Database;
-using KMPRuntime.Diagnostics;
 using KMPRuntime.Flow;
-using KMPRuntime.InsertOLE;
 using KMPRuntime.Lang;
-using KMPRuntime.Analysis;
 
 namespace Zapotrz.Zatwierdzanie_faktury_2014
 {

@@ -4,7 +4,6 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014 {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.System86;
     using Zapotrz.Model;
     using System.Collections;
     using System.Data;

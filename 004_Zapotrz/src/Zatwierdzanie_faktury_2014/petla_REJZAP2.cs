@@ -1,5 +1,3 @@
-using DATA = KMPRuntime.Database.SelectList;
-using FIELD = KMPRuntime.Lang.TOKEN;
 using FLOW = KMPRuntime.Flow;
 
 namespace Zapotrz.Zatwierdzanie_faktury_2014

@@ -3,9 +3,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Visual;
 using KMPRuntime.Database;
-using KMPRuntime.Menu;
 using KMPRuntime.Auth;
 
 namespace Zapotrz.Zmiana_NrFakt_i_NrWlasnyFakt

@@ -5,9 +5,7 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Visual;
 using KMPRuntime.Database;
-using KMPRuntime.Menu;
 using KMPRuntime.Auth;
 using Zapotrz.Model;
 

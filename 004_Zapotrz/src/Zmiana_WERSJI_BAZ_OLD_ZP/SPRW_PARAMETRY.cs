@@ -2,18 +2,11 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Integrator;
-using KMPRuntime.Devices;
-using KMPRuntime.DataFormats;
-using KMPRuntime.Presentation;
 using View = Zapotrz.Model;
 using Data = System.Data;
-using Dany_firmy;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Devices;
-using KMPRuntime.Integrator;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Zmiana_WERSJI_BAZ_OLD_ZP

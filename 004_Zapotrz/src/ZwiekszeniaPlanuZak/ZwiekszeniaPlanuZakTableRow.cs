@@ -6,14 +6,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.Dbms;
 using KMPRuntime.UI;
-using KMPRuntime.Communication;
-using KMPRuntime.Analysis;
-using Data;
-using CommonClasses;
-using Zapotrz.zentanor.Help;
 
 namespace Zapotrz.ZwiekszeniaPlanuZak
 {

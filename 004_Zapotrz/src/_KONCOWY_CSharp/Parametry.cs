@@ -7,7 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Container;
 using KMPRuntime.Attribute;
 using Zapotrz;
 using Zapotrz.Model;

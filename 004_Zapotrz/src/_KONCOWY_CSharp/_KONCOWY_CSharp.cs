@@ -1,14 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Props;
-using KMPRuntime.Read;
-using KMPRuntime.Show;
 using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Read.WR_;
-using static KMPRuntime.Lang.UtilDefs;
-using static KMPRuntime.Lang.Math;
-using static KMPRuntime.Lang.Printer;
-using static KMPRuntime.Lang.Date;
 
 namespace Zapotrz._KONCOWY_CSharp
 {

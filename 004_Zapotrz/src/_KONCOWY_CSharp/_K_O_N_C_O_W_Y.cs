@@ -9,7 +9,6 @@ using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Container;
 using KMPRuntime.Attribute;
 using Zapotrz;
 using Zapotrz.Model;

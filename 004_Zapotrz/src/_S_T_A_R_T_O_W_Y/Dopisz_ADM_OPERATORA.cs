@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Support;
 
 using Zapotrz;
 using Zapotrz.Model;

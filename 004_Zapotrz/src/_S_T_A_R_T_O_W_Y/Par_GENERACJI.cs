@@ -7,12 +7,9 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Disposal;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.GUI;
-using KMPRuntime.Math;
 using Zapotrz.Model;
 namespace Zapotrz._S_T_A_R_T_O_W_Y {
 public class Par_GENERACJI {

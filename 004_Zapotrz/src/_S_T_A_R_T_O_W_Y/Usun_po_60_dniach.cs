@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Support;
 
 using Zapotrz;
 using Zapotrz._S_T_A_R_T_O_W_Y;

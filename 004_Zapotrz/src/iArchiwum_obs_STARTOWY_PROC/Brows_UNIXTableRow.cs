@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Graphics;
 using KMPRuntime.Database;
 using System.Drawing;
 using System.Windows.Forms;

@@ -6,12 +6,9 @@ using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.Library;
-using KMPRuntime.DDE;
 
 namespace Zapotrz.iArchiwum_obs_STARTOWY_PROC
 {

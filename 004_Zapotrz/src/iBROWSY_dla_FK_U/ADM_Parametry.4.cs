@@ -2,15 +2,10 @@ namespace Zapotrz.iBROWSY_dla_FK_U {
     using System;
     using System.Windows.Forms;
     using KMPRuntime.Data;
-    using KMPRuntime.DS;
-    using KMPRuntime.Db;
-    using KMPRuntime.Util;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Report;
-    using KMPRuntime.Print;
     using KMPRuntime.UI;
-    using KMPRuntime.Global.Controls;
     using Zapotrz.Model;
 
     public partial class ADM_Parametry : System.Windows.Forms.Form {

@@ -1,17 +1,12 @@
 namespace Zapotrz.iBROWSY_dla_FK_U
 {
 	using System;
-	using BytchBlobValidation;
-	using _28584ContextNameSpace;
-	using DMInternational;
 
 	using System.Xml.XPath;
 	using System.Windows.Forms;
 	using KMPRuntime;
 	using KMPRuntime.UI;
 	using System.Drawing;
-	using _28584ContextNameSpace.dbKMPSYSTEMNameSpace;
-	using KMPGlobalNameSpace;
 
 	/// <summary>ADM Parametry</summary>
 	public partial class ADM_Parametry : System.Windows.Forms.Form

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Misc;
 using KMPRuntime.UI;
 using System.ComponentModel;
 using System.Drawing;

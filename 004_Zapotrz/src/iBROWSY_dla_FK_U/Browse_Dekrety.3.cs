@@ -3,11 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
-using KMPRuntime.SQL;
 using KMPRuntime.Flow;
-using KMPRuntime.Configuration;
 
 
 

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.ApplicationTables;
-using KMPRuntime.DBAccess;
 using KMPRuntime.UI;
-using KMPRuntime.Wide;
 
 namespace Zapotrz.iBROWSY_dla_FK_U {
     public partial class Browse_Dekrety : Form {

@@ -1,18 +1,15 @@
 namespace Zapotrz.iBROWSY_dla_FK_U
 {
     using KMPRuntime.Lang;
-    using KMPRuntime.IO;
     using KMPRuntime.UI;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Math;
     using System;
     using System.Collections.Generic;
     using System.Collections;
     using System.ComponentModel;
     using System.Windows.Forms;
     using Zapotrz.Main_Program;
-    using Zapotrz.DICTIONARIES_U;
     
     public partial class Browse_Parametry_FK : System.Windows.Forms.Form
     {

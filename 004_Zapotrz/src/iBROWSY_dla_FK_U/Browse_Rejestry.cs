@@ -10,9 +10,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Validations;
 using KMPRuntime.Report;
-using KMPRuntime.Graphics;
 using KMPRuntime.Data;
 
 // FORM BrowseRejestry

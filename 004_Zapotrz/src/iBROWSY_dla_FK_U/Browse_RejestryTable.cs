@@ -8,8 +8,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Library;
-using KMPRuntime.Context;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

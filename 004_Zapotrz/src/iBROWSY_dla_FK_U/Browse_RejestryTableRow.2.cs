@@ -1,15 +1,11 @@
 using System;
-using KMP;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Dataset.SQL;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Collections;
-using KMPRuntime.Dataset.ADO.Resources;
-using KMPRuntime.Dataset.ADO;
 
 
 namespace Zapotrz.iBROWSY_dla_FK_U

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Converters;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

@@ -3,12 +3,8 @@ namespace Zapotrz.iBROWSY_dla_FK_U
   using System;
   using System.Drawing.Printing;
   using System.Windows.Forms;
-  using KMPRuntime.Adms;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Lang.SQL;
-  using KMPRuntime.Lang.SQL.Func;
-  using KMPRuntime.Lang.XML;
   using KMPRuntime.UI;
 
   /// <summary>

@@ -1,10 +1,5 @@
-using KMPRuntime.Dates;
-using KMPRuntime.DB;
-using KMPRuntime.Drawing;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.ClarionCS;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBROWSY_dla_FK_U

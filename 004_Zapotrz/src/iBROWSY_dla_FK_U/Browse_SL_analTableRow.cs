@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Integrator;
 using KMPRuntime;
-using KMPRuntime.Representation;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 

@@ -2,7 +2,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 {
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Database.Model;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using KMPRuntime.Win32;
 using KMPRuntime.Flow;
 
 namespace Zapotrz.iBROWSY_dla_FK_U {

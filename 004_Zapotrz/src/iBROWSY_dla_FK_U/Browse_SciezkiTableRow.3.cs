@@ -6,13 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Messages;
-using KMPRuntime.Validator;
-using KMPRuntime.DataBinding.EntityBinding;
-using KMPRuntime.GLSPObjects;
-using KMPRuntime.XMLPresistence;
-using KMPConfiguration = KMPRuntime.Session.Configuration;
-using XsdKMPResource1 = KMPRuntime.Services.XsdKMPResource1;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

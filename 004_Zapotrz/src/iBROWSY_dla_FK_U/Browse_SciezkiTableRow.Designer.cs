@@ -6,7 +6,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.UI;
-    using Module = KMPRuntime.Module;
 
     public partial class Browse_SciezkiTableRow : System.Windows.Forms.UserControl
     {

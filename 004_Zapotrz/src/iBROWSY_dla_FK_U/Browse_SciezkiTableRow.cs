@@ -1,5 +1,4 @@
 using System;
-using KMPInterfaces;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.ValidatorRules;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.iBROWSY_dla_FK_U {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Core;
-using KMPRuntime.Process;
 using KMPRuntime.UI;
-using KMPRuntime.Flow.FormStack;
 using System.Data.SqlClient;
 using Control = System.Windows.Forms.Control;
 

@@ -5,11 +5,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Sec;
-using KMPRuntime.Inv;
-using KMPRuntime.Rpt;
-using KMPRuntime.Msgs;
-using KMPRuntime.Excel;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

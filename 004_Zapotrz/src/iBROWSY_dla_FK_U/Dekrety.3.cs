@@ -3,11 +3,8 @@
 using System;
 using System.Windows.Forms;
 
-using KMPRuntime.DataAccess;
-using KMPSystem;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Init;
 
 using Zapotrz.iDaj_PRZESUNIECIE_MC_PROC;
 using Zapotrz.iDaj_ROK_BAZOWY_NORM_PROC;

@@ -2,10 +2,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Controls;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Collections;
-using KMPRuntime.Lang.Structures;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz.Model;
-using Zapotrz.Utility;
-using Enum = KMPRuntime.Lang.Enum;
-using String = KMPRuntime.Lang.String;
-using File = KMPRuntime.IO.File;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime;
-using KMPRuntime.Keyboard;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using Zapotrz.Main_Program;
 using Zapotrz;
-using Zapotrz.Zasoby;
 using Zapotrz.Model;
 
 // Define namespace for form

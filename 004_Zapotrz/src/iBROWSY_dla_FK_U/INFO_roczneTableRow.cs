@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Collections;
 using KMPRuntime.UI;
-using KMPRuntime.Data.DataSources;
-using KMPRuntime.Grids;
-using KMPRuntime.Globalization;
 using KMPRuntime.Lang;
-using KMPRuntime.Resources;
 using KMPRuntime.Flow;
-using KMPRuntime.Settings;
 namespace Zapotrz.iBROWSY_dla_FK_U
 {
 	/// <summary>

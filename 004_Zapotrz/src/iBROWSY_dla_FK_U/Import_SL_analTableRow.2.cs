@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPRuntime.Str;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 namespace Zapotrz.iBROWSY_dla_FK_U

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 using KMPRuntime;
 using System.Data.SqlClient;

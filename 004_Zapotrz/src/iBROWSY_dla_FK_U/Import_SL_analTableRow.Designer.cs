@@ -1,16 +1,13 @@
 namespace Zapotrz.iBROWSY_dla_FK_U
 {
     using Zapotrz.iBROWSY_dla_FK_U;
-    using KMPRuntime.ActionGraph;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;
     using System.Windows.Forms.Layout;
     using KMPRuntime;
-    using KMPRuntime.DialogCaptions;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using KMPRuntime.Flow.DataViews;
     
     
     public partial class Import_SL_analTableRow : System.Windows.Forms.UserControl

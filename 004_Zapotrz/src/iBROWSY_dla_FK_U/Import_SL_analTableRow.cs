@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.FormsLibrary;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBROWSY_dla_FK_U

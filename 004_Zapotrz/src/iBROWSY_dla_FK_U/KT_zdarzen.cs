@@ -10,10 +10,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Enum;
 
 namespace Zapotrz.iBROWSY_dla_FK_U {
 	/// <summary>

@@ -2,18 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
-using KMPRuntime.Control.Menu;
-using KMPRuntime.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Base;
-using KMPRuntime.Database.Join;
-using KMPRuntime.Database.Filter;
-using KMPRuntime.Database.Sql;
-using KMPRuntime.Database.Sort;
-using KMPRuntime.Database.Groups;
-using KMPRuntime.Database.Constraint;
 
 using Zapotrz.Model;
 

@@ -6,15 +6,9 @@ using System.Drawing;
 using System.Xml.Serialization;
 
 using KMPRuntime.Data;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Messaging;
-using KMPRuntime.Printing;
-using KMPRuntime.Network;
-using KMPRuntime.Threading;
 using KMPRuntime.UI;
-using KMPRuntime.XMLComponents;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

@@ -13,7 +13,6 @@ using Zapotrz.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Logging;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 

@@ -7,7 +7,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Rdm;
     
     /// <summary>
     /// One row of the bank-account list; it binds three editors to the current record of the parent

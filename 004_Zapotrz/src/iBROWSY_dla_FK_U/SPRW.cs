@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.UIControl;
-using KMPRuntime.UIDev;
-using KMPRuntime.UISupport;
 using KMPRuntime.Attribute;
-using KMPRuntime.DataHandling;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

@@ -7,13 +7,9 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Input;
-using KMPRuntime.Device;
-using KMPRuntime.Configuration;
 using KMPRuntime.Attribute;
 using System.Collections.Generic;
 using Zapotrz.Model;
-using Zapotrz.Database;
 
 namespace Zapotrz.iBROWSY_dla_FK_U {
     /// <summary>

@@ -2,14 +2,9 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Application;
-using KMPRuntime.Browsing;
-using KMPRuntime.Visual;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Services;
-using KMPRuntime.Main;
 using Zapotrz.iBROWSY_dla_FK_U;
 
 namespace Zapotrz.iBROWSY_dla_FK_U {

@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.Lang;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
-using Zapotrz.records;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

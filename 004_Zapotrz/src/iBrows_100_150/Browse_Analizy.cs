@@ -12,7 +12,6 @@ namespace Zapotrz.iBrows_100_150
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Zpr;
     using KMPRuntime.Attribute;
     using Zapotrz.Main_Program;
     using Zapotrz.Model;

@@ -10,8 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.ExtensionMethods;
-using KMPRuntime.Bean;
 using Model = Zapotrz.Model;
 using Zapotrz.Main_Program;
 

@@ -6,12 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Reports;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
-using KMPRuntime.BDPL;
-using KMPRuntime.BDPL.Service.Messages;
-using KMPRuntime.BDPL.Service.MassActions;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -8,9 +8,6 @@ namespace Zapotrz.iBrows_100_150 {
   using KMPRuntime;
   using KMPRuntime.Lang;
   using KMPRuntime.Data;
-  using KMPRuntime.Reports;
-  using KMPRuntime.SQL;
-  using KMPRuntime.Window;
   using KMPRuntime.Flow;
   using KMPRuntime.UI;
   

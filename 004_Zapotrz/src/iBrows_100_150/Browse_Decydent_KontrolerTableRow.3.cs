@@ -1,6 +1,5 @@
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System;

@@ -3,8 +3,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Handlers.Navigation;
-using KMPRuntime.UI.UserControls.Browse;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -1,5 +1,4 @@
 namespace Zapotrz.iBrows_100_150 {
-    using KMPRuntime.Binding;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

@@ -12,7 +12,6 @@ namespace Zapotrz.iBrows_100_150
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Report;
-	using KMPRuntime.Filesystem;
 	using KMPRuntime.Attribute;
 
 	/// <summary>

@@ -4,18 +4,7 @@ namespace Zapotrz.iBrows_100_150
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Reports;
-	using KMPRuntime.Util;
 	using KMPRuntime.Data;
-	using KMPRuntime.Data.Driver;
-	using KMPRuntime.Data.Filters;
-	using KMPRuntime.Data.Query;
-	using KMPRuntime.Design.Database;
-	using KMPRuntime.Security;
-	using KMPRuntime.Task;
-	using KMPRuntime.Trace;
-	using KMPRuntime.Integration;
-	using KMPRuntime.Integration.Remote;
 	using KMPRuntime.UI;
 
 	public partial class Browse_DostawyBruttoTableRow : System.Windows.Forms.UserControl

@@ -5,18 +5,9 @@ using System.Windows.Forms;
 #endregion
 
 #region KMP Runtime Namespaces
-using KMPRuntime.Collections;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Mathematics;
-using KMPRuntime.Security;
-using KMPRuntime.Shell;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
-using KMPRuntime.XML;
 
 using CommonLib = KMPRuntime.Lang.Common;
 #endregion

@@ -6,8 +6,6 @@ using System.Resources;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Archive;
-using KMPRuntime.Enums;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 

@@ -1,7 +1,6 @@
 namespace Zapotrz.iBrows_100_150
 {
     using System;
-    using KMPRuntime.Specification.DataBinding;
 
     public partial class Browse_DostawyBruttoTableRow
     {

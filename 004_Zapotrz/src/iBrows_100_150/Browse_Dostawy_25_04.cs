@@ -7,9 +7,7 @@ namespace Zapotrz.iBrows_100_150 {
         using System.ComponentModel;
         using KMPRuntime.Lang;
         using KMPRuntime.UI;
-        using KMPRuntime.Engine;
         using KMPRuntime.Flow;
-        using KMPRuntime.Reporting;
         using KMPRuntime.Database;
         using KMPRuntime.Attribute;
         

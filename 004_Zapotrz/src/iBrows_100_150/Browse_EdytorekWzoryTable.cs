@@ -6,8 +6,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Generics;
-using KMPRuntime.Services;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;

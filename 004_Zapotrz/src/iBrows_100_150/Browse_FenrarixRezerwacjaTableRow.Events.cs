@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using KMPRuntime.Type;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Scripting;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPRuntime.Util;
-using KMPRuntime.Text;
 using KMPRuntime.Data;
 
 namespace Zapotrz.iBrows_100_150

@@ -8,8 +8,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.String;
-using KMPRuntime.Numeric;
 using KMPRuntime.Attribute;
 namespace Zapotrz.iBrows_100_150
 {

@@ -5,12 +5,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MT;
-using KMPRuntime.TemplateDB;
-using Zapotrz.DTO_500_500.Table_500_500;
-using Zapotrz.Fuse_150_200;
-using Zapotrz.Field_500_500_Views;
-using Zapotrz.Zet_200_200;
 namespace Zapotrz.iBrows_100_150
 {
 	public partial class Browse_GrupaASortCechyPlanuTableRow : UserControl

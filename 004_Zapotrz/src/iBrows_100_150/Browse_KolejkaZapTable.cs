@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;

@@ -4,7 +4,6 @@ namespace Zapotrz.iBrows_100_150
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
 	
-	using ztypes = KMPRuntime.FormDefinition.ControlFieldTypes;
 	using lang = KMPRuntime.Lang.Common;
 // ********** დამატებითი using - ები ********** დამწყები **********
 // ********** დამატებითი using - ები ********** დამთავრება **********

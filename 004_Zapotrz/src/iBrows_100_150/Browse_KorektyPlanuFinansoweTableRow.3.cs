@@ -5,11 +5,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Security;
 using KMPRuntime;
-using KMPRuntime.Actions;
-using KMPRuntime.View;
-using KMPRuntime.OleDbDataProviderForVisualDataSet;
 using NSystem = System;
 using Zapotrz.iBrows_100_150;
 namespace Zapotrz.iBrows_100_150

@@ -1,12 +1,8 @@
-using KMPRuntime.Common;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
-using KMPRuntime.Helpers;
 using KMPRuntime.Lang;
-using KMPRuntime.Software;
 using KMPRuntime.UI;
 namespace Zapotrz.iBrows_100_150 {
     public partial class Browse_KorektyPlanuFinansoweTableRow : System.Windows.Forms.UserControl {

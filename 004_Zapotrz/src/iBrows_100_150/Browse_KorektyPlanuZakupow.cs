@@ -11,7 +11,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Real;
 using Zapotrz;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;

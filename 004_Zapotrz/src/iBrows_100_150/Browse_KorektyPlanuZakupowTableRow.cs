@@ -7,11 +7,9 @@ namespace Zapotrz.iBrows_100_150 {
 	using KMPRuntime;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Sys;
 	using KMPRuntime.UI;
 
 	using Zapotrz.iBrows_100_150;
-	using Zapotrz.Logic;
 
 	/// <summary>
 	/// One row of the correction grid. It copies one record into its editors, writes user edits

@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.Rdbms;
 namespace Zapotrz.iBrows_100_150
 {
 	

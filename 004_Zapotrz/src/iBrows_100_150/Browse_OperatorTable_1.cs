@@ -10,7 +10,6 @@ namespace Zapotrz.iBrows_100_150
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using KMPRuntime.KPLTypes;
 
 	using Zapotrz;
 	using Zapotrz.Model;

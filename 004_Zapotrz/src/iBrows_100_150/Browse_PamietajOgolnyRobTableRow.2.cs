@@ -2,9 +2,6 @@ using System;
 using System.Data.Common;
 using System.Windows.Forms;
 using System.ComponentModel;
-using KMPApp;
-using KMPApp.UI;
-using KMPApp.ClientBase;
 using KMPRuntime;
 
 namespace Zapotrz.iBrows_100_150

@@ -7,7 +7,6 @@ namespace Zapotrz.iBrows_100_150
 	using KMPRuntime.UI;
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using KMPRuntime.DAL.Binding;
 	using KMPRuntime.Flow;
 
 	#endregion

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Exchange;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 //---

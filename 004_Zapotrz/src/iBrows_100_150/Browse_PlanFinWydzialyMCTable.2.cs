@@ -2,16 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
-using KMPRuntime.XlsMap;
 using KMPRuntime.Database;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Attribute;
-using KMPRuntime.Native.Drawing;
 using Zapotrz;
-using Zapotrz.Widget;
 
 namespace Zapotrz.iBrows_100_150 {
 	public partial class Browse_PlanFinWydzialyMCTable : UserControl

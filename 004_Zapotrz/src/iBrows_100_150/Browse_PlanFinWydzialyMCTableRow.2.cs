@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Grid;
-using KMPRuntime.Common;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Keys;
-using KMPRuntime.Scalando.Windows.Forms;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_100_150

@@ -4,14 +4,10 @@ namespace Zapotrz.iBrows_100_150
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.Framework;
     using global::KMPRuntime.BusinessLogic;
     using global::KMPRuntime.ClientServer;
     using global::KMPRuntime.DatabaseAccess;
     using global::KMPRuntime.Framework;
-    using Zapotrz.Framework;
-    using Zapotrz.Initial;
-    using Zapotrz.Shares;
     using Zapotrz.iBrows_100_150;
     using global::System.Collections.Generic;
 

@@ -5,12 +5,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Data.SqlClient;
-using KMPRuntime.DataClasses;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Messaging;
 using KMPRuntime.UI;
-using KMPRuntime.Scripting;
 
 namespace Zapotrz.iBrows_100_150
 {

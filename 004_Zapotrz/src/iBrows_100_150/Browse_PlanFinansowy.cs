@@ -8,7 +8,6 @@ namespace Zapotrz.iBrows_100_150 {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Record;
 	using KMPRuntime.UI;
 	using Zapotrz.Main_Program;
 	using Zapotrz.Model;

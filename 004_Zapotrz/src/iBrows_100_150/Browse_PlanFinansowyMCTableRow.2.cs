@@ -6,9 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Auto;
-using Zapotrz.Tasks;
-using Zapotrz.Tasks_100_150;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -2,14 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMP;
-using KMP.UI;
-using KMPApplication;
-using KMPRuntime.Collections;
-using KMPRuntime.Events;
-using KMPRuntime.PageData;
-using KMPRuntime.Print;
-using Zapotrz.iBrows_100_150._Wydruki;
 
 namespace Zapotrz.iBrows_100_150
 {

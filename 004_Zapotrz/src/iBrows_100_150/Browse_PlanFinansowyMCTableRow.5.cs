@@ -2,28 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.DataModels;
-using KMPRuntime.DataModels.Application;
-using KMPRuntime.Services.Common;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Threading;
-using KMPRuntime.Services;
-using KMPRuntime.Services.Database;
-using KMPRuntime.Services.Sequence;
-using KMPRuntime.Services.Reporting;
-using KMPRuntime.Services.Symfonia;
-using KMPRuntime.Services.WFM;
-using KMPRuntime.Services.Barcode;
-using PluginInterface;
-using KMPRuntime.Services.Sprzedaz;
-using KMPRuntime.Services.Masters;
-using KMPRuntime.Services.Audit;
-using KMPRuntime.Services.KPO;
-using Zapotrz.Types;
-using Zapotrz.Source;
-using Zapotrz.Events;
 
 namespace Zapotrz.iBrows_100_150
 {

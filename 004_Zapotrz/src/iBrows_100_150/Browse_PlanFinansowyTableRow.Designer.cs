@@ -14,11 +14,7 @@ using Microsoft.Win32;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Collections;
 
-using Zapotrz.ADOTable;
-using Zapotrz.ADORecord;
-using Zapotrz.SPTable;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -8,11 +8,9 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Runtime;
 
 namespace Zapotrz.iBrows_100_150 {
     public class Browse_Plan_Zakupow : System.Windows.Forms.Form {

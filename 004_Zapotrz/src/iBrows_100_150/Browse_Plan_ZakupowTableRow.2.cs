@@ -3,14 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.Odbc;
 using KMPRuntime.Flow;
-using KMPRuntime.Runtime;
-using KMPRuntime.Security;
-using KMPRuntime.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Grp;
 using KMPRuntime.UI;
-using ControlEditors;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Zapotrz.BLL;
 using Zapotrz.iBrows_100_150;
 namespace Zapotrz.iBrows_100_150
 {

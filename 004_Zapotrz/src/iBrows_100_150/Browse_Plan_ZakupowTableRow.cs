@@ -6,7 +6,6 @@ namespace Zapotrz.iBrows_100_150
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Data;
-    using KMPRuntime.Db;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
 

@@ -2,10 +2,7 @@ namespace Zapotrz.iBrows_100_150 {
     using KMPRuntime;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Globals;
     using KMPRuntime.Lang;
-    using KMPRuntime.Math;
-    using KMPRuntime.Types.Converters;
     using KMPRuntime.UI;
     using System;
     using System.Collections.Generic;

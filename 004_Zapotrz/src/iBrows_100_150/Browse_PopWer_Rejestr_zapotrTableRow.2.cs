@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Resources;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logic;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_100_150

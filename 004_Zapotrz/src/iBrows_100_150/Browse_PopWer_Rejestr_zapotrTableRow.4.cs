@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Project;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -2,9 +2,6 @@ namespace Zapotrz.iBrows_100_150 {
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.Types;
-    using KMPRuntime.Variables;
-    using KMPRuntime.Forms;
     using KMPRuntime.UI;
     /// <summary>Row for PopWer_Rejestr_zapotrzebowan</summary>
     /// <remarks>Row for PopWer_Rejestr_zapotrzebowan</remarks>

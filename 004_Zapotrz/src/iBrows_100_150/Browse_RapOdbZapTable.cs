@@ -8,12 +8,8 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Flow.Red;
-using KMPRuntime.Exception;
-using KMPRuntime.Administration;
 
 namespace Zapotrz.iBrows_100_150
 {

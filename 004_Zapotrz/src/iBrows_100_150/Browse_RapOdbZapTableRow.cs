@@ -6,10 +6,7 @@ using System.Windows.Forms;
  using KMPRuntime.Lang;
  using KMPRuntime.Data;
  using KMPRuntime.UI;
- using KMPRuntime.Db;
  using KMPRuntime.Flow;
- using KMPRuntime.Service;
- using String = KMPRuntime.Lang.String;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -2,12 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.D;
 using KMPRuntime.Lang;
-using KMPRuntime.PR;
-using KMPRuntime.P;
 using KMPRuntime.UI;
-using O;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -4,7 +4,6 @@ namespace Zapotrz.iBrows_100_150 {
     using System.Windows.Forms;
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
-    using KMPRuntime.Interface;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     

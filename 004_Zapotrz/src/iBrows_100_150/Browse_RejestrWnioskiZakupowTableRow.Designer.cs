@@ -2,12 +2,8 @@ namespace Zapotrz.iBrows_100_150 {
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
-using KMPRuntime.Tasks;
-using DB = KMPRuntime.DB;
 using KMPRuntime.Lang;
-using UIExt;
 
 
 partial class Browse_RejestrWnioskiZakupowTableRow : UserControl {

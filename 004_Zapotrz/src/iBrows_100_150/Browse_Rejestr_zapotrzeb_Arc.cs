@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Framework;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using static KMPRuntime.Lang.Keyboard;
 using static KMPRuntime.Lang.Runtime;
 using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Lang.UserMessages;
 using Zapotrz.Model;
 
 namespace Zapotrz.iBrows_100_150 {

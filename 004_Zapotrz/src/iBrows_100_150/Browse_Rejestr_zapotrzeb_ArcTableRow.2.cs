@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KmpCommon.Tools;
 using Zapotrz;
 using KMPRuntime.Database;
 

@@ -1,16 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPCommon;
 using KMPRuntime;
-using KMPRuntime.BaseClasses;
-using KMPRuntime.Boxes;
-using KMPRuntime.Dec;
 using KMPRuntime.Flow;
-using KMPRuntime.Grids;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.Sort;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_100_150

@@ -2,12 +2,8 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Basic;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Expressions;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Flow.TaskStrategies;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_100_150

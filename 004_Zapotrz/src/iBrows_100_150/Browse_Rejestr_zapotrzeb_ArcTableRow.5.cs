@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Forms;
-using KMPRuntime.Dataset;
 using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.UI;

@@ -1,5 +1,4 @@
 #pragma warning disable 1591
-using KMP_Cut;
 using KMPRuntime.Flow;
 using System;
 using System.Windows.Forms;

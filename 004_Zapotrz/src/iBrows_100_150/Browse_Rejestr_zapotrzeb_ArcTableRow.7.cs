@@ -5,16 +5,7 @@ namespace Zapotrz.iBrows_100_150 {
     using System.Windows.Forms;
     using System.Resources;
     using System.Data.Common;
-    using KmpTrade.DbAbstractionLayer;
-    using KmpTrade.DbMetadataRetriever;
-    using KMPRuntime.AL;
-    using KMPRuntime.DAL;
-    using KMPRuntime.Env;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Export;
-    using KMPRuntime.XML;
-    using KMPRuntime.X;
-    using KMPRuntime.DebugUtils;
     /// <summary>User control, row used to display database data.</summary>
     public partial class Browse_Rejestr_zapotrzeb_ArcTableRow : System.Windows.Forms.UserControl {
         /// <summary>Designer method handling UI controls creation.</summary>

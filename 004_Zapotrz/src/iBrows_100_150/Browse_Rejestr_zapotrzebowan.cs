@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.Error;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;

@@ -1,22 +1,10 @@
 using System.Windows.Forms;
 using Zapotrz.Const;
 using Zapotrz.Model;
-using Zapotrz.Sql;
-using Zapotrz.VariableDefinitions;
-using Zapotrz.Decimal;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Base;
 using KMPRuntime.Data;
-using KMPRuntime.Env;
 using KMPRuntime.Flow;
-using KMPRuntime.GeneratedCode;
-using KMPRuntime.Lib;
-using KMPRuntime.Linq;
-using KMPRuntime.Type;
-using KMPRuntime.VDef;
-using KMPRuntime.Window;
-using KutM_JOU_v2_wer_400;
 
 namespace Zapotrz.iBrows_100_150
 {

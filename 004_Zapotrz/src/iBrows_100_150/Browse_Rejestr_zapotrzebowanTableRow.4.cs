@@ -3,16 +3,6 @@ namespace Zapotrz.iBrows_100_150
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KPP_Server;
-using Dalnerix.NF.Runtime;
-using Dalnerix.NF.Globalization;
-using Dalnerix.NF.Windows.Forms;
-using Dalnerix.FrameworkSupport.Server.NFRuntime;
-using Lang = Dalnerix.NF.Globalization;
-using Sys=Dalnerix.RegionalSupport.Common;
-using ZapotrzRes=Zapotrz.resources;
-using Dalnerix.KPP1.Common.AsortymentOpis;
-using Dalnerix.RegionalSupport.Common;
 
     public partial class Browse_Rejestr_zapotrzebowanTableRow : System.Windows.Forms.UserControl
     {

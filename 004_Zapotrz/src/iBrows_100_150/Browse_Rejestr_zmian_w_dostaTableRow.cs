@@ -3,19 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime;
-using Optima.Lang;
-using Optima;
-using IBMU2.UODOTNET;
-using KMPRuntime.Exec;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using Conv = KMPRuntime.Lang.Convert;
 using Format = KMPRuntime.Lang.Format;
 
-using ExecutionControl=KMPRuntime.UI.ExecutionControl;
 
 
 

@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Model;
 using KMPRuntime.UI;
 using System;
 using System.Collections;

@@ -5,13 +5,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Zapotrz.Main_Program;
-using KMPRuntime.AbstractUI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 using Zapotrz.Model;
 
 namespace Zapotrz.iBrows_100_150

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Maps;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_100_150

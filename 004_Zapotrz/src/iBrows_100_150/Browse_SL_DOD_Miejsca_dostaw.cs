@@ -10,7 +10,6 @@ namespace Zapotrz.iBrows_100_150
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using KMPRuntime.UI;
-    using KMPRuntime.Graphics;
 
     public class Browse_SL_DOD_Miejsca_dostaw : System.Windows.Forms.Form
     {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Zapotrz.ExecutionLayer;
 
 namespace Zapotrz.iBrows_100_150 {
     public partial class Browse_SL_DOD_Miejsca_dostawTableRow : UserControl {

@@ -4,15 +4,9 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using KMP;
 using KMPRuntime;
-using KMPRuntime.DataAccess;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using Zapotrz.Common;
-using Zapotrz.dBase_100_125;
-using Zapotrz.dTable_100_125;
-using Zapotrz.eDrive_100_125;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -3,10 +3,7 @@ using KMPRuntime.UI;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Abstraction;
 using Zapotrz;
-using Zapotrz.Class;
-using Zapotrz.Forms;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -4,13 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
  using KMPRuntime;
  using KMPRuntime.Lang;
- using KMPRuntime.Db;
  using KMPRuntime.Flow;
- using KMPRuntime.Forms;
- using KMPRuntime.Util;
  using KMPRuntime.UI;
- using KMPRuntime.Dsl;
- using KMPRuntime.Dsl.Perina;
 namespace Zapotrz.iBrows_100_150
 {
 	/// <summary>

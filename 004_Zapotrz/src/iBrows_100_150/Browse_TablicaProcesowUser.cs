@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using System.Drawing.Printing;
-using KMPRuntime.V_CSharp;
 using Zapotrz.Model;
 
 using EventDefs = KMPRuntime.Lang.EventDefs;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System;
 
 using KMPRuntime;
-using KMPRuntime.Application;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

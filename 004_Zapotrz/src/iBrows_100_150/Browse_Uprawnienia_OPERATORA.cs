@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Integer;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using Zapotrz.Model;

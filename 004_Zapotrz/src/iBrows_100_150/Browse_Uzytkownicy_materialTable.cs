@@ -14,7 +14,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 
-using KMPRuntime.Lang.Messages;
 
 using Zapotrz.Model;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Arith;
 using System.Drawing;
 
 namespace Zapotrz.iBrows_100_150

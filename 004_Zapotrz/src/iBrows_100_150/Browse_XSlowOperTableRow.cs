@@ -8,9 +8,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using Zapotrz.Data_Types;
-using Zapotrz.Message_Definitions;
-using Zapotrz.Er_Diagram;
 
 namespace Zapotrz.iBrows_100_150
 {

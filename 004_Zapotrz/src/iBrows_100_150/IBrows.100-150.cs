@@ -7,8 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
 using Zapotrz.Model;
-using Zapotrz.View;
-using Zapotrz.iDruk_A_4;
 
 namespace Zapotrz.iBrows_100_150
 {

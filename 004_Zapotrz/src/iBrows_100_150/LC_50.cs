@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Events;
-using KMPRuntime.Presentation;
 using KMPRuntime.Attribute;
-using KMPRuntime.Keethesha;
-using KMPRuntime.Keethesha.Compiler;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using Zapotrz.Model;

@@ -7,8 +7,6 @@ namespace Zapotrz.iBrows_100_150
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Collections;
-	using KMPRuntime.Library;
 	public partial class Browse_FenrarixRezerwacjaTableRow : UserControl
 	{
 		/// <summary>

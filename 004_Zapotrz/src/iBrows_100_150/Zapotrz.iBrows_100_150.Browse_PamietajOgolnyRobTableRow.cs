@@ -1,7 +1,5 @@
 using System;
-using KMPRuntime.ClientData;
 using KMPRuntime.Data;
-using KMPRuntime.Localization;
 
 namespace  Zapotrz.iBrows_100_150
 {

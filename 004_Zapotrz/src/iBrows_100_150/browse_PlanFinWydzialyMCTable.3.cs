@@ -1,19 +1,7 @@
 using System.Windows.Forms;
-using KMP;
-using KMP.Control;
-using KMP.InterfaceGUI;
-using KMP.Variables;
-using KMP.Sys;
-using KMPBase;
-using KMPBase.UtilsTable;
-using KMP.FormularzApp;
-using KMPBase.ResultObjectList;
-using KMPBase.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPCore;
-using KMPCore.Logger;
 
 namespace Zapotrz.iBrows_100_150
 {

@@ -4,8 +4,6 @@ namespace Zapotrz.iBrows_100_150 {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Menus;
-    using KMPRuntime.Printing;
     using KMPRuntime.UI;
     using System.ComponentModel;
     using System.Collections.Generic;

@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using Zapotrz.BowTypesImpl;
 using Zapotrz.Model;
 
 namespace Zapotrz.iBrows_151_164

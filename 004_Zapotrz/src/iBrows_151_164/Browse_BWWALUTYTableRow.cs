@@ -7,11 +7,9 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Execution;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Types;
 namespace Zapotrz.iBrows_151_164 {
   /// <summary>
   /// This is one row of Browse_BWWALUTYTable, 461 by 20 pixels. It has six editors whose tab order

@@ -11,8 +11,6 @@ namespace Zapotrz.iBrows_151_164
     using KMPRuntime.Database;
     using KMPRuntime.Data;
     using KMPRuntime.Flow;
-    using KMPRuntime.Geometry;
-    using KMPRuntime.Graph;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
 

@@ -3,19 +3,9 @@ using System.Drawing;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using iPartnerApplication;
-using iBrowsStandardLib;
-using KMP;
-using KMPDatabase;
-using KMPLogicalDatabase;
-using KMPStandardLib;
-using KMPTextProcedures;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Task;
-using KMPRuntime.Lang.Exc;
 using KMPRuntime.Lang;
-using KMPRuntime.OverridableTypes;
 
 using mz = KMPRuntime.Lang.Runtime;
 

@@ -8,10 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.ExceptionHandling;
-using KMPRuntime.JavaScript;
-using Zapotrz.Presentation_Layer;
-using Zapotrz.Application_Layer;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
 

@@ -4,8 +4,6 @@ namespace Zapotrz.iBrows_151_164
     using global::Zapotrz.Main_Program;
     using global::Zapotrz.Model;
     using global::Zapotrz.Presentation_Layer;
-    using KMPRuntime.ExceptionHandling;
-    using KMPRuntime.JavaScript;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
-using KMPRuntime.Navigating;
 
 namespace Zapotrz.iBrows_151_164
 {

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPModel_default;
-using KMPModel_default.Customized;
 
 namespace Zapotrz.iBrows_151_164
 {

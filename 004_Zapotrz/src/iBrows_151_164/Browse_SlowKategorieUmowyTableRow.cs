@@ -7,10 +7,8 @@ using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lexems;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using Zapotrz.iBrows_151_164.Module;
 
 namespace Zapotrz.iBrows_151_164
 {

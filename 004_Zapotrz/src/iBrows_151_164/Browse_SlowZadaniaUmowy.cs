@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Lang.IO;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
@@ -19,7 +18,6 @@ using Zapotrz.Model;
 using Zapotrz;
 using Zapotrz.Main_Program;
 
-using __KMP__generated__;
 
 /// <summary>
 /// Browse window over tableSlowZadaniaUmowy. The grid shows many rows, but the table object holds

@@ -5,12 +5,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Windows;
 
 namespace Zapotrz.iBrows_151_164 {
 	/// <summary>

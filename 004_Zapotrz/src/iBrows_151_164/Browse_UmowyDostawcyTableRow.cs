@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using dataLogic=KMPRuntime.DataTransformation.DataLogic;
-using LogicFactory=KMPRuntime.DataTransformation.LogicFactory;
 using KMPRuntime.Lang;
 using System.Data.SqlClient;
 namespace Zapotrz.iBrows_151_164

@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using KMPRuntime.VclCompatibility;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Hyperlinks;
-using KMPRuntime.Stringtable;
 using KMPRuntime.Lang;
 using KMPRuntime;
 

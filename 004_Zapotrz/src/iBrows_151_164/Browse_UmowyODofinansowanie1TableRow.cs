@@ -5,36 +5,10 @@ using System.Data.SqlClient;
 using System.Resources;
 using System.Xml.XPath;
 
-using KMPCommon.DataAccess;
-using KMPCommon.Dto;
-using KMPCommon.Internet;
-using KMPCommon.Msg;
-using KMPCommon.Lang;
-using KMPCommon.Utility;
-using KMPCommon.Ext;
-using KMPCommon.Eval;
-using KMPCommon.Eval.Compiler;
-using KMPRuntime.Config;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.I18N;
-using KMPRuntime.Msg;
-using KMPRuntime.Resources;
 using KMPRuntime.Flow;
-using KMPRuntime.Mapping;
-using KMPRuntime.Eval;
-using KMPRuntime.Eval.Compiler;
-using KMPRuntime.Cache;
-using KMPRuntime.Session;
-using KMPRuntime.Ext;
-using KMPRuntime.Ext.Csv;
-using KMPRuntime.Ext.Excel;
 using KMPRuntime.UI;
-using KMPRuntime.Form;
-using KMPRuntime.Form.ModalThread;
-using KMPRuntime.Validation;
 
-using Zapotrz.Tables;
 
 namespace Zapotrz.iBrows_151_164 {
   public partial class Browse_UmowyODofinansowanie1TableRow : UserControl {

@@ -5,7 +5,6 @@ namespace Zapotrz.iBrows_151_164
 	using KMPRuntime;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Drawing;
 	
 	public partial class Browse_UpowaznieniDoPodpisuTableRow : System.Windows.Forms.UserControl
 	{

@@ -6,19 +6,11 @@ using System.Configuration;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using KMPRuntime;
-using Zapotrz.Zapotrz.iBrows_151_164;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Num;
-using KMPRuntime.Misc;
-using KMPRuntime.Data.DataSource;
-using KMPRuntime.Data.DataSource.SQL;
 using Zapotrz;
 using ConfigurationManager = System.Configuration.ConfigurationManager;
-using Transformation = KMPRuntime.Data.SourceData; 
-using Val = KMPRuntime.Lang.Val;
-using Type = KMPRuntime.Lang.Type;
 using File = System.IO.File;
 
 namespace Zapotrz.iBrows_151_164

@@ -8,12 +8,8 @@ using System.Runtime;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SqlQuery;
-using KMPRuntime.DependencyAnalyzer;
 using KMPRuntime.Flow;
-using KMPRuntime.Security;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 namespace Zapotrz.iBrows_151_164
 {
     public partial class Browse_ZP_DopiszFENTERENTableRow : UserControl

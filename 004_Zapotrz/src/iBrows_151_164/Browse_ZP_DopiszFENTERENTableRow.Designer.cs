@@ -2,21 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Enums;
-using KMPRuntime.Runtime;
-using KMPRuntime.Constants;
-using KMPRuntime.Variables;
 using KMPRuntime.UI;
 using KMPRuntime;
-using KMPRuntime.Services;
-using KMPRuntime.Binding;
-using KMPRuntime.Builder;
-using KMPRuntime.Layout;
-using KMPRuntime.Io;
 using KMPRuntime.Data;
-using KMPRuntime.Event;
-using KMPRuntime.Handlers;
-using KMPRuntime.Security;
 namespace Zapotrz.iBrows_151_164 {
 	/// <summary>
 	/// Class Browse_ZP_DopiszFENTERENTableRow.

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.EntityDB;
-using KMPRuntime.DBConnection;
 using Zapotrz;
 
 namespace Zapotrz.iBrows_151_164

@@ -4,11 +4,7 @@ using System.ComponentModel;
 
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Data.Repository;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Columns;
-using KMPRuntime.Services;
-using KMPRuntime.Security;
 
 
 namespace Zapotrz.iBrows_151_164

@@ -1,15 +1,9 @@
 #pragma warning disable 109
 namespace Zapotrz.iBrows_151_164 {
 using KMPRuntime;
-using KMPRuntime.App;
-using KMPRuntime.Configuration;
-using KMPRuntime.Database.Query;
-using KMPRuntime.Database.Type;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using KMPRuntime.UI;
-using KMPRuntime.Windows;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

@@ -2,18 +2,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Configuration;
-using KMPRuntime.KMPGeneral;
-using KMPRuntime.KDataSets;
-using KMPRuntime.KDataControl.Dataset;
-using KMPRuntime.KIO;
-using KMPRuntime.KClasses;
-using KMPRuntime.KVariables;
-using KPDG = KMPRuntime.KPlatform.dotNETDesktopPlatform;
-using KMPRuntime.Connectibility.Client;
 using KMPRuntime.UI;
-using KMPRuntime.KFunctions;
-using Zapotrz.Properties;
 
 namespace Zapotrz.iBrows_151_164
 {

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Events;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using Zapotrz.Model;

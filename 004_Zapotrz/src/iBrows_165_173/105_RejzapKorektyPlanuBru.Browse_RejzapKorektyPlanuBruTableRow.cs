@@ -8,16 +8,9 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Database.Entity_repository;
-using KMPRuntime.Database.ExtensionMethods;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Validation;
-using KMPRuntime.UI.Forms;
-using KMPRuntime.Flow.FormStack;
 
-using CommonDevelopmentModule;
-using Zapotrz.Database.Entity_repository;
 
 namespace Zapotrz.iBrows_165_173
 

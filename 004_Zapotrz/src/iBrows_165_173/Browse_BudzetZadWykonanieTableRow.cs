@@ -4,7 +4,6 @@ using System.Data.Common;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using LE = Zapotrz;
-using LT;
 using KMPRuntime;
 using KMPRuntime.UI;
 using Zapotrz;

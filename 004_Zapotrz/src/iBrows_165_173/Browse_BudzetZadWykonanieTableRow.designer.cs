@@ -4,7 +4,6 @@ namespace Zapotrz.iBrows_165_173 {
     using System.Windows.Forms;
     using System.Xml.Serialization;
     using KMPRuntime;
-    using KMPRuntime.Context;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

@@ -4,10 +4,7 @@ using System.Collections;
 using System.Windows.Forms;
 
 
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Calculations;
 using KMPRuntime.Flow;
-using KMPRuntime.Sql;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.iBrows_165_173

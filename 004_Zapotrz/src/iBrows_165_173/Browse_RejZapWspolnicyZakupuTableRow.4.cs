@@ -1,15 +1,8 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using Zapotrz.Lista_Zapotrzebowan_WspolnicyZakupu_;
-using Zapotrz.Lista_Zapotrzebowan_WspolnicyZakupu_.Procedures;
-using Zapotrz.View;
-using Zapotrz.Zapotrzebowania_Do_Wspolnych_Zakupow;
-using Zapotrz.Zapotrzebowania_Do_Wspolnych_Zakupow.Procedures;
-using KMPRuntime.Procedures;
 using KMPRuntime.UI;
 using Zapotrz.iBrows_165_173;
-using Zapotrz.Lista_Zapotrzebowan_WspolnicyZakupu;
 
 namespace Zapotrz.iBrows_165_173 {
     public partial class Browse_RejZapWspolnicyZakupuTableRow : UserControl {

@@ -5,11 +5,8 @@ namespace Zapotrz.iBrows_165_173
     using System.Windows.Forms;
 
     using KMPRuntime;
-    using KMPRuntime.DB;
-    using KMPRuntime.DB.Common;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Lang.Runtime;
 
 
     public partial class Browse_RejZapZalacznikiTableRow : System.Windows.Forms.UserControl

@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using KMP.Common;
-using KMP;
-using KMPData;
 using KMPRuntime;
 using KMPRuntime.UI;
 namespace Zapotrz.iBrows_165_173

@@ -7,7 +7,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Threading;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 using Zapotrz.Main_Program;

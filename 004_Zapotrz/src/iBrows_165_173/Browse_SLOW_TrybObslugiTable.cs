@@ -8,10 +8,8 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Debugger;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Program;
 using KMPRuntime.UI;
 
 

@@ -11,10 +11,8 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.VisualUI;
 using Zapotrz;
 using Zapotrz.Main_Program;
-using Zapotrz.Database_handling;
 using Zapotrz.Model;
 namespace Zapotrz.iBrows_165_173
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using KMPRuntime.Base;
-using KMPRuntime.Privileges;
 using KMPRuntime.Flow;
-using KMPRuntime.Compatibility;
-using KMPRuntime.Config;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Windows.Forms;

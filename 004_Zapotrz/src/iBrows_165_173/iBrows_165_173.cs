@@ -4,10 +4,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.MDI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.DataControl;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Mathematics;
 
 namespace Zapotrz.iBrows_1_91
 {

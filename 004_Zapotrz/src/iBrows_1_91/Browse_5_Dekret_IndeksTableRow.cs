@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KPIR_ADO;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.FormVariables;
 using KMPRuntime.Flow;
-using KMPRuntime.Scripting;
-using KMPRuntime.Data.FieldTypes;
-using KMPRuntime.PropertyService;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Collections.Generic;
-using ZapotrzMisc;
-using ZapotrzClasses;
-using ZapotrzInherited;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -14,7 +14,6 @@ namespace Zapotrz.iBrows_1_91 {
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using KMPRuntime.XML;
     using Zapotrz;
     using Zapotrz.Model;
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Validations;
 
 namespace Zapotrz.iBrows_1_91
 {

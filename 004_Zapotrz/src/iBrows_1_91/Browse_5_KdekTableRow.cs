@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Db;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 

@@ -5,18 +5,10 @@ namespace Zapotrz.iBrows_1_91{
 	using System.Windows.Forms;
 	using System.ComponentModel;
 	using static KMPRuntime.Lang.EventDefs;
-	using static KMPRuntime.DebugLog;
 	using static KMPRuntime.Lang.Keyboard;
-	using static KMPRuntime.Lang.UserMessages;
-	using static KMPRuntime.Lang.Arith;
-	using static KMPRuntime.Lang.String;
 	using static KMPRuntime.Lang.Dates;
 	using static KMPRuntime.Lang.Runtime;
-	using static KMPRuntime.Reporting.PrintMode;
-	using static KMPRuntime.Database.DataFrame;
 	using static KMPRuntime.Database.DataEngine;
-	using static KMPRuntime.Lang.Error;
-	using static KMPRuntime.ProcessData;
 	using static Zapotrz.Main_Program.Main_Program;
 	using KMPRuntime.UI;
 

@@ -7,10 +7,7 @@ using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
-using KMPRuntime.Runtime;
 using KMPRuntime.UI;
-using Zapotrz.CommonTypes;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Drawing;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.RDL;
 using Zapotrz.iBrows_1_91;
 #pragma warning disable 1591
 namespace Zapotrz.iBrows_1_91

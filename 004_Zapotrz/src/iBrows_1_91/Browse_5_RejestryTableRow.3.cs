@@ -2,13 +2,8 @@ using System;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using System.Collections;
-using KMP;
-using KMPRuntime.Ctrl;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Audit;
-using BASE64;
-using KMPRuntime.System.Drawing;
 using Microsoft.Win32;
 namespace Zapotrz.iBrows_1_91
 {

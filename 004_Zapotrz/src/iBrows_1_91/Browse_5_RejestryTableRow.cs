@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.State;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Aux;
 
 namespace Zapotrz.iBrows_1_91
 {

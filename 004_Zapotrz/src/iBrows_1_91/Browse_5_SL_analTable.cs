@@ -9,7 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 using Zapotrz.Model;
 
 namespace Zapotrz.iBrows_1_91

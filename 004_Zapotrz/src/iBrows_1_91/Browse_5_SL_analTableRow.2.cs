@@ -6,8 +6,6 @@ using System.ComponentModel;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Drag;
-using KMPRuntime.Db;
 
 namespace Zapotrz.iBrows_1_91
 {

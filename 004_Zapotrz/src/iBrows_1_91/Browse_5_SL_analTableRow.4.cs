@@ -4,7 +4,6 @@
 using System;
 using System.Data.SqlClient;
 using KMPRuntime;
-using KMPRuntime.Engine;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;

@@ -1,15 +1,5 @@
-using KMPRuntime.Core;
-using KMPRuntime.Core.Data;
-using KMPRuntime.Core.Data.QueryDefs;
-using KMPRuntime.Core.Designer;
-using KMPRuntime.Core.Interfaces;
-using KMPRuntime.Displayers;
-using KMPRuntime.KCSClasses;
-using KMPRuntime.Repository;
-using KMPRuntime.Runtime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Utility;
 using System;
 using System.Collections;
 using System.Collections.Generic;

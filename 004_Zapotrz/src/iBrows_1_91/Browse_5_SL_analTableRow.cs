@@ -4,11 +4,8 @@ namespace Zapotrz.iBrows_1_91
 	using System.Windows.Forms;
 	
 	using KMPRuntime;
-	using KMPRuntime.KMPLogic;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.UI.Persistence;
-	using KMPRuntime.Widgets;
 	
 	public partial class Browse_5_SL_analTableRow : UserControl
 	{

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Log;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91

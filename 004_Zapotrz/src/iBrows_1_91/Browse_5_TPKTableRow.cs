@@ -3,7 +3,6 @@ namespace Zapotrz.iBrows_1_91
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data.Users;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using System.ComponentModel;

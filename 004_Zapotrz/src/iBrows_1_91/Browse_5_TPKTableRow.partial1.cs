@@ -11,8 +11,6 @@ namespace Zapotrz.iBrows_1_91 {
     using System;
     using System.Collections;
     using System.Windows.Forms;
-    using DateTime = KMPRuntime.DateTime;
-    using Screen = KMPRuntime.Screen;
     #endregion
     
     /// <summary>

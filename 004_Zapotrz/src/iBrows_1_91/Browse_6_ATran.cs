@@ -12,7 +12,6 @@ using KMPRuntime.UI;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
 using Zapotrz.Stanowiska_kosztow_MELVONIA;
-using Zapotrz.Wartosc_symbolu_DR_PROC_FK;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.MainHandlers;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Communication;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
 

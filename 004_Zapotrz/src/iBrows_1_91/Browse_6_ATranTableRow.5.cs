@@ -3,7 +3,6 @@ namespace Zapotrz.iBrows_1_91
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.Call;
     using KMPRuntime.UI;
 
     public partial class Browse_6_ATranTableRow : UserControl

@@ -6,7 +6,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Threading;
 
 namespace Zapotrz.iBrows_1_91 {
 public partial class Browse_6_ATranTableRow : UserControl {

@@ -6,14 +6,9 @@ namespace Zapotrz.iBrows_1_91
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using KMPRuntime.Compatibility ;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Lang.Strings;
-	using KMPRuntime.Lang.Numerics;
-	using KMPRuntime.Misc.IniFile;
-	using KMPRuntime.Tools;
 	using KMPRuntime.UI;
 	using Attribute = KMPRuntime.Attribute;
 

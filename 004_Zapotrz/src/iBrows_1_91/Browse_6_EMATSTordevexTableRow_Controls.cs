@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 
 
-using DataSetKMPTableAdapters;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;

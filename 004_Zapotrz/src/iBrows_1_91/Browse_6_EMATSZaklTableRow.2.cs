@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Zapotrz.Source_iBrows_1_91;
 using KMPRuntime;
-using KMPRuntime.KPClasses;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91

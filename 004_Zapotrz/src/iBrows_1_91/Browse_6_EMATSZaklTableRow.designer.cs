@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Flowplate;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91

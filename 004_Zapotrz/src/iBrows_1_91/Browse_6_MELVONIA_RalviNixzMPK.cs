@@ -6,7 +6,6 @@ namespace Zapotrz.iBrows_1_91
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using KMPRuntime.Constant;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
@@ -15,7 +14,6 @@ namespace Zapotrz.iBrows_1_91
 	using Attr = KMPRuntime.Attribute;
 	using DB = KMPRuntime.Database;
 	using Lng = KMPRuntime.Lang;
-	using Rts = KMPRuntime.Kernel;
 
 	/// <summary>
 	/// Browse form over tableRalviNixzMPK. A record moves through three steps: DataInitialize reads

@@ -8,7 +8,6 @@ using System.Windows;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using SysExec = KMPRuntime.Flow.RunTimeExecution;
 namespace Zapotrz.iBrows_1_91
 {
 public partial class Browse_6_MELVONIA_RalviNixzMPKTableRow : System.Windows.Forms.UserControl

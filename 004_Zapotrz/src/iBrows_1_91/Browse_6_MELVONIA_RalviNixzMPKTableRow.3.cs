@@ -11,9 +11,7 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Actions;
 using KMPRuntime.UI;
-using KMPRuntime.Utilities;
 using Zapotrz.iBrows_1_91;
 
 namespace Zapotrz.iBrows_1_91

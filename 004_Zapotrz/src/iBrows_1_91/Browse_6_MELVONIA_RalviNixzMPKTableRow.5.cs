@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Tasks;
 //-------------------------------------------------------
 namespace Zapotrz.iBrows_1_91
 {

@@ -4,8 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
-using KMPRuntime.SQL;
-using KMPRuntime.VFP9;
 using KMPRuntime.UI;
 
 #endregion

@@ -8,7 +8,6 @@ namespace Zapotrz.iBrows_1_91
     using KMPRuntime.Attribute; 
     using KMPRuntime.Flow; 
     using KMPRuntime.Database; 
-    using Task = KMPRuntime.UI.Task;
     using KMPRuntime.UI; 
     using Database = KMPRuntime.Database; 
 

@@ -3,14 +3,9 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DB;
-using KMPRuntime.DB.Structures;
 using KMPRuntime.Flow;
-using KMPRuntime.Globals;
 using KMPRuntime.Lang;
-using KMPRuntime.Types;
 using System.Collections.Generic;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91

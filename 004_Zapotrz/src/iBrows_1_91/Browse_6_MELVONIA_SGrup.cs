@@ -10,13 +10,9 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Device.Window;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.AVM;
-using KMPRuntime.UI.Win;
 namespace Zapotrz.iBrows_1_91 {
 	public class Browse_6_MELVONIA_SGrup : Form {
 		public ExecutionControl executionControl;

@@ -7,7 +7,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Task;
 
 namespace Zapotrz.iBrows_1_91 {
 /// <summary>

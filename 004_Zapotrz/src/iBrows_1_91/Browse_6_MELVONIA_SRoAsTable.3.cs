@@ -1,12 +1,7 @@
 namespace Zapotrz.iBrows_1_91
 {
-	using System.Variable.Variants;
-	using KmpUtilities;
-	using KmpUtilities.Settings;
-	using KmpUtilities.KDatabaseLink;
 	using Zapotrz;
 	using Zapotrz.Model;
-	using Zapotrz.Model.Database;
 	
 	public partial class Browse_6_MELVONIA_SRoAsTable : System.Windows.Forms.UserControl
 	{

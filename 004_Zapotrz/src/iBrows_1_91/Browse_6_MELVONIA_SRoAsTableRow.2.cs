@@ -1,9 +1,7 @@
 #pragma warning disable 162
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.UI;
-using KMPRuntime.ReferenceTypes;
 
 namespace Zapotrz.iBrows_1_91 
 {

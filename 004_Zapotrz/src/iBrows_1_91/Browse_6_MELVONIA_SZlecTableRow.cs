@@ -10,7 +10,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DS;
 
 namespace Zapotrz.iBrows_1_91 {
 	/// <summary>

@@ -1,13 +1,11 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Sequence;
 using KMPRuntime.Flow;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
-using Zapotrz.Wartosc_symbolu_DR_PROC_FK;
 using Zapotrz.Stanowiska_kosztow_MELVONIA;
 
 //$GEN-BEGIN$//$GEN-END$

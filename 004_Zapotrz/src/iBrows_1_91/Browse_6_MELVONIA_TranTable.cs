@@ -8,12 +8,8 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute ;
 using KMPRuntime.Lang ;
 using KMPRuntime.UI ;
-using KMPRuntime.Events;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Util;
-using KMPRuntime.Forms;
-using KPLServer;
 using Zapotrz.Model;
 
 

@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Enum;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Tasks;
 using KMPRuntime.UI;
-using dbConversion = KMPRuntime.Data.conversion;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -7,10 +7,7 @@ namespace Zapotrz.iBrows_1_91
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using KMPRuntime.UI;
-	using KMPRuntime.Threading;
-	using KMPRuntime.MetadataLib.Expressions;
 	using KMPRuntime.Flow;
-	using Zapotrz.Definitions;
 
 	/// <summary>
 	/// Browse_6_MELVONIA_TranTableRow.

@@ -3,8 +3,6 @@ namespace Zapotrz.iBrows_1_91 {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.DAO;
-    using KMPRuntime.IO;
     using KMPRuntime.UI;
     public partial class Browse_6_MELVONIA_TranTableRow : System.Windows.Forms.UserControl {
         /// <summary>

@@ -4,8 +4,6 @@ using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DAL;
-using KMPRuntime.Common.Metadata;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -2,14 +2,11 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Native;
 using KMPRuntime.UI;
-using KMPRuntime.UI.KPInterface;
 using Zapotrz.Model;
 
 

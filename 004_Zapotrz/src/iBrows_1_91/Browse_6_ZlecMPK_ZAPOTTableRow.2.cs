@@ -5,7 +5,6 @@ namespace Zapotrz.iBrows_1_91 {
 	using System.Windows.Forms;
 	
 	using KMPRuntime;
-	using KMPRuntime.Tasks;
 	using KMPRuntime.UI;
 	
 	public partial class Browse_6_ZlecMPK_ZAPOTTableRow : System.Windows.Forms.UserControl {

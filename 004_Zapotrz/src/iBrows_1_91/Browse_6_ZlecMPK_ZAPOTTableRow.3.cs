@@ -7,13 +7,7 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using tpCompiler.Common;
 
-using mBrows;
-using mpDrukRap;
-using mpPlan;
-using kps_tables;
-using Aliases;
 
 
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Data;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
@@ -15,7 +14,6 @@ using KMPRuntime.UI;
 using Zapotrz.Main_Program;
 using Zapotrz.Stanowiska_kosztow_MELVONIA;
 using Zapotrz.Podpowiedz_PROC;
-using Zapotrz.Wartosc_symbolu_DR_PROC_FK;
 using Zapotrz.Model;
 
 namespace Zapotrz.iBrows_1_91

@@ -1,19 +1,10 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPLogonLocal;
 
-using KMP;
-using KMP.Lang.Types;
-using KMP.Lang.Variant;
-using KMP.Lang.FireDAC;
-using KMP.Lang.VCL;
-using Framework;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntimeLayer;
 
-using KMP.Query;
 
 namespace Zapotrz.iBrows_1_91 
 {

@@ -2,14 +2,9 @@ namespace Zapotrz.iBrows_1_91 {
 	using System;
 	using System.Windows.Forms;
 	using System.Collections;
-	using KMPRuntime.Ddb;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Ver;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Ddb.Tab;
 	using KMPRuntime.UI;
-	using KMPRuntime.Tasker;
-	using KMPRuntime.Locale;
 
 public partial class Browse_ADokOperTableRow : UserControl	{
 

@@ -7,11 +7,8 @@ using System.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Internal;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Web;
-using KMPRuntime.Xml;
 using Zapotrz.Model;
 namespace Zapotrz.iBrows_1_91
 {

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -1,7 +1,5 @@
 using System;
-using KMPRuntime.Console;
 using KMPRuntime.Data;
-using KMPRuntime.Document;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System.Collections;

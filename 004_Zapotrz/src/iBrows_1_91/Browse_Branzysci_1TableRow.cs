@@ -2,11 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Header;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Record;
-using KMPRuntime.Flow.FormStack;
 using FormStack = KMPRuntime.Flow.FormStack;
 
 namespace Zapotrz.iBrows_1_91

@@ -7,11 +7,8 @@ using KMPRuntime.Database;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
 using KMPRuntime.UI;
 using Zapotrz.Model;
-using Status = KMPRuntime.Database.CursorStatus;
-using StatusArgs = KMPRuntime.Database.CursorStatusEventArgs;
 
 
 namespace Zapotrz.iBrows_1_91

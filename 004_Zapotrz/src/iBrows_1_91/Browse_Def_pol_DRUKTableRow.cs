@@ -4,15 +4,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMP;
-using KMP.Repository;
 using KMPRuntime;
-using KMPRuntime.Debugger;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Repository;
 using KMPRuntime.UI;
-using Interop=KMPRuntime.Interop;
 namespace Zapotrz.iBrows_1_91
 {
 	/// <summary>

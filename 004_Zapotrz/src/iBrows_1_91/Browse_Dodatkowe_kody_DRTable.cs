@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using Zapotrz.App;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91

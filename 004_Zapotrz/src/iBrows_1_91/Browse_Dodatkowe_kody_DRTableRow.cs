@@ -4,18 +4,7 @@ namespace Zapotrz.iBrows_1_91
 	using System.Collections;
 	using System.Windows.Forms;
 	using KMPRuntime.Lang;
-	using KMPRuntime.IO;
-	using KMPRuntime.Db;
-	using KMPRuntime.DataModel;
-	using KMPRuntime.Xml;
-	using KMPRuntime.Drawing;
-	using KMPRuntime.Widget;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Map;
-	using KMPRuntime.Rpt;
-	using KMPRuntime.Win;
-	using KMPRuntime.pro;
-	using KMPRuntime.Svc;
 	using global::KMPRuntime;
 	using global::KMPRuntimeTypes;
 	using global::KMPGlobal;

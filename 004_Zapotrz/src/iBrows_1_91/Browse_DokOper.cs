@@ -10,7 +10,6 @@ namespace Zapotrz.iBrows_1_91 {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
-    using KMPRuntime.DBMeta;
     using KMPRuntime.UI;
     using Zapotrz.Model;
     using Application = System.Windows.Forms.Application;

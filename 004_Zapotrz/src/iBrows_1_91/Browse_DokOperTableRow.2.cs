@@ -4,13 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime;
-using KMPRuntime.Unity;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Flow.TaskPane;
-using KMPRuntime.ExternalApp;
-using KMPRuntime.Controls;
-using KMPRuntime.MethodEngine;
 
 namespace Zapotrz.iBrows_1_91 {
 public partial class Browse_DokOperTableRow : UserControl

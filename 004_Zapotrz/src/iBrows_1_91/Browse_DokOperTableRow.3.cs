@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Sys;
-using KMPRuntime.RefColumns;
-using KMPRuntime.UI.UIEvents;
 
 namespace Zapotrz.iBrows_1_91
 {

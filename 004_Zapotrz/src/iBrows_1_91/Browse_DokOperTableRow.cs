@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Encoding;
 
 namespace Zapotrz.iBrows_1_91 {
 public partial class Browse_DokOperTableRow : System.Windows.Forms.UserControl {

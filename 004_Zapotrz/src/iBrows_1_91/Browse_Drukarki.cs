@@ -8,10 +8,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Print;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
-using KMPRuntime.Task;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
 

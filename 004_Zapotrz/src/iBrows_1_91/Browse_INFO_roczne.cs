@@ -13,11 +13,6 @@ using DateT = KMPRuntime.Lang.Dates;
 using Zapotrz.Main_Program;
 using Main = Zapotrz.Main_Program.Main_Program;
 using Kmp = KMPRuntime.Lang.Runtime;
-using T = KMPRuntime.Lang.Texts;
-using BufferedControl = KMPRuntime.UI.BufferedControl;
-using ComboBox = KMPRuntime.UI.ComboBox;
-using CheckBox = KMPRuntime.UI.CheckBox;
-using Table = KMPRuntime.UI.Table;
 using Zapotrz.Model;
 
 namespace Zapotrz.iBrows_1_91

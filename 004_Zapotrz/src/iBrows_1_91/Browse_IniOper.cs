@@ -7,7 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Collections;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 

@@ -13,10 +13,8 @@ namespace Zapotrz.iBrows_1_91
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;
     using System.ComponentModel.Design;
-    using KMPRuntime.UI.Designer;
     using Zapotrz.Main_Program;
     using Zapotrz.Model;
-    using Zapotrz.View;
 
     /// <summary>
     /// Example Implementation

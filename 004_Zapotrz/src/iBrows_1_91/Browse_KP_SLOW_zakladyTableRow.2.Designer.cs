@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Data.Filters;
-using Zapotrz.iBrows_1_91.Properties;
 
 namespace Zapotrz.iBrows_1_91
 {

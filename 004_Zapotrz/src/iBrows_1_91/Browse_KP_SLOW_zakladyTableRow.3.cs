@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DBDesigner;
-using KMPRuntime.Execution;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.UI.KMPFastReports;
 
 namespace Zapotrz.iBrows_1_91
 {

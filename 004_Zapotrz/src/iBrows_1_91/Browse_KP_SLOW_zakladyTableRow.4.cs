@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.BaseForms;
-using KMPRuntime.Browse;
 
 namespace Zapotrz.iBrows_1_91 {
 	public partial class Browse_KP_SLOW_zakladyTableRow : System.Windows.Forms.UserControl {

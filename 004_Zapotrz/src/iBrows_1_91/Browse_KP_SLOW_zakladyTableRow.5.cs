@@ -3,24 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.RuntimeSupport;
-using KMPRuntime.CodeUtils;
-using KMPRuntime.QueryObjects;
-using KMPRuntime.DataGates;
 using KMPRuntime.UI;
-using KMPRuntime.Security;
-using KMPRuntime.Events;
-using KlasWewnetrzne;
-using Zapotrz.Browse;
-using Zapotrz.Browse.BrowseViews;
-using Zapotrz.Browse.OriginalDataSets;
-using Zapotrz.Browse.DataSetsLogic;
-using Zapotrz.Views;
 using Zapotrz;
-using KMPRuntime.RuntimeSupport.SafetyNet;
-using KMPRuntime.UI.BrowserForms;
 using Zapotrz;
-using Zapotrz.Browse.BrowseViews;
 namespace Zapotrz.iBrows_1_91
 {
 	public partial class Browse_KP_SLOW_zakladyTableRow:UserControl

@@ -3,12 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using KmpSqlData;
-using KmpCommon;
-using KmpSqlCommand;
-using KmpControls;
-using KmpLibrary;
-using KmpLibraryControls;
 
 namespace 	Zapotrz.iBrows_1_91
 {

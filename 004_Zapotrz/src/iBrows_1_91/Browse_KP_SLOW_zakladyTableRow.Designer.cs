@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using TaskRunner;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPApplication;
 
 // ReSharper disable InconsistentNaming
 

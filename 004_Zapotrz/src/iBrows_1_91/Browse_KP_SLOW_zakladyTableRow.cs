@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Rc;
 
 
 namespace Zapotrz.iBrows_1_91

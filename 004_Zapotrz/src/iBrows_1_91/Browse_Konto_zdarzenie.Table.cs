@@ -1,7 +1,6 @@
 namespace Zapotrz.iBrows_1_91
 {
 using System;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System.Collections.Generic;

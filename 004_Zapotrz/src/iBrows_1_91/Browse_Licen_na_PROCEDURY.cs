@@ -9,9 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Programs;
 using KMPRuntime.UI;
-using KMPRuntime.Storage;
 
 using Zapotrz.Model;
 

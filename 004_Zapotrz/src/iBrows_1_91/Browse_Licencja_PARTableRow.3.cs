@@ -7,18 +7,7 @@ using System.Drawing.Printing;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Runtime.Remoting;
-using System.Windows.Automation;
-using System.ServiceModel;
-using System.ServiceModel.Channels;
-using KMPRuntime.DatabaseController;
 using KMPRuntime.Flow;
-using KMPRuntime.Contracts;
-using KMPRuntime.Runtime;
-using CommonUtilities;
-using IBrows_191_CommonLibrary;
-using Zapotrz.iBrows_1_91.Data;
-using Zapotrz.iBrows_1_91.Tables;
-using Zapotrz.iBrows_1_91.BrowseTaskAssembly;
 namespace Zapotrz.iBrows_1_91
 {
 	public partial class Browse_Licencja_PARTableRow : System.Windows.Forms.UserControl

@@ -1,9 +1,7 @@
 using KMPRuntime;
-using KMPRuntime.Utils;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 
-using FormatChecker = KMPRuntime.Utils.FormatChecker;
 
 using System.Windows.Forms;
 

@@ -4,13 +4,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.Common;
 using System.Data.OleDb;
-using KMPRuntime.KmpWin;
-using KMPRuntime.Runplus;
-using KMPRuntime.FwInterface;
-using KMPRuntime.Db;
-using KMPRuntime.Utils;
-using KMPRuntime.Db;
-using KMPRuntime.Db.Db_Request;
 
 
 namespace Zapotrz.iBrows_1_91 {

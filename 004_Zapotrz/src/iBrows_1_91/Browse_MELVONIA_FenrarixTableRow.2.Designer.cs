@@ -2,11 +2,9 @@ namespace Zapotrz.iBrows_1_91 {
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
-    using KMPRuntime.Converters;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.UI;
-    using ProviderSQL.Databases;
 
 
 	public partial class Browse_MELVONIA_FenrarixTableRow : System.Windows.Forms.UserControl {

@@ -1,6 +1,5 @@
 namespace Zapotrz.iBrows_1_91
 {
-    using Utils;
     using KMPRuntime.UI;
     
     public partial class Browse_MELVONIA_FenrarixTableRow : System.Windows.Forms.UserControl

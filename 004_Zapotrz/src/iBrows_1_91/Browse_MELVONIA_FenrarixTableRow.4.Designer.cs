@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime;
-using KMPRuntime.Services.Data;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91 {

@@ -2,13 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Syroot.Windows.IO;
 using System.Resources;
-using KmLibraryS;
 using Zapotrz;
-using InitializeNewView;
-using KM_TopTen;
-using KmLibraryS.Automat;
 using System.Runtime.CompilerServices;
 
 namespace Zapotrz.iBrows_1_91 {

@@ -3,7 +3,6 @@ namespace Zapotrz.iBrows_1_91
    using System;
    using KMPRuntime.Flow;
    using KMPRuntime.Lang;
-   using KMPRuntime.Name;
    using KMPRuntime.UI;
    using System.Collections;
    using System.ComponentModel;
@@ -11,7 +10,6 @@ namespace Zapotrz.iBrows_1_91
 
    using System.Data.SqlClient;
 
-   using Type=KMPRuntime.Database.Type;
 
    using Runtime=KMPRuntime.Lang.Runtime;
    

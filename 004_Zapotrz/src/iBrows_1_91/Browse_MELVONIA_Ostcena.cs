@@ -10,7 +10,6 @@ using KMPRuntime.Database;
 
 using Zapotrz.Model;
 using Zapotrz.Main_Program;
-using Zapotrz.Wartosc_symbolu_DR_PROC_FK;
 namespace Zapotrz.iBrows_1_91
 {
 	/// <summary>

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
-using KMPRuntime.Sys;
 using KMPRuntime.UI;
 
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 
-using KMPRuntime.Objects;
-using KMPRuntime.Controller;
 
 public partial class Browse_MELVONIA_ParMelvoniaTableRow : UserControl
 {

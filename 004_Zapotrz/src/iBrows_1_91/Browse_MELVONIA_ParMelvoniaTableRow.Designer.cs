@@ -1,16 +1,9 @@
 namespace Zapotrz.iBrows_1_91 {
     using System.Data.SqlClient;
     using KMPRuntime;
-    using KMPRuntime.IO;
-    using KMPRuntime.IO.Xml;
-    using KMPRuntime.DB;
-    using KMPRuntime.Core;
-    using KMPRuntime.Core.Filters;
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
-    using KMPRuntime.Presentation.Calendar;
-    using KMPRuntime.Presentation.Signing.Controls;
     
     
     public partial class Browse_MELVONIA_ParMelvoniaTableRow : System.Windows.Forms.UserControl {

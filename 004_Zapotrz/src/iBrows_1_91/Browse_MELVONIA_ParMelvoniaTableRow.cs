@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Schema;
 
 
 namespace Zapotrz.iBrows_1_91 

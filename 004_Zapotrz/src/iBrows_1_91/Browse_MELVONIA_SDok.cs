@@ -1,5 +1,4 @@
 using Database = KMPRuntime.Database;
-using Diagnostics = KMPRuntime.Diagnostics;
 using Events = KMPRuntime.Lang.EventDefs;
 using Zapotrz.Model;
 using Flow = KMPRuntime.Flow;

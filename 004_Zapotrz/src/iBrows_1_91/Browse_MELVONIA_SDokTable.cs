@@ -5,7 +5,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Flow.Variable;
 using System.ComponentModel;
 using KMPRuntime.Lang;
 using System.Runtime.CompilerServices;

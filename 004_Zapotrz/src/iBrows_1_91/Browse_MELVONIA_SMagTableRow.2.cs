@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.DB;
-using KMPRuntime.Util;
 using System.ComponentModel;
 using System.Collections.Generic;
 using KMPRuntime;

@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using KMPRuntime.Flow;
-using KMPRuntime.Par;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
-using KMPRuntime.IQYExcel;
 using ArrayList = System.Collections.ArrayList;	// this guarantees that ArrayList is defined unambiguous also when KMPRuntime.DataDriven.Collections is used
 
 namespace Zapotrz.iBrows_1_91

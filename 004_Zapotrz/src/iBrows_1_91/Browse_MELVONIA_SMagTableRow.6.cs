@@ -2,13 +2,9 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.Database.Cache;
 using KMPRuntime.Database;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using Zapotrz.EmaxBD.Dicts;
-using Zapotrz.EmaxTables;
-using KMP;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -7,11 +7,8 @@ namespace Zapotrz.iBrows_1_91
     using System.Drawing;
     using System.Windows.Forms;
 
-    using DataSetSMagazynTableAdapters;
 
     using KMPRuntime;
-    using KMPRuntime.MasterCfg;
-    using KMPRuntime.Raport;
     using KMPRuntime.UI;
 
     #endregion

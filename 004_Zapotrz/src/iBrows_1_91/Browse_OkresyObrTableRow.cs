@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Flow.FormStack;
-using KMPRuntime.Object;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using Zapotrz.Model;

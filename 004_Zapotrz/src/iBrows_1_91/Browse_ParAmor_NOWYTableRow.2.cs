@@ -5,9 +5,7 @@ using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Common;
 using KMPRuntime.Lang;
-using KMPRuntime.Support;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91

@@ -10,14 +10,11 @@ using System.Data.Odbc;
 using MsgBox = KMPRuntime.Lang.Common.MsgBox;
 using Environment1 = System.Environment;
 
-using TableGrid = KMPRuntime.Tables.TableGrid;
 using KMPRuntime.Tables;
 
 
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Privileges;
-using KMPRuntime.Reports;
 
 namespace Zapotrz.iBrows_1_91
 {

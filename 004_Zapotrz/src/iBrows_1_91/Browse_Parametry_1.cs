@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using kt = KMPRuntime.Table;
-using Label = KMPRuntime.UI.LabelEditor;
 using TextEdit = KMPRuntime.UI.TextEditor;
-using IconButton = KMPRuntime.UI.LImageButton;
-using ComboEdit = KMPRuntime.UI.LComboBox;
-using CheckBox = KMPRuntime.UI.LCheckBox;
 
 using scrMain_Program = Zapotrz.Main_Program.Main_Program;
 using iBrows_1_91 = Zapotrz.iBrows_1_91.iBrows_1_91;

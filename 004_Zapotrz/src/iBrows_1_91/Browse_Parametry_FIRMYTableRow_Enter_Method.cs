@@ -6,7 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Translate;
 using KMPRuntime.UI;
 namespace Zapotrz.iBrows_1_91
 {

@@ -1,12 +1,6 @@
 namespace Zapotrz.iBrows_1_91 {
     using KMPRuntime.Lang;
-    using KMPRuntime.Files;
-    using KMPRuntime.Files.Attributes;
-    using KMPRuntime.Files.Database;
     using KMPRuntime.Flow;
-    using KMPRuntime.Flow.FormStack;
-    using KMPRuntime.Log;
-    using KMPRuntime.PRT;
     using KMPRuntime.UI;
     
     

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Security;
-using KMPRuntime.Compiler;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -6,13 +6,9 @@ using System.Collections;
 using System.Data.SqlTypes;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Encoding;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Data.SQLTypes;
-using KMPRuntime.Lang.SQLObjects;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Wizard = KMPRuntime;
-using KMPRuntime.DB;
 using KMPRuntime.Data;
 using Zapotrz;
 

@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 
-using Zapotrz.Dialog;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -5,13 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.UI;
-using KMPRuntime.Application;
-using KMPRuntime.AttributeSupport;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Method;
-using KMPRuntime.IO;
 using KMPRuntime.Report;
 
 using Zapotrz.Model;

@@ -3,10 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Types;
 using KMPRuntime.UI;
 using Runtime = KMPRuntime.Lang.Runtime;
-using Util = KMPRuntime.Lang.Util;
 using KMPRuntime.Flow;
 
 namespace Zapotrz.iBrows_1_91

@@ -7,10 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Core;
-using KMPRuntime.Compatibility;
-using KMPRuntime.Components;
-using KMPRuntime.Debugging;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Flow;
 using KMPRuntime.Data;
-using KMPRuntime.Services;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Flow.FormStack;
 namespace Zapotrz.iBrows_1_91    
 {
 	public partial class Browse_SciezkiTable_1Row

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using KMP_Scripting_EngineAPI;
-using KMP_Utils_LibAPI;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Intf;
-using KMPRuntime.TaskInstance;
 using KMPRuntime.UI;
 using System.Windows.Forms.VisualStyles;
 

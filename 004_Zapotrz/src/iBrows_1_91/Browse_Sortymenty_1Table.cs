@@ -7,10 +7,8 @@ namespace Zapotrz.iBrows_1_91
 	using System.Windows.Forms;
 	using System.Linq;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Architecture;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Logging;
 	using KMPRuntime.UI;
 	using KMPRuntime.Database;
 	using Zapotrz.Model;

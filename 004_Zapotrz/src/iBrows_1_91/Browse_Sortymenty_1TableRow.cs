@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 

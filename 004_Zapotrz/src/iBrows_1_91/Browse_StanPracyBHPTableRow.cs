@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Connections;
-using KMPRuntime.Utils;
-using KMPRuntime.Menu;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iBrows_1_91

@@ -10,7 +10,6 @@ namespace Zapotrz.iBrows_1_91
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Module;
 
 	/// <summary>
 	///  Browse на таблицы: Ster.DRUK

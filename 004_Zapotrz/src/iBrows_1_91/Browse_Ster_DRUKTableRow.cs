@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Db;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 using KMPRuntime;
-using Zapotrz.iBrows_1_91.Library;
 
 namespace Zapotrz.iBrows_1_91
 {

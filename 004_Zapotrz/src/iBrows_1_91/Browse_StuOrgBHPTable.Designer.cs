@@ -1,11 +1,9 @@
 using System;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Params;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.App;
 namespace Zapotrz.iBrows_1_91
 {
 	public class Browse_StuOrgBHPTable : System.Windows.Forms.UserControl

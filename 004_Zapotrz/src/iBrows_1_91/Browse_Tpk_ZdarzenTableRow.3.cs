@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
-using KMPRuntime.Tables.Standard;
 using KMPRuntime.UI;
-using KMPDevelopment.RuntimeAccess;
 using SystemDrawing = System.Drawing;
 #pragma warning disable 114
 

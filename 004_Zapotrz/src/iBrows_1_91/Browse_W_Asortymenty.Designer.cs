@@ -18,7 +18,6 @@
 	using KMPRuntime.Attribute;
     using Zapotrz.Main_Program;
 	using Zapotrz.Model;
-	using Zapotrz.DataSet;
 	
 
 

@@ -1,7 +1,6 @@
 namespace Zapotrz.iBrows_1_91{
 using System;
 using Microsoft.VisualBasic; // Compatibility
-using KMPRuntime.Program; // Compatibility
 using KMPRuntime.Lang; // Compatibility
 using System.Drawing;
 using System.Windows.Forms;
@@ -10,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Module;
 using System.Data;
 public class Browse_W_AsortymentyTable: System.Windows.Forms.UserControl
 {

@@ -3,10 +3,8 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.KMPLang;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.iBrows_1_91

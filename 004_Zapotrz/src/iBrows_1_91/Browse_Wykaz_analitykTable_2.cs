@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Zapotrz.Lang;
 using Zapotrz.Model;
 
 //[Modifiers]----------------------------------------

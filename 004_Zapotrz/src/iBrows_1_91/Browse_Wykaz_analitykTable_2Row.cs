@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
 
 

@@ -5,13 +5,8 @@ using System.Runtime.Remoting.Contexts;
 using System.Runtime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Menus;
 using KMPRuntime.Flow;
-using KMPRuntime.Field;
-using KMPRuntime.Controls;
 using KMPRuntime.Database;
-using KMPRuntime.Scaler;
-using KMPRuntime.Library;
 using Zapotrz;
 using Zapotrz.Model;
 

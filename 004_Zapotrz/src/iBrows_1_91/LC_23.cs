@@ -3,7 +3,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Mathematics;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 
 using KMPRuntime.Flow;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Video;
 using KMPRuntime.Lang;
 
 using Zapotrz.Model;

@@ -8,7 +8,6 @@ namespace Zapotrz.iBrows_1_91
 	using KMPRuntime.Lang;
 	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Flow.FormStack;
 	using KMPRuntime.UI;
 	
 	

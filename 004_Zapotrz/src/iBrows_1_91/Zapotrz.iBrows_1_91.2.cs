@@ -2,10 +2,8 @@ namespace Zapotrz.iBrows_1_91 {
 	using System;
 	using System.Windows.Forms;
 	using KMPRuntime.Data;
-	using KMPRuntime.Diagnostics;
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
-	using Utility;
 	
 	
 	public partial class Browse_Parametry_FIRMYTableRow : UserControl {

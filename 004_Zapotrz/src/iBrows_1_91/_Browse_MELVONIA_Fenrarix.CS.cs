@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Runtime;
-using KMPRuntime.Bind;
-using KMPRuntime.Converters;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using ProviderSQL.Databases;
 
 namespace Zapotrz.iBrows_1_91
 {

@@ -6,7 +6,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Gui;
 using KMPRuntime.Lang;
 
 using Zapotrz.Model;

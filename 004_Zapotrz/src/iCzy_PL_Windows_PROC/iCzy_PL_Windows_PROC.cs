@@ -14,8 +14,6 @@ using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Query;
-using KMPRuntime.Widget;
 using KMPRuntime.Database;
 using Zapotrz;
 using Zapotrz.Model;

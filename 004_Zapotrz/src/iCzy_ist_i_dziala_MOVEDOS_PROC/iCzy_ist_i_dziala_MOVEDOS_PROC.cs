@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Event;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 using Zapotrz.iNazwa_ROB_losowy;

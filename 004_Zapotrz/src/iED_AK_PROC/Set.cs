@@ -5,7 +5,6 @@ namespace Zapotrz.iED_AK_PROC
 	using KMPRuntime.Lang;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
-	using KMPRuntime.Compiler.SubDataType;
 	using Zapotrz.Model;
 
 	/// <summary>

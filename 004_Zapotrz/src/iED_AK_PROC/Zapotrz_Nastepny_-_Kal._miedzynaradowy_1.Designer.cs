@@ -5,8 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Reporting;
-using KMPRuntime.Codec;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 using System.Windows.Forms;

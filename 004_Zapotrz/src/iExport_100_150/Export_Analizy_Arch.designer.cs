@@ -5,10 +5,8 @@ namespace Zapotrz.iExport_100_150
     using System.ComponentModel;
     using KMPRuntime.Lang;
     using KMPRuntime.Attribute;
-    using KMPRuntime.SQLx;
     using KMPRuntime.Database;
     using KMPRuntime.Report;
-    using KMPRuntime.Scroll;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
     using Boolean=System.Boolean;

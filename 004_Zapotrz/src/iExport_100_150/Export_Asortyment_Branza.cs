@@ -9,14 +9,12 @@ using System.Data.SqlClient;
 using Zapotrz.Model;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Datagrid;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Keyboard = KMPRuntime.Lang.Keyboard;
 using Strings = KMPRuntime.Lang.Strings;
 using Language = KMPRuntime.Lang.Language;
-using Console = KMPRuntime.Flow.Console;
 
 namespace Zapotrz.iExport_100_150
 {

@@ -9,13 +9,11 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using HTransaction = KMPRuntime.Database.Transaction;
 using Keyboard = KMPRuntime.Lang.Keyboard;
 using Zapotrz.Model;
 

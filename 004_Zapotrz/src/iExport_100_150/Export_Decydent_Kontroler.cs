@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Params;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using System;

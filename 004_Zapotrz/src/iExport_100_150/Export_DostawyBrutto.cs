@@ -8,14 +8,10 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Debug;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Driver;
-using KMPRuntime.IO;
-using KMPRuntime.Xml;
 
 namespace Zapotrz.iExport_100_150
 {

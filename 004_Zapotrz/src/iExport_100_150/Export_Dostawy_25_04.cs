@@ -11,8 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Message;
-using KMPRuntime.System;
 
 namespace Zapotrz.iExport_100_150
 {

@@ -13,7 +13,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using Zapotrz.Model;
-using Zapotrz.Rep_ExportData.ExportData;
 using KMPRuntime.Database;
 
 namespace Zapotrz.iExport_100_150

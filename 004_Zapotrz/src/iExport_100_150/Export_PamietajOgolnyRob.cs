@@ -12,7 +12,6 @@ namespace Zapotrz.iExport_100_150
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Locale;
     using KMPRuntime.Report;
     using KMPRuntime.Attribute;
 	

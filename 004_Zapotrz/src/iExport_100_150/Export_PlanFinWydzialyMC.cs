@@ -12,9 +12,6 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
-using static KMPRuntime.Database.QueryBuilder;
-using static KMPRuntime.Lang.ConvertToVar;
-using Global=KMPRuntime.Property.Global;
 
 namespace Zapotrz.iExport_100_150
 {

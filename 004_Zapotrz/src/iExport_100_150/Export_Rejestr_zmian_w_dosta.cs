@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Serialization;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iExport_100_150 

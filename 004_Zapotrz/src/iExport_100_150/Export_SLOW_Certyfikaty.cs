@@ -6,20 +6,12 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Ext;
-using KMPRuntime.Date;
-using KMPRuntime.Util;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Runtime;
-using KMPRuntime.Invoke;
-using KMPRuntime.Forms;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
-using Zapotrz.View.Base;
-using Zapotrz.View.Custom;
 
 namespace Zapotrz.iExport_100_150
 {

@@ -6,19 +6,14 @@ using System.Collections;
 using System.Data;
 using System.ComponentModel;
 using KMPRuntime.Lang;
-using KMPRuntime.Compare;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Types;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 
 using Zapotrz.Model;
 using Zapotrz.Main_Program;
-using com.kmp.KPP_For_Net_100.WIMA_6_5;
-using SQLite_100_Net;
-using KMPRuntime.Report.CSV;
 
 namespace Zapotrz.iExport_100_150 
 {

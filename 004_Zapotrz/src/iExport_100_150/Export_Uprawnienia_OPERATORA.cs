@@ -8,9 +8,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Zapotrz.Main_Program;
-using Zapotrz.Message;
 using Zapotrz.Model;
-using Zapotrz.Setup;
 
 namespace Zapotrz.iExport_100_150
 {

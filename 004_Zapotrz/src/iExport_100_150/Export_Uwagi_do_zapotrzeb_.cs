@@ -11,12 +11,10 @@ namespace Zapotrz.iExport_100_150
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Report.Action;
     using KMPRuntime.UI;
     using Zapotrz;
     using Zapotrz.Main_Program;
     using Zapotrz.Model;
-    using Zapotrz.PrevNext;
 
     public class Export_Uwagi_do_zapotrzeb_ : Form
     {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Configuration;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;

@@ -1,10 +1,5 @@
-using KMPRuntime.IO;
-using KMPRuntime.IO.Runtime;
-using KMPRuntime.IO.Standard;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SQL;
-using KMPRuntime.Win;
 using System.Windows.Forms;
 
 

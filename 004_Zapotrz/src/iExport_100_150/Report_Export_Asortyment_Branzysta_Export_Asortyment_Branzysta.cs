@@ -1,16 +1,7 @@
 using System;
 using KMPRuntime;
-using KMPRuntime.DbUtil;
 using KMPRuntime.Lang;
-using KMPRuntime.Config;
 using KMPRuntime.Report;
-using KMPRuntime.Confirm.DataType;
-using KMPRuntime.DbUtil.Report;
-using KMPRuntime.DbUtil.dBase;
-using KMPRuntime.Error;
-using KMPRuntime.Forms;
-using KMPRuntime.Graph;
-using KMPRuntime.Message;
 
 namespace Zapotrz.iExport_100_150
 {

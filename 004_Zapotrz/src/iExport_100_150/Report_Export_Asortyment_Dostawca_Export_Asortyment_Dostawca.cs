@@ -2,9 +2,7 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using KMPRuntime.Api;
 using KMPRuntime.Lang;
-using KMPRuntime.Stream;
 using KMPRuntime.Report;
 using Zapotrz.iExport_100_150;
 namespace Zapotrz.iExport_100_150

@@ -1,12 +1,6 @@
 using System.Resources;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
-using KMPRuntime.Common;
-using KMPRuntime.Controls;
-using KMPRuntime.GlobalManagers;
-using KMPRuntime.Module;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
 
 namespace Zapotrz.iExport_100_150
 {

@@ -1,5 +1,4 @@
 using KMPRuntime.Data;
-using KMPRuntime.Data.Interface;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

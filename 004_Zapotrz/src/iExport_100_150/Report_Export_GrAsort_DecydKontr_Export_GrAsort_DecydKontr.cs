@@ -4,10 +4,7 @@ namespace Zapotrz.iExport_100_150 {
     using KMPRuntime;
     using KMPRuntime.Lang;
     using KMPRuntime.Data;
-    using KMPRuntime.DataDictionary;
     using KMPRuntime.Report;
-    using KMPRuntime.Transformations;
-    using KMPRuntime.Tools;
 
     public class Report_Export_GrAsort_DecydKontr_Export_GrAsort_DecydKontr : TextOutputForm {
         private Export_GrAsort_DecydKontr parent=null;

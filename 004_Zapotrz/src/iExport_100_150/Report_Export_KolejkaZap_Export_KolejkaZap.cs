@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.iExport_100_150

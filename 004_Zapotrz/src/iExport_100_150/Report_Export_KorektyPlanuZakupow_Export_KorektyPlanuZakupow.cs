@@ -1,6 +1,4 @@
-using KMPRuntime.Record;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.iExport_100_150 {

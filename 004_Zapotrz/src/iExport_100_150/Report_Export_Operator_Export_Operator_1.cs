@@ -1,6 +1,5 @@
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Options;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_100_150

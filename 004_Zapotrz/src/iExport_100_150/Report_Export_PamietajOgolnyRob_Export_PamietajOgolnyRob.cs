@@ -1,10 +1,4 @@
-using KMPRuntime.Aplikacja;
-using KMPRuntime.Generator;
-using KMPRuntime.Integracja;
-using KMPRuntime.Integracja.Dane;
-using KMPRuntime.KMP;
 using KMPRuntime.Lang;
-using KMPRuntime.Strumien;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 

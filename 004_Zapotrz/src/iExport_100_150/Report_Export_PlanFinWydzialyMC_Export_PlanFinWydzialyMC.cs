@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Compatibility;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.iExport_100_150 {

@@ -1,16 +1,7 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Db;
-using KMPRuntime.Db.Dictionary;
-using KMPRuntime.Db.Table;
-using KMPRuntime.Text;
 using Zapotrz;
-using Zapotrz.Definitions;
-using Zapotrz.Tools;
-using Zapotrz.Func;
-using Zapotrz.iRPT;
-using Zapotrz.Messages;
 
 namespace Zapotrz.iExport_100_150 {
     /// <summary>

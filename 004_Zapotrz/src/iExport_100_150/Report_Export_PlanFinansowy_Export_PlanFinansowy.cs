@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;

@@ -1,8 +1,4 @@
 using System.Drawing.Printing;
-using KMPRuntime.Comp;
-using KMPRuntime.DataBase;
-using KMPRuntime.DataBase.Filtr;
-using KMPRuntime.DataBase.Sort_;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -1,11 +1,6 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
-using KMPRuntime.Common;
-using KMPRuntime.DB.Proxy;
-using KMPRuntime.DialogPluginInterface;
 using KMPRuntime.Report;
-using KMPRuntime.Graph;
 
 namespace Zapotrz.iExport_100_150 {
     public class Report_Export_Rejestr_zapotrzebowan_Export_Rejestr_zapotrzebowan : TextOutputForm {

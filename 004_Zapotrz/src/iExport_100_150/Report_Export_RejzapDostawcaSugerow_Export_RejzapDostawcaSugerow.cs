@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Var;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_100_150

@@ -2,8 +2,6 @@ using System;
 
 using System.Windows.Forms;
 
-using KMPRuntime.Filters;
-using KMPRuntime.MDI;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 

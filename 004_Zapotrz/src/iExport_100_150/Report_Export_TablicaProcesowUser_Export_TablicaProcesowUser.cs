@@ -1,10 +1,6 @@
 using System;
-using KMPWs;
-using KMPSecurity;
 using KMPRuntime.Report;
 using System.Windows.Forms;
-using KMPWinForms;
-using KMPFormForms;
 using KMPRuntime.Lang;
 namespace Zapotrz.iExport_100_150 {
 	public class Report_Export_TablicaProcesowUser_Export_TablicaProcesowUser:TextOutputForm {

@@ -2,11 +2,7 @@ using KMPRuntime.Lang;
 using System.Windows.Forms;
 using KMPRuntime.Data;
 using System.Data.SqlClient;
-using KMPRuntime.Data.SQLCommandExtension;
-using KMPRuntime.XML;
-using KMPRuntime.XML.CommonDataSets;
 using KMPRuntime.Report;
-using Zapotrz.Data;
 
 
 

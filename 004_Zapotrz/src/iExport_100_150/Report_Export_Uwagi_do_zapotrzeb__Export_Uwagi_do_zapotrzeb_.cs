@@ -1,12 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Config;
-using KMPRuntime.DB;
-using KMPRuntime.Frame.Help;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
-using KMPRuntime.FormCommon;
-using KMPRuntime.KLines;
 
 namespace Zapotrz.iExport_100_150
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.BL;
 using KMPRuntime.UI;
 
 namespace Zapotrz.iExport_100_150

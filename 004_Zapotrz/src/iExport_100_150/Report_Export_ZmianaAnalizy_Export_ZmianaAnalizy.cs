@@ -1,5 +1,4 @@
 using Zapotrz.iExport_100_150;
-using db = KMPLocalData;
 using lang = KMPRuntime.Lang;
 using ext_form = KMPRuntime.Report.TextOutputForm;
 

@@ -12,7 +12,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 

@@ -11,7 +11,6 @@ namespace Zapotrz.iExport_151_164 {
     using KMPRuntime.Report;
     using KMPRuntime.Database;
     using KMPRuntime.UI;
-    using HQ = KMPRuntime.Generic.HQ;
 
 
 

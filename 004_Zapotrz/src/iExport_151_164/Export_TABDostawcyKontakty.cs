@@ -8,7 +8,6 @@ using System.Drawing;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;

@@ -9,7 +9,6 @@ using Zapotrz.Model;
 using System;
 using System.ComponentModel;
 using Zapotrz.Main_Program;
-using Zapotrz.Main_Menu;
 using System.Windows.Forms;
 
 namespace Zapotrz.iExport_151_164

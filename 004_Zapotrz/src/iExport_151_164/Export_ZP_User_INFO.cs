@@ -14,7 +14,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.DBConfig;
 using KMPRuntime.Report;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;

@@ -1,22 +1,9 @@
 using System.Windows.Forms;
 using Microsoft.Win32;
-using KMPRuntime.Command;
-using KMPRuntime.API;
 using KMPRuntime.Lang;
-using KMPRuntime.Bean;
 using KMPRuntime.Data;
-using KMPRuntime.Exception;
 using KMPRuntime.Report;
-using KMPRuntime.Task;
 using KMPRuntime.UI;
-using KMPRuntime.User;
-using KMPRuntime.Util;
-using KMPRuntime.Transaction;
-using KMPRuntime.Lib;
-using Zapotrz.Exception;
-using Zapotrz.Setup;
-using Zapotrz.Dictionary;
-using Zapotrz.TableClass;
 namespace Zapotrz.iExport_151_164 {
   // EXPORT 'PLIK ANALIZY OFERTY'
   public class Report_Export_AnalizyOferty_Export_AnalizyOferty : TextOutputForm {

@@ -2,12 +2,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Form;
-using KMPRuntime.Zmb;
 using KMPRuntime.Report;
-using KMPRuntime.Table.Restrict;
-using KMPRuntime.Table;
-using KMPRuntime.Menu;
 
 namespace Zapotrz.iExport_151_164
 {

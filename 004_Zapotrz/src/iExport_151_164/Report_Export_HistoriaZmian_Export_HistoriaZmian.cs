@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.ToStr;
 
 namespace Zapotrz.iExport_151_164
 {

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.App;
 
 namespace Zapotrz.iExport_151_164
 {

@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
 
 namespace Zapotrz.iExport_151_164
 {

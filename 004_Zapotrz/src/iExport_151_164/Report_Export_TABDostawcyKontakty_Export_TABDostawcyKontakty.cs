@@ -1,10 +1,7 @@
 using System;
 using System.Data.OleDb;
-using KMPRuntime.Schema;
-using KMPRuntime.Collections;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Types;
 
 
 

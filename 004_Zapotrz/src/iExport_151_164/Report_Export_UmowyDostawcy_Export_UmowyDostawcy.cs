@@ -2,10 +2,7 @@ using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Format;
-using KMPRuntime.Numeric;
 using KMPRuntime.Report;
-using KMPLinks;
 
 namespace Zapotrz.iExport_151_164 {
     /// <summary>

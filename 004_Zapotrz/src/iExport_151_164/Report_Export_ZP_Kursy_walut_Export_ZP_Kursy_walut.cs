@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Database;
-using KMPRuntime.Generator;
 using KMPRuntime.Report;
 using System.Windows.Forms;
 

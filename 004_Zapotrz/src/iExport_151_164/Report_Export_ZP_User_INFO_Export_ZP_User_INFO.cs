@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.DBConfig;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using KMPRuntime.Report;

@@ -1,7 +1,6 @@
 namespace Zapotrz.iExport_151_164 {
   using KMPRuntime.Attribute;
   using KMPRuntime.Flow;
-  using KMPRuntime.IndexedAccess;
   using KMPRuntime.Lang;
   using System;
   using System.Collections;

@@ -8,19 +8,9 @@ using KMPRuntime.Database;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Ribbon;
-using KMPRuntime.Components;
 using KMPRuntime.Attribute;
-using KMPRuntime.Driver;
-using KMPRuntime.Kernel;
 using KMPRuntime.Lang;
-using KMPRuntime.Render;
 using KMPRuntime.Report;
-using KMPRuntime.Security;
-using KMPRuntime.Sound;
-using KMPRuntime.Engine;
-using KMPRuntime.Replication;
-using KMPRuntime.Mail;
 
 namespace Zapotrz.iExport_165_173
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Calx;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
@@ -13,8 +12,6 @@ using KMPRuntime;
 //*************************************************************************
 using Zapotrz.Model;
 using Zapotrz.Main_Program;
-using Zapotrz.Definitions;
-using Zapotrz.Reports;
 //*************************************************************************
 
 namespace Zapotrz.iExport_165_173

@@ -3,10 +3,8 @@ namespace Zapotrz.iExport_165_173
     using System;
     using KMPRuntime.Flow;
     using KMPRuntime.Data;
-    using KMPRuntime.Debugging;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Table;
     
     /// <summary>
     /// Wybrany wiersz tabeli BudzetZadWykonanie.

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz;
-using Zapotrz.PV_38;
 using Zapotrz.iExport_165_173;
 
 namespace Zapotrz.iExport_165_173

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Flow;
-using KMPRuntime.Xcl;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using SpecjalnyRodzajKarty;
 
 using KMPRuntime;
 using KMPRuntime.UI;
@@ -13,19 +12,6 @@ using KMPRuntime.Lang;
 using System.Collections;
 
 using Zapotrz.iExport_165_173;
-using Zapotrz.iWspolnicyZakupu_160_164;
-using Zapotrz.iOperator_451_461;
-using Zapotrz.iOsoba_50_50;
-using Zapotrz.iPlanFin_660_691;
-using Zapotrz.iPlanRozliczen_790_800;
-using Zapotrz.iPlatnoscDostawcy_691_699;
-using Zapotrz.iPracownik_469_469;
-using Zapotrz.iSrodkiTrwale_220_229;
-using Zapotrz.iSy_zaklad_190_190;
-using Zapotrz.iSystan_210_214;
-using Zapotrz.iZadanie_3869_3879;
-using Zapotrz.iZapotrz_660_699;
-using Zapotrz.iZopozap_660_670;
 
 namespace Zapotrz.iExport_165_173
 {

@@ -5,29 +5,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.E;
-using KMPRuntime.Model;
 using KMPRuntime.Flow;
-using KMPRuntime.Resources;
-using KMPRuntime.Prog.ActiveX;
-using KMPRuntime.Model.QRService;
-using KMPRuntime.Utils;
-using KMPRuntime.Model.DRService;
 
-using Zapotrz.Properties;
-using Zapotrz.V.__Library;
-using Zapotrz.T;
-using Zapotrz.R;
-using Zapotrz.P;
-using Zapotrz.SL;
-using Zapotrz.Remote;
-using Zapotrz.V;
-using Zapotrz.SL.DualList;
-using Zapotrz.W;
-using Zapotrz.W.__Library;
-using Zapotrz.Z;
-using Import = Zapotrz.V.__Library.Import;
-using Export = Zapotrz.V.__Library.Export;
 using Zapotrz.iExport_165_173;
 
 namespace Zapotrz.iExport_165_173

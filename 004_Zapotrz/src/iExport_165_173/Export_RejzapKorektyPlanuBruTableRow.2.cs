@@ -11,7 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Remoting;
 
 namespace Zapotrz.iExport_165_173
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using KMPRuntime.UI;
-using KMPRuntime.Basic;
 
 namespace Zapotrz.iExport_165_173
 {

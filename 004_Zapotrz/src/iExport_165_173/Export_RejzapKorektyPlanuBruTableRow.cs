@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel ;
 using System.Windows.Forms ;
 using KMPRuntime.Data ;
-using KMPRuntime.DB ;
-using KMPRuntime.Drawing ;
 using KMPRuntime.Lang ;
-using KMPRuntime.Lang.Reflection ;
-using KMPRuntime.Resource ;
 using KMPRuntime.UI ;
 
 namespace Zapotrz.iExport_165_173

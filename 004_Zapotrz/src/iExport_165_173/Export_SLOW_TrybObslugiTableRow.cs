@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Messaging;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Update;
 
 namespace Zapotrz.iExport_165_173
 {

@@ -7,10 +7,8 @@ namespace Zapotrz.iExport_165_173 {
 	using Zapotrz.Model;
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Utils;
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Window;
 
 	public class Export_UmowaUEOkresyTable : UserControl {
 

@@ -3,7 +3,6 @@ namespace Zapotrz.iExport_165_173
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using KMPRuntime.DB;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;

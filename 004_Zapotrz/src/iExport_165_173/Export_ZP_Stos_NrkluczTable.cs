@@ -7,11 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
-using KMPRuntime.UI.ControlLib;
-using KMPRuntime.Runtime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Message;
-using KMPRuntime.Setup;
 
 namespace Zapotrz.iExport_165_173
 {

@@ -2,7 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Mail;
 using KMPRuntime.UI;
 using System;
 using System.Collections;

@@ -1,20 +1,10 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Collections;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Linq;
-using KMPRuntime.Data.Sql;
-using KMPRuntime.Encoding;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
-using KMPRuntime.Linq;
-using KMPRuntime.Net;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Reporting;
-using KMPRuntime.Web;
-using KMPRuntime.Xml;
 
 namespace Zapotrz.iExport_165_173
 {

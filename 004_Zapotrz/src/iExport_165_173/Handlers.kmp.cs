@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.GlobalFlow;
 using KMPRuntime.Lang;
 using System;
 using System.Collections.Generic;

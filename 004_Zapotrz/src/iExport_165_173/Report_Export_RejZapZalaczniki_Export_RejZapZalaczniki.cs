@@ -1,6 +1,3 @@
-using KMPRuntime.Core.Formms.SelectData;
-using KMPRuntime.UI.Base;
-using KMPRuntime.Core.Formms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 

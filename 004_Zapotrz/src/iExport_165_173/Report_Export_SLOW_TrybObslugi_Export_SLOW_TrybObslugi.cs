@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Lang;
-using KMPRuntime.Globals;
 using KMPRuntime.Report;
 namespace Zapotrz.iExport_165_173
 {

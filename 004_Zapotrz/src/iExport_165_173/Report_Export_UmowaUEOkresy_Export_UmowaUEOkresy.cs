@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
-using KMPRuntime.Db.SqlBuilder;
-using KMPRuntime.Gui;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_165_173

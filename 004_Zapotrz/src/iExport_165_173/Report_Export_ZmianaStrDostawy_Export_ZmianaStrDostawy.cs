@@ -2,10 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Xml;
 using KMPRuntime.Data;
-using KMPRuntime.Control;
-using KMPRuntime.Events;
 
 namespace Zapotrz.iExport_165_173
 {

@@ -1,23 +1,8 @@
 using System;
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.Core;
-using KMPRuntime.Ctrl;
-using KMPRuntime.Core.Common;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
-using KMPRuntime.Runtime.Database;
-using KMPRuntime.Runtime.Database.Common;
-using KMPRuntime.Runtime.Database.Table;
-using KMPRuntime.Runtime.Key;
-using tableRuntime = KMPRuntime.Runtime.Database.Table.TableRuntime;
-using sessionAPI = KMPRuntime.Runtime.Database.Session;
-using managerAPI = KMPRuntime.Runtime.Database.Manager;
-using serviceAPI = KMPRuntime.Runtime.Database.Service;
-using systemAPI = KMPRuntime.Runtime.Database.System;
-using KMPRuntime.Runtime.Database.View;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 

@@ -9,10 +9,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.IO;
 using Zapotrz.Model;
 using Zapotrz.Main_Program;
 namespace Zapotrz.iExport_1_91

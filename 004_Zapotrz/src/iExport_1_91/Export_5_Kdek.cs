@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -8,7 +8,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Control;
 using Zapotrz.Main_Program;
 using Zapotrz.Stanowiska_kosztow_MELVONIA;
 using Zapotrz.Model;

@@ -1,8 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Code;
-using KMPRuntime.Resource;
 using KMPRuntime.Flow;
 using Zapotrz.Model;
 using Zapotrz;

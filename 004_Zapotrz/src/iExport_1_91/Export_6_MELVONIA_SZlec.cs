@@ -10,7 +10,6 @@ namespace Zapotrz.iExport_1_91 {
     using KMPRuntime.Report;
     using KMPRuntime.UI;
     using Zapotrz.Model;
-    using Zapotrz.Pion;
     using Zapotrz.Podpowiedz_PROC;
 
     

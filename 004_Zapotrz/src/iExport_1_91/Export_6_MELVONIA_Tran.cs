@@ -14,7 +14,6 @@ using KMPRuntime.Attribute;
 using Zapotrz.Model;
 using Zapotrz.iExport_1_91;
 using Zapotrz.Main_Program;
-using Zapotrz.Wartosc_symbolu_DR_PROC_FK;
 using Zapotrz.Stanowiska_kosztow_MELVONIA;
 
 namespace Zapotrz.iExport_1_91

@@ -4,7 +4,6 @@ namespace Zapotrz.iExport_1_91
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Model;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
     using System;

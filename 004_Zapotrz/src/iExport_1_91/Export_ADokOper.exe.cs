@@ -11,7 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using Zapotrz.Wartosc_symbolu_DR_PROC_FK; 
 using Zapotrz.Stanowiska_kosztow_MELVONIA;
 
 using Zapotrz.Podpowiedz_PROC;

@@ -1,5 +1,4 @@
 using KMPRuntime;
-using KMPRuntime.Animate;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Widget;
-using KMPRuntime.Utils;
-using KMPRuntime.Filter;
-using KMPRuntime.Model;
-using KMPRuntime.Utils.Log;
-using KMPRuntime.Control;
 
 namespace Zapotrz.iExport_1_91
 {

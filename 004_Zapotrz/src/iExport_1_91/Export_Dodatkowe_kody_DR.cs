@@ -12,7 +12,6 @@ using Zapotrz.Main_Program;
 using Zapotrz.Model;
 using Language=KMPRuntime.Lang.Language;
 using Strings=KMPRuntime.Lang.Strings;
-using Math=KMPRuntime.Lang.Math;
 namespace Zapotrz.iExport_1_91
 {
 /// <summary>

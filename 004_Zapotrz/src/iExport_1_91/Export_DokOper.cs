@@ -6,11 +6,9 @@ using KMPRuntime.Report;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Collection;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;
 using Zapotrz.Stanowiska_kosztow_MELVONIA;
-using Zapotrz.Wartosc_symbolu_DR_PROC_FK;
 using Zapotrz.Podpowiedz_PROC;
 using Zapotrz.Model;
 

@@ -8,7 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reflection;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;

@@ -10,7 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Text;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 namespace Zapotrz.iExport_1_91

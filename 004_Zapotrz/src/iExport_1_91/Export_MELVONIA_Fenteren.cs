@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;

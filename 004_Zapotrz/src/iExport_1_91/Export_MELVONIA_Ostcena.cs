@@ -16,7 +16,6 @@ namespace Zapotrz.iExport_1_91
   using KMPRuntime.Report;
   using KMPRuntime.UI;
   using Zapotrz.Model;
-  using Zapotrz.Model.Extended;
   using Attribute = KMPRuntime.Attribute;
 
   /// <summary>

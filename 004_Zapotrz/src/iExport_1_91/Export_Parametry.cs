@@ -4,18 +4,11 @@ using Zapotrz.Model;
 using Zapotrz.Main_Program;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.SQL;
-using Zapotrz.Metadata;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Zapotrz.Update;
-using KMPRuntime.Export;
 using System.Drawing;
-using KMPRuntime.Collate;
 using KMPRuntime.Attribute;
-using KMPRuntime.Xml;
-using KMPRuntime.Dbf;
 using static KMPRuntime.Lang.Language;
 
 namespace Zapotrz.iExport_1_91

@@ -13,7 +13,6 @@ using KMPRuntime.UI;
 
 using Zapotrz;
 using Zapotrz.Model;
-using Zapotrz.View;
 using Zapotrz.Main_Program;
 using Zapotrz.iExport_1_91;
 

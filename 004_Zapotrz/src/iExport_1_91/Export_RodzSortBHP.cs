@@ -11,8 +11,6 @@ namespace Zapotrz.iExport_1_91 {
     using KMPRuntime.UI;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Math;
-    using KMPRuntime.Table;
     using Zapotrz.Model;
     using Zapotrz.Main_Program;
     /// <summary>

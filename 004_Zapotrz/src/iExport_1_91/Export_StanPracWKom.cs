@@ -2,8 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using System;

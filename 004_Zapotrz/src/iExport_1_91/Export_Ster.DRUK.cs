@@ -3,7 +3,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Database;
-using KMPRuntime.Opt;
 using System;
 using System.Collections;
 using System.ComponentModel;

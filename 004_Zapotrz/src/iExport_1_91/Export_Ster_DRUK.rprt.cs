@@ -1,10 +1,8 @@
 using System;
 using System.Data.SqlTypes;
 
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sort;
 
 using Zapotrz.iExport_1_91;
 

@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Collections;
 using System.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Model;
-using KMPRuntime.Model.Types;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;

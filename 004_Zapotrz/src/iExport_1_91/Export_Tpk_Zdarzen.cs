@@ -10,7 +10,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Zapotrz.Main_Program;
-using Zapotrz.Reports;
 
 namespace Zapotrz.iExport_1_91
 {

@@ -10,7 +10,6 @@ namespace Zapotrz.iExport_1_91
 	using System.Data;
 	using Zapotrz.Main_Program;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Control;
 	using KMPRuntime.Database;
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;

@@ -1,16 +1,9 @@
 using System;
 using System.Data.OleDb;
 
-using KMPRuntime.Sys;
-using KMPRuntime.Err;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Date;
-using KMPRuntime.DataBase;
-using KMPRuntime.SQL;
-using KMPRuntime.Validator;
 
-using Zapotrz.iExport_1_91.Properties;
 
 namespace Zapotrz.iExport_1_91
 {

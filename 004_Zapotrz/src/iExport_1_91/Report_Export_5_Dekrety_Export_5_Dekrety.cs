@@ -1,9 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.KMPD;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
-using KMPRuntime.Misc;
-using Message = KMPRuntime.iMessage.Message;
 
 namespace Zapotrz.iExport_1_91 {
 	/**

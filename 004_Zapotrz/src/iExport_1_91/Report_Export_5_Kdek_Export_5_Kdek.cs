@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Setup;
 
 namespace Zapotrz.iExport_1_91
 {

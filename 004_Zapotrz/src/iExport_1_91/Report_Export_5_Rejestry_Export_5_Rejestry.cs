@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Indexer;
 using KMPRuntime.Lang;
 using Report = KMPRuntime;
 using Table = KMPRuntime.Lang;

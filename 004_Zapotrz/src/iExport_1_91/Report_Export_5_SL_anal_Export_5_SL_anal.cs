@@ -1,10 +1,6 @@
 using System;
 
-using KMPRuntime.Dict;
 using KMPRuntime.Lang;
-using KMPRuntime.Kernel;
-using KMPRuntime.Util;
-using KMPRuntime.Exceptions;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_1_91

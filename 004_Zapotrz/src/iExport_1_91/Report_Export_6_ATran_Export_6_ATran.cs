@@ -1,13 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.File;
 using KMPRuntime.Data;
-using KMPRuntime.SpecOp;
-using KMPRuntime.Seeker;
-using KMPRuntime.Update;
-using KMPRuntime.Misc;
-using KMPRuntime.Sys;
-using KMPRuntime.MasterTable;
 
 namespace Zapotrz.iExport_1_91
 {

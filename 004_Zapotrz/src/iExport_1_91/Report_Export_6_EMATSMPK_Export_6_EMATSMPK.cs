@@ -1,4 +1,3 @@
-using KMPRuntime.Collections;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.iExport_1_91 {

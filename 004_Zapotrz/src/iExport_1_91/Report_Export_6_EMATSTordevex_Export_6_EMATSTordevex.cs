@@ -3,8 +3,6 @@ namespace Zapotrz.iExport_1_91
 {
     using System.Windows.Forms;
     using KMPRuntime;
-    using KMPRuntime.Classes;
-    using KMPRuntime.KMPException;
     using KMPRuntime.Lang;
 
     public class Report_Export_6_EMATSTordevex_Export_6_EMATSTordevex : KMPRuntime.Report.TextOutputForm

@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
 using System.Windows.Forms;
 
 namespace Zapotrz.iExport_1_91

@@ -1,9 +1,6 @@
 using KMPRuntime.Report;
 
-using KMPRuntime.DB;
-using KMPRuntime.Csv;
 using KMPRuntime.Lang;
-using KMPRuntime.Misc;
 
 namespace Zapotrz.iExport_1_91
 {

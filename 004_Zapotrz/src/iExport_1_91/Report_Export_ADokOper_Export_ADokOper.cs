@@ -1,8 +1,5 @@
-using System.Windows.Forms.KMPExtensions;
 using System;
 using System.Windows.Forms;
-using KMP;
-using KMPRuntime.DB;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
 

@@ -1,7 +1,6 @@
 namespace Zapotrz.iExport_1_91 {
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Types;
     
     
     public class Report_Export_Auto_Dek__Export_Auto_Dek_ : TextOutputForm {

@@ -1,13 +1,6 @@
-using KMPRuntime.Attribs;
 using KMPRuntime;
-using KMPRuntime.Grid;
-using KMPRuntime.SQL;
-using KMPRuntime.Cmp;
 using KMPRuntime.Report;
 using static KMPRuntime.Lang.Language;
-using static KMPRuntime.System.System;
-using static KMPRuntime.System.Core;
-using KMPRuntime.Store;
 
 /*  DEFINE ZONE
 REPORT

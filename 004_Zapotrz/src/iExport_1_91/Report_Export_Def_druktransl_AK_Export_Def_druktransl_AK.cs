@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using Zapotrz.iExport_1_91.Report;
 using KMPRuntime.Report;
 namespace Zapotrz.iExport_1_91
 {

@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using CALSALORRuntime;
-using CALSALORRuntime.Gui;
-using CALSALORRuntime.Report;
-using CALSALORRuntime.Lang;
 using Zapotrz.iExport_1_91;
 
 namespace Zapotrz.iExport_1_91 {

@@ -4,21 +4,9 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 
-using KMPRuntime.Assert;
-using KMPRuntime.Communication;
-using KMPRuntime.Compression;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
-using KMPRuntime.Encryption;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
-using KMPRuntime.Network;
 using KMPRuntime.Report;
-using KMPRuntime.Setting;
-using KMPRuntime.Table;
-using KMPRuntime.Util;
-using KMPRuntime.Windows;
-using KMPRuntime.Xml;
 
 namespace Zapotrz.iExport_1_91
 {

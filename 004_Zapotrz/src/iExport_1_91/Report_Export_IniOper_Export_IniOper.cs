@@ -1,7 +1,6 @@
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Runtime;
 using Zapotrz;
 
 namespace Zapotrz.iExport_1_91

@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using Zapotrz.Common;
 namespace Zapotrz.iExport_1_91 {
                public class Report_Export_KT_zdarzen_Export_KT_zdarzen : KMPRuntime.Report.TextOutputForm
       {

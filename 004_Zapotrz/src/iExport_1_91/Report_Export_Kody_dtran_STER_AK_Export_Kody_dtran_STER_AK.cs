@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Outputs;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_1_91

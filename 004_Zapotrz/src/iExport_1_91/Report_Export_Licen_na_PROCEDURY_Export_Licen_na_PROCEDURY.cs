@@ -2,7 +2,6 @@ namespace Zapotrz.iExport_1_91
 {
    using KMPRuntime.Lang;
    using KMPRuntime.Report;
-   using KMPRuntime.Sys;
    using Zapotrz.iExport_1_91;
 
    /// <summary>

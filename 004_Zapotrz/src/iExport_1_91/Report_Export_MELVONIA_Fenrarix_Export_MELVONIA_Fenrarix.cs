@@ -2,8 +2,6 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.Data;
-using KMPRuntime.Server;
-using KMPRuntime.Drawing;
 
 namespace Zapotrz.iExport_1_91
 {

@@ -1,8 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Gui;
 using KMPRuntime.Report;
-using KMPRuntime.Util;
 
 namespace Zapotrz.iExport_1_91
 {

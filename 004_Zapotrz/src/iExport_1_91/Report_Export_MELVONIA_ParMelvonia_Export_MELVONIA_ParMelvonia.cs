@@ -1,6 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.File;
-using KMPRuntime.Application;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_1_91

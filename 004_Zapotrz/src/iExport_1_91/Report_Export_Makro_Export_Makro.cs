@@ -1,7 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Registry;
-using KMPRuntime.Tools;
 using KMPRuntime.Report;
  
 namespace Zapotrz.iExport_1_91

@@ -4,7 +4,6 @@ namespace Zapotrz.iExport_1_91
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.Data;
-    using KMPRuntime.CRUD;
 
 
 	/// <summary>

@@ -1,14 +1,9 @@
 #pragma warning disable 219
 
-using KMPRuntime.Device;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Report;
-using KMPRuntime.Db;
-using KMPRuntime.Utilities;
-using KMPRuntime.Table;
 using KMPRuntime.Lang;
-using KMPRuntime.Config;
 
 // <summary>
 // class for output Report_Export_Parametry_FIRMY_Export_Parametry_FIRMY

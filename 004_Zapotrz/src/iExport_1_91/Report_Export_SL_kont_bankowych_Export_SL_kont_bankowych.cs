@@ -1,15 +1,8 @@
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Core;
-using KMPRuntime.Db;
-using KMPRuntime.Ui;
-using KMPRuntime.Ctrls;
 using KMPRuntime.Report;
 using KMPRuntime.Auth;
-using KMPRuntime.Log;
-using KMPRuntime.Crt;
-using KMPRuntime.Sys;
 
 namespace Zapotrz.iExport_1_91
 {

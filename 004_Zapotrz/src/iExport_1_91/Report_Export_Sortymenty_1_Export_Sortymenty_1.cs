@@ -1,11 +1,5 @@
-using KMPRuntime.NPRuntime;
-using KMPRuntime.MapTools;
 using KMPRuntime.Lang;
-using KMPRuntime.DbTool;
-using KMPRuntime.ConnCli;
-using KMPRuntime.DbDataSetTool;
 using KMPRuntime.Report;
-using KMPRuntime.Config;
 
 namespace Zapotrz.iExport_1_91 {
     public class Report_Export_Sortymenty_1_Export_Sortymenty_1 : TextOutputForm {

@@ -1,6 +1,5 @@
 namespace Zapotrz.iExport_1_91
 {
-    using iExport_1_91;
     using KMPRuntime;
     using KMPRuntime.Report;
     using System.Windows.Forms;

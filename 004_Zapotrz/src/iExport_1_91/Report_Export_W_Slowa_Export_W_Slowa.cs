@@ -1,10 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
-using KMPRuntime.Setup;
 using System.Windows.Forms;
 using KMPRuntime.Report;
-using KMPRuntime.Export;
 
 namespace Zapotrz.iExport_1_91
 {

@@ -4,11 +4,9 @@ using System.Drawing.Printing;
 using System.Data.Odbc;
 
 using KMPRuntime;
-using KMPRuntime.Calc;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Layout;
 
 namespace Zapotrz.iExport_1_91
 {

@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Array;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_1_91

@@ -1,13 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.SQLCore;
-using KMPRuntime.KSH;
-using KMPRuntime.Demo;
 using KMPRuntime;
 using System.Windows.Forms;
-using KMPRuntime.TextMode;
-using KMPRuntime.KMPWindowsMessage;
-using KMPRuntime.Controls;
 
 namespace Zapotrz.iExport_1_91
 {

@@ -9,7 +9,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Svc;
 using KMPRuntime.UI;
 
 using Zapotrz.Model;

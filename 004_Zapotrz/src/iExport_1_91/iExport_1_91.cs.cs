@@ -1,12 +1,8 @@
 namespace Zapotrz.iExport_1_91
 {
     using System;
-    using KMPRuntime.DB;
     using KMPRuntime.Lang;
-    using KMPRuntime.Logic;
     using KMPRuntime.Report;
-    using KMPRuntime.Session;
-    using KMPRuntime.Mobile;
 
     public class Report_Export_Licencja_PAR_Export_Licencja_PAR : TextOutputForm
     {

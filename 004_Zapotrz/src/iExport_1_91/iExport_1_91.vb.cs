@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Visual;
-using KMPRuntime.Common;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_1_91

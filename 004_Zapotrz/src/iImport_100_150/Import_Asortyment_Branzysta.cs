@@ -9,14 +9,12 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using Zapotrz.A;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
 using RT=KMPRuntime.Lang;
 using DAL=KMPRuntime.Database;
 using UI=KMPRuntime.UI;
 using Zapotrz;
-using Zapotrz.All_Files;
 
 namespace Zapotrz.iImport_100_150
 {

@@ -11,7 +11,6 @@ namespace Zapotrz.iImport_100_150
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Menu;
   using KMPRuntime.Report;
   using KMPRuntime.UI;
   

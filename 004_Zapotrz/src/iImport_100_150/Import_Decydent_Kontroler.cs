@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 
 using KMPRuntime.Lang;
-using KMPRuntime.Algo;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 

@@ -2,9 +2,7 @@ namespace Zapotrz.iImport_100_150
 {
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.DevKit;
     using KMPRuntime.Flow;
-    using KMPRuntime.General;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
@@ -12,7 +10,6 @@ namespace Zapotrz.iImport_100_150
     using System.Drawing;
     using System.Reflection;
     using System.Windows.Forms;
-    using Zapotrz.Header;
     using Zapotrz.Model;
 
     public partial class Import_KorektyPlanuZakupow

@@ -3,10 +3,7 @@ namespace Zapotrz.iImport_100_150
     using KMPRuntime;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
-    using KMPRuntime.DevKit;
     using KMPRuntime.Flow;
-    using KMPRuntime.General;
-    using KMPRuntime.Operator;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;

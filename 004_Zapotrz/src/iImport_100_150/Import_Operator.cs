@@ -9,7 +9,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Flow;
-using KMPRuntime.Drawing;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.iImport_100_150

@@ -8,7 +8,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Application;
 using Zapotrz.Model;
 namespace Zapotrz.iImport_100_150 {
 	public partial class Import_PlanFinWydzialyMC : Form {

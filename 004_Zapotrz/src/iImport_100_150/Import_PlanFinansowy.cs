@@ -12,7 +12,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using KMPRuntime.Database;
-using KMPRuntime.SQLTranslator;
 
 namespace Zapotrz.iImport_100_150
 {

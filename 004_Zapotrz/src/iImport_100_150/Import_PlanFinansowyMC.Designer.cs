@@ -1,38 +1,12 @@
 namespace Zapotrz.iImport_100_150
 {
-	using syName = KMPRuntime.Lang.SystemNames;
-	using syDefs = KMPRuntime.Lang.SystemDefs;
 	using EventDefs = KMPRuntime.Lang.EventDefs;
-	using Events = KMPRuntime.UI.Events;
 	using Modifier = KMPRuntime.Lang.Keyboard.Key_.Modifier;
 	using Key_ = KMPRuntime.Lang.Keyboard.Key_;
-	using TObject = KMPRuntime.Lang.TObject;
 	using Message = KMPRuntime.Lang.Message;
-	using State = KMPRuntime.Lang.Message.State;
-	using Start = KMPRuntime.Lang.Start;
 	using Runtime = KMPRuntime.Lang.Runtime;
 	using FieldStack = KMPRuntime.Lang.FieldStack;
-	using LFalse = KMPRuntime.Lang.Logic.LFalse;
-	using LTrue = KMPRuntime.Lang.Logic.LTrue;
-	using Logic = KMPRuntime.Lang.Logic;
-	using PUndefined = KMPRuntime.Lang.Pointers.PUndefined;
-	using Pointers = KMPRuntime.Lang.Pointers;
-	using FConstant = KMPRuntime.Lang.Functional.FConstant;
-	using PType = KMPRuntime.Lang.PType;
-	using FieldConst = KMPRuntime.Lang.FieldConst;
-	using Level = KMPRuntime.Lang.Level;
-	using FieldAttr = KMPRuntime.Lang.FieldAttr;
-	using FieldDim = KMPRuntime.Lang.FieldDim;
-	using Types = KMPRuntime.Lang.Types;
-	using Reflection = KMPRuntime.Lang.Reflection;
-	using Constants = KMPRuntime.Lang.Constants;
-	using ProcName = KMPRuntime.Lang.ProcName;
 	using Keyboard = KMPRuntime.Lang.Keyboard;
-	using Arrow = KMPRuntime.Lang.Arrow;
-	using FieldNone = KMPRuntime.Lang.FieldNone;
-	using Methods = KMPRuntime.Lang.Methods;
-	using Console = KMPRuntime.Lang.Console;
-	using Block = KMPRuntime.Lang.Block;
 	using CDE_CF = KMPRuntime.Lang.Keyboard.CDE_CF;
 	using Flags = KMPRuntime.Flow.GUIFlowControl.Flags;
 	using Granted = KMPRuntime.Flow.GUIFlowControl.Granted;
@@ -41,18 +15,13 @@ namespace Zapotrz.iImport_100_150
 	using FormStack = KMPRuntime.Flow.FormStack;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 	using TextInputEngine = KMPRuntime.Report.TextInputEngine;
-	using TextInputReadMethod = KMPRuntime.Report.TextInputReadMethod;
-	using ProgramAttribute = KMPRuntime.Attribute.ProgramAttribute;
-	using Program = KMPRuntime.Attribute.Program;
 	using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgramAttribute;
 	using DataEngine = KMPRuntime.Database.DataEngine;
 	using SequenceEnd = KMPRuntime.Database.DataEngine.SequenceEnd;
 	using Database = KMPRuntime.Database.Database;
 	using XSource = KMPRuntime.Database.DataEngine.XSource;
 	using Main_Program = Zapotrz.Main_Program.Main_Program;
-	using TNumber = KMPRuntime.Lang.TNumber;
 	using WideLabel = KMPRuntime.UI.WideLabel;
-	using Labels = KMPRuntime.UI.Labels;
 	using CursorParkControl = KMPRuntime.UI.CursorParkControl;
 	using NumberEditor = KMPRuntime.UI.NumberEditor;
 	using Forms = KMPRuntime.UI.Forms;
@@ -81,11 +50,8 @@ namespace Zapotrz.iImport_100_150
 	using FormBorderStyle = System.Windows.Forms.FormBorderStyle;
 	using FormStartPosition = System.Windows.Forms.FormStartPosition;
 	using Dates = KMPRuntime.Lang.Dates;
-	using Module = KMPRuntime.Lang.Module;
 	using DataRowView = System.Data.DataRowView;
 	using Strings = KMPRuntime.Lang.Strings;
-	using Integers = KMPRuntime.Lang.Integers;
-	using PlanFinansowyMC_Table = Zapotrz.Model.PlanFinansowyMC_Table;
 
 	public class Import_PlanFinansowyMC : Form
 	{

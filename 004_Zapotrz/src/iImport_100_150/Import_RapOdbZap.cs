@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using KMPRuntime.Database;
-using KMPRuntime.SQL;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;

@@ -9,34 +9,14 @@ using KMPRuntime.UI;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.App;
 using KMPRuntime.Report;
-using KMPRuntime.VFP;
 using KMPRuntime.Attribute;
 
 using Strings = KMPRuntime.Lang.Strings;
-using Settings = KMPRuntime.Lang.Settings;
 using Keyboard = KMPRuntime.Lang.Keyboard;
-using Math = KMPRuntime.Lang.Math;
-using Conversion = KMPRuntime.Lang.Conversion;
-using Arrays = KMPRuntime.Lang.Arrays;
-using Printer = KMPRuntime.Lang.Printer;
-using Input = KMPRuntime.Lang.Input;
-using Output = KMPRuntime.Lang.Output;
-using Searching = KMPRuntime.Lang.Searching;
-using Reflection = KMPRuntime.Lang.Reflection;
 using Files = KMPRuntime.Report.Files;
-using Directories = KMPRuntime.Lang.Directories;
-using Objects = KMPRuntime.Lang.Objects;
-using Types = KMPRuntime.Lang.Types;
-using Registry = KMPRuntime.Lang.Registry;
 using Dates = KMPRuntime.Lang.Dates;
-using Environment = KMPRuntime.Lang.Environment;
-using POSProvider = KMPRuntime.Lang.POSProvider;
 using DataEngine = KMPRuntime.Database.DataEngine;
-using VFP = KMPRuntime.VFP.VFP;
-using Container = KMPRuntime.VFP.Container;
-using Memory = KMPRuntime.VFP.Memory;
 
 namespace Zapotrz.iImport_100_150
 {

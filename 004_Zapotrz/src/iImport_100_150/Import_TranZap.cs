@@ -7,7 +7,6 @@ using System.Drawing;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Profile;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

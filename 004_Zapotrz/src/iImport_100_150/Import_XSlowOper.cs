@@ -3,13 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using CALSALORRuntime;
-using CALSALORRuntime.Flow;
-using CALSALORRuntime.UI;
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Report;
-using CALSALORRuntime.Attribute;
-using CALSALORRuntime.Database;
 
 #pragma warning disable 0219
 #pragma warning disable 0414

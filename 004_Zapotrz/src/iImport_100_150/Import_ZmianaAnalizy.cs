@@ -11,7 +11,6 @@ namespace Zapotrz.iImport_100_150
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Printer;
 	using EventDefs = KMPRuntime.Lang.EventDefs;
 	using Runtime = KMPRuntime.Lang.Runtime;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Module;
 using KMPRuntime.Report;
 namespace Zapotrz.iImport_100_150 {
 	public class Report_Import_ArchZp_Import_ArchZp : TextOutputForm {

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.DB;
 using KMPRuntime.Report;
-using KMPRuntime.Cache;
 namespace Zapotrz.iImport_100_150
 {
 /// <summary>

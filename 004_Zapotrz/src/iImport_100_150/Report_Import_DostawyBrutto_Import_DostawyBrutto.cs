@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
-using KMPRuntime.Crypt;
-using KMPRuntime.Config;
 using KMPRuntime.Report;
-using KMPRuntime.Table;
 
 namespace Zapotrz.iImport_100_150 {
     public class Report_Import_DostawyBrutto_Import_DostawyBrutto: TextOutputForm {

@@ -1,15 +1,5 @@
 using System.Collections.Generic;
 using KMPRuntime;
-using KMPRuntime.Objects;
-using KMPRuntime.Binaries;
-using KMPRuntime.Cache;
-using KMPRuntime.Data.QueryPool;
-using KMPRuntime.Data.Sql;
-using KMPRuntime.Dialogs;
-using KMPRuntime.Exceptions;
-using KMPRuntime.IO;
-using KMPRuntime.Log;
-using KMPRuntime.Utils;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 using Variants = System.Collections.Generic.Dictionary<string, object>;

@@ -1,14 +1,5 @@
-using KMPRuntime.Scroll;
-using KMPRuntime.Table;
-using KMPRuntime.Table.Database;
-using KMPRuntime.Table.File;
-using KMPRuntime.Utils;
 using KMPRuntime.Lang;
-using KMPRuntime.DataException;
 using KMPRuntime.Report;
-using KMPRuntime.Button;
-using KMPRuntime.MessageView;
-using KMPRuntime.GridControl;
 using System.Windows.Forms;
 namespace Zapotrz.iImport_100_150
 {

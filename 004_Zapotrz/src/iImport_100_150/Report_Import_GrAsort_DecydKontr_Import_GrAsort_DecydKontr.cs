@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Global;
-using KMPRuntime.Config;
-using KMPRuntime.Trace;
 namespace Zapotrz.iImport_100_150
    {
    /// <summary>

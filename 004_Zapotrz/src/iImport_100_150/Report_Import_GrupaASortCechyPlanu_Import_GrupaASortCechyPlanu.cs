@@ -1,17 +1,13 @@
 using System.Windows.Forms;
 using System.Resources;
 
-using KMP;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Cache;
 using KMPRuntime.Report;
-using KMPRuntime.Session;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 
 using Zapotrz.iImport_100_150;
-using Zapotrz.iCRP_100_150_20160708;
 namespace Zapotrz.iImport_100_150
 {
 #region Report_Import_GrupaASortCechyPlanu_Import_GrupaASortCechyPlanu

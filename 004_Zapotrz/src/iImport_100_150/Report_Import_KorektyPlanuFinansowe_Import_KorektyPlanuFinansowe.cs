@@ -2,9 +2,7 @@ namespace Zapotrz.iImport_100_150
 {
   using System.Windows.Forms;
   using KMPRuntime.Report;
-  using KMPRuntime.Dictionary;
   using KMPRuntime.Lang;
-  using KMPRuntime.Error;
   public class Report_Import_KorektyPlanuFinansowe_Import_KorektyPlanuFinansowe : KMPRuntime.Report.TextOutputForm
   {
     private Import_KorektyPlanuFinansowe parent;

@@ -1,4 +1,3 @@
-using KMPRuntime.DataSetDB;
 using KMPRuntime.Report;
 using Lang = KMPRuntime.Lang;
 

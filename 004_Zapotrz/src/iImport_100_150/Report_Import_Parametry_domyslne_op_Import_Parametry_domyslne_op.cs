@@ -4,7 +4,6 @@ namespace Zapotrz.iImport_100_150
   using KMPRuntime;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
-  using KMPRuntime.Conn;
 
   /// <summary>
   /// Lays out one default operator setting as a single 140-character line, so the export and import

@@ -1,9 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Bool;
-using KMPRuntime.Lang.Integer;
 using KMPRuntime.Report;
 using Zapotrz;
-using Zapotrz.KMPOKR;
 
 
 

@@ -1,36 +1,16 @@
 namespace Zapotrz.iImport_100_150
 {
-	using syName = KMPRuntime.Lang.SystemNames;
-	using syDefs = KMPRuntime.Lang.SystemDefs;
 	using TObject = KMPRuntime.Lang.TObject;
-	using Start = KMPRuntime.Lang.Start;
 	using Runtime = KMPRuntime.Lang.Runtime;
 	using FieldStack = KMPRuntime.Lang.FieldStack;
-	using LFalse = KMPRuntime.Lang.Logic.LFalse;
-	using LTrue = KMPRuntime.Lang.Logic.LTrue;
-	using Logic = KMPRuntime.Lang.Logic;
 	using PUndefined = KMPRuntime.Lang.Pointers.PUndefined;
 	using Pointers = KMPRuntime.Lang.Pointers;
 	using FConstant = KMPRuntime.Lang.Functional.FConstant;
-	using PType = KMPRuntime.Lang.PType;
-	using FieldConst = KMPRuntime.Lang.FieldConst;
-	using Level = KMPRuntime.Lang.Level;
-	using FieldAttr = KMPRuntime.Lang.FieldAttr;
-	using FieldDim = KMPRuntime.Lang.FieldDim;
-	using Types = KMPRuntime.Lang.Types;
 	using Reflection = KMPRuntime.Lang.Reflection;
-	using Constants = KMPRuntime.Lang.Constants;
-	using ProcName = KMPRuntime.Lang.ProcName;
 	using Keyboard = KMPRuntime.Lang.Keyboard;
-	using Arrow = KMPRuntime.Lang.Arrow;
-	using FieldNone = KMPRuntime.Lang.FieldNone;
-	using Methods = KMPRuntime.Lang.Methods;
-	using Console = KMPRuntime.Lang.Console;
 	using File = KMPRuntime.Report.File;
 	using TextOutputForm = KMPRuntime.Report.TextOutputForm;
 	using TextOutputFileDef = KMPRuntime.Report.TextOutputFileDef;
-	using TextOutputFile = KMPRuntime.Report.TextOutputFile;
-	using Block = KMPRuntime.Lang.Block;
 	using Main_Program = Zapotrz.Main_Program.Main_Program;
 	using Dates = KMPRuntime.Lang.Dates;
 	using Strings = KMPRuntime.Lang.Strings;

@@ -1,13 +1,10 @@
 using System.Windows.Forms;
-using KMP2;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.Device.Printer;
 using Zapotrz.iImport_100_150;
-using Zapotrz.iMu_105_25Reports;
 
 namespace Zapotrz.iImport_100_150 {
   public class Report_Import_Plan_Zakupow_Import_Plan_Zakupow :

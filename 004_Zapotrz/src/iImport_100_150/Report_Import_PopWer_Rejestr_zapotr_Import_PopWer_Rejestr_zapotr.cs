@@ -1,7 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Data.Query;
-using KMPRuntime.Data.Objects;
-using KMPRuntime.Form;
 using KMPRuntime.Report;
 using System.Windows.Forms;
 

@@ -1,16 +1,5 @@
 using KMPRuntime;
-using KMPRuntime.DbClient;
-using KMPRuntime.Dialog;
-using KMPRuntime.KMPBase;
-using KMPRuntime.KMPControls;
-using KMPRuntime.KMPControls.ComboBox;
-using KMPRuntime.KMPControls.Grid;
-using KMPRuntime.KMPControls.Grid.GridGantt;
-using KMPRuntime.KMPControls.Grid.GridGantt.Condition;
-using KMPRuntime.KMPControls.Grid.GridGantt.Marker;
 using KMPRuntime.Lang;
-using KMPRuntime.Printing;
-using KMPRuntime.Properties;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iImport_100_150

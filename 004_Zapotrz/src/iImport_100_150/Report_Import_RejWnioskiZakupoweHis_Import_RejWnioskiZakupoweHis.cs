@@ -2,17 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Lang;
-using KMPRuntime.DBMS;
-using KMPRuntime.DBMS.SubQueries;
-using KMPRuntime.Config;
-using KMPRuntime.Controls;
-using KMPRuntime.Mapping;
 using KMPRuntime.Report;
-using KMPRuntime.Api;
-using KMPRuntime.Api.Process.Form;
-using KMPRuntime.Api.Process.Group;
-using KMPRuntime.Api.Process.Step;
-using KMPRuntime.Util;
 
 namespace Zapotrz.iImport_100_150
 {

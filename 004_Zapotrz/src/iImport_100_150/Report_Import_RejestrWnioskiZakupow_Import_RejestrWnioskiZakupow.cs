@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using KMPRuntime.Function;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.xDataBase;
-using KMPRuntime.Function.Zapotrz;
 namespace Zapotrz.iImport_100_150
 {
   /// <summary>

@@ -2,7 +2,6 @@ using KMPRuntime;
 
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.SQLTable;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 

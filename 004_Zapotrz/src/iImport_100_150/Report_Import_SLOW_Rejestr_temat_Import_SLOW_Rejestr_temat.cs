@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.Report;
 using Zapotrz.iImport_100_150;
 

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
-using KMPRuntime.Runtime;
 using KMPRuntime.Report;
-using Zapotrz.Loops;
-using Zapotrz.Menu;
-using Zapotrz.Text_import_156;
 
 namespace Zapotrz.iImport_100_150
 {

@@ -1,13 +1,7 @@
 using System.Drawing;
-using KMPDrawing = KMPRuntime.Drawing.Drawing;
-using KMPColor = KMPRuntime.Drawing.Color;
-using KMPFont = KMPRuntime.Drawing.Font;
 using System.Windows.Forms;
-using KMPControlList = KMPRuntime.Controls.ControlList;
-using KMPMenu = KMPRuntime.Menu.Menu;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Controls;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iImport_100_150

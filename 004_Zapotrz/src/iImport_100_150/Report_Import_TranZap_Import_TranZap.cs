@@ -1,19 +1,6 @@
 using System.Data.SqlClient;
-using KMPRuntime.Basic;
-using KMPRuntime.DbSystem;
-using KMPRuntime.Dates;
-using KMPRuntime.Config;
-using KMPRuntime.Dictionary;
 using KMPRuntime.Report;
-using KMPRuntime.Basic.Exceptions;
-using KMPRuntime.DotNet;
 using KMPRuntime.Lang;
-using KMPRuntime.Resource;
-using KMPRuntime.DelphiEmul;
-using KMPRuntime.Basic.Components.Forms;
-using KMPRuntime.DbSystem.DBObjects;
-using KMPRuntime.Config.ConfigLoader;
-using KMPRuntime.DbSystem.TableControls;
 
 namespace Zapotrz.iImport_100_150
 {

@@ -1,6 +1,5 @@
 using System;
 using KMPRuntime.Report;
-using KMPRuntime.EntityQuery;
 using KMPRuntime;
 using KMPRuntime.Lang;
 

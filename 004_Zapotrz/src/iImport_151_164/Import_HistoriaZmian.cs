@@ -10,14 +10,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Print;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using Zapotrz.Files;
-using Zapotrz.Main;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
-using Zapotrz.Dialog;
 using Zapotrz.iImport_151_164;
 
 namespace Zapotrz.iImport_151_164 {

@@ -14,18 +14,13 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using Alias = KMPRuntime.Database.Alias;
 using GlobalHandlers = KMPRuntime.Flow.GlobalEventHandler;
-using SysDefs = KMPRuntime.Lang.SysDefs;
 using Strings = KMPRuntime.Lang.Strings;
-using Util = KMPRuntime.Lang.Util;
 using Runtime = KMPRuntime.Lang.Runtime;
-using StaticRuntime = KMPRuntime.Lang.StaticRuntime;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using Zapotrz;
 using Zapotrz.Main_Program;
-using Zapotrz.Appl;
 using Zapotrz.Model;
 
 namespace Zapotrz.iImport_151_164

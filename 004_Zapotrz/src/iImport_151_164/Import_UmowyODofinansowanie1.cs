@@ -10,7 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Session;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
 

@@ -10,7 +10,6 @@ using KMPRuntime.Database;
 using System.Data;
 using KMPRuntime.Report;
 using Zapotrz.Model;
-using Zapotrz.Report;
 
 namespace Zapotrz.iImport_151_164 {
 	/// <summary>

@@ -7,9 +7,7 @@ namespace Zapotrz.iImport_151_164 {
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Types;
     using KMPRuntime.UI;
-    using Zapotrz.Types;
     using Zapotrz.Model;
     
     

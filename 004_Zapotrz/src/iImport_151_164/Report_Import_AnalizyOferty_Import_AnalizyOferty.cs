@@ -1,7 +1,5 @@
 using System;
 using KMPFramework = KMPRuntime.Lang.Language;
-using SQL90 = KMPRuntime.SQL.SQL90;
-using DataValue = KMPRuntime.SQL.DataValue;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
 namespace Zapotrz.iImport_151_164

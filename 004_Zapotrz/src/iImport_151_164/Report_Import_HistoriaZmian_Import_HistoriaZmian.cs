@@ -1,11 +1,7 @@
 using System.Drawing.Printing;
 using KMPRuntime;
-using KMPRuntime.Debug;
-using KMPRuntime.External;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.TGSQL;
 
 namespace Zapotrz.iImport_151_164 {
 	public class Report_Import_HistoriaZmian_Import_HistoriaZmian : KMPRuntime.Report.TextOutputForm {

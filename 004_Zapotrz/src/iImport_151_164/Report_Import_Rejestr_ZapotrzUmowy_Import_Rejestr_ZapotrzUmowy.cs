@@ -1,9 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sys;
-using KMPRuntime.Utils;
-using KMPRuntime.WinControls;
 
 namespace Zapotrz.iImport_151_164 {
 public class Report_Import_Rejestr_ZapotrzUmowy_Import_Rejestr_ZapotrzUmowy : KMPRuntime.Report.TextOutputForm {

@@ -1,12 +1,7 @@
-using KMPRuntime.Html;
 using KMPRuntime.Lang;
 using static KMPRuntime.Lang.Language;
 
-using KMPRuntime.Doc;
 using KMPRuntime.Report;
-using Tables;
-using Const;
-using Cnst;
 
 namespace Zapotrz.iImport_151_164
 {

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.GenerujDok;
 using Zapotrz.iImport_151_164;
 
 namespace Zapotrz.iImport_151_164

@@ -4,16 +4,12 @@ using System.Drawing;
 using this_task = Zapotrz.iImport_165_173.Import_BudzetZadWykonanie;
 using this_row = Zapotrz.iImport_165_173.Import_BudzetZadWykonanieTableRow;
 using KMPRuntime;
-using KMPRuntime.Xml;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Flow.Program;
-using KMPRuntime.Flow.Program.DatabaseTable;
 using KMPRuntime.Attribute;
-using Task = KMPRuntime.Flow.Task;
 using DpoBase = Zapotrz;
 
 namespace Zapotrz.iImport_165_173

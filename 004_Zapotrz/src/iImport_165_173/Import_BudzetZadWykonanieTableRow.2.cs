@@ -2,14 +2,9 @@ namespace Zapotrz.iImport_165_173 {
     #region Using directives
 
 using System;
-using KMP.KMPCommon;
 using KMPRuntime.Data;
-using KMPRuntime.Net;
 using KMPRuntime.Lang;
-using KMPRuntime.IO;
-using KMPRuntime.Diagnostics;
 using KMPRuntime.Flow;
-using KMPRuntime.Encoding;
 using System.Windows.Forms;
 
     #endregion

@@ -4,12 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Db;
-using KMPRuntime.Expr;
 using KMPRuntime.Flow;
-using KMPRuntime.Figlib;
 using KMPRuntime.Lang;
-using KMPRuntime.Rpt;
 using Zapotrz;
 
 namespace Zapotrz.iImport_165_173

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Editors.TimeEdit;
 using KMPRuntime.Lang;
-using KMPRuntime.Threading;
 using KMPRuntime.Flow;
 namespace Zapotrz.iImport_165_173
 {

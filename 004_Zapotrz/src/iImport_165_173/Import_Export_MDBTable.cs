@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Graphic;
 using KMPRuntime.Flow;
-using KMPRuntime.Printing;
 using KMPRuntime.Attribute;
 using System.ComponentModel;
 

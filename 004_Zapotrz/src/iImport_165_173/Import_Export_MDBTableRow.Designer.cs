@@ -6,7 +6,6 @@ using System.ComponentModel;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data.Database;
 
 namespace Zapotrz.iImport_165_173
 {

@@ -1,15 +1,8 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.SqlClient;
 using KMPRuntime.UI;
-using KMPRuntime.CommonRuntime;
-using KMPRuntime.ExpressionAndQueryRuntime;
 using KMPRuntime.Flow;
-using Zapotrz.ComponentsEditors;
-using Zapotrz.Global;
-using Zapotrz.Properties;
-using Zapotrz.Tables;
 
 namespace Zapotrz.iImport_165_173
 {

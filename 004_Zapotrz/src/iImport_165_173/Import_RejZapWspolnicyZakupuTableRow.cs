@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Kernel;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
 
 

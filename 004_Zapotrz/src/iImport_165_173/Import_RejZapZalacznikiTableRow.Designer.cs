@@ -5,7 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Flow; 
 using KMPRuntime.UI; 
 using KMPRuntime.Lang; 
-using KMPRuntime.Flow.FormStack;
 using KMPRuntime.Flow.FormStack.Model;
 using KMPRuntime.Flow.FormStack.Controller;
 using KMPRuntime.Flow.FormStack.View;

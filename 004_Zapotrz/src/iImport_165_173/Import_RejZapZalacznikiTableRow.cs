@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using KMPRuntime.DataSources;
 using KMPRuntime.Flow;
-using KMPRuntime.DesignHelpers;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 

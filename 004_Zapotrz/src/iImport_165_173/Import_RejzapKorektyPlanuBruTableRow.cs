@@ -1,11 +1,8 @@
 using System;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Security;
-using KMPRuntime.Serializable;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Flow.Actions;
 using System.Windows.Forms;
 using System.Collections.Generic;
 

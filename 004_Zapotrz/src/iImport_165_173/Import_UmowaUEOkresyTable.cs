@@ -12,7 +12,6 @@ namespace Zapotrz.iImport_165_173
 	using KMPRuntime.UI;
 	using Zapotrz;
 	using Zapotrz.Model;
-	using Zapotrz.Widgets;
 	/// <summary>
 	/// Grid of fourteen fixed row controls that scroll over the task's data source.
 	/// DataScroll.Value is the selected position in the filtered index, and dataScrollPosition is

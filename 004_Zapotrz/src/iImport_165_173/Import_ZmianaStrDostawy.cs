@@ -3,7 +3,6 @@ namespace Zapotrz.iImport_165_173 {
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.Flow;
-    using KMPRuntime.Type;
     using KMPRuntime.UI;
     using KMPRuntime.Database;
     using KMPRuntime.Attribute;

@@ -6,7 +6,6 @@ namespace Zapotrz.iImport_165_173
     using System.Windows.Forms;
     using System.Drawing;
     using KMPRuntime.Lang;
-    using KMPRuntime.Windows;
     using KMPRuntime.Database;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;

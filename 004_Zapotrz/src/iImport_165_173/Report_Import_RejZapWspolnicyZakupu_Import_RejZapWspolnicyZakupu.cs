@@ -2,14 +2,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.Reference;
-using KMPRuntime.Dictionary.Types;
-using KMPRuntime.Dictionary.Types.IO;
-using KMPRuntime.Dictionary.Common;
 using KMPRuntime.Lang;
-using KMPRuntime.Gui;
-using Zapotrz.iREJ_ZAP_WSP_ZAKUPU_203_288;
-using Zapotrz.iZAP_PLAN_ZAKUPOW_44_81;
 
 
 namespace Zapotrz.iImport_165_173 {

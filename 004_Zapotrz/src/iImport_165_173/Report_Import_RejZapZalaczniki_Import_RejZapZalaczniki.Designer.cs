@@ -2,7 +2,6 @@ namespace Zapotrz.iImport_165_173
 {
     using KMPRuntime;
     using KMPRuntime.Lang;
-    using KMPRuntime.DataField;
     using KMPRuntime.Report;
 
     public class Report_Import_RejZapZalaczniki_Import_RejZapZalaczniki : TextOutputForm

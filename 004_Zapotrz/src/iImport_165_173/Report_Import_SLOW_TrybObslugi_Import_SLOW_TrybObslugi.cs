@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Report;
-using KMPRuntime.Str;
 using KMPRuntime.Lang;
 using Zapotrz.iImport_165_173;
 

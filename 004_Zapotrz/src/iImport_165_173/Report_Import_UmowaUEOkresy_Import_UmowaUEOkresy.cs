@@ -1,12 +1,6 @@
-using KMPRuntime.Db;
-using KMPRuntime.GL;
-using KMPRuntime.GL.Controls;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Utils;
 using System.Windows.Forms;
-using Zapotrz.Kernel;
-using Zapotrz.Supports;
 
 namespace Zapotrz.iImport_165_173
 {

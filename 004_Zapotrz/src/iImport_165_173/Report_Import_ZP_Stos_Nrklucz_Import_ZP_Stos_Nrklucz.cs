@@ -1,6 +1,3 @@
-using CALSALORRuntime.Lang;
-using CALSALORRuntime.Global;
-using CALSALORRuntime.Report;
 namespace Zapotrz.iImport_165_173
 {
     public class Report_Import_ZP_Stos_Nrklucz_Import_ZP_Stos_Nrklucz : CALSALORRuntime.Report.TextOutputForm

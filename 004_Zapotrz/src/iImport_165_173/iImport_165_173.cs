@@ -4,10 +4,6 @@ using System.Data.Odbc;
 using System.Net.Mail;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.DataSources.Sql;
-using KMPRuntime.Input.Hid;
-using KMPRuntime.DataSources.Odbc;
-using KMPRuntime.DataSources.Biff;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 

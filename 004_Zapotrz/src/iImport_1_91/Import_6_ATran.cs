@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Model;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;

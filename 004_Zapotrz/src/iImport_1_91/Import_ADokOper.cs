@@ -8,10 +8,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using Zapotrz.Var_020_Sys;
 namespace Zapotrz.iImport_1_91 {
 /// <summary>
 /// Procedura: Import_ADokOper

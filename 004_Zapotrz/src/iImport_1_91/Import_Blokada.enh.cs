@@ -1,11 +1,7 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Items;
-using KMPRuntime.Client;
 using KMPRuntime.Tables;
-using KMPRuntime.Querys;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
 namespace Zapotrz.iImport_1_91
 {
     public class Report_Import_Blokada_Import_Blokada: TextOutputForm

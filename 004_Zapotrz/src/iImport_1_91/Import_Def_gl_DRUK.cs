@@ -7,15 +7,12 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
-using Zapotrz.View;
-using Zapotrz.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using Sys = KMPRuntime.GeneratedEntity.System;
 
 namespace Zapotrz.iImport_1_91
 {

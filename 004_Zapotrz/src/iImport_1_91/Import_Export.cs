@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Class;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 

@@ -12,7 +12,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Utils;
 using Zapotrz.Model;
 
 namespace Zapotrz.iImport_1_91

@@ -8,8 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Main;
-using KMPRuntime.Model;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using Zapotrz.Model;

@@ -2,9 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Data;
-using KMPRuntime.Path;
-using KMPRuntime.Db;
-using KMPRuntime.Configuration;
 using KMPRuntime.Report;
 
 namespace Zapotrz.iImport_1_91

@@ -7,15 +7,11 @@ namespace Zapotrz.iImport_1_91 {
   using System.Drawing;
   using System.Windows.Forms;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Bind;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
-  using KMPRuntime.IO;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
-  using KMPRuntime.Service;
   using KMPRuntime.UI;
-  using KMPRuntime.Xml;
   using Zapotrz.Main_Program;
   /// <summary>
   /// Import window that reads rows from a text file and writes each one into the Konto_zdarzenie

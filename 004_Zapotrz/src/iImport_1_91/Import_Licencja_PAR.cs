@@ -8,8 +8,6 @@ namespace Zapotrz.iImport_1_91
 	using System.Data;
 	using System.Windows.Forms;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Collection;
-	using KMPRuntime.Compile;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

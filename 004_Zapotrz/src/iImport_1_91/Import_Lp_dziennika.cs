@@ -6,7 +6,6 @@ namespace Zapotrz.iImport_1_91 {
   using KMPRuntime.UI;
   using CharEncoder = System.Text.ASCIIEncoding;
   using Encoder = System.Text.ASCIIEncoding;
-  using StrBuilder = KMPRuntime.Text.StrBuilder;
   using StringEnum = System.Collections.Specialized.StringEnumerator;
   using OldStrBuilder = System.Text.StringBuilder;
   using System.Collections;
@@ -23,7 +22,6 @@ namespace Zapotrz.iImport_1_91 {
   using System.Xml.Serialization;
   using KMPRuntime.Database;
   using KMPRuntime.Report;
-  using KMPRuntime.Services;
   using System.Data.Common;
   using System.Data.SqlClient;
 

@@ -5,7 +5,6 @@ namespace Zapotrz.iImport_1_91
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
-    using KMPRuntime.UI.Application;
     using System;
     using System.Collections;
     using System.ComponentModel;

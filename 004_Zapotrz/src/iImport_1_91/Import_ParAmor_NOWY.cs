@@ -12,7 +12,6 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
-using Zapotrz.Reports;
 namespace Zapotrz.iImport_1_91
 {
 	/// <summary>

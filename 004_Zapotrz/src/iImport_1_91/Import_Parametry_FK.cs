@@ -10,7 +10,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Logging;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 

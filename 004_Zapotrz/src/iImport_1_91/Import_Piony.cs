@@ -9,14 +9,8 @@ using NumData = System.DateTime;
 using System.Data;
 using System.Drawing.Printing;
 using KMPRuntime.Lang;
-using MessageBoxButtons = KMPRuntime.Lang.MessageBoxButtons;
-using MessageBoxIcon = KMPRuntime.Lang.MessageBoxIcon;
-using DialogResult = KMPRuntime.Lang.DialogResult;
 using KMPRuntime.Report;
-using KMPRuntime.SQLRuleEngine;
 using KMPRuntime.Database;
-using KMPRuntime.Compiler;
-using KMPRuntime.ReportDesigner;
 
 using System.Windows.Forms;
 using FileNotFoundException = System.IO.FileNotFoundException;

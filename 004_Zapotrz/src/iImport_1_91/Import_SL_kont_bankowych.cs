@@ -5,8 +5,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Collections;
 using System.Windows.Forms;
-using KMPRuntime.Main;
-using KMPRuntime.Query;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;

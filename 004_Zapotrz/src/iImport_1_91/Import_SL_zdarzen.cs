@@ -5,7 +5,6 @@ namespace Zapotrz.iImport_1_91 {
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Main;
 	using KMPRuntime.UI;
 	using KMPRuntime.Report;
 	using KMPRuntime.Database;

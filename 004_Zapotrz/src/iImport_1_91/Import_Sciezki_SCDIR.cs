@@ -12,7 +12,6 @@ namespace Zapotrz.iImport_1_91
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Misc;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
 	using Zapotrz;

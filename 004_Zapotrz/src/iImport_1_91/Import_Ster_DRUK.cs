@@ -8,13 +8,10 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.KMPStandardLibrary;
 using KMPRuntime.Report;
-using KMPRuntime.SpecialClasses;
 
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
-using Zapotrz.Report;
 
 namespace Zapotrz.iImport_1_91
 {

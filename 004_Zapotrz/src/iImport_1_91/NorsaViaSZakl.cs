@@ -4,7 +4,6 @@ namespace Zapotrz.iImport_1_91{
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
-	using KMPRuntime.History;
 	using KMPRuntime.UI;
 	using KMPRuntime.Attribute;
 	using Zapotrz.Main_Program;

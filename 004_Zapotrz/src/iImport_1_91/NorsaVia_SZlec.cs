@@ -8,7 +8,6 @@ namespace Zapotrz.iImport_1_91 {
 	using KMPRuntime.Lang;
 	using KMPRuntime.Report;
 	using KMPRuntime.UI;
-	using KMPRuntime.Util;
 	using Zapotrz.Model;
 	public partial class NorsaVia_SZlec : Form {
 		public ExecutionControl executionControl;

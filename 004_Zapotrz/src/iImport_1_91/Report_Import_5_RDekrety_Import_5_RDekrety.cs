@@ -1,6 +1,5 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Sys;
 namespace Zapotrz.iImport_1_91 {
 public class Report_Import_5_RDekrety_Import_5_RDekrety : TextOutputForm
 {

@@ -1,8 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.File;
 using _System = System;
 using _SystemDrawing = System.Drawing;
 using _SystemDataSqlClient = System.Data.SqlClient;

@@ -1,14 +1,6 @@
 using System;
-using KMPRuntime.Format;
 using KMPRuntime.Lang;
-using KMPRuntime.SystemData;
 using KMPRuntime.Report;
-using KMPRuntime.Print;
-using KMPRuntime.Windows;
-using KMPRuntime.Windows.Director.Program;
-using KMPRuntime.Environ;
-using KMPRuntime.Files;
-using Format_Font = KMPRuntime.Format.Format_Font;
 
 namespace Zapotrz.iImport_1_91
 {

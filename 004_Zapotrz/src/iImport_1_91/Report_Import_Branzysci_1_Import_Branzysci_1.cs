@@ -1,14 +1,9 @@
 namespace Zapotrz.iImport_1_91
 {
     using KMPRuntime.Lang;
-    using KMPRuntime.DataBase;
-    using KMPRuntime.Forms;
     using KMPRuntime.Data;
     using KMPRuntime.Report;
     using System.Windows.Forms;
-    using KMPRuntime.Menu.Directory;
-    using KMPRuntime.Application;
-    using KMPRuntime.Menu;
 
     public class Report_Import_Branzysci_1_Import_Branzysci_1 : TextOutputForm
     {

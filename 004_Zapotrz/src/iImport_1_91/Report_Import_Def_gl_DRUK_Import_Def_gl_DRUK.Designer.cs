@@ -1,8 +1,5 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Table;
-using KMPRuntime.Interface;
 using KMPRuntime.Report;
-using Table_main;
 
 namespace Zapotrz.iImport_1_91
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using KMP = KMPRuntime.KMP;
-using KMPLogger = KMPRuntime.Logger.KMPLogger;
-using SQLVae = KMPRuntime.DbTable.SQLVae;
 
 namespace Zapotrz.iImport_1_91
 {

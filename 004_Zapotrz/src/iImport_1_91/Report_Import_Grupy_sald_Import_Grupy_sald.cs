@@ -1,9 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.Data;
-using KMPRuntime.Dialog;
 using KMPRuntime.Report;
-using KMPRuntime.FileTransfer;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 

@@ -1,16 +1,7 @@
 using System.Windows.Forms;
 
-using KMPRuntime.Security;
 using KMPRuntime.Lang;
-using KMPRuntime.Db;
-using KMPRuntime.Db.TableHelper;
-using KMPRuntime.Db.Connection;
-using KMPRuntime.Db.Querying;
-using KMPRuntime.Db.Querying.Statement;
-using KMPRuntime.Gui;
-using KMPRuntime.Gui.Windows;
 using KMPRuntime.Report;
-using KMPRuntime.Workspace;
 
 namespace Zapotrz.iImport_1_91
 {

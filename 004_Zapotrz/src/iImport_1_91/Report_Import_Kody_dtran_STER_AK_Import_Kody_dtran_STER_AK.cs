@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Tables;
-using KMPRuntime.Controls;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
 

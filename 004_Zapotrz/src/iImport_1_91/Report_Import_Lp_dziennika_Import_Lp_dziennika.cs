@@ -1,19 +1,9 @@
 using System;
 using System.Windows.Forms;
-using KMPRuntime.Startup;
 using KMPRuntime.Report;
-using KMPRuntime.Types;
-using KMPRuntime.Utils;
-using KMPRuntime.SQL;
 using KMPRuntime.Data;
-using KMPRuntime.Reflection;
-using KMPRuntime.Security;
 using DataTable = System.Data.DataTable;
 
-using Zapotrz.Table;
-using Zapotrz.View;
-using Zapotrz.Procedure;
-using Zapotrz.Report;
 
 namespace Zapotrz.iImport_1_91
 {

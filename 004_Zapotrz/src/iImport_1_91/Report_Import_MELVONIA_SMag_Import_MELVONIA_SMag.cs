@@ -1,12 +1,6 @@
 using KMPRuntime.Report;
-using KMPRuntime.Form;
-using KMPRuntime.Variable;
-using KMPRuntime.SqlCreator;
-using KMPRuntime.Calling;
-using KMPRuntime.DataStructure;
 using KMPRuntime.Lang;
 using Zapotrz;
-using KMPRuntime.Access;
 using KMPRuntime;
 
 

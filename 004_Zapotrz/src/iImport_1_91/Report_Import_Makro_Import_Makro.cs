@@ -2,8 +2,6 @@ using System;
 using System.Data.SqlClient;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Type;
-using KMPRuntime.Utility;
 
 namespace Zapotrz.iImport_1_91
 {

@@ -1,7 +1,6 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using System;
-using KMPRuntime.Drivers;
 
 namespace Zapotrz.iImport_1_91
 {

@@ -2,12 +2,8 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using KMPRuntime.Data;
-using KMPRuntime.Function;
-using KMPRuntime.Caching;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Report;
-using KMPRuntime.Transaction;
 using Zapotrz.iImport_1_91;
 
 namespace Zapotrz.iImport_1_91

@@ -2,9 +2,7 @@ using System.Data.SqlClient;
 
 using KMPRuntime.Database;
 using KMPRuntime.Report;
-using KMPRuntime.GUI;
 using KMPRuntime.Lang;
-using KMPRuntime.Arithmetic;
 
 namespace Zapotrz.iImport_1_91
 {

@@ -2,13 +2,7 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Report;
 using KMPRuntime.Data;
-using KMPRuntime.Data.Format;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
-using KMPRuntime.Print;
-using KMPRuntime.Drivers;
-using KMPRuntime.msOffice2007;
-using KMPRuntime.Archive;
 
 namespace Zapotrz.iImport_1_91
 {

@@ -1,13 +1,8 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using KMPRuntime.DB;
-using KMPRuntime.DB.SQL;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Report.AutoReport;
-using KMPRuntime.DynLib;
 using KMPRuntime.UI;
-using KMPRuntime.Math;
 
 namespace Zapotrz.iImport_1_91
 {

@@ -1,14 +1,5 @@
-using KMPCSGen.XML;
-using VirtualDesktop.Runtime;
-using VirtualDesktop.Runtime.Native;
-using VirtualDesktop.Runtime.UI;
-using VirtualDesktop.Runtime.UI.UMTF;
 using System.Windows.Forms;
-using VirtualDesktop.Runtime.Data;
-using VirtualDesktop.Runtime.XML;
 using KMPRuntime.Lang;
-using KMPWS;
-using iRecord_1_91;
 					
 namespace Zapotrz.iImport_1_91
 {

@@ -1,11 +1,5 @@
-using KMP;
 using KMPRuntime;
-using KMPRuntime.Interface;
-using KMPRuntime.Record;
 using KMPRuntime.Lang;
-using KMPRuntime.General;
-using KMPLib;
-using KMPLib.Widok;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using KMPRuntime.Report;

@@ -1,11 +1,6 @@
 using System.Data.SqlClient;
 using KMPRuntime;
-using KMPRuntime.Ini;
-using KMPRuntime.SQL;
 using KMPRuntime.Lang;
-using KMPRuntime.M;
-using KMPRuntime.FormsDesktop.Controls;
-using KMPRuntime.FormsDesktop;
 using KMPRuntime.Report;
 namespace Zapotrz.iImport_1_91
 {

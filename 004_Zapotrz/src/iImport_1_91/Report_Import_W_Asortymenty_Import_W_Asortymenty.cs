@@ -1,8 +1,5 @@
-using KMPRuntime.DBAccess;
-using KMPRuntime.Db;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Forms;
 namespace Zapotrz.iImport_1_91
 {
 	public class Report_Import_W_Asortymenty_Import_W_Asortymenty : KMPRuntime.Report.TextOutputForm

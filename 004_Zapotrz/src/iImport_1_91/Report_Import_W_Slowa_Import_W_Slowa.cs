@@ -1,13 +1,8 @@
 using System;
-using KMPAttributes;
 using KMPRuntime;
 using KMPRuntime.Data;
-using KMPRuntime.Data.SQL.Database.MSSqlServer;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.UserInterface.Form;
-using KMPRuntime.UserInterface.Form.MDI;
-using KMPRuntime.UserInterface.Form.Window;
 
 namespace Zapotrz.iImport_1_91 {
 	/// <summary>

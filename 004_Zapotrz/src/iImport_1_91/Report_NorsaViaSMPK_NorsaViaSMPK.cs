@@ -2,10 +2,8 @@ namespace Zapotrz.iImport_1_91
 {
     using System.Data.Odbc;
     using System.Windows.Forms;
-    using KMP;
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Types;
     
         
     public class Report_NorsaViaSMPK_NorsaViaSMPK : TextOutputForm

@@ -2,9 +2,6 @@ namespace Zapotrz.iImport_1_91
 {
     using KMPRuntime.Lang;
     using KMPRuntime.Report;
-    using KMPRuntime.Data.Repository.Definition;
-    using KMPRuntime.Data.Query;
-    using KMPRuntime.Data.Query.Definition;
     using KMPRuntime.Data;
     /// <summary>
     /// Maps one plant record to a single fixed-width text line of 1842 characters and back.

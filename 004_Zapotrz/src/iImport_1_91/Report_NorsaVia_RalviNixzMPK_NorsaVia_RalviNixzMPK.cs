@@ -1,6 +1,5 @@
 using KMPRuntime.Report;
 using KMPRuntime.Lang;
-using KMPRuntime.SqlDatabase;
 namespace Zapotrz.iImport_1_91
 {
 	/// <summary>

@@ -1,16 +1,9 @@
 using System.Windows.Forms;
 
 
-using KMPRuntime.Amount;
-using KMPRuntime.Configuration;
-using KMPRuntime.Exceptions;
-using KMPRuntime.Excel;
 using KMPRuntime.Lang;
-using KMPRuntime.Queries;
 using KMPRuntime.Report;
-using KMPRuntime.Sql;
 
-using KMP_wstawki;
 
 
 namespace Zapotrz.iImport_1_91

@@ -1,11 +1,6 @@
 using KMPRuntime;
-using KMPRuntime.Basic;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
-using KMPRuntime.Function;
-using KMPRuntime.Command;
 using KMPRuntime.Report;
-using KMPRuntime.Config;
 
 namespace Zapotrz.iImport_1_91
 {

@@ -4,7 +4,6 @@ namespace Zapotrz.iImport_1_91
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Module;
     using KMPRuntime.Report;
     using KMPRuntime.UI;
     using Zapotrz.Main_Program;

@@ -1,5 +1,3 @@
-using KMPRuntime.Db;
-using KMPRuntime.Db.Query;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime;

@@ -1,12 +1,7 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Device;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Menu;
-using KMPRuntime.Model;
-using KMPRuntime.Screen;
-using Zapotrz.Menu;
 
 namespace Zapotrz.iZapisz_STOP_pozycja_menu_PR
 {
