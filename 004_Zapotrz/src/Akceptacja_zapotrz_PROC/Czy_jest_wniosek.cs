@@ -29,7 +29,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public bool isDirty_v_LpZapisu = false;
 		
 		// Parent form of this task
-		[ParentProgram ( External = false, MainRun = true)]
+		[ParentProgram ( false, true)]
 		public ZmienTrybObslugi parent;
 		
 		// Table variable stores records of given fields of data from table

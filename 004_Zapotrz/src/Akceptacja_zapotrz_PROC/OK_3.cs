@@ -17,7 +17,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public FieldStack reflect;
 		
 		// Parent form of this task
-		[ParentProgram ( External = false, MainRun = true)]
+		[ParentProgram ( false, true)]
 		public Okno parent;
 		
 		public OK_3()

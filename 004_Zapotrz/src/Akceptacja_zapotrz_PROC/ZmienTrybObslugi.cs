@@ -25,7 +25,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public bool isDirty_v_BylSprwWniosek = false;
 		
 		// Parent form of this task
-		[ParentProgram ( External = false, MainRun = true)]
+		[ParentProgram ( false, true)]
 		public BROWSE parent;
 		
 		// Table variable stores records of given fields of data from table

@@ -76,7 +76,7 @@ namespace Zapotrz.Budzet_ZAD_KATEGOR_Brows_PROC
 
         public bool isDirty_v_Czy_sa_podkategorie_;
 
-        [ParentProgram(parentContext = true, updateCall = true)]
+        [ParentProgram(true, true)]
         public object parent;
 
         public DataEngine DataSourcetableBudzetZadWykonanie;

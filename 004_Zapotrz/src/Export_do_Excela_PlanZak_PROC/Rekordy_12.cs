@@ -24,7 +24,7 @@ namespace Zapotrz.Export_do_Excela_PlanZak_PROC {
         //DATABASE
         private DataEngine DataSource0tableROB_Ogolny_z_Typem;
         //PARENT
-        [ParentProgram(parentControl: false)]
+        [ParentProgram(false)]
         public Eksport_Miesiecznie parent;
         /// <summary>
         /// Holds the current month's row. When no row exists for the month, its keys are blanked

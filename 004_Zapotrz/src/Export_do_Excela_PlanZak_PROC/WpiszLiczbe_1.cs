@@ -20,7 +20,7 @@ namespace Zapotrz.Export_do_Excela_PlanZak_PROC {
         //FLOW
         public ExecutionControl executionControl;
         //PARENT
-        [ParentProgram(parentControl: false)]
+        [ParentProgram(false)]
         public Rekordy_12 parent;
         //CONTROLS
         public Zapotrz.Wpisz_komorke_PROC.Wpisz_komorke_PROC ProgWpisz_komorke_PROC;

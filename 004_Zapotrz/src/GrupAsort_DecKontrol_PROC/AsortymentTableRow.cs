@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using formMain = KMPRuntime.Flow.FormStack.Stack;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 namespace Zapotrz.GrupAsort_DecKontrol_PROC
@@ -118,7 +117,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 			parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 			if (parentTask.executionControl.HasControlChanged() == true)
 			{
-				formMain.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		void EdittableSGrup_SyGrup_SY_GR_asortymentu_Z_Validated(System.Object sender, System.EventArgs e)
@@ -141,7 +140,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 			parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 			if (parentTask.executionControl.HasControlChanged() == true)
 			{
-				formMain.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		void EdittableSGrup_NaGrup_nazwa_Validated(System.Object sender, System.EventArgs e)
@@ -159,7 +158,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 			parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 			if (parentTask.executionControl.HasControlChanged() == true)
 			{
-				formMain.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		void Button_1_Validated(System.Object sender, System.EventArgs e)

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using formMain = KMPRuntime.Flow.FormStack.Stack;
 using KMPRuntime.Database;
 namespace Zapotrz.GrupAsort_DecKontrol_PROC
 {
@@ -65,7 +64,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('M', true, true, true, true);
-			formMain.Add(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
 			for (int rowNumber = 0; RowLoadData(rowNumber); rowNumber++)
 			{
@@ -87,7 +86,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
-			formMain.Remove(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 		}
 		public virtual void Terminate()
 		{

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using formMain = KMPRuntime.Flow.FormStack.Stack;
 using KMPRuntime.Database;
 namespace Zapotrz.GrupAsort_DecKontrol_PROC
 {
@@ -69,7 +68,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('M', true, true, true, true);
-			formMain.Add(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
 			// As in the parent task, RowLoadData allows only the first pass, so a single record is
 			// written per Run.
@@ -93,7 +92,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 				executionControl.ApplicationEvents();
 			}
 			Terminate();
-			formMain.Remove(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 		}
 		public virtual void Terminate()
 		{

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using formMain = KMPRuntime.Flow.FormStack.Stack;
 using KMPRuntime.Database;
 namespace Zapotrz.GrupAsort_DecKontrol_PROC
 {
@@ -133,7 +132,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('Q', true, true, true, true);
-			formMain.Add(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			// DataInitialize always returns true and RowLoadData stops once CurrentDataRow is no
 			// longer -1, so RowInitialize runs exactly once for each Run.
 			for (int rowNumber = 0; RowLoadData(rowNumber); rowNumber++)
@@ -143,7 +142,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 			}
 			TaskFinalize();
 			Terminate();
-			formMain.Remove(executionControl);
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 		}
 		public virtual void Terminate()
 		{

@@ -36,7 +36,7 @@ public class Kopiuj_dane_do_ROB
 
     private DataTak_Nie_P data_PAR_Sa_dane_w_ROB = new DataTak_Nie_P();
 
-    [ParentProgram(recAccess: true, varAccess: true)]
+    [ParentProgram(true, true)]
     public Object parent;
 
     private System.EventHandler handlerUpdate_RET_Ile_Rekordow;

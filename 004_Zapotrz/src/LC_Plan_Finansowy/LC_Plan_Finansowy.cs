@@ -53,7 +53,7 @@ public bool isDirty_PRET_LpZapisu = false; // runtime
 		/// <summary>
 		/// The runtime sets this parent back-reference, so it can be any host object.
 		/// </summary>
-		[ParentProgram(parentSetProperty: true, addObjectToList: true)]
+		[ParentProgram(true, true)]
 public object parent = null;
 
 

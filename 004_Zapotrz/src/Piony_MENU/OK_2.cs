@@ -37,7 +37,7 @@ namespace Zapotrz.Piony_MENU
         #region Custom Sql Running Function Definition
         #endregion
 
-        [KMPRuntime.Attribute.ParentProgram(unused:false, isParentUpdated:true)]
+        [KMPRuntime.Attribute.ParentProgram(false, true)]
         public Klucz parent;
         
         public Lang.FieldStack reflect;

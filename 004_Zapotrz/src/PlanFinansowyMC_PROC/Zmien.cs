@@ -20,7 +20,7 @@ public ExecutionControl executionControl = null;
 
 
 public FieldStack reflect = null;
-		[ParentProgram(parentSetProperty: false, addObjectToList: true)]
+		[ParentProgram(false, true)]
 public EKRAN parent = null;
 
 

@@ -17,7 +17,7 @@ namespace Zapotrz.Stany_minimalne_maksymalne
     public ExecutionControl executionControl;
     public FieldStack reflect;
 
-    [ParentProgram(managed=false, changed=true)]
+    [ParentProgram(false, true)]
     public Browse_WydzMiMa parent;
 
     public Zapotrz.Zapas_dla_Fenrarix_SyMat.Zapas_dla_Fenrarix_SyMat ProgZapas_dla_Fenrarix_SyMat;

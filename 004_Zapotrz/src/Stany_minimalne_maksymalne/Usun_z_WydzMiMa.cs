@@ -17,7 +17,7 @@ namespace Zapotrz.Stany_minimalne_maksymalne
     public ExecutionControl executionControl;
     public FieldStack reflect;
 
-    [ParentProgram(managed=false, changed=true)]
+    [ParentProgram(false, true)]
     public Usun_rekord parent;
 
     public Zapotrz.Model.TableWydzMiMa tableWydzMiMa = new Zapotrz.Model.TableWydzMiMa();

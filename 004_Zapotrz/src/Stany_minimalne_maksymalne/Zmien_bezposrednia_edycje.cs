@@ -17,7 +17,7 @@ namespace Zapotrz.Stany_minimalne_maksymalne
     public ExecutionControl executionControl;
     public FieldStack reflect;
 
-    [ParentProgram(managed=false, changed=true)]
+    [ParentProgram(false, true)]
     public Browse_WydzMiMa parent;
 
     public Zmien_bezposrednia_edycje()

@@ -21,7 +21,7 @@ namespace Zapotrz.StruktOrgBHP_MENU {
 		/// <summary>
 		/// Parent Program
 		/// </summary>
-		[ParentProgram(notImplicit=false)]
+		[ParentProgram(false)]
 		public Zapotrz.StruktOrgBHP_MENU.Browse parent;
 
 

@@ -12,7 +12,7 @@ namespace Zapotrz.TAB_Analityki_FK {
 public class INIT {
 public KMPRuntime.Flow.ExecutionControl executionControl;
 public KMPRuntime.Lang.FieldStack reflect;
-[KMPRuntime.Attribute.ParentProgram(isParent:false, parentFields:true)]
+[KMPRuntime.Attribute.ParentProgram(false, true)]
 public Zapotrz.TAB_Analityki_FK.TAB_Analityki_FK parent;
 private KMPRuntime.Database.DataEngine DataSource0viewMagicWykAnal;
 

@@ -11,7 +11,7 @@ namespace Zapotrz.TAB_Analityki_FK {
 public class OK {
 public KMPRuntime.Flow.ExecutionControl executionControl;
 public KMPRuntime.Lang.FieldStack reflect;
-[KMPRuntime.Attribute.ParentProgram(isParent:false, parentFields:true)]
+[KMPRuntime.Attribute.ParentProgram(false, true)]
 public Zapotrz.TAB_Analityki_FK.TAB_Analityki_FK parent;
 
 public OK() {

@@ -17,7 +17,7 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC {
     public class Kto_upowaznil {
         public ExecutionControl executionControl;
         public FieldStack reflect;
-        [ParentProgram(currentOnly: true)]
+        [ParentProgram(true)]
         public TwUprawDoPodpisu parent;
         public DataEngine DataSourcetableUpowaznieniDoPodpisu = null;
         public Zapotrz.Model.TableUpowaznieniDoPodpisu tableUpowaznieniDoPodpisu =

@@ -22,7 +22,7 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC {
         public bool isDirty_v_Jest_Decydent;
         public bool field_v_Jest_Kontroler;
         public bool isDirty_v_Jest_Kontroler;
-        [ParentProgram(currentOnly: true)]
+        [ParentProgram(true)]
         public TW_ListaDoAkceptacji_PROC parent;
         private DataEngine DataSource0tableDecydent_Kontroler = null;
         private DataEngine DataSource4tableDecydent_Kontroler = null;

@@ -16,7 +16,7 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC {
     public class SprwWspolnicy {
         public ExecutionControl executionControl;
         public FieldStack reflect;
-        [ParentProgram(currentOnly: true)]
+        [ParentProgram(true)]
         public TwUprawDoPodpisu parent;
         public DataEngine DataSourcetableRejZapWspolnicyZakupu = null;
         public Zapotrz.Model.TableRejZapWspolnicyZakupu tableRejZapWspolnicyZakupu =

@@ -8,7 +8,7 @@ using Database = KMPRuntime.Database;
 using Language = KMPRuntime.Lang.Language;
 using Dates = KMPRuntime.Lang.Dates;
 using Strings = KMPRuntime.Lang.Strings;
-using Attribute = KMPRuntime.Attribute.ParentProgram;
+using Attribute = KMPRuntime.Attribute.ParentProgramAttribute;
 
 namespace Zapotrz.Wczytaj_fakture_PROC
 {

@@ -9,7 +9,7 @@ using Database = KMPRuntime.Database;
 using Language = KMPRuntime.Lang.Language;
 using Dates = KMPRuntime.Lang.Dates;
 using Strings = KMPRuntime.Lang.Strings;
-using Attribute = KMPRuntime.Attribute.ParentProgram;
+using Attribute = KMPRuntime.Attribute.ParentProgramAttribute;
 using Model = Zapotrz.Model;
 
 namespace Zapotrz.Wczytaj_fakture_PROC

@@ -19,7 +19,7 @@ public class INIT
   public FieldStack reflect;
   public bool field_v_jest_wzor_testowy;
   public bool isDirty_v_jest_wzor_testowy;
-  [ParentProgram(forceSave : false, isSilent : true)]
+  [ParentProgram(false, true)]
   public Wydruk_zapotrzebowania_EDYTOR parent;
   DataEngine DataSource0tableOperator;
   public Zapotrz.Daj_Rok_PROC.Daj_Rok_PROC ProgDaj_Rok_PROC;

@@ -14,7 +14,7 @@ namespace Zapotrz.Wywolanie_STARTOWY_ZP
         public KMPRuntime.Lang.FieldStack reflect;
         public bool field_v_Czy_CSharp;
         public bool isDirty_v_Czy_CSharp;
-        [KMPRuntime.Attribute.ParentProgram(master: true, slave: true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         public Zapotrz.CzyRUN_CSharp_PROC.CzyRUN_CSharp_PROC ProgCzyRUN_CSharp_PROC;
         public Zapotrz.ZmianaStruktur_STARTOWY_PR.ZmianaStruktur_STARTOWY_PR ProgZmianaStruktur_STARTOWY_PR;

@@ -26,7 +26,7 @@ namespace Zapotrz.Zamykanie_analizy
 
 		public FieldStack reflect = null;
 
-		[ParentProgram(Casting = false,Direct = true)]
+		[ParentProgram(false,true)]
 		public Zamykanie_analizy parent = null;
 
 		public Daj_Rok_PROC.Daj_Rok_PROC ProgDaj_Rok_PROC = null;

@@ -18,7 +18,7 @@ namespace Zapotrz.Zapisz_znacznik_wydruku_EDYTOR
 	using Form = System.Windows.Forms.Form;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 	using FormStack = KMPRuntime.Flow.FormStack;
-	using ParentProgram = KMPRuntime.Attribute.ParentProgram;
+	using ParentProgram = KMPRuntime.Attribute.ParentProgramAttribute;
 	using KMPRuntime.Flow;
 
 	/// <summary>

@@ -26,7 +26,7 @@ namespace Zapotrz._KONCOWY_CSharp
         public bool isDirty_v_Czy_wyw_ARCHIWUM;
         public bool field_v_Czy_CSharp;
         public bool isDirty_v_Czy_CSharp;
-        [KMPRuntime.Attribute.ParentProgram(master: true, slave: true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         public _K_O_N_C_O_W_Y Task_K_O_N_C_O_W_Y;
         public Zapotrz.CzyRUN_CSharp_PROC.CzyRUN_CSharp_PROC ProgCzyRUN_CSharp_PROC;

@@ -4,7 +4,7 @@ namespace Zapotrz.bradeRio_decyzja
 	using System.Windows.Forms;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 	using FormStack = KMPRuntime.Flow.FormStack;
-	using ParentProgram = KMPRuntime.Attribute.ParentProgram;
+	using ParentProgram = KMPRuntime.Attribute.ParentProgramAttribute;
 	using EventDefs = KMPRuntime.Lang.EventDefs;
 	using Keyboard = KMPRuntime.Lang.Keyboard;
 	using FieldStack = KMPRuntime.Lang.FieldStack;

@@ -22,7 +22,7 @@ namespace Zapotrz.iBrows_100_150
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 
-		[ParentProgram(parentSelectable: false, parentProvidesDataContext: true)]
+		[ParentProgram(false, true)]
 		public iBrows_100_150 parent;
 
 		public DataEngine DataSourcetableCenyDoPlanu;

@@ -16,7 +16,7 @@ namespace Zapotrz.iBrows_165_173
     public global::KMPRuntime.Flow.ExecutionControl executionControl;
     public Kmprt.FieldStack reflect;
 
-    [KMPRuntime.Attribute.ParentProgram(parentProgram: false, compositeParent: true)]
+    [KMPRuntime.Attribute.ParentProgram(false, true)]
     public Zapotrz.iBrows_165_173.iBrows_165_173 parent;
     public KMPRuntime.Database.DataEngine DataSourcetableExport_MDB;
     public Zapotrz.iBrows_165_173.LC_3 TaskLC_3;

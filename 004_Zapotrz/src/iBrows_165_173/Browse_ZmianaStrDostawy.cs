@@ -18,7 +18,7 @@ namespace Zapotrz.iBrows_165_173
     {
         public ExecutionControl executionControl;
         public FieldStack reflect;
-        [ParentProgram(isMain: false, protect: true)]
+        [ParentProgram(false, true)]
         public iBrows_165_173 parent = null;
         /// <summary>
         /// The record object exists from construction, so RegisterFields can use it before Run.

@@ -24,7 +24,7 @@ namespace Zapotrz.iBrows_1_91
 
 		public FieldStack reflect;
 		
-		[ParentProgram(reference: false, initialization: true)]
+		[ParentProgram(false, true)]
 		public iBrows_1_91 parent;
 
 		public TableKonto_zdarzenie tableKonto_zdarzenie = new TableKonto_zdarzenie();

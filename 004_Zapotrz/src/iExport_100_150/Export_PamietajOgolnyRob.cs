@@ -35,7 +35,7 @@ namespace Zapotrz.iExport_100_150
 		/// <summary>
 		/// Parent program.
 		/// </summary>
-		[ParentProgram(isModal: false, processMessages: true)]
+		[ParentProgram(false, true)]
 		public iExport_100_150 parent;
 		/// <summary>
 		/// PamietajOgolnyRob table resource for Pamietaj_Ogolny_Rob_Key_1.

@@ -27,7 +27,7 @@ namespace Zapotrz.iExport_1_91
 		
 		public TextOutputEngine IOExport_6_MELVONIA_Stan;
 
-		[ParentProgram(outputData : false, inputData : true)]
+		[ParentProgram(false, true)]
 		public iExport_1_91 parent;
 		
 		public DataEngine DataSourcetableRalviNixzMPK;

@@ -17,7 +17,7 @@ using System.Data;
 using TableAdapter = KMPRuntime.Database.DataEngine;
 using NumberEditor = KMPRuntime.UI.NumberEditor;
 using WideLabel = KMPRuntime.UI.WideLabel;
-using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgram;
+using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgramAttribute;
 using Runtime = KMPRuntime.Lang.Runtime;
 using EventDefs = KMPRuntime.Lang.EventDefs;
 using FileIO = KMPRuntime.Report.TextInputEngine;

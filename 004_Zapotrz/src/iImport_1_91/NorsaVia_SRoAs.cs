@@ -26,7 +26,7 @@ namespace Zapotrz.iImport_1_91
         public FieldStack reflect;
         public TextInputEngine IONorsaVia_SRoA;
         public TableSRoAs tableSRoAs = new TableSRoAs();
-        [ParentProgram(isLex: false, isTemporal: true)]
+        [ParentProgram(false, true)]
         public iImport_1_91 parent;
         public DataEngine DataSourcetableSRoAs;
         private Report_NorsaVia_SRoAs_NorsaVia_SRoAs textDataNorsaVia_SRoAs_NorsaVia_SRoAs;
