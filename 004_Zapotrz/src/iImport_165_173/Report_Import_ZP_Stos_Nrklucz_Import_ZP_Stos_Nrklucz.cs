@@ -1,6 +1,6 @@
 namespace Zapotrz.iImport_165_173
 {
-    public class Report_Import_ZP_Stos_Nrklucz_Import_ZP_Stos_Nrklucz : CALSALORRuntime.Report.TextOutputForm
+    public class Report_Import_ZP_Stos_Nrklucz_Import_ZP_Stos_Nrklucz : KMPRuntime.Report.TextOutputForm
     {
         #region Constructor
  
