@@ -54,6 +54,12 @@ namespace KMPRuntime.Lang
 			queue.AddRange(Tokens(keys));
 		}
 
+		/// <summary>Puts a key (a KeyDown's KeyData) at the end of the queue.</summary>
+		public static void KeyPut(Keys keyData)
+		{
+			queue.Add(KeyName(keyData));
+		}
+
 		/// <summary>Puts a key the form received at the end of the queue.</summary>
 		public static void KeyPress(Keys keyData)
 		{
@@ -152,6 +158,12 @@ namespace KMPRuntime.Lang
 			}
 			if (send.Length > 0)
 				System.Windows.Forms.SendKeys.Send(send.ToString());
+		}
+
+		/// <summary>Sends a key the form received back to the focused control.</summary>
+		public static void SendKeys(Keys keyData)
+		{
+			SendKeys(KeyName(keyData));
 		}
 
 		public static void SendShiftTabKey()

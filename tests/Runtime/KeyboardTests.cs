@@ -14,7 +14,7 @@ namespace Zapotrz.Tests.Runtime
 			Keyboard.AddEventKey(EventDefs.EventZoom, EventDefs.KeyF5);
 			Keyboard.KeyPut(EventDefs.EventViewRefresh + EventDefs.KeyEnter + "x");
 			Keyboard.KeyPress(Keys.F5);
-			Keyboard.KeyPress(Keys.Control | Keys.F4);
+			Keyboard.KeyPut(Keys.Control | Keys.F4);
 
 			Assert.Equal(EventDefs.EventViewRefresh, Keyboard.PeekKeyBuffer());
 			Assert.True(Keyboard.IsEventKey(Keyboard.PoolKeyBuffer(), EventDefs.EventViewRefresh));
