@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using Xunit;
 
@@ -68,6 +70,34 @@ namespace Zapotrz.Tests.Runtime
             Assert.True(input.EOF);
             Assert.False(input.Read(form));
             input.Close();
+        }
+    
+        private class PrintingTask
+        {
+            public ExecutionControl executionControl = new ExecutionControl('Q');
+        }
+
+        [Fact]
+        public void PrintedLinesGoSixtyAPageAndTheRunningTaskAsksItsPage()
+        {
+            var task = new PrintingTask();
+            FormStack.Stack.Add(task.executionControl);
+            try
+            {
+                var print = new GUIOutputEngine(task, "Zapotrz.X", "Report_NaglowekHeader", "Report_StopkaFooter");
+                for (int line = 0; line < 60; line++)
+                {
+                    Assert.Equal(1, Language.ReportPage(0, 1));
+                    print.Append("Zapotrz.X", "Report_Linia", new object[] { line.ToString() }, new object[0], new object[] { "Strona " + Language.ReportPage(0, 1) });
+                }
+                Assert.Equal(2, Language.ReportPage(0, 1));
+                Assert.Equal(0, Language.ReportPage(0, 2));
+                Assert.Equal(0, Language.ReportPage(1, 1));
+            }
+            finally
+            {
+                FormStack.Stack.Remove(task.executionControl);
+            }
         }
     }
 }
