@@ -14,7 +14,7 @@ using KMPRuntime.Attribute;
 
 using Strings = KMPRuntime.Lang.Strings;
 using Keyboard = KMPRuntime.Lang.Keyboard;
-using Files = KMPRuntime.Report.Files;
+using Files = KMPRuntime.Lang.Files;
 using Dates = KMPRuntime.Lang.Dates;
 using DataEngine = KMPRuntime.Database.DataEngine;
 

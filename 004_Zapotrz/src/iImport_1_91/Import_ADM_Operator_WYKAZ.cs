@@ -22,7 +22,7 @@ using Runtime = KMPRuntime.Lang.Runtime;
 using EventDefs = KMPRuntime.Lang.EventDefs;
 using FileIO = KMPRuntime.Report.TextInputEngine;
 using TextOutputForm = KMPRuntime.Report.TextOutputForm;
-using Files = KMPRuntime.Report.Files;
+using Files = KMPRuntime.Lang.Files;
 using Lang = KMPRuntime.Flow.Lang;
 using TimeSpan = System.TimeSpan;
 using Zapotrz.Model;

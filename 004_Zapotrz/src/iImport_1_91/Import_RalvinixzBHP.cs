@@ -9,7 +9,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Files = KMPRuntime.Report.Files;
+using Files = KMPRuntime.Lang.Files;
 using TextInputEngine = KMPRuntime.Report.TextInputEngine;
 using TextOutputForm = KMPRuntime.Report.TextOutputForm;
 
