@@ -54,10 +54,10 @@ namespace KMPRuntime.Lang
 			queue.AddRange(Tokens(keys));
 		}
 
-		/// <summary>The forms' KeyDown handlers put the key they received this way (as KeyPress).</summary>
+		/// <summary>Puts a key (a KeyDown's KeyData) at the end of the queue.</summary>
 		public static void KeyPut(Keys keyData)
 		{
-			KeyPress(keyData);
+			queue.Add(KeyName(keyData));
 		}
 
 		/// <summary>Puts a key the form received at the end of the queue.</summary>
@@ -158,6 +158,12 @@ namespace KMPRuntime.Lang
 			}
 			if (send.Length > 0)
 				System.Windows.Forms.SendKeys.Send(send.ToString());
+		}
+
+		/// <summary>Sends a key the form received back to the focused control.</summary>
+		public static void SendKeys(Keys keyData)
+		{
+			SendKeys(KeyName(keyData));
 		}
 
 		public static void SendShiftTabKey()

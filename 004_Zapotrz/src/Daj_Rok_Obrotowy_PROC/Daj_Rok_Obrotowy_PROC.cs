@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Extension;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Daj_Rok_PROC;
@@ -19,7 +18,7 @@ namespace Zapotrz.Daj_Rok_Obrotowy_PROC {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		
-		[ParentProgram(parentType = true, overridable = true)]
+		[ParentProgram(true, true)]
 		public Object parent;
 		private KMPRuntime.Database.DataEngine DataSource3tableOkresyObr_1;
 		

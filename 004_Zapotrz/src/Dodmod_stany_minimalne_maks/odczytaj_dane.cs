@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -17,7 +16,7 @@ public class odczytaj_dane
 {
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(recAccess: false, varAccess: true)]
+    [ParentProgram(false, true)]
     public okno_edycji parent;
 
     /// <summary>

@@ -9,8 +9,6 @@ namespace Zapotrz.Export_do_Excela_PlanZak_PROC {
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using Zapotrz.Wpisz_komorke_PROC;
-    using Zapotrz.Zwieksz_litere_PROC;
     #endregion
     
     /// <summary>
@@ -22,7 +20,7 @@ namespace Zapotrz.Export_do_Excela_PlanZak_PROC {
         //FLOW
         public ExecutionControl executionControl;
         //PARENT
-        [ParentProgram(parentControl: false)]
+        [ParentProgram(false)]
         public Rekordy_12 parent;
         //CONTROLS
         public Zapotrz.Wpisz_komorke_PROC.Wpisz_komorke_PROC ProgWpisz_komorke_PROC;

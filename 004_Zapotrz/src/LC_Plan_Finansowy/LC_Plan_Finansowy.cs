@@ -6,11 +6,7 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Window;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
-using KMPRuntime.Export;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.LC_Plan_Finansowy
@@ -57,7 +53,7 @@ public bool isDirty_PRET_LpZapisu = false; // runtime
 		/// <summary>
 		/// The runtime sets this parent back-reference, so it can be any host object.
 		/// </summary>
-		[ParentProgram(parentSetProperty: true, addObjectToList: true)]
+		[ParentProgram(true, true)]
 public object parent = null;
 
 

@@ -1,9 +1,6 @@
-using nat = KMPRuntime.Native;
 using rt = KMPRuntime;
 using dat = System.Data;
-using con = Zapotrz.Constants;
 using mod = Zapotrz.Model;
-using pub = Zapotrz.Publish;
 using loc = Zapotrz.Nastepny_nr_faktury;
 using System;
 using System.Collections.Generic;
@@ -32,7 +29,7 @@ private const string format_v_nr_faktury_LOCATE = "XXXXXXXXXXXXXXXXXXXX";
 public bool field_v_zn_nast_fakt;
 public bool isDirty_v_zn_nast_fakt;
 private const string format_v_zn_nast_fakt = "X";
-[KMPRuntime.Attribute.ParentProgram(isParent:true, parentFields:true)]
+[KMPRuntime.Attribute.ParentProgram(true, true)]
 public object parent;
 private KMPRuntime.Database.DataEngine DataSource9tableDostawyBrutto;
 private EventHandler updateHandler_v_P_Poprzedni_nr_faktury;

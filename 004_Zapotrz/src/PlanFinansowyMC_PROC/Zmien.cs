@@ -1,13 +1,8 @@
-using Zapotrz.PlanFinansowyMC;
 using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Window;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
-using KMPRuntime.Export;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
 using Zapotrz.LC_Plan_Finansowy;
 
@@ -25,7 +20,7 @@ public ExecutionControl executionControl = null;
 
 
 public FieldStack reflect = null;
-		[ParentProgram(parentSetProperty: false, addObjectToList: true)]
+		[ParentProgram(false, true)]
 public EKRAN parent = null;
 
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Windows.Forms;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.StruktOrgBHP_MENU {
@@ -22,7 +21,7 @@ namespace Zapotrz.StruktOrgBHP_MENU {
 		/// <summary>
 		/// Parent Program
 		/// </summary>
-		[ParentProgram(notImplicit=false)]
+		[ParentProgram(false)]
 		public Zapotrz.StruktOrgBHP_MENU.Browse parent;
 
 

@@ -1,14 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Props;
-using KMPRuntime.Read;
-using KMPRuntime.Show;
 using static KMPRuntime.Lang.EventDefs;
-using static KMPRuntime.Read.WR_;
-using static KMPRuntime.Lang.UtilDefs;
-using static KMPRuntime.Lang.Math;
-using static KMPRuntime.Lang.Printer;
-using static KMPRuntime.Lang.Date;
 
 namespace Zapotrz._KONCOWY_CSharp
 {
@@ -34,7 +26,7 @@ namespace Zapotrz._KONCOWY_CSharp
         public bool isDirty_v_Czy_wyw_ARCHIWUM;
         public bool field_v_Czy_CSharp;
         public bool isDirty_v_Czy_CSharp;
-        [KMPRuntime.Attribute.ParentProgram(master: true, slave: true)]
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         public _K_O_N_C_O_W_Y Task_K_O_N_C_O_W_Y;
         public Zapotrz.CzyRUN_CSharp_PROC.CzyRUN_CSharp_PROC ProgCzyRUN_CSharp_PROC;

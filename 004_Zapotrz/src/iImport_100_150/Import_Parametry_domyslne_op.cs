@@ -11,7 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using KMPRuntime.Variables;
 using Zapotrz.Model;
 using KMPRuntime;
 
@@ -178,7 +177,7 @@ namespace Zapotrz.iImport_100_150
 			this.executionControl.BindControls = false;
 			bool hasData = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool v = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool v = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			if (!hasData || v)
 			{

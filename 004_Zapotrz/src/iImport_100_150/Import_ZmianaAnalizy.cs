@@ -11,7 +11,6 @@ namespace Zapotrz.iImport_100_150
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Printer;
 	using EventDefs = KMPRuntime.Lang.EventDefs;
 	using Runtime = KMPRuntime.Lang.Runtime;
 
@@ -232,7 +231,7 @@ namespace Zapotrz.iImport_100_150
 			executionControl.CurrentDataRow = RowNumber;
 			// Checked after the row is loaded, so the row at which the file hits end is neither
 			// bound nor saved.
-			bool eofReached = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool eofReached = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 

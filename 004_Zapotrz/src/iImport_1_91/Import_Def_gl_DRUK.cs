@@ -7,15 +7,12 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
-using Zapotrz.View;
-using Zapotrz.Report;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
-using Sys = KMPRuntime.GeneratedEntity.System;
 
 namespace Zapotrz.iImport_1_91
 {
@@ -271,7 +268,7 @@ namespace Zapotrz.iImport_1_91
 
          // The record for a row is read later, in RowFinalize. This check therefore sees the file
          // position left by the previous row's read.
-         Boolean eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+         Boolean eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
          // This must come before the BindControls calls below, because BindControls returns at
          // once while the flag is false.

@@ -7,15 +7,11 @@ namespace Zapotrz.iImport_1_91 {
   using System.Drawing;
   using System.Windows.Forms;
   using KMPRuntime.Attribute;
-  using KMPRuntime.Bind;
   using KMPRuntime.Database;
   using KMPRuntime.Flow;
-  using KMPRuntime.IO;
   using KMPRuntime.Lang;
   using KMPRuntime.Report;
-  using KMPRuntime.Service;
   using KMPRuntime.UI;
-  using KMPRuntime.Xml;
   using Zapotrz.Main_Program;
   /// <summary>
   /// Import window that reads rows from a text file and writes each one into the Konto_zdarzenie
@@ -253,7 +249,7 @@ namespace Zapotrz.iImport_1_91 {
       // A record counts as loaded only if the data step succeeded and the input file is not at its
       // end. In create mode DataInitialize always succeeds, so the end of the file alone ends the
       // import loop.
-      bool @event = KMPRuntime.Report.Files.EOF(this, 0, 1);
+      bool @event = KMPRuntime.Lang.Files.EOF(this, 0, 1);
       this.executionControl.BindControls = true;
       if (rv == true && @event == false) {
         BindControls();

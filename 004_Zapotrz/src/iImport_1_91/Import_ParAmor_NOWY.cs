@@ -12,7 +12,6 @@ using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
-using Zapotrz.Reports;
 namespace Zapotrz.iImport_1_91
 {
 	/// <summary>
@@ -354,7 +353,7 @@ namespace Zapotrz.iImport_1_91
 			executionControl.BindControls = false;
 			bool RowExists = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if(RowExists && !(eof))
 			{

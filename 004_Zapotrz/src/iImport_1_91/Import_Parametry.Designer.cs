@@ -6,30 +6,10 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
-using KMPRuntime.Collection;
-using KMPRuntime.Db;
-using KMPRuntime.Db.Def;
-using KMPRuntime.Db.Sql;
-using KMPRuntime.Db.Source;
-using KMPRuntime.Db.Upd;
-using KMPRuntime.Exec;
 using KMPRuntime.Flow;
-using KMPRuntime.Io;
-using KMPRuntime.Io.Csv;
-using KMPRuntime.Io.Fixed;
-using KMPRuntime.Io.Text.Base;
-using KMPRuntime.Io.Text.Fmt;
-using KMPRuntime.Io.Text.Read;
-using KMPRuntime.Io.Text.Write;
-using KMPRuntime.Io.Xml;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
-using KMPRuntime.Report.Builtin;
-using KMPRuntime.Reports;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Grid;
-using KMPRuntime.Util;
 
 using TableParametry_2 = Zapotrz.Model.TableParametry_2;
 namespace Zapotrz.iImport_1_91 {
@@ -243,7 +223,7 @@ namespace Zapotrz.iImport_1_91 {
 			executionControl.CurrentDataRow = RowNumber;
 
 			// Detect end of file.
-			bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool isEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (isOpen && !isEOF)
 			{
