@@ -82,7 +82,7 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>The value of the object's [ParentProgram] field, or null.</summary>
-		static object ParentOf(object program)
+		internal static object ParentOf(object program)
 		{
 			for (Type t = program.GetType(); t != null; t = t.BaseType)
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))

@@ -215,7 +215,7 @@ namespace Zapotrz.Czytaj_INI_619
             executionControl.DisableKeys = true;
             // The EOF check is skipped on the first pass (CurrentDataRow -1), so one read is
             // attempted even when the file is empty.
-            bool EndOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool EndOfFile = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             if( executionControl.CurrentDataRow != -1 )
             {
                 if (EndOfFile)

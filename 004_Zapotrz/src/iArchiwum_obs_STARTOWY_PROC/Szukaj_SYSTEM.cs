@@ -218,7 +218,7 @@ namespace Zapotrz.iArchiwum_obs_STARTOWY_PROC {
 			executionControl.CurrentDataRow = RowNumber;
 			// v_Koniec is never reset in this class, so a reused instance that has already matched
 			// stops right away.
-			Temp_Eof = (KMPRuntime.Report.Files.EOF(this, 0, 1) || v_Koniec );
+			Temp_Eof = (KMPRuntime.Lang.Files.EOF(this, 0, 1) || v_Koniec );
 			Temp_Eof = ( Temp_Eof || Keyboard.PoolEscKey());
 			if (RET_Status && !Temp_Eof) {
 				ResetDirty();

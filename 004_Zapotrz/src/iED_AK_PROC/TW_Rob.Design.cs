@@ -259,7 +259,7 @@ namespace Zapotrz.iED_AK_PROC
 			executionControl.BindControls = false;
 			Boolean dataInitialize = DataInitialize( RowNumber );
 			executionControl.CurrentDataRow = RowNumber;
-			Boolean isEOF = KMPRuntime.Report.Files.EOF( this, 0, 1 );
+			Boolean isEOF = KMPRuntime.Lang.Files.EOF( this, 0, 1 );
 			executionControl.BindControls = true;
 			
 			// A row is accepted only if its data was initialised and the input file has not

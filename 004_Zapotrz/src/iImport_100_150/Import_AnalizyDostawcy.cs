@@ -262,7 +262,7 @@ namespace Zapotrz.iImport_100_150 {
             this.executionControl.CurrentDataRow = RowNumber;
             // A row is only loaded while the import file has not reached its end. The loop in
             // InitializeForm stops on whichever runs out first, the data source or the file.
-            bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool EOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if ((HasRow 
                         && (EOF == false))) {

@@ -324,7 +324,7 @@ namespace Zapotrz.iImport_100_150 {
 			bool t = this.DataInitialize(RowNumber);
 			// Set even when the load failed, so CurrentDataRow can point past the last row.
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			if(t && !eof) {
 				this.BindControls();

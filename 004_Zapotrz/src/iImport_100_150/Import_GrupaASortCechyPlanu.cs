@@ -342,7 +342,7 @@ namespace Zapotrz.iImport_100_150
             this.executionControl.CurrentDataRow = RowNumber;
             // End of input is checked after the row is prepared but before RowFinalize reads the
             // record for that row.
-            bool lastRecordReached = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool lastRecordReached = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if (rowInitialized && (!lastRecordReached))
             {

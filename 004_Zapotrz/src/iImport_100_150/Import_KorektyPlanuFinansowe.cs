@@ -281,7 +281,7 @@ namespace Zapotrz.iImport_100_150 {
             // A row that initialized successfully is still rejected once the input file is at its
             // end. In create mode this check is what ends the import, since the row number is not
             // consulted there.
-            bool EOF=KMPRuntime.Report.Files.EOF(this,0,1);
+            bool EOF=KMPRuntime.Lang.Files.EOF(this,0,1);
             executionControl.BindControls=true;
 			if (result && !EOF) {
                 BindControls();

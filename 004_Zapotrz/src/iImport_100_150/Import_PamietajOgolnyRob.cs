@@ -421,7 +421,7 @@ namespace Zapotrz.iImport_100_150 {
             // CurrentDataRow is set even when the load fails. After the loop it holds the number
             // of the row that ended it.
             executionControl.CurrentDataRow = RowNumber;
-            bool endOfFile = KMPRuntime.Report.Files.EOF((object)this, 0, 1);
+            bool endOfFile = KMPRuntime.Lang.Files.EOF((object)this, 0, 1);
             executionControl.BindControls = true;
             // Both exits clear the dirty state and re-enable keys. Only a loaded row that is not
             // at end of input is bound and reported as loaded.

@@ -178,7 +178,7 @@ namespace Zapotrz.iImport_100_150
 			this.executionControl.BindControls = false;
 			bool hasData = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			bool v = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool v = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			if (!hasData || v)
 			{

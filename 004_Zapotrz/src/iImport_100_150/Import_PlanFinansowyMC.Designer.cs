@@ -229,7 +229,7 @@ namespace Zapotrz.iImport_100_150
 			executionControl.BindControls = false;
 			bool Result__ = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool EOF__ = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool EOF__ = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if(Result__ && (!EOF__))
 			{

@@ -180,7 +180,7 @@ namespace Zapotrz.iImport_100_150 {
             this.executionControl.CurrentDataRow = RowNumber;
             // End of file is checked after the row is prepared. A successful DataInitialize still
             // ends the import here once the input is exhausted.
-            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if ((result && !eof)) {
                 this.BindControls();

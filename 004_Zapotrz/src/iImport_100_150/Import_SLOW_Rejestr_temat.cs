@@ -216,7 +216,7 @@ namespace Zapotrz.iImport_100_150
 			
 			// A row counts only while the text file still has data, so the import loop ends when
 			// the file does, even if a row loaded.
-			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			
 			if ((valid) && (!eof))

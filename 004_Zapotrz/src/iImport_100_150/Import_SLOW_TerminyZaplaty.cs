@@ -232,7 +232,7 @@ namespace Zapotrz.iImport_100_150
             // The current row is set before the end-of-file check, and it is kept even when the
             // load fails.
             executionControl.CurrentDataRow = RowNumber;
-            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (result && !eof)
             {

@@ -379,7 +379,7 @@ namespace Zapotrz.iImport_100_150 {
             executionControl.CurrentDataRow = RowNumber;
             // The end-of-file test comes after the row is loaded. A loaded row at end of file
             // still counts as failure, which stops the import loop.
-            bool isEOFRow = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool isEOFRow = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 		
             executionControl.BindControls = true;
             if (isDataRow && !isEOFRow) {

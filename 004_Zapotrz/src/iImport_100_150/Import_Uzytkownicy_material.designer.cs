@@ -226,7 +226,7 @@ namespace Zapotrz.iImport_100_150
 
             bool haveData = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
             executionControl.BindControls = true;
 

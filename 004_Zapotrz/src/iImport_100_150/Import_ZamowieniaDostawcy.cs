@@ -256,7 +256,7 @@ public class Import_ZamowieniaDostawcy : Form
     executionControl.BindControls = false;
     bool        result     = DataInitialize(RowNumber);
     executionControl.CurrentDataRow = RowNumber;
-    bool eof                  = KMPRuntime.Report.Files.EOF(this, 0, 1);
+    bool eof                  = KMPRuntime.Lang.Files.EOF(this, 0, 1);
     executionControl.BindControls = true;
     if (result && !eof)
     {

@@ -232,7 +232,7 @@ namespace Zapotrz.iImport_100_150
 			executionControl.CurrentDataRow = RowNumber;
 			// Checked after the row is loaded, so the row at which the file hits end is neither
 			// bound nor saved.
-			bool eofReached = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool eofReached = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 

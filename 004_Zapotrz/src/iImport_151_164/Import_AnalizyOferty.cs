@@ -325,7 +325,7 @@ namespace Zapotrz.iImport_151_164
             executionControl.BindControls = false;
             bool tileContinue = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool lv_iEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool lv_iEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             // A row counts as loaded only when data initialisation succeeded and the input is not
             // at end of file. Either condition ending stops the import loop in InitializeForm.

@@ -194,7 +194,7 @@ namespace Zapotrz.iImport_151_164 {
          this.executionControl.CurrentDataRow = RowNumber;
          // Even when a row loads, the end of the input file ends the import loop in
          // InitializeForm.
-         bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+         bool isEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
          this.executionControl.BindControls = true;
          if (found && !isEOF) {
             this.BindControls();

@@ -324,7 +324,7 @@ namespace Zapotrz.iImport_151_164
             executionControl.BindControls = false;
             bool dataAccessed = DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool noData = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool noData = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             // On success the controls are bound both before and after ResetDirty and enabling
             // keys. On failure nothing is bound, and returning false ends the caller's loop.

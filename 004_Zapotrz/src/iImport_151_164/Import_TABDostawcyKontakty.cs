@@ -185,7 +185,7 @@ namespace Zapotrz.iImport_151_164
             this.executionControl.CurrentDataRow = RowNumber;
             // A row counts only while the text input is not at its end. In create mode
             // DataInitialize always returns true, so only the end of the file stops the import.
-            bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if (dataReady && !eof)
             {

@@ -357,7 +357,7 @@ namespace Zapotrz.iImport_151_164
 			this.executionControl.BindControls = false;
 			bool Result = this.DataInitialize(RowNumber);
 			this.executionControl.CurrentDataRow = RowNumber;
-			var EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			var EOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			this.executionControl.BindControls = true;
 			// Both exits reset the dirty state and turn keys back on. The data is bound only when
 			// a row was loaded and the input is not at end of file.

@@ -300,7 +300,7 @@ namespace Zapotrz.iImport_151_164 {
             this.executionControl.BindControls = false;
             bool hasData = this.DataInitialize(RowNumber);
             this.executionControl.CurrentDataRow = RowNumber;
-            bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool isEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if ((hasData && !isEOF)) {
                 this.BindControls();

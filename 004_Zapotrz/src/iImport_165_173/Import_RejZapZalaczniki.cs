@@ -419,7 +419,7 @@ public virtual bool RowLoadData(int RowNumber)
  executionControl.BindControls = false;
   bool moveNext = DataInitialize(RowNumber);
  executionControl.CurrentDataRow = RowNumber;
- bool moveEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+ bool moveEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
  executionControl.BindControls = true;
 
  // Controls are bound only when a data row was loaded and the input file still has data. Otherwise

@@ -393,7 +393,7 @@ namespace Zapotrz.iImport_165_173
             // EOF is checked after the record is blanked but before RowFinalize reads this row's
             // line. The result therefore reflects the previous Read, and the first row is never
             // stopped by it.
-            bool flag2 = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool flag2 = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if (flag && !flag2)
             {

@@ -509,7 +509,7 @@ public class Import_5_Rejestry: System.Windows.Forms.Form
 		executionControl.BindControls = false;
 		bool loaded = DataInitialize(RowNumber);
 		executionControl.CurrentDataRow = RowNumber;
-		bool eof = KMPRuntime.Report.Files.EOF((System.Object) this, 0, 1);
+		bool eof = KMPRuntime.Lang.Files.EOF((System.Object) this, 0, 1);
 		executionControl.BindControls = true;
 		if (loaded && ! eof)
 		{

@@ -348,7 +348,7 @@ namespace Zapotrz.iImport_1_91
 			executionControl.CurrentDataRow = RowNumber;
 			// The end of input is checked after DataInitialize. In create mode DataInitialize
 			// always returns true, so end of input is the only thing that stops the loop.
-			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 
 			if (b && !eof)

@@ -434,7 +434,7 @@ public class Import_6_ZlecMPK_ZAPOT : Form
         executionControl.BindControls = false;
         bool isInitialized = DataInitialize(RowNumber);
         executionControl.CurrentDataRow = RowNumber;
-        bool isEof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+        bool isEof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
         executionControl.BindControls = true;
         if(isInitialized && !(isEof))
         {

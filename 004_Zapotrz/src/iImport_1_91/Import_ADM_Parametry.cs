@@ -290,7 +290,7 @@ namespace Zapotrz.iImport_1_91
             // The end-of-file check on the input runs after the row is loaded. Reaching the end
             // returns false, which ends the import loop even in create mode, where DataInitialize
             // always returns true.
-            var isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            var isEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (hasData && !isEOF)
             {

@@ -271,7 +271,7 @@ namespace Zapotrz.iImport_1_91
 
          // The record for a row is read later, in RowFinalize. This check therefore sees the file
          // position left by the previous row's read.
-         Boolean eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+         Boolean eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
          // This must come before the BindControls calls below, because BindControls returns at
          // once while the flag is false.

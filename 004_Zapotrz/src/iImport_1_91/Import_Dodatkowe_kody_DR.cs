@@ -465,7 +465,7 @@ namespace Zapotrz.iImport_1_91
             // DataInitialize succeeded. That false is the only thing that stops the per-record
             // loop in InitializeForm when rows come from create mode, because DataInitialize
             // always returns true there.
-            bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool EOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
             this.executionControl.BindControls = true;
 

@@ -393,7 +393,7 @@ namespace Zapotrz.iImport_1_91
             // The end-of-file test runs after the row was loaded. A row loaded when the file is
             // already at its end is dropped: the method returns false and the import loop stops
             // before writing it.
-            bool eofFlag = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool eofFlag = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             this.executionControl.BindControls = true;
             if (result && !eofFlag)
             {

@@ -340,7 +340,7 @@ bool sourceInit = DataInitialize(RowNumber);
 executionControl.CurrentDataRow = RowNumber;
 
 
-bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+bool isEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
 
 executionControl.BindControls = true;

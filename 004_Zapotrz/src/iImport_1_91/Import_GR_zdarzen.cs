@@ -338,7 +338,7 @@ namespace Zapotrz.iImport_1_91 {
             bool bChanged =
               DataInitialize(RowNumber);
             executionControl.CurrentDataRow = RowNumber;
-            bool eofChanged = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool eofChanged = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (bChanged
               && !eofChanged) {

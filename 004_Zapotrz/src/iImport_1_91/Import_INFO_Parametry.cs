@@ -173,7 +173,7 @@ public class Import_INFO_Parametry : System.Windows.Forms.Form {
 		executionControl.CurrentDataRow = RowNumber;
 		// Checked after the row load, so a row that exists still ends the import once the file is
 		// exhausted.
-		bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+		bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 		executionControl.BindControls = true;
 		if (load && !eof) {
 			BindControls();

@@ -237,7 +237,7 @@ using Zapotrz.Main_Program;
       this.executionControl.CurrentDataRow = RowNumber;
       // File end stops the loop even when a table row still exists. In create mode the table isn't
       // read, so EOF alone ends the import.
-      bool IsEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+      bool IsEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
       this.executionControl.BindControls = true;
       if(IsInitialized && !IsEOF)

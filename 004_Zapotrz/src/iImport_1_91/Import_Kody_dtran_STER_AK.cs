@@ -218,7 +218,7 @@ namespace Zapotrz.iImport_1_91
       executionControl.BindControls = false;
       bool   RowExists = DataInitialize(RowNumber);
       executionControl.CurrentDataRow = RowNumber;
-      bool   EndOfFile = KMPRuntime.Report.Files.EOF(this, 0, 1);
+      bool   EndOfFile = KMPRuntime.Lang.Files.EOF(this, 0, 1);
       executionControl.BindControls = true;
       // A row counts as loaded only if it exists and the input file is not at its end. Otherwise
       // the caller stops or terminates.

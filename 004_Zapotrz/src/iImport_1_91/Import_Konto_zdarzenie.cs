@@ -253,7 +253,7 @@ namespace Zapotrz.iImport_1_91 {
       // A record counts as loaded only if the data step succeeded and the input file is not at its
       // end. In create mode DataInitialize always succeeds, so the end of the file alone ends the
       // import loop.
-      bool @event = KMPRuntime.Report.Files.EOF(this, 0, 1);
+      bool @event = KMPRuntime.Lang.Files.EOF(this, 0, 1);
       this.executionControl.BindControls = true;
       if (rv == true && @event == false) {
         BindControls();

@@ -494,7 +494,7 @@ namespace Zapotrz.iImport_1_91
             // This check is what stops the import in create mode. When it reports the end, the
             // method returns false even though DataInitialize succeeded, and no bind is done for
             // that row.
-            bool bEndOfTable = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool bEndOfTable = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             // A row is shown only if it was both initialized and is not past the end of the input.
             // Either failure stops the caller's loop.

@@ -354,7 +354,7 @@ namespace Zapotrz.iImport_1_91
 			executionControl.BindControls = false;
 			bool RowExists = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if(RowExists && !(eof))
 			{

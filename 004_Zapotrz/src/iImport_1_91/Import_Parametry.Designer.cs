@@ -243,7 +243,7 @@ namespace Zapotrz.iImport_1_91 {
 			executionControl.CurrentDataRow = RowNumber;
 
 			// Detect end of file.
-			bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool isEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (isOpen && !isEOF)
 			{

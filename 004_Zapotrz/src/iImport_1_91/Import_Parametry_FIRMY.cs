@@ -393,7 +393,7 @@ namespace Zapotrz.iImport_1_91
 			// EOF is checked before the record is read. An empty input file therefore ends the
 			// loop at row 0 and nothing is written, even in create mode, where DataInitialize
 			// always succeeds.
-			bool isEOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool isEOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			
 			executionControl.BindControls = true;
 			if (isOK && !isEOF)

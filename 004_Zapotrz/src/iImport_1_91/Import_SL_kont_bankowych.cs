@@ -189,7 +189,7 @@ public class Import_SL_kont_bankowych : System.Windows.Forms.Form
 		executionControl.CurrentDataRow=RowNumber;
 		// In create mode DataInitialize always returns true, so only end of the input file stops
 		// the import loop.
-		bool g=KMPRuntime.Report.Files.EOF(this,0,1);
+		bool g=KMPRuntime.Lang.Files.EOF(this,0,1);
 		executionControl.BindControls=true;
 		if (f&&!g)
 		{

@@ -273,7 +273,7 @@ namespace Zapotrz.iImport_1_91
 
 			bool resultRow = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool result = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool result = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 
 			executionControl.BindControls = true;
 

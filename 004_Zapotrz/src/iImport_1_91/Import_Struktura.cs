@@ -138,7 +138,7 @@ namespace Zapotrz.iImport_1_91 {
                 executionControl.CurrentDataRow = RowNumber;
                 // End of file is checked before RowFinalize reads, so the loop stops when the
                 // input has no record left for this row.
-                bool ExitCondition = KMPRuntime.Report.Files.EOF(this, 0, 1);
+                bool ExitCondition = KMPRuntime.Lang.Files.EOF(this, 0, 1);
                 executionControl.BindControls = true;
                 if (IsDataAvailable && !ExitCondition) {
                     this.BindControls();

@@ -255,7 +255,7 @@ namespace Zapotrz.iImport_1_91
             executionControl.CurrentDataRow = RowNumber;
             // Despite its name, a true result here stops loading, so a row is bound only when data
             // exists and this check is false.
-            bool canProceed = KMPRuntime.Report.Files.EOF(this, 0, 1);
+            bool canProceed = KMPRuntime.Lang.Files.EOF(this, 0, 1);
             executionControl.BindControls = true;
             if (hasData && !canProceed)
             {

@@ -367,7 +367,7 @@ namespace Zapotrz.iImport_1_91 {
       executionControl.CurrentDataRow = RowNumber;
       // The loop in InitializeForm stops when either the data row is missing or the import file is
       // at its end.
-      bool EOF = KMPRuntime.Report.Files.EOF(this, 0, 1);
+      bool EOF = KMPRuntime.Lang.Files.EOF(this, 0, 1);
       executionControl.BindControls = true;
       if ((result) && (!EOF)) {
         BindControls();

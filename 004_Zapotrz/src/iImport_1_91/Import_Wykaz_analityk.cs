@@ -305,7 +305,7 @@ executionControl.FocusCurrent();
       executionControl.CurrentDataRow = RowNumber;
 // End of file is checked after DataInitialize, so a row counts as loaded only if the source row
 // exists and the text input still has data.
-bool v = KMPRuntime.Report.Files.EOF(this, 0, 1);
+bool v = KMPRuntime.Lang.Files.EOF(this, 0, 1);
       executionControl.BindControls = true;
       if ( b && !(v) )
       {

@@ -278,7 +278,7 @@ namespace Zapotrz.iImport_1_91 {
 			bool HasData = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
 			// End of file on the text input ends the rows even when HasData is true.
-			bool EOF_ = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool EOF_ = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			if (HasData && !(EOF_)) {
 				BindControls();

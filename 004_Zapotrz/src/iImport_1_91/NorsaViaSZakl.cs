@@ -502,7 +502,7 @@ namespace Zapotrz.iImport_1_91{
 			executionControl.BindControls = false;
 			bool dataInit = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool eof = KMPRuntime.Report.Files.EOF(this, 0, 1);
+			bool eof = KMPRuntime.Lang.Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			// A row is loaded only when the data step succeeded and the text input is not at its
 			// end. Both values are already computed, so the non-short-circuit & changes nothing.
