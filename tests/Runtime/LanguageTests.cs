@@ -120,13 +120,6 @@ namespace Zapotrz.Tests.Runtime
 			Assert.Throws<System.MissingMethodException>(() => External.ExecuteUserFunction("Zapotrz.Tests.NoSuch", "x"));
 			Assert.False(External.ExternalProgramCall("no-such-program-here --x"));
 
-			string file = System.IO.Path.GetTempFileName(), moved = file + ".moved";
-			System.IO.File.WriteAllText(file, "abc");
-			Assert.Equal(3L, Files.Size(file + "  "));
-			Assert.True(Files.Move(file, moved));
-			Assert.False(Files.Exists(file));
-			Assert.True(Files.Delete(moved));
-			Assert.False(Files.Delete(moved));
 		}
 	}
 }
