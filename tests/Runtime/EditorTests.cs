@@ -73,5 +73,49 @@ namespace Zapotrz.Tests.Runtime
             any.SelectionStart = 0;
             Assert.Equal("zab", any.Type("z"));
         }
+    
+        private class Tabs : RotateableTabControl
+        {
+            public bool Press(Keys key) => ProcessDialogKey(key);
+        }
+
+        [Fact]
+        public void TabOnAPagesLastFieldGoesRoundThePages()
+        {
+            using (var form = new Form { ShowInTaskbar = false })
+            {
+                var tabs = new Tabs { Dock = DockStyle.Fill };
+                var fields = new TextBox[2, 2];
+                for (int p = 0; p < 2; p++)
+                {
+                    var page = new TabPage("Strona " + (p + 1));
+                    for (int f = 0; f < 2; f++)
+                    {
+                        fields[p, f] = new TextBox { TabIndex = f, Top = 30 * f };
+                        page.Controls.Add(fields[p, f]);
+                    }
+                    tabs.TabPages.Add(page);
+                }
+                form.Controls.Add(tabs);
+                form.Show();
+
+                fields[0, 0].Focus();
+                tabs.Press(Keys.Tab);
+                Assert.Equal(0, tabs.SelectedIndex);
+                fields[0, 1].Focus();
+                Assert.True(tabs.Press(Keys.Tab));
+                Assert.Equal(1, tabs.SelectedIndex);
+                Assert.True(fields[1, 0].Focused);
+
+                fields[1, 1].Focus();
+                Assert.True(tabs.Press(Keys.Tab));
+                Assert.Equal(0, tabs.SelectedIndex);
+
+                fields[0, 0].Focus();
+                Assert.True(tabs.Press(Keys.Tab | Keys.Shift));
+                Assert.Equal(1, tabs.SelectedIndex);
+                Assert.True(fields[1, 1].Focused);
+            }
+        }
     }
 }
