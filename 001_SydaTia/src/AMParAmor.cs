@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Modele;
-using GrupyKontrolek;
-using Kadry;
 using Infra.Bazy;
 
 namespace SydaTia

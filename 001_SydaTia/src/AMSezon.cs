@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Infra.Bazy;
 using Infra.Standardy;
 using System.Data;
-using C1.C1Excel;
 using System.Windows.Forms;
 using KMPRuntime;
 

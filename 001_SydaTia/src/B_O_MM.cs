@@ -3,7 +3,6 @@ namespace SydaTia
   using System;
   using System.Windows.Forms;
 
-  using MAGICInfraLib;
 
   /// <summary>
   /// Carries the current asset record (parent.parent.aMNKaSTra) into the new-period record

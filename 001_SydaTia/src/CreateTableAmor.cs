@@ -1,10 +1,4 @@
 using Infra.Bazy;
-using Infra.raport;
-using Infra.Komun;
-using FirmInterface;
-using Core;
-using Level;
-using ExternalConnector;
 
 namespace SydaTia
 {

@@ -1,4 +1,3 @@
-using MAGIC_Integra;
 
 namespace SydaTia
 {

@@ -3,7 +3,6 @@ namespace SydaTia
   using System.Data;
   using System.Windows.Forms;
 
-  using MAGICInfraLib;
 
   /// <summary>
   /// Copies component parts from the current asset period to the new period key and sets the count

@@ -1,10 +1,5 @@
 using System.Windows.Forms;
-using MAGICInfraLib;
 using Infra.Bazy;
-using Core;
-using Level;
-using Infra.Komun;
-using Infra.raport;
 
 namespace SydaTia
 {

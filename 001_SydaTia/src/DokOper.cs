@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using Infra.Bazy;
 using Infra.Standardy;
-using Infra.Instrum;
 
 namespace SydaTia {
     /// <summary>

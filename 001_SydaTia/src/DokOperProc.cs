@@ -2,10 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Forms = System.Windows.Forms;
-using Core;
-using Level;
-using Infra.Komun;
-using Infra.raport;
 
 namespace SydaTia
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Infra.Bazy;
 using Infra.Bezpieczenstwo;
-using Infra.Okna;
 using System.Windows.Forms;
 
 namespace SydaTia

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Infra.Bazy;
-using Infra.Przekazniki;
 using Infra.Standardy;
 
 namespace SydaTia {

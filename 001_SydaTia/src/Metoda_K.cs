@@ -1,14 +1,7 @@
 using System.Windows.Forms;
 using Infra.Bazy;
-using Infra.Obsluga;
-using Infra.Multizadania;
-using Infra.Narzedzia;
-using Infra.Wyjatki;
-using Infra.Wyjatki;
-using Infra.Parametry;
 using Infra.Formy;
 using Infra.Bezpieczenstwo;
-using MELVONIALibKlas;
 
 namespace SydaTia
 {

@@ -3,7 +3,6 @@ namespace SydaTia
     using System;
     using System.Windows.Forms;
 
-    using MAGICInfraLib;
     
     // factory - nawi¹zanie do MS Access -  UWAGA!!! tylko w³asnoœci nawi¹zuj¹ce do parametrów, wyników
     public class Odpis_BilPod_PROC

@@ -2,12 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Infra.Bazy;
-using Infra.Obsluga;
-using Infra.Multizadania;
-using Infra.Narzedzia;
-using Infra.Wyjatki;
 using Infra.Bezpieczenstwo;
-using MELVONIALibKlas;
 
 
 namespace SydaTia

@@ -4,10 +4,7 @@ namespace SydaTia
     using System.Data;
     using Infra.Bazy;
     using Infra.Bezpieczenstwo;
-    using Infra.Komunikaty;
     using Infra.Standardy;
-    using Infra.Teksty;
-    using Infra.Wyjatki;
     
     
     /// <summary>

@@ -4,14 +4,9 @@ namespace SydaTia
 	using System.Data;
 	using Infra.Bazy;
 	using Infra.Standardy;
-	using C1.C1Excel;
 
-	using C1.Win.C1FlexGrid;
-	using C1.Win.C1Report;
 	using System.Data.Common;
-	using C1.Win.C1FlexGrid.Util;
 	using System.Windows.Forms;
-	using KmpRuntime;
 
 
 	/// <summary>

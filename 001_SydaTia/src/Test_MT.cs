@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using Core;
-using Level;
-using Infra.Komun;
-using Infra.raport;
 
 namespace SydaTia
 {

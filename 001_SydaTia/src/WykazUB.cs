@@ -3,15 +3,10 @@ using System.Linq;
 using Infra.Bazy;
 using System.Data;
 using System.Windows.Forms;
-using Infra.Obsluga;
-using Infra.Narzedzia;
-using Infra.Wyjatki;
 using Infra.Bezpieczenstwo;
-using Infra.Drukowanie;
 using Infra.Standardy;
 
 using Infra.Formy;
-using MELVONIALibKlas;
 
 
 namespace SydaTia

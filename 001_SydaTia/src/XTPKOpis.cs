@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Infra.Bazy;
 using Infra.Standardy;
-using Infra.Odwzorowania;
 
 namespace SydaTia
 {

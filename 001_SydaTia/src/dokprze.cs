@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Infra;
 using Infra.Standardy;
-using Infra.Sekwencje;
 using Infra.Bazy;
 
 // UWAGA : nalezy ustawiac zmienna SetBaza zanim skorzystacza z metod DajWszystko itd.

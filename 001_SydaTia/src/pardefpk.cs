@@ -2,7 +2,6 @@ using System;
 using System.Security.Cryptography;
 using System.Data;
 using Infra.Bazy;
-using Kmp.Interfejsy;
 
 
 namespace SydaTia

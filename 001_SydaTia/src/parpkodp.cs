@@ -2,16 +2,9 @@ using System;
 using System.Linq;
 using Infra;
 using Infra.Bazy;
-using Infra.Kontrolki;
 using Infra.Standardy;
 using System.Windows.Forms;
-using Infra.Transfer;
-using C1.Win.C1FlexGrid;
-using C1.C1Excel;
-using Infra.Przegladarki;
-using Infra.Autoryzacja;
 using System.Data;
-using KMPInterfaces;
 
 namespace SydaTia
 {

@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using Infra.Standardy;
 using Infra.Formy;
-using Infra.Raporty;
 using Infra.Bazy;
 using Infra.Bezpieczenstwo;
-using Infra.Email;
 using System.Windows.Forms;
 
 namespace SydaTia

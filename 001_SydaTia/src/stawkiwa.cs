@@ -4,15 +4,7 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 
 using Infra.Bazy;
-using Infra.Ekrany;
-using Infra.Formularze;
-using Infra.KodGenerator;
-using Infra.Przenies;
 using Infra.Standardy;
-using Infra.Tekst;
-using Infra.Uprawnienia;
-using Infra.Menu;
-using Infra.Kody;
 using Infra;
 using Infra.Formy;
 
