@@ -108,7 +108,10 @@ namespace Infra.Bazy
         {
             if (ds == null)
                 ds = new DataSet();
-            Wykonaj(sql, parametry, k => Wypelnij(k, a => a.Fill(ds, tabela)));
+            DataTable dt = ds.Tables[tabela];
+            if (dt == null)
+                dt = ds.Tables.Add(tabela);
+            Wykonaj(sql, parametry, k => Wypelnij(k, dt));
             return ds;
         }
 
@@ -124,7 +127,7 @@ namespace Infra.Bazy
         {
             if (dt == null)
                 dt = tabela == null ? new DataTable() : new DataTable(tabela);
-            Wykonaj(sql, parametry, k => Wypelnij(k, a => a.Fill(dt)));
+            Wykonaj(sql, parametry, k => Wypelnij(k, dt));
             return dt;
         }
 
@@ -145,13 +148,16 @@ namespace Infra.Bazy
             return Convert.ToString(Wykonaj(sql, parametry, k => k.ExecuteScalar()));
         }
 
-        private int Wypelnij(DbCommand komenda, Func<DbDataAdapter, int> wypelnij)
+        /// <summary>
+        /// Loads the rows into dt as a data adapter's Fill does: rows with a key already in dt
+        /// are refreshed, the others added.
+        /// </summary>
+        private static int Wypelnij(DbCommand komenda, DataTable dt)
         {
-            using (DbDataAdapter adapter = fabryka.CreateDataAdapter())
-            {
-                adapter.SelectCommand = komenda;
-                return wypelnij(adapter);
-            }
+            int przed = dt.Rows.Count;
+            using (DbDataReader czytnik = komenda.ExecuteReader())
+                dt.Load(czytnik);
+            return dt.Rows.Count - przed;
         }
 
         private T Wykonaj<T>(string sql, object[] parametry, Func<DbCommand, T> akcja)

@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using SydaTia;
+using Xunit;
+
+namespace Zapotrz.Tests.SydaTia
+{
+    /// <summary>
+    /// 001_SydaTia on the FKDIR database of the test configuration, opened as 004's
+    /// Startowy_C_SHARP opens it.
+    /// </summary>
+    public class SydaTiaTests
+    {
+        /// <summary>
+        /// What ExecuteUserFunction("SydaTia.OpenFenterenFenrarix", args) does: the public static
+        /// method of that name in assembly SydaTia.
+        /// </summary>
+        private static object FunkcjaUzytkownika(string nazwa, object[] argumenty)
+        {
+            int kropka = nazwa.IndexOf('.');
+            Assembly zestaw = Assembly.Load(nazwa.Substring(0, kropka));
+            MethodInfo metoda = zestaw.GetExportedTypes()
+                .Select(t => t.GetMethod(nazwa.Substring(kropka + 1), BindingFlags.Public | BindingFlags.Static))
+                .Single(m => m != null);
+            return metoda.Invoke(null, argumenty);
+        }
+
+        private static void Otworz()
+        {
+            Assert.Equal("T", FunkcjaUzytkownika("SydaTia.OpenFenterenFenrarix", new object[] { "ZAPOTRZ|FKDIR|" }));
+        }
+
+        [Fact]
+        public void OpenFenterenFenrarix_then_rodzces_adds_reads_changes_and_deletes()
+        {
+            Otworz();
+            string sy = "T" + Environment.TickCount % 100000;
+            new rodzces(2024, sy, "Cesja", "G1", "opis", "", true, false, false).Dopisz();
+
+            rodzces x = rodzces.DajObiekt(2024, sy);
+            Assert.Equal("Cesja", x.naCes);
+            Assert.True(x.log1);
+
+            x.naCes = "Cesja 2";
+            x.Modyfikuj();
+            Assert.Equal("Cesja 2", rodzces.DajObiekt(2024, sy).naCes);
+            Assert.Contains(rodzces.DajRok(2024, new System.Data.DataSet()).Tables["rodzces"].Rows.Cast<System.Data.DataRow>(),
+                r => r["SyCes"].ToString() == sy);
+
+            x.Usun();
+            Assert.False(rodzces.CzyIstnieje(2024, sy));
+            Assert.Null(rodzces.DajObiekt(2024, sy));
+        }
+
+        [Fact]
+        public void Usun_inside_a_callers_transaction_leaves_commit_to_the_caller()
+        {
+            Otworz();
+            string sy = "U" + Environment.TickCount % 100000;
+            rodzces x = new rodzces(2024, sy, "Cesja", "G1", "", "", false, false, false);
+            x.Dopisz();
+
+            rodzces.baza.OtworzPolaczenie();
+            Assert.True(rodzces.baza.OtworzTransakcje());
+            x.Usun();
+            rodzces.baza.ZamknijTransakcje(false);
+            rodzces.baza.ZamknijPolaczenie();
+
+            Assert.True(rodzces.CzyIstnieje(2024, sy));
+            x.Usun();
+            Assert.False(rodzces.CzyIstnieje(2024, sy));
+        }
+
+        [Fact]
+        public void OpenFenterenFenrarix_answers_N_for_a_database_the_configuration_lacks()
+        {
+            Assert.Equal("N", FunkcjaUzytkownika("SydaTia.OpenFenterenFenrarix", new object[] { "ZAPOTRZ|NO_SUCH_DB|" }));
+        }
+    }
+}
