@@ -1,23 +1,22 @@
 namespace Infra.Bazy
 {
     using System;
-    using System.Configuration;
     using System.Data;
     using System.Data.Common;
+    using KMPRuntime.Database;
 
     /// <summary>
     /// Access to one logical database (INFRA, FKDIR, ...), the same ones that
-    /// KMPRuntime.Database.DataEngine reaches: its connection string and provider come from the
-    /// program's config file. Statement parameters are @0, @1, ... given as flat triples of
-    /// value, DbType and size; a decimal value comes wrapped in a Paczka with its precision and
-    /// scale. A call made while no connection is open opens one for itself and closes it again;
+    /// KMPRuntime.Database.DataEngine reaches, opened by the same KMPRuntime.Database.Connections
+    /// (connection string and provider from the program's config file). Statement parameters are
+    /// @0, @1, ... given as flat triples of value, DbType and size; a decimal value comes wrapped
+    /// in a Paczka with its precision and scale. A call made while no connection is open opens one for itself and closes it again;
     /// between OtworzPolaczenie and ZamknijPolaczenie every call shares the one connection and
     /// the open transaction, if any.
     /// </summary>
     public class DostepBd
     {
         private readonly string nazwaBazy;
-        private DbProviderFactory fabryka;
         private DbConnection polaczenie;
         private DbTransaction transakcja;
 
@@ -26,23 +25,11 @@ namespace Infra.Bazy
             this.nazwaBazy = nazwaBazy;
         }
 
-        private DbConnection NowePolaczenie()
-        {
-            ConnectionStringSettings ustawienia = ConfigurationManager.ConnectionStrings[nazwaBazy];
-            if (ustawienia == null)
-                throw new ConfigurationErrorsException("No connection string for database " + nazwaBazy);
-            fabryka = DbProviderFactories.GetFactory(
-                string.IsNullOrEmpty(ustawienia.ProviderName) ? "System.Data.SqlClient" : ustawienia.ProviderName);
-            DbConnection p = fabryka.CreateConnection();
-            p.ConnectionString = ustawienia.ConnectionString;
-            return p;
-        }
-
         public void OtworzPolaczenie()
         {
             if (polaczenie == null)
-                polaczenie = NowePolaczenie();
-            if (polaczenie.State != ConnectionState.Open)
+                polaczenie = Connections.Open(nazwaBazy);
+            else if (polaczenie.State != ConnectionState.Open)
                 polaczenie.Open();
         }
 

@@ -44,7 +44,20 @@ namespace SqlServerStandIn
 			this.connection = connection;
 		}
 
-		public SqliteTransaction Transaction { get; set; }
+		private SqliteTransaction transaction;
+
+		/// <summary>The open transaction; one that the caller has committed or rolled back through its
+		/// DbTransaction counts as none.</summary>
+		public SqliteTransaction Transaction
+		{
+			get
+			{
+				if (transaction != null && transaction.Connection == null)
+					transaction = null;
+				return transaction;
+			}
+			set { transaction = value; }
+		}
 
 		/// <summary>Prepares a freshly opened database file: the bookkeeping tables and the views.</summary>
 		public static void Prepare(SqliteConnection connection)

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using SydaTia;
@@ -8,10 +9,17 @@ namespace Zapotrz.Tests.SydaTia
 {
     /// <summary>
     /// 001_SydaTia on the FKDIR database of the test configuration, opened as 004's
-    /// Startowy_C_SHARP opens it.
+    /// Startowy_C_SHARP opens it, on an empty data folder.
     /// </summary>
+    [Collection("DataDirectory")]
     public class SydaTiaTests
     {
+        public SydaTiaTests()
+        {
+            AppDomain.CurrentDomain.SetData("DataDirectory",
+                Path.Combine(Path.GetTempPath(), "zapotrz-sydatia-" + Guid.NewGuid().ToString("N")));
+        }
+
         /// <summary>
         /// What ExecuteUserFunction("SydaTia.OpenFenterenFenrarix", args) does: the public static
         /// method of that name in assembly SydaTia.
