@@ -6,14 +6,15 @@ namespace KMPRuntime.Database
 	/// <summary>
 	/// Conversions between the values of the model's fields and their form in the database.
 	/// Dates live in three forms: text "YYYYMMDD" (char(8) columns), an integer day number
-	/// (int columns; 693961 is 1901-01-01, as the SQL filters of the programs count it) and datetime;
+	/// (int columns; day 1 is 0001-01-01, so 693961 is 1901-01-01 as the SQL filters of the programs
+	/// count it) and datetime;
 	/// the empty date (DateTime.MinValue) is "" / 0 / 1753-01-01, the lowest datetime SQL Server takes.
 	/// Times are seconds since midnight (bigint) or text "HHMMSS" (char(6)).
 	/// </summary>
 	public static class Storage
 	{
 		private static readonly DateTime DayZero = new DateTime(1, 1, 1);
-		private const int DayNumberOfDayZero = 366;
+		private const int DayNumberOfDayZero = 1;
 		private static readonly DateTime LowestDbDate = new DateTime(1753, 1, 1);
 
 		private static bool IsNull(object value)
@@ -92,7 +93,7 @@ namespace KMPRuntime.Database
 
 		public static DateTime DbIntToDate(int val)
 		{
-			if (val <= DayNumberOfDayZero)
+			if (val <= 0)
 				return DateTime.MinValue;
 			return DayZero.AddDays(val - DayNumberOfDayZero);
 		}
@@ -139,10 +140,14 @@ namespace KMPRuntime.Database
 			return new TimeSpan(hours, minutes, seconds);
 		}
 
-		/// <summary>The number as 4 bytes, most significant first (as SQL Server casts int to binary).</summary>
-		public static byte[] IntToDbBinary(int val)
+		/// <summary>
+		/// The whole number as 4 bytes, most significant first (as SQL Server casts an int to binary);
+		/// a binary(10) column pads it with zeros after them.
+		/// </summary>
+		public static byte[] IntToDbBinary(decimal val)
 		{
-			return new[] { (byte)(val >> 24), (byte)(val >> 16), (byte)(val >> 8), (byte)val };
+			int number = (int)val;
+			return new[] { (byte)(number >> 24), (byte)(number >> 16), (byte)(number >> 8), (byte)number };
 		}
 
 		public static int DbBinaryToInt(byte[] val)

@@ -19,6 +19,9 @@ namespace SqlServerStandIn
 		static StandInConnection()
 		{
 			SqliteFunction.RegisterFunction(typeof(SqlServerCollation));
+			SqliteFunction.RegisterFunction(typeof(DateAddFunction));
+			SqliteFunction.RegisterFunction(typeof(YearFunction));
+			SqliteFunction.RegisterFunction(typeof(PatIndexFunction));
 		}
 
 		internal TSqlRunner Runner { get; private set; }
@@ -96,7 +99,7 @@ namespace SqlServerStandIn
 		{
 			if (sqlite == null)
 				return;
-			if (Runner.Transaction != null)
+			if (Runner.Transaction != null && Runner.Transaction.Connection != null)
 				Runner.Transaction.Rollback();
 			sqlite.Dispose();
 			sqlite = null;

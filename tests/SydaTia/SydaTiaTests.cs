@@ -11,7 +11,7 @@ namespace Zapotrz.Tests.SydaTia
     /// 001_SydaTia on the FKDIR database of the test configuration, opened as 004's
     /// Startowy_C_SHARP opens it, on an empty data folder.
     /// </summary>
-    [Collection("DataDirectory")]
+    [Collection("Database")]
     public class SydaTiaTests
     {
         public SydaTiaTests()
