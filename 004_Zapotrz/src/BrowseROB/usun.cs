@@ -6,13 +6,11 @@ namespace Zapotrz.BrowseROB
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Predefined;
 	using Zapotrz.Model;
 	using System.Data;
 	using System.Runtime.CompilerServices;
 	using System.Windows.Forms;
 	using Strings = KMPRuntime.Lang.Strings;
-	using SysTables = KMPRuntime.Predefined.SysTables;
 
 	#endregion
 

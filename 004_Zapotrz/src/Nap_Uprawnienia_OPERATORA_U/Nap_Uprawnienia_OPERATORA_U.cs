@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Math;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.Nap_Uprawnienia_OPERATORA_U
@@ -21,7 +20,7 @@ namespace Zapotrz.Nap_Uprawnienia_OPERATORA_U
     public FieldStack reflect;
     public bool field_v_POM_Log;
     public bool isDirty_v_POM_Log;
-    [ParentProgram(reflect: true, keyEvents: true)]
+    [ParentProgram(true, true)]
     public object parent;
     public Napisz TaskNapisz;
     public NapiszFenteren TaskNapiszFenteren;
