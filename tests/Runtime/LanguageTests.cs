@@ -96,6 +96,8 @@ namespace Zapotrz.Tests.Runtime
 			Assert.Equal(0, Strings.SIndexOf("abcd", "."));
 			Assert.Equal("x  yab", Strings.SReplace("xabyab", "  ", 2, 2));
 			Assert.True(Strings.StrEquals("ABC  ", "ABC"));
+			Assert.Equal("a\r\nb\r\nc", Common.PrepareMultilineText("a\nb\rc"));
+			Assert.Equal("ę", Common._ISO_8859_2_ToChar(0xea));
 
 			Assert.Equal(new DateTime(2024, 2, 29), Dates.EndOfMonth(Dates.Add(Dates.InitialDate, 2024, 2, 1)));
 			DateTime day = new DateTime(2024, 3, 5);
@@ -104,6 +106,31 @@ namespace Zapotrz.Tests.Runtime
 			Assert.Equal(0, Language.DateToDays(Dates.InitialDate));
 			Assert.True(Language.ObjLess("ABC", "ABD  "));
 			Assert.Equal(0, Language.ObjCompare(5, 5.0m));
+		}
+
+		[Fact]
+		public void TypedChoicesAndOutsideFunctionsResolve()
+		{
+			var tak = new DataTak_Nie_P();
+			Assert.Equal("Tak", Common.FindRangedText("t", "Nie", tak.range_Tak_Nie_P));
+			Assert.Equal("Nie", Common.FindRangedText("x", "Nie", tak.range_Tak_Nie_P));
+			Assert.Equal("", Common.FindRangedText(" ", "Tak", tak.range_Tak_Nie_P));
+
+			Assert.Equal("T|ZAPOTRZ", External.ExecuteUserFunction("Zapotrz.Tests.Echo", new object[] { "ZAPOTRZ" }));
+			Assert.Throws<System.MissingMethodException>(() => External.ExecuteUserFunction("Zapotrz.Tests.NoSuch", "x"));
+			Assert.False(External.ExternalProgramCall("no-such-program-here --x"));
+		}
+	}
+}
+
+namespace Zapotrz.Tests.Runtime.Functions
+{
+	/// <summary>A function that External.ExecuteUserFunction finds by "Zapotrz.Tests.Echo".</summary>
+	public static class UserFunctions
+	{
+		public static string Echo(string text)
+		{
+			return "T|" + text;
 		}
 	}
 }
