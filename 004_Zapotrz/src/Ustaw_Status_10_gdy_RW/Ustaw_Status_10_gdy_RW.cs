@@ -21,7 +21,7 @@ namespace Zapotrz.Ustaw_Status_10_gdy_RW
     public bool isDirty_v_POM_Log;
     public bool field_v_ESC_;
     public bool isDirty_v_ESC_;
-    [ParentProgram(reflect: true, keyEvents: true)]
+    [ParentProgram(true, true)]
     public object parent;
     public FenrarixRez TaskFenrarixRez;
     public bradeRio_decyzja.bradeRio_decyzja ProgiTN_decyzja;

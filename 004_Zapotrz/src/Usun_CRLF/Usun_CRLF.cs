@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Run;
 using KMPRuntime.UI;
 
 namespace Zapotrz.Usun_CRLF
