@@ -64,7 +64,7 @@ namespace Zapotrz.App
             handlers.CloseAllWindows();
             handlers.SetInvokedMenuItem(sender);
 
-            Zapotrz.ZP_Plan_Zakupow.ZP_Plan_Zakupow.Provide(null).Run();
+            Zapotrz.Plan_zakupow_START.Plan_zakupow_START.Provide(null).Run();
 
             handlers.CloseAllWindows();
         }

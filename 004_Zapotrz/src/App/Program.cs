@@ -419,7 +419,6 @@ namespace Zapotrz.App
             ClassRepository.Repository.Register(typeof(Zapotrz.Powiadomienia_o_przyjeci_Start.Powiadomienia_o_przyjeci_Start));
             ClassRepository.Repository.Register(typeof(Zapotrz.Powiadamianie_o_przyjeciu_StPR.Powiadamianie_o_przyjeciu_StPR));
             ClassRepository.Repository.Register(typeof(Zapotrz.Lista_uzasadnienie_wniosku.Lista_uzasadnienie_wniosku));
-            ClassRepository.Repository.Register(typeof(Zapotrz.ZP_Plan_Zakupow.ZP_Plan_Zakupow));
             ClassRepository.Repository.Register(typeof(Zapotrz.Plan_zakupow_Kontrolera_START.Plan_zakupow_Kontrolera_START));
             ClassRepository.Repository.Register(typeof(Zapotrz.Plan_zakupow_START.Plan_zakupow_START));
             ClassRepository.Repository.Register(typeof(Zapotrz.Plan_zakupow_PROC.Plan_zakupow_PROC));
