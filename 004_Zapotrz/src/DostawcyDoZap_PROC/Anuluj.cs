@@ -25,14 +25,14 @@ namespace Zapotrz.DostawcyDoZap_PROC
         public KMPRuntime.Lang.FieldStack reflect;
         
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Zapotrz.Programs.Dodaj_dostawce parent;
+        public Zapotrz.DostawcyDoZap_PROC.Dodaj_dostawce parent;
 
         public Anuluj()
         {
             this.RegisterFields();
         }
 
-        public Anuluj( Zapotrz.Programs.Dodaj_dostawce parentControl )
+        public Anuluj( Zapotrz.DostawcyDoZap_PROC.Dodaj_dostawce parentControl )
         {
             parent = parentControl;
 
@@ -46,7 +46,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
         }
 
 
-        public static Anuluj Provide( Zapotrz.Programs.Dodaj_dostawce parentControl )
+        public static Anuluj Provide( Zapotrz.DostawcyDoZap_PROC.Dodaj_dostawce parentControl )
         {
             return new Zapotrz.DostawcyDoZap_PROC.Anuluj( parentControl );
         }

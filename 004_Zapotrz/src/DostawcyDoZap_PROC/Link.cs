@@ -27,7 +27,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
         public KMPRuntime.Lang.FieldStack reflect;
         
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Zapotrz.Programs.Dodaj_dostawce parent;
+        public Zapotrz.DostawcyDoZap_PROC.Dodaj_dostawce parent;
 
         private KMPRuntime.Database.DataEngine DataSource0tableAnalizyOferty;
         public Zapotrz.Model.TableAnalizyOferty tableAnalizyOfertyLink0 = new Zapotrz.Model.TableAnalizyOferty();
@@ -38,7 +38,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
             this.RegisterFields();
         }
 
-        public Link( Zapotrz.Programs.Dodaj_dostawce parentControl )
+        public Link( Zapotrz.DostawcyDoZap_PROC.Dodaj_dostawce parentControl )
         {
             parent = parentControl;
 
@@ -65,7 +65,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
          tableAnalizyOfertyLink0.ResetDirty();
         }
         
-        public static Link Provide( Zapotrz.Programs.Dodaj_dostawce parentControl )
+        public static Link Provide( Zapotrz.DostawcyDoZap_PROC.Dodaj_dostawce parentControl )
         {
             return new Zapotrz.DostawcyDoZap_PROC.Link( parentControl );
         }

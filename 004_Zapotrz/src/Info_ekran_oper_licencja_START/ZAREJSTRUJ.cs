@@ -17,8 +17,6 @@ using static KMPRuntime.Lang.MathDefs;
 using static KMPRuntime.Lang.MethodLinkDelegates;
 using static KMPRuntime.Lang.Runtime;
 using static KMPRuntime.Lang.WinAPI;
-using static Zapotrz.My_Classes.Artykul;
-using static Zapotrz.Programs.Globalfunc;
 
 namespace Zapotrz.Info_ekran_oper_licencja_START
 {

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.Model;
 using Zapotrz.Intrface;
-using Mediator = Zapotrz.Intrface.Mediator;
 using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR

@@ -9,7 +9,6 @@ using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.iCentr;
 using Zapotrz.Model;
 using Zapotrz.Intrface;
-using Mediator = Zapotrz.Intrface.Mediator;
 using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR

@@ -37,7 +37,7 @@ namespace Zapotrz.iExport_1_91
         /// </summary>
         public KMPRuntime.Database.DataEngine DataSourcetableTpk_Zdarzen;
 
-        private Zapotrz.Reports.Report_Export_Tpk_Zdarzen_Export_Tpk_Zdarzen textDataExport_Tpk_Zdarzen_Export_Tpk_Zdarzen;
+        private Zapotrz.iExport_1_91.Report_Export_Tpk_Zdarzen_Export_Tpk_Zdarzen textDataExport_Tpk_Zdarzen_Export_Tpk_Zdarzen;
         private System.ComponentModel.IContainer components;
         public KMPRuntime.UI.NumberEditor EditEmpty_Name;
         public KMPRuntime.UI.WideLabel LabelRekord;
@@ -382,7 +382,7 @@ namespace Zapotrz.iExport_1_91
             IOExport_Tpk_Zdarzen = new KMPRuntime.Report.TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
             // The report object is created alongside the output engine and released in Terminate.
             textDataExport_Tpk_Zdarzen_Export_Tpk_Zdarzen =
-                new Zapotrz.Reports.Report_Export_Tpk_Zdarzen_Export_Tpk_Zdarzen(this);
+                new Zapotrz.iExport_1_91.Report_Export_Tpk_Zdarzen_Export_Tpk_Zdarzen(this);
             // }} Enter
 
             executionControl.ShowDialog(this);

@@ -33,7 +33,7 @@ namespace Zapotrz.iImport_1_91
 		[ParentProgram(false, true)]
 		public Zapotrz.iImport_1_91.iImport_1_91 parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableParAmor_NOWY;
-		private Zapotrz.Reports.Report_Import_ParAmor_NOWY_Import_ParAmor_NOWY textDataImport_ParAmor_NOWY_Import_ParAmor_NOWY;
+		private Zapotrz.iImport_1_91.Report_Import_ParAmor_NOWY_Import_ParAmor_NOWY textDataImport_ParAmor_NOWY_Import_ParAmor_NOWY;
 		private System.ComponentModel.IContainer components;
 		public KMPRuntime.UI.NumberEditor EditEmpty_Name;
 		public KMPRuntime.UI.WideLabel LabelRekord;
@@ -280,7 +280,7 @@ namespace Zapotrz.iImport_1_91
 			// Run needs parent. The file path comes from parent.P_Sciezka through Strings.STrim,
 			// and the parameterless constructor leaves parent null.
 			IOImport_ParAmor = new KMPRuntime.Report.TextInputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka));
-			textDataImport_ParAmor_NOWY_Import_ParAmor_NOWY = new Zapotrz.Reports.Report_Import_ParAmor_NOWY_Import_ParAmor_NOWY(this);
+			textDataImport_ParAmor_NOWY_Import_ParAmor_NOWY = new Zapotrz.iImport_1_91.Report_Import_ParAmor_NOWY_Import_ParAmor_NOWY(this);
 			executionControl.ShowDialog(this);
 		}
 		
