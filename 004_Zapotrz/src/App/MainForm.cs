@@ -265,7 +265,7 @@ namespace Zapotrz.App
 		{
             handlers.CloseAllWindows();          
             handlers.SetInvokedMenuItem(sender);
-            Rejestr_zapotrzebowan.Rejestr_zapotrzebowan.Provide(null).Run();
+            Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
             handlers.CloseAllWindows();
         
 		}

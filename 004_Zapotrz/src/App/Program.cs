@@ -223,7 +223,6 @@ namespace Zapotrz.App
             ClassRepository.Repository.Register(typeof(Zapotrz.Spr_wydr_protok_BHP.Spr_wydr_protok_BHP));
             ClassRepository.Repository.Register(typeof(Zapotrz.Spr_blok_rekordu_DOSTAS.Spr_blok_rekordu_DOSTAS));
             ClassRepository.Repository.Register(typeof(Zapotrz.Ostat_cena_zakupu.Ostat_cena_zakupu));
-            ClassRepository.Repository.Register(typeof(Zapotrz.Rejestr_zapotrzebowan.Rejestr_zapotrzebowan));
             ClassRepository.Repository.Register(typeof(Zapotrz.Usun_zerowe_z_ROB.Usun_zerowe_z_ROB));
             ClassRepository.Repository.Register(typeof(Zapotrz.Ostatni_NR_zapotrzebowania.Ostatni_NR_zapotrzebowania));
             ClassRepository.Repository.Register(typeof(Zapotrz.Przegladanie_zapotrzebowan.Przegladanie_zapotrzebowan));
