@@ -56,7 +56,7 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war
                 {
                     TaskNr_Planu.Terminate();
                 }
-                TaskNr_Planu = global::Zapotrz.Nr_Planu.Nr_Planu.Provide(this);
+                TaskNr_Planu = Nr_Planu.Provide(this);
                 TaskNr_Planu.Run();
                 ProcessKeys(true);
             }
@@ -150,7 +150,7 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war
         
         public virtual void EventCustomActivationUser_Action_1()
         {
-            TaskOK_2 = global::Zapotrz.OK_2.OK_2.Provide(this);
+            TaskOK_2 = OK_2.Provide(this);
             TaskOK_2.Run(new Nullable<bool>((v_LpPozycjiodwrotnej > 0) && (!v_Jest_pozycja_odrwotna)));
             ProcessKeys(true);
             ProcessKeys(true);

@@ -139,13 +139,13 @@ namespace Zapotrz.Parametry_edytor_dokument_EDYC
 		/// Przechowanie informacji o zadaniu.
 		/// </summary>
 
-		public Zapotrz.ok.ok Taskok;
+		public ok Taskok;
 
 		/// <summary>
 		/// Przechowanie informacji o zadaniu.
 		/// </summary>
 
-		public Zapotrz.Edytor.Edytor TaskEdytor;
+		public Edytor TaskEdytor;
 
 		/// <summary>
 		/// Przechowanie informacji o programie Odczyt_FolderWspolny_PAR.
@@ -1582,7 +1582,7 @@ namespace Zapotrz.Parametry_edytor_dokument_EDYC
 		{
 			// Any earlier Edytor task is terminated first, so only one runs at a time.
 			if (TaskEdytor != null) TaskEdytor.Terminate();
-			TaskEdytor = Zapotrz.Edytor.Edytor.Provide(this);
+			TaskEdytor = Edytor.Provide(this);
 			TaskEdytor.Run();
 			
 			ProcessKeys(true);

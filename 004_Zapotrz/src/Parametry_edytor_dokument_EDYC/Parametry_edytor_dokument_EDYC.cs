@@ -45,7 +45,7 @@ namespace Zapotrz.Parametry_edytor_dokument_EDYC
 		// Tasks or PRs
 		[ParentProgram(true, true)]
 		public object parent;
-		public Zapotrz.EKRAN.EKRAN TaskEKRAN;
+		public EKRAN TaskEKRAN;
 		public Zapotrz.iZapisz_START_pozycja_menu_PR.iZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
 		public Zapotrz.Odczyt_LOKALIZACJA_EDYTORA.Odczyt_LOKALIZACJA_EDYTORA ProgOdczyt_LOKALIZACJA_EDYTORA;
 		public Zapotrz.Odczyt_LOKALIZACJA_DLL.Odczyt_LOKALIZACJA_DLL ProgOdczyt_LOKALIZACJA_DLL;
@@ -323,7 +323,7 @@ namespace Zapotrz.Parametry_edytor_dokument_EDYC
 			{
 				TaskEKRAN.Terminate();
 			}
-			TaskEKRAN = Zapotrz.EKRAN.EKRAN.Provide(this);
+			TaskEKRAN = EKRAN.Provide(this);
 			TaskEKRAN.Run();
 		}
 

@@ -231,7 +231,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				// provided for each month, and the month number is passed as the first argument.
 				if (!v_1_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					// PiszProc may adjust what it writes. Its resulting quantity and value are
 					// copied back into the month's own fields so the form holds what was actually
 					// stored.
@@ -244,7 +244,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_2_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(2, v_2_Ilosc, v_2_Wartosc);
 					v_2_Ilosc = TaskPiszProc.P_Ilosc;
 					v_2_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -252,7 +252,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_3_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(3, v_3_Ilosc, v_3_Wartosc);
 					v_3_Ilosc = TaskPiszProc.P_Ilosc;
 					v_3_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -260,7 +260,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_4_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(4, v_4_Ilosc, v_4_Wartosc);
 					v_4_Ilosc = TaskPiszProc.P_Ilosc;
 					v_4_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -268,7 +268,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_5_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(5, v_5_Ilosc, v_5_Wartosc);
 					v_5_Ilosc = TaskPiszProc.P_Ilosc;
 					v_5_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -276,7 +276,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_6_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(6, v_6_Ilosc, v_6_Wartosc);
 					v_6_Ilosc = TaskPiszProc.P_Ilosc;
 					v_6_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -284,7 +284,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_7_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(7, v_7_Ilosc, v_7_Wartosc);
 					v_7_Ilosc = TaskPiszProc.P_Ilosc;
 					v_7_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -292,7 +292,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_8_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(8, v_8_Ilosc, v_8_Wartosc);
 					v_8_Ilosc = TaskPiszProc.P_Ilosc;
 					v_8_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -300,7 +300,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_9_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(9, v_9_Ilosc, v_9_Wartosc);
 					v_9_Ilosc = TaskPiszProc.P_Ilosc;
 					v_9_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -308,7 +308,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_10_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(10, v_10_Ilosc, v_10_Wartosc);
 					v_10_Ilosc = TaskPiszProc.P_Ilosc;
 					v_10_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -316,7 +316,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_11_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(11, v_11_Ilosc, v_11_Wartosc);
 					v_11_Ilosc = TaskPiszProc.P_Ilosc;
 					v_11_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -324,7 +324,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				}
 				if (!v_12_Dopisany)
 				{
-					TaskPiszProc = Zapotrz.PiszProc.PiszProc.Provide(this);
+					TaskPiszProc = PiszProc.Provide(this);
 					TaskPiszProc.Run(12, v_12_Ilosc, v_12_Wartosc);
 					v_12_Ilosc = TaskPiszProc.P_Ilosc;
 					v_12_Wartosc = TaskPiszProc.P_Wartosc.wartosc;
@@ -388,7 +388,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_1()
 		{
-			TaskOK_1 = Zapotrz.OK1.OK_1.Provide(this);
+			TaskOK_1 = OK_1.Provide(this);
 			TaskOK_1.Run();
 			ProcessKeys(true);
 			ProcessKeys(true);

@@ -162,7 +162,7 @@ namespace Zapotrz.Powiadamianie_o_przyjeciu_StPR
         // The cleanup task runs first and to completion before v_Sa_zapisy is tested, so the test
         // sees whatever that task set through the parent.
         if (TaskSprw_i_Usun != null) TaskSprw_i_Usun.Terminate();
-        TaskSprw_i_Usun = Zapotrz.Sprw_i_Usun.Provide(this);
+        TaskSprw_i_Usun = Sprw_i_Usun.Provide(this);
         TaskSprw_i_Usun.Run();
       }
 

@@ -308,7 +308,7 @@ public class SL_Zdarzen_PR
 
            /* DO NORMALNEGO PRZEKAZANIA GR. ZDARZENIA Z DB - !!! NIE 
               USUWAĆ !!! */ 
-            TaskDane = Zapotrz.Dane.Dane.Provide(this);
+            TaskDane = Dane.Provide(this);
 
             /* sprawdzenie czy dostępne dodatkowe uruchomienia poza 
                GR_zdarzenia-Run-w DB */ 

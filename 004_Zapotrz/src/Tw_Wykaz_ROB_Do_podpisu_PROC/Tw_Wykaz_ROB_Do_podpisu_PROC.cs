@@ -41,8 +41,8 @@ namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC
 		public bool isDirty_v_CzyCenyBrutto_;
 		[KMPRuntime.Attribute.ParentProgram(true, true)]
 		public object parent = null;
-		public Zapotrz.TwRob.TwRob TaskTwRob;
-		public Zapotrz.Browse_ROB_OZT_NowyOgolnyZTy.Browse_ROB_OZT_NowyOgolnyZTy TaskBrowse_ROB_OZT_NowyOgolnyZTy;
+		public TwRob TaskTwRob;
+		public Browse_ROB_OZT_NowyOgolnyZTy TaskBrowse_ROB_OZT_NowyOgolnyZTy;
 		public Zapotrz.OZT_Kasuj_TypROB_Og_PROC.OZT_Kasuj_TypROB_Og_PROC ProgOZT_Kasuj_TypROB_Og_PROC;
 		public Zapotrz.OZT_NazwaROBDajTyp_Og_PROC.OZT_NazwaROBDajTyp_Og_PROC ProgOZT_NazwaROBDajTyp_Og_PROC;
 		public Zapotrz.Odczyt_UPRAWNIENI_DO_PODPISOW.Odczyt_UPRAWNIENI_DO_PODPISOW ProgOdczyt_UPRAWNIENI_DO_PODPISOW;
@@ -300,7 +300,7 @@ namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC
 			RET_Sa_Podpisy = false;
 			// TwRob receives this object as its parent, so it can read v_ROB_z_Typem, the flags
 			// and RET_Sa_Podpisy through it.
-			TaskTwRob = Zapotrz.TwRob.TwRob.Provide(this);
+			TaskTwRob = TwRob.Provide(this);
 			TaskTwRob.Run();
 			// The working file is deleted only after TwRob has finished with it. The name is then
 			// replaced with whatever iKasuj_ROB reports back.
