@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.iCentr
@@ -14,6 +15,7 @@ namespace Zapotrz.iCentr
 /// </summary>
 public class iCentr : Form
 {
+   public ExecutionControl executionControl;
    public FieldStack reflect;
    [ParentProgram(true, true)]
    public object parent;
@@ -53,9 +55,10 @@ public class iCentr : Form
 
    public virtual void Run()
    {
+      executionControl = new ExecutionControl('Q', false, false, false, false);
       labelKomunikat.Text = (P_Komunikat ?? "").Replace("&", Environment.NewLine);
       TopMost = P_Na_wierzchu;
-      Show();
+      executionControl.ShowControl(this, parent);
       // The caller goes straight on with its work, so the window paints itself now.
       Refresh();
    }
@@ -74,6 +77,10 @@ public class iCentr : Form
 
    public virtual void Terminate()
    {
+      if (executionControl != null)
+      {
+         executionControl.IsActive = false;
+      }
       CloseForm();
    }
 
