@@ -52,7 +52,7 @@ namespace Zapotrz.iZe_schowka_CTRLPlusV
 			executionControl = new ExecutionControl ('Q', true, true, true, true);
 			FormStack.Stack.Add (executionControl);
 			TextBoxBase pole = PoleZFokusem ();
-			if (pole != null \&\& !pole.ReadOnly \&\& Clipboard.ContainsText ())
+			if (pole != null && !pole.ReadOnly && Clipboard.ContainsText ())
 			{
 				pole.Paste ();
 			}
