@@ -126,29 +126,27 @@ public class iPolaczenia_DRUKARKA_OPER_PR : Form
    }
 
    /// <summary>
-   /// Writes a grid row that has both an operator and a printer. An operator already connected in
-   /// another row is refused with a message and the row stays unwritten.
+   /// Writes a grid row that has both an operator and a printer; a row missing either is left
+   /// unwritten. An operator already connected in another row is refused with a message (false).
    /// </summary>
-   private void siatka_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+   private bool ZapiszWiersz(DataGridViewRow wiersz)
    {
-      DataGridViewRow wiersz = siatka.Rows[e.RowIndex];
-      if (wiersz.IsNewRow)
+      if (wiersz == null || wiersz.IsNewRow)
       {
-         return;
+         return true;
       }
       string operatorDr = Strings.STrim(Convert.ToString(wiersz.Cells[0].Value)).ToUpper();
       string drukarka = Strings.STrim(Convert.ToString(wiersz.Cells[1].Value));
       if (Strings.StrEquals(operatorDr, "") || Strings.StrEquals(drukarka, ""))
       {
-         return;
+         return true;
       }
       foreach (DataGridViewRow inny in siatka.Rows)
       {
          if (inny != wiersz && !inny.IsNewRow && Strings.StrEquals(Strings.STrim(Convert.ToString(inny.Cells[0].Value)).ToUpper(), operatorDr))
          {
             Komunikat("Operator " + operatorDr + " ma już przypisaną drukarkę !!!");
-            e.Cancel = true;
-            return;
+            return false;
          }
       }
       TableDrukarki polaczenie;
@@ -162,6 +160,12 @@ public class iPolaczenia_DRUKARKA_OPER_PR : Form
       polaczenie.Symbol.Operator = drukarka;
       polaczenie.Write();
       wiersz.Cells[0].Value = operatorDr;
+      return true;
+   }
+
+   private void siatka_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+   {
+      e.Cancel = !ZapiszWiersz(siatka.Rows[e.RowIndex]);
    }
 
    private void buttonUsun_Click(object sender, EventArgs e)
@@ -183,9 +187,11 @@ public class iPolaczenia_DRUKARKA_OPER_PR : Form
       siatka.Rows.Remove(wiersz);
    }
 
+   /// <summary>The row being edited is written before the window closes.</summary>
    private void buttonZamknij_Click(object sender, EventArgs e)
    {
-      if (Validate())
+      siatka.EndEdit();
+      if (ZapiszWiersz(siatka.CurrentRow))
       {
          Terminate();
       }
