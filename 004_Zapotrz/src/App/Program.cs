@@ -33,7 +33,6 @@ namespace Zapotrz.App
             ClassRepository.Repository.Register(typeof(Zapotrz.CzyRUN_CSharp_PROC.CzyRUN_CSharp_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iKomunikatVerify_PROC.iKomunikatVerify_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.bradeRio_decyzja.bradeRio_decyzja));
-            ClassRepository.Repository.Register(typeof(Zapotrz.iDzwiek.iDzwiek));
             ClassRepository.Repository.Register(typeof(Zapotrz.iCentr.iCentr));
             ClassRepository.Repository.Register(typeof(Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_));
             ClassRepository.Repository.Register(typeof(Zapotrz.iNic.iNic));
@@ -41,13 +40,11 @@ namespace Zapotrz.App
             ClassRepository.Repository.Register(typeof(Zapotrz.iNazwa_ROB_losowy.iNazwa_ROB_losowy));
             ClassRepository.Repository.Register(typeof(Zapotrz.iNacisnij_klawisz.iNacisnij_klawisz));
             ClassRepository.Repository.Register(typeof(Zapotrz.iUstal_LASTKEY_na.iUstal_LASTKEY_na));
-            ClassRepository.Repository.Register(typeof(Zapotrz.iPobierz_jeden_znak_z_klaw_.iPobierz_jeden_znak_z_klaw_));
             ClassRepository.Repository.Register(typeof(Zapotrz.iDaj_nazwe_m.iDaj_nazwe_m));
             ClassRepository.Repository.Register(typeof(Zapotrz.iSlownie_PROC.iSlownie_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iINT_PROC.iINT_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iPodaj_haslo_PROC.iPodaj_haslo_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iED_AK_PROC.iED_AK_PROC));
-            ClassRepository.Repository.Register(typeof(Zapotrz.iValid_Sciezka_PROC.iValid_Sciezka_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iNazwa_krotka_bazy_PROC.iNazwa_krotka_bazy_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iSzyfr_strinhu_NR_PROC.iSzyfr_strinhu_NR_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iDaj_ENV_PROC.iDaj_ENV_PROC));
@@ -58,7 +55,6 @@ namespace Zapotrz.App
             ClassRepository.Repository.Register(typeof(Zapotrz.iCzy_PL_Windows_PROC.iCzy_PL_Windows_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iInfo_roczne_PROC.iInfo_roczne_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iWylicz_i_wpisz_LICENCJE_PR.iWylicz_i_wpisz_LICENCJE_PR));
-            ClassRepository.Repository.Register(typeof(Zapotrz.iLicencja_PR.iLicencja_PR));
             ClassRepository.Repository.Register(typeof(Zapotrz.iUzytkownicy_ilosc_PR.iUzytkownicy_ilosc_PR));
             ClassRepository.Repository.Register(typeof(Zapotrz.iZapisz_START_pozycja_menu_PR.iZapisz_START_pozycja_menu_PR));
             ClassRepository.Repository.Register(typeof(Zapotrz.iZapisz_STOP_pozycja_menu_PR.iZapisz_STOP_pozycja_menu_PR));
@@ -71,7 +67,6 @@ namespace Zapotrz.App
             ClassRepository.Repository.Register(typeof(Zapotrz.iPolaczenia_DRUKARKA_OPER_PR.iPolaczenia_DRUKARKA_OPER_PR));
             ClassRepository.Repository.Register(typeof(Zapotrz.iPobr_PAR_Wydr_WYDRUK.iPobr_PAR_Wydr_WYDRUK));
             ClassRepository.Repository.Register(typeof(Zapotrz.iUstal_INI_drukarki_WYDRUK.iUstal_INI_drukarki_WYDRUK));
-            ClassRepository.Repository.Register(typeof(Zapotrz.iObsluga_wydrukow_WYDRUK.iObsluga_wydrukow_WYDRUK));
             ClassRepository.Repository.Register(typeof(Zapotrz.iKody_dla_drukarki_POM_W.iKody_dla_drukarki_POM_W));
             ClassRepository.Repository.Register(typeof(Zapotrz.iUstal_INI_drukarki_WYDRUK_1.iUstal_INI_drukarki_WYDRUK_1));
             ClassRepository.Repository.Register(typeof(Zapotrz.iImport_pliku_STARTOWY_PR.iImport_pliku_STARTOWY_PR));
@@ -80,7 +75,6 @@ namespace Zapotrz.App
             ClassRepository.Repository.Register(typeof(Zapotrz.iDaj_PRZESUNIECIE_MC_PROC.iDaj_PRZESUNIECIE_MC_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iDaj_ROK_BAZOWY_NORM_PROC.iDaj_ROK_BAZOWY_NORM_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.Sciezki_programu_PR.Sciezki_programu_PR));
-            ClassRepository.Repository.Register(typeof(Zapotrz.Sciezki_Logiczne_nazwy_PROC_F5.Sciezki_Logiczne_nazwy_PROC_F5));
             ClassRepository.Repository.Register(typeof(Zapotrz.Blokada_WRITE_SPlusD_PROC.Blokada_WRITE_SPlusD_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.Blokada_KASOWANIE_S_PROC.Blokada_KASOWANIE_S_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.Czy_jest_blokada_SPlusDPlusRPROC.Czy_jest_blokada_SPlusDPlusRPROC));
@@ -117,7 +111,6 @@ namespace Zapotrz.App
             ClassRepository.Repository.Register(typeof(Zapotrz.Wartosc_symbolu_DR_PROC_FK.Wartosc_symbolu_DR_PROC_FK));
             ClassRepository.Repository.Register(typeof(Zapotrz.Edycja_sciezki_SCDIR.Edycja_sciezki_SCDIR));
             ClassRepository.Repository.Register(typeof(Zapotrz.ZmianaStruktur_STARTOWY_PR.ZmianaStruktur_STARTOWY_PR));
-            ClassRepository.Repository.Register(typeof(Zapotrz.Zamiana_standard_PLUPPERPROC.Zamiana_standard_PLUPPERPROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.Zmiana_standardu_PLIKI_PROC.Zmiana_standardu_PLIKI_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iBrows_STER_SQL_PROC.iBrows_STER_SQL_PROC));
             ClassRepository.Repository.Register(typeof(Zapotrz.iBrows_ALL_SQL_INFRA_CSharp_PR.iBrows_ALL_SQL_INFRA_CSharp_PR));

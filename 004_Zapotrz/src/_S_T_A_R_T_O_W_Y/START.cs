@@ -183,7 +183,7 @@ namespace Zapotrz._S_T_A_R_T_O_W_Y {
     	public Zapotrz.Zmiana_WERSJI_BAZ_OLD_ZP.Zmiana_WERSJI_BAZ_OLD_ZP ProgZmiana_WERSJI_BAZ_OLD_ZP;
     	public Zapotrz.iImport_pliku_STARTOWY_PR.iImport_pliku_STARTOWY_PR ProgiImport_pliku_STARTOWY_PR;
     	public Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-    	public Zapotrz.iLicencja_PR.iLicencja_PR ProgiLicencja_PR;
+    	public Zapotrz.Licencja_CSharp_PR.Licencja_CSharp_PR ProgiLicencja_PR;
     	private EventHandler byoy;
     	public event EventHandler eventUpdate_v_Byl {
     		[MethodImpl(MethodImplOptions.Synchronized)]
@@ -312,7 +312,7 @@ namespace Zapotrz._S_T_A_R_T_O_W_Y {
     				if (ProgiLicencja_PR != null) {
     					ProgiLicencja_PR.Terminate();
     				}
-    				ProgiLicencja_PR = Zapotrz.iLicencja_PR.iLicencja_PR.Provide(this);
+    				ProgiLicencja_PR = Zapotrz.Licencja_CSharp_PR.Licencja_CSharp_PR.Provide(this);
     				ProgiLicencja_PR.Run();
     				TaskSpr_licencji = Zapotrz._S_T_A_R_T_O_W_Y.Spr_licencji.Provide(this);
     				TaskSpr_licencji.Run();
