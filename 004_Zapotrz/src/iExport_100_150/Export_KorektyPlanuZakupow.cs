@@ -13,7 +13,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using Zapotrz.Model;
-using Zapotrz.Rep_ExportData.ExportData;
 using KMPRuntime.Database;
 
 namespace Zapotrz.iExport_100_150
@@ -31,7 +30,7 @@ namespace Zapotrz.iExport_100_150
 		public TextOutputEngine IOExport_KorektyPlan;
 		[ParentProgram(false, true)] public iExport_100_150 parent;
 		public DataEngine DataSourcetableKorektyPlanuZakupow;
-		Zapotrz.Rep_ExportData.ExportData.Report_Export_KorektyPlanuZakupow_Export_KorektyPlanuZakupow textDataExport_KorektyPlanuZakupow_Export_KorektyPlanuZakupow;
+		Report_Export_KorektyPlanuZakupow_Export_KorektyPlanuZakupow textDataExport_KorektyPlanuZakupow_Export_KorektyPlanuZakupow;
 		private System.ComponentModel.IContainer components = null;
 		public KMPRuntime.UI.NumberEditor EditEmpty_Name;
 		public KMPRuntime.UI.WideLabel LabelRekord;
@@ -256,7 +255,7 @@ namespace Zapotrz.iExport_100_150
 		    executionControl.FinalizeRecord = true;
 		    // The values are formatted from the table fields as they are now, so the row must
 		    // already be loaded by RowLoadData.
-		    IOExport_KorektyPlan.Append(typeof(Zapotrz.Rep_ExportData.ExportData.Report_Export_KorektyPlanuZakupow_Export_KorektyPlanuZakupow), ExportRowValues(), ExportRowValues(), new object[0]);
+		    IOExport_KorektyPlan.Append(typeof(Report_Export_KorektyPlanuZakupow_Export_KorektyPlanuZakupow), ExportRowValues(), ExportRowValues(), new object[0]);
 		    ProcessKeys(true);
 		}
 		#endregion Row Finalize Method
