@@ -345,7 +345,7 @@ namespace Zapotrz.iExport_100_150
 		    RegisterUpdateHandlers();
 		    // The export path comes from the parent program with surrounding blanks trimmed.
 		    IOExport_KorektyPlan = new TextOutputEngine(this, KMPRuntime.Lang.Strings.STrim(parent.P_Sciezka), false, true);
-		    textDataExport_KorektyPlanuZakupow_Export_KorektyPlanuZakupow = new Rep_ExportData.ExportData.Report_Export_KorektyPlanuZakupow_Export_KorektyPlanuZakupow(this);
+		    textDataExport_KorektyPlanuZakupow_Export_KorektyPlanuZakupow = new Report_Export_KorektyPlanuZakupow_Export_KorektyPlanuZakupow(this);
 		    executionControl.ShowDialog(this);
 		}
 		#endregion Run Method
