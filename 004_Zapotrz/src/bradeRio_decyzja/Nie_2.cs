@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.DataBase;
-using KMPRuntime.Reporting;
 using KMPRuntime.Attribute;
 namespace Zapotrz.bradeRio_decyzja
 {

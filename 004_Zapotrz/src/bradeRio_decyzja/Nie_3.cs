@@ -4,10 +4,7 @@ using System.Collections;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.Array;
 using KMPRuntime.Flow;
-using KMPRuntime.MenuFunc;
-using KMPRuntime.DataAccess;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Zapotrz.bradeRio_decyzja

@@ -2,7 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Form;
 using System.Collections;
 
 namespace Zapotrz.bradeRio_decyzja

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Generic;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.bradeRio_decyzja
