@@ -15,7 +15,7 @@ namespace Zapotrz.bradeRio_decyzja
         public FieldStack reflect;
 
 
-        [ParentProgram(ProgramHasData: false, SkipOnRestart: true)]
+        [ParentProgram(false, true)]
        
         public Ilosc3 parent;
         #region Section initialization
@@ -53,7 +53,7 @@ namespace Zapotrz.bradeRio_decyzja
         }
         public virtual void Run()
         {
-            executionControl = new ExecutionControl('M', MDIParent: true, initRow: true, replayEvents: true, displayRow: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             // The control stays on the stack from before TaskInitialize until after Terminate.
             FormStack.Stack.Add(executionControl);
             this.TaskInitialize();

@@ -15,7 +15,7 @@ namespace Zapotrz.bradeRio_decyzja
         public FieldStack reflect;
 
 
-        [ParentProgram(ProgramHasData: false, SkipOnRestart: true)]
+        [ParentProgram(false, true)]
        
         public Ilosc3 parent;
         #region Section initialization
@@ -54,7 +54,7 @@ namespace Zapotrz.bradeRio_decyzja
         public virtual void Run()
         {
             // Opened with its own execution control so the queued close is handled by this step.
-            executionControl = new ExecutionControl('M', MDIParent: true, initRow: true, replayEvents: true, displayRow: true);
+            executionControl = new ExecutionControl('M', true, true, true, true);
             // Pushed before TaskInitialize and removed only after Terminate, so the stack holds
             // this control for the whole run.
             FormStack.Stack.Add(executionControl);
