@@ -2,12 +2,9 @@ namespace Zapotrz.bradeRio_decyzja
 {
 	using System;
 	using System.Windows.Forms;
-	using DRukowanie = KMDataDruki.DRukowanie;
-	using Log = KMBase.Log;
-	using MenuZewn = miniTiGr2005.FormShell.MenuZewn;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 	using FormStack = KMPRuntime.Flow.FormStack;
-	using ParentProgram = KMPRuntime.Attribute.ParentProgram;
+	using KMPRuntime.Attribute;
 	using EventDefs = KMPRuntime.Lang.EventDefs;
 	using Keyboard = KMPRuntime.Lang.Keyboard;
 	using FieldStack = KMPRuntime.Lang.FieldStack;
