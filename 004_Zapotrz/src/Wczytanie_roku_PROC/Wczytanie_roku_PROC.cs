@@ -207,12 +207,12 @@ namespace Zapotrz.Wczytanie_roku_PROC
 			Editv_Rok_Rok.SetValueIfDifferent(v_Rok.Rok);
 		}
 
-		/// <summary>A year typed and not yet left counts as well.</summary>
+		/// <summary>The year typed, also while the cursor is still in its field.</summary>
 		private void TakeEditedYear()
 		{
 			if (executionControl.BindControls && Editv_Rok_Rok.IsUserModified)
 			{
-				v_Rok.Rok = (int)Editv_Rok_Rok.Value;
+				v_Rok.Rok = (int)Language.Val(Editv_Rok_Rok.Text, "#4");
 				Editv_Rok_Rok.IsUserModified = false;
 			}
 		}
