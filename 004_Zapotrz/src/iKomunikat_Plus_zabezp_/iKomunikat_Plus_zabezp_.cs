@@ -1,199 +1,197 @@
 using System;
+using System.Drawing;
+using System.Media;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
 namespace Zapotrz.iKomunikat_Plus_zabezp_
 {
-/// <summary>
-/// Message window ("komunikat plus zabezpieczenie"): shows P_Komunikat in a centred dialog and
-/// waits until the operator confirms it with OK, Enter or Esc. Each "&amp;" in the text starts a new
-/// line, as the callers write it ("WYDRUK ANULOWANY.&amp;Nieprawidłowe polecenie wydruku."). The
-/// safeguard: keys typed ahead are cleared before the window opens, so a key meant for the
-/// calling form cannot close the message unread.
-/// </summary>
-public class iKomunikat_Plus_zabezp_ : Form
-{
-   public ExecutionControl executionControl;
-   public FieldStack reflect;
-   [ParentProgram(true, true)]
-   public object parent;
+    /// <summary>
+    /// Shows a message to the operator and waits until it is acknowledged (OK, Enter, Esc).
+    /// "&amp;" in the message starts a new line. The safeguard: keys typed before the message
+    /// appeared are dropped, so a key meant for the screen below cannot close it unread. With
+    /// P_Sygnal the message comes with the warning sound.
+    /// (Written from its callers: the first commit names this program in many places and holds
+    /// no file of it.)
+    /// </summary>
+    public class iKomunikat_Plus_zabezp_ : Form
+    {
+        public ExecutionControl executionControl;
 
-   /// <summary>The message; "&amp;" separates its lines.</summary>
-   public string P_Komunikat = "";
-   /// <summary>
-   /// The callers' second argument (true for start-up, licence and batch messages that may open
-   /// with no active form of their own): the window stays above all others.
-   /// </summary>
-   public bool P_Na_wierzchu;
+        [ParentProgram(true, true)]
+        public object parent;
 
-   private Label labelKomunikat;
-   private Button buttonOK;
+        public string P_Komunikat = "";
 
-   public iKomunikat_Plus_zabezp_()
-   {
-      InitializeComponent();
-      RegisterFields();
-   }
+        public bool P_Sygnal;
 
-   public iKomunikat_Plus_zabezp_(object parentControl)
-   {
-      InitializeComponent();
-      parent = parentControl;
-      RegisterFields();
-   }
+        private WideLabel LabelKomunikat;
 
-   private void RegisterFields()
-   {
-      reflect = new FieldStack(this, true);
-   }
+        private WideButton ButtonOK;
 
-   public static iKomunikat_Plus_zabezp_ Provide(object parentControl)
-   {
-      return new iKomunikat_Plus_zabezp_(parentControl);
-   }
+        public iKomunikat_Plus_zabezp_()
+        {
+            InitializeComponent();
+        }
 
-   /// <summary>The text shown: the message with each "&amp;" turned into a line break.</summary>
-   private static string Tekst(string komunikat)
-   {
-      return (komunikat ?? "").Replace("&", Environment.NewLine);
-   }
+        public iKomunikat_Plus_zabezp_(object parentControl)
+        {
+            InitializeComponent();
+            parent = parentControl;
+        }
 
-   public virtual void Run()
-   {
-      executionControl = new ExecutionControl('M', false, false, false, false);
-      executionControl.FormInitMethod = InitializeForm;
-      executionControl.TerminateMethod = Terminate;
-      labelKomunikat.Text = Tekst(P_Komunikat);
-      TopMost = P_Na_wierzchu;
-      executionControl.ShowDialog(this);
-   }
+        public static iKomunikat_Plus_zabezp_ Provide(object parentControl)
+        {
+            return new iKomunikat_Plus_zabezp_(parentControl);
+        }
 
-   public virtual void Run(string ParamP_Komunikat)
-   {
-      P_Komunikat = ParamP_Komunikat;
-      Run();
-   }
+        public virtual void Run()
+        {
+            Run(null, null);
+        }
 
-   public virtual void Run(string ParamP_Komunikat, bool ParamP_Na_wierzchu)
-   {
-      P_Na_wierzchu = ParamP_Na_wierzchu;
-      Run(ParamP_Komunikat);
-   }
+        public virtual void Run(string ParamP_Komunikat)
+        {
+            Run(ParamP_Komunikat, null);
+        }
 
-   private void InitializeForm()
-   {
-      FormStack.Stack.Add(executionControl);
-      // The safeguard: type-ahead is dropped, so only a key pressed while the message is shown
-      // closes it.
-      Keyboard.KeyClear();
-      buttonOK.Focus();
-   }
+        public virtual void Run(string ParamP_Komunikat, bool? ParamP_Sygnal)
+        {
+            if (ParamP_Komunikat != null)
+            {
+                P_Komunikat = ParamP_Komunikat;
+            }
+            if (ParamP_Sygnal.HasValue)
+            {
+                P_Sygnal = ParamP_Sygnal.Value;
+            }
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.FormInitMethod = InitializeForm;
+            executionControl.TerminateMethod = Terminate;
+            LabelKomunikat.Text = Strings.STrim(P_Komunikat).Replace("&", Environment.NewLine);
+            FitToMessage();
+            executionControl.ShowDialog(this);
+        }
 
-   public virtual void Terminate()
-   {
-      if (executionControl == null || executionControl.IsTerminating)
-      {
-         return;
-      }
-      executionControl.IsTerminating = true;
-      executionControl.IsActive = false;
-      FormStack.Stack.Remove(executionControl);
-      CloseForm();
-   }
+        /// <summary>The message is on screen: keys typed ahead of it are dropped.</summary>
+        private void InitializeForm()
+        {
+            FormStack.Stack.Add(executionControl);
+            Keyboard.KeyClear();
+            if (P_Sygnal)
+            {
+                SystemSounds.Exclamation.Play();
+            }
+            ButtonOK.Focus();
+        }
 
-   protected override void OnClosed(EventArgs e)
-   {
-      if (executionControl != null)
-      {
-         executionControl.IsOnClosed = true;
-         Terminate();
-      }
-      Runtime.FocusParent(this);
-      base.OnClosed(e);
-   }
+        public virtual void Terminate()
+        {
+            if (executionControl == null || executionControl.IsTerminating)
+            {
+                return;
+            }
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+            FormStack.Stack.Remove(executionControl);
+            CloseForm();
+        }
 
-   public virtual void CloseForm()
-   {
-      if (Visible && executionControl != null && !executionControl.IsOnClosed)
-      {
-         Close();
-      }
-   }
+        public virtual void CloseForm()
+        {
+            if (executionControl != null && Visible && !executionControl.IsOnClosed)
+            {
+                Close();
+            }
+        }
 
-   /// <summary>
-   /// Keys that reach the message while it is open: close, exit and cancel events confirm it; the
-   /// rest go back to the buffer when the caller asks for that.
-   /// </summary>
-   public virtual bool ProcessKeys(bool sendKeyBack)
-   {
-      if (executionControl == null || !executionControl.IsActive)
-      {
-         return false;
-      }
-      string key = Keyboard.PeekKeyBuffer();
-      if (String.IsNullOrEmpty(key))
-      {
-         return false;
-      }
-      key = Keyboard.PoolKeyBuffer();
-      if (Keyboard.IsEventKey(key, EventDefs.EventClose) || Keyboard.IsEventKey(key, EventDefs.EventExit)
-          || Keyboard.IsEventKey(key, EventDefs.EventCancel))
-      {
-         Terminate();
-         return true;
-      }
-      if (sendKeyBack)
-      {
-         Keyboard.SendKeys(key);
-      }
-      return false;
-   }
+        protected override void OnClosed(EventArgs e)
+        {
+            if (executionControl != null)
+            {
+                executionControl.IsOnClosed = true;
+            }
+            Terminate();
+            base.OnClosed(e);
+        }
 
-   protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
-   {
-      if (keyData == Keys.Enter || keyData == Keys.Escape)
-      {
-         Terminate();
-         return true;
-      }
-      return base.ProcessCmdKey(ref msg, keyData);
-   }
+        /// <summary>OK, Enter, Esc and closing keys acknowledge the message; global events pass on.</summary>
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            if (executionControl == null || !executionControl.IsActive)
+            {
+                return false;
+            }
+            string key = Keyboard.PoolKeyBuffer();
+            if (string.IsNullOrEmpty(key))
+            {
+                return false;
+            }
+            if (Keyboard.IsEventKey(key, EventDefs.EventOK) || Keyboard.IsEventKey(key, EventDefs.EventExit)
+                || Keyboard.IsEventKey(key, EventDefs.EventClose) || Keyboard.IsEventKey(key, EventDefs.EventSelect)
+                || key == EventDefs.KeyEnter || key == EventDefs.KeyEsc)
+            {
+                Terminate();
+                return true;
+            }
+            key = GlobalEventHandler.HandleGlobalEvents(key);
+            if (sendKeyBack && key != null)
+            {
+                Keyboard.SendKeys(key);
+            }
+            return key == null;
+        }
 
-   private void buttonOK_Click(object sender, EventArgs e)
-   {
-      Terminate();
-   }
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            Keyboard.KeyPress(keyData);
+            if (ProcessKeys(false))
+            {
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
 
-   private void InitializeComponent()
-   {
-      labelKomunikat = new Label();
-      buttonOK = new Button();
-      SuspendLayout();
-      labelKomunikat.Location = new System.Drawing.Point(12, 12);
-      labelKomunikat.Name = "labelKomunikat";
-      labelKomunikat.Size = new System.Drawing.Size(456, 96);
-      labelKomunikat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-      buttonOK.Location = new System.Drawing.Point(200, 116);
-      buttonOK.Name = "buttonOK";
-      buttonOK.Size = new System.Drawing.Size(80, 26);
-      buttonOK.TabIndex = 0;
-      buttonOK.Text = "OK";
-      buttonOK.Click += new EventHandler(buttonOK_Click);
-      AcceptButton = buttonOK;
-      ClientSize = new System.Drawing.Size(480, 154);
-      Controls.Add(labelKomunikat);
-      Controls.Add(buttonOK);
-      FormBorderStyle = FormBorderStyle.FixedDialog;
-      MaximizeBox = false;
-      MinimizeBox = false;
-      Name = "iKomunikat_Plus_zabezp_";
-      ShowInTaskbar = false;
-      StartPosition = FormStartPosition.CenterScreen;
-      Text = "Komunikat";
-      ResumeLayout(false);
-   }
-}
+        private void ButtonOK_Click(object sender, EventArgs e)
+        {
+            Terminate();
+        }
+
+        private void FitToMessage()
+        {
+            Size text = TextRenderer.MeasureText(LabelKomunikat.Text, LabelKomunikat.Font, new Size(460, 0), TextFormatFlags.WordBreak);
+            LabelKomunikat.Size = new Size(Math.Max(220, text.Width + 8), text.Height + 8);
+            ClientSize = new Size(LabelKomunikat.Width + 24, LabelKomunikat.Height + 60);
+            ButtonOK.Location = new Point((ClientSize.Width - ButtonOK.Width) / 2, LabelKomunikat.Bottom + 12);
+        }
+
+        private void InitializeComponent()
+        {
+            LabelKomunikat = new WideLabel();
+            ButtonOK = new WideButton();
+            SuspendLayout();
+            LabelKomunikat.AllowBreak = true;
+            LabelKomunikat.Location = new Point(12, 12);
+            LabelKomunikat.Name = "LabelKomunikat";
+            LabelKomunikat.TextAlign = ContentAlignment.MiddleCenter;
+            ButtonOK.Name = "ButtonOK";
+            ButtonOK.Size = new Size(75, 25);
+            ButtonOK.Text = "OK";
+            ButtonOK.Click += ButtonOK_Click;
+            Controls.Add(LabelKomunikat);
+            Controls.Add(ButtonOK);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            KeyPreview = true;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            Name = "iKomunikat_Plus_zabezp_";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "Komunikat";
+            ResumeLayout(false);
+        }
+    }
 }
