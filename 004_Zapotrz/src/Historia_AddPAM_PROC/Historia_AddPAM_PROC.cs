@@ -34,9 +34,14 @@ namespace Zapotrz.Historia_AddPAM_PROC
 			RegisterFields ();
 		}
 
+		/// <summary>
+		/// The program registers no fields of its own and numbers after its caller (not as a
+		/// program from 1), so the number the caller passes (its reflect.FieldNum(n)) names the
+		/// caller's field.
+		/// </summary>
 		private void RegisterFields ()
 		{
-			reflect = new FieldStack (this, true);
+			reflect = new FieldStack (this, false);
 		}
 
 		public static Historia_AddPAM_PROC Provide (object parentControl)
