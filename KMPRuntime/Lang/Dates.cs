@@ -48,6 +48,12 @@ namespace KMPRuntime.Lang
 			return date == InitialDate ? InitialDate : date.AddDays(-days);
 		}
 
+		/// <summary>A date less a date: the number of days between them (day numbers, the empty date being day 0).</summary>
+		public static int Sub(DateTime date, DateTime other)
+		{
+			return Language.DateToDays(date) - Language.DateToDays(other);
+		}
+
 		public static int Day(DateTime date)
 		{
 			return date == InitialDate ? 0 : date.Day;

@@ -18,7 +18,7 @@ public
 ExecutionControl executionControl;
 public 
 FieldStack reflect;
-[ParentProgram(selfDisabled : true, childDisabled : true)]
+[ParentProgram(true, true)]
 public 
 object parent;
 private 

@@ -1,4 +1,3 @@
-using Zapotrz.PlanFinansowyMC_PROC;
 using Zapotrz.Model;
 using System;
 using System.Collections;
@@ -6,12 +5,9 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Window;
 using KMPRuntime.Database;
-using KMPRuntime.Print;
-using KMPRuntime.Export;
-using KMPRuntime.Forms;
 using KMPRuntime.Attribute;
+using Auth = KMPRuntime.Auth;
 
 namespace Zapotrz.LC_Plan_Finansowy
 {
@@ -57,7 +53,7 @@ public bool isDirty_PRET_LpZapisu = false; // runtime
 		/// <summary>
 		/// The runtime sets this parent back-reference, so it can be any host object.
 		/// </summary>
-		[ParentProgram(parentSetProperty: true, addObjectToList: true)]
+		[ParentProgram(true, true)]
 public object parent = null;
 
 
@@ -416,13 +412,7 @@ private EventHandler baub;
 		{
 			// Handlers are registered before InitDatabase. The data sources are still null until
 			// then, so early events only skip the reload.
-			executionControl = new ExecutionControl(
-				TypeOfExecution: 'M',
-				EnableCreate: true,
-				EnableModify: true,
-				EnableDelete: true,
-				EnableApplicationEvents: true
-			);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			RegisterUpdateHandlers();
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();

@@ -8,14 +8,9 @@ using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using Application=KMPRuntime.Component.Application;
-using Colors=KMPRuntime.Component.Colors;
 using Dates=KMPRuntime.Lang.Dates;
 using Numbers=KMPRuntime.Lang.Numbers;
-using PartnerContext=KMPRuntime.Partner.PartnerContext;
 using Keyboard=KMPRuntime.Lang.Keyboard;
-using Dialog=KMPRuntime.Partner.Dialog;
-using Vat=KMPRuntime.Partner.Vat;
 using DateTime=KMPRuntime.Lang.Dates;
 using Zapotrz.Model;
 namespace Zapotrz.LC_RejestrWnioskiZakupowe

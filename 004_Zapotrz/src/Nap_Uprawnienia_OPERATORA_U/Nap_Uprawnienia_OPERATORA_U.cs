@@ -20,7 +20,7 @@ namespace Zapotrz.Nap_Uprawnienia_OPERATORA_U
     public FieldStack reflect;
     public bool field_v_POM_Log;
     public bool isDirty_v_POM_Log;
-    [ParentProgram(reflect: true, keyEvents: true)]
+    [ParentProgram(true, true)]
     public object parent;
     public Napisz TaskNapisz;
     public NapiszFenteren TaskNapiszFenteren;

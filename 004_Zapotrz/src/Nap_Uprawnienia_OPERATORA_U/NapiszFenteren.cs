@@ -19,7 +19,7 @@ namespace Zapotrz.Nap_Uprawnienia_OPERATORA_U
   {
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(reflect: false, keyEvents: true)]
+    [ParentProgram(false, true)]
     public Nap_Uprawnienia_OPERATORA_U parent;
     public DataEngine DataSourcetableZP_DopiszFENTEREN;
     private DataEngine DataSource3tableOperator;

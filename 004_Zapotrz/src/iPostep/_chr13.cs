@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
-using KMPRuntime.System;
 using KMPRuntime.Flow;
 namespace Zapotrz.iPostep
 {
