@@ -3,14 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Program;
 using KMPRuntime.Attribute;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Select;
-using KMPRuntime.Sort;
-using KMPRuntime.GUI.Controls;
 namespace Zapotrz.Aktualizacja_programu_PR  {
 	/// <summary>
 	/// Runs the automatic update through bat.exe from the synchronisation directory and exits the

@@ -10,9 +10,6 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using S = KMPRuntime.Lang.Language;
-using U = KMPRuntime.Lang.UserMessages;
-using D = KMPRuntime.Lang.Decimals;
-using Zapotrz.Database;
 using Zapotrz.Model;
 
 namespace Zapotrz.Browse_Wykaz_analityk {

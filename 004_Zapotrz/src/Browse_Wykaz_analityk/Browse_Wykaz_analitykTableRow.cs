@@ -3,10 +3,8 @@ namespace Zapotrz.Browse_Wykaz_analityk
     using System;
     using System.Windows.Forms;
     using System.Collections.Generic;
-    using KMPRuntime.Device;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Net;
 	using KMPRuntime.UI;
 
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Stat;
 namespace Zapotrz.Browsy_Pomocnik_PR
 {
 	public class Browsy_Pomocnik_PR

@@ -3,20 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection.Emit;
-using KMP;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Calculation;
 using KMPRuntime.Database;
-using KMPRuntime.Debugger;
-using KMPRuntime.FilterTree;
 using KMPRuntime.Flow;
-using KMPRuntime.Graphics;
 using KMPRuntime.Lang;
-using custom;
-using GridCtrl;
-using KMPControls;
-using VistaControls;
 
 namespace Zapotrz.Czy_w_pelni_rozliczone_zamowie
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Extension;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Daj_Rok_PROC;

@@ -2,13 +2,11 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using Zapotrz.Daj_SC_FOLDER_PROC;
 using Zapotrz.Daj_SC_synchronizacji_PROC;
-using Zapotrz.Global;
 using Zapotrz.Model;
 
 namespace Zapotrz.Daj_SC_FOLDER_PROC {

@@ -1,10 +1,8 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 using KMPRuntime;
 using Zapotrz.Daj_SC_FOLDER_PROC;
-using Zapotrz.Global;
 using Zapotrz.Model;
 
 namespace Zapotrz.Daj_SC_FOLDER_PROC {

@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
 using Zapotrz.Model;
 using System.Windows.Forms;
 using System.Reflection.Emit;

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.App;
 using KMPRuntime.UI;
-using KMPRuntime.Exec;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.DB;
 using KMPRuntime.UI;
 
 namespace Zapotrz.DecydentKontroler_PROCF5 {

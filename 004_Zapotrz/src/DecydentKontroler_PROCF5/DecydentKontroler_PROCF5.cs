@@ -4,7 +4,6 @@ namespace Zapotrz.DecydentKontroler_PROCF5
 	using KMPRuntime.Attribute;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Forms;
 	using KMPRuntime.Lang;
 	using Zapotrz.Model;
 

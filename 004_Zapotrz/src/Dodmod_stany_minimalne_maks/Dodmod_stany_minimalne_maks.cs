@@ -1,5 +1,4 @@
 using System;
-using System.ServiceModel;
 using System.Collections.Generic;
 using System.Collections;
 using System.Timers;
@@ -8,17 +7,6 @@ using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow; 
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.SqlQuery;
-using KMPRuntime.Service;
-using KMPRuntime.Src.Environment;
-using KMPRuntime.Src.Sql;
-using KMPRuntime.Src.Param;
-using KMPRuntime.Src.Exceptions;
-using KMPRuntime.Src.Config;
-using KMPRuntime.Device;
-using KMPRuntime.Saxo.Application;
-using KMPRuntime.Saxo.Model;
-using bibl_konf;
 using System.Windows.Forms;
 using System.Resources;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Attribute;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

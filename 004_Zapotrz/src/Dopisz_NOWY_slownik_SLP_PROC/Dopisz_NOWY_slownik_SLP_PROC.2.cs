@@ -6,7 +6,6 @@ namespace Zapotrz.Dopisz_NOWY_slownik_SLP_PROC {
   using System.Windows.Forms;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
-  using KMPRuntime.Win;
   using KMPRuntime.Database;
   using KMPRuntime.Attribute;
 

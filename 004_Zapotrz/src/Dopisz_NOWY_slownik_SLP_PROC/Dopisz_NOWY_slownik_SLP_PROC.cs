@@ -4,10 +4,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Standard;
-using Zapotrz.Program;
 using Zapotrz.Model;
-using Zapotrz.Ekrany;
 using Zapotrz.Odczyt_OdAnalitykiWykazGR;
 namespace Zapotrz.Dopisz_NOWY_slownik_SLP_PROC
 {

@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Standard;
-using Zapotrz.Program;
-using Zapotrz.Ekrany;
 using Zapotrz.Model;
 namespace Zapotrz.Dopisz_NOWY_slownik_SLP_PROC
 {

@@ -4,8 +4,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.MessageBox;
-using KMPRuntime.Printer;
 using System.Windows.Forms;
 using Zapotrz.Model;
 

@@ -8,7 +8,6 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5
     using System.Data.SqlClient;
     using System.Drawing;
     using System.Windows.Forms;
-    using Module;
 
     /// <summary>
     /// One fixed-height (26 px) row of the group list. It shows department code, group code, group

@@ -3,7 +3,6 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5 {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Windows;
     using System.Collections.Generic;
     using System.Data;
     using Zapotrz.Model;

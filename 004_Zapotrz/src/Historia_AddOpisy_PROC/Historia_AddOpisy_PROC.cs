@@ -3,7 +3,6 @@ namespace Zapotrz.Historia_AddOpisy_PROC {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.UDialog;
 	using KMPRuntime.Attribute;
 	using System.Runtime.CompilerServices;
 

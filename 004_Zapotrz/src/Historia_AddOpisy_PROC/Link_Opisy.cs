@@ -2,7 +2,6 @@ namespace Zapotrz.Historia_AddOpisy_PROC {
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
-	using KMPRuntime.UDialog;
 	using KMPRuntime.Attribute;
 	using System.Data;
 

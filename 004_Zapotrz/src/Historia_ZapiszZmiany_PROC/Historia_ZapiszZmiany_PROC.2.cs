@@ -3,7 +3,6 @@ namespace Zapotrz.Historia_ZapiszZmiany_PROC
 using System;
 
 using KMPRuntime;
-using KMPRuntime.DB;
 using KMPRuntime.Lang;
 
 using System.Data;

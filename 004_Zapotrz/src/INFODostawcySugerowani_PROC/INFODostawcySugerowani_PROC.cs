@@ -1,28 +1,13 @@
 using System;
-using KMPRuntime.Application;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Diagnostics;
 using KMPRuntime.Flow;
-using KMPRuntime.Graph;
-using KMPRuntime.Primitives;
-using KMPRuntime.Device;
-using KMPRuntime.Collection;
-using KMPRuntime.File;
 using KMPRuntime.Lang;
-using CommonProgram = KMPRuntime.Application.Common;
-using CommonPrinterProgram = KMPRuntime.Application.CommonPrinter;
-using CommonOutputProgram = KMPRuntime.Application.CommonOutput;
-using CommonInputProgram = KMPRuntime.Application.CommonInput;
-using CommonTerminalProgram = KMPRuntime.Application.CommonTerminal;
 namespace Zapotrz.INFODostawcySugerowani_PROC 
 {
     using System;
     using System.Data;
     using System.Windows.Forms;
-    using KMPRuntime.Physical.WinTheme;
-    using KMPRuntime.Graph;
-    using KMPRuntime.Graph.WinTheme;
 	public class INFODostawcySugerowani_PROC
 	{
         private const String format_P_NrAnalizy = "########";

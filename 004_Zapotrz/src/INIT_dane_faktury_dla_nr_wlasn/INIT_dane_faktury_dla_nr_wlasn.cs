@@ -4,16 +4,9 @@ using System.Windows.Forms;
 using System.Data;
 using KMPRuntime;
 using Attribute = KMPRuntime.Attribute;
-using AKJoin = Zapotrz.Model.DataJoin;
-using AKBasic = KMPRuntime.Database.DataBasic;
-using AKTable = KMPRuntime.Database.DataTable;
-using AKTablix = KMPRuntime.Database.DataTable;
-using AKField = KMPRuntime.Database.DataField;
-using AKIndex = KMPRuntime.Database.DataIndex;
 using Zapotrz.Model;
 using Data2 = KMPRuntime.Database.DataEngine;
 using Lang = KMPRuntime.Lang;
-using KMPRuntime.Array;
 using KMPRuntime.Database;
 
 namespace Zapotrz.INIT_dane_faktury_dla_nr_wlasn

@@ -1,10 +1,8 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
-using KMPRuntime.Embed;
 using System.Collections.Generic;
 using KMPRuntime.Flow;
-using KMPRuntime.ConfigLoader;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.KasujNadmiaroweSumyLpGl_PROC

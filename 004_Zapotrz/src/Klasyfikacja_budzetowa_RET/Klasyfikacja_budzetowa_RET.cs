@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Database;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Model;
 using KMPRuntime.Attribute;
 namespace Zapotrz.Klasyfikacja_budzetowa_RET
 {

@@ -9,7 +9,6 @@ namespace Zapotrz.Komorki_Pionu_KP
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
-    using KMPRuntime.Control;
     using KMPRuntime.UI;
     using rpg = KMPRuntime.Attribute;
 

@@ -5,21 +5,9 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.EditableLabel;
-using KMPRuntime.FieldTypes;
 using KMPRuntime.Flow;
-using KMPRuntime.RelAttributes;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Types;
-using KMPRuntime._HTTP_Server;
-using KMPRuntime.Main;
-using KMPRuntime.Messages;
-using KMPRuntime.Tasks;
-using KMPRuntime.Msg;
-using KMPRuntime.TableModel;
 using KMPRuntime.Report;
-using KMPRuntime.Stream;
-using KMPRuntime.Module;
 
 namespace Zapotrz.LC_PlanFinWydz_Rok_Wydz_NrPlan
 {

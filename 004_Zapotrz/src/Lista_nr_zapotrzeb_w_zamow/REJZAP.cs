@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Reporting;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Output;
 using KMPRuntime.Attribute;
 using Strings = KMPRuntime.Lang.Strings;
-using Math = KMPRuntime.Lang.KMath;
 using Zapotrz.Model;
 namespace Zapotrz.Lista_nr_zapotrzeb_w_zamow
 {

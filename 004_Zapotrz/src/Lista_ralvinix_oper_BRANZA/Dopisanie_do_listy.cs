@@ -5,12 +5,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Reports;
-using KMPRuntime.Resources;
-using KMPRuntime.Security;
-using KMPRuntime.Services;
-using KMPRuntime.TypeConvert;
-using Attribute = KMPRuntime.Attribute.ParentProgram;
 using Zapotrz.Model;
 
 namespace Zapotrz.Lista_ralvinix_oper_BRANZA {

@@ -9,7 +9,6 @@ namespace Zapotrz.Lista_ralvinix_oper_SYMBREJ
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Visual;
 	using Zapotrz.Model;
 
 	/// <summary>

@@ -10,13 +10,9 @@ using System.Runtime;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Execution;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Net;
-using KMPRuntime.Debug;
 using KMPRuntime.UI;
-using KMPRuntime.Util;
 
 namespace Zapotrz.Magazyny_MELVONIA
 {	public class Browse: Form

@@ -4,8 +4,6 @@ using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 
-using Zapotrz.Data;
-using Zapotrz.StdHand;
 
 namespace Zapotrz.Magazyny_MELVONIA
 {

@@ -4,13 +4,10 @@ using System.Timers;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Work;
 
-using Zapotrz.Enums;
 using Zapotrz.Model;
 
 namespace Zapotrz.Magazyny_MELVONIA

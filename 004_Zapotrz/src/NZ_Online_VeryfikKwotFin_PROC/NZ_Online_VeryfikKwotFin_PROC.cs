@@ -6,11 +6,9 @@ using System.Collections.Generic;
 
 
 using KMPRuntime.Lang;
-using KMPRuntime.System;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using TabControl = KMPRuntime.System.TabControl;
 using Zapotrz;
 using Zapotrz.Model;
 using Zapotrz.bradeRio_decyzja;

@@ -1,4 +1,3 @@
-using KMPRuntime.Base;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;

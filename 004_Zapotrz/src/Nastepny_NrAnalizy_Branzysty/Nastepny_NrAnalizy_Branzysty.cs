@@ -3,13 +3,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using KMPRuntime.System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Calc;
-using KMPRuntime.Exec;
 
 namespace Zapotrz.Nastepny_NrAnalizy_Branzysty
 {

@@ -1,9 +1,6 @@
-using nat = KMPRuntime.Native;
 using rt = KMPRuntime;
 using dat = System.Data;
-using con = Zapotrz.Constants;
 using mod = Zapotrz.Model;
-using pub = Zapotrz.Publish;
 using loc = Zapotrz.Nastepny_nr_faktury;
 using System;
 using System.Collections.Generic;

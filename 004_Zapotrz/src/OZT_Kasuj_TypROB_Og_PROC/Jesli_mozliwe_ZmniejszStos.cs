@@ -2,7 +2,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Property;
 using System.Data;
 using System.Windows.Forms;
 using Zapotrz.Model;

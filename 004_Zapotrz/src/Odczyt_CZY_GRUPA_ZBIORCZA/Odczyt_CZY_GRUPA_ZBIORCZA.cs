@@ -3,9 +3,6 @@ namespace Zapotrz.Odczyt_CZY_GRUPA_ZBIORCZA
 {
     using Zapotrz;
     using Zapotrz.Model;
-    using Zapotrz.Messages;
-    using Zapotrz.Resources;
-    using Zapotrz.Data;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -18,12 +15,7 @@ namespace Zapotrz.Odczyt_CZY_GRUPA_ZBIORCZA
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Load;
-    using KMPRuntime.Lookup;
-    using KMPRuntime.Notify;
     using KMPRuntime.Report;
-    using KMPRuntime.Window;
-    using KMPRuntime.Workflow;
     using String = System.String;
 
 

@@ -1,16 +1,8 @@
 namespace Zapotrz.Odczyt_ParOper_SPR_MIMA
 {
 using System;
-using KMPRuntime.Model;
 using Zapotrz.OgolemWykonaniePlan_PROC;
-using Zapotrz.PROC;
 using Zapotrz.Model;
-using Zapotrz.Master_slowniki;
-using Zapotrz.Class_not_repository;
-using Zapotrz.Comment_Rejestr_zapotrzebowan;
-using Zapotrz.RejZap_PROC.RejZap_PROC_RejZap_PROC_WykonaniePlan.OgolemWykonaniePlan_PROC;
-using Zapotrz.RejZap_PROC;
-using Zapotrz.Rejestr_zapotrzebowan;
 
 /// <summary>
 /// Reads the current operator's stored "SPRAWDZIC MIMA" parameter into SPR_MIMA, trimmed.

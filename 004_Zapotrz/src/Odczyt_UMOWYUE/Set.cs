@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
-using KMPRuntime.Core;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.UIBase;
 using Zapotrz.Model;
 
 namespace Zapotrz.Odczyt_UMOWYUE

@@ -3,14 +3,10 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Algorithm;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Global;
-using KMPRuntime.KMP;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Widget;
 using KMPRuntime;
 using Zapotrz.Model;
 

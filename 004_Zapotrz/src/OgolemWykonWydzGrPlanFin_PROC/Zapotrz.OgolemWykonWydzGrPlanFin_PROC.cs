@@ -3,14 +3,8 @@ using System.Runtime.CompilerServices;
 using Zapotrz.Model;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Srv;
-using KMPRuntime.Utils;
-using KMPRuntime.WebServices;
-using KMPGlobal = KMPRuntime.Forms.Global;
 
 namespace Zapotrz.OgolemWykonWydzGrPlanFin_PROC
 {

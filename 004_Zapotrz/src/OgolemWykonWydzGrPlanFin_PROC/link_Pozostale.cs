@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using System.Data;
 using KMPRuntime.Database;
-using KMPRuntime.Tabmod;
 using Zapotrz.Model;
 
 public class link_Pozostale

@@ -1,13 +1,7 @@
 namespace Zapotrz.OgolemWykonaniePlan_PROC
 {
 using System;
-using KMPRuntime.Model;
-using Zapotrz.PROC;
 using Zapotrz.Model;
-using Zapotrz.Class_not_repository;
-using Zapotrz.Comment_Rejestr_zapotrzebowan;
-using Zapotrz.RejZap_PROC.RejZap_PROC_RejZap_PROC_WykonaniePlan.OgolemWykonaniePlan_PROC;
-using Zapotrz.RejZap_PROC;
 
 /// <summary>
 /// Adds the order value of one requisition line, priced from the matching analysis, to the parent's

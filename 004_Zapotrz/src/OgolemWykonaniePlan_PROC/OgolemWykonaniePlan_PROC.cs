@@ -2,7 +2,6 @@ using System;
 using Zapotrz.Model;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 
 namespace Zapotrz.OgolemWykonaniePlan_PROC
 {
