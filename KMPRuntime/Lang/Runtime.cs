@@ -56,7 +56,6 @@ namespace KMPRuntime.Lang
 		/// task or it has not started its loop.
 		/// </summary>
 		public static int IterCount(object task, int generation = 0)
-		public static int IterCount(object task, int generation)
 		{
 			for (int i = 0; i < generation && task != null; i++)
 				task = ParentOf(task);
