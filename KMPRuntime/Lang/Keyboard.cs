@@ -54,6 +54,12 @@ namespace KMPRuntime.Lang
 			queue.AddRange(Tokens(keys));
 		}
 
+		/// <summary>Puts a key the form received (its KeyDown's KeyData) at the end of the queue.</summary>
+		public static void KeyPut(Keys keyData)
+		{
+			queue.Add(KeyName(keyData));
+		}
+
 		/// <summary>Puts a key the form received at the end of the queue.</summary>
 		public static void KeyPress(Keys keyData)
 		{

@@ -10,6 +10,7 @@ using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using S = KMPRuntime.Lang.Language;
+using U = KMPRuntime.Lang.UserMessages;
 using Zapotrz.Model;
 
 namespace Zapotrz.Browse_Wykaz_analityk {

@@ -160,7 +160,7 @@ namespace Zapotrz.Czy_zatwierdzona_analiza
                 {
                     tableAnalizyLink4.ResetIdentity();
                     tableAnalizyLink4.RokAnal.Rok = 0;
-                    tableAnalizyLink4.NrAnalizy = (decimal)0;
+                    tableAnalizyLink4.NrAnalizy = 0;
                     tableAnalizyLink4.Zatwierdz = false;
                 }
             }
@@ -395,7 +395,7 @@ namespace Zapotrz.Czy_zatwierdzona_analiza
                     // is reported as not approved rather than raising an error.
                     tableAnalizyLink4.ResetIdentity();
                     tableAnalizyLink4.RokAnal.Rok = 0;
-                    tableAnalizyLink4.NrAnalizy = (decimal)0;
+                    tableAnalizyLink4.NrAnalizy = 0;
                     tableAnalizyLink4.Zatwierdz = false;
                 }
             }

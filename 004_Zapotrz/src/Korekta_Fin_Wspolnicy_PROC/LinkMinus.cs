@@ -81,7 +81,7 @@ namespace Zapotrz.Korekta_Fin_Wspolnicy_PROC
                     tableKorektyPlanuFinansowegoLink3.ResetIdentity();
                     // The next entry number is the highest found plus one; on an empty table it is
                     // 1.
-                    tableKorektyPlanuFinansowegoLink3.LpZapisu = tableKorektyPlanuFinansowegoLink0.LpZapisu + (decimal)1L;
+                    tableKorektyPlanuFinansowegoLink3.LpZapisu = tableKorektyPlanuFinansowegoLink0.LpZapisu + 1L;
                     tableKorektyPlanuFinansowegoLink3.Rok.Rok = 0;
                     tableKorektyPlanuFinansowegoLink3.NrPlanuFin.K_Kod_ze_slownika = "";
                     tableKorektyPlanuFinansowegoLink3.DataKorekty = KMPRuntime.Lang.Dates.InitialDate;
@@ -312,7 +312,7 @@ namespace Zapotrz.Korekta_Fin_Wspolnicy_PROC
                 else
                 {
                     tableKorektyPlanuFinansowegoLink3.ResetIdentity();
-                    tableKorektyPlanuFinansowegoLink3.LpZapisu = tableKorektyPlanuFinansowegoLink0.LpZapisu + (decimal)1L;
+                    tableKorektyPlanuFinansowegoLink3.LpZapisu = tableKorektyPlanuFinansowegoLink0.LpZapisu + 1L;
                     tableKorektyPlanuFinansowegoLink3.Rok.Rok = 0;
                     tableKorektyPlanuFinansowegoLink3.NrPlanuFin.K_Kod_ze_slownika = "";
                     tableKorektyPlanuFinansowegoLink3.DataKorekty = KMPRuntime.Lang.Dates.InitialDate;

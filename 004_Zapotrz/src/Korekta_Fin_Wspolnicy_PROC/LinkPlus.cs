@@ -86,7 +86,7 @@ namespace Zapotrz.Korekta_Fin_Wspolnicy_PROC
                     tableKorektyPlanuFinansowegoLink3.ResetIdentity();
                     // The new entry number is the highest found plus one; on an empty table link 0
                     // holds 0, so the first entry gets 1.
-                    tableKorektyPlanuFinansowegoLink3.LpZapisu = tableKorektyPlanuFinansowegoLink0.LpZapisu + (decimal)1L;
+                    tableKorektyPlanuFinansowegoLink3.LpZapisu = tableKorektyPlanuFinansowegoLink0.LpZapisu + 1L;
                     tableKorektyPlanuFinansowegoLink3.Rok.Rok = 0;
                     tableKorektyPlanuFinansowegoLink3.NrPlanuFin.K_Kod_ze_slownika = "";
                     tableKorektyPlanuFinansowegoLink3.DataKorekty = KMPRuntime.Lang.Dates.InitialDate;
@@ -327,7 +327,7 @@ namespace Zapotrz.Korekta_Fin_Wspolnicy_PROC
                 else
                 {
                     tableKorektyPlanuFinansowegoLink3.ResetIdentity();
-                    tableKorektyPlanuFinansowegoLink3.LpZapisu = tableKorektyPlanuFinansowegoLink0.LpZapisu + (decimal)1L;
+                    tableKorektyPlanuFinansowegoLink3.LpZapisu = tableKorektyPlanuFinansowegoLink0.LpZapisu + 1L;
                     tableKorektyPlanuFinansowegoLink3.Rok.Rok = 0;
                     tableKorektyPlanuFinansowegoLink3.NrPlanuFin.K_Kod_ze_slownika = "";
                     tableKorektyPlanuFinansowegoLink3.DataKorekty = KMPRuntime.Lang.Dates.InitialDate;

@@ -559,8 +559,8 @@ namespace Zapotrz.LinkSumyFinMiesiacPlan_PROC {
 			}
 
 			if (DataSource0tablePlan_Zakupow!= null) {
-			if (DataSource0tablePlan_Zakupow.HasRow(row: 0)) {
-				System.Data.DataRowView dataRow = DataSource0tablePlan_Zakupow.ReadRow(row: 0);
+			if (DataSource0tablePlan_Zakupow.HasRow(0)) {
+				System.Data.DataRowView dataRow = DataSource0tablePlan_Zakupow.ReadRow(0);
 				tablePlan_ZakupowLink0.ReadIdentity(dataRow);
 				tablePlan_ZakupowLink0.ReadRok(dataRow);
 				tablePlan_ZakupowLink0.ReadLpPozycjiGl(dataRow);
@@ -750,8 +750,8 @@ namespace Zapotrz.LinkSumyFinMiesiacPlan_PROC {
 			}
 
 			if (DataSource0tablePlan_Zakupow!= null) {
-			if (DataSource0tablePlan_Zakupow.HasRow(row: 0)) {
-				System.Data.DataRowView dataRow = DataSource0tablePlan_Zakupow.ReadRow(row: 0);
+			if (DataSource0tablePlan_Zakupow.HasRow(0)) {
+				System.Data.DataRowView dataRow = DataSource0tablePlan_Zakupow.ReadRow(0);
 				tablePlan_ZakupowLink0.ReadIdentity(dataRow);
 				tablePlan_ZakupowLink0.ReadLpZapisu(dataRow);
 				tablePlan_ZakupowLink0.ReadRok(dataRow);
