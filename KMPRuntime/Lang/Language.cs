@@ -21,6 +21,15 @@ namespace KMPRuntime.Lang
 			return ValInt(value, format);
 		}
 
+		/// <summary>
+		/// The page that output <paramref name="number"/> (1 the first the task opened) of the task
+		/// <paramref name="generation"/> levels below the front one is on; 0 when there is no such output.
+		/// </summary>
+		public static int ReportPage(int generation, int number = 1)
+		{
+			return KMPRuntime.Report.TaskFiles.Page(generation, number);
+		}
+
 		#region Str: value to text
 		public static string Str(string value, string format)
 		{

@@ -4,7 +4,6 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Task;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.Pion_KP {

@@ -7,22 +7,9 @@ using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Preprocessor;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Text;
 using KMPRuntime.Auth;
-using KMPRuntime.DateTimeExtensions;
-using KMPRuntime.Timer;
-using KMPRuntime.Plot;
-using KMPRuntime.Support;
-using KMPRuntime.Framework;
-using KMPRuntime.FormDispatch;
-using KMPRuntime.Menu;
-using KMPRuntime.Fourth;
-using KMPRuntime.Diagnostics;
-using KMPRuntime.Fifth;
-using v = Zapotrz.Model.View;
 using t = Zapotrz.Model;
 
 namespace Zapotrz.PiszKorekteBruttoAnalizy_PROC

@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Forms;
 using Zapotrz.Model;
 
 namespace Zapotrz.PiszKorekteBruttoAnalizy_PROC

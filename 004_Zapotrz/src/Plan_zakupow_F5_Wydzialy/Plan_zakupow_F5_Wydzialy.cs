@@ -6,13 +6,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.String;
 using KMPRuntime.Auth;
-using KMPRuntime.Custom;
-using DB = KMPRuntime.Database.Data;
-using Calc = KMPRuntime.Math.Calculate;
-using Recipient = KMPRuntime.Flow.RuleRecipient;
-using CustomFilter = Zapotrz.CustomFilters;
 #pragma warning disable 1591
 
 namespace Zapotrz.Plan_zakupow_F5_Wydzialy

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Grid;
 using KMPRuntime.Lang;
-using KMPRuntime.Window;
 using Zapotrz.Model;
 
 namespace Zapotrz.Podpisy_z_upowaznienia_PR

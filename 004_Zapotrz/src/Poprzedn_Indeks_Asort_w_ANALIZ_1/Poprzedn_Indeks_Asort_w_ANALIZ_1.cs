@@ -351,7 +351,7 @@ namespace Zapotrz.Poprzedn_Indeks_Asort_w_ANALIZ_1
 				else
 				{
 					tableAsortyment_BranzaLink21.ResetIdentity();
-					tableAsortyment_BranzaLink21.Branza = (decimal)0;
+					tableAsortyment_BranzaLink21.Branza = 0;
 					tableAsortyment_BranzaLink21.SyMat = "";
 					v_symat_ok = false;
 				}
@@ -769,7 +769,7 @@ namespace Zapotrz.Poprzedn_Indeks_Asort_w_ANALIZ_1
 					else
 					{
 						tableAsortyment_BranzaLink21.ResetIdentity();
-						tableAsortyment_BranzaLink21.Branza = (decimal)0;
+						tableAsortyment_BranzaLink21.Branza = 0;
 						tableAsortyment_BranzaLink21.SyMat = "";
 						v_symat_ok = false;
 					}
@@ -840,7 +840,7 @@ namespace Zapotrz.Poprzedn_Indeks_Asort_w_ANALIZ_1
 					else
 					{
 						tableAsortyment_BranzaLink21.ResetIdentity();
-						tableAsortyment_BranzaLink21.Branza = (decimal)0;
+						tableAsortyment_BranzaLink21.Branza = 0;
 						tableAsortyment_BranzaLink21.SyMat = "";
 						v_symat_ok = false;
 					}

@@ -7,13 +7,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Graphic;
 using KMPRuntime.Database;
-using KMPRuntime.Mathematic;
-using KMPRuntime.UI.Reports;
-using KMPRuntime.UI.Controls;
-using KMPRuntime.MultiThread;
-using KMPRuntime.UI.Win32;
 
 using Zapotrz.Model;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Math;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using Zapotrz.Model;

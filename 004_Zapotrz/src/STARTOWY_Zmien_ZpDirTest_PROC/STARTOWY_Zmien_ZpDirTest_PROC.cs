@@ -4,10 +4,8 @@ using KMPRuntime.Lang;
 using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 using FieldStack = KMPRuntime.Lang.FieldStack;
 using KMPRuntime.Report;
-using InputForm = KMPRuntime.Report.InputForm;
 using TextOutputForm = KMPRuntime.Report.TextOutputForm;
 using KMPRuntime.Database;
-using DatabaseList = KMPRuntime.Database.DatabaseList;
 using System.Windows.Forms;
 using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgramAttribute;
 

@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
-using KMPRuntime.Core;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.UIBase;
 using Zapotrz.Model;
 
 namespace Zapotrz.SetRokPlanu_PROC

@@ -6,12 +6,9 @@ using System.Collections.Generic;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Menu;
-using KMPRuntime.System;
 using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
-using KMPRuntime.Attribute.SecurityDescriptor;
 using Zapotrz.Model;
 
 namespace Zapotrz.Spr_Kierownicy

@@ -8,9 +8,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Settings;
-using KMPRuntime.Rights;
-using KMPRuntime.Printing;
 
 namespace Zapotrz.Spr_blok_rekordu_DOSTAS
 {

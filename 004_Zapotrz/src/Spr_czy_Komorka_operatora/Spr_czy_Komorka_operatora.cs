@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Auth;
-using KMPRuntime.Base;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Track;
-using KMPRuntime.View;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.Spr_czy_Komorka_operatora

@@ -1,14 +1,11 @@
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.ComponentModel;
-using KMPRuntime.Db;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using System;
 using KMPRuntime.Database;
 using System.Data;
-using KMPRuntime.Logic;
 
 namespace Zapotrz.Spr_indeks_w_branzy
 {
@@ -142,7 +139,7 @@ namespace Zapotrz.Spr_indeks_w_branzy
 				}
 				else {
 					tableSLOW_BranzeLink4.ResetIdentity();
-					tableSLOW_BranzeLink4.NrBranzy = (decimal) 0;
+					tableSLOW_BranzeLink4.NrBranzy = 0;
 					tableSLOW_BranzeLink4.Nazwa.Nazwa_1 = "";
 				}
             }
@@ -380,7 +377,7 @@ namespace Zapotrz.Spr_indeks_w_branzy
 				}
 				else {
 					tableSLOW_BranzeLink4.ResetIdentity();
-					tableSLOW_BranzeLink4.NrBranzy = (decimal) 0;
+					tableSLOW_BranzeLink4.NrBranzy = 0;
 					tableSLOW_BranzeLink4.Nazwa.Nazwa_1 = "";
 				}
             }

@@ -1,12 +1,8 @@
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
-using KMPRuntime.Generator;
-using KMPRuntime.KMPInternal;
 using KMPRuntime.Lang;
-using KMPRuntime.Network;
 using KMPRuntime.UI;
-using KMPRuntime.UI.Dict;
 using System;
 using System.Data;
 using System.ComponentModel;

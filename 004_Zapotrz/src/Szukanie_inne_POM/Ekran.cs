@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Windows;
 using KMPRuntime.Flow;
 
 namespace Zapotrz.Szukanie_inne_POM

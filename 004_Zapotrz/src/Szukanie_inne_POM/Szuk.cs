@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Lang;
-using KMPRuntime.Program.Schema;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
-using KMPRuntime.Windows;
 using KMPRuntime.Flow;
 
 namespace Zapotrz.Szukanie_inne_POM

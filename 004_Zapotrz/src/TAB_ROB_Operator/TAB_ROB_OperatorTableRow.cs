@@ -2,9 +2,7 @@
 
 namespace Zapotrz.TAB_ROB_Operator {
 	using KMPRuntime.UI;
-	using KMPRuntime.DD;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Drawing;
 
 	/// <summary>
 	/// One row of the operator list. It shows a name and an operator code and hands edits back to

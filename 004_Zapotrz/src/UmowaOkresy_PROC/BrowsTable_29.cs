@@ -10,8 +10,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz.Model;
-using Zapotrz.Util;
-using Zapotrz.UmowaOkresy;
 
 namespace Zapotrz.UmowaOkresy_PROC
 {

@@ -7,15 +7,8 @@ namespace Zapotrz.UmowaOkresy_PROC
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
     using KMPRuntime.Flow;
-    using KMPRuntime.Forms;
-    using Zapotrz.Bazy;
-    using Zapotrz.Bazy.dbRecords;
     using Zapotrz.Const;
-    using Zapotrz.Struct;
-    using Zapotrz.Tables;
-    using Zapotrz.Menu;
     using Zapotrz.UmowaOkresy_PROC;
-    using KMPRuntime.Misc;
     
     public partial class BrowsTable_29Row : UserControl
     {

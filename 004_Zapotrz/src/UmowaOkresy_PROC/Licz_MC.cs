@@ -5,7 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using KMPRuntime.Component;
 using Zapotrz.Model;
 
 namespace Zapotrz.UmowaOkresy_PROC {

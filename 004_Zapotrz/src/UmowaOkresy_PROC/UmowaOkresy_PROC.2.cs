@@ -1,6 +1,4 @@
 using KMPRuntime.Attribute;
-using KMPRuntime.CommonTypes;
-using KMPRuntime.Control;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

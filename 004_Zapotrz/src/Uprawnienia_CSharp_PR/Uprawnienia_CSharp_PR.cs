@@ -3,14 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Program;
 using KMPRuntime.Attribute;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Select;
-using KMPRuntime.Sort;
-using KMPRuntime.GUI.Controls;
 namespace Zapotrz.Uprawnienia_CSharp_PR  {
 	/// <summary>
 	/// Starts the external permissions tool from the synchronisation directory, passing the

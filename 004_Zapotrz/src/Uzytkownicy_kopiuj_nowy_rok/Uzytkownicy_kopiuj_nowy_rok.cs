@@ -5,12 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Configuration;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Screen;
-using KMPRuntime.Mobile;
 
 namespace Zapotrz.Uzytkownicy_kopiuj_nowy_rok
 {

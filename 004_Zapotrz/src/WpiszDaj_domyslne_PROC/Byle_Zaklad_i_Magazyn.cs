@@ -3,11 +3,9 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Util;
 using Zapotrz.Model;
 
 namespace Zapotrz.WpiszDaj_domyslne_PROC {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
-using KMPRuntime.Extension;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Model;

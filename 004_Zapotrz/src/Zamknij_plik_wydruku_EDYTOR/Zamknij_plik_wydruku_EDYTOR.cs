@@ -5,9 +5,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using KMPRuntime.GUI;
-using KMPRuntime.GUI.Controls;
-using KMPRuntime.GUI.Events;
 
 namespace Zapotrz.Zamknij_plik_wydruku_EDYTOR
 {

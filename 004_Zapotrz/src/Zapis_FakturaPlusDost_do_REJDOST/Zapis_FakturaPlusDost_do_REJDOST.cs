@@ -7,13 +7,8 @@ namespace Zapotrz.Zapis_FakturaPlusDost_do_REJDOST
 	using KMPRuntime;
 	using KMPRuntime.Auth;
 	using KMPRuntime.Database;
-	using KMPRuntime.Execution;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Library;
-	using KMPRuntime.Math;
-	using KMPRuntime.Platform;
-	using KMPRuntime.Strings;
 	using KMPRuntime.UI;
 	using Zapotrz.Model;
 	
@@ -459,7 +454,7 @@ namespace Zapotrz.Zapis_FakturaPlusDost_do_REJDOST
 				tableDostawyBrutto.NrFakturyNasz = "";
 				tableDostawyBrutto.Dostawca.Konto_anal_ = 0;
 				tableDostawyBrutto.RokZam.Rok = 0;
-				tableDostawyBrutto.NrZam = (long)0;
+				tableDostawyBrutto.NrZam = 0;
 				tableDostawyBrutto.OperBran.Operator = "";
 				tableDostawyBrutto.Symat.SY_asortymentu_Z = "";
 				tableDostawyBrutto.NrFakturyDost.Nr_dokumentu = "";

@@ -2,12 +2,8 @@ using System;
 using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Forms;
 using KMPRuntime.Database;
-using KMPRuntime.Graph;
 using KMPRuntime.Attribute;
-using KMPRuntime.Controls.Html.Form.Specialized;
-using Zapotrz.Forms;
 using Zapotrz.Model;
 
 namespace Zapotrz.Zapisz_Wykonanie_PFW

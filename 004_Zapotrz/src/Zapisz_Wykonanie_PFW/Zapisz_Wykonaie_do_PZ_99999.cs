@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Database.Binding;
 using KMPRuntime.Database;
 using Zapotrz.Model;
 

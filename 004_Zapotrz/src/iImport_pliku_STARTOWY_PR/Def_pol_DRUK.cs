@@ -7,16 +7,7 @@ namespace Zapotrz.iImport_pliku_STARTOWY_PR
 	using KMPRuntime.Database;
   using KMPRuntime.Report;
   using System.Windows.Forms;
-  using Message = KMPRuntime.Internal.FormClientSide.Message;
-  using LRComboBox = KMPRuntime.Internal.FormClientSide.LRComboBox;
-  using LRTextBox = KMPRuntime.Internal.FormClientSide.LRTextBox;
-  using LangControl = KMPRuntime.Internal.FormClientSide.LangControl;
-  using KMPButton = KMPRuntime.Internal.FormClientSide.KMPButton;
-  using Menu = KMPRuntime.Internal.FormClientSide.Menu;
-  using ColumnStyle = KMPRuntime.Internal.FormClientSide.ColumnStyle;
-  using RowStyle = KMPRuntime.Internal.FormClientSide.RowStyle;
   using Dock = System.Windows.Forms.DockStyle;
-  using Raport;
   using Attribute = KMPRuntime.Attribute;
   using Zapotrz.Model;
 

@@ -6,14 +6,6 @@ namespace Zapotrz.iImport_pliku_STARTOWY_PR
 	using KMPRuntime.Lang;
 	using KMPRuntime.Database;
   using System.Windows.Forms;
-  using Message = KMPRuntime.Internal.FormClientSide.Message;
-  using LRComboBox = KMPRuntime.Internal.FormClientSide.LRComboBox;
-  using LRTextBox = KMPRuntime.Internal.FormClientSide.LRTextBox;
-  using LangControl = KMPRuntime.Internal.FormClientSide.LangControl;
-  using KMPButton = KMPRuntime.Internal.FormClientSide.KMPButton;
-  using Menu = KMPRuntime.Internal.FormClientSide.Menu;
-  using ColumnStyle = KMPRuntime.Internal.FormClientSide.ColumnStyle;
-  using RowStyle = KMPRuntime.Internal.FormClientSide.RowStyle;
   using Dock = System.Windows.Forms.DockStyle;
   using Zapotrz.Model;
   using Attribute = KMPRuntime.Attribute;

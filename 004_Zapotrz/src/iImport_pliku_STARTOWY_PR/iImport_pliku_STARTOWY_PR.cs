@@ -6,12 +6,7 @@ namespace Zapotrz.iImport_pliku_STARTOWY_PR {
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using KMPRuntime.Report;
-    using KMPRuntime.Widget;
-    using KMPRuntime.Window;
-    using KMP.Widget;
-    using KMP.Window;
     using KMP = KMP.Program;
-    using Lib = KMP.Library;
     
     /// <summary>
     /// Import task for the start file. Run reads the header line once, then loops over section

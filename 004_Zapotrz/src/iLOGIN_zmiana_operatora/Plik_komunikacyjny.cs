@@ -3,14 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
-using KMPRuntime.Program;
 using KMPRuntime.Attribute;
-using KMPRuntime.Help;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
-using KMPRuntime.Select;
-using KMPRuntime.Sort;
-using KMPRuntime.GUI.Controls;
 namespace Zapotrz.iLOGIN_zmiana_operatora  {
 	public class Plik_komunikacyjny {
 		public KMPRuntime.Flow.ExecutionControl executionControl;

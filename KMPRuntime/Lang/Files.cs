@@ -1,0 +1,60 @@
+using System.IO;
+using KMPRuntime.Report;
+
+namespace KMPRuntime.Lang
+{
+	/// <summary>
+	/// The file functions of the programs: whether a file is there, its size, deleting and moving
+	/// it (names as the programs build them, trailing blanks aside), and the end of a task's input.
+	/// A file that is not there gives false or 0, never an error.
+	/// </summary>
+	public static class Files
+	{
+		/// <summary>True when the file is there.</summary>
+		public static bool Exists(string fileName)
+		{
+			return File.Exists(Strings.RightTrim(fileName));
+		}
+
+		/// <summary>The size of the file in bytes; 0 when it is not there.</summary>
+		public static long Size(string fileName)
+		{
+			FileInfo file = new FileInfo(Strings.RightTrim(fileName));
+			return file.Exists ? file.Length : 0;
+		}
+
+		/// <summary>Deletes the file; true when it was there and is gone.</summary>
+		public static bool Delete(string fileName)
+		{
+			string name = Strings.RightTrim(fileName);
+			if (!File.Exists(name)) return false;
+			try { File.Delete(name); return true; }
+			catch (IOException) { return false; }
+			catch (System.UnauthorizedAccessException) { return false; }
+		}
+
+		/// <summary>Moves (renames) the file, over a file of the new name; true when it was moved.</summary>
+		public static bool Move(string fromName, string toName)
+		{
+			string from = Strings.RightTrim(fromName), to = Strings.RightTrim(toName);
+			if (!File.Exists(from)) return false;
+			try
+			{
+				if (File.Exists(to)) File.Delete(to);
+				File.Move(from, to);
+				return true;
+			}
+			catch (IOException) { return false; }
+			catch (System.UnauthorizedAccessException) { return false; }
+		}
+
+		/// <summary>
+		/// True when input <paramref name="number"/> (1 the first file the task opened) of
+		/// <paramref name="task"/> has no record left, or is no input.
+		/// </summary>
+		public static bool EOF(object task, int source, int number)
+		{
+			return TaskFiles.EOF(task, number);
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace KMPRuntime.Lang
+{
+	/// <summary>The Strings functions in the form text.STrim(), text.Repeat(count).</summary>
+	public static class StringsExtensions
+	{
+		public static string STrim(this string value)
+		{
+			return Strings.STrim(value);
+		}
+
+		public static string Repeat(this string value, int count)
+		{
+			return Strings.Repeat(value, count);
+		}
+	}
+}
