@@ -26,7 +26,7 @@ namespace Zapotrz.WpiszDaj_domyslne_PROC {
 		private DataS_Kwota data_RET_NUM = new DataS_Kwota();
 		private DataNazwaTresc_operacji data_RET_ALFA = new DataNazwaTresc_operacji();
 		
-		[ParentProgram(parentType = true, overridable = true)]
+		[ParentProgram(true, true)]
 		public Object parent;
 		
 		public Parametry TaskParametry;
@@ -214,7 +214,7 @@ namespace Zapotrz.WpiszDaj_domyslne_PROC {
 		public Boolean field_v_jest = false;
 		public Boolean isDirty_v_jest = false;
 		
-		[ParentProgram(parentType = false, overridable = true)]
+		[ParentProgram(false, true)]
 		public WpiszDaj_domyslne_PROC parent;
 		
 		public Zapotrz.Model.TableParametry_2 tableParametryLink1 = new Zapotrz.Model.TableParametry_2();
