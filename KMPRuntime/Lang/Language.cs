@@ -281,19 +281,6 @@ namespace KMPRuntime.Lang
 			return whole % limit + (cut - whole);
 		}
 
-		/// <summary>
-		/// The page that output <paramref name="number"/> of the task <paramref name="generation"/>
-		/// places below the front one is on, as the report engine (KMPRuntime.Report's TaskFiles)
-		/// counts it; 0 when there is no such output.
-		/// </summary>
-		public static int ReportPage(int generation, int number = 1)
-		{
-			Type files = typeof(Language).Assembly.GetType("KMPRuntime.Report.TaskFiles");
-			System.Reflection.MethodInfo page = files == null ? null : files.GetMethod("Page",
-				System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-			return page == null ? 0 : (int)page.Invoke(null, new object[] { generation, number });
-		}
-
 		static string RangeKey(string entry)
 		{
 			string t = (entry ?? "").Trim();
