@@ -60,6 +60,12 @@ namespace KMPRuntime.Lang
 			queue.Add(KeyName(keyData));
 		}
 
+		/// <summary>The forms' KeyDown hands its key on in this form: as <see cref="KeyPress"/>.</summary>
+		public static void KeyPut(Keys keyData)
+		{
+			KeyPress(keyData);
+		}
+
 		/// <summary>The queue's head without taking it; "" when the queue is empty.</summary>
 		public static string PeekKeyBuffer()
 		{

@@ -288,5 +288,15 @@ namespace KMPRuntime.Lang
 				i = Array.FindIndex(range, r => string.Equals(RangeKey(r), s, StringComparison.OrdinalIgnoreCase));
 			return i;
 		}
+
+		/// <summary>
+		/// The page that output <paramref name="number"/> (1 the first the task opened) of the task
+		/// <paramref name="generation"/> places below the front one has reached; 0 when there is no
+		/// such output.
+		/// </summary>
+		public static int ReportPage(int generation, int number = 1)
+		{
+			return KMPRuntime.Report.TaskFiles.Page(generation, number);
+		}
 	}
 }

@@ -50,7 +50,7 @@ namespace KMPRuntime.Report
         /// line (or as the page header or footer when it is that form), and the page header's and
         /// footer's values when given.
         /// </summary>
-        public void Append(string reportNamespace, string formName, object[] data, object[] headerData, object[] footerData)
+        public void Append(string reportNamespace, string formName, object[] data, object[] headerData, object[] footerData = null)
         {
             if (!registered)
             {

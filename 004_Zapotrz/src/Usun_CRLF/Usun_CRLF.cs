@@ -161,7 +161,7 @@ namespace Zapotrz.Usun_CRLF
 
         private void RegisterFields()
         {
-            reflect = new FieldStack(this, deep: true);
+            reflect = new FieldStack(this, true);
             // The second setter goes through the property (dirty flag plus event). The third
             // writes the raw field and does neither.
             reflect.Register("RET Pole", null, typeof(string), () => RET_Pole, delegate(object val)
