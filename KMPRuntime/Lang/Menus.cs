@@ -1,7 +1,8 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
+using KMPRuntime.Flow;
 
-namespace KMPRuntime.Flow
+namespace KMPRuntime.Lang
 {
     /// <summary>The main menu as the programs see it.</summary>
     public static class Menus
