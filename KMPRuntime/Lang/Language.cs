@@ -272,6 +272,19 @@ namespace KMPRuntime.Lang
 			return whole % limit + (cut - whole);
 		}
 
+		/// <summary>
+		/// The page that output <paramref name="number"/> of the task <paramref name="generation"/>
+		/// places below the front one is on, as the report engine (KMPRuntime.Report's TaskFiles)
+		/// counts it; 0 when there is no such output.
+		/// </summary>
+		public static int ReportPage(int generation, int number = 1)
+		{
+			Type files = typeof(Language).Assembly.GetType("KMPRuntime.Report.TaskFiles");
+			System.Reflection.MethodInfo page = files == null ? null : files.GetMethod("Page",
+				System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+			return page == null ? 0 : (int)page.Invoke(null, new object[] { generation, number });
+		}
+
 		static string RangeKey(string entry)
 		{
 			string t = (entry ?? "").Trim();
@@ -287,16 +300,6 @@ namespace KMPRuntime.Lang
 			if (i < 0 && s.Length > 0)
 				i = Array.FindIndex(range, r => string.Equals(RangeKey(r), s, StringComparison.OrdinalIgnoreCase));
 			return i;
-		}
-
-		/// <summary>
-		/// The page that output <paramref name="number"/> (1 the first the task opened) of the task
-		/// <paramref name="generation"/> places below the front one has reached; 0 when there is no
-		/// such output.
-		/// </summary>
-		public static int ReportPage(int generation, int number = 1)
-		{
-			return KMPRuntime.Report.TaskFiles.Page(generation, number);
 		}
 	}
 }
