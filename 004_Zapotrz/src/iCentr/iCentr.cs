@@ -1,119 +1,126 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
-
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 
 namespace Zapotrz.iCentr
 {
-/// <summary>
-/// The "please wait" window in the centre of the screen. Run shows P_Komunikat ("Proszę czekać"
-/// when none is given) and returns at once, so the caller's work goes on under it; the window
-/// stays until the caller ends the program with Terminate or CloseForm. The callers end the
-/// previous one before they provide a new one, so one window stands at a time.
-/// </summary>
-public class iCentr : Form
-{
-   public ExecutionControl executionControl;
-   public FieldStack reflect;
-   [ParentProgram(true, true)]
-   public object parent;
+    /// <summary>
+    /// A message in the middle of the screen that stays while the calling program works
+    /// ("Proszę czekać ..." when no text is given) and goes when the caller terminates it. With
+    /// P_Kursor_czekania the mouse shows the wait cursor meanwhile. The caller goes on at once.
+    /// (Written from its callers: the first commit names this program in many places and holds
+    /// no file of it.)
+    /// </summary>
+    public class iCentr : Form
+    {
+        public ExecutionControl executionControl;
 
-   /// <summary>The text shown; "&amp;" separates its lines.</summary>
-   public string P_Komunikat = "Proszę czekać";
-   /// <summary>
-   /// The callers' second argument (true while printing or approving an invoice, when other
-   /// windows open over the caller's): the window stays above all others.
-   /// </summary>
-   public bool P_Na_wierzchu;
+        [ParentProgram(true, true)]
+        public object parent;
 
-   private Label labelKomunikat;
+        public string P_Komunikat = "Proszę czekać ...";
 
-   public iCentr()
-   {
-      InitializeComponent();
-      RegisterFields();
-   }
+        public bool P_Kursor_czekania;
 
-   public iCentr(object parentControl)
-   {
-      InitializeComponent();
-      parent = parentControl;
-      RegisterFields();
-   }
+        private WideLabel LabelKomunikat;
 
-   private void RegisterFields()
-   {
-      reflect = new FieldStack(this, true);
-   }
+        public iCentr()
+        {
+            InitializeComponent();
+        }
 
-   public static iCentr Provide(object parentControl)
-   {
-      return new iCentr(parentControl);
-   }
+        public iCentr(object parentControl)
+        {
+            InitializeComponent();
+            parent = parentControl;
+        }
 
-   public virtual void Run()
-   {
-      executionControl = new ExecutionControl('Q', false, false, false, false);
-      labelKomunikat.Text = (P_Komunikat ?? "").Replace("&", Environment.NewLine);
-      TopMost = P_Na_wierzchu;
-      executionControl.ShowControl(this, parent);
-      // The caller goes straight on with its work, so the window paints itself now.
-      Refresh();
-   }
+        public static iCentr Provide(object parentControl)
+        {
+            return new iCentr(parentControl);
+        }
 
-   public virtual void Run(string ParamP_Komunikat)
-   {
-      P_Komunikat = ParamP_Komunikat;
-      Run();
-   }
+        public virtual void Run()
+        {
+            Run(null, null);
+        }
 
-   public virtual void Run(string ParamP_Komunikat, bool ParamP_Na_wierzchu)
-   {
-      P_Na_wierzchu = ParamP_Na_wierzchu;
-      Run(ParamP_Komunikat);
-   }
+        public virtual void Run(string ParamP_Komunikat)
+        {
+            Run(ParamP_Komunikat, null);
+        }
 
-   public virtual void Terminate()
-   {
-      if (executionControl != null)
-      {
-         executionControl.IsActive = false;
-      }
-      CloseForm();
-   }
+        public virtual void Run(string ParamP_Komunikat, bool? ParamP_Kursor_czekania)
+        {
+            if (ParamP_Komunikat != null)
+            {
+                P_Komunikat = ParamP_Komunikat;
+            }
+            if (ParamP_Kursor_czekania.HasValue)
+            {
+                P_Kursor_czekania = ParamP_Kursor_czekania.Value;
+            }
+            executionControl = new ExecutionControl('Q', true, false, false, false);
+            executionControl.TerminateMethod = Terminate;
+            LabelKomunikat.Text = Strings.STrim(P_Komunikat);
+            Size text = TextRenderer.MeasureText(LabelKomunikat.Text, LabelKomunikat.Font, new Size(460, 0), TextFormatFlags.WordBreak);
+            ClientSize = new Size(Math.Max(240, text.Width + 40), text.Height + 40);
+            UseWaitCursor = P_Kursor_czekania;
+            FormStack.Stack.Add(executionControl);
+            executionControl.ShowControl(this, parent);
+            Update();
+        }
 
-   public virtual void CloseForm()
-   {
-      if (!IsDisposed && Visible)
-      {
-         Close();
-      }
-   }
+        public virtual void Terminate()
+        {
+            if (executionControl == null || executionControl.IsTerminating)
+            {
+                return;
+            }
+            executionControl.IsTerminating = true;
+            executionControl.IsActive = false;
+            FormStack.Stack.Remove(executionControl);
+            CloseForm();
+        }
 
-   protected override void OnClosed(EventArgs e)
-   {
-      Runtime.FocusParent(this);
-      base.OnClosed(e);
-   }
+        public virtual void CloseForm()
+        {
+            if (executionControl != null && Visible && !executionControl.IsOnClosed)
+            {
+                Close();
+            }
+        }
 
-   private void InitializeComponent()
-   {
-      labelKomunikat = new Label();
-      SuspendLayout();
-      labelKomunikat.Dock = DockStyle.Fill;
-      labelKomunikat.Name = "labelKomunikat";
-      labelKomunikat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-      ClientSize = new System.Drawing.Size(420, 80);
-      Controls.Add(labelKomunikat);
-      ControlBox = false;
-      FormBorderStyle = FormBorderStyle.FixedDialog;
-      Name = "iCentr";
-      ShowInTaskbar = false;
-      StartPosition = FormStartPosition.CenterScreen;
-      Text = "";
-      ResumeLayout(false);
-   }
-}
+        protected override void OnClosed(EventArgs e)
+        {
+            if (executionControl != null)
+            {
+                executionControl.IsOnClosed = true;
+            }
+            Terminate();
+            base.OnClosed(e);
+        }
+
+        private void InitializeComponent()
+        {
+            LabelKomunikat = new WideLabel();
+            SuspendLayout();
+            LabelKomunikat.AllowBreak = true;
+            LabelKomunikat.Dock = DockStyle.Fill;
+            LabelKomunikat.Name = "LabelKomunikat";
+            LabelKomunikat.TextAlign = ContentAlignment.MiddleCenter;
+            Controls.Add(LabelKomunikat);
+            ControlBox = false;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            Name = "iCentr";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "";
+            ResumeLayout(false);
+        }
+    }
 }
