@@ -1,8 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Runtime;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
-using KMPRuntime.File;
 using _System = System;
 using _SystemDrawing = System.Drawing;
 using _SystemDataSqlClient = System.Data.SqlClient;
@@ -36,7 +34,7 @@ namespace Zapotrz.iImport_1_91 {
     }
     protected override void Generate(OutputRecord   record) {
       TextField(0, 0, 1, 1, (string)((_System.Object[])record.Data)[0]);
-      TextField(2, 0, 7, 1, (string)((_System.Object[])record.Data)[1], HorizontalAlign.right);
+      TextField(2, 0, 7, 1, (string)((_System.Object[])record.Data)[1], HorizontalAlign.Right);
     }
     public override void Read() {
       // Read must use the same column offsets and widths as Generate, or imported keys and numbers

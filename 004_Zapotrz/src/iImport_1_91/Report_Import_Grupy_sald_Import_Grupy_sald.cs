@@ -1,9 +1,6 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Sys;
 using KMPRuntime.Data;
-using KMPRuntime.Dialog;
 using KMPRuntime.Report;
-using KMPRuntime.FileTransfer;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
@@ -33,7 +30,7 @@ namespace Zapotrz.iImport_1_91 {
 		protected override void Generate(OutputRecord Record) {
 			base.TextField(0, 0, 3, 1, (string)((object[])Record.Data)[0]);
 			base.TextField(4, 0, 30, 1, (string)((object[])Record.Data)[1]);
-			base.TextField(35, 0, 4, 1, (string)((object[])Record.Data)[2], TextOutputForm.HorizontalAlign.CENTER);
+			base.TextField(35, 0, 4, 1, (string)((object[])Record.Data)[2], TextOutputForm.HorizontalAlign.Center);
 		}
 
 		public override void Read() {
