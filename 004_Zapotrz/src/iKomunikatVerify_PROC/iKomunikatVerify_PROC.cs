@@ -21,8 +21,8 @@ public class iKomunikatVerify_PROC
 
    /// <summary>The message; "&amp;" separates its lines.</summary>
    public string P_Komunikat = "";
-   /// <summary>Passed on to the message window: it stays above all others.</summary>
-   public bool P_Na_wierzchu;
+   /// <summary>Passed on to the message window (its P_Sygnal: the message comes with the warning sound).</summary>
+   public bool P_Sygnal;
    /// <summary>
    /// The callers' third argument (true only in the plan-number checks of Plan_finansowy_WYDZIAL_*).
    /// Its meaning can't be read from the callers; it is kept as given.
@@ -57,7 +57,7 @@ public class iKomunikatVerify_PROC
       executionControl = new ExecutionControl('Q', false, false, false, false);
       FormStack.Stack.Add(executionControl);
       ProgiKomunikat_Plus_zabezp_ = Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
-      ProgiKomunikat_Plus_zabezp_.Run(P_Komunikat, P_Na_wierzchu);
+      ProgiKomunikat_Plus_zabezp_.Run(P_Komunikat, P_Sygnal);
       ProcessKeys(true);
       Terminate();
       FormStack.Stack.Remove(executionControl);
@@ -69,16 +69,16 @@ public class iKomunikatVerify_PROC
       Run();
    }
 
-   public virtual void Run(string ParamP_Komunikat, bool ParamP_Na_wierzchu)
+   public virtual void Run(string ParamP_Komunikat, bool ParamP_Sygnal)
    {
-      P_Na_wierzchu = ParamP_Na_wierzchu;
+      P_Sygnal = ParamP_Sygnal;
       Run(ParamP_Komunikat);
    }
 
-   public virtual void Run(string ParamP_Komunikat, bool ParamP_Na_wierzchu, bool ParamP_Parametr_3)
+   public virtual void Run(string ParamP_Komunikat, bool ParamP_Sygnal, bool ParamP_Parametr_3)
    {
       P_Parametr_3 = ParamP_Parametr_3;
-      Run(ParamP_Komunikat, ParamP_Na_wierzchu);
+      Run(ParamP_Komunikat, ParamP_Sygnal);
    }
 
    public virtual void Terminate()
