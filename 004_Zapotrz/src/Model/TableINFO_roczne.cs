@@ -355,9 +355,13 @@ namespace Zapotrz.Model
                 return null;
             return PrepareTyp_operacji((string)val);
         }
+        /// <summary>
+        /// Data is filtered as the date its day number stands for (DateAdd(day, Data - 693961,
+        /// '01/01/1901') = @DataMin), so the value is that date, without the time of day.
+        /// </summary>
         public virtual object PrepareData(DateTime val)
         {
-            return Storage.DateToDbInt(val);
+            return Storage.DateToDbDate(val.Date);
         }
         public virtual object PrepareData(object val)
         {

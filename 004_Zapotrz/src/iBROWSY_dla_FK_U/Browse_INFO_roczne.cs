@@ -385,8 +385,8 @@ namespace Zapotrz.iBROWSY_dla_FK_U
       // query runs with every parameter in place.
       if (this.DataSourcetableINFO_roczne != null)
       {
-        // Each parameter is converted to the column's stored form by the table's Prepare method.
-        // The date, for example, goes to the day-number form the filter converts back.
+        // Each parameter is converted by the table's Prepare method to the form its filter compares.
+        // The date, for example, goes in as the date the DateAdd of the day number gives.
         this.DataSourcetableINFO_roczne.AddQuery ("TypoperacjiMin", this.tableINFO_roczne.PrepareTyp_operacji (this.P_Typ));
         this.DataSourcetableINFO_roczne.AddQuery ("TypoperacjiMax", this.tableINFO_roczne.PrepareTyp_operacji (this.P_Typ));
         this.DataSourcetableINFO_roczne.AddQuery ("DataMin", this.tableINFO_roczne.PrepareData (this.P_Data.Data));
