@@ -18,7 +18,7 @@ namespace Zapotrz.Daj_Rok_Obrotowy_PROC {
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		
-		[ParentProgram(parentType = true, overridable = true)]
+		[ParentProgram(true, true)]
 		public Object parent;
 		private KMPRuntime.Database.DataEngine DataSource3tableOkresyObr_1;
 		

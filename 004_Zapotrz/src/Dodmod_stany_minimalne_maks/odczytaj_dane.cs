@@ -16,7 +16,7 @@ public class odczytaj_dane
 {
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(recAccess: false, varAccess: true)]
+    [ParentProgram(false, true)]
     public okno_edycji parent;
 
     /// <summary>

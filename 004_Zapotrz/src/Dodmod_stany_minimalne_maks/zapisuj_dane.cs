@@ -18,7 +18,7 @@ public class zapisuj_dane
 {
     public ExecutionControl executionControl;
     public FieldStack reflect;
-    [ParentProgram(recAccess: false, varAccess: true)]
+    [ParentProgram(false, true)]
     public okno_edycji parent;
 
     /// <summary>

@@ -7,6 +7,7 @@ using Attribute = KMPRuntime.Attribute;
 using Zapotrz.Model;
 using Data2 = KMPRuntime.Database.DataEngine;
 using Lang = KMPRuntime.Lang;
+using Flow = KMPRuntime.Flow;
 
 namespace Zapotrz.INIT_pierwsza_niezatw_faktura
 {

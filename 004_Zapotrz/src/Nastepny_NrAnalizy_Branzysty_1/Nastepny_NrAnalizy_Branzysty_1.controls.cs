@@ -13,7 +13,6 @@ namespace Zapotrz.Nastepny_NrAnalizy_Branzysty_1 {
     /// <item>mouse and keyboard action on it</item>
     /// </list>
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Abacus2000", "4.3.3242.0")]
     public partial class Nastepny_NrAnalizy_Branzysty_1 {
         
         /// <summary>

@@ -8,7 +8,6 @@ namespace Zapotrz.Nastepny_NrAnalizy_Branzysty_1 {
     ///<para>Business logic</para>
     /// Routines that perform the work
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Abacus2000", "4.3.3242.0")]
     public partial class Nastepny_NrAnalizy_Branzysty_1 {
         
         /// <summary>

@@ -6,7 +6,6 @@ namespace Zapotrz.Nastepny_NrAnalizy_Branzysty_1 {
     ///<para>Provisions</para>
     /// Houses preparations for various routines of the program
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Abacus2000", "4.3.3242.0")]
     public partial class Nastepny_NrAnalizy_Branzysty_1 {
         
         /// <summary>

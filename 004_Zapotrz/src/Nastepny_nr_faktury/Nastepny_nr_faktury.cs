@@ -29,7 +29,7 @@ private const string format_v_nr_faktury_LOCATE = "XXXXXXXXXXXXXXXXXXXX";
 public bool field_v_zn_nast_fakt;
 public bool isDirty_v_zn_nast_fakt;
 private const string format_v_zn_nast_fakt = "X";
-[KMPRuntime.Attribute.ParentProgram(isParent:true, parentFields:true)]
+[KMPRuntime.Attribute.ParentProgram(true, true)]
 public object parent;
 private KMPRuntime.Database.DataEngine DataSource9tableDostawyBrutto;
 private EventHandler updateHandler_v_P_Poprzedni_nr_faktury;
