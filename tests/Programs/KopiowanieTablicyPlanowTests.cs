@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
+using Zapotrz.Model;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// The menu entry "Kopiowanie tablicy planów do następnego roku" run as MainForm runs it, on an
+    /// empty data folder: with no plan table there is nothing to copy, and the operator is told so.
+    /// </summary>
+    [Collection("Database")]
+    public class KopiowanieTablicyPlanowTests
+    {
+        public KopiowanieTablicyPlanowTests()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-kop-" + Guid.NewGuid().ToString("N"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+        }
+
+        [Fact]
+        public void WithNoPlanTableTheOperatorIsToldAndNothingIsCopied()
+        {
+            string shown = null;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
+                if (message != null && message.Visible)
+                {
+                    timer.Stop();
+                    shown = message.Controls.OfType<Label>().Single().Text;
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (++ticks > 100)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+
+            var program = Zapotrz.Kopiowanie_tablicy_planow_PR.Kopiowanie_tablicy_planow_PR.Provide(null);
+            program.Run();
+            timer.Dispose();
+
+            Assert.Equal("Brak zdefiniowanej tablicy planów !!!", shown);
+            Assert.Equal(0, program.v_Rok_biezacy.Rok);
+            Assert.Null(program.ProgiTN_decyzja);
+            Assert.Null(program.TaskKopiowanie_1);
+
+            var table = new TablePlanFinansowy();
+            table.SetFields("Rok,NrPlanu,LpZapisu");
+            DataEngine plans = table.GetSource();
+            plans.InitSource();
+            Assert.Equal(0, plans.RowCount());
+        }
+    }
+}
