@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Timers;
-using System.Transactions;
 using KMPRuntime;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow; 

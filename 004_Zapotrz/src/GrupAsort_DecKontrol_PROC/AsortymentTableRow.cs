@@ -4,9 +4,7 @@ using System.Collections;
 using System.Windows.Forms;
 using System.ComponentModel;
 using KMPRuntime.Lang;
-using KMPRuntime.Search;
 using KMPRuntime.Flow;
-using formMain = KMPRuntime.Flow.FormStack.Stack;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 namespace Zapotrz.GrupAsort_DecKontrol_PROC
@@ -119,7 +117,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 			parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 			if (parentTask.executionControl.HasControlChanged() == true)
 			{
-				formMain.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		void EdittableSGrup_SyGrup_SY_GR_asortymentu_Z_Validated(System.Object sender, System.EventArgs e)
@@ -142,7 +140,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 			parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 			if (parentTask.executionControl.HasControlChanged() == true)
 			{
-				formMain.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		void EdittableSGrup_NaGrup_nazwa_Validated(System.Object sender, System.EventArgs e)
@@ -160,7 +158,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 			parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
 			if (parentTask.executionControl.HasControlChanged() == true)
 			{
-				formMain.MainHandlers.SetStatusMessage("");
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
 		}
 		void Button_1_Validated(System.Object sender, System.EventArgs e)

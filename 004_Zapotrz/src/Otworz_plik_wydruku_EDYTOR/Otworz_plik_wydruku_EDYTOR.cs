@@ -3,29 +3,22 @@ namespace Zapotrz.Otworz_plik_wydruku_EDYTOR
 	using System;
 	using System.Runtime.CompilerServices;
 	using Attribute = KMPRuntime.Attribute;
-	using Comparer = KMPRuntime.Lang.Comparer;
-	using CursorDefault = KMPRuntime.Sql.CursorDefault;
-	using DataSetUtil = KMPRuntime.Sql.DataSetUtil;
 	using External = KMPRuntime.Lang.External;
 	using Language = KMPRuntime.Lang.Language;
 	using Model = Zapotrz.Model;
-	using SqlSelect = KMPRuntime.Sql.SqlSelect;
 	using StringBuilder = System.Text.StringBuilder;
 	using Strings = KMPRuntime.Lang.Strings;
-	using NumText = KMPRuntime.Lang.NumText;
 	using FieldStack = KMPRuntime.Lang.FieldStack;
 	using GetValue = KMPRuntime.Lang.FieldStack.GetValue;
 	using SetValue = KMPRuntime.Lang.FieldStack.SetValue;
 	using IsDirty = KMPRuntime.Lang.FieldStack.IsDirty;
 	using CanCopyForward = KMPRuntime.Lang.FieldStack.CanCopyForward;
 	using CopyForward = KMPRuntime.Lang.FieldStack.CopyForward;
-	using DBStrings = KMPRuntime.Sql.RuntimeConfiguration.DBStrings;
 	using EventHandler = System.EventHandler;
 	using Form = System.Windows.Forms.Form;
-	using OnEventAttribute = KMPRuntime.Attribute.OnEventAttribute;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
 	using FormStack = KMPRuntime.Flow.FormStack;
-	using ParentProgram = KMPRuntime.Attribute.ParentProgram;
+	using ParentProgram = KMPRuntime.Attribute.ParentProgramAttribute;
 	using KMPRuntime.Flow;
 
 	/// <summary>

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using KMPRuntime;
 using KMPRuntime.Data;
 using KMPRuntime.Flow;
-using KMPRuntime.Windows.Forms;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz.StruktOrgBHP_MENU {
@@ -31,7 +30,7 @@ namespace Zapotrz.StruktOrgBHP_MENU {
 		/// <summary>
 		/// Parent Program
 		/// </summary>
-		[ParentProgram(notImplicit=false)]
+		[ParentProgram(false)]
 		public Zapotrz.StruktOrgBHP_MENU.Browse parent;
 
 		/// <summary>
