@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using KMPRuntime.Debug;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;

@@ -4,21 +4,9 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 
-using KMPRuntime.Assert;
-using KMPRuntime.Communication;
-using KMPRuntime.Compression;
-using KMPRuntime.Config;
 using KMPRuntime.Database;
-using KMPRuntime.Encryption;
 using KMPRuntime.Lang;
-using KMPRuntime.Log;
-using KMPRuntime.Network;
 using KMPRuntime.Report;
-using KMPRuntime.Setting;
-using KMPRuntime.Table;
-using KMPRuntime.Util;
-using KMPRuntime.Windows;
-using KMPRuntime.Xml;
 
 namespace Zapotrz.iExport_1_91
 {
@@ -69,7 +57,7 @@ namespace Zapotrz.iExport_1_91
 			// Page length is the only right-aligned field. Read passes its 6 columns straight to
 			// the string property without a ValStr format, so any padding is left for that
 			// property to handle.
-			TextField(105, 0, 6, 1, (string)((object[])record.Data)[4], HorizontalAlign.RIGHT);
+			TextField(105, 0, 6, 1, (string)((object[])record.Data)[4], HorizontalAlign.Right);
 			TextField(112, 0, 1, 1, (string)((object[])record.Data)[5]);
 			TextField(114, 0, 60, 1, (string)((object[])record.Data)[6]);
 			TextField(175, 0, 60, 1, (string)((object[])record.Data)[7]);
