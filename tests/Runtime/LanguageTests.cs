@@ -119,6 +119,7 @@ namespace Zapotrz.Tests.Runtime
 			Assert.Equal("T|ZAPOTRZ", External.ExecuteUserFunction("Zapotrz.Tests.Echo", new object[] { "ZAPOTRZ" }));
 			Assert.Throws<System.MissingMethodException>(() => External.ExecuteUserFunction("Zapotrz.Tests.NoSuch", "x"));
 			Assert.False(External.ExternalProgramCall("no-such-program-here --x"));
+
 		}
 	}
 }
