@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 namespace Zapotrz.Aktualizacja_programu_PR  {
 	/// <summary>
 	/// Runs the automatic update through bat.exe from the synchronisation directory and exits the

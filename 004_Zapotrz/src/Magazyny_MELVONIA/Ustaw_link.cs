@@ -4,7 +4,6 @@ using System.Timers;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

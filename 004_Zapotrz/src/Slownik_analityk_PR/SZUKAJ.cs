@@ -7,6 +7,8 @@ using KMPRuntime.Lang;
 using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.iCentr;
 using Zapotrz.Model;
+using Zapotrz.Intrface;
+using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

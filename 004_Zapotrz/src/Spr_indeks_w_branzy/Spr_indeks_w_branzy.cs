@@ -139,7 +139,7 @@ namespace Zapotrz.Spr_indeks_w_branzy
 				}
 				else {
 					tableSLOW_BranzeLink4.ResetIdentity();
-					tableSLOW_BranzeLink4.NrBranzy = (decimal) 0;
+					tableSLOW_BranzeLink4.NrBranzy = 0;
 					tableSLOW_BranzeLink4.Nazwa.Nazwa_1 = "";
 				}
             }
@@ -377,7 +377,7 @@ namespace Zapotrz.Spr_indeks_w_branzy
 				}
 				else {
 					tableSLOW_BranzeLink4.ResetIdentity();
-					tableSLOW_BranzeLink4.NrBranzy = (decimal) 0;
+					tableSLOW_BranzeLink4.NrBranzy = 0;
 					tableSLOW_BranzeLink4.Nazwa.Nazwa_1 = "";
 				}
             }

@@ -454,7 +454,7 @@ namespace Zapotrz.Zapis_FakturaPlusDost_do_REJDOST
 				tableDostawyBrutto.NrFakturyNasz = "";
 				tableDostawyBrutto.Dostawca.Konto_anal_ = 0;
 				tableDostawyBrutto.RokZam.Rok = 0;
-				tableDostawyBrutto.NrZam = (long)0;
+				tableDostawyBrutto.NrZam = 0;
 				tableDostawyBrutto.OperBran.Operator = "";
 				tableDostawyBrutto.Symat.SY_asortymentu_Z = "";
 				tableDostawyBrutto.NrFakturyDost.Nr_dokumentu = "";
