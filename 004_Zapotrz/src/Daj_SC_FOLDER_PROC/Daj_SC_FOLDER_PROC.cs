@@ -6,6 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using Zapotrz.Daj_SC_FOLDER_PROC;
+using Zapotrz.Daj_SC_synchronizacji_PROC;
 using Zapotrz.Model;
 
 namespace Zapotrz.Daj_SC_FOLDER_PROC {

@@ -3,7 +3,6 @@ using System.Timers;
 
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

@@ -4,7 +4,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 namespace Zapotrz.iLOGIN_zmiana_operatora  {
 	/// <summary>
 	/// Writes a log-in trigger file for the current operator into the temporary directory, then
