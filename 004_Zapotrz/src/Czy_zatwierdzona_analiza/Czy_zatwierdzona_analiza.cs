@@ -6,9 +6,7 @@ using System.Windows.Forms;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Detail;
 using KMPRuntime.Flow;
-using KMPRuntime.IO;
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
@@ -162,7 +160,7 @@ namespace Zapotrz.Czy_zatwierdzona_analiza
                 {
                     tableAnalizyLink4.ResetIdentity();
                     tableAnalizyLink4.RokAnal.Rok = 0;
-                    tableAnalizyLink4.NrAnalizy = (decimal)0;
+                    tableAnalizyLink4.NrAnalizy = 0;
                     tableAnalizyLink4.Zatwierdz = false;
                 }
             }
@@ -397,7 +395,7 @@ namespace Zapotrz.Czy_zatwierdzona_analiza
                     // is reported as not approved rather than raising an error.
                     tableAnalizyLink4.ResetIdentity();
                     tableAnalizyLink4.RokAnal.Rok = 0;
-                    tableAnalizyLink4.NrAnalizy = (decimal)0;
+                    tableAnalizyLink4.NrAnalizy = 0;
                     tableAnalizyLink4.Zatwierdz = false;
                 }
             }

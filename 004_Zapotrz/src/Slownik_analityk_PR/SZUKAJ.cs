@@ -1,6 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using KMPRuntime.Debug;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
