@@ -1,4 +1,3 @@
-using Zapotrz.PlanFinansowyMC_PROC;
 using Zapotrz.Model;
 using System;
 using System.Collections;
@@ -8,6 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
+using Auth = KMPRuntime.Auth;
 
 namespace Zapotrz.LC_Plan_Finansowy
 {
@@ -412,13 +412,7 @@ private EventHandler baub;
 		{
 			// Handlers are registered before InitDatabase. The data sources are still null until
 			// then, so early events only skip the reload.
-			executionControl = new ExecutionControl(
-				TypeOfExecution: 'M',
-				EnableCreate: true,
-				EnableModify: true,
-				EnableDelete: true,
-				EnableApplicationEvents: true
-			);
+			executionControl = new ExecutionControl('M', true, true, true, true);
 			RegisterUpdateHandlers();
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();

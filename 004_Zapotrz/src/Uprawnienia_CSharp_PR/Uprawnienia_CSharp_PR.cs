@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 namespace Zapotrz.Uprawnienia_CSharp_PR  {
 	/// <summary>
 	/// Starts the external permissions tool from the synchronisation directory, passing the
