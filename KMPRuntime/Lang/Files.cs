@@ -1,53 +1,60 @@
-using System;
 using System.IO;
-using System.Reflection;
+using KMPRuntime.Report;
 
 namespace KMPRuntime.Lang
 {
 	/// <summary>
-	/// Files as the programs see them: on disk by their path, and a task's numbered input files
-	/// (their end, as the report engine, KMPRuntime.Report's TaskFiles, keeps them).
+	/// The file functions of the programs: whether a file is there, its size, deleting and moving
+	/// it (names as the programs build them, trailing blanks aside), and the end of a task's input.
+	/// A file that is not there gives false or 0, never an error.
 	/// </summary>
 	public static class Files
 	{
-		public static bool Exists(string path)
+		/// <summary>True when the file is there.</summary>
+		public static bool Exists(string fileName)
 		{
-			return !string.IsNullOrEmpty(path) && File.Exists(path.Trim());
+			return File.Exists(Strings.RightTrim(fileName));
 		}
 
-		/// <summary>Deletes the file; false when there was none to delete.</summary>
-		public static bool Delete(string path)
+		/// <summary>The size of the file in bytes; 0 when it is not there.</summary>
+		public static long Size(string fileName)
 		{
-			if (!Exists(path)) return false;
-			File.Delete(path.Trim());
-			return true;
+			FileInfo file = new FileInfo(Strings.RightTrim(fileName));
+			return file.Exists ? file.Length : 0;
 		}
 
-		/// <summary>The file's length in bytes, 0 when there is no such file.</summary>
-		public static long Size(string path)
+		/// <summary>Deletes the file; true when it was there and is gone.</summary>
+		public static bool Delete(string fileName)
 		{
-			return Exists(path) ? new FileInfo(path.Trim()).Length : 0;
+			string name = Strings.RightTrim(fileName);
+			if (!File.Exists(name)) return false;
+			try { File.Delete(name); return true; }
+			catch (IOException) { return false; }
+			catch (System.UnauthorizedAccessException) { return false; }
 		}
 
-		/// <summary>Moves (renames) the file; false when there is no such file.</summary>
-		public static bool Move(string from, string to)
+		/// <summary>Moves (renames) the file, over a file of the new name; true when it was moved.</summary>
+		public static bool Move(string fromName, string toName)
 		{
-			if (!Exists(from) || string.IsNullOrEmpty(to)) return false;
-			File.Move(from.Trim(), to.Trim());
-			return true;
+			string from = Strings.RightTrim(fromName), to = Strings.RightTrim(toName);
+			if (!File.Exists(from)) return false;
+			try
+			{
+				if (File.Exists(to)) File.Delete(to);
+				File.Move(from, to);
+				return true;
+			}
+			catch (IOException) { return false; }
+			catch (System.UnauthorizedAccessException) { return false; }
 		}
 
 		/// <summary>
-		/// True when input file <paramref name="number"/> of the task <paramref name="generation"/>
-		/// levels up from <paramref name="task"/> (0: itself) has no record left, or is no input.
+		/// True when input <paramref name="number"/> (1 the first file the task opened) of
+		/// <paramref name="task"/> has no record left, or is no input.
 		/// </summary>
-		public static bool EOF(object task, int generation, int number)
+		public static bool EOF(object task, int source, int number)
 		{
-			for (int i = 0; i < generation && task != null; i++)
-				task = Runtime.ParentOf(task);
-			Type files = typeof(Files).Assembly.GetType("KMPRuntime.Report.TaskFiles");
-			MethodInfo eof = files == null ? null : files.GetMethod("EOF", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
-			return eof == null || task == null || (bool)eof.Invoke(null, new object[] { task, number });
+			return TaskFiles.EOF(task, number);
 		}
 	}
 }

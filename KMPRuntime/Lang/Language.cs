@@ -21,6 +21,15 @@ namespace KMPRuntime.Lang
 			return ValInt(value, format);
 		}
 
+		/// <summary>
+		/// The page that output <paramref name="number"/> (1 the first the task opened) of the task
+		/// <paramref name="generation"/> levels below the front one is on; 0 when there is no such output.
+		/// </summary>
+		public static int ReportPage(int generation, int number = 1)
+		{
+			return KMPRuntime.Report.TaskFiles.Page(generation, number);
+		}
+
 		#region Str: value to text
 		public static string Str(string value, string format)
 		{
@@ -270,19 +279,6 @@ namespace KMPRuntime.Lang
 			for (int i = 0; i < wholeDigits; i++) limit *= 10;
 			decimal whole = Math.Truncate(cut);
 			return whole % limit + (cut - whole);
-		}
-
-		/// <summary>
-		/// The page that output <paramref name="number"/> of the task <paramref name="generation"/>
-		/// places below the front one is on, as the report engine (KMPRuntime.Report's TaskFiles)
-		/// counts it; 0 when there is no such output.
-		/// </summary>
-		public static int ReportPage(int generation, int number = 1)
-		{
-			Type files = typeof(Language).Assembly.GetType("KMPRuntime.Report.TaskFiles");
-			System.Reflection.MethodInfo page = files == null ? null : files.GetMethod("Page",
-				System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-			return page == null ? 0 : (int)page.Invoke(null, new object[] { generation, number });
 		}
 
 		static string RangeKey(string entry)

@@ -7,6 +7,8 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.Model;
+using Zapotrz.Intrface;
+using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 namespace Zapotrz.iLOGIN_zmiana_operatora  {
 	public class Plik_komunikacyjny {
 		public KMPRuntime.Flow.ExecutionControl executionControl;
