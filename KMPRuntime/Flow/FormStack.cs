@@ -28,6 +28,12 @@ namespace KMPRuntime.Flow
             tasks.Add(task);
         }
 
+        /// <summary>The same, for callers that hand the task over as an object.</summary>
+        public void Add(object task)
+        {
+            Add((ExecutionControl)task);
+        }
+
         /// <summary>Removes the task (the last time it was added).</summary>
         public void Remove(ExecutionControl task)
         {
@@ -36,6 +42,12 @@ namespace KMPRuntime.Flow
             {
                 tasks.RemoveAt(i);
             }
+        }
+
+        /// <summary>The same, for callers that hand the task over as an object.</summary>
+        public void Remove(object task)
+        {
+            Remove((ExecutionControl)task);
         }
 
         /// <summary>

@@ -36,6 +36,14 @@ namespace KMPRuntime.Lang
 				file = space < 0 ? line : line.Substring(0, space);
 				arguments = space < 0 ? "" : line.Substring(space + 1).Trim();
 			}
+			file = Beside(file);
+			// A .NET program (BriveTra.exe) runs under mono where the program itself runs under Mono.
+			if (Type.GetType("Mono.Runtime") != null && Path.DirectorySeparatorChar == '/'
+				&& file.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && File.Exists(file))
+			{
+				arguments = "\"" + file + "\" " + arguments;
+				file = "mono";
+			}
 			try
 			{
 				using (Process process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
@@ -48,6 +56,25 @@ namespace KMPRuntime.Lang
 			{
 				return false;
 			}
+		}
+
+		/// <summary>
+		/// A program named without a folder (BriveTra) is the one beside the running program or
+		/// beside this library, with ".exe" where the name has no extension; else the name as given.
+		/// </summary>
+		static string Beside(string file)
+		{
+			if (file.IndexOfAny(new[] { '/', '\\' }) >= 0) return file;
+			string[] names = Path.HasExtension(file) ? new[] { file } : new[] { file + ".exe", file };
+			string[] folders = { AppDomain.CurrentDomain.BaseDirectory, Path.GetDirectoryName(typeof(External).Assembly.Location) };
+			foreach (string folder in folders)
+				if (!string.IsNullOrEmpty(folder))
+					foreach (string name in names)
+					{
+						string path = Path.Combine(folder, name);
+						if (File.Exists(path)) return path;
+					}
+			return file;
 		}
 
 		/// <summary>Runs the function "Module.Function" of the module's assembly and gives its result.</summary>

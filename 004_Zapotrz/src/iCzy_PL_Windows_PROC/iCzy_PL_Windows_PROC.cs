@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 using System.Reflection.Emit;
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
