@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using Attribute = KMPRuntime.Attribute.ParentProgramAttribute;
 using Zapotrz.Model;
 
 namespace Zapotrz.Lista_ralvinix_oper_BRANZA {
