@@ -43,6 +43,12 @@ namespace KMPRuntime.Lang
 			return value.Substring(start - 1, Math.Min(length, value.Length - start + 1));
 		}
 
+		/// <summary>As above, for a start or length held in a long field (iWpisz_caly_INI_PR's v_Pom_nr).</summary>
+		public static string SSubstring(string value, long start, long length)
+		{
+			return SSubstring(value, (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, start)), (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, length)));
+		}
+
 		public static string LeftSubstring(string value, int length)
 		{
 			return SSubstring(value, 1, length);
