@@ -8,5 +8,11 @@ namespace KMPRuntime.Database
 		{
 			return table.GetKey(keyNumber, true);
 		}
+
+		/// <summary>The key that <paramref name="key"/> names, in its normal (ascending) order.</summary>
+		public static string GetKey(this ISqlTable table, SortOptions key)
+		{
+			return table.GetKey((int)key, true);
+		}
 	}
 }

@@ -87,6 +87,7 @@ namespace KMPRuntime.Lang
 		public const string EventLocateNext = "<LocateNext>";
 		public const string EventLocateaRecord = "<LocateaRecord>";
 		public const string EventLogicalNames = "<LogicalNames>";
+		public const string EventLogon = "<Logon>";
 		public const string EventMarkNextChar = "<MarkNextChar>";
 		public const string EventModifyRecords = "<ModifyRecords>";
 		public const string EventNextChar = "<NextChar>";

@@ -175,7 +175,7 @@ namespace Zapotrz.Czytaj_INI_619
             {
                 tableIniOper.ResetIdentity();
                 tableIniOper.Operator.Operator = "";
-                tableIniOper.NrLinii.Nr_kolejny = (decimal)0;
+                tableIniOper.NrLinii.Nr_kolejny = 0;
             }
 
             return true;

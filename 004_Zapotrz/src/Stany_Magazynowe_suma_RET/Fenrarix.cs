@@ -27,7 +27,7 @@ namespace Zapotrz.Stany_Magazynowe_suma_RET
       public bool isDirty_v_Asortyment;
       
       [ParentProgram(false, true)]
-      public Zapotrz.Stany_Magazynowe_suma_RET parent;
+      public Zapotrz.Stany_Magazynowe_suma_RET.Stany_Magazynowe_suma_RET parent;
       public DataEngine DataSourcetableFenrarix = null;
       private DataEngine DataSource13tableFenteren = null;
       private DataEngine DataSource20tableSTordevex = null;
@@ -39,7 +39,7 @@ namespace Zapotrz.Stany_Magazynowe_suma_RET
          RegisterFields();
       }
       
-      public Fenrarix(Zapotrz.Stany_Magazynowe_suma_RET parentControl)
+      public Fenrarix(Zapotrz.Stany_Magazynowe_suma_RET.Stany_Magazynowe_suma_RET parentControl)
       {
          // Set parent control
          this.parent = parentControl;
@@ -271,7 +271,7 @@ namespace Zapotrz.Stany_Magazynowe_suma_RET
          tableSMagLink25.ResetDirty();
       }
       
-      public static Fenrarix Provide(Zapotrz.Stany_Magazynowe_suma_RET parentControl)
+      public static Fenrarix Provide(Zapotrz.Stany_Magazynowe_suma_RET.Stany_Magazynowe_suma_RET parentControl)
       {
          return new Fenrarix(parentControl);
       }

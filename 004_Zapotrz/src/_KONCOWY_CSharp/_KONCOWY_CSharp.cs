@@ -239,8 +239,8 @@ namespace Zapotrz._KONCOWY_CSharp
         {
             reflect = new KMPRuntime.Lang.FieldStack(this);
             reflect.Register(
-                name: "v-PROGRAM",
-                altName: null,
+                label: "v-PROGRAM",
+                labelGroup: null,
                 typeof(string),
                 getValue: () =>
                 {
@@ -250,14 +250,14 @@ namespace Zapotrz._KONCOWY_CSharp
                 {
                     v_PROGRAM = (string)val;
                 },
-                setValueFast: (object val) =>
+                setValueNoCheck: (object val) =>
                 {
                     field_v_PROGRAM = (string)val;
                 },
                 isDirty: () => isDirty_v_PROGRAM);
             reflect.Register(
-                name: "v-Czy wyw. LOGON?",
-                altName: null,
+                label: "v-Czy wyw. LOGON?",
+                labelGroup: null,
                 typeof(bool),
                 getValue: () =>
                 {
@@ -267,14 +267,14 @@ namespace Zapotrz._KONCOWY_CSharp
                 {
                     v_Czy_wyw_LOGON = (bool)val;
                 },
-                setValueFast: (object val) =>
+                setValueNoCheck: (object val) =>
                 {
                     field_v_Czy_wyw_LOGON = (bool)val;
                 },
                 isDirty: () => isDirty_v_Czy_wyw_LOGON);
             reflect.Register(
-                name: "v-Czy wyw. ARCHIWUM",
-                altName: null,
+                label: "v-Czy wyw. ARCHIWUM",
+                labelGroup: null,
                 typeof(bool),
                 getValue: () =>
                 {
@@ -284,14 +284,14 @@ namespace Zapotrz._KONCOWY_CSharp
                 {
                     v_Czy_wyw_ARCHIWUM = (bool)val;
                 },
-                setValueFast: (object val) =>
+                setValueNoCheck: (object val) =>
                 {
                     field_v_Czy_wyw_ARCHIWUM = (bool)val;
                 },
                 isDirty: () => isDirty_v_Czy_wyw_ARCHIWUM);
             reflect.Register(
-                name: "v-Czy CSharp",
-                altName: null,
+                label: "v-Czy CSharp",
+                labelGroup: null,
                 typeof(bool),
                 getValue: () =>
                 {
@@ -301,7 +301,7 @@ namespace Zapotrz._KONCOWY_CSharp
                 {
                     v_Czy_CSharp = (bool)val;
                 },
-                setValueFast: (object val) =>
+                setValueNoCheck: (object val) =>
                 {
                     field_v_Czy_CSharp = (bool)val;
                 },
