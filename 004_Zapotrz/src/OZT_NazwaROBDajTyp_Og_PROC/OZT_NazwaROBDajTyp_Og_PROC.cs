@@ -8,6 +8,7 @@ namespace Zapotrz.OZT_NazwaROBDajTyp_Og_PROC {
     using System.Data;
     using Zapotrz.iNazwa_ROB_losowy;
     using Zapotrz.Model;
+    using Zapotrz.OZT_DajRezerwujWolnyTyp_PROC;
     
     
     /// <summary>
