@@ -1788,7 +1788,7 @@ namespace Zapotrz.Model
 		/// The table has a single key, so every key number returns the same column and only the
 		/// sort direction changes.
 		/// </summary>
-		public virtual string GetKey(int keyNumber, bool normalOrder = true) {
+		public virtual string GetKey(int keyNumber, bool normalOrder) {
 			if (keyNumber==1) {
 				if (normalOrder) {
 					return "Okresobrot";
