@@ -34,7 +34,7 @@ namespace Zapotrz.Parametry_stale_opcje
         {
             reflect = new FieldStack(this, false);
         }
-        public static Parametry_stale_opcje.ok Provide(EKRAN parentControl)
+        public static ok Provide(EKRAN parentControl)
         {
             return new ok(parentControl);
         }
