@@ -12,8 +12,6 @@ namespace Zapotrz.Otworz_plik_wydruku_EDYTOR
 	using GetValue = KMPRuntime.Lang.FieldStack.GetValue;
 	using SetValue = KMPRuntime.Lang.FieldStack.SetValue;
 	using IsDirty = KMPRuntime.Lang.FieldStack.IsDirty;
-	using CanCopyForward = KMPRuntime.Lang.FieldStack.CanCopyForward;
-	using CopyForward = KMPRuntime.Lang.FieldStack.CopyForward;
 	using EventHandler = System.EventHandler;
 	using Form = System.Windows.Forms.Form;
 	using ExecutionControl = KMPRuntime.Flow.ExecutionControl;
