@@ -38,8 +38,7 @@ namespace KMPRuntime.Lang
 			}
 			file = Beside(file);
 			// A .NET program (BriveTra.exe) runs under mono where the program itself runs under Mono.
-			if (Type.GetType("Mono.Runtime") != null && Path.DirectorySeparatorChar == '/'
-				&& file.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && File.Exists(file))
+			if (Type.GetType("Mono.Runtime") != null && Path.DirectorySeparatorChar == '/' && IsAssembly(file))
 			{
 				arguments = "\"" + file + "\" " + arguments;
 				file = "mono";
@@ -75,6 +74,21 @@ namespace KMPRuntime.Lang
 						if (File.Exists(path)) return path;
 					}
 			return file;
+		}
+
+		/// <summary>True when the file is a .NET program (an assembly), not a native one or a script.</summary>
+		static bool IsAssembly(string file)
+		{
+			if (!file.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) || !File.Exists(file)) return false;
+			try
+			{
+				AssemblyName.GetAssemblyName(file);
+				return true;
+			}
+			catch (BadImageFormatException)
+			{
+				return false;
+			}
 		}
 
 		/// <summary>Runs the function "Module.Function" of the module's assembly and gives its result.</summary>
