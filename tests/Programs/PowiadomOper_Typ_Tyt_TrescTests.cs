@@ -54,6 +54,20 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal("jan@example.com", log.ReadRow(0)["EmailOdbiorcy"].ToString().Trim());
         }
 
+        [Fact]
+        public void WithoutAnAddressNoMailGoesButTheNoticeIsLogged()
+        {
+            Zapotrz.PowiadomOper_Typ_Tyt_Tresc.PowiadomOper_Typ_Tyt_Tresc.Provide(null)
+                .Run("ANNA", "ZP", "Zapotrzebowanie 8/2024", "Odrzucone", 2024, 8);
+
+            Assert.False(smtp.Contacted);
+            var log = new KMPRuntime.Database.DataEngine("ZAPOTRZEBOWANIE", "SELECT Operator, EmailOdbiorcy FROM zpuserin");
+            log.InitSource();
+            Assert.Equal(1, log.RowCount());
+            Assert.Equal("ANNA", log.ReadRow(0)["Operator"].ToString().Trim());
+            Assert.Equal("", log.ReadRow(0)["EmailOdbiorcy"].ToString().Trim());
+        }
+
         public void Dispose()
         {
             File.WriteAllText(configFile, shippedConfig);
