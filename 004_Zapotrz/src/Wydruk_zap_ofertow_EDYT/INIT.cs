@@ -5,16 +5,10 @@ using System.Collections;
 using global::KMPRuntime;
 using global::KMPRuntime.Lang;
 using global::KMPRuntime.Flow;
-using global::KMPRuntime.Order;
-using global::KMPRuntime.Display;
 using global::KMPRuntime.Attribute;
 using global::KMPRuntime.Database;
 using global::KMPRuntime.Report;
-using global::KMPRuntime.Graphics;
-using global::KMPRuntime.Actions;
-using global::KMPRuntime.Repository;
 using global::KMPRuntime.Auth;
-using global::KMPRuntime.Net;
 using global::Zapotrz.Odczyt_parametrow_WYDRUKU;
 using global::Zapotrz.Grupa_analityk_NOWA_AK;
 using global::Zapotrz.Zmien_z_DATE_na_TXT;
@@ -205,7 +199,7 @@ public Zapotrz.Zmien_z_DATE_na_TXT.Zmien_z_DATE_na_TXT ProgZmien_z_DATE_na_TXT =
             tableRejestr_zapotrzebowanLink20.RegisterNrWniosku(reflect);
             // Registered with separate setters: one goes through the property so it raises the
             // event and dirty flag, and one writes the backing field directly without either.
-            reflect.Register("v jest wniosek",null,typeof(bool),() => (object) v_jest_wniosek,(object val) => (v_jest_wniosek = (bool) val),(object val) => (field_v_jest_wniosek = (bool) val),() => isDirty_v_jest_wniosek);
+            reflect.Register("v jest wniosek",null,typeof(bool),() => (object) v_jest_wniosek,(object val) => v_jest_wniosek = (bool) val,(object val) => field_v_jest_wniosek = (bool) val,() => isDirty_v_jest_wniosek);
             tableRejestrWnioskiZakupoweLink30.RegisterRok(reflect);
             tableRejestrWnioskiZakupoweLink30.RegisterNrWniosku(reflect);
             tableRejestrWnioskiZakupoweLink30.RegisterTerminZlozeniaOferty(reflect);
