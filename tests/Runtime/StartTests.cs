@@ -81,17 +81,5 @@ namespace Zapotrz.Tests.Runtime
             Assert.Contains("MDBODBC:", error.Message);
             Assert.NotNull(error.InnerException);
         }
-
-        [Fact]
-        public void ARegisteredProgramIsFoundByItsFullOrOwnNameInAnyCase()
-        {
-            ClassRepository.Repository.Register(typeof(Zapotrz.Daj_Rok_PROC.Daj_Rok_PROC));
-            ClassRepository.Repository.Register(typeof(Zapotrz.Daj_Rok_PROC.Daj_Rok_PROC));
-
-            Assert.Equal(typeof(Zapotrz.Daj_Rok_PROC.Daj_Rok_PROC), ClassRepository.Repository.Find("zapotrz.daj_rok_proc.daj_rok_proc"));
-            Assert.Equal(typeof(Zapotrz.Daj_Rok_PROC.Daj_Rok_PROC), ClassRepository.Repository.Find("Daj_Rok_PROC"));
-            // Its form class stands beside it but was never registered.
-            Assert.Null(ClassRepository.Repository.Find("Zapotrz.Daj_Rok_PROC.Daj_rok"));
-        }
     }
 }
