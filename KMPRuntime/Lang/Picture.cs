@@ -8,6 +8,8 @@ namespace KMPRuntime.Lang
 	/// A picture format as the fields carry it ('XXXX', 'UUUU', '######', 'N##.##C', '##P0Z0',
 	/// 'DD/MM/YYYYZ', 'HH:MM:SS'): a number after a picture character repeats it ('X30', '#7'),
 	/// a leading number counts digits ('7P0Z0', 'N10.2').
+	/// A number's text takes its decimal and group separators from the current culture
+	/// (the program's pl-PL: "1 234,50"), both ways.
 	/// </summary>
 	internal sealed class Picture
 	{
@@ -15,7 +17,7 @@ namespace KMPRuntime.Lang
 		public int IntDigits;
 		public int DecDigits;
 		public bool Negative;             // N: room for a minus sign
-		public bool Comma;                // C: thousands separated by ','
+		public bool Comma;                // C: thousands separated (by the culture's group separator)
 		public bool Left;                 // L: left-aligned
 		public char Pad = ' ';            // P<c>: leading positions filled with c
 		public char? Zero;                // Z<c>: a zero value shows as c over the whole width (Z alone: blanks)
@@ -114,8 +116,9 @@ namespace KMPRuntime.Lang
 		public string FormatNumber(decimal value)
 		{
 			int width = NumberWidth;
+			NumberFormatInfo nf = CultureInfo.CurrentCulture.NumberFormat;
 			if (IntDigits == 0 && DecDigits == 0)
-				return value.ToString(CultureInfo.InvariantCulture);
+				return value.ToString(nf);
 			value = Math.Round(value, DecDigits, MidpointRounding.AwayFromZero);
 			if (value == 0 && Zero.HasValue)
 				return new string(Zero.Value, width);
@@ -129,14 +132,14 @@ namespace KMPRuntime.Lang
 				StringBuilder g = new StringBuilder();
 				for (int i = 0; i < intPart.Length; i++)
 				{
-					if (i > 0 && (intPart.Length - i) % 3 == 0) g.Append(',');
+					if (i > 0 && (intPart.Length - i) % 3 == 0) g.Append(nf.NumberGroupSeparator);
 					g.Append(intPart[i]);
 				}
 				intPart = g.ToString();
 			}
 			string text = intPart;
 			if (DecDigits > 0)
-				text += "." + (abs - Math.Truncate(abs)).ToString("0." + new string('0', DecDigits), CultureInfo.InvariantCulture).Substring(2);
+				text += nf.NumberDecimalSeparator + (abs - Math.Truncate(abs)).ToString("0." + new string('0', DecDigits), CultureInfo.InvariantCulture).Substring(2);
 			if (negative) text = "-" + text;
 			if (Left) return text.PadRight(width);
 			if (Pad != ' ' && text.Length < width)
@@ -152,14 +155,15 @@ namespace KMPRuntime.Lang
 		public decimal ParseNumber(string text)
 		{
 			if (text == null) return 0;
+			NumberFormatInfo nf = CultureInfo.CurrentCulture.NumberFormat;
 			StringBuilder b = new StringBuilder();
 			bool negative = false;
 			foreach (char c in text)
 			{
 				if (char.IsDigit(c)) b.Append(c);
 				else if (c == '-') negative = true;
-				else if (c == '.') b.Append('.');
-				else if (c == ',' && !Comma) b.Append('.');
+				else if (Comma && nf.NumberGroupSeparator.IndexOf(c) >= 0) continue;
+				else if (c == '.' || c == ',' || nf.NumberDecimalSeparator.IndexOf(c) >= 0) b.Append('.');
 			}
 			string s = b.ToString();
 			int dot = s.IndexOf('.');

@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using KMPRuntime.Lang;
 using Xunit;
 using Zapotrz.Model;
@@ -48,6 +50,29 @@ namespace Zapotrz.Tests.Runtime
 			Assert.Equal("***", Language.Str(12345, "###"));
 			Assert.Equal("0012", Language.Str(12, "0000"));
 			Assert.Equal(1234L, Language.ValLong("1234", "##########"));
+		}
+
+		[Fact]
+		public void UnderThePolishCultureNumbersShowAndReadTheDecimalComma()
+		{
+			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo(GlobalInit.CultureName);
+			try
+			{
+				string text = Language.Str(-1234567.9m, "N############.##C");
+				Assert.Equal("-1\u00a0234\u00a0567,90", text.Trim());
+				Assert.Equal(-1234567.9m, Language.Val(text, "N############.##C"));
+
+				// Edytorek's quantity: iUsun_ZERA_i_PRZECINEK_PROC strips the zeros after the comma.
+				var usun = Zapotrz.iUsun_ZERA_i_PRZECINEK_PROC.iUsun_ZERA_i_PRZECINEK_PROC.Provide(null);
+				usun.Run(Language.Str(12.5m, "N#7.3"), "");
+				Assert.Equal("12,5", usun.RET_String.Trim());
+				Assert.Equal(12.5m, Language.Val(usun.RET_String, "N#7.3"));
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
 		}
 
 		[Fact]
