@@ -8,9 +8,10 @@ namespace KMPRuntime.Lang
 	/// <summary>
 	/// The registry of a task's fields: each field registered by name (and table) with its type,
 	/// a getter, a setter (through the property: format, dirty flag, event), a raw setter (the
-	/// bare field) and a dirty test. Fields are numbered from 1 across the task chain: a subtask's
-	/// fields follow those of the task above it (the owner's [ParentProgram] field names it); a
-	/// program (isProgram) numbers its own from 1.
+	/// bare field) and a dirty test. Fields are numbered from 1 across the chain of running tasks:
+	/// each task's fields follow those of the task above it (the owner's [ParentProgram] field
+	/// names it), a called program's after its caller's, so a program reads its caller's fields by
+	/// the caller's numbers. A program (isProgram) is where FieldNum's own numbering starts.
 	/// </summary>
 	public class FieldStack
 	{
@@ -61,12 +62,12 @@ namespace KMPRuntime.Lang
 			Register(label, labelGroup, type, getValue, setValue, setValue, isDirty);
 		}
 
-		/// <summary>The stack of the task above (the owner's [ParentProgram] field), or null for a program.</summary>
+		/// <summary>The stack of the task above or of the caller (the owner's [ParentProgram] field), or null.</summary>
 		FieldStack Parent
 		{
 			get
 			{
-				if (isProgram || owner == null) return null;
+				if (owner == null) return null;
 				foreach (FieldInfo f in owner.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 				{
 					if (!f.IsDefined(typeof(KMPRuntime.Attribute.ParentProgramAttribute), true)) continue;
@@ -102,10 +103,23 @@ namespace KMPRuntime.Lang
 			throw new ArgumentOutOfRangeException("number", number, "No field has this number in the task chain.");
 		}
 
-		/// <summary>The number of field <paramref name="number"/> (counted across the task chain); 0 when there is none.</summary>
+		/// <summary>The fields before this task's program (those of its callers).</summary>
+		int ProgramStart
+		{
+			get
+			{
+				FieldStack parent = Parent;
+				return parent == null ? 0 : isProgram ? parent.Count : parent.ProgramStart;
+			}
+		}
+
+		/// <summary>
+		/// The chain number of the field the program numbers <paramref name="number"/> (its own tasks
+		/// counted from 1, after its callers' fields); 0 when there is none.
+		/// </summary>
 		public int FieldNum(int number)
 		{
-			return number >= 1 && number <= Count ? number : 0;
+			return number >= 1 && ProgramStart + number <= Count ? ProgramStart + number : 0;
 		}
 
 		public T FieldGetCurr<T>(int number)

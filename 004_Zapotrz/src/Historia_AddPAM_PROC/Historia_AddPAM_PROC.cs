@@ -35,13 +35,12 @@ namespace Zapotrz.Historia_AddPAM_PROC
 		}
 
 		/// <summary>
-		/// The program registers no fields of its own and numbers after its caller (not as a
-		/// program from 1), so the number the caller passes (its reflect.FieldNum(n)) names the
-		/// caller's field.
+		/// The program registers no fields of its own; its stack follows its caller's, so the
+		/// number the caller passes (its reflect.FieldNum(n)) names the caller's field.
 		/// </summary>
 		private void RegisterFields ()
 		{
-			reflect = new FieldStack (this, false);
+			reflect = new FieldStack (this, true);
 		}
 
 		public static Historia_AddPAM_PROC Provide (object parentControl)
