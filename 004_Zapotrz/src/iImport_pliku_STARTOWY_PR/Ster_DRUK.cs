@@ -6,7 +6,6 @@ namespace Zapotrz.iImport_pliku_STARTOWY_PR {
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using KMPRuntime.Report;
-    using KMP = KMP.Program;
     
     /// <summary>
     /// Imports the print control section. Each loop pass reads one fixed-width record from the

@@ -6,7 +6,6 @@ namespace Zapotrz.iImport_pliku_STARTOWY_PR {
     using KMPRuntime.Flow;
     using KMPRuntime.Database;
     using KMPRuntime.Report;
-    using KMP = KMP.Program;
     
     /// <summary>
     /// Import task for the start file. Run reads the header line once, then loops over section
