@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 
 namespace KMPRuntime.Lang
@@ -6,23 +8,81 @@ namespace KMPRuntime.Lang
 	/// <summary>
 	/// The programs' functions on tables by number. A table the caller names itself is a work table:
 	/// the programs give a work table its file path as its name (TableROB_....SetSource(path)), and
-	/// the work tables stand in the logical database INFRA_ROB.
+	/// the work tables stand in the logical database INFRA_ROB. A table given by its number alone is
+	/// the table class that carries that number ([TableNumber(n)]) in the program's assemblies.
 	/// </summary>
 	public static class Databases
 	{
 		private const string WorkDatabase = "INFRA_ROB";
 
+		private static readonly Dictionary<int, Type> tables = new Dictionary<int, Type>();
+
+		/// <summary>The name of the table of that number (its source in its database).</summary>
+		public static string TableName(int number)
+		{
+			return Table(number).GetName();
+		}
+
 		/// <summary>
 		/// Drops the table; one named by <paramref name="name"/> is the work table of that name and
-		/// is dropped when it is there.
+		/// is dropped when it is there; with no name, the table of that number is dropped from its
+		/// database when it is there.
 		/// </summary>
 		public static void TableDrop(int number, string name)
 		{
 			string table = Strings.STrim(name ?? "");
+			string database = WorkDatabase;
 			if (table.Length == 0)
-				throw new NotSupportedException("No table is known by the number " + number + " alone.");
-			DataEngine engine = new DataEngine(WorkDatabase, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table));
+			{
+				ISqlTable numbered = Table(number);
+				table = numbered.GetName();
+				database = numbered.GetDatabase();
+			}
+			DataEngine engine = new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table));
 			engine.Execute();
+		}
+
+		private static ISqlTable Table(int number)
+		{
+			Type type;
+			lock (tables)
+			{
+				if (!tables.TryGetValue(number, out type))
+				{
+					type = FindTable(number);
+					if (type == null)
+						throw new NotSupportedException("No table is known by the number " + number + ".");
+					tables[number] = type;
+				}
+			}
+			return (ISqlTable) Activator.CreateInstance(type);
+		}
+
+		private static Type FindTable(int number)
+		{
+			foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+			{
+				if (assembly.IsDynamic)
+					continue;
+				Type[] types;
+				try
+				{
+					types = assembly.GetTypes();
+				}
+				catch (System.Reflection.ReflectionTypeLoadException e)
+				{
+					types = e.Types;
+				}
+				foreach (Type type in types)
+				{
+					if (type == null || type.IsAbstract || !typeof(ISqlTable).IsAssignableFrom(type))
+						continue;
+					object[] marks = type.GetCustomAttributes(typeof(TableNumberAttribute), false);
+					if (marks.Length > 0 && ((TableNumberAttribute) marks[0]).Number == number)
+						return type;
+				}
+			}
+			return null;
 		}
 	}
 }

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
    /// <summary>
    /// Row object for the code-and-name dictionary; it holds one row at a time, tracked by id_num.
    /// </summary>
+   [KMPRuntime.Attribute.TableNumber(47)]
    public class TableKP_SLOW_piony: ISqlTable
    {
       private string     whereFilter;

@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 	/// field per column and a dirty flag for each, and writes the row back by its six-part key Rok,
 	/// Mies, SyZak, SyMag, SyDok, NrDok.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(78)]
 	public class TableADokOper: ISqlTable
 	{
 		/// <summary>

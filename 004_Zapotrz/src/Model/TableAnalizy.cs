@@ -10,6 +10,7 @@ namespace Zapotrz.Model {
 /// One row of the analiz table in the ZAPOTRZEBOWANIE database. The row is found by the key
 /// RokAnal, NrAnalizy, SyMat, and every column is NOT NULL.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(112)]
 public class TableAnalizy : ISqlTable {
 public TableAnalizy() {
 }

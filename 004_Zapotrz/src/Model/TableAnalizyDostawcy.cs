@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 	/// dirty flag per column, and the key the row was read or inserted with. The key columns are
 	/// RokAnalizy, NrAnalizy, Symat and Dostawca.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(113)]
 	public class TableAnalizyDostawcy : ISqlTable
 	{
 		// Format definitions for variables

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 	/// LpAnalizy) are held twice: as editable fields and as the identity captured on read or
 	/// insert, which Update and Delete use to find the stored row.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(126)]
 	public class TableAnalizy_Arch : ISqlTable
 	{
 		// Internal properties

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     [ITable( TClass = TableClass.Collection, TSpecial = TableSpecial.Normal )]
     [IViewCtrl( ViewCtrlType = ViewCtrlType.Tabular )]
     [IGroupMenu( GroupMenu = "Na żądaną branżę/Branża" )]
+    [KMPRuntime.Attribute.TableNumber(109)]
     public class TableAsortyment_Branza : ISqlTable
     {
         #region Internal data

@@ -7,6 +7,7 @@ using System.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
+[KMPRuntime.Attribute.TableNumber(110)]
 public class TableAsortyment_Branzysta : ISqlTable
 {
    private static string databaseName = "ZAPOTRZEBOWANIE";

@@ -11,6 +11,7 @@ namespace Zapotrz.Model {
 /// Row object for the supplier-item price table: one instance holds one row's values and dirty
 /// flags, plus the original key used to find that row again on update or delete.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(111)]
 public class TableAsortyment_Dostawca: ISqlTable {
   CalreVik_asortymentu_Z data_SyMat = new CalreVik_asortymentu_Z();
 

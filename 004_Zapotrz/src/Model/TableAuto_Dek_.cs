@@ -12,6 +12,7 @@ using Zapotrz.Model;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(19)]
     public class TableAuto_Dek_ : ISqlTable
     {
         private static string databaseName = "INFRA";

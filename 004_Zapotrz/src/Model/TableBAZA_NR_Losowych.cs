@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 namespace Zapotrz.Model
 {
+  [KMPRuntime.Attribute.TableNumber(8)]
   public class TableBAZA_NR_Losowych : ISqlTable
   {
     private const string format_Klucz = "X";

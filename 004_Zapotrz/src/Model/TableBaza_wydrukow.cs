@@ -7,6 +7,7 @@ namespace Zapotrz.Model
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
 
+    [KMPRuntime.Attribute.TableNumber(41)]
     public class TableBaza_wydrukow : ISqlTable
     {
 

@@ -15,6 +15,7 @@ namespace Zapotrz.Model
     /// change event. The class reads rows from a DataRowView and writes them back through
     /// DataEngine, keyed on the id_num identity column.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(37)]
     public class TableBlokada : ISqlTable
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace Zapotrz.Model
 	/// values last read or written are kept apart from the editable fields, so Update and Delete
 	/// can find the row even after its key fields are edited.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(89)]
 	public class TableBranzysci_1 : ISqlTable
 	{
 		/// <summary>

@@ -13,6 +13,7 @@ namespace Zapotrz.Model
     /// identify a row. The identity* fields hold the key the row had when it was read or inserted,
     /// so Update and Delete can find it after those columns change.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(169)]
     public class TableBudzetZadWykonanie:ISqlTable
     {
         /// <summary>

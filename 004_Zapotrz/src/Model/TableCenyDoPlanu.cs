@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     /// DataObowiazujeOD_DataCeny. Most columns are held in helper objects that carry their own
     /// dirty flags, and the rest are held in fields declared in this class.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(150)]
     public class TableCenyDoPlanu : ISqlTable
     {
         private DataRok data_Rok = new DataRok();

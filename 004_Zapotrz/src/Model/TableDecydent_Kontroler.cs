@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 /// This is a record of the decydent table in ZAPOTRZEBOWANIE. It tracks per-field changes, so Write
 /// inserts a new record or updates only the changed columns of an existing one, keyed by LpZapisu.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(130)]
 public class TableDecydent_Kontroler : ISqlTable
 {
     private const String format_LpZapisu = "##########";

@@ -7,6 +7,7 @@ using System.Text;
 using System.Collections.Generic;
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(39)]
 	public class TableDef_gl_DRUK : ISqlTable
 	{
 		/// <summary>

@@ -8,6 +8,7 @@ using System.Text;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(40)]
     public class TableDef_pol_DRUK : ISqlTable
     {
         private static string databaseName = "INFRA";

@@ -6,6 +6,7 @@ using Zapotrz.Model;
 
 namespace Zapotrz.Model
 {
+  [KMPRuntime.Attribute.TableNumber(34)]
   public partial class TableDodatkowe_kody_DR : ISqlTable
   {
     /// <summary>

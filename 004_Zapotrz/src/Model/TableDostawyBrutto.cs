@@ -14,6 +14,7 @@ namespace Zapotrz.Model
   /// flag and change event, or a wrapper object that keeps its own value and dirty flag. Write
   /// chooses between Insert and Update from the four remembered key values.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(115)]
   public class TableDostawyBrutto : ISqlTable
   {
     static string databaseName = "ZAPOTRZEBOWANIE";

@@ -12,6 +12,7 @@ namespace Zapotrz.Model {
 /// The Read*, Prepare* and Register* members expose each column to the runtime, and Write chooses
 /// between INSERT and UPDATE by the id held.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(33)]
 public class TableDrukarki : ISqlTable {
 	
 	private string whereFilter;

@@ -8,6 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model {
+    [KMPRuntime.Attribute.TableNumber(129)]
     public class TableEdytorekWzory : ISqlTable {
         /// <summary>
         /// The widths of these formats match the column sizes in GetStructure: 5, 15 and 80

@@ -10,6 +10,7 @@ namespace Zapotrz.Model
 	/// <summary>
 	/// Table class: Export MDB
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(170)]
 	public class TableExport_MDB : ISqlTable
 	{
 		/// <summary>

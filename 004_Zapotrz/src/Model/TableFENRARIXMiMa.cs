@@ -10,6 +10,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(73)]
 	public class TableFENRARIXMiMa : ISqlTable
 	{
 		// Database

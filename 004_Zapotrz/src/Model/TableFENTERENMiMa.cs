@@ -8,6 +8,7 @@ using System.Windows.Forms;
 
 namespace Zapotrz.Model {
   // ##### TableFENTERENMiMa
+  [KMPRuntime.Attribute.TableNumber(74)]
   public class TableFENTERENMiMa : ISqlTable {
     // private constant:
     private const string format_DzOtw = "YYYY/MM/DDZ";

@@ -7,6 +7,7 @@ using System.Text;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(11)]
     public class TableGR_zdarzen : ISqlTable
     {
         // SOURCE name

@@ -9,6 +9,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(132)]
 	public class TableGrAsort_DecydKontr : ISqlTable
 	{
 		const string format_LpZapisu = "##########";

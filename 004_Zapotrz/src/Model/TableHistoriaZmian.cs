@@ -8,6 +8,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
 namespace Zapotrz.Model {
+  [KMPRuntime.Attribute.TableNumber(151)]
   public class TableHistoriaZmian : ISqlTable {
     //##############################
     static string databaseName = "ZAPOTRZEBOWANIE";

@@ -7,6 +7,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(24)]
     public class TableINFO_roczne : ISqlTable
     {
         private static string databaseName = "INFRA";

@@ -11,6 +11,7 @@ namespace Zapotrz.Model {
 	/// UPDATE from the held id_num value, and Update sends only the columns whose dirty flag is
 	/// set.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(135)]
 	public class TableInfoPZ : ISqlTable {
 
 		private const string format_DataPZ = "YYYY/MM/DDZ";

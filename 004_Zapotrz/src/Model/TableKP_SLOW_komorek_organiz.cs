@@ -10,6 +10,7 @@ namespace Zapotrz.Model
    using KMPRuntime.Lang;
    using KMPRuntime.Database;
 
+   [KMPRuntime.Attribute.TableNumber(48)]
    public class TableKP_SLOW_komorek_organiz: ISqlTable
    {
       private string     whereFilter;

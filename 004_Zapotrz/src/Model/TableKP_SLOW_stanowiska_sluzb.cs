@@ -8,6 +8,7 @@ using KMPRuntime.Lang;
 namespace Zapotrz.Model
 {
 	/* Table - KP SLOW-stanowiska służb */
+	[KMPRuntime.Attribute.TableNumber(46)]
 	public class TableKP_SLOW_stanowiska_sluzb : ISqlTable
 	{
 		private static string databaseName = "INFRA";

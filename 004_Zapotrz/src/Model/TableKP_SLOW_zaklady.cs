@@ -7,6 +7,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(45)]
 	public class TableKP_SLOW_zaklady : ISqlTable
 	{
 		public TableKP_SLOW_zaklady()

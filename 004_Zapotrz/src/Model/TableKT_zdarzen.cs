@@ -8,6 +8,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(13)]
 	public class TableKT_zdarzen : ISqlTable
 	{
 		private DataKonto_synt_ data_Synt_ = new DataKonto_synt_();

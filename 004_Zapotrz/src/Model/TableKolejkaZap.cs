@@ -4,6 +4,7 @@ namespace Zapotrz.Model{
 /// Row model for one record of the "kolejka" table in the ZAPOTRZEBOWANIE database. Each column has
 /// a value, a dirty flag and a change event, so that Update writes only the columns that changed.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(123)]
 public class TableKolejkaZap : ISqlTable {
 	#region Static
 	private static string databaseName = "ZAPOTRZEBOWANIE";

@@ -11,6 +11,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+  [KMPRuntime.Attribute.TableNumber(44)]
   public class TableKonto_zdarzenie : ISqlTable
   {
     private const String format_Program = "UUUUUUUUUU";

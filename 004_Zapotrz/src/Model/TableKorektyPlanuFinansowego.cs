@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 	/// column list is repeated in GetStructure, CreateTable, Insert, Update and the Read methods,
 	/// so a column added or renamed in one place must be changed in all of them.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(139)]
 	public class TableKorektyPlanuFinansowego : ISqlTable
 	{
 		private static string databaseName = "ZAPOTRZEBOWANIE";

@@ -13,6 +13,7 @@ namespace Zapotrz.Model {
 	/// own dirty flag and change event. The other fields are wrapper objects that keep their own
 	/// dirty flags.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(137)]
 	public class TableKorektyPlanuZakupow : ISqlTable {
 		private static string databaseName = "ZAPOTRZEBOWANIE";
 		private static string origSourceName = "plankor";

@@ -10,6 +10,7 @@ namespace Zapotrz.Model
     /// <summary>
     /// table TableLicencja class generate wizardem.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(35)]
     public partial class TableLicencja_PAR: ISqlTable  {
 		/// <summary>
 		/// Every instance of this table points at the "INFRA" database. The value is static, so

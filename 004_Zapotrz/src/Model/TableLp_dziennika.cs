@@ -12,6 +12,7 @@ namespace Zapotrz.Model
     /// One record of the lpdz table in the INFRA database: thirteen journal counters and one date.
     /// Writes insert or update only the dirty columns, keyed by the identity column id_num.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(22)]
     public class TableLp_dziennika : ISqlTable
     {
         // Data containers.

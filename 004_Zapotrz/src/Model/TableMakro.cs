@@ -12,6 +12,7 @@ namespace Zapotrz.Model {
 /// Data-access object for one row of the "makro" table: each field keeps a dirty flag so that
 /// Update writes only the columns that changed.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(70)]
 public class TableMakro : ISqlTable {
 
 	private static string databaseName = "INFRA";

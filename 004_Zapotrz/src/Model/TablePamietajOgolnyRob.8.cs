@@ -6,6 +6,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model {
+  [KMPRuntime.Attribute.TableNumber(144)]
   public partial class TablePamietajOgolnyRob : ISqlTable {
     /// <summary>
     /// Each string field starts as Language.ZeroStr of an empty value and an X mask, so its initial

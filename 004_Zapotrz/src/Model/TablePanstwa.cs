@@ -8,6 +8,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model {
 
+	[KMPRuntime.Attribute.TableNumber(154)]
 	public class TablePanstwa : ISqlTable {
 
 		/// <summary>

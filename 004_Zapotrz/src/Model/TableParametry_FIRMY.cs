@@ -12,6 +12,7 @@ namespace Zapotrz.Model
     /// and change event, and Write picks insert or partial update depending on whether a row
     /// identity is held.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(43)]
     public class TableParametry_FIRMY : ISqlTable
     {
         /// <summary>

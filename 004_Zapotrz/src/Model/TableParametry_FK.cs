@@ -6,6 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
 namespace Zapotrz.Model {
+[KMPRuntime.Attribute.TableNumber(7)]
 public class TableParametry_FK : ISqlTable {
 	private static string databaseName = "INFRA";
 	private static string origSourceName = "parsys";

@@ -8,6 +8,7 @@ namespace Zapotrz.Model
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
 
+    [KMPRuntime.Attribute.TableNumber(31)]
     public class TableParametry_GENERACJI : ISqlTable
     {
         /// <summary>

@@ -8,6 +8,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(102)]
     public class TableParametry_domyslne_operatora : ISqlTable
     {
 

@@ -11,6 +11,7 @@ namespace Zapotrz.Model
 	/// One yearly record of the "piony" table in the BHP database, keyed by Okres and SyPion. It
 	/// tracks which fields have changed so that updates write only those columns.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(84)]
 	public class TablePiony : ISqlTable
 	{
 		private static string

@@ -15,6 +15,7 @@ namespace Zapotrz.Model
     /// columns are twelve Wartosc values, twelve P and PN values, an operator and timestamp, and
     /// spare A, K, L, D and N fields.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(140)]
     public class TablePlanFinansowyMC : ISqlTable
     {
         /// <summary>

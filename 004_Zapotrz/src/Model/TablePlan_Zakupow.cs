@@ -14,6 +14,7 @@ namespace Zapotrz.Model {
 	/// Update writes only what was changed. The key used for UPDATE and DELETE is whatever LpZapisu
 	/// was read or inserted, held apart from the editable LpZapisu field.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(136)]
 	public class TablePlan_Zakupow: ISqlTable {
 
 		/// <summary>

@@ -13,6 +13,7 @@ namespace Zapotrz.Model
     /// per field so that Update writes only the edited columns, and it keeps any bound DataRowView
     /// in step.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(183)]
     public class TableROBKOLEJKA : ISqlTable
     {
         // Static conventions.

@@ -10,6 +10,7 @@ namespace Zapotrz.Model {
     /// Maps one row of the requisition queue table. Typed fields and per-field dirty flags feed a
     /// parameterised INSERT, an UPDATE of the changed columns only, and a DELETE keyed on id_num.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(184)]
     public class TableROBKOLEJKA_II : ISqlTable {
         #region format data
         /// <summary>

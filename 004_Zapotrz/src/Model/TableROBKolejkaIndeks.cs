@@ -10,6 +10,7 @@ namespace Zapotrz.Model
     /// Data access for one table of item codes (Symat) and quantities (IloMag); the row is keyed by
     /// Symat, kept in identitySymat.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(185)]
     public class TableROBKolejkaIndeks : ISqlTable
     {
         private CalreVik_asortymentu_Z data_Symat = new CalreVik_asortymentu_Z();

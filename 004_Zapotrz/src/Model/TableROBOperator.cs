@@ -10,6 +10,7 @@ namespace Zapotrz.Model
 	using KMPRuntime.Database;
 	using KMPRuntime.Lang;
 	
+	[KMPRuntime.Attribute.TableNumber(179)]
 	public class TableROBOperator : ISqlTable
 	{
 		//operator

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
    /// one year (Rok). Each column has a plain field, a dirty flag and a change event; Write chooses
    /// insert or update from the identity captured on load or insert.
    /// </summary>
+   [KMPRuntime.Attribute.TableNumber(182)]
    public class TableROBUWAGI : ISqlTable
    {
       /// <summary>

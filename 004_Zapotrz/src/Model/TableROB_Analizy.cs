@@ -9,6 +9,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+  [KMPRuntime.Attribute.TableNumber(188)]
   public class TableROB_Analizy : ISqlTable
   {
                     /// <summary>

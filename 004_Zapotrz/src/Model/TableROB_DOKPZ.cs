@@ -12,6 +12,7 @@ namespace Zapotrz.Model
 	/// of that row, and per-field dirty flags. Update uses those flags to write only the columns
 	/// that changed.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(176)]
 	public class TableROB_DOKPZ : ISqlTable
 	{
 		// DATA FOR FIELDS

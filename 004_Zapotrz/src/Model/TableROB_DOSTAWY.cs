@@ -9,6 +9,7 @@ namespace Zapotrz.Model
     using KMPRuntime.Lang;
     using KMPRuntime.Database;
 
+    [KMPRuntime.Attribute.TableNumber(194)]
     public class TableROB_DOSTAWY : ISqlTable
     {
         static string databaseName = "INFRA_ROB";

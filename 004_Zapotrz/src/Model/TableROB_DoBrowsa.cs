@@ -7,6 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model {
+	[KMPRuntime.Attribute.TableNumber(180)]
 	public class TableROB_DoBrowsa : ISqlTable {
 		
 		/// <summary>

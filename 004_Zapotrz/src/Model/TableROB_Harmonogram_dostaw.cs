@@ -9,6 +9,7 @@ using Zapotrz.Model;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(195)]
 	public class TableROB_Harmonogram_dostaw: ISqlTable
 	{
 		/// <summary>

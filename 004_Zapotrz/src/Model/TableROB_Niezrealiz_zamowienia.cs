@@ -12,6 +12,7 @@ namespace Zapotrz.Model
 /// <summary>
 /// Data state and metadata about ROB Niezrealiz zamowienia
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(193)]
 public class TableROB_Niezrealiz_zamowienia : ISqlTable
 {
 	// Database where these are stored

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(205)]
     public partial class TableROB_OZT_NowyOgolnyZTypem : ISqlTable
     {
         /// <summary>

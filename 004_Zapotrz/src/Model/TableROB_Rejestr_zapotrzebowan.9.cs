@@ -14,6 +14,7 @@ namespace Zapotrz.Model {
     using KMPRuntime.Lang;
     
     
+    [KMPRuntime.Attribute.TableNumber(175)]
     public partial class TableROB_Rejestr_zapotrzebowan : ISqlTable {
         
         private static string databaseName = "INFRA_ROB";

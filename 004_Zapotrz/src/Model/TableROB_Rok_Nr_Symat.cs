@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     /// odczytem, podstawowymi typami,
     /// formatami wartoci.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(190)]
     public class TableROB_Rok_Nr_Symat : ISqlTable
     {
         /// <summary>

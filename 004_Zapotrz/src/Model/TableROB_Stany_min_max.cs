@@ -8,6 +8,7 @@ namespace Zapotrz.Model
         /// Class that handles table ROB Stany min max
         /// Can be inherited to modify functionality
         /// </summary>
+        [KMPRuntime.Attribute.TableNumber(177)]
         public class TableROB_Stany_min_max : ISqlTable
         {
             /// <summary>

@@ -7,6 +7,7 @@ using KMPRuntime;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 namespace Zapotrz.Model {
+	[KMPRuntime.Attribute.TableNumber(196)]
 	public class TableROB_Symat_Namat : ISqlTable {
 		/// <summary>
 		/// These format widths pair with the varchar columns in GetStructure and CreateTable;

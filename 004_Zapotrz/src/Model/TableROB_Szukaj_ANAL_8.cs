@@ -15,6 +15,7 @@ namespace Zapotrz.Model {
     using KMPRuntime.Lang;
     
     
+    [KMPRuntime.Attribute.TableNumber(199)]
     public class TableROB_Szukaj_ANAL_8 : ISqlTable {
 
         private string whereFilter;

@@ -13,6 +13,7 @@ namespace Zapotrz.Model
     /// odczytem, podstawowymi typami,
     /// formatami wartoci.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(192)]
     public class TableROB_Tabela_asortymentow : ISqlTable
     {
         /// <summary>

@@ -12,6 +12,7 @@ using KMPRuntime.Database;
 /// a dirty flag and a change event. The setters keep these three in step, so callers that write the
 /// fields directly bypass both the flag and the event.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(204)]
 public class TableROB_Waluty : ISqlTable
 {
 	/// <summary>

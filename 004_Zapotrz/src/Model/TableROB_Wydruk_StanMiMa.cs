@@ -5,6 +5,7 @@ using System.Data;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
 namespace Zapotrz.Model {
+[KMPRuntime.Attribute.TableNumber(178)]
 public class TableROB_Wydruk_StanMiMa : ISqlTable {
     private CalreVik_zakladu_Z data_SyZak = new CalreVik_zakladu_Z();
     private DataKonto_anal_ data_SyWydz = new DataKonto_anal_();

@@ -12,6 +12,7 @@ namespace Zapotrz.Model {
   /// dictionary codes) sit in nested objects that keep their own dirty flags. A row is identified
   /// only by id_num, held in identity.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(186)]
   public class TableROB_Zapotrzebowania : ISqlTable {
     /// <summary>
     /// Every DataEngine this class creates runs against this database name. A temporary source

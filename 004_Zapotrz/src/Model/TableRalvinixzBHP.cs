@@ -10,6 +10,7 @@ using KMPRuntime.Lang;
 /**
  * @abstract Stanowiska kosztów 
  */
+[KMPRuntime.Attribute.TableNumber(85)]
 public class TableRalvinixzBHP: ISqlTable {
   // ---------------------------------------------------
   // private fields

@@ -7,6 +7,7 @@ using System.Data;
 
 namespace Zapotrz.Model
 {
+  [KMPRuntime.Attribute.TableNumber(121)]
   public class TableRapOdbZap : ISqlTable
   {
     /// <summary>

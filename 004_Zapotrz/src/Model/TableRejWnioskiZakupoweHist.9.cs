@@ -9,6 +9,7 @@ namespace Zapotrz.Model {
  /// <summary>
  /// Zrodlo danych tabela rejwzakh
  /// </summary>
+ [KMPRuntime.Attribute.TableNumber(149)]
  public partial class TableRejWnioskiZakupoweHist : ISqlTable {
   #region FIELDS IMPLEMENTATION
   #region FIELD DataWniosku

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
  /// このクラスはDataTableジェネレータにより自動生成されたものです
  /// 生成元 Rej_zapotrz/REJESTRACJA
  /// </summary>
+ [KMPRuntime.Attribute.TableNumber(166)]
  public class TableRejZapWspolnicyZakupu : ISqlTable
  {
   /// <summary>

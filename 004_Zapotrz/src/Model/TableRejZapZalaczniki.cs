@@ -9,6 +9,7 @@ using System.Reflection;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(167)]
 	public class TableRejZapZalaczniki : ISqlTable
 	{
 		#region Field format

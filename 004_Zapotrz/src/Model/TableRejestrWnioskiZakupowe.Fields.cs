@@ -11,6 +11,7 @@ namespace Zapotrz.Model {
  /// this class use and none declares; the history table (TableRejWnioskiZakupoweHist, "rejwzakh")
  /// holds the same fields.
  /// </summary>
+ [KMPRuntime.Attribute.TableNumber(134)]
  public partial class TableRejestrWnioskiZakupowe : ISqlTable {
   #region FIELDS IMPLEMENTATION
   #region FIELD DataWniosku

@@ -7,6 +7,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(159)]
 	public class TableRejestr_ZapotrzUmowy : ISqlTable
 	{
 		private string whereFilter;

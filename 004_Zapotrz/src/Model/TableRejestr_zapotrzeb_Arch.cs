@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 	/// dirty flag per field so that Update writes only the changed columns. Simple fields live
 	/// directly on this object; the rest live in nested value objects that carry their own flags.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(125)]
 	public class TableRejestr_zapotrzeb_Arch : ISqlTable {
 
 		protected const string fileCaption = "Rejestr zapotrzeb Arch";

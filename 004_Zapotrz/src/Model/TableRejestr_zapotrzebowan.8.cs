@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 
 namespace Zapotrz.Model
 {
+  [KMPRuntime.Attribute.TableNumber(133)]
   public partial class TableRejestr_zapotrzebowan : ISqlTable
   {
     /// <summary>

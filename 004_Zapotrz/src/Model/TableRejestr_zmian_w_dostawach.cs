@@ -15,6 +15,7 @@ namespace Zapotrz.Model
     /// RokZam, NrZam. Update and Delete find the row by the key values captured at read or insert,
     /// not by the current field values.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(116)]
     public class TableRejestr_zmian_w_dostawach : ISqlTable
     {
         #region Public Fields

@@ -17,6 +17,7 @@ namespace Zapotrz.Model
 	/// file of it. Column sizes follow its export and import programs, iExport_100_150 and
 	/// iImport_100_150; keys 2 and 4 the filters they are used with.)
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(146)]
 	public class TableRejzapDostawcaSugerowany : ISqlTable
 	{
 		private static String databaseName = "ZAPOTRZEBOWANIE";

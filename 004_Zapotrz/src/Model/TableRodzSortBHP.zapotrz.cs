@@ -6,6 +6,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
 namespace Zapotrz.Model {
+[KMPRuntime.Attribute.TableNumber(81)]
 public class TableRodzSortBHP  :  ISqlTable {
 	public virtual DataRok Okres {
 		get {

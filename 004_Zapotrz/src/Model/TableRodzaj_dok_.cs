@@ -13,6 +13,7 @@ namespace Zapotrz.Model
     /// <summary>
     /// Security level: 0
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(21)]
     public class TableRodzaj_dok_ : ISqlTable
     {
         //===============

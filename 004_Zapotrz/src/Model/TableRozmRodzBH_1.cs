@@ -15,6 +15,7 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 
 namespace Zapotrz.Model {
+	[KMPRuntime.Attribute.TableNumber(88)]
 	public class TableRozmRodzBH_1 : ISqlTable {
 		public TableRozmRodzBH_1() {
 

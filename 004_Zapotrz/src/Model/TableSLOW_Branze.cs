@@ -11,6 +11,7 @@ namespace Zapotrz.Model
 	/// <summary>
 	/// Encapsulation of slbranz table.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(104)]
 	public class TableSLOW_Branze : ISqlTable
 	{
 		// database and table names

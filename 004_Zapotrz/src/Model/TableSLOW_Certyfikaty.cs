@@ -11,6 +11,7 @@ namespace Zapotrz.Model {
     /// Model for one row of the certificate table; each field tracks its own dirty flag and change
     /// event, and the stored key decides whether a write inserts or updates.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(118)]
     public class TableSLOW_Certyfikaty : ISqlTable {
 
         private static string                    databaseName = "ZAPOTRZEBOWANIE";

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     [ITable( TClass=TableClass.Basic, TSpecial=TableSpecial.Normal )]
     [IViewCtrl( ViewCtrlType=ViewCtrlType.Tabular )]
     [IGroupMenu( GroupMenu="Dane podstawowe/Miejsca dostawy" )]
+    [KMPRuntime.Attribute.TableNumber(107)]
     public class TableSLOW_MiejsceDostawy : ISqlTable
     {
         #region Internal data

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
     /// identitySymbRej holds the key value as last read or written, so updates and deletes still
     /// find the row after SymbRej has been edited.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(103)]
     public class TableSLOW_Rejestr_temat : ISqlTable
     {
         // ---

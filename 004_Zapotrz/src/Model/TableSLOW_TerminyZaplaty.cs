@@ -8,6 +8,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model {
+[KMPRuntime.Attribute.TableNumber(106)]
 public class TableSLOW_TerminyZaplaty : ISqlTable {
 
 	private static string databaseName = "ZAPOTRZEBOWANIE";

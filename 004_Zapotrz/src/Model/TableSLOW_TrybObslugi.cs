@@ -43,6 +43,7 @@ using System.Text;
 ******************************** END OF INITIAL COMMENT BLOCK ***********************/
 
 namespace Zapotrz.Model {
+[KMPRuntime.Attribute.TableNumber(171)]
 public class TableSLOW_TrybObslugi : ISqlTable {
 	private string whereFilter;
 	private string fields;

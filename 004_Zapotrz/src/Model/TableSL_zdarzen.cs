@@ -7,6 +7,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 
 namespace Zapotrz.Model {
+	[KMPRuntime.Attribute.TableNumber(12)]
 	public class TableSL_zdarzen : ISqlTable {
 		#region Source
 

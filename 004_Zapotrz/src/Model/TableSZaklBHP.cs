@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 	/// apart from the editable values, so Update and Delete still find the stored row after the key
 	/// fields are edited.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(82)]
 	public class TableSZaklBHP : ISqlTable
 	{
 		/// <summary>

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 	/// field tracks its own dirty flag, and Write uses them to choose between an insert and an
 	/// update that sends only the edited columns.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(29)]
 	public class TableSciezki : ISqlTable
 	{
 		/// <summary>

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 	/// with a fixed-width format, a dirty flag and a change event. Writes send every column on
 	/// insert and only changed columns on update.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(30)]
 	public class TableSciezki_SCDIR : ISqlTable
 	{
 		/// <summary>

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 	/// symbol and subcategory symbol. Changes are tracked per field so Update() writes only what
 	/// changed.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(158)]
 	public class TableSlowKategorieUmowy : ISqlTable
 	{
 		/// <summary>

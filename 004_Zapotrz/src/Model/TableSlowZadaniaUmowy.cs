@@ -15,6 +15,7 @@ namespace Zapotrz.Model
 	/// DataCzas) keep their own dirty flags inside their holder objects. The key is NrUmowy +
 	/// SymbolZadania + SymbolPodzadania.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(157)]
 	public class TableSlowZadaniaUmowy : ISqlTable
 	{
 		/// <summary>

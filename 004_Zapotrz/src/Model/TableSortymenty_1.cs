@@ -8,6 +8,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(83)]
     public class TableSortymenty_1 : ISqlTable
     {
         private const string format_Log1 = "X";

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
     /// it from a DataRowView, and Prepare overloads that convert it to the value stored in the
     /// database. Insert and Update use the dirty flags, and id_num identifies the row.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(38)]
     public class TableSter_DRUK : ISqlTable
     {
         /// <summary>

@@ -8,6 +8,7 @@ using System.Data;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(49)]
 	public class TableStruk_organizacyjna : ISqlTable
 	{
 		/// <summary>

@@ -11,6 +11,7 @@ using static KMPRuntime.Database.Storage;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(42)]
 	public class TableStruktura : ISqlTable
 	{
 // Program

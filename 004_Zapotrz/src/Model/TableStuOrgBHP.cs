@@ -6,6 +6,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(91)]
     public class TableStuOrgBHP : ISqlTable
     {
         public TableStuOrgBHP()

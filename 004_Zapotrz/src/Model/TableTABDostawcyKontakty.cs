@@ -11,6 +11,7 @@ namespace Zapotrz.Model {
 /// from the current field values, so that a key column can be edited and still be found by its old
 /// key.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(152)]
 public class TableTABDostawcyKontakty : ISqlTable
 {
 	/* link to database */

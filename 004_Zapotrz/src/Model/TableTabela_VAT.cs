@@ -13,6 +13,7 @@ namespace Zapotrz.Model
     /// <summary>
     /// Security level: 0
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(20)]
     public class TableTabela_VAT : ISqlTable
     {
         //===============

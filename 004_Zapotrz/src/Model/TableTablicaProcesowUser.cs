@@ -10,6 +10,7 @@ namespace Zapotrz.Model
     using KMPRuntime.Database;
     using KMPRuntime.Lang;
 
+    [KMPRuntime.Attribute.TableNumber(148)]
     public class TableTablicaProcesowUser : ISqlTable
     {
         // Database and table names

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
 	/// stored as binary(10). Each value lives in its own holder object so that it can carry its own
 	/// dirty flag.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(10)]
 	public class TableTpk_Zdarzen: ISqlTable
 	{
 		/// <summary>

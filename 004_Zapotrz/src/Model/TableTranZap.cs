@@ -14,6 +14,7 @@ namespace Zapotrz.Model {
 	/// dirty flag. Update and IsDirty read both kinds, so a new column has to be added to the
 	/// structure list, CreateTable, Insert, Update, IsDirty and ResetDirty together.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(122)]
 	public class TableTranZap : ISqlTable {
 		private const string format_NrZap = "######";
 		private const string format_LpZap = "######";

@@ -8,6 +8,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+[KMPRuntime.Attribute.TableNumber(161)]
 public partial class TableUmowyDostawcy : ISqlTable
 {
   /// <summary>

@@ -13,6 +13,7 @@ namespace Zapotrz.Model {
   /// Maps one co-financing agreement row; NrUmowy is the only key, so it identifies the row for
   /// Update and Delete.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(147)]
   public class TableUmowyODofinansowanie : ISqlTable {
     /// <summary>
     /// The lengths of these masks are the limits fed to Language.ZeroStr for each field, 30, 255

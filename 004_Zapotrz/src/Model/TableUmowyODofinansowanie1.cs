@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     /// has a dirty flag and an update event. Grouped values (dates, codes, flags, amounts,
     /// operator) live in nested Data* objects, which keep their own dirty flags.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(156)]
     public class TableUmowyODofinansowanie1 : ISqlTable
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 	/// This is one row of the signing-authority table. Reads and writes are split: property setters
 	/// track dirty state, and Write chooses INSERT or UPDATE from the stored key snapshots.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(160)]
 	public class TableUpowaznieniDoPodpisu : ISqlTable
 	{
 		/// <summary>

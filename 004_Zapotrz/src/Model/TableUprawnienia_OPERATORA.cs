@@ -15,6 +15,7 @@ namespace Zapotrz.Model
 	/// cost centre, register symbol and trade. Lookup fields live in separate objects, and each has
 	/// its own dirty flag.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(108)]
 	public class TableUprawnienia_OPERATORA : ISqlTable
 	{
 		private static String databaseName = "ZAPOTRZEBOWANIE";

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
     /// Each instance maps one note row in the table. Dirty flags drive which columns Update writes,
     /// and the captured key decides between insert and update.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(120)]
     public class TableUwagi_do_zapotrzeb_ : ISqlTable
     {
         #region Options

@@ -11,6 +11,7 @@ namespace Zapotrz.Model
     /// Data-access class for one register row. The primary key is IDUzytkownika, Rok and Wydzial.
     /// Every column is declared not null, so every value is sent on insert.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(119)]
     public class TableUzytkownicy_material : ISqlTable 
     {
       private static string databaseName = "ZAPOTRZEBOWANIE";

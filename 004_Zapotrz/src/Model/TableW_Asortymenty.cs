@@ -7,6 +7,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Model {
+	 [KMPRuntime.Attribute.TableNumber(69)]
 	 public class TableW_Asortymenty : ISqlTable {
 		static string databaseName = "EMATSQL";
 		static string origSourceName = "w_asort";

@@ -10,6 +10,7 @@ namespace Zapotrz.Model
   /// Data access for one table: tracks which fields changed and writes only those, keyed by
   /// Operator, NumerRodzic and Slowo as read from the row.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(68)]
   public class TableW_Slowa : ISqlTable
   {
     private static string databaseName = "EMATSQL";

@@ -8,6 +8,7 @@ using System.Text;
 
 namespace Zapotrz.Model
 {
+  [KMPRuntime.Attribute.TableNumber(142)]
   public class TableXSlowOper : ISqlTable
   {
     private String whereFilter = null;

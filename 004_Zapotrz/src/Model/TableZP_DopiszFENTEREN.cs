@@ -11,6 +11,7 @@ namespace Zapotrz.Model {
 /// SQL Table object for ZAPOTRZEBOWANIE.zpkaim, using ISqlTable interface, with field objects for live data.<br/>Fields: LpZapisu, Dopisany, OperWnioskuje, ZakladWnioskuje, SyStanWnioskuje, NazwiskoImieWnioskuje, DataWniosku, CzasWniosku, NazwaAsortymentu, Opis, Symbol CAS -chemia, JednostkaMiary, GrAsortProponowana, GrAsortNazwa, GrupaDostawca, Dostawca, MelvoniaSyAsortNadany, OperMelvonia, DataMelvonia, CzasMelvonia, A1, A2, A3, A4, A5, A5-1, A5-2, A5-3, A5-4, A5-5, K1, K2, K3, L1, L2, L3, L4, L5, D1, D2, D3, D4, D5, N1, N2, N3, N4, N5, A30-1, A30-2.
 /// </summary>
 /// <inheritdoc />
+    [KMPRuntime.Attribute.TableNumber(164)]
     public class TableZP_DopiszFENTEREN : ISqlTable {
         // ========================= Field Format and Value Accessors =========================
 

@@ -11,6 +11,7 @@ namespace Zapotrz.Model
 
 	/* Begin standard paragraph for data-aware controls. */
 
+	[KMPRuntime.Attribute.TableNumber(153)]
 	public class TableZP_Kursy_walut: ISqlTable
 	{
 		/// <summary>

@@ -8,6 +8,7 @@ namespace Zapotrz.Model
     /// Maps one row of the zpuserin table in ZAPOTRZEBOWANIE. Each field has a value, a dirty flag
     /// and an update event, and writes send only changed columns.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(163)]
     public class TableZP_User_INFO : ISqlTable
     {
         // General declarations of the source

@@ -8,6 +8,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+[KMPRuntime.Attribute.TableNumber(173)]
 public class TableZP_Stos_Nrklucz : ISqlTable
 {
   /// <summary>

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
     /// There is no separate key column, so every update and delete matches rows on all five of
     /// them.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(90)]
     public class TableStanPracWKom: ISqlTable
     {
         static private string databaseName = "BHP";
@@ -474,6 +475,7 @@ namespace Zapotrz.Model
     /// Units of measure per year. The key is Okres and SyTordevex; NaTordevex and KodGUS are plain data
     /// columns.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(87)]
     public class TableSTordevexBH: ISqlTable
     {
         static private string databaseName = "BHP";

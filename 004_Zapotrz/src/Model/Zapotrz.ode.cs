@@ -8,6 +8,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(75)]
 	public class TableWydzMiMa: ISqlTable
 	{
 		private const string format_SyZak = "###P0Z0";

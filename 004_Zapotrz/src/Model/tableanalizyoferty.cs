@@ -18,6 +18,7 @@ namespace Zapotrz.Model
     /// not null, and each field tracks its own dirty flag so that Update writes only the changed
     /// columns.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(162)]
     public class TableAnalizyOferty : ISqlTable
     {
 		/// <summary>
