@@ -10,7 +10,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using static KMPRuntime.Flow.ExecutionControl;
 using static KMPRuntime.Lang.Runtime;
-using static KMPRuntime.Lang.WinAPI;
+using static KMPRuntime.Lang.Runtime;
 
 namespace Zapotrz.Info_ekran_oper_licencja_START
 {
