@@ -9,16 +9,15 @@ using System.Text;
 namespace Zapotrz.Model {
 
 /// <summary>
-/// Data-access object for one row of the "inioper" table (an operator's settings file, one
-/// 100-character line a row, numbered by NrLinii): each field keeps a dirty flag so that
-/// Update writes only the columns that changed.
+/// One row of the operator's INI lines ("IniOper", table 53 of INFRA in Nazwy_Tabel_Magic_a_PROC): the operator, the
+/// line number and the text of the line, as Czytaj_INI_619 writes them and Pisz_INI_618 reads them back. Written
+/// after the other Model tables from its users (iExport_1_91 gives the widths: Operator 10, Nr linii 4, Linia 100).
 /// </summary>
-[KMPRuntime.Attribute.TableNumber(53)]
 public class TableIniOper : ISqlTable {
 
 	private static string databaseName = "INFRA";
 
-	private static string origSourceName = "inioper";
+	private static string origSourceName = "IniOper";
 	/// <summary>
 	/// Used as a stack shared by every instance: SetSource pushes and ResetSource pops the last
 	/// entry, but SourceName reads element 0, so with nested overrides the first one pushed stays
@@ -63,9 +62,6 @@ public class TableIniOper : ISqlTable {
 			return field_Linia;
 		}
 		set {
-			// The incoming value is normalised by ZeroStr against the 100-character format before
-			// comparing, so assigning text that normalises to the current value neither marks the
-			// field dirty nor raises the event.
 			if (field_Linia != Language.ZeroStr(value, format_Linia)) {
 				field_Linia = Language.ZeroStr(value, format_Linia);
 				this.isDirty_Linia = true;
