@@ -6,7 +6,6 @@ namespace Zapotrz.DostawcaSugerowany_F5PR
     using System.Windows.Forms;
     using KMPRuntime;
     using KMPRuntime.Attribute;
-    using KMPRuntime.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

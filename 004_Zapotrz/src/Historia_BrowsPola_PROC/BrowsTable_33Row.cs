@@ -8,7 +8,6 @@ namespace Zapotrz.Historia_BrowsPola_PROC {
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
-	using KMPRuntime.Data;
 	using KMPRuntime.UI;
 	using Zapotrz.Const;
 	using KMPRuntime.Lang;

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using KMPRuntime.Lang; 
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 
 
 namespace Zapotrz.Lista_Rezerwacji_Operatora

@@ -8,7 +8,6 @@ namespace Zapotrz.Piony_MENU
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using Environment = System.Environment;
-    using KMPRuntime.Data;
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

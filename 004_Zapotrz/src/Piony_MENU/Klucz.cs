@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using KMPRuntime.Attribute;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 namespace Zapotrz.Piony_MENU {

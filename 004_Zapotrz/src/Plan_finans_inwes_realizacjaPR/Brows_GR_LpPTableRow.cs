@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using Zapotrz.Plan_finans_inwes_realizacjaPR;
 using Zapotrz;

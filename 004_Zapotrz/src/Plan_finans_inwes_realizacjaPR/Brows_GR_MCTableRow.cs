@@ -5,7 +5,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 	using System;
 	using System.Collections;
 	using System.Windows.Forms;
-	using KMPRuntime.Data;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;

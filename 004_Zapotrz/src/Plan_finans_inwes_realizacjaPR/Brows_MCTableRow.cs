@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
 namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 {

@@ -1,5 +1,4 @@
 using System;
-using KMPRuntime.Data;
 using System.Windows.Forms;
 namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 {

@@ -6,7 +6,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
 using Zapotrz.Const;
 
 #endregion

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using System.Data.SqlTypes;
 using Zapotrz.Model;
 

@@ -8,7 +8,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
     using KMPRuntime.UI;
-    using KMPRuntime.Data;
 
 public partial class BROWSE_ZAPOT : System.Windows.Forms.Form
 	{

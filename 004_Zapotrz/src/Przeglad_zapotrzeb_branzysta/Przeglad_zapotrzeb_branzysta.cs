@@ -4,7 +4,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
     using System.Data.Sql;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
     using KMPRuntime.Attribute;
     using KMPRuntime.Auth;
     

@@ -4,7 +4,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
     using System.Windows.Forms;
     using System.Drawing;
     using System.ComponentModel;
-    using KMPRuntime.Data;
     using KMPRuntime;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

@@ -3,7 +3,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 
 namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
     public class ok {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Attribute;
 using static System.Math;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using KMPRuntime;
 
 using KMPRuntime.Attribute;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;

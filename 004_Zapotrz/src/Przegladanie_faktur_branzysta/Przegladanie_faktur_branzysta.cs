@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using Zapotrz.Const;

@@ -2,7 +2,6 @@ using System;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Clarion=KMPRuntime.Lang.Language;

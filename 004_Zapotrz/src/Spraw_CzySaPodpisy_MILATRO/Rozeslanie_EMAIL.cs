@@ -1,7 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using Clarion=KMPRuntime.Lang.Language;

@@ -1,7 +1,6 @@
 namespace Zapotrz.Stanowiska_kosztow_BHP_MENU
 {
     using KMPRuntime.Database;
-    using KMPRuntime.Data;
     using KMPRuntime.Attribute;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 

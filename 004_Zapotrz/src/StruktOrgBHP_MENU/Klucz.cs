@@ -11,7 +11,6 @@ namespace Zapotrz.StruktOrgBHP_MENU
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;
 	using KMPRuntime.UI;
-	using KMPRuntime.Data;
 
 	/// <summary>
 	/// Modal dialog for choosing the list order. It reads parent.parent.v_klucz on start and writes

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
-using KMPRuntime.Data;
 using Zapotrz.Model;
 using KMPRuntime.Attribute;
 using Zapotrz;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Timers;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC {

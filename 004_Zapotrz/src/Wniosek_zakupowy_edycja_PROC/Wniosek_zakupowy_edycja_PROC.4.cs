@@ -1,5 +1,4 @@
 using KMPRuntime.Lang;
-using KMPRuntime.Tables;
 
 namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 {

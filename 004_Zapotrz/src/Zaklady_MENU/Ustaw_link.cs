@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using KMPRuntime.Data;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
 using KMPRuntime.Database;
