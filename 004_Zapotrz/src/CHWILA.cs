@@ -2,16 +2,11 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.CS;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Events;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Libs;
-using KMPRuntime.Nodes;
 using KMPRuntime.Report;
-using KMPRuntime.Types;
 using Zapotrz;
 using Zapotrz.Model;
 

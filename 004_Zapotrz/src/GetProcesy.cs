@@ -7,9 +7,7 @@ namespace Zapotrz
 	using System.Data.SqlClient;
 	using System.Windows.Forms;
 	using KMPRuntime.Flow;
-	using KMPRuntime.Keyboard;
 	using KMPRuntime.Lang;
-	using KMPRuntime.Programs;
 	using Zapotrz.Model;
 	
 	namespace Wniosek_zakupowy_edycja_PROC

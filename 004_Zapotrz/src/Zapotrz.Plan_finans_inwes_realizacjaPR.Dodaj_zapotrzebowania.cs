@@ -3,20 +3,10 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Support;
-using KMPRuntime.Windows;
-using KMPRuntime.Windows.Interfaces;
-using KMPRuntime.Windows.Controlers;
-using KMPRuntime.Windows.WebServices;
-using KMPRuntime.Windows.Printing;
-using KMPRuntime.Reflection;
 using KMPRuntime.Database;
-using KMPRuntime.Database.SQLClient;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
-using KMPRuntime.MultiTenant.Dev.Attribute;
-using KMPRuntime.MultiTenant.Dev.Attribute.Database;
 
 
 namespace Zapotrz

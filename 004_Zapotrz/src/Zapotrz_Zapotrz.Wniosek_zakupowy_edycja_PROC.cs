@@ -1,13 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Controls;
-using KMPRuntime.Library;
 using KMPRuntime.Flow;
-using KMPRuntime.DataAccess;
-using KMPRuntime.Threading;
-using KMPRuntime.Application;
-using KMPRuntime.Translation;
 using c = KMPRuntime.Library.Convert;
 
 namespace Zapotrz
