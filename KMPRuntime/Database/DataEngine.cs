@@ -156,6 +156,17 @@ namespace KMPRuntime.Database
 			return table.DefaultView[rowNumber];
 		}
 
+		/// <summary>The same with the row number as the programs' long counters hold it.</summary>
+		public bool HasRow(long rowNumber)
+		{
+			return rowNumber >= 0 && rowNumber < RowCount();
+		}
+
+		public DataRowView ReadRow(long rowNumber)
+		{
+			return table.DefaultView[checked((int)rowNumber)];
+		}
+
 		/// <summary>
 		/// Appends a blank row (empty text, zero, false, empty date) to the rows held, for a browse
 		/// that starts on a new line.

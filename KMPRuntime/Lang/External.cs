@@ -17,12 +17,13 @@ namespace KMPRuntime.Lang
 	{
 		/// <summary>
 		/// Runs a command line (program, then its arguments); with <paramref name="wait"/> until it
-		/// ends. False when the program cannot be started.
+		/// ends, giving its exit code (Licencja_CSharp_PR reads LoginM.exe's answers so); 0 when not
+		/// waited for, -1 when the program cannot be started.
 		/// </summary>
-		public static bool ExternalProgramCall(string command, bool wait = false)
+		public static int ExternalProgramCall(string command, bool wait = false)
 		{
 			string line = (command ?? "").Trim();
-			if (line.Length == 0) return false;
+			if (line.Length == 0) return -1;
 			string file, arguments;
 			if (line[0] == '"')
 			{
@@ -47,13 +48,17 @@ namespace KMPRuntime.Lang
 			{
 				using (Process process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
 				{
-					if (wait && process != null) process.WaitForExit();
+					if (wait && process != null)
+					{
+						process.WaitForExit();
+						return process.ExitCode;
+					}
 				}
-				return true;
+				return 0;
 			}
 			catch (System.ComponentModel.Win32Exception)
 			{
-				return false;
+				return -1;
 			}
 		}
 

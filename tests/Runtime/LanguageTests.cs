@@ -118,7 +118,7 @@ namespace Zapotrz.Tests.Runtime
 
 			Assert.Equal("T|ZAPOTRZ", External.ExecuteUserFunction("Zapotrz.Tests.Echo", new object[] { "ZAPOTRZ" }));
 			Assert.Throws<System.MissingMethodException>(() => External.ExecuteUserFunction("Zapotrz.Tests.NoSuch", "x"));
-			Assert.False(External.ExternalProgramCall("no-such-program-here --x"));
+			Assert.Equal(-1, External.ExternalProgramCall("no-such-program-here --x"));
 
 		}
 	}
