@@ -18,7 +18,6 @@ using global::KMPRuntime;
 using global::KMPRuntime.Attribute;
 using global::KMPRuntime.Flow;
 using global::KMPRuntime.Lang;
-using global::KMPRuntime.Data;
 using global::KMPRuntime.UI;
 
 using Program = Zapotrz.Main_Program.Main_Program;

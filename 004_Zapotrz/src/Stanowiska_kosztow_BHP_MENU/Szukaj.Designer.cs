@@ -9,7 +9,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz.Model;
 
-using Dialog = KMPRuntime.Lang.Dialog;
 using External = KMPRuntime.Lang.External;
 using Math = System.Math;
 using Runtime = KMPRuntime.Lang.Runtime;
