@@ -5,7 +5,6 @@ using System.Collections;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Data;
 namespace Zapotrz.Stanowiska_Pracy_MENU
 {
 	public class BrowseTable_43Row : System.Windows.Forms.UserControl

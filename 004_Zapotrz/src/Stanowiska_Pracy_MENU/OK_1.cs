@@ -1,7 +1,6 @@
 namespace Zapotrz.Stanowiska_Pracy_MENU
 {
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Data;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

@@ -2,7 +2,6 @@ namespace Zapotrz.Stanowiska_Pracy_MENU
 {
 	using System;
 	using KMPRuntime.Attribute;
-	using KMPRuntime.Data;
 	using KMPRuntime.Database;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Lang;

@@ -1,7 +1,6 @@
 namespace Zapotrz.iBROWSY_dla_FK_U {
     using System;
     using System.Windows.Forms;
-    using KMPRuntime.Data;
     using KMPRuntime.Lang;
     using KMPRuntime.Flow;
     using KMPRuntime.Report;

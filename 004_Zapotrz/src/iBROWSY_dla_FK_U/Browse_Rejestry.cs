@@ -11,7 +11,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using KMPRuntime.Data;
 
 // FORM BrowseRejestry
 

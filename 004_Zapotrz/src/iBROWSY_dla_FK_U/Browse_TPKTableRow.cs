@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Data;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {

@@ -5,7 +5,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.UI;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Data;
 using System.Data.SqlTypes;
 using Zapotrz.iBROWSY_dla_FK_U;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Xml.Serialization;
 
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
