@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -79,6 +80,17 @@ namespace KMPRuntime.Lang
 		{
 			Assembly entry = Assembly.GetEntryAssembly();
 			return entry == null ? AppDomain.CurrentDomain.FriendlyName : entry.GetName().Name;
+		}
+
+		/// <summary>
+		/// The mode the application runs in: 0 as the finished program (the default), higher where the
+		/// config's appSettings key "ExecMode" says so; Main_Program runs its start and end programs
+		/// only in modes up to 1.
+		/// </summary>
+		public static int ExecMode()
+		{
+			int mode;
+			return int.TryParse(ConfigurationManager.AppSettings["ExecMode"], out mode) ? mode : 0;
 		}
 
 		/// <summary>The value of the object's [ParentProgram] field, or null.</summary>
