@@ -100,22 +100,22 @@ namespace Zapotrz.Wywolanie_STARTOWY_ZP
         {
             reflect = new KMPRuntime.Lang.FieldStack(this);
             reflect.Register(
-                name: "v-Czy CSharp",
-                altName: null,
+                "v-Czy CSharp",
+                null,
                 typeof(bool),
-                getValue: () =>
+                () =>
                 {
                     return v_Czy_CSharp;
                 },
-                setValue: (object val) =>
+                (object val) =>
                 {
                     v_Czy_CSharp = (bool)val;
                 },
-                setValueFast: (object val) =>
+                (object val) =>
                 {
                     field_v_Czy_CSharp = (bool)val;
                 },
-                isDirty: () => isDirty_v_Czy_CSharp);
+                () => isDirty_v_Czy_CSharp);
         }
         private void ResetDirty()
         {
