@@ -282,6 +282,14 @@ namespace KMPRuntime.Flow
             }
         }
 
+        /// <summary>The same, with the control left given as an event's sender.</summary>
+        public bool ExecuteFlow(object task, object from, Control to)
+        {
+            // The handlers pass their event's sender as it comes (367 calls); a sender that is no
+            // control counts as none.
+            return ExecuteFlow(task, from as Control, to);
+        }
+
         /// <summary>
         /// Runs the flow for the tab positions between <paramref name="from"/> (none: the
         /// start of the form) and <paramref name="to"/>: forward each position after the one
