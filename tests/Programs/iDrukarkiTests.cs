@@ -32,6 +32,11 @@ namespace Zapotrz.Tests.Programs
             form.BeginInvoke((Action)button.PerformClick);
         }
 
+        private static DataGridView Listed(Form browse)
+        {
+            return browse.Controls.OfType<DataGridView>().Single();
+        }
+
         [Fact]
         public void APrinterAddedIsWrittenWithItsCodesAndReadBack()
         {
@@ -76,9 +81,11 @@ namespace Zapotrz.Tests.Programs
                     form.v_Bold_On = "27,69";
                     Click(form, "Zapisz");
                 }
-                else if (step == 2 && browse != null && form == null)
+                else if (step == 2 && browse != null && form == null && Listed(browse).Rows.Count == 1)
                 {
                     step = 3;
+                    DataGridView grid = Listed(browse);
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
                     Click(browse, "Zmień");
                 }
                 else if (step == 3 && form != null)

@@ -1439,7 +1439,7 @@ namespace Zapotrz.iDrukarki_PRF5
 			EditEmpty_Name.Validated += new System.EventHandler(EditEmpty_Name_Validated);
 			Controls.Add(EditEmpty_Name);
 			Checkv_Czy_Komenda.Text = "Komenda";
-			Checkv_Czy_Komenda.Location = new System.Drawing.Point(200, 348);
+			Checkv_Czy_Komenda.Location = new System.Drawing.Point(200, 468);
 			Checkv_Czy_Komenda.CheckedChanged += new System.EventHandler(Checkv_Czy_Komenda_CheckedChanged);
 			Controls.Add(Checkv_Czy_Komenda);
 			Labelv_Bold_On.Text = "Pogrubienie - wł.";
