@@ -25,31 +25,8 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void WithNoPlanTableTheOperatorIsToldAndNothingIsCopied()
         {
-            string shown = null;
-            int ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
-                if (message != null && message.Visible)
-                {
-                    timer.Stop();
-                    shown = message.Controls.OfType<Label>().Single().Text;
-                    Keyboard.KeyPress(Keys.Escape);
-                    message.ProcessKeys(false);
-                }
-                else if (++ticks > 100)
-                {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-                }
-            };
-            Keyboard.KeyClear();
-            timer.Start();
-
             var program = Zapotrz.Kopiowanie_tablicy_planow_PR.Kopiowanie_tablicy_planow_PR.Provide(null);
-            program.Run();
-            timer.Dispose();
+            string shown = MessageReader.Run(program.Run);
 
             Assert.Equal("Brak zdefiniowanej tablicy planów !!!", shown);
             Assert.Equal(0, program.v_Rok_biezacy.Rok);

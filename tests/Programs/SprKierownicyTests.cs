@@ -52,31 +52,8 @@ namespace Zapotrz.Tests.Programs
             User("PRAC2", 102, false, true);
             User("KIER3", 103, true, false);
 
-            string shown = null;
-            int ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
-                if (message != null && message.Visible)
-                {
-                    timer.Stop();
-                    shown = message.Controls.OfType<Label>().Single().Text;
-                    Keyboard.KeyPress(Keys.Escape);
-                    message.ProcessKeys(false);
-                }
-                else if (++ticks > 100)
-                {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-                }
-            };
-            Keyboard.KeyClear();
-            timer.Start();
-
             var check = Zapotrz.Spr_Kierownicy.Spr_Kierownicy.Provide(null);
-            check.Run();
-            timer.Dispose();
+            string shown = MessageReader.Run(check.Run);
 
             Assert.NotNull(shown);
             Assert.StartsWith("Lista stanowisk kosztów bez użytkownika-kierownika", shown);

@@ -24,31 +24,8 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void WithoutTheRightsToolTheOperatorIsToldWhereItWasLookedFor()
         {
-            string shown = null;
-            int ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
-                if (message != null && message.Visible)
-                {
-                    timer.Stop();
-                    shown = message.Controls.OfType<Label>().Single().Text;
-                    Keyboard.KeyPress(Keys.Escape);
-                    message.ProcessKeys(false);
-                }
-                else if (++ticks > 100)
-                {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-                }
-            };
-            Keyboard.KeyClear();
-            timer.Start();
-
             var program = Zapotrz.Uprawnienia_CSharp_PR.Uprawnienia_CSharp_PR.Provide(null);
-            program.Run();
-            timer.Dispose();
+            string shown = MessageReader.Run(program.Run);
 
             Assert.False(program.v_Jest_program);
             Assert.NotNull(shown);
