@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;
-namespace Zapotrz
+namespace Zapotrz.iDEF_Makro_PROC
 {
-    public partial class iDEF_Makro_PROC
-    {
     /// <summary>
     /// Records the last key pressed as the next numbered macro entry for the current operator. Each
     /// run advances the shared counter once, then writes one row.
@@ -356,4 +354,3 @@ executionControl.ApplicationEvents();
         }
     }
     }
-}

@@ -5,10 +5,8 @@ using System.Data;
 using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-namespace Zapotrz
+namespace Zapotrz.iDEF_Makro_PROC
 {
-    public partial class iDEF_Makro_PROC
-    {
 
         /// <summary>
         /// Walks the macro rows in order and, in delete mode, deletes each one read. Only the id
@@ -151,4 +149,3 @@ tableMakro.ReadIdentity(dataRow);
             }
        }
     }
-}

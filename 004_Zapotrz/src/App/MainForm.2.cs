@@ -8,13 +8,6 @@ namespace Zapotrz.App
     public partial class MainForm : Form, IMainForm
     {
         /// <summary>
-        /// Shared helper for every menu handler. It closes open windows and records which menu
-        /// entry was invoked. It must be assigned before any menu click arrives, since every
-        /// handler calls it without a null check.
-        /// </summary>
-        private MainFormHandlers handlers;
-
-        /// <summary>
         /// Every handler in this class follows the same four steps: close all windows, mark the
         /// entry, run one module, close all windows again. Keep that order when adding entries so
         /// that modules never overlap.

@@ -1,11 +1,9 @@
 namespace Zapotrz.App
 {
 	using Infra;
-	using KMP.UI;
 	using KMPRuntime.UI;
 	using System;
     using System.Windows.Forms;
-	using WMPI;
 
 	public partial class MainForm : Form, IMainForm
 	{

@@ -7,7 +7,6 @@ namespace Zapotrz.App
 	using KMPRuntime.UI;
 	using KMPRuntime.Flow;
 	using KMPRuntime.Auth;
-	using KMPRuntime.Importer;
 
 	public partial class MainForm : Form, IMainForm  
 	{
@@ -29,7 +28,7 @@ namespace Zapotrz.App
 		private MenuStrip mainMenu;
 		private ToolStripMenuItem mainMenuEntry_System;
 		private ToolStripMenuItem mainMenuEntryRejestr_zapotrzebowan;
-		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_CBMiM;
+		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_AlveVo;
 		private ToolStripMenuItem mainMenuEntryMonitor_Oferty;
 		private ToolStripMenuItem mainMenuEntryDostawy;
 		private ToolStripMenuItem mainMenuEntryMagazyny;
@@ -53,16 +52,16 @@ namespace Zapotrz.App
 		private ToolStripMenuItem mainMenuEntry_System_Aktualizacja_programu;
 		private ToolStripSeparator mainMenuEntry_System_Separator5;
 		private ToolStripMenuItem mainMenuEntry_System_Zakoncz;
-		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Przyjecie_do_realizacji_zapotrzebowania_zaakcept;
-		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zapytania_ofertowe_operator;
-		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zamowienia_do_akceptacji_operator;
-		private ToolStripSeparator mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Separator3;
-		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zapytania_ofertowe_wszyscy_operatorzy;
-		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zamowienia_do_akceptacji_wszyscy_operatorzy;
-		private ToolStripSeparator mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Separator6;
-		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zamowienia_w_realizacji_WSZYSTKIE;
-		private ToolStripSeparator mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Separator8;
-		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Pozycje_o_statusie_99_rezygnacja;
+		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Przyjecie_do_realizacji_zapotrzebowania_zaakcept;
+		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zapytania_ofertowe_operator;
+		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zamowienia_do_akceptacji_operator;
+		private ToolStripSeparator mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Separator3;
+		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zapytania_ofertowe_wszyscy_operatorzy;
+		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zamowienia_do_akceptacji_wszyscy_operatorzy;
+		private ToolStripSeparator mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Separator6;
+		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zamowienia_w_realizacji_WSZYSTKIE;
+		private ToolStripSeparator mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Separator8;
+		private ToolStripMenuItem mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Pozycje_o_statusie_99_rezygnacja;
 		private ToolStripMenuItem mainMenuEntryDostawy__Dostawy_wszystkie;
 		private ToolStripMenuItem mainMenuEntryDostawy__Dostawy_do_rozliczenia_budzetu_i_akceptacji;
 		private ToolStripMenuItem mainMenuEntryMagazyny_Stany_magazynowe;
@@ -383,8 +382,8 @@ namespace Zapotrz.App
 		}
 		
 		#endregion
-		#region mainMenuEntryRealizacja_zapotrzebowan_CBMiM
-		private void mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Przyjecie_do_realizacji_zapotrzebowania_zaakcept_Click(object sender, EventArgs e)
+		#region mainMenuEntryRealizacja_zapotrzebowan_AlveVo
+		private void mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Przyjecie_do_realizacji_zapotrzebowania_zaakcept_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();          
 			handlers.SetInvokedMenuItem(sender);
@@ -397,7 +396,7 @@ namespace Zapotrz.App
 		/// ones here, the _MILATRO ones below). The split comes from which module is chosen, not
 		/// from an argument, because every Provide call here receives null.
 		/// </summary>
-		private void mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zapytania_ofertowe_operator_Click(object sender, EventArgs e)
+		private void mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zapytania_ofertowe_operator_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();          
 			handlers.SetInvokedMenuItem(sender);
@@ -405,7 +404,7 @@ namespace Zapotrz.App
 			handlers.CloseAllWindows();
 		}
 		
-		private void mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zamowienia_do_akceptacji_operator_Click(object sender, EventArgs e)
+		private void mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zamowienia_do_akceptacji_operator_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();          
 			handlers.SetInvokedMenuItem(sender);
@@ -416,7 +415,7 @@ namespace Zapotrz.App
 		/// <summary>
 		/// Same steps as the single-operator entry above, but it runs the _MILATRO module.
 		/// </summary>
-		private void mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zapytania_ofertowe_wszyscy_operatorzy_Click(object sender, EventArgs e)
+		private void mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zapytania_ofertowe_wszyscy_operatorzy_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();          
 			handlers.SetInvokedMenuItem(sender);
@@ -424,7 +423,7 @@ namespace Zapotrz.App
 			handlers.CloseAllWindows();
 		}
 		
-		private void mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zamowienia_do_akceptacji_wszyscy_operatorzy_Click(object sender, EventArgs e)
+		private void mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zamowienia_do_akceptacji_wszyscy_operatorzy_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();          
 			handlers.SetInvokedMenuItem(sender);
@@ -432,7 +431,7 @@ namespace Zapotrz.App
 			handlers.CloseAllWindows();
 		}		
 		
-		private void mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Zamowienia_w_realizacji_WSZYSTKIE_Click(object sender, EventArgs e)
+		private void mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Zamowienia_w_realizacji_WSZYSTKIE_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();          
 			handlers.SetInvokedMenuItem(sender);
@@ -440,7 +439,7 @@ namespace Zapotrz.App
 			handlers.CloseAllWindows();
 		}
 		
-		private void mainMenuEntryRealizacja_zapotrzebowan_CBMiM_Pozycje_o_statusie_99_rezygnacja_Click(object sender, EventArgs e)
+		private void mainMenuEntryRealizacja_zapotrzebowan_AlveVo_Pozycje_o_statusie_99_rezygnacja_Click(object sender, EventArgs e)
 		{
 			handlers.CloseAllWindows();          
 			handlers.SetInvokedMenuItem(sender);

@@ -492,7 +492,7 @@ remove { updateHandlers_v_OK -= value; }
       
 
 
-       ButtonOK.Text = global::KMPRuntime.Lang.Language.Str<string>(v_OK, "&OK");
+       ButtonOK.Text = global::KMPRuntime.Lang.Language.Str(v_OK, "&OK");
 
 
 
