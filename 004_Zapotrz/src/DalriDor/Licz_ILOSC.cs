@@ -247,7 +247,7 @@ namespace Zapotrz.DalriDor
                 // ends the loop.
                 this.tableVariables.ResetIdentity();
                 this.tableVariables.Watch = false;
-                this.tableVariables.Variable_No = 0m;
+                this.tableVariables.Variable_No = 0;
             }
             return true;
 		}
