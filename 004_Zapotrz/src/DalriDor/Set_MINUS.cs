@@ -47,7 +47,7 @@ namespace Zapotrz.DalriDor
 		private void RowInitialize()
 		{
 			// For example, a selected Variable_No of 5 stores 4.
-			parent.parent.v_Numer_MINUS = parent.tableVariables.Variable_No - 1m;
+			parent.parent.v_Numer_MINUS = parent.tableVariables.Variable_No - 1;
 		}
 
 		public virtual void Run()
