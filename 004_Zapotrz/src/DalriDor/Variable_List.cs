@@ -626,6 +626,8 @@ namespace Zapotrz.DalriDor
 			executionControl.IsActive = false;
 
 			UnregisterUpdateHandlers();
+
+			CloseForm();
 		}
 
 		protected override void OnClosed(EventArgs e)

@@ -310,6 +310,8 @@ namespace Zapotrz.Spraw_CzySaPodpisy_MILATRO
 			UnregisterUpdateHandlers();
 
 			Zapotrz.Model.TableROB_Ogolny_z_Typem.ResetSource();
+
+			CloseForm();
 		}
 
 		protected override void OnClosed(EventArgs e)

@@ -220,6 +220,8 @@ namespace Zapotrz.iDEF_Makro_PROC
 			executionControl.IsActive = false;
 
 			UnregisterUpdateHandlers();
+
+			CloseForm();
 		}
 
 		protected override void OnClosed(EventArgs e)
