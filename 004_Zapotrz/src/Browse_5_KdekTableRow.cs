@@ -6,21 +6,11 @@ using Uses5a = System.Drawing;
 using Uses12 = KMPRuntime.Lang;
 namespace Zapotrz {
     namespace iBrows_1_91 {
-        using Output = KMPRuntime.UI.Output;
-        using Editor = KMPRuntime.UI.Editor;
-        using Form = KMPRuntime.Flow.Form;
         using TextEditor = KMPRuntime.UI.TextEditor;
-        using TextOutput = KMPRuntime.UI.TextOutput;
-        using Cursor = KMPRuntime.UI.Cursor;
-        using NumericEditor = KMPRuntime.UI.NumericEditor;
         using TimeEditor = KMPRuntime.UI.TimeEditor;
         using DateEditor = KMPRuntime.UI.DateEditor;
-        using ToolBarButton = KMPRuntime.Flow.ToolBarButton;
-        using StatusBar = KMPRuntime.Flow.StatusBar;
-        using HotKey = KMPRuntime.Flow.HotKey;
         using ConfigurationBase = System.Configuration.ApplicationSettingsBase;
         using ConfigurationAttributes = System.Configuration;
-        using ControlAndBackgroundBrushes = KMPRuntime.Lang.ControlAndBackgroundBrushes;
         public partial class Browse_5_KdekTableRow : System.Windows.Forms.UserControl {
 			/// <summary>
 			/// A field writes to the record only when binding is on and its editor is enabled, not

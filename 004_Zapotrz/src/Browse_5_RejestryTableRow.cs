@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime.Control;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
-using KMPRuntime.Utility;
-using Zapotrz.iRsdop_1_91;
 
 namespace Zapotrz
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
-using KMPRuntime.Query;
 namespace Zapotrz
 {
   namespace iBrows_1_91

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using KMPRuntime;
 using KMPRuntime.UI;
-using KMPRuntime.Format_Data;
 
 namespace Zapotrz
 {

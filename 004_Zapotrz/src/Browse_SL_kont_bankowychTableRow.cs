@@ -7,8 +7,6 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.DBIO;
-using KMPRuntime.Beans;
 namespace Zapotrz
 {
 	namespace iBrows_1_91

@@ -2,18 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.Text;
 using System.Collections;
-using KMPRuntime.Types;
-using KMPRuntime.Dkit;
-using KMPRuntime.Math;
 using KMPRuntime.Data;
-using KMPRuntime.Diag;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Text.Resources;
 using KMPRuntime.UI;
-using KMPRuntime.Xml;
 
 
 namespace Zapotrz

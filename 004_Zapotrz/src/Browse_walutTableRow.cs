@@ -1,4 +1,4 @@
-using System;using System.Data;using System.Drawing;using System.Collections;using System.Windows.Forms;using System.Configuration;using KMPRuntime.Lang;using KMPRuntime.Flow;using KMPRuntime.Flow.Fstd;using KMPRuntime.Data;namespace Zapotrz.FK_Daj_WALUTY
+using System;using System.Data;using System.Drawing;using System.Collections;using System.Windows.Forms;using System.Configuration;using KMPRuntime.Lang;using KMPRuntime.Flow;using KMPRuntime.Data;namespace Zapotrz.FK_Daj_WALUTY
 {
 
 /******************************************************************************

@@ -9,8 +9,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Report;
 using KMPRuntime.UI;
 using KMPRuntime.Attribute;
-using KMPRuntime.KMPHandlers;
-using Zapotrz.Model.Persistent;
 using Zapotrz.Main_Program;
 
 namespace Zapotrz

@@ -4,9 +4,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.UI;
-using KMPRuntime.DBIO;
 using KMPRuntime.Database;
-using KMPRuntime.Beans;
 
 using Zapotrz.Model;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime;
-using KMPRuntime.DataAccess;
 using KMPRuntime.UI;
 namespace Zapotrz
 {
@@ -11,10 +10,6 @@ namespace iBrows_1_91
   using System.Windows.Forms;
   using System.ComponentModel;
   using KMPRuntime.UI;
-  using KMPRuntime.Drawings;
-  using KMPRuntime.DataAccess;
-  using KMPRuntime.Reports;
-  using KMPRuntime.Common;
 
   public partial class Browse_Dodatkowe_kody_DRTableRow: UserControl
   {

@@ -9,7 +9,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using KMPRuntime.UI;
 
+#if KMP_L4G
 using xpol = KMP.L4G.Logic;
+#endif
 
 #endregion
 
@@ -20,6 +22,7 @@ namespace Zapotrz.iBrows_1_91
     /// </summary>
 	public partial class Browse_5_KdekTableRow : System.Windows.Forms.UserControl
 	{
+#if KMP_L4G // the constructor and LoadRow of the KMP.L4G variant; Browse_5_KdekTableRow.cs has the constructor
 		#region Constructors
 				
 		/// <summary>
@@ -115,6 +118,7 @@ namespace Zapotrz.iBrows_1_91
             this.Edittable_5_Kdek_RkZrN_rkol.Link = _row.Col_Kdek_RkZrN_rkol;
 		}
 		#endregion
+#endif
 
 		#region Component Designer generated code
 

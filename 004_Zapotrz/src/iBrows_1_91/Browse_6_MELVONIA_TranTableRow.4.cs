@@ -8,9 +8,6 @@ namespace Zapotrz.iBrows_1_91
 	using KMPRuntime.UI;
 	using KMPRuntime.Lang;
 	using iBrows;
-	using Zapotrz.@int.Business.Business.Session;
-	using Zapotrz.@int.xfrs.Business.Business.Subjects;
-	using Zapotrz.@int.xfrs.Modules.Workareas.SFTP_xfr;
 	using System.ComponentModel;
 
 	#region Browse_6_MELVONIA_TranTableRow class

@@ -6,8 +6,6 @@ namespace Zapotrz.iBrows_1_91
 	using KMPRuntime.Lang;
 	using KMPRuntime.Flow;
 	using global::KMPRuntime;
-	using global::KMPRuntimeTypes;
-	using global::KMPGlobal;
 
 	public partial class Browse_Dodatkowe_kody_DRTableRow : System.Windows.Forms.UserControl
 	{

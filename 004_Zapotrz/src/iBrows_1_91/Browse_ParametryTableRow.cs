@@ -10,7 +10,6 @@ using System.Data.Odbc;
 using MsgBox = KMPRuntime.Lang.Common.MsgBox;
 using Environment1 = System.Environment;
 
-using KMPRuntime.Tables;
 
 
 using KMPRuntime.Flow;

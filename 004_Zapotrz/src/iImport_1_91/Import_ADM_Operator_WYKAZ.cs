@@ -23,7 +23,6 @@ using EventDefs = KMPRuntime.Lang.EventDefs;
 using FileIO = KMPRuntime.Report.TextInputEngine;
 using TextOutputForm = KMPRuntime.Report.TextOutputForm;
 using Files = KMPRuntime.Lang.Files;
-using Lang = KMPRuntime.Flow.Lang;
 using TimeSpan = System.TimeSpan;
 using Zapotrz.Model;
 namespace Zapotrz.iImport_1_91

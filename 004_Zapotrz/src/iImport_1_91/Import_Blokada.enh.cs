@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Tables;
 using KMPRuntime.Report;
 namespace Zapotrz.iImport_1_91
 {

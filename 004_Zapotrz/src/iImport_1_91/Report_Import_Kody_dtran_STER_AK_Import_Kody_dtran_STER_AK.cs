@@ -1,6 +1,5 @@
 using KMPRuntime;
 using KMPRuntime.Lang;
-using KMPRuntime.Tables;
 using KMPRuntime.Data;
 using KMPRuntime.Report;
 
