@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Zapotrz.iExport_1_91;
+using KMPRuntime.Report;
 
 namespace Zapotrz.iExport_1_91 {
 	/// <summary>

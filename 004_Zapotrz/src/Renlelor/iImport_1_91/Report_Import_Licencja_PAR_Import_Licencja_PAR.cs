@@ -1,7 +1,7 @@
 using KMPRuntime.Lang;
 using KMPRuntime.Report;
 
-namespace Renlelor.iImport_1_91
+namespace Zapotrz.iImport_1_91
 {
     /// <summary>
     /// Fixed-width, single-line text layout of a licence parameter record, used both for writing
