@@ -1,0 +1,438 @@
+namespace Zapotrz.iBrows_1_91
+{
+    using KMPRuntime.Attribute;
+    using KMPRuntime.Database;
+    using KMPRuntime.Flow;
+    using KMPRuntime.Lang;
+    using System.ComponentModel;
+    using System.Data;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using Zapotrz.Model;
+
+    /// <summary>
+    /// The grid of Browse_6_EMATSTordevex: 28 rows of Browse_6_EMATSTordevexTableRow over the parent's data source, scrolled by
+    /// DataScroll; it keeps its own copy of the record (tableSTordevex) for the rows it shows.
+    /// </summary>
+    public partial class Browse_6_EMATSTordevexTable : UserControl
+    {
+        public FieldStack reflect;
+        private DataFilter dataFilter;
+        [ParentProgram(false, false)]
+        public Browse_6_EMATSTordevex parentTask;
+        private Panel DataPanel;
+        private VScrollBar DataScroll;
+        private Browse_6_EMATSTordevexTableRow[] Rows;
+        public Browse_6_EMATSTordevexTableRow SelectedRow;
+        public TableHandler tableHandler;
+        private int dataScrollPosition;
+        public DataEngine DataSourcetableSTordevex;
+        public TableSTordevex tableSTordevex = new TableSTordevex();
+        public bool dbInit = true;
+        private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+
+        public Browse_6_EMATSTordevexTable()
+        {
+            this.InitializeComponent();
+            if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+            {
+                this.Rows = new Browse_6_EMATSTordevexTableRow[0];
+                return;
+            }
+            this.SuspendLayout();
+            this.Rows = new Browse_6_EMATSTordevexTableRow[28];
+            for (int i = 0; i < this.Rows.Length; i++)
+            {
+                this.Rows[i] = new Browse_6_EMATSTordevexTableRow();
+                this.Rows[i].Table = this;
+                this.Rows[i].RowNumber = i;
+                this.Rows[i].Location = new Point(0, i * 20);
+                this.Rows[i].Visible = i == 0;
+                this.DataPanel.Controls.Add(this.Rows[i]);
+            }
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private void InitializeComponent()
+        {
+            this.DataPanel = new Panel();
+            this.DataScroll = new VScrollBar();
+            this.SuspendLayout();
+            this.DataPanel.Name = "DataPanel";
+            this.DataPanel.Location = new Point(0, 0);
+            this.DataPanel.Dock = DockStyle.Fill;
+            this.DataScroll.Name = "DataScroll";
+            this.DataScroll.Minimum = 0;
+            this.DataScroll.Maximum = 1;
+            this.DataScroll.LargeChange = 1;
+            this.DataScroll.Dock = DockStyle.Right;
+            this.Controls.Add(this.DataPanel);
+            this.DataPanel.Controls.Add(this.DataScroll);
+            this.DataScroll.Scroll += new ScrollEventHandler(this.DataScroll_Scroll);
+            this.MouseWheel += new MouseEventHandler(this.Table_Wheel);
+            this.ResumeLayout(false);
+        }
+
+        public virtual void UnregisterUpdateHandlers()
+        {
+        }
+
+        private void RegisterFields()
+        {
+            if (this.parentTask != null)
+            {
+                this.reflect = new FieldStack(this.parentTask, false);
+                this.tableSTordevex.RegisterSyTordevex(this.reflect);
+                this.tableSTordevex.RegisterNaTordevex(this.reflect);
+                this.tableSTordevex.RegisterKodGUS(this.reflect);
+                this.tableSTordevex.RegisterNumeric_4(this.reflect);
+                this.tableSTordevex.RegisterNumeric_5(this.reflect);
+                this.tableSTordevex.RegisterNumeric_6(this.reflect);
+                this.tableSTordevex.RegisterDate_7(this.reflect);
+                this.tableSTordevex.RegisterDate_8(this.reflect);
+                this.tableSTordevex.RegisterDate_9(this.reflect);
+                this.tableSTordevex.RegisterLogical_10(this.reflect);
+                this.tableSTordevex.RegisterLogical_11(this.reflect);
+                this.tableSTordevex.RegisterLogical_12(this.reflect);
+                this.tableSTordevex.RegisterAlpha_13(this.reflect);
+                this.tableSTordevex.RegisterAlpha_14(this.reflect);
+                this.tableSTordevex.RegisterAlpha_15(this.reflect);
+                this.tableSTordevex.RegisterAlpha_16(this.reflect);
+                this.tableSTordevex.RegisterAlpha_17(this.reflect);
+                this.tableSTordevex.RegisterAlpha_18(this.reflect);
+                this.tableSTordevex.RegisterAlpha_19(this.reflect);
+                this.tableSTordevex.RegisterAlpha_20(this.reflect);
+                this.tableSTordevex.RegisterAlpha_21(this.reflect);
+                this.tableSTordevex.RegisterAlpha_22(this.reflect);
+                this.tableSTordevex.RegisterAlpha_23(this.reflect);
+                this.tableSTordevex.RegisterAlpha_24(this.reflect);
+                this.tableSTordevex.RegisterAlpha_25(this.reflect);
+            }
+        }
+
+        /// <summary>
+        /// Loads data row RowNumber into tableSTordevex; in create mode row 0 is the new record and gets
+        /// blank values.
+        /// </summary>
+        public virtual bool DataInitialize(int RowNumber)
+        {
+            if (RowNumber == this.TableDataRow)
+            {
+                return true;
+            }
+            this.TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+            this.UnregisterUpdateHandlers();
+            this.tableSTordevex.ResetIdentity();
+            if (!this.parentTask.executionControl.IsCreateMode || RowNumber != 0)
+            {
+                if (this.DataSourcetableSTordevex == null || !this.DataSourcetableSTordevex.HasRow(RowNumber))
+                {
+                    return false;
+                }
+                DataRowView dataRow = this.DataSourcetableSTordevex.ReadRow(RowNumber);
+                this.tableSTordevex.ReadIdentity(dataRow);
+                this.tableSTordevex.ReadSyTordevex(dataRow);
+                this.tableSTordevex.ReadNaTordevex(dataRow);
+                this.tableSTordevex.ReadKodGUS(dataRow);
+                this.tableSTordevex.ReadNumeric_4(dataRow);
+                this.tableSTordevex.ReadNumeric_5(dataRow);
+                this.tableSTordevex.ReadNumeric_6(dataRow);
+                this.tableSTordevex.ReadDate_7(dataRow);
+                this.tableSTordevex.ReadDate_8(dataRow);
+                this.tableSTordevex.ReadDate_9(dataRow);
+                this.tableSTordevex.ReadLogical_10(dataRow);
+                this.tableSTordevex.ReadLogical_11(dataRow);
+                this.tableSTordevex.ReadLogical_12(dataRow);
+                this.tableSTordevex.ReadAlpha_13(dataRow);
+                this.tableSTordevex.ReadAlpha_14(dataRow);
+                this.tableSTordevex.ReadAlpha_15(dataRow);
+                this.tableSTordevex.ReadAlpha_16(dataRow);
+                this.tableSTordevex.ReadAlpha_17(dataRow);
+                this.tableSTordevex.ReadAlpha_18(dataRow);
+                this.tableSTordevex.ReadAlpha_19(dataRow);
+                this.tableSTordevex.ReadAlpha_20(dataRow);
+                this.tableSTordevex.ReadAlpha_21(dataRow);
+                this.tableSTordevex.ReadAlpha_22(dataRow);
+                this.tableSTordevex.ReadAlpha_23(dataRow);
+                this.tableSTordevex.ReadAlpha_24(dataRow);
+                this.tableSTordevex.ReadAlpha_25(dataRow);
+            }
+            else
+            {
+                this.tableSTordevex.SyTordevex.Jednostka_miary = "";
+                this.tableSTordevex.NaTordevex.Nazwa_1 = "";
+                this.tableSTordevex.KodGUS.Il_poz_raport = 0;
+                this.tableSTordevex.Numeric_4.Obroty = 0;
+                this.tableSTordevex.Numeric_5.Obroty = 0;
+                this.tableSTordevex.Numeric_6.Obroty = 0;
+                this.tableSTordevex.Date_7 = Dates.InitialDate;
+                this.tableSTordevex.Date_8 = Dates.InitialDate;
+                this.tableSTordevex.Date_9 = Dates.InitialDate;
+                this.tableSTordevex.Logical_10.Tak_Nie_P = false;
+                this.tableSTordevex.Logical_11.Tak_Nie_P = false;
+                this.tableSTordevex.Logical_12.Tak_Nie_P = false;
+                this.tableSTordevex.Alpha_13 = "";
+                this.tableSTordevex.Alpha_14 = "";
+                this.tableSTordevex.Alpha_15 = "";
+                this.tableSTordevex.Alpha_16 = "";
+                this.tableSTordevex.Alpha_17 = "";
+                this.tableSTordevex.Alpha_18 = "";
+                this.tableSTordevex.Alpha_19 = "";
+                this.tableSTordevex.Alpha_20 = "";
+                this.tableSTordevex.Alpha_21 = "";
+                this.tableSTordevex.Alpha_22 = "";
+                this.tableSTordevex.Alpha_23 = "";
+                this.tableSTordevex.Alpha_24 = "";
+                this.tableSTordevex.Alpha_25 = "";
+            }
+            this.TableDataRow = RowNumber;
+            return true;
+        }
+
+        private void InitializeData()
+        {
+            if (this.parentTask == null)
+            {
+                return;
+            }
+            if (this.dbInit)
+            {
+                this.TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+                this.tableSTordevex = new TableSTordevex();
+                this.DataSourcetableSTordevex = this.parentTask.DataSourcetableSTordevex;
+                this.dbInit = false;
+            }
+            if (this.dataFilter == null)
+            {
+                this.dataFilter = new DataFilter(this.DataSourcetableSTordevex.RowCount());
+            }
+        }
+
+        public virtual bool FetchData()
+        {
+            return this.SetupRowsPosition() && this.dataFilter.IndexSize() > 0;
+        }
+
+        private bool Range()
+        {
+            return true;
+        }
+
+        private bool Locate()
+        {
+            return true;
+        }
+
+        private void Table_Wheel(object sender, MouseEventArgs e)
+        {
+            if (this.parentTask.executionControl != null && !this.parentTask.executionControl.TableWheelLock && !this.parentTask.executionControl.DisableKeys)
+            {
+                this.parentTask.executionControl.TableWheelLock = true;
+                this.ChangeRow(e.Delta < 0 ? 1 : -1);
+                this.parentTask.executionControl.TableWheelLock = false;
+            }
+        }
+
+        public virtual bool InitializeTable(bool findRow)
+        {
+            this.InitializeData();
+            this.RegisterFields();
+            this.UnregisterUpdateHandlers();
+            this.RegisterSearchableControls();
+            bool dataPresent = true;
+            if (this.dataFilter != null)
+            {
+                this.tableHandler = new TableHandler(this.parentTask.executionControl, this.DataScroll, this.dataFilter, this.DataSourcetableSTordevex, new TableHandler.BoolDelegate(this.Range), new TableHandler.BoolDelegate(this.Locate), new TableHandler.BoolDelegate(this.SetupRowsPosition), new TableHandler.BoolDelegateInt(this.DataInitialize), new TableHandler.DelegateIntInt(this.InitializeRow), this.Rows.Length, this.dataScrollPosition);
+                dataPresent = this.tableHandler.InitializeView(findRow);
+                this.dataScrollPosition = this.tableHandler.dataScrollPosition;
+            }
+            return dataPresent;
+        }
+
+        public virtual void TerminateTable()
+        {
+            this.UnregisterUpdateHandlers();
+        }
+
+        public virtual void InitializeRow(int row, int data)
+        {
+            this.Rows[row].InitializeData(data);
+        }
+
+        private void DataScroll_Scroll(object sender, ScrollEventArgs e)
+        {
+            this.InitializeData();
+            if (!this.SetupRowsPosition() && this.parentTask != null)
+            {
+                this.parentTask.Terminate();
+            }
+        }
+
+        public virtual void TaskRecordInitialize(int row)
+        {
+            if (row + this.dataScrollPosition < this.dataFilter.IndexSize() && row + this.dataScrollPosition != this.DataScroll.Value)
+            {
+                this.DataScroll.Value = row + this.dataScrollPosition;
+                if (!this.SetupRowsPosition() && this.parentTask != null)
+                {
+                    this.parentTask.Terminate();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Keeps the window of visible rows around DataScroll.Value, marks the current row and
+        /// loads the parent's record when the current data row changed.
+        /// </summary>
+        private bool SetupRowsPosition()
+        {
+            if (this.dataFilter == null)
+            {
+                return true;
+            }
+            bool dataPresent = true;
+            int oldPosition = this.dataScrollPosition;
+            if (this.DataScroll.Value < this.dataScrollPosition)
+            {
+                this.dataScrollPosition = this.DataScroll.Value;
+            }
+            if (this.DataScroll.Value >= this.dataScrollPosition + this.Rows.Length)
+            {
+                this.dataScrollPosition = this.DataScroll.Value - this.Rows.Length + 1;
+            }
+            for (int j = 0; j < this.Rows.Length; j++)
+            {
+                bool selected = j + this.dataScrollPosition == this.DataScroll.Value;
+                this.Rows[j].SelectRow(selected);
+                if (selected)
+                {
+                    this.SelectedRow = this.Rows[j];
+                }
+            }
+            if (this.parentTask != null && this.parentTask.executionControl.IsActive && this.DataScroll.Value >= 0 && this.parentTask.executionControl.CurrentDataRow != this.dataFilter.Index(this.DataScroll.Value))
+            {
+                if (this.tableHandler != null)
+                {
+                    this.tableHandler.CancelRowFind();
+                }
+                dataPresent = this.parentTask.RowLoadData(this.dataFilter.Index(this.DataScroll.Value));
+            }
+            if (oldPosition == this.dataScrollPosition)
+            {
+                this.Rows[this.DataScroll.Value - this.dataScrollPosition].InitializeData(this.dataFilter.Index(this.DataScroll.Value));
+                for (int j = 0; j < this.Rows.Length; j++)
+                {
+                    if (this.dataFilter.Index(j + this.dataScrollPosition) == -1)
+                    {
+                        this.Rows[j].InitializeData(-1);
+                    }
+                }
+            }
+            else
+            {
+                for (int j = 0; j < this.Rows.Length; j++)
+                {
+                    this.Rows[j].InitializeData(this.dataFilter.Index(j + this.dataScrollPosition));
+                }
+            }
+            return dataPresent;
+        }
+
+        private void ChangeRow(int delta)
+        {
+            int target = Common.TableRowChange(this.DataScroll.Value, delta, this.DataScroll.Maximum);
+            if (target != this.DataScroll.Value)
+            {
+                this.DataScroll.Value = target;
+                if (!this.SetupRowsPosition() && this.parentTask != null)
+                {
+                    this.parentTask.Terminate();
+                }
+            }
+        }
+
+        public virtual void NextRow()
+        {
+            this.ChangeRow(1);
+        }
+
+        public virtual void PreviousRow()
+        {
+            this.ChangeRow(-1);
+        }
+
+        public virtual void NextScreen()
+        {
+            this.ChangeRow(this.Rows.Length);
+        }
+
+        public virtual void PreviousScreen()
+        {
+            this.ChangeRow(-this.Rows.Length);
+        }
+
+        public virtual void LastRow()
+        {
+            this.ChangeRow(this.DataScroll.Maximum - this.DataScroll.Value);
+        }
+
+        public virtual void FirstRow()
+        {
+            this.ChangeRow(-this.DataScroll.Value);
+        }
+
+        public virtual void LoadData()
+        {
+        }
+
+        public virtual void ResetData()
+        {
+            this.LoadData();
+            this.dataFilter = null;
+            this.dbInit = true;
+        }
+
+        public virtual bool ViewRefresh()
+        {
+            this.ResetData();
+            this.InitializeTable(false);
+            this.parentTask.executionControl.CurrentDataRow = -1;
+            this.SetupRowsPosition();
+            return this.dataFilter.IndexSize() > 0;
+        }
+
+        private void RegisterSearchableControls()
+        {
+            if (this.parentTask != null)
+            {
+                this.parentTask.executionControl.ClearSearchableValues();
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.SyTordevex.Jednostka_miary; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.NaTordevex.Nazwa_1; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.KodGUS.Il_poz_raport_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Numeric_4.Obroty_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Numeric_5.Obroty_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Numeric_6.Obroty_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Date_7_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Date_8_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Date_9_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Logical_10.Tak_Nie_P_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Logical_11.Tak_Nie_P_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Logical_12.Tak_Nie_P_String; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_13; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_14; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_15; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_16; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_17; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_18; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_19; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_20; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_21; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_22; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_23; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_24; }));
+                this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate { return this.tableSTordevex.Alpha_25; }));
+            }
+        }
+    }
+}
