@@ -26,7 +26,7 @@ namespace Zapotrz.iBrows_1_91
 	{
 		public ExecutionControl executionControl;
 		public Lng.FieldStack reflect;
-		[Attr.ParentProgram(false, true)] public iBrows_1_91.iBrows_1_91 parent;
+		[Attr.ParentProgram(false, true)] public Zapotrz.iBrows_1_91.iBrows_1_91 parent;
 		public TableRalviNixzMPK tableRalviNixzMPK = new TableRalviNixzMPK();
 		public DataEngine DataSourcetableRalviNixzMPK;
 		public LC_35 TaskLC_35;
@@ -53,7 +53,7 @@ namespace Zapotrz.iBrows_1_91
 		/// <summary>
 		/// Overload used by Provide. The parent passed here is what the F4 handler reads.
 		/// </summary>
-		public Browse_6_MELVONIA_RalviNixzMPK(iBrows_1_91.iBrows_1_91 parentControl)
+		public Browse_6_MELVONIA_RalviNixzMPK(Zapotrz.iBrows_1_91.iBrows_1_91 parentControl)
 		: base()
 		{
 			InitializeComponent();
@@ -268,7 +268,7 @@ namespace Zapotrz.iBrows_1_91
 			return result;
 		}
 
-		public static Browse_6_MELVONIA_RalviNixzMPK Provide(iBrows_1_91.iBrows_1_91 parentControl)
+		public static Browse_6_MELVONIA_RalviNixzMPK Provide(Zapotrz.iBrows_1_91.iBrows_1_91 parentControl)
 		{
 			return new Browse_6_MELVONIA_RalviNixzMPK(parentControl);
 		}

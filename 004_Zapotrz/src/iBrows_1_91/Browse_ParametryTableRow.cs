@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Odbc;
 
-using MsgBox = KMPRuntime.Lang.Common.MsgBox;
 using Environment1 = System.Environment;
 
 

@@ -109,7 +109,7 @@ namespace Zapotrz.iBrows_1_91
 			return dirty;
 		}
 
-		public static Browse_RodzSortBHP Provide(iBrows_1_91.iBrows_1_91 parentControl)
+		public static Browse_RodzSortBHP Provide(Zapotrz.iBrows_1_91.iBrows_1_91 parentControl)
 		{
 			return new Browse_RodzSortBHP(parentControl);
 		}

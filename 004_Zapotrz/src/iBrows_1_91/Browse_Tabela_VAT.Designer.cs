@@ -21,12 +21,12 @@ namespace Zapotrz.iBrows_1_91
     public KMPRuntime.Lang.FieldStack reflect;
 
     [KMPRuntime.Attribute.ParentProgram(false, true)]
-    public iBrows_1_91.iBrows_1_91 parent;
+    public Zapotrz.iBrows_1_91.iBrows_1_91 parent;
     public KMPRuntime.Database.DataEngine DataSourcetableTabela_VAT;
-    public iBrows_1_91.LC_71 TaskLC_71;
+    public Zapotrz.iBrows_1_91.LC_71 TaskLC_71;
 
     private System.ComponentModel.IContainer components;
-    private iBrows_1_91.Browse_Tabela_VATTable TableBrowse_Tabela_VAT;
+    private Zapotrz.iBrows_1_91.Browse_Tabela_VATTable TableBrowse_Tabela_VAT;
     public KMPRuntime.UI.CursorParkControl recordInitControl;
     public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 
@@ -37,7 +37,7 @@ namespace Zapotrz.iBrows_1_91
       this.TableBrowse_Tabela_VAT.parentTask = this;
     }
 
-    public Browse_Tabela_VAT(iBrows_1_91.iBrows_1_91 parentControl)
+    public Browse_Tabela_VAT(Zapotrz.iBrows_1_91.iBrows_1_91 parentControl)
     {
       this.InitializeComponent();
       this.parent = parentControl;
@@ -73,7 +73,7 @@ namespace Zapotrz.iBrows_1_91
       return result;
     }
 
-    public static iBrows_1_91.Browse_Tabela_VAT Provide(iBrows_1_91.iBrows_1_91 parentControl)
+    public static Zapotrz.iBrows_1_91.Browse_Tabela_VAT Provide(Zapotrz.iBrows_1_91.iBrows_1_91 parentControl)
     {
       return new iBrows_1_91.Browse_Tabela_VAT(parentControl);
     }
