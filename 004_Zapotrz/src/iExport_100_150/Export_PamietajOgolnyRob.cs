@@ -625,7 +625,7 @@ namespace Zapotrz.iExport_100_150
 			// The output path is the parent's P_Sciezka with surrounding spaces trimmed. Run
 			// therefore needs the form built with the constructor that takes the parent, because
 			// the other one leaves parent null.
-			IOExport_PamietajOgo = new TextOutputEngine(this, parent.P_Sciezka.STrim(), outputToFile: false, lineMode: true);
+			IOExport_PamietajOgo = new TextOutputEngine(this, parent.P_Sciezka.STrim(), false, true);
 			textDataExport_PamietajOgolnyRob_Export_PamietajOgolnyRob = new Report_Export_PamietajOgolnyRob_Export_PamietajOgolnyRob(this);
 			executionControl.ShowDialog(this);
 		}
@@ -940,7 +940,7 @@ namespace Zapotrz.iExport_100_150
 				   return false;
 				key = Keyboard.PoolKeyBuffer();
 				// The main program gets the key first. A key it handles is dropped here.
-				if (Main_Program.Main_Program.This.ProcessKeys(key, parameter: this)) key = null;
+				if (Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
 				if (Keyboard.IsEventKey(key, EventDefs.EventClose)) { Terminate(); key = null; }
 				// Cancel and refresh both reopen the table and reload from row 0. If row 0 cannot
 				// be loaded, the export ends.

@@ -369,9 +369,9 @@ public class Export_SLOW_MiejsceDostawy : Form
       // In create mode the fields are zeroed or emptied instead of read from a row.
       tableSLOW_MiejsceDostawy.ResetIdentity();
       
-      tableSLOW_MiejsceDostawy.LP=(System.Decimal)(0);
+      tableSLOW_MiejsceDostawy.LP=0;
       
-      tableSLOW_MiejsceDostawy.SyMag.SY_magazynu_Z=(System.Decimal)(0);
+      tableSLOW_MiejsceDostawy.SyMag.SY_magazynu_Z=0;
       
       tableSLOW_MiejsceDostawy.MiejsceDostawy.Adres=(System.String)("");
       

@@ -347,7 +347,7 @@ namespace Zapotrz.iExport_100_150
 				tableUzytkownicy_material.ResetIdentity();												
 				tableUzytkownicy_material.Rok = 0;
 				tableUzytkownicy_material.Wydzial.K_Kod_ze_slownika = "";
-				tableUzytkownicy_material.Stanowisko_kosztow.Konto_anal_ = (long)0;
+				tableUzytkownicy_material.Stanowisko_kosztow.Konto_anal_ = 0;
 				tableUzytkownicy_material.IDUzytkownika.Operator = "";
 				tableUzytkownicy_material.Nazwisko_i_imie = "";
 				tableUzytkownicy_material.Kontakt = "";

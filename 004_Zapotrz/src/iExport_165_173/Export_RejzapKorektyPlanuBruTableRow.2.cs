@@ -10,6 +10,7 @@ using KMPRuntime;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
+using Lang = KMPRuntime.Lang;
 using KMPRuntime.Data;
 
 namespace Zapotrz.iExport_165_173

@@ -259,8 +259,8 @@ namespace Zapotrz.iExport_165_173 {
 				tableUmowaUEOkresy.ResetIdentity();
 				tableUmowaUEOkresy.NrPlanu.K_Kod_ze_slownika = "";
 				tableUmowaUEOkresy.NrUmowy = "";
-				tableUmowaUEOkresy.NrOkresu = (long)0;
-				tableUmowaUEOkresy.IloscMiesiecy = (long)0;
+				tableUmowaUEOkresy.NrOkresu = 0;
+				tableUmowaUEOkresy.IloscMiesiecy = 0;
 				tableUmowaUEOkresy.RokMcOD.Data_string = "";
 				tableUmowaUEOkresy.RokMcDO.Data_string = "";
 				tableUmowaUEOkresy.A1 = "";

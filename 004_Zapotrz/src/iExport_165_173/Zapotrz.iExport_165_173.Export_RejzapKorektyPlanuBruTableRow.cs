@@ -40,7 +40,7 @@ namespace Zapotrz.iExport_165_173
 		{
 			// The current control is set before the change check runs, so whatever
 			// HasControlChanged inspects already includes this field.
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			// The status bar is rewritten only when the check reports a change. The empty message
 			// clears any hint left by the previous field, because this field has none of its own.
 			if ( parentTask.executionControl.HasControlChanged() ) 
@@ -68,7 +68,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_KwotaKorektyAnal_war_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -92,7 +92,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_KwotaKorektyDostawy__Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -116,7 +116,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_A1_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -140,7 +140,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_A2_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -164,7 +164,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_A3_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -186,7 +186,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_A4_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -208,7 +208,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_A5_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -230,7 +230,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_A5_1_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -254,7 +254,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_A5_2_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -276,7 +276,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_K1_K_Kod_ze_slownika_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -299,7 +299,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_K2_K_Kod_ze_slownika_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -322,7 +322,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_L1_Tak_Nie_P_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				// The hint says the accepted answers are Tak or Nie, and that an empty box counts
@@ -355,7 +355,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_L2_Tak_Nie_P_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
@@ -382,7 +382,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_L3_Tak_Nie_P_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
@@ -409,7 +409,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_L4_Tak_Nie_P_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
@@ -436,7 +436,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_L5_Tak_Nie_P_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
@@ -463,7 +463,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_D1_Data_string_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -487,7 +487,7 @@ namespace Zapotrz.iExport_165_173
 
 		private void EdittableRejzapKorektyPlanuBrutto_D2_Data_string_Enter(object sender, EventArgs e) 
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -512,7 +512,7 @@ namespace Zapotrz.iExport_165_173
 		{
 			// Entering the third date field clears the status hint the same way as the other date
 			// fields.
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if ( parentTask.executionControl.HasControlChanged() ) 
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
