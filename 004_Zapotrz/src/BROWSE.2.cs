@@ -1,7 +1,6 @@
 using System;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Db;
 using KMPRuntime.Auth;
 using System.Windows.Forms;
 using System.Drawing.Imaging;

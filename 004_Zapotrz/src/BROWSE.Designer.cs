@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
-using KMPRuntime.Specialized;
 using Zapotrz.Model;
 
 

@@ -7,9 +7,7 @@ using Zapotrz.Main_Program;
 using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
-using KMPRuntime.Communication;
 using KMPRuntime.Database;
-using KMPRuntime.Security;
 using KMPRuntime.Attribute;
 using Zapotrz.Model;
 using Zapotrz;
@@ -17,7 +15,6 @@ using Zapotrz.Stan_realiz_zapotrzebowania;
 using Zapotrz.ZalacznikiRejZap_MILATRO;
 using Zapotrz.Pokaz_uwagi_do_zap;
 using Zapotrz.Stany_Magazynowe_w_1_2;
-using KMPRuntime.Specialized;
 using Zapotrz.iNacisnij_klawisz;
 
 namespace Zapotrz

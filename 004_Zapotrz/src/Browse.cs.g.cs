@@ -4,11 +4,8 @@ namespace Zapotrz {
     namespace Pion_KP {
         using KMPRuntime.Attribute;
         using KMPRuntime.Database;
-        using KMPRuntime.Excel;
         using KMPRuntime.Flow;
-        using KMPRuntime.GDB;
         using KMPRuntime.Lang;
-        using KMPRuntime.Object;
         using KMPRuntime.UI;
         using System;
         using System.Collections.Generic;

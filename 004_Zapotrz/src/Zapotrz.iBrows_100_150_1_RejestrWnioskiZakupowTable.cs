@@ -11,9 +11,7 @@ using System.Resources;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Data;
-using KMPRuntime.Debugger;
 using KMPRuntime.Database;
-using KMPRuntime.Error;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using this_task = Zapotrz.iBrows_100_150.Browse_RejestrWnioskiZakupowTable;

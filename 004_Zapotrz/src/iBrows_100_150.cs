@@ -5,12 +5,7 @@ using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using KMPRuntime.Framework;
-using KMPRuntime.Framework.Grid;
 using KMPRuntime.Attribute;
-using KMPRuntime.Framework.Toolbar;
-using KMPRuntime.Framework.IO;
-using KMPRuntime.Framework.Image;
 using KMPRuntime;
 namespace Zapotrz
 {

@@ -63,54 +63,6 @@ public partial class Browse_Decydent_KontrolerTableRow :  System.Windows.Forms.U
 	public KMPRuntime.UI.TextEditor				EdittableDecydent_Kontroler_A30_2;
 	public KMPRuntime.UI.TextEditor				EdittableDecydent_Kontroler_A50;
 	
-	/// <summary>
-	/// These labels form the row's frame. SelectRow switches their border style to mark the
-	/// selected row.
-	/// </summary>
-	private System.Windows.Forms.Label borderLabelTop;
-	private System.Windows.Forms.Label borderLabelBottom;
-	private System.Windows.Forms.Label borderLabel85;
-	private System.Windows.Forms.Label borderLabel86;
-	private System.Windows.Forms.Label borderLabel87;
-	private System.Windows.Forms.Label borderLabel88;
-	private System.Windows.Forms.Label borderLabel89;
-	private System.Windows.Forms.Label borderLabel90;
-	private System.Windows.Forms.Label borderLabel91;
-	private System.Windows.Forms.Label borderLabel92;
-	private System.Windows.Forms.Label borderLabel93;
-	private System.Windows.Forms.Label borderLabel94;
-	private System.Windows.Forms.Label borderLabel95;
-	private System.Windows.Forms.Label borderLabel96;
-	private System.Windows.Forms.Label borderLabel97;
-	private System.Windows.Forms.Label borderLabel98;
-	private System.Windows.Forms.Label borderLabel99;
-	private System.Windows.Forms.Label borderLabel100;
-	private System.Windows.Forms.Label borderLabel101;
-	private System.Windows.Forms.Label borderLabel102;
-	private System.Windows.Forms.Label borderLabel103;
-	private System.Windows.Forms.Label borderLabel104;
-	private System.Windows.Forms.Label borderLabel105;
-	private System.Windows.Forms.Label borderLabel106;
-	private System.Windows.Forms.Label borderLabel107;
-	private System.Windows.Forms.Label borderLabel108;
-	private System.Windows.Forms.Label borderLabel109;
-	private System.Windows.Forms.Label borderLabel110;
-	private System.Windows.Forms.Label borderLabel111;
-	private System.Windows.Forms.Label borderLabel112;
-	private System.Windows.Forms.Label borderLabel113;
-	private System.Windows.Forms.Label borderLabel114;
-	private System.Windows.Forms.Label borderLabel115;
-	private System.Windows.Forms.Label borderLabel116;
-	private System.Windows.Forms.Label borderLabel117;
-	private System.Windows.Forms.Label borderLabel118;
-	private System.Windows.Forms.Label borderLabel119;
-	private System.Windows.Forms.Label borderLabel120;
-	private System.Windows.Forms.Label borderLabel121;
-	private System.Windows.Forms.Label borderLabel122;
-	private System.Windows.Forms.Label borderLabel123;
-	private System.Windows.Forms.Label borderLabel124;
-	private System.Windows.Forms.Label borderLabel125;
-	private System.Windows.Forms.Label borderLabel126;
 
 	/// <summary>
 	/// Table is null after construction. The owner must set it before the row is used.

@@ -11,7 +11,7 @@ namespace Zapotrz.iBrows_100_150
   /// table's current record, makes them read-only while the list is used for picking, and hides
   /// itself when the table reports no record for its row.
   /// </summary>
-  public class Browse_PamietajOgolnyRobTableRow : System.Windows.Forms.UserControl
+  public partial class Browse_PamietajOgolnyRobTableRow : System.Windows.Forms.UserControl
   {
     public int RowNumber;
     public KMPRuntime.UI.TextEditor EdittablePamietajOgolnyRob_Typ_dla_wielu_ROB;

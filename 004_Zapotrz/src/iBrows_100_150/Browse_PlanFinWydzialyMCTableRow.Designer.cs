@@ -4,10 +4,6 @@ namespace Zapotrz.iBrows_100_150
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using global::KMPRuntime.BusinessLogic;
-    using global::KMPRuntime.ClientServer;
-    using global::KMPRuntime.DatabaseAccess;
-    using global::KMPRuntime.Framework;
     using Zapotrz.iBrows_100_150;
     using global::System.Collections.Generic;
 

@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using Format = KMPRuntime.Lang.Format;
 
 
 

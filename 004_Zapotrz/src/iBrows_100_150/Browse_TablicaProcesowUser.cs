@@ -11,13 +11,6 @@ using System.Drawing.Printing;
 using Zapotrz.Model;
 
 using EventDefs = KMPRuntime.Lang.EventDefs;
-using TYPEvents = KMPRuntime.Lang.EventDefs.TYPEvents;
-using Record = KMPRuntime.Lang.EventDefs.Record;
-using Events = KMPRuntime.Lang.EventDefs.Events;
-using Click = KMPRuntime.Lang.EventDefs.Click;
-using Fields = KMPRuntime.Lang.EventDefs.Fields;
-using FieldIndex = KMPRuntime.Lang.EventDefs.FieldIndex;
-using Reports = KMPRuntime.Lang.EventDefs.Reports;
 using System.Windows;
 using Point = System.Drawing.Point;
 using Zapotrz.Main_Program;

@@ -23,7 +23,7 @@ namespace Zapotrz.iBrows_100_150
    [KMPRuntime.Attribute.ParentProgram(false,true)]
     public Zapotrz.iBrows_100_150.iBrows_100_150 parent;
     public KMPRuntime.Database.DataEngine DataSourcetableXSlowOper;
-    public Zapotrz.iDruk_A_4.LC_8 TaskLC_8;
+    public LC_8 TaskLC_8;
     private System.ComponentModel.IContainer components;
     private Zapotrz.iBrows_100_150.Browse_XSlowOperTable TableBrowse_XSlowOper;
     public KMPRuntime.UI.CursorParkControl recordInitControl;

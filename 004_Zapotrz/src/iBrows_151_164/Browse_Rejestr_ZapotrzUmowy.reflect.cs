@@ -1,9 +1,7 @@
 namespace Zapotrz.iBrows_151_164
 {
-    using global::Zapotrz.Application_Layer;
     using global::Zapotrz.Main_Program;
     using global::Zapotrz.Model;
-    using global::Zapotrz.Presentation_Layer;
     using KMPRuntime.Attribute;
     using KMPRuntime.Database;
     using KMPRuntime.Lang;

@@ -6,10 +6,6 @@ using System.Data.SqlClient;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using modified = KMPRuntime.Lang.Common.modified;
-using modifiedAny = KMPRuntime.Lang.Common.modifiedAny;
-using chequedCount = KMPRuntime.Lang.Common.chequedCount;
-using chequedAny = KMPRuntime.Lang.Common.chequedAny;
 
 namespace Zapotrz.iBrows_165_173
 {

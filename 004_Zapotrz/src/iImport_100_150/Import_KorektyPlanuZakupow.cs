@@ -13,10 +13,8 @@ namespace Zapotrz.iImport_100_150
     using global::System.Drawing;
     using global::System.Windows.Forms;
     using global::Zapotrz;
-    using global::Zapotrz.Header;
     using global::Zapotrz.Main_Program;
     using global::Zapotrz.Model;
-    using global::Zapotrz.Validate;
 
     public partial class Import_KorektyPlanuZakupow : Form
     {

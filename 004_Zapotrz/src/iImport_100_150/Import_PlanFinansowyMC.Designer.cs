@@ -1,15 +1,9 @@
 namespace Zapotrz.iImport_100_150
 {
 	using EventDefs = KMPRuntime.Lang.EventDefs;
-	using Modifier = KMPRuntime.Lang.Keyboard.Key_.Modifier;
-	using Key_ = KMPRuntime.Lang.Keyboard.Key_;
-	using Message = KMPRuntime.Lang.Message;
 	using Runtime = KMPRuntime.Lang.Runtime;
 	using FieldStack = KMPRuntime.Lang.FieldStack;
 	using Keyboard = KMPRuntime.Lang.Keyboard;
-	using CDE_CF = KMPRuntime.Lang.Keyboard.CDE_CF;
-	using Flags = KMPRuntime.Flow.GUIFlowControl.Flags;
-	using Granted = KMPRuntime.Flow.GUIFlowControl.Granted;
 	using GUIFlowControl = KMPRuntime.Flow.GUIFlowControl;
 	using GlobalEventHandler = KMPRuntime.Flow.GlobalEventHandler;
 	using FormStack = KMPRuntime.Flow.FormStack;
@@ -17,14 +11,10 @@ namespace Zapotrz.iImport_100_150
 	using TextInputEngine = KMPRuntime.Report.TextInputEngine;
 	using ParentProgramAttribute = KMPRuntime.Attribute.ParentProgramAttribute;
 	using DataEngine = KMPRuntime.Database.DataEngine;
-	using SequenceEnd = KMPRuntime.Database.DataEngine.SequenceEnd;
-	using Database = KMPRuntime.Database.Database;
-	using XSource = KMPRuntime.Database.DataEngine.XSource;
 	using Main_Program = Zapotrz.Main_Program.Main_Program;
 	using WideLabel = KMPRuntime.UI.WideLabel;
 	using CursorParkControl = KMPRuntime.UI.CursorParkControl;
 	using NumberEditor = KMPRuntime.UI.NumberEditor;
-	using Forms = KMPRuntime.UI.Forms;
 	using Object = System.Object;
 	using EventHandler = System.EventHandler;
 	using EventArgs = System.EventArgs;

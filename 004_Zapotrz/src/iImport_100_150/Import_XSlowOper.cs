@@ -3,6 +3,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.Report;
+using KMPRuntime.UI;
 
 #pragma warning disable 0219
 #pragma warning disable 0414

@@ -5,9 +5,6 @@ using KMPRuntime;
 using KMPRuntime.Flow; 
 using KMPRuntime.UI; 
 using KMPRuntime.Lang; 
-using KMPRuntime.Flow.FormStack.Model;
-using KMPRuntime.Flow.FormStack.Controller;
-using KMPRuntime.Flow.FormStack.View;
 namespace Zapotrz.iImport_165_173
 {
     public partial class Import_RejZapZalacznikiTableRow : System.Windows.Forms.UserControl

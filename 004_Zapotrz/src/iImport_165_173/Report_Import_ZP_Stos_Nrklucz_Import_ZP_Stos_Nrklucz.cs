@@ -1,3 +1,5 @@
+using KMPRuntime.Report;
+
 namespace Zapotrz.iImport_165_173
 {
     public class Report_Import_ZP_Stos_Nrklucz_Import_ZP_Stos_Nrklucz : KMPRuntime.Report.TextOutputForm

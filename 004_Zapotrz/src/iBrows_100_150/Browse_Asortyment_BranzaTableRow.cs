@@ -1,0 +1,127 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+
+namespace Zapotrz.iBrows_100_150
+{
+	/// <summary>
+	/// One row of Browse_Asortyment_BranzaTable: the editors that Browse_Asortyment_Branza reads through SelectedRow, filled from
+	/// the grid's tableAsortyment_Branza; an edit is written back to the program's record when the editor is left.
+	/// (Written from its form and its neighbours, as Browse_SLOW_MiejsceDostawyTableRow is made: the
+	/// first commit holds no file of this row.)
+	/// </summary>
+	public class Browse_Asortyment_BranzaTableRow : UserControl
+	{
+		public int RowNumber;
+		private Browse_Asortyment_BranzaTable parentTable;
+		public NumberEditor EdittableAsortyment_Branza_NrZapisu;
+		public TextEditor EdittableAsortyment_Branza_SyMat;
+		public NumberEditor EdittableAsortyment_Branza_Branza;
+
+		public Browse_Asortyment_BranzaTableRow()
+		{
+			InitializeComponent();
+		}
+
+		public virtual Browse_Asortyment_BranzaTable Table
+		{
+			get { return parentTable; }
+			set { parentTable = value; }
+		}
+
+		private Browse_Asortyment_Branza parentTask
+		{
+			get { return Table.parentTask; }
+		}
+
+		private void Row_Enter(object sender, EventArgs e)
+		{
+			if (!Table.dbInit && parentTask.ContainsFocus)
+				Table.TaskRecordInitialize(RowNumber);
+		}
+
+		/// <summary>Fills the editors from data row RowNumber; a row the grid cannot read is hidden.</summary>
+		public virtual void InitializeData(int RowNumber)
+		{
+			if (Table.DataInitialize(RowNumber))
+			{
+				foreach (Control control in Controls)
+					if (control is TextEditor)
+						((TextEditor)control).ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableAsortyment_Branza_NrZapisu.SetValueIfDifferent((decimal)Table.tableAsortyment_Branza.NrZapisu);
+				EdittableAsortyment_Branza_SyMat.SetTextIfDifferent(Table.tableAsortyment_Branza.SyMat);
+				EdittableAsortyment_Branza_Branza.SetValueIfDifferent((decimal)Table.tableAsortyment_Branza.Branza);
+				Visible = true;
+			}
+			else
+				Visible = false;
+		}
+
+		public virtual void SelectRow(bool selected)
+		{
+			if (selected && parentTask.ContainsFocus)
+			{
+				Visible = true;
+				Runtime.Focus(this);
+			}
+			BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.None;
+		}
+
+		private void Editor_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		/// <summary>Writes a user edit back to the program's record, then runs the flow to the next control.</summary>
+		private void Editor_Validated(object sender, EventArgs e)
+		{
+			TextEditor editor = (TextEditor)sender;
+			if (parentTask.executionControl.BindControls && editor.Enabled && !editor.ReadOnly && editor.IsUserModified)
+			{
+			if (false) { }
+			else if (sender == EdittableAsortyment_Branza_NrZapisu)
+				parentTask.tableAsortyment_Branza.NrZapisu = (long)EdittableAsortyment_Branza_NrZapisu.Value;
+			else if (sender == EdittableAsortyment_Branza_SyMat)
+				parentTask.tableAsortyment_Branza.SyMat = EdittableAsortyment_Branza_SyMat.Text;
+			else if (sender == EdittableAsortyment_Branza_Branza)
+				parentTask.tableAsortyment_Branza.Branza = (int)EdittableAsortyment_Branza_Branza.Value;
+			}
+			parentTask.executionControl.PreviousControl = editor;
+			parentTask.executionControl.CurrentControl = ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
+		}
+
+		private void AddEditor(TextEditor editor, string name, int column)
+		{
+			editor.Name = name;
+			editor.BackColor = SystemColors.ButtonFace;
+			editor.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+			editor.Location = new Point(5 + column * 101, 3);
+			editor.Size = new Size(101 - 6, 13);
+			editor.ReadOnly = true;
+			editor.TabIndex = column + 1;
+			editor.Enter += new EventHandler(Editor_Enter);
+			editor.Validated += new EventHandler(Editor_Validated);
+			Controls.Add(editor);
+		}
+
+		private void InitializeComponent()
+		{
+			SuspendLayout();
+			EdittableAsortyment_Branza_NrZapisu = new NumberEditor();
+			AddEditor(EdittableAsortyment_Branza_NrZapisu, "EdittableAsortyment_Branza_NrZapisu", 0);
+			EdittableAsortyment_Branza_SyMat = new TextEditor();
+			AddEditor(EdittableAsortyment_Branza_SyMat, "EdittableAsortyment_Branza_SyMat", 1);
+			EdittableAsortyment_Branza_Branza = new NumberEditor();
+			AddEditor(EdittableAsortyment_Branza_Branza, "EdittableAsortyment_Branza_Branza", 2);
+			Name = "Browse_Asortyment_BranzaTableRow";
+			Size = new Size(329, 20);
+			Enter += new EventHandler(Row_Enter);
+			ResumeLayout(false);
+		}
+	}
+}

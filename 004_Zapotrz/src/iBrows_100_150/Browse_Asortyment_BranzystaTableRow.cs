@@ -1,0 +1,133 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+
+namespace Zapotrz.iBrows_100_150
+{
+	/// <summary>
+	/// One row of Browse_Asortyment_BranzystaTable: the editors that Browse_Asortyment_Branzysta reads through SelectedRow, filled from
+	/// the grid's tableAsortyment_Branzysta; an edit is written back to the program's record when the editor is left.
+	/// (Written from its form and its neighbours, as Browse_SLOW_MiejsceDostawyTableRow is made: the
+	/// first commit holds no file of this row.)
+	/// </summary>
+	public class Browse_Asortyment_BranzystaTableRow : UserControl
+	{
+		public int RowNumber;
+		private Browse_Asortyment_BranzystaTable parentTable;
+		public NumberEditor EdittableAsortyment_Branzysta_NrZapisu;
+		public TextEditor EdittableAsortyment_Branzysta_SyMat;
+		public TextEditor EdittableAsortyment_Branzysta_Branzysta_Operator;
+		public NumberEditor EdittableAsortyment_Branzysta_Licznik;
+
+		public Browse_Asortyment_BranzystaTableRow()
+		{
+			InitializeComponent();
+		}
+
+		public virtual Browse_Asortyment_BranzystaTable Table
+		{
+			get { return parentTable; }
+			set { parentTable = value; }
+		}
+
+		private Browse_Asortyment_Branzysta parentTask
+		{
+			get { return Table.parentTask; }
+		}
+
+		private void Row_Enter(object sender, EventArgs e)
+		{
+			if (!Table.dbInit && parentTask.ContainsFocus)
+				Table.TaskRecordInitialize(RowNumber);
+		}
+
+		/// <summary>Fills the editors from data row RowNumber; a row the grid cannot read is hidden.</summary>
+		public virtual void InitializeData(int RowNumber)
+		{
+			if (Table.DataInitialize(RowNumber))
+			{
+				foreach (Control control in Controls)
+					if (control is TextEditor)
+						((TextEditor)control).ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableAsortyment_Branzysta_NrZapisu.SetValueIfDifferent((decimal)Table.tableAsortyment_Branzysta.NrZapisu);
+				EdittableAsortyment_Branzysta_SyMat.SetTextIfDifferent(Table.tableAsortyment_Branzysta.SyMat);
+				EdittableAsortyment_Branzysta_Branzysta_Operator.SetTextIfDifferent(Table.tableAsortyment_Branzysta.Branzysta.Operator);
+				EdittableAsortyment_Branzysta_Licznik.SetValueIfDifferent((decimal)Table.tableAsortyment_Branzysta.Licznik);
+				Visible = true;
+			}
+			else
+				Visible = false;
+		}
+
+		public virtual void SelectRow(bool selected)
+		{
+			if (selected && parentTask.ContainsFocus)
+			{
+				Visible = true;
+				Runtime.Focus(this);
+			}
+			BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.None;
+		}
+
+		private void Editor_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		/// <summary>Writes a user edit back to the program's record, then runs the flow to the next control.</summary>
+		private void Editor_Validated(object sender, EventArgs e)
+		{
+			TextEditor editor = (TextEditor)sender;
+			if (parentTask.executionControl.BindControls && editor.Enabled && !editor.ReadOnly && editor.IsUserModified)
+			{
+			if (false) { }
+			else if (sender == EdittableAsortyment_Branzysta_NrZapisu)
+				parentTask.tableAsortyment_Branzysta.NrZapisu = (long)EdittableAsortyment_Branzysta_NrZapisu.Value;
+			else if (sender == EdittableAsortyment_Branzysta_SyMat)
+				parentTask.tableAsortyment_Branzysta.SyMat = EdittableAsortyment_Branzysta_SyMat.Text;
+			else if (sender == EdittableAsortyment_Branzysta_Branzysta_Operator)
+				parentTask.tableAsortyment_Branzysta.Branzysta.Operator = EdittableAsortyment_Branzysta_Branzysta_Operator.Text;
+			else if (sender == EdittableAsortyment_Branzysta_Licznik)
+				parentTask.tableAsortyment_Branzysta.Licznik = (long)EdittableAsortyment_Branzysta_Licznik.Value;
+			}
+			parentTask.executionControl.PreviousControl = editor;
+			parentTask.executionControl.CurrentControl = ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
+		}
+
+		private void AddEditor(TextEditor editor, string name, int column)
+		{
+			editor.Name = name;
+			editor.BackColor = SystemColors.ButtonFace;
+			editor.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+			editor.Location = new Point(5 + column * 109, 3);
+			editor.Size = new Size(109 - 6, 13);
+			editor.ReadOnly = true;
+			editor.TabIndex = column + 1;
+			editor.Enter += new EventHandler(Editor_Enter);
+			editor.Validated += new EventHandler(Editor_Validated);
+			Controls.Add(editor);
+		}
+
+		private void InitializeComponent()
+		{
+			SuspendLayout();
+			EdittableAsortyment_Branzysta_NrZapisu = new NumberEditor();
+			AddEditor(EdittableAsortyment_Branzysta_NrZapisu, "EdittableAsortyment_Branzysta_NrZapisu", 0);
+			EdittableAsortyment_Branzysta_SyMat = new TextEditor();
+			AddEditor(EdittableAsortyment_Branzysta_SyMat, "EdittableAsortyment_Branzysta_SyMat", 1);
+			EdittableAsortyment_Branzysta_Branzysta_Operator = new TextEditor();
+			AddEditor(EdittableAsortyment_Branzysta_Branzysta_Operator, "EdittableAsortyment_Branzysta_Branzysta_Operator", 2);
+			EdittableAsortyment_Branzysta_Licznik = new NumberEditor();
+			AddEditor(EdittableAsortyment_Branzysta_Licznik, "EdittableAsortyment_Branzysta_Licznik", 3);
+			Name = "Browse_Asortyment_BranzystaTableRow";
+			Size = new Size(461, 20);
+			Enter += new EventHandler(Row_Enter);
+			ResumeLayout(false);
+		}
+	}
+}

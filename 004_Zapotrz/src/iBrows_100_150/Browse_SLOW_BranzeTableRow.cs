@@ -1,0 +1,121 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+
+namespace Zapotrz.iBrows_100_150
+{
+	/// <summary>
+	/// One row of Browse_SLOW_BranzeTable: the editors that Browse_SLOW_Branze reads through SelectedRow, filled from
+	/// the grid's tableSLOW_Branze; an edit is written back to the program's record when the editor is left.
+	/// (Written from its form and its neighbours, as Browse_SLOW_MiejsceDostawyTableRow is made: the
+	/// first commit holds no file of this row.)
+	/// </summary>
+	public class Browse_SLOW_BranzeTableRow : UserControl
+	{
+		public int RowNumber;
+		private Browse_SLOW_BranzeTable parentTable;
+		public NumberEditor EdittableSLOW_Branze_NrBranzy;
+		public TextEditor EdittableSLOW_Branze_Nazwa_Nazwa_1;
+
+		public Browse_SLOW_BranzeTableRow()
+		{
+			InitializeComponent();
+		}
+
+		public virtual Browse_SLOW_BranzeTable Table
+		{
+			get { return parentTable; }
+			set { parentTable = value; }
+		}
+
+		private Browse_SLOW_Branze parentTask
+		{
+			get { return Table.parentTask; }
+		}
+
+		private void Row_Enter(object sender, EventArgs e)
+		{
+			if (!Table.dbInit && parentTask.ContainsFocus)
+				Table.TaskRecordInitialize(RowNumber);
+		}
+
+		/// <summary>Fills the editors from data row RowNumber; a row the grid cannot read is hidden.</summary>
+		public virtual void InitializeData(int RowNumber)
+		{
+			if (Table.DataInitialize(RowNumber))
+			{
+				foreach (Control control in Controls)
+					if (control is TextEditor)
+						((TextEditor)control).ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSLOW_Branze_NrBranzy.SetValueIfDifferent((decimal)Table.tableSLOW_Branze.NrBranzy);
+				EdittableSLOW_Branze_Nazwa_Nazwa_1.SetTextIfDifferent(Table.tableSLOW_Branze.Nazwa.Nazwa_1);
+				Visible = true;
+			}
+			else
+				Visible = false;
+		}
+
+		public virtual void SelectRow(bool selected)
+		{
+			if (selected && parentTask.ContainsFocus)
+			{
+				Visible = true;
+				Runtime.Focus(this);
+			}
+			BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.None;
+		}
+
+		private void Editor_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		/// <summary>Writes a user edit back to the program's record, then runs the flow to the next control.</summary>
+		private void Editor_Validated(object sender, EventArgs e)
+		{
+			TextEditor editor = (TextEditor)sender;
+			if (parentTask.executionControl.BindControls && editor.Enabled && !editor.ReadOnly && editor.IsUserModified)
+			{
+			if (false) { }
+			else if (sender == EdittableSLOW_Branze_NrBranzy)
+				parentTask.tableSLOW_Branze.NrBranzy = (int)EdittableSLOW_Branze_NrBranzy.Value;
+			else if (sender == EdittableSLOW_Branze_Nazwa_Nazwa_1)
+				parentTask.tableSLOW_Branze.Nazwa.Nazwa_1 = EdittableSLOW_Branze_Nazwa_Nazwa_1.Text;
+			}
+			parentTask.executionControl.PreviousControl = editor;
+			parentTask.executionControl.CurrentControl = ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
+		}
+
+		private void AddEditor(TextEditor editor, string name, int column)
+		{
+			editor.Name = name;
+			editor.BackColor = SystemColors.ButtonFace;
+			editor.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+			editor.Location = new Point(5 + column * 139, 3);
+			editor.Size = new Size(139 - 6, 13);
+			editor.ReadOnly = true;
+			editor.TabIndex = column + 1;
+			editor.Enter += new EventHandler(Editor_Enter);
+			editor.Validated += new EventHandler(Editor_Validated);
+			Controls.Add(editor);
+		}
+
+		private void InitializeComponent()
+		{
+			SuspendLayout();
+			EdittableSLOW_Branze_NrBranzy = new NumberEditor();
+			AddEditor(EdittableSLOW_Branze_NrBranzy, "EdittableSLOW_Branze_NrBranzy", 0);
+			EdittableSLOW_Branze_Nazwa_Nazwa_1 = new TextEditor();
+			AddEditor(EdittableSLOW_Branze_Nazwa_Nazwa_1, "EdittableSLOW_Branze_Nazwa_Nazwa_1", 1);
+			Name = "Browse_SLOW_BranzeTableRow";
+			Size = new Size(304, 20);
+			Enter += new EventHandler(Row_Enter);
+			ResumeLayout(false);
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+
+namespace Zapotrz.iBrows_100_150
+{
+	/// <summary>
+	/// One row of Browse_SLOW_Rejestr_tematTable: the editors that Browse_SLOW_Rejestr_temat reads through SelectedRow, filled from
+	/// the grid's tableSLOW_Rejestr_temat; an edit is written back to the program's record when the editor is left.
+	/// (Written from its form and its neighbours, as Browse_SLOW_MiejsceDostawyTableRow is made: the
+	/// first commit holds no file of this row.)
+	/// </summary>
+	public class Browse_SLOW_Rejestr_tematTableRow : UserControl
+	{
+		public int RowNumber;
+		private Browse_SLOW_Rejestr_tematTable parentTable;
+		public TextEditor EdittableSLOW_Rejestr_temat_SymbRej_K_Kod_ze_slownika;
+		public TextEditor EdittableSLOW_Rejestr_temat_NazwRej;
+		public NumberEditor EdittableSLOW_Rejestr_temat_DomyLlny;
+
+		public Browse_SLOW_Rejestr_tematTableRow()
+		{
+			InitializeComponent();
+		}
+
+		public virtual Browse_SLOW_Rejestr_tematTable Table
+		{
+			get { return parentTable; }
+			set { parentTable = value; }
+		}
+
+		private Browse_SLOW_Rejestr_temat parentTask
+		{
+			get { return Table.parentTask; }
+		}
+
+		private void Row_Enter(object sender, EventArgs e)
+		{
+			if (!Table.dbInit && parentTask.ContainsFocus)
+				Table.TaskRecordInitialize(RowNumber);
+		}
+
+		/// <summary>Fills the editors from data row RowNumber; a row the grid cannot read is hidden.</summary>
+		public virtual void InitializeData(int RowNumber)
+		{
+			if (Table.DataInitialize(RowNumber))
+			{
+				foreach (Control control in Controls)
+					if (control is TextEditor)
+						((TextEditor)control).ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSLOW_Rejestr_temat_SymbRej_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_Rejestr_temat.SymbRej.K_Kod_ze_slownika);
+				EdittableSLOW_Rejestr_temat_NazwRej.SetTextIfDifferent(Table.tableSLOW_Rejestr_temat.NazwRej);
+				EdittableSLOW_Rejestr_temat_DomyLlny.SetValueIfDifferent((decimal)Table.tableSLOW_Rejestr_temat.DomyLlny);
+				Visible = true;
+			}
+			else
+				Visible = false;
+		}
+
+		public virtual void SelectRow(bool selected)
+		{
+			if (selected && parentTask.ContainsFocus)
+			{
+				Visible = true;
+				Runtime.Focus(this);
+			}
+			BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.None;
+		}
+
+		private void Editor_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		/// <summary>Writes a user edit back to the program's record, then runs the flow to the next control.</summary>
+		private void Editor_Validated(object sender, EventArgs e)
+		{
+			TextEditor editor = (TextEditor)sender;
+			if (parentTask.executionControl.BindControls && editor.Enabled && !editor.ReadOnly && editor.IsUserModified)
+			{
+			if (false) { }
+			else if (sender == EdittableSLOW_Rejestr_temat_SymbRej_K_Kod_ze_slownika)
+				parentTask.tableSLOW_Rejestr_temat.SymbRej.K_Kod_ze_slownika = EdittableSLOW_Rejestr_temat_SymbRej_K_Kod_ze_slownika.Text;
+			else if (sender == EdittableSLOW_Rejestr_temat_NazwRej)
+				parentTask.tableSLOW_Rejestr_temat.NazwRej = EdittableSLOW_Rejestr_temat_NazwRej.Text;
+			else if (sender == EdittableSLOW_Rejestr_temat_DomyLlny)
+				parentTask.tableSLOW_Rejestr_temat.DomyLlny = (int)EdittableSLOW_Rejestr_temat_DomyLlny.Value;
+			}
+			parentTask.executionControl.PreviousControl = editor;
+			parentTask.executionControl.CurrentControl = ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
+		}
+
+		private void AddEditor(TextEditor editor, string name, int column)
+		{
+			editor.Name = name;
+			editor.BackColor = SystemColors.ButtonFace;
+			editor.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+			editor.Location = new Point(5 + column * 141, 3);
+			editor.Size = new Size(141 - 6, 13);
+			editor.ReadOnly = true;
+			editor.TabIndex = column + 1;
+			editor.Enter += new EventHandler(Editor_Enter);
+			editor.Validated += new EventHandler(Editor_Validated);
+			Controls.Add(editor);
+		}
+
+		private void InitializeComponent()
+		{
+			SuspendLayout();
+			EdittableSLOW_Rejestr_temat_SymbRej_K_Kod_ze_slownika = new TextEditor();
+			AddEditor(EdittableSLOW_Rejestr_temat_SymbRej_K_Kod_ze_slownika, "EdittableSLOW_Rejestr_temat_SymbRej_K_Kod_ze_slownika", 0);
+			EdittableSLOW_Rejestr_temat_NazwRej = new TextEditor();
+			AddEditor(EdittableSLOW_Rejestr_temat_NazwRej, "EdittableSLOW_Rejestr_temat_NazwRej", 1);
+			EdittableSLOW_Rejestr_temat_DomyLlny = new NumberEditor();
+			AddEditor(EdittableSLOW_Rejestr_temat_DomyLlny, "EdittableSLOW_Rejestr_temat_DomyLlny", 2);
+			Name = "Browse_SLOW_Rejestr_tematTableRow";
+			Size = new Size(448, 20);
+			Enter += new EventHandler(Row_Enter);
+			ResumeLayout(false);
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+
+namespace Zapotrz.iBrows_100_150
+{
+	/// <summary>
+	/// One row of Browse_SLOW_WarunkiDostawyTable: the editors that Browse_SLOW_WarunkiDostawy reads through SelectedRow, filled from
+	/// the grid's tableSLOW_WarunkiDostawy; an edit is written back to the program's record when the editor is left.
+	/// (Written from its form and its neighbours, as Browse_SLOW_MiejsceDostawyTableRow is made: the
+	/// first commit holds no file of this row.)
+	/// </summary>
+	public class Browse_SLOW_WarunkiDostawyTableRow : UserControl
+	{
+		public int RowNumber;
+		private Browse_SLOW_WarunkiDostawyTable parentTable;
+		public TextEditor EdittableSLOW_WarunkiDostawy_Kod_K_Kod_ze_slownika;
+		public TextEditor EdittableSLOW_WarunkiDostawy_Opis;
+		public TextEditor EdittableSLOW_WarunkiDostawy_Domyslny;
+
+		public Browse_SLOW_WarunkiDostawyTableRow()
+		{
+			InitializeComponent();
+		}
+
+		public virtual Browse_SLOW_WarunkiDostawyTable Table
+		{
+			get { return parentTable; }
+			set { parentTable = value; }
+		}
+
+		private Browse_SLOW_WarunkiDostawy parentTask
+		{
+			get { return Table.parentTask; }
+		}
+
+		private void Row_Enter(object sender, EventArgs e)
+		{
+			if (!Table.dbInit && parentTask.ContainsFocus)
+				Table.TaskRecordInitialize(RowNumber);
+		}
+
+		/// <summary>Fills the editors from data row RowNumber; a row the grid cannot read is hidden.</summary>
+		public virtual void InitializeData(int RowNumber)
+		{
+			if (Table.DataInitialize(RowNumber))
+			{
+				foreach (Control control in Controls)
+					if (control is TextEditor)
+						((TextEditor)control).ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSLOW_WarunkiDostawy_Kod_K_Kod_ze_slownika.SetTextIfDifferent(Table.tableSLOW_WarunkiDostawy.Kod.K_Kod_ze_slownika);
+				EdittableSLOW_WarunkiDostawy_Opis.SetTextIfDifferent(Table.tableSLOW_WarunkiDostawy.Opis);
+				EdittableSLOW_WarunkiDostawy_Domyslny.SetTextIfDifferent(Table.tableSLOW_WarunkiDostawy.Domyslny_String);
+				Visible = true;
+			}
+			else
+				Visible = false;
+		}
+
+		public virtual void SelectRow(bool selected)
+		{
+			if (selected && parentTask.ContainsFocus)
+			{
+				Visible = true;
+				Runtime.Focus(this);
+			}
+			BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.None;
+		}
+
+		private void Editor_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		/// <summary>Writes a user edit back to the program's record, then runs the flow to the next control.</summary>
+		private void Editor_Validated(object sender, EventArgs e)
+		{
+			TextEditor editor = (TextEditor)sender;
+			if (parentTask.executionControl.BindControls && editor.Enabled && !editor.ReadOnly && editor.IsUserModified)
+			{
+			if (false) { }
+			else if (sender == EdittableSLOW_WarunkiDostawy_Kod_K_Kod_ze_slownika)
+				parentTask.tableSLOW_WarunkiDostawy.Kod.K_Kod_ze_slownika = EdittableSLOW_WarunkiDostawy_Kod_K_Kod_ze_slownika.Text;
+			else if (sender == EdittableSLOW_WarunkiDostawy_Opis)
+				parentTask.tableSLOW_WarunkiDostawy.Opis = EdittableSLOW_WarunkiDostawy_Opis.Text;
+			else if (sender == EdittableSLOW_WarunkiDostawy_Domyslny)
+				parentTask.tableSLOW_WarunkiDostawy.Domyslny_String = EdittableSLOW_WarunkiDostawy_Domyslny.Text;
+			}
+			parentTask.executionControl.PreviousControl = editor;
+			parentTask.executionControl.CurrentControl = ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
+		}
+
+		private void AddEditor(TextEditor editor, string name, int column)
+		{
+			editor.Name = name;
+			editor.BackColor = SystemColors.ButtonFace;
+			editor.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+			editor.Location = new Point(5 + column * 117, 3);
+			editor.Size = new Size(117 - 6, 13);
+			editor.ReadOnly = true;
+			editor.TabIndex = column + 1;
+			editor.Enter += new EventHandler(Editor_Enter);
+			editor.Validated += new EventHandler(Editor_Validated);
+			Controls.Add(editor);
+		}
+
+		private void InitializeComponent()
+		{
+			SuspendLayout();
+			EdittableSLOW_WarunkiDostawy_Kod_K_Kod_ze_slownika = new TextEditor();
+			AddEditor(EdittableSLOW_WarunkiDostawy_Kod_K_Kod_ze_slownika, "EdittableSLOW_WarunkiDostawy_Kod_K_Kod_ze_slownika", 0);
+			EdittableSLOW_WarunkiDostawy_Opis = new TextEditor();
+			AddEditor(EdittableSLOW_WarunkiDostawy_Opis, "EdittableSLOW_WarunkiDostawy_Opis", 1);
+			EdittableSLOW_WarunkiDostawy_Domyslny = new TextEditor();
+			AddEditor(EdittableSLOW_WarunkiDostawy_Domyslny, "EdittableSLOW_WarunkiDostawy_Domyslny", 2);
+			Name = "Browse_SLOW_WarunkiDostawyTableRow";
+			Size = new Size(378, 20);
+			Enter += new EventHandler(Row_Enter);
+			ResumeLayout(false);
+		}
+	}
+}

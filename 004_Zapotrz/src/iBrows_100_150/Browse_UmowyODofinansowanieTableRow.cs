@@ -1,0 +1,127 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+
+namespace Zapotrz.iBrows_100_150
+{
+	/// <summary>
+	/// One row of Browse_UmowyODofinansowanieTable: the editors that Browse_UmowyODofinansowanie reads through SelectedRow, filled from
+	/// the grid's tableUmowyODofinansowanie; an edit is written back to the program's record when the editor is left.
+	/// (Written from its form and its neighbours, as Browse_SLOW_MiejsceDostawyTableRow is made: the
+	/// first commit holds no file of this row.)
+	/// </summary>
+	public class Browse_UmowyODofinansowanieTableRow : UserControl
+	{
+		public int RowNumber;
+		private Browse_UmowyODofinansowanieTable parentTable;
+		public TextEditor EdittableUmowyODofinansowanie_NrUmowy;
+		public TextEditor EdittableUmowyODofinansowanie_NazwaProjektu;
+		public TextEditor EdittableUmowyODofinansowanie_NrRachunkuBankowego;
+
+		public Browse_UmowyODofinansowanieTableRow()
+		{
+			InitializeComponent();
+		}
+
+		public virtual Browse_UmowyODofinansowanieTable Table
+		{
+			get { return parentTable; }
+			set { parentTable = value; }
+		}
+
+		private Browse_UmowyODofinansowanie parentTask
+		{
+			get { return Table.parentTask; }
+		}
+
+		private void Row_Enter(object sender, EventArgs e)
+		{
+			if (!Table.dbInit && parentTask.ContainsFocus)
+				Table.TaskRecordInitialize(RowNumber);
+		}
+
+		/// <summary>Fills the editors from data row RowNumber; a row the grid cannot read is hidden.</summary>
+		public virtual void InitializeData(int RowNumber)
+		{
+			if (Table.DataInitialize(RowNumber))
+			{
+				foreach (Control control in Controls)
+					if (control is TextEditor)
+						((TextEditor)control).ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableUmowyODofinansowanie_NrUmowy.SetTextIfDifferent(Table.tableUmowyODofinansowanie.NrUmowy);
+				EdittableUmowyODofinansowanie_NazwaProjektu.SetTextIfDifferent(Table.tableUmowyODofinansowanie.NazwaProjektu);
+				EdittableUmowyODofinansowanie_NrRachunkuBankowego.SetTextIfDifferent(Table.tableUmowyODofinansowanie.NrRachunkuBankowego);
+				Visible = true;
+			}
+			else
+				Visible = false;
+		}
+
+		public virtual void SelectRow(bool selected)
+		{
+			if (selected && parentTask.ContainsFocus)
+			{
+				Visible = true;
+				Runtime.Focus(this);
+			}
+			BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.None;
+		}
+
+		private void Editor_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		/// <summary>Writes a user edit back to the program's record, then runs the flow to the next control.</summary>
+		private void Editor_Validated(object sender, EventArgs e)
+		{
+			TextEditor editor = (TextEditor)sender;
+			if (parentTask.executionControl.BindControls && editor.Enabled && !editor.ReadOnly && editor.IsUserModified)
+			{
+			if (false) { }
+			else if (sender == EdittableUmowyODofinansowanie_NrUmowy)
+				parentTask.tableUmowyODofinansowanie.NrUmowy = EdittableUmowyODofinansowanie_NrUmowy.Text;
+			else if (sender == EdittableUmowyODofinansowanie_NazwaProjektu)
+				parentTask.tableUmowyODofinansowanie.NazwaProjektu = EdittableUmowyODofinansowanie_NazwaProjektu.Text;
+			else if (sender == EdittableUmowyODofinansowanie_NrRachunkuBankowego)
+				parentTask.tableUmowyODofinansowanie.NrRachunkuBankowego = EdittableUmowyODofinansowanie_NrRachunkuBankowego.Text;
+			}
+			parentTask.executionControl.PreviousControl = editor;
+			parentTask.executionControl.CurrentControl = ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
+		}
+
+		private void AddEditor(TextEditor editor, string name, int column)
+		{
+			editor.Name = name;
+			editor.BackColor = SystemColors.ButtonFace;
+			editor.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
+			editor.Location = new Point(5 + column * 457, 3);
+			editor.Size = new Size(457 - 6, 13);
+			editor.ReadOnly = true;
+			editor.TabIndex = column + 1;
+			editor.Enter += new EventHandler(Editor_Enter);
+			editor.Validated += new EventHandler(Editor_Validated);
+			Controls.Add(editor);
+		}
+
+		private void InitializeComponent()
+		{
+			SuspendLayout();
+			EdittableUmowyODofinansowanie_NrUmowy = new TextEditor();
+			AddEditor(EdittableUmowyODofinansowanie_NrUmowy, "EdittableUmowyODofinansowanie_NrUmowy", 0);
+			EdittableUmowyODofinansowanie_NazwaProjektu = new TextEditor();
+			AddEditor(EdittableUmowyODofinansowanie_NazwaProjektu, "EdittableUmowyODofinansowanie_NazwaProjektu", 1);
+			EdittableUmowyODofinansowanie_NrRachunkuBankowego = new TextEditor();
+			AddEditor(EdittableUmowyODofinansowanie_NrRachunkuBankowego, "EdittableUmowyODofinansowanie_NrRachunkuBankowego", 2);
+			Name = "Browse_UmowyODofinansowanieTableRow";
+			Size = new Size(1396, 20);
+			Enter += new EventHandler(Row_Enter);
+			ResumeLayout(false);
+		}
+	}
+}

@@ -1,0 +1,112 @@
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using Zapotrz.Model;
+
+namespace Zapotrz.iBrows_100_150
+{
+	/// <summary>
+	/// F4 step of Browse_Asortyment_Branza (run when the program's v_CSharp is set): writes one record of
+	/// TableAsortyment_Branza with NrZapisu cleared, then asks the browse to refresh and go to its first row,
+	/// as LC_42 does for Browse_SLOW_MiejsceDostawy.
+	/// (Written from its caller and its neighbours: the first commit holds no file of this step.)
+	/// </summary>
+	public class LC_40
+	{
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(false, true)]
+		public Browse_Asortyment_Branza parent;
+
+		private DataEngine DataSource0tableAsortyment_Branza;
+		public TableAsortyment_Branza tableAsortyment_BranzaLink0 = new TableAsortyment_Branza();
+
+		public LC_40() { RegisterFields(); }
+
+		public LC_40(Browse_Asortyment_Branza parentControl)
+		{
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+			tableAsortyment_BranzaLink0.RegisterNrZapisu(reflect);
+		}
+
+		private void ResetDirty() { tableAsortyment_BranzaLink0.ResetDirty(); }
+
+		public static LC_40 Provide(Browse_Asortyment_Branza parentControl) { return new LC_40(parentControl); }
+
+		private void TaskFinalize()
+		{
+			Keyboard.KeyPut(EventDefs.EventViewRefresh + EventDefs.EventBeginTable);
+		}
+
+		private void InitDatabase()
+		{
+			tableAsortyment_BranzaLink0.SetFields("NrZapisu");
+			tableAsortyment_BranzaLink0.CreateTable();
+			tableAsortyment_BranzaLink0.SetWhereFilter("");
+			tableAsortyment_BranzaLink0.SetOrder(tableAsortyment_BranzaLink0.GetKey(1, true));
+			DataSource0tableAsortyment_Branza = tableAsortyment_BranzaLink0.GetSource();
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('M', true, true, true, true);
+			FormStack.Stack.Add(executionControl);
+			InitDatabase();
+			// One pass: the record is written in whichever mode the step runs.
+			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
+			{
+				tableAsortyment_BranzaLink0.Write();
+				executionControl.ApplicationEvents();
+			}
+			TaskFinalize();
+			Terminate();
+			FormStack.Stack.Remove(executionControl);
+		}
+
+		public virtual void Terminate()
+		{
+			CloseForm();
+			DataSource0tableAsortyment_Branza = null;
+			tableAsortyment_BranzaLink0.ResetIdentity();
+		}
+
+		public virtual void CloseForm() { }
+
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys = true;
+			// After the first row the loop ends.
+			if (executionControl.CurrentDataRow != -1)
+			{
+				executionControl.DisableKeys = false;
+				return false;
+			}
+			bool loaded = DataInitialize(RowNumber);
+			executionControl.CurrentDataRow = RowNumber;
+			ResetDirty();
+			executionControl.DisableKeys = false;
+			return loaded;
+		}
+
+		private bool DataInitialize(int RowNumber)
+		{
+			tableAsortyment_BranzaLink0.ResetIdentity();
+			if (DataSource0tableAsortyment_Branza != null)
+				DataSource0tableAsortyment_Branza.ReinitSource();
+			tableAsortyment_BranzaLink0.NrZapisu = 0;
+			return true;
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			return false;
+		}
+	}
+}
