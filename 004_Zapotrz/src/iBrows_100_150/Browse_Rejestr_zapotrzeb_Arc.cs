@@ -11,6 +11,7 @@ using KMPRuntime.UI;
 using static KMPRuntime.Lang.Keyboard;
 using static KMPRuntime.Lang.Runtime;
 using static KMPRuntime.Lang.EventDefs;
+using static KMPRuntime.Lang.UserMessages;
 using Zapotrz.Model;
 
 namespace Zapotrz.iBrows_100_150 {

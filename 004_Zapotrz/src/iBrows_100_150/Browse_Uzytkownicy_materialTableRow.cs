@@ -124,7 +124,7 @@ namespace Zapotrz.iBrows_100_150
 		/// </summary>
 		private void borderLabel_Click(object sender, EventArgs e)
 		{
-			Lang.Runtime.Focus(this);
+			KMPRuntime.Lang.Runtime.Focus(this);
 		}
 		
 		#endregion
@@ -209,7 +209,7 @@ namespace Zapotrz.iBrows_100_150
 					// The row is made visible before Focus is called, because a hidden WinForms
 					// control cannot receive focus.
 					Visible = true;
-					Lang.Runtime.Focus(this);
+					KMPRuntime.Lang.Runtime.Focus(this);
 				}
 				// Every border label must be listed in both branches. A label missed in one branch
 				// would keep the wrong style after a selection change.

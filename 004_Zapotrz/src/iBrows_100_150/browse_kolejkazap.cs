@@ -536,7 +536,7 @@ namespace Zapotrz.iBrows_100_150 {
                 }
                 // The global program handler runs after the F4 check and before the form's own
                 // events.
-                if (Main_Program.Main_Program.This.ProcessKeys(keyData, this)) {
+                if (Zapotrz.Main_Program.Main_Program.This.ProcessKeys(keyData, this)) {
                     keyData = null;
                 }
                 if (Keyboard.IsEventKey(keyData, EventDefs.EventClose)) {

@@ -9,11 +9,11 @@ namespace Zapotrz.iImport_151_164
   /// </summary>
   public class Report_Import_BWWALUTY_Import_BWWALUTY : KMPRuntime.Report.TextOutputForm
   {
-    private Zapotrz.Import_BWWALUTY parent;
+    private Import_BWWALUTY parent;
     public Report_Import_BWWALUTY_Import_BWWALUTY() : base()
     {
     } // Report_Import_BWWALUTY_Import_BWWALUTY()
-    public Report_Import_BWWALUTY_Import_BWWALUTY(Zapotrz.Import_BWWALUTY parent) : this()
+    public Report_Import_BWWALUTY_Import_BWWALUTY(Import_BWWALUTY parent) : this()
     {
       this.parent = parent;
     } // Report_Import_BWWALUTY_Import_BWWALUTY(...)
