@@ -45,7 +45,7 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 
 		private DataEngine DataSource12viewMagicAdmParam;
 
-		public Zapotrz.Browse.Browse TaskBrowse;
+		public Zapotrz.SLOW_Warunki_dostawy.Browse TaskBrowse;
 		public Zapotrz.Daj_Rok_PROC.Daj_Rok_PROC ProgDaj_Rok_PROC;
 		public Zapotrz.Daj_Rok_Obrotowy_PROC.Daj_Rok_Obrotowy_PROC ProgDaj_Rok_Obrotowy_PROC;
 		public Zapotrz.WpiszDaj_domyslne_PROC.WpiszDaj_domyslne_PROC ProgWpiszDaj_domyslne_PROC;
@@ -444,7 +444,7 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 			// so only one list screen is live at a time.
 			if(TaskBrowse != null)
 				TaskBrowse.Terminate();
-			TaskBrowse = Zapotrz.Browse.Browse.Provide(this);
+			TaskBrowse = Zapotrz.SLOW_Warunki_dostawy.Browse.Provide(this);
 			TaskBrowse.Run();
 		}
 
