@@ -296,15 +296,16 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne
 			if (executionControl.FinalizeRecord)
 				return;
 			executionControl.FinalizeRecord = true;
+			ProcessKeys(true);
 			if (v_bylo_ok)
 			{
 				TaskLW = LW.Provide(this);
 				TaskLW.Run();
 				ProcessKeys(true);
 
+				// Left in the buffer for the list, which refreshes when this form has closed.
 				Keyboard.KeyPut(EventDefs.EventViewRefresh);
 			}
-			ProcessKeys(true);
 		}
 
 		public virtual void EventCustomActivationUser_Action_1()
