@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using reflect = KMPRuntime.Lang.Reflection;
-using tDataSource = KMPRuntime.Lang.DataSource;
 namespace Zapotrz
 {
     namespace Akceptacja_zapotrz_PROC

@@ -5,13 +5,8 @@ using System.Data;
 
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.ODBC;
 using KMPRuntime.Database;
-using KMPRuntime.Screen;
-using KMPRuntime.Time;
-using KMPRuntime.Config;
 using KMPRuntime.Flow;
-using KMPRuntime.Assemble;
 using KMPRuntime.Attribute;
 
 namespace Zapotrz

@@ -291,9 +291,9 @@ namespace Zapotrz.Jednostki_miary_MENU
 
 		private void InitDatabase()
 		{
-			tableSTordevexBHLink1.SetFields("SyTordevex");
+			tableSTordevexBHLink1.SetFields("Okres,SyTordevex");
 			tableSTordevexBHLink1.CreateTable();
-			tableSTordevexBHLink1.SetWhereFilter("(SyTordevex = @SyTordevexMin)");
+			tableSTordevexBHLink1.SetWhereFilter("(Okres = @OkresMin) AND (SyTordevex = @SyTordevexMin)");
 			tableSTordevexBHLink1.SetOrder(tableSTordevexBHLink1.GetKey(1, true));
 			DataSourcetableSTordevexBHLink1 = tableSTordevexBHLink1.GetSource();
 		}
@@ -305,6 +305,8 @@ namespace Zapotrz.Jednostki_miary_MENU
 		{
 			if (DataSourcetableSTordevexBHLink1 == null)
 				return;
+			DataSourcetableSTordevexBHLink1.AddQuery("OkresMin", tableSTordevexBHLink1.PrepareOkres(parent.parent.v0_Okres.Rok));
+			DataSourcetableSTordevexBHLink1.AddQuery("OkresMax", tableSTordevexBHLink1.PrepareOkres(parent.parent.v0_Okres.Rok));
 			DataSourcetableSTordevexBHLink1.AddQuery("SyTordevexMin", tableSTordevexBHLink1.PrepareSyTordevex(v_Symbol_Tordevex.Jednostka_miary));
 			DataSourcetableSTordevexBHLink1.AddQuery("SyTordevexMax", tableSTordevexBHLink1.PrepareSyTordevex(v_Symbol_Tordevex.Jednostka_miary));
 			DataSourcetableSTordevexBHLink1.ReinitSource();
