@@ -1,0 +1,473 @@
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+
+namespace Zapotrz.SlownikGrup_MELVONIA_F5
+{
+	/// <summary>
+	/// The grid of SlownikGrup_MELVONIA_F5: 9 rows of SlownikGrup_MELVONIA_F5TableRow over the records the task's data source holds.
+	/// </summary>
+	public class SlownikGrup_MELVONIA_F5Table : UserControl
+	{
+		public Zapotrz.Model.TableSGrup tableSGrup = new Zapotrz.Model.TableSGrup();
+		public DataEngine DataSourcetableSGrup;
+
+		private const string format_v_sa_rekordy = "X";
+		public bool field_v_sa_rekordy;
+		public bool isDirty_v_sa_rekordy;
+		private System.EventHandler handler_v_sa_rekordy;
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_sa_rekordy
+		{
+			get { return field_v_sa_rekordy; }
+			set
+			{
+				if (field_v_sa_rekordy != value)
+				{
+					field_v_sa_rekordy = value;
+					isDirty_v_sa_rekordy = true;
+					if (handler_v_sa_rekordy != null)
+					{
+						handler_v_sa_rekordy(this, null);
+					}
+				}
+			}
+		}
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_sa_rekordy_String
+		{
+			get { return KMPRuntime.Lang.Language.Str(v_sa_rekordy, "X"); }
+			set { v_sa_rekordy = KMPRuntime.Lang.Language.ValBool(value, "X", null, false); }
+		}
+
+		public event System.EventHandler eventUpdate_v_sa_rekordy
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add { handler_v_sa_rekordy += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove { handler_v_sa_rekordy -= value; }
+		}
+
+		public virtual string Formatv_sa_rekordy
+		{
+			get { return format_v_sa_rekordy; }
+		}
+
+		virtual public void UnregisterUpdateHandlers()
+		{
+		}
+
+		public bool dbInit = true;
+		public KMPRuntime.Lang.FieldStack reflect;
+		public TableHandler tableHandler;
+		private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+		private DataFilter dataFilter = null;
+		private int dataScrollPosition = 0;
+
+		[KMPRuntime.Attribute.ParentProgram(false, false)]
+		public SlownikGrup_MELVONIA_F5 parentTask = null;
+
+		private void RegisterFields()
+		{
+			if (parentTask == null)
+			{
+				return;
+			}
+			reflect = new FieldStack(parentTask, false);
+
+			tableSGrup.RegisterSyGrup(reflect);
+			tableSGrup.RegisterNaGrup(reflect);
+			tableSGrup.RegisterLogical_10(reflect);
+
+			reflect.Register("v-sa rekordy", null, typeof(bool), new FieldStack.GetValue(delegate { return v_sa_rekordy; }), new FieldStack.SetValue(delegate (object val) { v_sa_rekordy = (bool) val; }), new FieldStack.IsDirty(delegate { return isDirty_v_sa_rekordy; }));
+		}
+
+		virtual public bool DataInitialize(int RowNumber)
+		{
+			if (RowNumber == TableDataRow)
+			{
+				return true;
+			}
+			TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+
+			UnregisterUpdateHandlers();
+
+			if (parentTask.executionControl.IsCreateMode == false || RowNumber != 0)
+			{
+				tableSGrup.ResetIdentity();
+				if (DataSourcetableSGrup == null)
+				{
+					return false;
+				}
+				if (DataSourcetableSGrup.HasRow(RowNumber) == false)
+				{
+					return false;
+				}
+				DataRowView r = DataSourcetableSGrup.ReadRow(RowNumber);
+				tableSGrup.ReadIdentity(r);
+
+				tableSGrup.ReadSyGrup(r);
+				tableSGrup.ReadNaGrup(r);
+				tableSGrup.ReadLogical_10(r);
+			}
+			else
+			{
+				tableSGrup.ResetIdentity();
+				tableSGrup.SyGrup.SY_GR_asortymentu_Z = "";
+				tableSGrup.NaGrup.nazwa = "";
+			}
+
+			TableDataRow = RowNumber;
+			return true;
+		}
+
+		private void InitializeData()
+		{
+			if (parentTask == null)
+			{
+				return;
+			}
+			if (dbInit)
+			{
+				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+				tableSGrup = new Zapotrz.Model.TableSGrup();
+				DataSourcetableSGrup = parentTask.DataSourcetableSGrup;
+				dbInit = false;
+			}
+			// The task's source is null when its table could not be opened; the filter then
+			// holds no row and the grid shows none.
+			if (dataFilter == null)
+			{
+				dataFilter = new DataFilter(DataSourcetableSGrup == null ? 0 : DataSourcetableSGrup.RowCount());
+			}
+		}
+
+		virtual public bool FetchData()
+		{
+			if (!SetupRowsPosition())
+			{
+				return false;
+			}
+			if (dataFilter.IndexSize() == 0)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		private bool Range()
+		{
+			return true;
+		}
+
+		private bool Locate()
+		{
+return true;
+		}
+
+		private void SlownikGrup_MELVONIA_F5Table_Wheel(object sender, MouseEventArgs e)
+		{
+			if (parentTask.executionControl == null || parentTask.executionControl.TableWheelLock == true || parentTask.executionControl.DisableKeys == true)
+			{
+				return;
+			}
+			parentTask.executionControl.TableWheelLock = true;
+			ChangeRow(e.Delta < 0 ? 1 : -1);
+			parentTask.executionControl.TableWheelLock = false;
+		}
+
+		virtual public bool InitializeTable(bool findRow)
+		{
+			InitializeData();
+			RegisterFields();
+			UnregisterUpdateHandlers();
+
+			RegisterSearchableControls();
+
+			bool retval = true;
+			if (dataFilter != null)
+			{
+				tableHandler = new TableHandler(parentTask.executionControl, DataScroll, dataFilter, DataSourcetableSGrup, new TableHandler.BoolDelegate(Range), new TableHandler.BoolDelegate(Locate), new TableHandler.BoolDelegate(SetupRowsPosition), new TableHandler.BoolDelegateInt(DataInitialize), new TableHandler.DelegateIntInt(InitializeRow), Rows.Length, dataScrollPosition);
+				retval = tableHandler.InitializeView(findRow);
+				dataScrollPosition = tableHandler.dataScrollPosition;
+			}
+			return retval;
+		}
+
+		virtual public void TerminateTable()
+		{
+			UnregisterUpdateHandlers();
+		}
+
+		virtual public void InitializeRow(int row, int data)
+		{
+			Rows[row].InitializeData(data);
+		}
+
+		private SlownikGrup_MELVONIA_F5TableRow[] Rows;
+		public SlownikGrup_MELVONIA_F5TableRow SelectedRow;
+
+		private void DataScroll_Scroll(object sender, ScrollEventArgs e)
+		{
+			InitializeData();
+			if (!SetupRowsPosition())
+			{
+				if (parentTask != null) parentTask.Terminate();
+			}
+		}
+
+		virtual public void TaskRecordInitialize(int row)
+		{
+			if (row + dataScrollPosition < dataFilter.IndexSize() && row + dataScrollPosition != DataScroll.Value)
+			{
+				DataScroll.Value = row + dataScrollPosition;
+				if (!SetupRowsPosition())
+				{
+					if (parentTask != null) parentTask.Terminate();
+				}
+			}
+		}
+
+		private bool SetupRowsPosition()
+		{
+			if (dataFilter == null)
+			{
+				return true;
+			}
+			bool retval = true;
+			int oldScrollPosition = dataScrollPosition;
+
+			if (DataScroll.Value < dataScrollPosition) dataScrollPosition = DataScroll.Value;
+			if (DataScroll.Value >= dataScrollPosition + Rows.Length) dataScrollPosition = DataScroll.Value - Rows.Length;
+			if (DataScroll.Value >= dataScrollPosition + Rows.Length) dataScrollPosition++;
+
+			for (int i = 0; i < Rows.Length; i++)
+			{
+				if ((i + dataScrollPosition) == DataScroll.Value)
+				{
+					Rows[i].SelectRow(true);
+					SelectedRow = Rows[i];
+				}
+				else
+				{
+					Rows[i].SelectRow(false);
+				}
+			}
+
+			if (parentTask != null && parentTask.executionControl.IsActive && DataScroll.Value >= 0 && parentTask.executionControl.CurrentDataRow != dataFilter.Index(DataScroll.Value))
+			{
+				if (tableHandler != null)
+				{
+					tableHandler.CancelRowFind();
+				}
+				retval = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
+			}
+
+			if (oldScrollPosition == dataScrollPosition)
+			{
+				Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
+				for (int i = 0; i < Rows.Length; i++)
+				{
+					if (dataFilter.Index(i + dataScrollPosition) == -1)
+					{
+						Rows[i].InitializeData(-1);
+					}
+				}
+			}
+			else
+			{
+				for (int i = 0; i < Rows.Length; i++)
+				{
+					Rows[i].InitializeData(dataFilter.Index(i + dataScrollPosition));
+				}
+			}
+			return retval;
+		}
+
+		private void ChangeRow(int delta)
+		{
+			if (Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum) != DataScroll.Value)
+			{
+				DataScroll.Value = Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum);
+				if (!SetupRowsPosition())
+				{
+					if (parentTask != null) parentTask.Terminate();
+				}
+			}
+		}
+
+		virtual public void NextRow()
+		{
+			ChangeRow(1);
+		}
+
+		virtual public void PreviousRow()
+		{
+			ChangeRow(-1);
+		}
+
+		virtual public void NextScreen()
+		{
+			ChangeRow(Rows.Length);
+		}
+
+		virtual public void PreviousScreen()
+		{
+			ChangeRow(-Rows.Length);
+		}
+
+		virtual public void LastRow()
+		{
+			ChangeRow(DataScroll.Maximum - DataScroll.Value);
+		}
+
+		virtual public void FirstRow()
+		{
+			ChangeRow(-DataScroll.Value);
+		}
+
+		virtual public void LoadData()
+		{
+			// The task hands the grid no variable of its own.
+		}
+
+		virtual public void ResetData()
+		{
+			LoadData();
+			dataFilter = null;
+			dbInit = true;
+		}
+
+		virtual public bool ViewRefresh()
+		{
+			ResetData();
+			InitializeTable(false);
+			parentTask.executionControl.CurrentDataRow = -1;
+			SetupRowsPosition();
+
+			if (dataFilter.IndexSize() == 0)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		private void RegisterSearchableControls()
+		{
+			if (parentTask == null)
+			{
+				return;
+			}
+			parentTask.executionControl.ClearSearchableValues();
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return tableSGrup.SyGrup.SY_GR_asortymentu_Z; }));
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return tableSGrup.NaGrup.nazwa; }));
+		}
+
+
+		public KMPRuntime.UI.WideLabel LabelGrupa;
+		public KMPRuntime.UI.WideLabel LabelNazwa_grupy;
+		private System.Windows.Forms.Label borderLabel11;
+		private System.Windows.Forms.Label borderLabel12;
+		private System.Windows.Forms.Panel DataPanel;
+		private System.Windows.Forms.VScrollBar DataScroll;
+
+		private void InitializeComponent()
+		{
+			this.LabelGrupa = new KMPRuntime.UI.WideLabel();
+			this.LabelNazwa_grupy = new KMPRuntime.UI.WideLabel();
+			this.DataPanel = new System.Windows.Forms.Panel();
+			this.DataScroll = new System.Windows.Forms.VScrollBar();
+			this.SuspendLayout();
+			this.borderLabel11 = new System.Windows.Forms.Label();
+			this.borderLabel11.Name = "borderLabel11";
+			this.borderLabel11.AutoSize = false;
+			this.borderLabel11.Text = "";
+			this.borderLabel11.Location = new System.Drawing.Point(0, 0);
+			this.borderLabel11.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel11);
+			this.borderLabel12 = new System.Windows.Forms.Label();
+			this.borderLabel12.Name = "borderLabel12";
+			this.borderLabel12.AutoSize = false;
+			this.borderLabel12.Text = "";
+			this.borderLabel12.Location = new System.Drawing.Point(59, 0);
+			this.borderLabel12.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel12);
+			this.LabelGrupa.AllowBreak = true;
+			this.LabelGrupa.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelGrupa.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelGrupa.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelGrupa.Location = new System.Drawing.Point(4, 3);
+			this.LabelGrupa.Name = "LabelGrupa";
+			this.LabelGrupa.Size = new System.Drawing.Size(44, 13);
+			this.LabelGrupa.TabIndex = 0;
+			this.LabelGrupa.TabStop = false;
+			this.LabelGrupa.Text = "Grupa";
+			this.LabelNazwa_grupy.AllowBreak = true;
+			this.LabelNazwa_grupy.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelNazwa_grupy.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelNazwa_grupy.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelNazwa_grupy.Location = new System.Drawing.Point(62, 3);
+			this.LabelNazwa_grupy.Name = "LabelNazwa_grupy";
+			this.LabelNazwa_grupy.Size = new System.Drawing.Size(219, 13);
+			this.LabelNazwa_grupy.TabIndex = 0;
+			this.LabelNazwa_grupy.TabStop = false;
+			this.LabelNazwa_grupy.Text = "Nazwa grupy";
+			this.DataPanel.Name = "DataPanel";
+			this.DataPanel.Location = new System.Drawing.Point(0, 20);
+			this.DataPanel.Size = new System.Drawing.Size(297, 211);
+			this.DataScroll.Name = "DataScroll";
+			this.DataScroll.Minimum = 0;
+			this.DataScroll.Maximum = 1;
+			this.DataScroll.Size = new System.Drawing.Size(20, 50);
+			this.DataScroll.LargeChange = 1;
+			this.DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
+			this.Controls.Add(this.LabelGrupa);
+			this.Controls.Add(this.LabelNazwa_grupy);
+			this.Controls.Add(this.DataPanel);
+			this.DataPanel.Controls.Add(this.DataScroll);
+			this.Size = new System.Drawing.Size(301, 234);
+			this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
+			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.SlownikGrup_MELVONIA_F5Table_Wheel);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		public SlownikGrup_MELVONIA_F5Table()
+		{
+			InitializeComponent();
+
+			if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+			{
+				Rows = new SlownikGrup_MELVONIA_F5TableRow[0];
+			}
+			else
+			{
+				this.SuspendLayout();
+				Rows = new SlownikGrup_MELVONIA_F5TableRow[9];
+				for (int i = 0; i < Rows.Length; i++)
+				{
+					Rows[i] = new SlownikGrup_MELVONIA_F5TableRow();
+					Rows[i].Table = this;
+					Rows[i].RowNumber = i;
+					Rows[i].Location = new Point(0, i * 23);
+					Rows[i].Visible = (i == 0);
+					DataPanel.Controls.Add(Rows[i]);
+				}
+				this.ResumeLayout(false);
+				this.PerformLayout();
+			}
+		}
+	}
+}
