@@ -1,0 +1,523 @@
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+
+namespace Zapotrz.Roznice_w_slowniku_Z_i_AC
+{
+	/// <summary>
+	/// The grid of Browse_rob: 22 rows of Browse_robTable_3Row over the records the task's data source holds.
+	/// </summary>
+	public class Browse_robTable_3 : UserControl
+	{
+		public Zapotrz.Model.TableROB_SlKth tableROB_SlKth = new Zapotrz.Model.TableROB_SlKth();
+		public DataEngine DataSourcetableROB_SlKth;
+
+		private const string format_v_sa_rekordy = "X";
+		public bool field_v_sa_rekordy;
+		public bool isDirty_v_sa_rekordy;
+		private System.EventHandler handler_v_sa_rekordy;
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_sa_rekordy
+		{
+			get { return field_v_sa_rekordy; }
+			set
+			{
+				if (field_v_sa_rekordy != value)
+				{
+					field_v_sa_rekordy = value;
+					isDirty_v_sa_rekordy = true;
+					if (handler_v_sa_rekordy != null)
+					{
+						handler_v_sa_rekordy(this, null);
+					}
+				}
+			}
+		}
+
+		[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_sa_rekordy_String
+		{
+			get { return KMPRuntime.Lang.Language.Str(v_sa_rekordy, "X"); }
+			set { v_sa_rekordy = KMPRuntime.Lang.Language.ValBool(value, "X", null, false); }
+		}
+
+		public event System.EventHandler eventUpdate_v_sa_rekordy
+		{
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add { handler_v_sa_rekordy += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove { handler_v_sa_rekordy -= value; }
+		}
+
+		public virtual string Formatv_sa_rekordy
+		{
+			get { return format_v_sa_rekordy; }
+		}
+
+		virtual public void UnregisterUpdateHandlers()
+		{
+		}
+
+		public bool dbInit = true;
+		public KMPRuntime.Lang.FieldStack reflect;
+		public TableHandler tableHandler;
+		private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+		private DataFilter dataFilter = null;
+		private int dataScrollPosition = 0;
+
+		[KMPRuntime.Attribute.ParentProgram(false, false)]
+		public Browse_rob parentTask = null;
+
+		private void RegisterFields()
+		{
+			if (parentTask == null)
+			{
+				return;
+			}
+			reflect = new FieldStack(parentTask, false);
+
+			tableROB_SlKth.RegisterSySlow(reflect);
+			tableROB_SlKth.RegisterSyKth(reflect);
+			tableROB_SlKth.RegisterSyKraj(reflect);
+			tableROB_SlKth.RegisterNaSkrKth(reflect);
+
+			reflect.Register("v-sa rekordy", null, typeof(bool), new FieldStack.GetValue(delegate { return v_sa_rekordy; }), new FieldStack.SetValue(delegate (object val) { v_sa_rekordy = (bool) val; }), new FieldStack.IsDirty(delegate { return isDirty_v_sa_rekordy; }));
+		}
+
+		virtual public bool DataInitialize(int RowNumber)
+		{
+			if (RowNumber == TableDataRow)
+			{
+				return true;
+			}
+			TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+
+			UnregisterUpdateHandlers();
+
+			if (parentTask.executionControl.IsCreateMode == false || RowNumber != 0)
+			{
+				tableROB_SlKth.ResetIdentity();
+				if (DataSourcetableROB_SlKth == null)
+				{
+					return false;
+				}
+				if (DataSourcetableROB_SlKth.HasRow(RowNumber) == false)
+				{
+					return false;
+				}
+				DataRowView r = DataSourcetableROB_SlKth.ReadRow(RowNumber);
+				tableROB_SlKth.ReadIdentity(r);
+
+				tableROB_SlKth.ReadSySlow(r);
+				tableROB_SlKth.ReadSyKth(r);
+				tableROB_SlKth.ReadSyKraj(r);
+				tableROB_SlKth.ReadNaSkrKth(r);
+			}
+			else
+			{
+				tableROB_SlKth.ResetIdentity();
+				tableROB_SlKth.SySlow = "";
+				tableROB_SlKth.SyKth = "";
+				tableROB_SlKth.SyKraj = "";
+				tableROB_SlKth.NaSkrKth = "";
+			}
+
+			TableDataRow = RowNumber;
+			return true;
+		}
+
+		private void InitializeData()
+		{
+			if (parentTask == null)
+			{
+				return;
+			}
+			if (dbInit)
+			{
+				TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+				tableROB_SlKth = new Zapotrz.Model.TableROB_SlKth();
+				DataSourcetableROB_SlKth = parentTask.DataSourcetableROB_SlKth;
+				dbInit = false;
+			}
+			// The task's source is null when its table could not be opened; the filter then
+			// holds no row and the grid shows none.
+			if (dataFilter == null)
+			{
+				dataFilter = new DataFilter(DataSourcetableROB_SlKth == null ? 0 : DataSourcetableROB_SlKth.RowCount());
+			}
+		}
+
+		virtual public bool FetchData()
+		{
+			if (!SetupRowsPosition())
+			{
+				return false;
+			}
+			if (dataFilter.IndexSize() == 0)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		private bool Range()
+		{
+			return true;
+		}
+
+		private bool Locate()
+		{
+return true;
+		}
+
+		private void Browse_robTable_3_Wheel(object sender, MouseEventArgs e)
+		{
+			if (parentTask.executionControl == null || parentTask.executionControl.TableWheelLock == true || parentTask.executionControl.DisableKeys == true)
+			{
+				return;
+			}
+			parentTask.executionControl.TableWheelLock = true;
+			ChangeRow(e.Delta < 0 ? 1 : -1);
+			parentTask.executionControl.TableWheelLock = false;
+		}
+
+		virtual public bool InitializeTable(bool findRow)
+		{
+			InitializeData();
+			RegisterFields();
+			UnregisterUpdateHandlers();
+
+			RegisterSearchableControls();
+
+			bool retval = true;
+			if (dataFilter != null)
+			{
+				tableHandler = new TableHandler(parentTask.executionControl, DataScroll, dataFilter, DataSourcetableROB_SlKth, new TableHandler.BoolDelegate(Range), new TableHandler.BoolDelegate(Locate), new TableHandler.BoolDelegate(SetupRowsPosition), new TableHandler.BoolDelegateInt(DataInitialize), new TableHandler.DelegateIntInt(InitializeRow), Rows.Length, dataScrollPosition);
+				retval = tableHandler.InitializeView(findRow);
+				dataScrollPosition = tableHandler.dataScrollPosition;
+			}
+			return retval;
+		}
+
+		virtual public void TerminateTable()
+		{
+			UnregisterUpdateHandlers();
+		}
+
+		virtual public void InitializeRow(int row, int data)
+		{
+			Rows[row].InitializeData(data);
+		}
+
+		private Browse_robTable_3Row[] Rows;
+		public Browse_robTable_3Row SelectedRow;
+
+		private void DataScroll_Scroll(object sender, ScrollEventArgs e)
+		{
+			InitializeData();
+			if (!SetupRowsPosition())
+			{
+				if (parentTask != null) parentTask.Terminate();
+			}
+		}
+
+		virtual public void TaskRecordInitialize(int row)
+		{
+			if (row + dataScrollPosition < dataFilter.IndexSize() && row + dataScrollPosition != DataScroll.Value)
+			{
+				DataScroll.Value = row + dataScrollPosition;
+				if (!SetupRowsPosition())
+				{
+					if (parentTask != null) parentTask.Terminate();
+				}
+			}
+		}
+
+		private bool SetupRowsPosition()
+		{
+			if (dataFilter == null)
+			{
+				return true;
+			}
+			bool retval = true;
+			int oldScrollPosition = dataScrollPosition;
+
+			if (DataScroll.Value < dataScrollPosition) dataScrollPosition = DataScroll.Value;
+			if (DataScroll.Value >= dataScrollPosition + Rows.Length) dataScrollPosition = DataScroll.Value - Rows.Length;
+			if (DataScroll.Value >= dataScrollPosition + Rows.Length) dataScrollPosition++;
+
+			for (int i = 0; i < Rows.Length; i++)
+			{
+				if ((i + dataScrollPosition) == DataScroll.Value)
+				{
+					Rows[i].SelectRow(true);
+					SelectedRow = Rows[i];
+				}
+				else
+				{
+					Rows[i].SelectRow(false);
+				}
+			}
+
+			if (parentTask != null && parentTask.executionControl.IsActive && DataScroll.Value >= 0 && parentTask.executionControl.CurrentDataRow != dataFilter.Index(DataScroll.Value))
+			{
+				if (tableHandler != null)
+				{
+					tableHandler.CancelRowFind();
+				}
+				retval = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
+			}
+
+			if (oldScrollPosition == dataScrollPosition)
+			{
+				Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
+				for (int i = 0; i < Rows.Length; i++)
+				{
+					if (dataFilter.Index(i + dataScrollPosition) == -1)
+					{
+						Rows[i].InitializeData(-1);
+					}
+				}
+			}
+			else
+			{
+				for (int i = 0; i < Rows.Length; i++)
+				{
+					Rows[i].InitializeData(dataFilter.Index(i + dataScrollPosition));
+				}
+			}
+			return retval;
+		}
+
+		private void ChangeRow(int delta)
+		{
+			if (Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum) != DataScroll.Value)
+			{
+				DataScroll.Value = Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum);
+				if (!SetupRowsPosition())
+				{
+					if (parentTask != null) parentTask.Terminate();
+				}
+			}
+		}
+
+		virtual public void NextRow()
+		{
+			ChangeRow(1);
+		}
+
+		virtual public void PreviousRow()
+		{
+			ChangeRow(-1);
+		}
+
+		virtual public void NextScreen()
+		{
+			ChangeRow(Rows.Length);
+		}
+
+		virtual public void PreviousScreen()
+		{
+			ChangeRow(-Rows.Length);
+		}
+
+		virtual public void LastRow()
+		{
+			ChangeRow(DataScroll.Maximum - DataScroll.Value);
+		}
+
+		virtual public void FirstRow()
+		{
+			ChangeRow(-DataScroll.Value);
+		}
+
+		virtual public void LoadData()
+		{
+			// The task hands the grid no variable of its own.
+		}
+
+		virtual public void ResetData()
+		{
+			LoadData();
+			dataFilter = null;
+			dbInit = true;
+		}
+
+		virtual public bool ViewRefresh()
+		{
+			ResetData();
+			InitializeTable(false);
+			parentTask.executionControl.CurrentDataRow = -1;
+			SetupRowsPosition();
+
+			if (dataFilter.IndexSize() == 0)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		private void RegisterSearchableControls()
+		{
+			if (parentTask == null)
+			{
+				return;
+			}
+			parentTask.executionControl.ClearSearchableValues();
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return tableROB_SlKth.SySlow; }));
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return tableROB_SlKth.SyKth; }));
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return tableROB_SlKth.SyKraj; }));
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate() { return tableROB_SlKth.NaSkrKth; }));
+		}
+
+
+		public KMPRuntime.UI.WideLabel LabelSłownik;
+		public KMPRuntime.UI.WideLabel LabelKontrahent;
+		public KMPRuntime.UI.WideLabel LabelKraj;
+		public KMPRuntime.UI.WideLabel LabelNazwa_skrócona;
+		private System.Windows.Forms.Label borderLabel11;
+		private System.Windows.Forms.Label borderLabel12;
+		private System.Windows.Forms.Label borderLabel13;
+		private System.Windows.Forms.Label borderLabel14;
+		private System.Windows.Forms.Panel DataPanel;
+		private System.Windows.Forms.VScrollBar DataScroll;
+
+		private void InitializeComponent()
+		{
+			this.LabelSłownik = new KMPRuntime.UI.WideLabel();
+			this.LabelKontrahent = new KMPRuntime.UI.WideLabel();
+			this.LabelKraj = new KMPRuntime.UI.WideLabel();
+			this.LabelNazwa_skrócona = new KMPRuntime.UI.WideLabel();
+			this.DataPanel = new System.Windows.Forms.Panel();
+			this.DataScroll = new System.Windows.Forms.VScrollBar();
+			this.SuspendLayout();
+			this.borderLabel11 = new System.Windows.Forms.Label();
+			this.borderLabel11.Name = "borderLabel11";
+			this.borderLabel11.AutoSize = false;
+			this.borderLabel11.Text = "";
+			this.borderLabel11.Location = new System.Drawing.Point(0, 0);
+			this.borderLabel11.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel11);
+			this.borderLabel12 = new System.Windows.Forms.Label();
+			this.borderLabel12.Name = "borderLabel12";
+			this.borderLabel12.AutoSize = false;
+			this.borderLabel12.Text = "";
+			this.borderLabel12.Location = new System.Drawing.Point(50, 0);
+			this.borderLabel12.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel12);
+			this.borderLabel13 = new System.Windows.Forms.Label();
+			this.borderLabel13.Name = "borderLabel13";
+			this.borderLabel13.AutoSize = false;
+			this.borderLabel13.Text = "";
+			this.borderLabel13.Location = new System.Drawing.Point(170, 0);
+			this.borderLabel13.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel13);
+			this.borderLabel14 = new System.Windows.Forms.Label();
+			this.borderLabel14.Name = "borderLabel14";
+			this.borderLabel14.AutoSize = false;
+			this.borderLabel14.Text = "";
+			this.borderLabel14.Location = new System.Drawing.Point(215, 0);
+			this.borderLabel14.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel14);
+			this.LabelSłownik.AllowBreak = true;
+			this.LabelSłownik.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelSłownik.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelSłownik.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelSłownik.Location = new System.Drawing.Point(5, 3);
+			this.LabelSłownik.Name = "LabelSłownik";
+			this.LabelSłownik.Size = new System.Drawing.Size(40, 13);
+			this.LabelSłownik.TabIndex = 0;
+			this.LabelSłownik.TabStop = false;
+			this.LabelSłownik.Text = "Słownik";
+			this.LabelKontrahent.AllowBreak = true;
+			this.LabelKontrahent.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelKontrahent.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelKontrahent.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelKontrahent.Location = new System.Drawing.Point(55, 3);
+			this.LabelKontrahent.Name = "LabelKontrahent";
+			this.LabelKontrahent.Size = new System.Drawing.Size(110, 13);
+			this.LabelKontrahent.TabIndex = 0;
+			this.LabelKontrahent.TabStop = false;
+			this.LabelKontrahent.Text = "Kontrahent";
+			this.LabelKraj.AllowBreak = true;
+			this.LabelKraj.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelKraj.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelKraj.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelKraj.Location = new System.Drawing.Point(175, 3);
+			this.LabelKraj.Name = "LabelKraj";
+			this.LabelKraj.Size = new System.Drawing.Size(40, 13);
+			this.LabelKraj.TabIndex = 0;
+			this.LabelKraj.TabStop = false;
+			this.LabelKraj.Text = "Kraj";
+			this.LabelNazwa_skrócona.AllowBreak = true;
+			this.LabelNazwa_skrócona.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelNazwa_skrócona.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelNazwa_skrócona.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelNazwa_skrócona.Location = new System.Drawing.Point(220, 3);
+			this.LabelNazwa_skrócona.Name = "LabelNazwa_skrócona";
+			this.LabelNazwa_skrócona.Size = new System.Drawing.Size(270, 13);
+			this.LabelNazwa_skrócona.TabIndex = 0;
+			this.LabelNazwa_skrócona.TabStop = false;
+			this.LabelNazwa_skrócona.Text = "Nazwa skrócona";
+			this.DataPanel.Name = "DataPanel";
+			this.DataPanel.Location = new System.Drawing.Point(0, 20);
+			this.DataPanel.Size = new System.Drawing.Size(494, 440);
+			this.DataScroll.Name = "DataScroll";
+			this.DataScroll.Minimum = 0;
+			this.DataScroll.Maximum = 1;
+			this.DataScroll.Size = new System.Drawing.Size(20, 50);
+			this.DataScroll.LargeChange = 1;
+			this.DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
+			this.Controls.Add(this.LabelSłownik);
+			this.Controls.Add(this.LabelKontrahent);
+			this.Controls.Add(this.LabelKraj);
+			this.Controls.Add(this.LabelNazwa_skrócona);
+			this.Controls.Add(this.DataPanel);
+			this.DataPanel.Controls.Add(this.DataScroll);
+			this.Size = new System.Drawing.Size(498, 463);
+			this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
+			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_robTable_3_Wheel);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		public Browse_robTable_3()
+		{
+			InitializeComponent();
+
+			if (LicenseManager.UsageMode == LicenseUsageMode.Designtime)
+			{
+				Rows = new Browse_robTable_3Row[0];
+			}
+			else
+			{
+				this.SuspendLayout();
+				Rows = new Browse_robTable_3Row[22];
+				for (int i = 0; i < Rows.Length; i++)
+				{
+					Rows[i] = new Browse_robTable_3Row();
+					Rows[i].Table = this;
+					Rows[i].RowNumber = i;
+					Rows[i].Location = new Point(0, i * 20);
+					Rows[i].Visible = (i == 0);
+					DataPanel.Controls.Add(Rows[i]);
+				}
+				this.ResumeLayout(false);
+				this.PerformLayout();
+			}
+		}
+	}
+}
