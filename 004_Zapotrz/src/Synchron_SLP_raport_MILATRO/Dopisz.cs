@@ -42,7 +42,7 @@ namespace Zapotrz.Synchron_SLP_raport_MILATRO
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
-		public Synchron_SLP_raport_MILATRO.Uzupelnij parent;
+		public Uzupelnij parent;
 		private DataEngine DataSource0tableROB_OZT_NowyOgolnyZTypem;
 		#endregion
 
@@ -79,7 +79,7 @@ namespace Zapotrz.Synchron_SLP_raport_MILATRO
 			RegisterFields();
 		}
 		
-		public Dopisz(Synchron_SLP_raport_MILATRO.Uzupelnij parentControl)
+		public Dopisz(Uzupelnij parentControl)
 		{
 			InitializeComponent();
 			this.parent = parentControl;
@@ -107,7 +107,7 @@ namespace Zapotrz.Synchron_SLP_raport_MILATRO
 		#endregion
 
 		#region Get Instance
-		public static Dopisz Provide(Synchron_SLP_raport_MILATRO.Uzupelnij parentControl)
+		public static Dopisz Provide(Uzupelnij parentControl)
 		{
 			Dopisz instance = new Dopisz (parentControl);
 			return instance;
