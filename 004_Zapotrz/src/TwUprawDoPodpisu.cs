@@ -3,9 +3,7 @@ using System.Collections;
 using System.Data.SqlClient;
 
 using KMPRuntime.Lang;
-using KMPRuntime.WinDAK;
 using KMPRuntime.Database;
-using KMPRuntime.WinForms;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;

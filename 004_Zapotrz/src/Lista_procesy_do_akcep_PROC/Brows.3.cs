@@ -1,7 +1,6 @@
 namespace Zapotrz.Lista_procesy_do_akcep_PROC {
     using System.Windows.Forms;
     using System;
-    using KMPRuntime.Tables;
     using KMPRuntime.Auth;
     using System.Data;
     using KMPRuntime.Lang;

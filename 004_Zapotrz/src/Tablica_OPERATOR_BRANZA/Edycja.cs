@@ -49,7 +49,7 @@ namespace Zapotrz.Tablica_OPERATOR_BRANZA
         private const string format_v_zapis = "X";
         public bool isDirty_v_zapis;
         [ParentProgram(false, true)]
-        public Tablica_OPERATOR_BRANZA.Browse parent;
+        public Zapotrz.Tablica_OPERATOR_BRANZA.Browse parent;
         /// <summary>
         /// Null until InitDatabase and again after Terminate. The lookups skip any work while these
         /// are null.
@@ -564,9 +564,9 @@ namespace Zapotrz.Tablica_OPERATOR_BRANZA
             result = result || tableUprawnienia_OPERATORALink18.IsDirty();
             return result;
         }
-        public static Tablica_OPERATOR_BRANZA.Edycja Provide(Browse parentControl)
+        public static Zapotrz.Tablica_OPERATOR_BRANZA.Edycja Provide(Browse parentControl)
         {
-            return new Tablica_OPERATOR_BRANZA.Edycja(parentControl);
+            return new Zapotrz.Tablica_OPERATOR_BRANZA.Edycja(parentControl);
         }
         /// <summary>
         /// Must run before InitDatabase. Setting the operator fires Update_v_operator, but with no

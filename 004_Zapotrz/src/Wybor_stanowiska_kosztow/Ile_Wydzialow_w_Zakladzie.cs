@@ -19,7 +19,7 @@ namespace Zapotrz.Wybor_stanowiska_kosztow
 		[ParentProgram(false, true)]
 		public Wybor_Stanowiska_kosztow_1 parent;
 		public DataEngine DataSourcetableRalviNixz;
-		public Stanowiska_kosztow_MELVONIA ProgStanowiska_kosztow_MELVONIA;
+		public Stanowiska_kosztow_MELVONIA.Stanowiska_kosztow_MELVONIA ProgStanowiska_kosztow_MELVONIA;
 		public TableRalviNixz tableRalviNixz = new global::Zapotrz.Model.TableRalviNixz();
 		public Ile_Wydzialow_w_Zakladzie()
 		{
