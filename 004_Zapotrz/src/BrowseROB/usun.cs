@@ -1,4 +1,4 @@
-namespace Zapotrz.BrowseROB
+namespace Zapotrz.Generuj_Rob_dla_MinMax
 {
 	#region Using Directives
 
