@@ -5,7 +5,7 @@ using System.Data.Odbc;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 
-using KMPRuntime.Attribute; using KMPRuntime.Database; using KMPRuntime.Flow; using KMPRuntime.Lang; using KMPRuntime.Lang.Transaction; using KMPRuntime.Report; using KMPRuntime.Account;
+using KMPRuntime.Attribute; using KMPRuntime.Database; using KMPRuntime.Flow; using KMPRuntime.Lang; using KMPRuntime.Report;
 using Model = Zapotrz.Model;
 
 namespace Zapotrz.Sl_Anality_Lacznik_PR
@@ -498,7 +498,7 @@ namespace Zapotrz.Sl_Anality_Lacznik_PR
      public bool isDirty_v_POM_Gr;
      [ParentProgram(false, true)]
      public Zapotrz.Sl_Anality_Lacznik_PR.Polacz parent;
-     public Sl_Anality_Lacznik_PR.Sprw TaskSprw;
+     public Zapotrz.Sl_Anality_Lacznik_PR.Sprw TaskSprw;
      
      public Podpowiedz()
      {
@@ -593,7 +593,7 @@ namespace Zapotrz.Sl_Anality_Lacznik_PR
           v_POM_Gr=Strings.SSubstring(parent.parent.parent.v_Wykaz_GRUP,Runtime.IterCount(this, 0),1);
           // A fresh Sprw is created for each group, so TaskSprw only ever holds the task of the
           // latest row. Terminate and CloseForm act only on that last one.
-          TaskSprw = Sl_Anality_Lacznik_PR.Sprw.Provide(this);
+          TaskSprw = Zapotrz.Sl_Anality_Lacznik_PR.Sprw.Provide(this);
           TaskSprw.Run();
      }
      
