@@ -13,10 +13,8 @@ namespace Zapotrz.UpowaznieniDoPodpisu_PR
     using System.Drawing;
     using System.Windows.Forms;
     using global::KMPRuntime.Attribute;
-    using global::KMPRuntime.Collections;
     using global::KMPRuntime.Database;
     using global::KMPRuntime.Flow;
-    using global::KMPRuntime.IO;
     using global::KMPRuntime.Lang;
     using global::KMPRuntime.UI;
     

@@ -19,6 +19,7 @@ namespace Zapotrz.UpowaznieniDoPodpisu_PR
 	using Zapotrz.Plan_finansowy_PRF5_old;
 	using Zapotrz.Tablica_OPERATOROW;
 	using Zapotrz.iNacisnij_klawisz;
+	using Zapotrz.iKomunikatVerify_PROC;
 	public partial class Upowaznienie : Form
 	{
 		// Form fields
