@@ -55,7 +55,7 @@ namespace Zapotrz.TAB_Nry_zapotrzebow_do_akcept
         
         public iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
         
-        public iNacisnij_klawisz ProgiNacisnij_klawisz;
+        public Zapotrz.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
 
         private System.EventHandler capt;
         
