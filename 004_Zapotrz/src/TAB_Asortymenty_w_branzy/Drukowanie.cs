@@ -47,7 +47,7 @@ namespace Zapotrz.TAB_Asortymenty_w_branzy
 
         #line 79 "TAB_Asortymenty_w_branzy/Drukowanie"
         [ParentProgram(false, true)]
-        public Zapotrz.BROWSE parent;
+        public Zapotrz.TAB_Asortymenty_w_branzy.BROWSE parent;
         public KMPRuntime.Database.DataEngine DataSourcetableAsortyment_Branza;
         private KMPRuntime.Database.DataEngine DataSource4tableFenteren;
         public Zapotrz.Pieczatka_wydruku.Pieczatka_wydruku ProgPieczatka_wydruku;
@@ -58,7 +58,7 @@ namespace Zapotrz.TAB_Asortymenty_w_branzy
 
         }
 
-        public Drukowanie(Zapotrz.BROWSE parentControl)
+        public Drukowanie(Zapotrz.TAB_Asortymenty_w_branzy.BROWSE parentControl)
         {
             this.parent = parentControl;
             this.RegisterFields();
@@ -486,7 +486,7 @@ namespace Zapotrz.TAB_Asortymenty_w_branzy
         }
 
         #line 130 "TAB_Asortymenty_w_branzy/Drukowanie"
-        public static Zapotrz.TAB_Asortymenty_w_branzy.Drukowanie Provide(Zapotrz.BROWSE parentControl)
+        public static Zapotrz.TAB_Asortymenty_w_branzy.Drukowanie Provide(Zapotrz.TAB_Asortymenty_w_branzy.BROWSE parentControl)
         {
             return new Zapotrz.TAB_Asortymenty_w_branzy.Drukowanie(parentControl);
 
