@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using KMPRuntime.DotNet;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Attribute;
@@ -38,9 +37,9 @@ public class Korekty_planu_wydzialu_ilo_war : Form
 	private Zapotrz.Model.DataK_Kod_ze_slownika data_P_NrPlanu = new Zapotrz.Model.DataK_Kod_ze_slownika();
 	private Zapotrz.Model.CalreVik_GR_asortymentu_Z data_P_SyGrupy = new Zapotrz.Model.CalreVik_GR_asortymentu_Z();
 	KMPRuntime.Database.DataEngine DataSource6tableGrupaASortCechyPlanu;
-	public OK.OK TaskOK;
-	public Korekta_dla_indeksu.Korekta_dla_indeksu TaskKorekta_dla_indeksu;
-	public Przesun_m_grupami_wydzialami.Przesun_m_grupami_wydzialami TaskPrzesun_m_grupami_wydzialami;
+	public OK TaskOK;
+	public Korekta_dla_indeksu TaskKorekta_dla_indeksu;
+	public Przesun_m_grupami_wydzialami TaskPrzesun_m_grupami_wydzialami;
 	public Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 	public Zapotrz.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
 	private System.ComponentModel.IContainer components;
@@ -425,7 +424,7 @@ public class Korekty_planu_wydzialu_ilo_war : Form
 			if (Strings.StrEquals(v_wariant_korekty, "1"))
 			{
 				if (TaskKorekta_dla_indeksu != null) TaskKorekta_dla_indeksu.Terminate();
-				TaskKorekta_dla_indeksu = Korekta_dla_indeksu.Korekta_dla_indeksu.Provide(this);
+				TaskKorekta_dla_indeksu = Korekta_dla_indeksu.Provide(this);
 				TaskKorekta_dla_indeksu.Run();
 				ProcessKeys(true);
 			}
@@ -434,7 +433,7 @@ public class Korekty_planu_wydzialu_ilo_war : Form
 			if (Strings.StrEquals(v_wariant_korekty, "2"))
 			{
 				if (TaskPrzesun_m_grupami_wydzialami != null) TaskPrzesun_m_grupami_wydzialami.Terminate();
-				TaskPrzesun_m_grupami_wydzialami = Przesun_m_grupami_wydzialami.Przesun_m_grupami_wydzialami.Provide(this);
+				TaskPrzesun_m_grupami_wydzialami = Przesun_m_grupami_wydzialami.Provide(this);
 				// The current department is passed in. The department the sub-task ends on is
 				// copied back, which fires P_Wydzial's update event and rebinds.
 				TaskPrzesun_m_grupami_wydzialami.Run(P_Wydzial.K_Kod_ze_slownika);
@@ -444,7 +443,7 @@ public class Korekty_planu_wydzialu_ilo_war : Form
 			if (Strings.StrEquals(v_wariant_korekty, "3"))
 			{
 				if (TaskPrzesun_m_grupami_wydzialami != null) TaskPrzesun_m_grupami_wydzialami.Terminate();
-				TaskPrzesun_m_grupami_wydzialami = Przesun_m_grupami_wydzialami.Przesun_m_grupami_wydzialami.Provide(this);
+				TaskPrzesun_m_grupami_wydzialami = Przesun_m_grupami_wydzialami.Provide(this);
 				// An empty department is passed for moving funds between departments.
 				TaskPrzesun_m_grupami_wydzialami.Run("");
 				ProcessKeys(true);
@@ -516,7 +515,7 @@ public class Korekty_planu_wydzialu_ilo_war : Form
 	/// </summary>
 	public virtual void EventCustomActivationUser_Action_1()
 	{
-		TaskOK = OK.OK.Provide(this);
+		TaskOK = OK.Provide(this);
 		TaskOK.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);

@@ -40,7 +40,7 @@ namespace Zapotrz.OgolemWykonWydzPlanFin_PROC
 
         [ParentProgram(true, true)]
         public object parent;
-        private Database.DataEngine DataSource9tablePlanFinansowy;
+        private DataEngine DataSource9tablePlanFinansowy;
 
         public RejZap TaskRejZap;
         

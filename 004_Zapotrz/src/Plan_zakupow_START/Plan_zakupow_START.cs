@@ -901,7 +901,7 @@ public virtual void EventCustomActivationUser_Action_1()
             // forward. For example, 1999 is rejected and 2000 passes.
             if (v_Rok.Rok < 2000) {   
                if (direction) {
-                  ProgiKomunikat_Plus_zabezp_= Zapotrz. iKomunikat_Plus_zabezp_. iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
+                  ProgiKomunikat_Plus_zabezp_= Zapotrz. iKomunikat_Plus_zabezp_. iKomunikat_Plus_zabezp_.Provide(this);
                   ProgiKomunikat_Plus_zabezp_.Run("Wpisz poprawny rok planu !!!");
                   ProcessKeys(true);
                   FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -915,7 +915,7 @@ public virtual void EventCustomActivationUser_Action_1()
             if (Strings.StrEquals(v_Zakres, "2")) {   
                if (!Users.HasRight(AccessRights.ZP_PLAZAK)) {   
                   if (direction) {
-                     ProgiKomunikat_Plus_zabezp_= Zapotrz. iKomunikat_Plus_zabezp_. iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
+                     ProgiKomunikat_Plus_zabezp_= Zapotrz. iKomunikat_Plus_zabezp_. iKomunikat_Plus_zabezp_.Provide(this);
                      ProgiKomunikat_Plus_zabezp_.Run("Operator \"" + (Users.User(0).ToUpper()) + "\" nie posiada uprawnień do obsługi całego planu !!!");
                      ProcessKeys(true);
                      FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -945,7 +945,7 @@ public virtual void EventCustomActivationUser_Action_1()
             // movement.
             if (!v_CzyKomOpertora) {   
                if (Strings.StrEquals(v_Zakres, "1")) {   
-                  ProgiKomunikat_Plus_zabezp_= Zapotrz. iKomunikat_Plus_zabezp_. iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
+                  ProgiKomunikat_Plus_zabezp_= Zapotrz. iKomunikat_Plus_zabezp_. iKomunikat_Plus_zabezp_.Provide(this);
                   ProgiKomunikat_Plus_zabezp_.Run("Brak uprawnien do komórki");
                   ProcessKeys(true);
                   FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -960,7 +960,7 @@ public virtual void EventCustomActivationUser_Action_1()
             if (!v_Jest_wydzial) {   
                if (Strings.StrEquals(v_Zakres, "1")) {   
                   if (direction) {
-                     ProgiKomunikat_Plus_zabezp_= Zapotrz. iKomunikat_Plus_zabezp_. iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
+                     ProgiKomunikat_Plus_zabezp_= Zapotrz. iKomunikat_Plus_zabezp_. iKomunikat_Plus_zabezp_.Provide(this);
                      ProgiKomunikat_Plus_zabezp_.Run("Brak tak określonego wydziału");
                      ProcessKeys(true);
                      FormStack.Stack.MainHandlers.SetStatusMessage("");
