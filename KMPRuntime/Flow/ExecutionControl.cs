@@ -185,6 +185,28 @@ namespace KMPRuntime.Flow
         }
 
         /// <summary>
+        /// Shows the subform <paramref name="control"/> (a program drawn as a user control) on the
+        /// form of <paramref name="parent"/> at the control's own location, in front of the
+        /// parent's controls; then <see cref="FormInitMethod"/> loads its rows. Removing the
+        /// control from the form ends its task (its OnParentChanged).
+        /// </summary>
+        public void ShowControl(UserControl control, object parent)
+        {
+            IsActive = true;
+            IsTerminating = false;
+            IsOnClosed = false;
+            Form owner = OwnerOf(parent) ?? FormStack.Stack.MainForm;
+            Form = owner;
+            if (owner != null && !owner.IsDisposed && control.Parent != owner)
+            {
+                owner.Controls.Add(control);
+            }
+            control.Visible = true;
+            control.BringToFront();
+            FormInitMethod?.Invoke();
+        }
+
+        /// <summary>
         /// A form activated again after its task ended starts over: the task is active again
         /// and <see cref="FormInitMethod"/> loads its rows anew.
         /// </summary>
@@ -342,7 +364,7 @@ namespace KMPRuntime.Flow
         /// Keys are taken only while the task is active, not loading a row, not terminating,
         /// and its row is initialised (the record-init parking control is hidden again).
         /// </summary>
-        public bool CanAcceptKeys(Form form, Control recordInitControl)
+        public bool CanAcceptKeys(Control form, Control recordInitControl)
         {
             if (!IsActive || DisableKeys || IsTerminating || form == null || form.IsDisposed)
             {

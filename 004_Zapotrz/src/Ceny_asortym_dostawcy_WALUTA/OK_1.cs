@@ -17,14 +17,14 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
 		public FieldStack reflect;
 	
 		[ParentProgram(false,true)]
-		public Ceny_asortym_dostawcy_WALUTA.Dane_Oferty parent;
+		public Dane_Oferty parent;
 
 		public OK_1()
 		{
 			RegisterFields();
 		}
 
-		public OK_1(Ceny_asortym_dostawcy_WALUTA.Dane_Oferty parentControl)
+		public OK_1(Dane_Oferty parentControl)
 		{
 			this.parent = parentControl;
 			RegisterFields();
@@ -35,7 +35,7 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
 			this.reflect = new FieldStack(this, false);
 		}
 
-		public static OK_1 Provide(Ceny_asortym_dostawcy_WALUTA.Dane_Oferty parentControl)
+		public static OK_1 Provide(Dane_Oferty parentControl)
 		{
 			return new OK_1(parentControl);
 		}

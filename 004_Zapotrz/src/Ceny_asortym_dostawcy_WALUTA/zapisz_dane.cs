@@ -19,7 +19,7 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
 		public FieldStack reflect;
 	
 		[ParentProgram(false,true)]
-		public Ceny_asortym_dostawcy_WALUTA.Dane_Oferty parent;
+		public Dane_Oferty parent;
 		public TableAnalizyDostawcy tableAnalizyDostawcy=new TableAnalizyDostawcy();
 		public DataEngine DataSourcetableAnalizyDostawcy;
 		public TableSLOW_TerminyZaplaty tableSLOW_TerminyZaplatyLink10=new TableSLOW_TerminyZaplaty();
@@ -32,7 +32,7 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
 			RegisterFields();
 		}
 
-		public zapisz_dane(Ceny_asortym_dostawcy_WALUTA.Dane_Oferty parentControl)
+		public zapisz_dane(Dane_Oferty parentControl)
 		{
 			this.parent = parentControl;
 			RegisterFields();
@@ -62,7 +62,7 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
 			this.tableSLOW_TerminyZaplatyLink10.ResetDirty();
 		}
 
-		public static zapisz_dane Provide(Ceny_asortym_dostawcy_WALUTA.Dane_Oferty parentControl)
+		public static zapisz_dane Provide(Dane_Oferty parentControl)
 		{
 			return new zapisz_dane(parentControl);
 		}
