@@ -608,7 +608,7 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war
 					}
 					if(!v_jest_indeks_pozostale_w_mcu_k)
 					{
-						Taskmodyf_dopisany_pozostaly = Korekty_planu_wydzialu_ilo_war.modyf_dopisany_pozostaly.Provide(this);
+						Taskmodyf_dopisany_pozostaly = modyf_dopisany_pozostaly.Provide(this);
 						Taskmodyf_dopisany_pozostaly.Run();
 					}
 					if(v_jest_indeks_pozostale_w_mcu_k)
@@ -664,7 +664,7 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war
 						ProgLC_Plan_Zakupow = Zapotrz.LC_Plan_Zakupow.LC_Plan_Zakupow.Provide(this);
 						ProgLC_Plan_Zakupow.Run(v_LpZapisu);
 						v_LpZapisu = ProgLC_Plan_Zakupow.PRET_LpZapisu;
-						Taskmodyf_dopisany_pozostaly = Zapotrz.Korekty_planu_wydzialu_ilo_war.modyf_dopisany_pozostaly.Provide(this);
+						Taskmodyf_dopisany_pozostaly = modyf_dopisany_pozostaly.Provide(this);
 						Taskmodyf_dopisany_pozostaly.Run();
 						this.parent.tablePlan_ZakupowLink14.Ilosc += this.parent.v_Ilosc.ilosc;
 						this.parent.tablePlan_ZakupowLink14.WartoLc.wartosc += this.parent.v_wartosc.wartosc;

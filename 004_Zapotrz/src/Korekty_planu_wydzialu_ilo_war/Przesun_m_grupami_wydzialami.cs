@@ -8,14 +8,13 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
     using System.Data;
     using System.Windows.Forms;
     using KMPRuntime.Lang;
-    using KMPRuntime.Data;
 
     /// <summary>Public Windows Form Przesuń międzygrupami i wydziałami</summary>
     public partial class Przesun_m_grupami_wydzialami : Form {
 // vars
 	
 	/// <summary>data P WYDZIAL</summary>
-	protected DataVar<string, string> data_P_WYDZIAL = new DataVar<string, string>() { dflt = "" };
+	protected Zapotrz.Model.DataK_Kod_ze_slownika data_P_WYDZIAL = new Zapotrz.Model.DataK_Kod_ze_slownika();
 	
 	/// <summary>field v-Czy możliwa korekta</summary>
 	protected bool field_v_Czy_mozliwa_korekta = false;
@@ -24,7 +23,7 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
 	protected bool isDirty_v_Czy_mozliwa_korekta = false;
 	
 	/// <summary>data v-Kwota wolna</summary>
-	protected DataVar<decimal, string> data_v_Kwota_wolna = new DataVar<decimal, string>() { dflt = 0M };
+	protected Zapotrz.Model.Datawartosc data_v_Kwota_wolna = new Zapotrz.Model.Datawartosc();
 
 	/// <summary>field v-NrPlanu</summary>
 	protected string field_v_NrPlanu = "";
@@ -40,10 +39,10 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
 	
 		
 	/// <summary>data v-Indeks</summary>
-	protected DataVar<string, string> data_v_Indeks = new DataVar<string, string>() { dflt = "" };
+	protected Zapotrz.Model.CalreVik_asortymentu_Z data_v_Indeks = new Zapotrz.Model.CalreVik_asortymentu_Z();
 	
 	/// <summary>data v-wartosc</summary>
-	protected DataVar<decimal, string> data_v_wartosc = new DataVar<decimal, string>() { dflt = 0M };
+	protected Zapotrz.Model.Datawartosc data_v_wartosc = new Zapotrz.Model.Datawartosc();
 	
 	/// <summary>field v-LpPozycjiodwrotnej</summary>
 	protected long field_v_LpPozycjiodwrotnej = 0;
@@ -52,7 +51,7 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
 	protected bool isDirty_v_LpPozycjiodwrotnej = false;
 	
 	/// <summary>data v-wydzial</summary>
-	protected DataVar<string, string> data_v_wydzial = new DataVar<string, string>() { dflt = "" };
+	protected Zapotrz.Model.DataK_Kod_ze_slownika data_v_wydzial = new Zapotrz.Model.DataK_Kod_ze_slownika();
 
 	/// <summary>field v-Grupa</summary>
 	protected string field_v_Grupa = "";
@@ -67,13 +66,13 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
 	protected bool isDirty_v_jest_grupa_w_planie = false;
 	
 	/// <summary>data v-Termin realiz</summary>
-	protected DataVar<DateTime, string> data_v_Termin_realiz = new DataVar<DateTime, string>() { dflt = new DateTime(1800, 1, 1) }; // empty date
+	protected Zapotrz.Model.DataData data_v_Termin_realiz = new Zapotrz.Model.DataData();
 
 	/// <summary>data v-Miesiąc</summary>
-	protected DataVar<decimal, string> data_v_Miesiac = new DataVar<decimal, string>() { dflt = 0M };
+	protected Zapotrz.Model.DataMiesiac data_v_Miesiac = new Zapotrz.Model.DataMiesiac();
 	
 	/// <summary>data v-Wartoscpozycji odwrotnej</summary>
-	protected DataVar<decimal, string> data_v_Wartoscpozycji_odwrotnej = new DataVar<decimal, string>() { dflt = 0M };
+	protected Zapotrz.Model.Datawartosc data_v_Wartoscpozycji_odwrotnej = new Zapotrz.Model.Datawartosc();
 	
 	/// <summary>field v-Jest pozycja odrwotna</summary>
 	protected bool field_v_Jest_pozycja_odrwotna = false;
@@ -94,7 +93,7 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
 	protected bool isDirty_vOkButton = false;
 	
 	/// <summary>data vKoniec</summary>
-	protected DataVar<bool, string> data_vKoniec = new DataVar<bool, string>() { dflt = false };
+	protected Zapotrz.Model.DataTak_Nie_P data_vKoniec = new Zapotrz.Model.DataTak_Nie_P();
 // tables
 	
 	void LoadTableRow83tablePlan_Zakupow() {
@@ -438,8 +437,8 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
 	/// need a matching line here, or they will stay marked as changed after a reset.
 	/// </summary>
 	void ResetDirty() {
-		// For DataVar-backed values, the flag lives on the wrapped object rather than in an
-		// isDirty_ field on this form.
+		// For the values held in Model data objects, the flag lives on that object rather than in
+		// an isDirty_ field on this form.
 		P_WYDZIAL.isDirty_K_Kod_ze_slownika = false;
 		isDirty_v_Czy_mozliwa_korekta = false;
 		v_Kwota_wolna.isDirty_wartosc = false;
