@@ -47,7 +47,7 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl
 		/// Reached through Table, so Table must be assigned before InitializeData, SelectRow or any
 		/// event handler runs.
 		/// </summary>
-		private Plan_finansowy_WYDZIAL_Przegl.Brows parentTask {
+		private Brows parentTask {
 			get 
 			{
 				return Table.parentTask;

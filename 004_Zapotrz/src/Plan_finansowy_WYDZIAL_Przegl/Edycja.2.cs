@@ -21,12 +21,12 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl
 		/// </summary>
 		private void UnregisterUpdateHandlers()
 		{
-			bbhj -= new EventHandler(BindControls);
-			bbhk -= new EventHandler(Update_v_NrPlanu);
+			handlerUpdate_P_Modyfikacja_ -= new EventHandler(BindControls);
+			handlerUpdate_v_NrPlanu -= new EventHandler(Update_v_NrPlanu);
 			tablePlanFinansowyLink4.Rok.eventUpdate_Rok -= new EventHandler(BindControls);
 			tablePlanFinansowyLink4.eventUpdate_NrPlanu -= new EventHandler(BindControls);
 			tablePlanFinansowyLink4.eventUpdate_OpisPozycji -= new EventHandler(BindControls);
-			bbhl -= new EventHandler(Update_v_Komorka);
+			handlerUpdate_v_Komorka -= new EventHandler(Update_v_Komorka);
 			tableKP_SLOW_komorek_organizLink15.KOD.eventUpdate_K_Kod_ze_slownika -= new EventHandler(BindControls);
 			tableKP_SLOW_komorek_organizLink15.NAZWA.eventUpdate_NZ_asortymentu -= new EventHandler(BindControls);
 			tablePlanFinWydzialyMCLink19.RokPlanu.eventUpdate_Rok -= new EventHandler(BindControls);
@@ -45,10 +45,10 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl
 			v_WPlan_10.eventUpdate_wartosc -= new EventHandler(BindControls);
 			v_WPlan_11.eventUpdate_wartosc -= new EventHandler(BindControls);
 			v_WPlan_12.eventUpdate_wartosc -= new EventHandler(BindControls);
-			bbhm -= new EventHandler(BindControls);
-			bbhn -= new EventHandler(BindControls);
-			bbho -= new EventHandler(BindControls);
-			bbhp -= new EventHandler(BindControls);
+			handlerUpdate_KL_OK -= new EventHandler(BindControls);
+			handlerUpdate_v_Byl_OK -= new EventHandler(BindControls);
+			handlerUpdate_v_Jest_NrPlanu -= new EventHandler(BindControls);
+			handlerUpdate_v_Jest_juz_zdefiniowany -= new EventHandler(BindControls);
 			parent.parent.eventUpdate_v_Czy_plan_zakupow -= new EventHandler(BindControls);
 			parent.eventUpdate_v_sa_indeksy_w_planie -= new EventHandler(BindControls);
 		}

@@ -313,13 +313,7 @@ public partial class  Plan_finansowy_WYDZIAL_Przegl
    {
       // Virtual, looping, record-initialising task: the loop runs once per pass, and each pass
       // re-runs RowInitialize and processes application events until RowLoadData returns false.
-      executionControl = new(
-         'Q',
-         isLoop:true,                                                       // isLoop
-         isClose:true,                                                     // isClose
-         isRecordInit:true,                                               // isRecordInit
-         isVirtual:true                                                  // isVirtual
-      );
+      executionControl = new ExecutionControl('Q', true, true, true, true);
       FormStack.Stack.Add(executionControl);
       TaskInitialize();
       for (int RowNumber=0; RowLoadData(RowNumber); RowNumber++)
