@@ -359,7 +359,7 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5 {
           }
           else {
             tablePlan_ZakupowLink6.ResetIdentity();
-            tablePlan_ZakupowLink6.Rok = (Decimal)0;
+            tablePlan_ZakupowLink6.Rok = 0;
             tablePlan_ZakupowLink6.GrAsort.SY_GR_asortymentu_Z = "";
             tablePlan_ZakupowLink6.SyMat = "";
             tablePlan_ZakupowLink6.WYDZIAL.K_Kod_ze_slownika = "";
@@ -371,7 +371,7 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5 {
       else {
         tableGrupaASortCechyPlanu.ResetIdentity();
         tablePlan_ZakupowLink6.ResetIdentity();
-        tableGrupaASortCechyPlanu.Rok = (Decimal)0;
+        tableGrupaASortCechyPlanu.Rok = 0;
         tableGrupaASortCechyPlanu.Grupa_asortymentu.SY_GR_asortymentu_Z = "";
 
         if (DataSource6tablePlan_Zakupow != null) {
@@ -394,7 +394,7 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5 {
           }
           else {
             tablePlan_ZakupowLink6.ResetIdentity();
-            tablePlan_ZakupowLink6.Rok = (Decimal)0;
+            tablePlan_ZakupowLink6.Rok = 0;
             tablePlan_ZakupowLink6.GrAsort.SY_GR_asortymentu_Z = "";
             tablePlan_ZakupowLink6.SyMat = "";
             tablePlan_ZakupowLink6.WYDZIAL.K_Kod_ze_slownika = "";
