@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
-using KPA;
-using ZPA_IdlModBaseApiDotNetClient;
 namespace Zapotrz 
 {
 namespace iBrows_100_150
