@@ -84,7 +84,7 @@ namespace Zapotrz.Plan_finansowy_PRF5_wer2
         
         public Odczyt_UMOWYUE ProgOdczyt_UMOWYUE;
         
-        public Odczyt_UPRAWNIENI_DO_PODPISOW ProgOdczyt_UPRAWNIENI_DO_PODPISOW;
+        public Zapotrz.Odczyt_UPRAWNIENI_DO_PODPISOW.Odczyt_UPRAWNIENI_DO_PODPISOW ProgOdczyt_UPRAWNIENI_DO_PODPISOW;
         
         public Wczytanie_roku_PROC ProgWczytanie_roku_PROC;
         
@@ -749,7 +749,7 @@ namespace Zapotrz.Plan_finansowy_PRF5_wer2
             this.ProgOdczyt_UMOWYUE = Odczyt_UMOWYUE.Provide(this);
             this.ProgOdczyt_UMOWYUE.Run(new System.Nullable<bool>(this.v_CzyUmowyUE_Par));
             this.v_CzyUmowyUE_Par = this.ProgOdczyt_UMOWYUE.v_R_CzyUmowyUE;
-            this.ProgOdczyt_UPRAWNIENI_DO_PODPISOW = Odczyt_UPRAWNIENI_DO_PODPISOW.Provide(this);
+            this.ProgOdczyt_UPRAWNIENI_DO_PODPISOW = Zapotrz.Odczyt_UPRAWNIENI_DO_PODPISOW.Odczyt_UPRAWNIENI_DO_PODPISOW.Provide(this);
             this.ProgOdczyt_UPRAWNIENI_DO_PODPISOW.Run(new System.Nullable<bool>(this.v_CzyBazaUpowaznien));
             this.v_CzyBazaUpowaznien = this.ProgOdczyt_UPRAWNIENI_DO_PODPISOW.RET_Log;
             // P_Rok equal to 0 means the caller gave no year. Any earlier Wczytanie_roku_PROC
