@@ -464,22 +464,22 @@ namespace Zapotrz.Plan_finansowy_PRF5_old
 			// the update event.
 			reflect.Register("P Modyfikacja ?", null, typeof(bool),
 				delegate { return P_Modyfikacja_; },
-				delegate(object val) { P_Modyfikacja_ = (bool)val; return true; },
-				delegate(object val) { field_P_Modyfikacja_ = (bool)val; return true; },
+				delegate(object val) { P_Modyfikacja_ = (bool)val; },
+				delegate(object val) { field_P_Modyfikacja_ = (bool)val; },
 				delegate { return isDirty_P_Modyfikacja_; }
 			);
 
 			reflect.Register("v_Opis", null, typeof(string),
 				delegate { return v_Opis; },
-				delegate(object val) { v_Opis = (string)val; return true; },
-				delegate(object val) { field_v_Opis = (string)val; return true; },
+				delegate(object val) { v_Opis = (string)val; },
+				delegate(object val) { field_v_Opis = (string)val; },
 				delegate { return isDirty_v_Opis; }
 			);
 
 			reflect.Register("v-NrPlanu", null, typeof(string),
 				delegate { return v_NrPlanu; },
-				delegate(object val) { v_NrPlanu = (string)val; return true; },
-				delegate(object val) { field_v_NrPlanu = (string)val; return true; },
+				delegate(object val) { v_NrPlanu = (string)val; },
+				delegate(object val) { field_v_NrPlanu = (string)val; },
 				delegate { return isDirty_v_NrPlanu; }
 			);
 
@@ -492,29 +492,29 @@ namespace Zapotrz.Plan_finansowy_PRF5_old
 
 			reflect.Register("KL OK", null, typeof(string),
 				delegate { return KL_OK; },
-				delegate(object val) { KL_OK = (string)val; return true; },
-				delegate(object val) { field_KL_OK = (string)val; return true; },
+				delegate(object val) { KL_OK = (string)val; },
+				delegate(object val) { field_KL_OK = (string)val; },
 				delegate { return isDirty_KL_OK; }
 			);
 
 			reflect.Register("v-Byl OK", null, typeof(bool),
 				delegate { return v_Byl_OK; },
-				delegate(object val) { v_Byl_OK = (bool)val; return true; },
-				delegate(object val) { field_v_Byl_OK = (bool)val; return true; },
+				delegate(object val) { v_Byl_OK = (bool)val; },
+				delegate(object val) { field_v_Byl_OK = (bool)val; },
 				delegate { return isDirty_v_Byl_OK; }
 			);
 
 			reflect.Register("v-Jesk Kom", null, typeof(bool),
 				delegate { return v_Jesk_Kom; },
-				delegate(object val) { v_Jesk_Kom = (bool)val; return true; },
-				delegate(object val) { field_v_Jesk_Kom = (bool)val; return true; },
+				delegate(object val) { v_Jesk_Kom = (bool)val; },
+				delegate(object val) { field_v_Jesk_Kom = (bool)val; },
 				delegate { return isDirty_v_Jesk_Kom; }
 			);
 
 			reflect.Register("v-LpzapisuPom", null, typeof(long),
 				delegate { return v_LpzapisuPom; },
-				delegate(object val) { v_LpzapisuPom = (long)val; return true; },
-				delegate(object val) { field_v_LpzapisuPom = (long)val; return true; },
+				delegate(object val) { v_LpzapisuPom = (long)val; },
+				delegate(object val) { field_v_LpzapisuPom = (long)val; },
 				delegate { return isDirty_v_LpzapisuPom; }
 			);
 
