@@ -4,18 +4,8 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.UI;
-using KMPRuntime.Model;
-using KMPRuntime.Debugging;
 using KMPRuntime.Lang;
-using KMPRuntime.Lang.Exceptions;
-using KMPRuntime.Lang.Types;
-using KMPRuntime.Operators;
-using KMPRuntime.Files;
 using KMPRuntime.Attribute;
-using KMPRuntime.Environment;
-using KMPRuntime.Http;
-using KMPRuntime.Pack;
-using KMPRuntime.Refaktoring;
 using Zapotrz.Model;
 
 namespace Zapotrz

@@ -1,6 +1,5 @@
 using System;
 using Lang = KMPRuntime.Lang;
-using Net = KMPRuntime.Net;
 using KMPRuntime;
 using System.Data;
 using System.Data.SqlClient;

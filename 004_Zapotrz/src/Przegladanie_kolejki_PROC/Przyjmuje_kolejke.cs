@@ -171,16 +171,16 @@ public event EventHandler eventUpdate_v_OK
 { 
     // Synchronized accessors lock on the instance, so concurrent subscribe and unsubscribe calls
     // are serialised.
-    [MethodImp(MethodImplOptions.Synchronized)]
+    [MethodImpl(MethodImplOptions.Synchronized)]
     add   { handlerUpdate_v_OK += value; } 
-    [MethodImp(MethodImplOptions.Synchronized)]
+    [MethodImpl(MethodImplOptions.Synchronized)]
     remove { handlerUpdate_v_OK -= value; } 
 }
 public event EventHandler eventUpdate_v_iD_ok
 { 
-    [MethodImp(MethodImplOptions.Synchronized)]
+    [MethodImpl(MethodImplOptions.Synchronized)]
     add   { handlerUpdate_v_iD_ok += value; } 
-    [MethodImp(MethodImplOptions.Synchronized)]
+    [MethodImpl(MethodImplOptions.Synchronized)]
     remove { handlerUpdate_v_iD_ok -= value; } 
 }
 

@@ -19,7 +19,7 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
         {
             RegisterFields();
         }
-        public Tworz_Kolejka_Indeks(Przegladanie_kolejki_PROC.Przegladanie_kolejki_PROC parentControl)
+        public Tworz_Kolejka_Indeks(Zapotrz.Przegladanie_kolejki_PROC.Przegladanie_kolejki_PROC parentControl)
         {
             this.parent = parentControl;
             RegisterFields();

@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Data;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Task = KMPRuntime.Lang.Task;
 using EventDefs = KMPRuntime.Lang.EventDefs;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;

@@ -4,7 +4,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Flow;
 using KMPRuntime.Auth;
 using DataEngine = KMPRuntime.Database.DataEngine;
-using Attribute = KMPRuntime.Attribute.Attribute;
 using KMPRuntime.Attribute;
 using KMPRuntime.Report;
 using Zapotrz.Model;

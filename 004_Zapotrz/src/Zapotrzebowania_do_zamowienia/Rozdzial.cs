@@ -11,7 +11,6 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using KMPRuntime.Flow;
-using Query = KMPRuntime.Database.DataEngine.Call;
 
 using Zapotrz;
 using Zapotrz.Model;
