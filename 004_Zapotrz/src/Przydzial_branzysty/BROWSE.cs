@@ -90,16 +90,16 @@ namespace Zapotrz.Przydzial_branzysty
 		private DataEngine DataSource57tableAsortyment_Branza;
 		private DataOperator data_v_branzysta = new DataOperator();
 
-		public Zapotrz.Przydzial_branzysty.Zoom.Zoom TaskZoom;
-		public Zapotrz.Przydzial_branzysty.Zoom_old.Zoom_old TaskZoom_old;
-		public Zapotrz.Przydzial_branzysty.Generow_ROB.Generow_ROB TaskGenerow_ROB;
-		public Zapotrz.Przydzial_branzysty.Wybor.Wybor TaskWybor;
-		public Zapotrz.Przydzial_branzysty.Wybor_HIST.Wybor_HIST TaskWybor_HIST;
-		public Zapotrz.Przydzial_branzysty.Sortowanie.Sortowanie TaskSortowanie;
-		public Zapotrz.Przydzial_branzysty.Zapis.Zapis TaskZapis;
-		public Zapotrz.Przydzial_branzysty.OK.OK TaskOK;
-		public Zapotrz.Przydzial_branzysty.DEL_ZERO.DEL_ZERO TaskDEL_ZERO;
-		public Zapotrz.Przydzial_branzysty.Rezygnacja_z_pozycji.Rezygnacja_z_pozycji TaskRezygnacja_z_pozycji;
+		public Zapotrz.Przydzial_branzysty.Zoom TaskZoom;
+		public Zapotrz.Przydzial_branzysty.Zoom_old TaskZoom_old;
+		public Zapotrz.Przydzial_branzysty.Generow_ROB TaskGenerow_ROB;
+		public Zapotrz.Przydzial_branzysty.Wybor TaskWybor;
+		public Zapotrz.Przydzial_branzysty.Wybor_HIST TaskWybor_HIST;
+		public Zapotrz.Przydzial_branzysty.Sortowanie TaskSortowanie;
+		public Zapotrz.Przydzial_branzysty.Zapis TaskZapis;
+		public Zapotrz.Przydzial_branzysty.OK TaskOK;
+		public Zapotrz.Przydzial_branzysty.DEL_ZERO TaskDEL_ZERO;
+		public Zapotrz.Przydzial_branzysty.Rezygnacja_z_pozycji TaskRezygnacja_z_pozycji;
 
 		public Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
 		public Zapotrz.TAB_Branze_operatora.TAB_Branze_operatora ProgTAB_Branze_operatora;
@@ -895,7 +895,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 			// A generating task left from an earlier run is terminated before a new one is
 			// provided.
 			if (TaskGenerow_ROB != null) TaskGenerow_ROB.Terminate();
-			TaskGenerow_ROB = Zapotrz.Przydzial_branzysty.Generow_ROB.Generow_ROB.Provide(this);
+			TaskGenerow_ROB = Zapotrz.Przydzial_branzysty.Generow_ROB.Provide(this);
 			TaskGenerow_ROB.Run();
 			ProcessKeys(true);
 
@@ -934,11 +934,11 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 				if (v_zapis == true)
 				{
 					parent.v_Modyfikacja = true;
-					TaskZapis = Zapotrz.Przydzial_branzysty.Zapis.Zapis.Provide(this);
+					TaskZapis = Zapotrz.Przydzial_branzysty.Zapis.Provide(this);
 					TaskZapis.Run();
 					ProcessKeys(true);
 				}
-				TaskDEL_ZERO = Zapotrz.Przydzial_branzysty.DEL_ZERO.DEL_ZERO.Provide(this);
+				TaskDEL_ZERO = Zapotrz.Przydzial_branzysty.DEL_ZERO.Provide(this);
 				// The cleanup task is given the range 0 to 999999 here, while PerformGUI runs it
 				// without arguments.
 				TaskDEL_ZERO.Run(0, 999999);
@@ -1012,7 +1012,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_14()
 		{
-			TaskRezygnacja_z_pozycji = Zapotrz.Przydzial_branzysty.Rezygnacja_z_pozycji.Rezygnacja_z_pozycji.Provide(this);
+			TaskRezygnacja_z_pozycji = Zapotrz.Przydzial_branzysty.Rezygnacja_z_pozycji.Provide(this);
 			TaskRezygnacja_z_pozycji.Run();
 			ProcessKeys(true);
 
@@ -1025,7 +1025,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_13()
 		{
-			TaskWybor = Zapotrz.Przydzial_branzysty.Wybor.Wybor.Provide(this);
+			TaskWybor = Zapotrz.Przydzial_branzysty.Wybor.Provide(this);
 			TaskWybor.Run(true);
 			ProcessKeys(true);
 
@@ -1038,7 +1038,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_12()
 		{
-			TaskWybor = Zapotrz.Przydzial_branzysty.Wybor.Wybor.Provide(this);
+			TaskWybor = Zapotrz.Przydzial_branzysty.Wybor.Provide(this);
 			TaskWybor.Run(false, !Strings.StrEquals(Strings.STrim(tableROB_Zapotrzebowania.Branzysta.Operator), ""));
 			ProcessKeys(true);
 
@@ -1050,7 +1050,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_11()
 		{
-			TaskWybor_HIST = Zapotrz.Przydzial_branzysty.Wybor_HIST.Wybor_HIST.Provide(this);
+			TaskWybor_HIST = Zapotrz.Przydzial_branzysty.Wybor_HIST.Provide(this);
 			TaskWybor_HIST.Run();
 			ProcessKeys(true);
 
@@ -1064,7 +1064,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 		public virtual void EventCustomActivationUser_Action_10()
 		{
 			if (TaskSortowanie != null) TaskSortowanie.Terminate();
-			TaskSortowanie = Zapotrz.Przydzial_branzysty.Sortowanie.Sortowanie.Provide(this);
+			TaskSortowanie = Zapotrz.Przydzial_branzysty.Sortowanie.Provide(this);
 			TaskSortowanie.Run();
 			ProcessKeys(true);
 
@@ -1076,7 +1076,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_9()
 		{
-			TaskZoom = Zapotrz.Przydzial_branzysty.Zoom.Zoom.Provide(this);
+			TaskZoom = Zapotrz.Przydzial_branzysty.Zoom.Provide(this);
 			TaskZoom.Run(2);
 			ProcessKeys(true);
 
@@ -1088,7 +1088,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_8()
 		{
-			TaskZoom = Zapotrz.Przydzial_branzysty.Zoom.Zoom.Provide(this);
+			TaskZoom = Zapotrz.Przydzial_branzysty.Zoom.Provide(this);
 			TaskZoom.Run(1);
 			ProcessKeys(true);
 
@@ -1112,7 +1112,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_1()
 		{
-			TaskOK = Zapotrz.Przydzial_branzysty.OK.OK.Provide(this);
+			TaskOK = Zapotrz.Przydzial_branzysty.OK.Provide(this);
 			TaskOK.Run();
 			ProcessKeys(true);
 
@@ -2113,7 +2113,7 @@ if (Keyboard.IsEventKey(key, EventDefs.EventUserAction15))
 				{
 					if (keyboard)
 					{
-						TaskDEL_ZERO = Zapotrz.Przydzial_branzysty.DEL_ZERO.DEL_ZERO.Provide(this);
+						TaskDEL_ZERO = Zapotrz.Przydzial_branzysty.DEL_ZERO.Provide(this);
 						TaskDEL_ZERO.Run();
 						ProcessKeys(true);
 					}

@@ -73,7 +73,7 @@ namespace Zapotrz.Przydzial_branzysty
         /// Parent program of type BROWSE of class ROB_Zapotrzebowania::Pasta_zamówień.
         /// </summary>
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public ROB_Zapotrzebowania.Pasta_zamówień.BROWSE parent;
+        public BROWSE parent;
 
         #endregion
 
@@ -93,7 +93,7 @@ namespace Zapotrz.Przydzial_branzysty
         {
             RegisterFields();
         }
-        public Wybor(ROB_Zapotrzebowania.Pasta_zamówień.BROWSE parentControl)
+        public Wybor(BROWSE parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -282,7 +282,7 @@ namespace Zapotrz.Przydzial_branzysty
         /// <summary>
         /// Factory the parent browse uses to create this task bound to itself.
         /// </summary>
-        public static Wybor Provide(ROB_Zapotrzebowania.Pasta_zamówień.BROWSE parentControl)
+        public static Wybor Provide(BROWSE parentControl)
         {
             return new Zapotrz.Przydzial_branzysty.Wybor(parentControl);
         }

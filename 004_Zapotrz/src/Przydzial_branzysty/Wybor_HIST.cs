@@ -30,7 +30,7 @@ namespace Zapotrz.Przydzial_branzysty
         /// Parent program of type BROWSE of class Browse::HISTORY_ROB_Zapotrzebowania::Pasta_zamówień.
         /// </summary>
         [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Browse.HISTORY_ROB_Zapotrzebowania.Pasta_zamówień.BROWSE parent;
+        public BROWSE parent;
 
         #endregion
 
@@ -46,7 +46,7 @@ namespace Zapotrz.Przydzial_branzysty
         {
             RegisterFields();
         }
-        public Wybor_HIST(Browse.HISTORY_ROB_Zapotrzebowania.Pasta_zamówień.BROWSE parentControl)
+        public Wybor_HIST(BROWSE parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -70,7 +70,7 @@ namespace Zapotrz.Przydzial_branzysty
         /// Factory for the history browse. The grandparent must expose the category, and the level
         /// above it the file name.
         /// </summary>
-        public static Wybor_HIST Provide(Browse.HISTORY_ROB_Zapotrzebowania.Pasta_zamówień.BROWSE parentControl)
+        public static Wybor_HIST Provide(BROWSE parentControl)
         {
             return new Zapotrz.Przydzial_branzysty.Wybor_HIST(parentControl);
         }
