@@ -1,5 +1,6 @@
 using System;
 using Lang = KMPRuntime.Lang;
+using Auth = KMPRuntime.Auth;
 using KMPRuntime;
 using System.Data;
 using System.Data.SqlClient;

@@ -19,13 +19,13 @@ public class OK
 	public FieldStack reflect;
 
 	[ParentProgram(false, true)]
-	public Zapotrz.Nowe_zapotrzebowanie parent;
+	public Nowe_zapotrzebowanie parent;
 
 	public OK()
 	{
 		RegisterFields();
 	}
-	public OK(Zapotrz.Nowe_zapotrzebowanie parentControl)
+	public OK(Nowe_zapotrzebowanie parentControl)
 	{
 		parent = parentControl;
 		RegisterFields();
@@ -39,7 +39,7 @@ public class OK
 	/// <summary>
 	/// Function that help to provide correct new instance of OK from outside.
 	/// </summary>
-	public static OK Provide(Zapotrz.Nowe_zapotrzebowanie parentControl)
+	public static OK Provide(Nowe_zapotrzebowanie parentControl)
 	{
 		return new OK(parentControl);
 	}
@@ -138,7 +138,7 @@ public class Czy_sa_indeksy_w_planie
 	public bool isDirty_Ret_Sa_Indeksy;
 
 	[ParentProgram(false, true)]
-	public Zapotrz.Nowe_zapotrzebowanie parent;
+	public Nowe_zapotrzebowanie parent;
 	public Zapotrz.Model.TablePlan_Zakupow tablePlan_Zakupow = new Zapotrz.Model.TablePlan_Zakupow();
 	private Zapotrz.Model.DataK_Kod_ze_slownika data_v_Wydzial = new Zapotrz.Model.DataK_Kod_ze_slownika();
 	public KMPRuntime.Database.DataEngine DataSourcetablePlan_Zakupow;
@@ -150,7 +150,7 @@ public class Czy_sa_indeksy_w_planie
 	{
 		RegisterFields();
 	}
-	public Czy_sa_indeksy_w_planie(Zapotrz.Nowe_zapotrzebowanie parentControl)
+	public Czy_sa_indeksy_w_planie(Nowe_zapotrzebowanie parentControl)
 	{
 		parent = parentControl;
 		RegisterFields();
@@ -333,7 +333,7 @@ public class Czy_sa_indeksy_w_planie
 	/// <summary>
 	/// Function that help to provide correct new instance of Czy_sa_indeksy_w_planie from outside.
 	/// </summary>
-	public static Czy_sa_indeksy_w_planie Provide(Zapotrz.Nowe_zapotrzebowanie parentControl)
+	public static Czy_sa_indeksy_w_planie Provide(Nowe_zapotrzebowanie parentControl)
 	{
 		return new Czy_sa_indeksy_w_planie(parentControl);
 	}
@@ -546,13 +546,13 @@ public class Wyjsc
 	public ExecutionControl executionControl;
 	public FieldStack reflect;
 	[ParentProgram(false, true)]
-	public Zapotrz.Nowe_zapotrzebowanie parent;
+	public Nowe_zapotrzebowanie parent;
 
 	public Wyjsc()
 	{
 		RegisterFields();
 	}
-	public Wyjsc(Zapotrz.Nowe_zapotrzebowanie parentControl)
+	public Wyjsc(Nowe_zapotrzebowanie parentControl)
 	{
 		parent = parentControl;
 		RegisterFields();
@@ -566,7 +566,7 @@ public class Wyjsc
 	/// <summary>
 	/// Function that help to provide correct new instance of Wyjsc from outside.
 	/// </summary>
-	public static Wyjsc Provide(Zapotrz.Nowe_zapotrzebowanie parentControl)
+	public static Wyjsc Provide(Nowe_zapotrzebowanie parentControl)
 	{
 		return new Wyjsc(parentControl);
 	}
@@ -660,7 +660,7 @@ public class SprRalvinixzBHP
 	public bool isDirty_v_zgodna_komorka_inicjatora;
 
 	[ParentProgram(false, true)]
-	public Zapotrz.Nowe_zapotrzebowanie parent;
+	public Nowe_zapotrzebowanie parent;
 	public Zapotrz.Model.TableRalvinixzBHP tableRalvinixzBHP = new Zapotrz.Model.TableRalvinixzBHP();
 	public KMPRuntime.Database.DataEngine DataSourcetableRalvinixzBHP;
 
@@ -670,7 +670,7 @@ public class SprRalvinixzBHP
 	{
 		RegisterFields();
 	}
-	public SprRalvinixzBHP(Zapotrz.Nowe_zapotrzebowanie parentControl)
+	public SprRalvinixzBHP(Nowe_zapotrzebowanie parentControl)
 	{
 		parent = parentControl;
 		RegisterFields();
@@ -767,7 +767,7 @@ public class SprRalvinixzBHP
 	/// <summary>
 	/// Function that help to provide correct new instance of SprRalvinixzBHP from outside.
 	/// </summary>
-	public static SprRalvinixzBHP Provide(Zapotrz.Nowe_zapotrzebowanie parentControl)
+	public static SprRalvinixzBHP Provide(Nowe_zapotrzebowanie parentControl)
 	{
 		return new SprRalvinixzBHP(parentControl);
 	}

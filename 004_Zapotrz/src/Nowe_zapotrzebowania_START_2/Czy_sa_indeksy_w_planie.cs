@@ -32,7 +32,7 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 		public Czy_sa_indeksy_w_planie() : base() {
 			RegisterFields();
 		}
-		public Czy_sa_indeksy_w_planie(Nowe_zapotrzebowania_START_2.Nowe_zapotrzebowanie parentControl) : base() {
+		public Czy_sa_indeksy_w_planie(Nowe_zapotrzebowanie parentControl) : base() {
 			parent = parentControl;
 			RegisterFields();
 		}
@@ -138,7 +138,7 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 			v_Wydzial.isDirty_K_Kod_ze_slownika = false;
 			tablePlan_Zakupow.ResetDirty();
 		}
-		public static Czy_sa_indeksy_w_planie Provide(Nowe_zapotrzebowania_START_2.Nowe_zapotrzebowanie parentControl) {
+		public static Czy_sa_indeksy_w_planie Provide(Nowe_zapotrzebowanie parentControl) {
 			return new Czy_sa_indeksy_w_planie(parentControl);
 		}
 		private void TaskInitialize() {

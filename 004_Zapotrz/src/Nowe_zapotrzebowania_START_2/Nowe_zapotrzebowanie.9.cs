@@ -7,7 +7,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.UI;
 
 using KMPRuntime.Flow;
-using DateTime = KMPRuntime.Lang.Date;
 using Main_Program = Zapotrz.Main_Program.Main_Program;
 using Model = Zapotrz.Model;
 using Nowe_zapotrzebowania_START_2 = Zapotrz.Nowe_zapotrzebowania_START_2.Nowe_zapotrzebowania_START_2;

@@ -20,14 +20,14 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 		public Wyjsc() : base() {
 			RegisterFields();
 		}
-		public Wyjsc(Nowe_zapotrzebowania_START_2.Nowe_zapotrzebowanie parentControl) : base() {
+		public Wyjsc(Nowe_zapotrzebowanie parentControl) : base() {
 			parent = parentControl;
 			RegisterFields();
 		}
 		private void RegisterFields() {
 			reflect = new KMPRuntime.Lang.FieldStack(this, false);
 		}
-		public static Wyjsc Provide(Nowe_zapotrzebowania_START_2.Nowe_zapotrzebowanie parentControl) {
+		public static Wyjsc Provide(Nowe_zapotrzebowanie parentControl) {
 			return new Wyjsc(parentControl);
 		}
 		private void TaskFinalize() {

@@ -402,7 +402,7 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
 
         private void RegisterFields()
         {
-            reflect = new FieldStack(this, isArray: false);
+            reflect = new FieldStack(this, isProgram: false);
             data_v_OK.Register(reflect, "v-OK");
             // Registers the getter, the property setter (normalizes, marks dirty, fires the
             // handler), a raw setter that writes the field directly with none of those effects,

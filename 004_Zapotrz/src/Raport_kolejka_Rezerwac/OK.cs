@@ -1,4 +1,5 @@
 using KMPRuntime;
+using Flow = KMPRuntime.Flow;
 using KMPRuntime.Attribute;
 using KMPRuntime.Lang;
 

@@ -164,7 +164,7 @@ public Zapotrz.Model.TableOperator tableOperatorLink0 = new Zapotrz.Model.TableO
     this.tableOperatorLink0.SetFields("Operator,Nazwa,Kontakt");
     this.tableOperatorLink0.CreateTable();
     this.tableOperatorLink0.SetWhereFilter("(Operator = @OperatorMin)");
-    this.tableOperatorLink0.SetOrder(this.tableOperatorLink0.GetKey(Zapotrz.Model.TableOperator.KeyFlag.PrimaryKey, true));
+    this.tableOperatorLink0.SetOrder(this.tableOperatorLink0.GetKey(1, true));
     this.DataSource0tableOperator = this.tableOperatorLink0.GetSource();
   }
   public virtual void Run()

@@ -1,4 +1,5 @@
 using KMPRuntime;
+using Auth = KMPRuntime.Auth;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 

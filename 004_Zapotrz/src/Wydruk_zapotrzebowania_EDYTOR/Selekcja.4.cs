@@ -124,9 +124,9 @@ namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR {
             #endregion
             #region tableUwagi_do_zapotrzeb_Link150 RegisterUpdateHandlers
             tableUwagi_do_zapotrzeb_Link150.eventUpdate_Tresc += Update_TrescTableUwagi_do_zapotrzeb_Link150;
-            // This handler is attached to bmif, not to a field of the remarks table, even though
-            // it sits in the remarks block.
-            bmif += Update_v_jest_uwaga_do_poz;
+            // This handler is attached to this task's own v_jest_uwaga_do_poz event, not to a
+            // field of the remarks table, even though it sits in the remarks block.
+            eventUpdate_v_jest_uwaga_do_poz += Update_v_jest_uwaga_do_poz;
             tableUwagi_do_zapotrzeb_Link150.eventUpdate_DrukujNaDokum += Update_DrukujNaDokumTableUwagi_do_zapotrzeb_Link150;
             tableUwagi_do_zapotrzeb_Link150.eventUpdate_Anulowana += Update_AnulowanaTableUwagi_do_zapotrzeb_Link150;
             #endregion

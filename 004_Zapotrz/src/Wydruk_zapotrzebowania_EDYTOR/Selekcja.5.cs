@@ -101,9 +101,10 @@ namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 			tableOperatorLink133.eventUpdate_Nazwa -= new EventHandler(Update_NazwaTableOperatorLink133);
 			tableOperatorLink138.eventUpdate_Nazwa -= new EventHandler(Update_NazwaTableOperatorLink138);
 			tableUzytkownicy_materialLink143.eventUpdate_Nazwisko_i_imie -= new EventHandler(Update_Nazwisko_i_imieTableUzytkownicy_materialLink143);
-			// Unlike the other lines, this one removes the handler from bmif directly, not from a
-			// table's event. It is removed here in the same pass as the rest.
-			bmif -= new EventHandler(Update_v_jest_uwaga_do_poz);
+			// Unlike the other lines, this one removes the handler from this task's own
+			// v_jest_uwaga_do_poz event, not from a table's event. It is removed here in the same
+			// pass as the rest.
+			eventUpdate_v_jest_uwaga_do_poz -= new EventHandler(Update_v_jest_uwaga_do_poz);
 			// The remark link has three events (Tresc, DrukujNaDokum and Anulowana), and each
 			// needs its own removal. Missing any one of them leaves remark changes reaching this
 			// selection.

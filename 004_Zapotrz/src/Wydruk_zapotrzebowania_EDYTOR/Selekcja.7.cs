@@ -1,4 +1,5 @@
 using KMPRuntime;
+using Lang = KMPRuntime.Lang;
 
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 {

@@ -5,7 +5,7 @@ using Zapotrz.Model;
 
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 {
-    public partial class Selekcja : KMPRuntime.Sys.Dialog.Selection
+    public partial class Selekcja
     {
         /// <summary>
         /// Handler run when the requisition number field change is finalized. It writes three

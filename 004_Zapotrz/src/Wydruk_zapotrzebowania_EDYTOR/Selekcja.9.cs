@@ -4,7 +4,7 @@ using KMPRuntime.Auth;
 
 namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 {
-    public partial class Selekcja:DataSelection 
+    public partial class Selekcja
     {
         /// <summary>
         /// Builds one printout row. It writes each field as a named marker through
