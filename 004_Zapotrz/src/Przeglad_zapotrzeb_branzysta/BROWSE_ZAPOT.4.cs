@@ -56,16 +56,16 @@ public partial class BROWSE_ZAPOT : System.Windows.Forms.Form {
 
             // The create-mode blank row uses zero and empty values, so the linked lookups below
             // run against key 0 / "".
-            tableROB_DoBrowsa.NrZap = (decimal)0;
-            tableROB_DoBrowsa.LpZap = (decimal)0;
-            tableROB_DoBrowsa.RalviNixzt.Konto_anal_ = (decimal)0;
+            tableROB_DoBrowsa.NrZap = 0;
+            tableROB_DoBrowsa.LpZap = 0;
+            tableROB_DoBrowsa.RalviNixzt.Konto_anal_ = 0;
             tableROB_DoBrowsa.DatWysZap.Data_string = "";
             tableROB_DoBrowsa.TermReal.Data_string = "";
             tableROB_DoBrowsa.SyMat.SY_asortymentu_Z = "";
             tableROB_DoBrowsa.NaMat = "";
             tableROB_DoBrowsa.SymbRej.K_Kod_ze_slownika = "";
-            tableROB_DoBrowsa.Branza = (decimal)0;
-            tableROB_DoBrowsa.StatusR = (decimal)0;
+            tableROB_DoBrowsa.Branza = 0;
+            tableROB_DoBrowsa.StatusR = 0;
             tableROB_DoBrowsa.IdUzytkownika.Operator = "";
         }
         if (DataSource14tableRejestr_zapotrzebowan != null) {
@@ -132,17 +132,17 @@ public partial class BROWSE_ZAPOT : System.Windows.Forms.Form {
                 // value to zero.
                 tableRejestr_zapotrzebowanLink14.ResetIdentity();
                 tableRejestr_zapotrzebowanLink14.Rok = (Int32)0;
-                tableRejestr_zapotrzebowanLink14.NrZap = (decimal)0;
-                tableRejestr_zapotrzebowanLink14.LpZap = (decimal)0;
-                tableRejestr_zapotrzebowanLink14.Zaklad.SY_zakladu_Z = (decimal)0;
-                tableRejestr_zapotrzebowanLink14.RalviNixzt.Konto_anal_ = (decimal)0;
+                tableRejestr_zapotrzebowanLink14.NrZap = 0;
+                tableRejestr_zapotrzebowanLink14.LpZap = 0;
+                tableRejestr_zapotrzebowanLink14.Zaklad.SY_zakladu_Z = 0;
+                tableRejestr_zapotrzebowanLink14.RalviNixzt.Konto_anal_ = 0;
                 tableRejestr_zapotrzebowanLink14.SymbRej.K_Kod_ze_slownika = "";
                 tableRejestr_zapotrzebowanLink14.DatWysZap.Data_string = "";
                 tableRejestr_zapotrzebowanLink14.SyMat = "";
-                tableRejestr_zapotrzebowanLink14.Status_R = (decimal)0;
-                tableRejestr_zapotrzebowanLink14.Status_Z = (decimal)0;
+                tableRejestr_zapotrzebowanLink14.Status_R = 0;
+                tableRejestr_zapotrzebowanLink14.Status_Z = 0;
                 tableRejestr_zapotrzebowanLink14.RokAnalizy.Rok = (Int32)0;
-                tableRejestr_zapotrzebowanLink14.NrAnalizy = (decimal)0;
+                tableRejestr_zapotrzebowanLink14.NrAnalizy = 0;
                 tableRejestr_zapotrzebowanLink14.DzWystAnal.Data_string = "";
                 tableRejestr_zapotrzebowanLink14.Jm = "";
                 tableRejestr_zapotrzebowanLink14.Ilosc = (decimal)0;
@@ -153,9 +153,9 @@ public partial class BROWSE_ZAPOT : System.Windows.Forms.Form {
                 tableRejestr_zapotrzebowanLink14.IloscDost = (decimal)0;
                 tableRejestr_zapotrzebowanLink14.IloscWyd = (decimal)0;
                 tableRejestr_zapotrzebowanLink14.TrybObslu = "";
-                tableRejestr_zapotrzebowanLink14.Branza = (decimal)0;
+                tableRejestr_zapotrzebowanLink14.Branza = 0;
                 tableRejestr_zapotrzebowanLink14.RokZamow.Rok = (Int32)0;
-                tableRejestr_zapotrzebowanLink14.NrDokZam = (decimal)0;
+                tableRejestr_zapotrzebowanLink14.NrDokZam = 0;
                 tableRejestr_zapotrzebowanLink14.DzWystZam.Data_string = "";
                 tableRejestr_zapotrzebowanLink14.IloscZam = (decimal)0;
                 tableRejestr_zapotrzebowanLink14.CenaSugerow.wartosc = (decimal)0;
@@ -166,7 +166,7 @@ public partial class BROWSE_ZAPOT : System.Windows.Forms.Form {
                 tableRejestr_zapotrzebowanLink14.OperBranz.Operator = "";
                 tableRejestr_zapotrzebowanLink14.OperBlok.Operator = "";
                 tableRejestr_zapotrzebowanLink14.Status = "";
-                tableRejestr_zapotrzebowanLink14.NR_PROCESU.Lp_dziennika = (decimal)0;
+                tableRejestr_zapotrzebowanLink14.NR_PROCESU.Lp_dziennika = 0;
                 tableRejestr_zapotrzebowanLink14.Osoba_Decydent = "";
                 tableRejestr_zapotrzebowanLink14.Osoba_Kontroler = "";
                 tableRejestr_zapotrzebowanLink14.Wniosek_Osoba1 = "";
@@ -248,8 +248,8 @@ public partial class BROWSE_ZAPOT : System.Windows.Forms.Form {
             else {
                 tableRalvinixzBHPLink78.ResetIdentity();
                 tableRalvinixzBHPLink78.Okres.Rok = (Int32)0;
-                tableRalvinixzBHPLink78.SyZak.SY_zakladu_Z = (decimal)0;
-                tableRalvinixzBHPLink78.SyRalviNixz.Konto_anal_ = (decimal)0;
+                tableRalvinixzBHPLink78.SyZak.SY_zakladu_Z = 0;
+                tableRalvinixzBHPLink78.SyRalviNixz.Konto_anal_ = 0;
                 tableRalvinixzBHPLink78.SyKomKP.K_Kod_ze_slownika = "";
             }
         }
@@ -309,9 +309,9 @@ public partial class BROWSE_ZAPOT : System.Windows.Forms.Form {
             else {
                 tableUwagi_do_zapotrzeb_Link102.ResetIdentity();
                 tableUwagi_do_zapotrzeb_Link102.Rok = (Int32)0;
-                tableUwagi_do_zapotrzeb_Link102.NrZapot.Lp_dziennika = (decimal)0;
-                tableUwagi_do_zapotrzeb_Link102.LpZapot = (decimal)0;
-                tableUwagi_do_zapotrzeb_Link102.LpUwagi = (decimal)0;
+                tableUwagi_do_zapotrzeb_Link102.NrZapot.Lp_dziennika = 0;
+                tableUwagi_do_zapotrzeb_Link102.LpZapot = 0;
+                tableUwagi_do_zapotrzeb_Link102.LpUwagi = 0;
                 v_sa_uwagi = false;
             }
         }

@@ -1,4 +1,5 @@
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using System;
 using System.Drawing;
