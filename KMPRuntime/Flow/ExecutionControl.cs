@@ -185,6 +185,34 @@ namespace KMPRuntime.Flow
         }
 
         /// <summary>
+        /// Shows a task that is a control (a UserControl program) inside the form of
+        /// <paramref name="parent"/> (a program or a control) or the main window, on top of what
+        /// is there; <see cref="FormInitMethod"/> then loads its rows. The task ends its show by
+        /// taking the control off that form again.
+        /// </summary>
+        public void ShowControl(Control control, object parent)
+        {
+            if (control is Form form)
+            {
+                ShowControl(form, parent);
+                return;
+            }
+            Form host = OwnerOf(parent) ?? FormStack.Stack.MainForm;
+            Form = host;
+            IsActive = true;
+            IsTerminating = false;
+            IsOnClosed = false;
+            if (host != null && control.Parent != host)
+            {
+                host.Controls.Add(control);
+            }
+            control.Visible = true;
+            control.BringToFront();
+            FormInitMethod?.Invoke();
+            control.Focus();
+        }
+
+        /// <summary>
         /// A form activated again after its task ended starts over: the task is active again
         /// and <see cref="FormInitMethod"/> loads its rows anew.
         /// </summary>
