@@ -185,25 +185,31 @@ namespace KMPRuntime.Flow
         }
 
         /// <summary>
-        /// Shows the subform <paramref name="control"/> (a program drawn as a user control) on the
-        /// form of <paramref name="parent"/> at the control's own location, in front of the
-        /// parent's controls; then <see cref="FormInitMethod"/> loads its rows. Removing the
-        /// control from the form ends its task (its OnParentChanged).
+        /// Shows a task that is a control (a UserControl program) inside the form of
+        /// <paramref name="parent"/> (a program or a control) or the main window, on top of what
+        /// is there; <see cref="FormInitMethod"/> then loads its rows. The task ends its show by
+        /// taking the control off that form again.
         /// </summary>
-        public void ShowControl(UserControl control, object parent)
+        public void ShowControl(Control control, object parent)
         {
+            if (control is Form form)
+            {
+                ShowControl(form, parent);
+                return;
+            }
+            Form host = OwnerOf(parent) ?? FormStack.Stack.MainForm;
+            Form = host;
             IsActive = true;
             IsTerminating = false;
             IsOnClosed = false;
-            Form owner = OwnerOf(parent) ?? FormStack.Stack.MainForm;
-            Form = owner;
-            if (owner != null && !owner.IsDisposed && control.Parent != owner)
+            if (host != null && control.Parent != host)
             {
-                owner.Controls.Add(control);
+                host.Controls.Add(control);
             }
             control.Visible = true;
             control.BringToFront();
             FormInitMethod?.Invoke();
+            control.Focus();
         }
 
         /// <summary>
@@ -364,19 +370,13 @@ namespace KMPRuntime.Flow
         /// Keys are taken only while the task is active, not loading a row, not terminating,
         /// and its row is initialised (the record-init parking control is hidden again).
         /// </summary>
-        public bool CanAcceptKeys(Control form, Control recordInitControl)
+        public bool CanAcceptKeys(Form form, Control recordInitControl)
         {
             if (!IsActive || DisableKeys || IsTerminating || form == null || form.IsDisposed)
             {
                 return false;
             }
             return recordInitControl == null || !recordInitControl.Visible;
-        }
-
-        /// <summary>The same check for a task whose form is passed as a Control.</summary>
-        public bool CanAcceptKeys(Control form, Control recordInitControl)
-        {
-            return CanAcceptKeys(form as Form ?? form?.FindForm(), recordInitControl);
         }
 
         // ----- search -----
