@@ -6,11 +6,7 @@ using KMPRuntime.UI;
 using KMPRuntime.Lang;
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;
-using KMPRuntime.Collections;
-using KMPRuntime.Test;
-using KMPRuntime.Object;
 using Zapotrz.Model;
-using KMPRuntime.Hibernation;
 
 namespace Zapotrz
 {

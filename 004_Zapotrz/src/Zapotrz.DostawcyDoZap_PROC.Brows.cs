@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using KMPRuntime.Lang;
 using KMPRuntime;
 using KMPRuntime.Auth;
-using KMPRuntime.Configuration;
-using KMPRuntime.Data.Execution;
 using KMPRuntime.UI;
 using Zapotrz.Const;
 namespace Zapotrz

@@ -21,7 +21,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
         public long field_v_TYP_Rob;
         public bool isDirty_v_TYP_Rob;
         [ParentProgram(false, true)]
-        public Zapotrz.UMOWY parent;
+        public UMOWY parent;
         public TwRob TaskTwRob;
         public Brows TaskBrows;
         public Zapotrz.OZT_NazwaROBDajTyp_Og_PROC.OZT_NazwaROBDajTyp_Og_PROC ProgOZT_NazwaROBDajTyp_Og_PROC;
@@ -34,7 +34,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
             RegisterFields();
         }
 
-        public Dodaj_dostawce(Zapotrz.UMOWY parentControl)
+        public Dodaj_dostawce(UMOWY parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -133,7 +133,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
             this.v_PAM_SyAnalityki.isDirty_Konto_anal_ = false;
         }
 
-        public static Zapotrz.DostawcaUmowa_PROC.Dodaj_dostawce Provide(Zapotrz.UMOWY parentControl)
+        public static Zapotrz.DostawcaUmowa_PROC.Dodaj_dostawce Provide(UMOWY parentControl)
         {
             return new Zapotrz.DostawcaUmowa_PROC.Dodaj_dostawce(parentControl);
         }

@@ -15,7 +15,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         [ParentProgram(false, true)]
-        public Zapotrz.Dopisz_Modyf_ parent;
+        public Dopisz_Modyf_ parent;
         private DataEngine DataSource0tableUmowyDostawcy;
         public Zapotrz.Model.TableUmowyDostawcy tableUmowyDostawcyLink0 = new Zapotrz.Model.TableUmowyDostawcy();
         public Link()
@@ -23,7 +23,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
             RegisterFields();
         }
 
-        public Link(Zapotrz.Dopisz_Modyf_ parentControl)
+        public Link(Dopisz_Modyf_ parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -45,7 +45,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
             this.tableUmowyDostawcyLink0.ResetDirty();
         }
 
-        public static Zapotrz.DostawcaUmowa_PROC.Link Provide(Zapotrz.Dopisz_Modyf_ parentControl)
+        public static Zapotrz.DostawcaUmowa_PROC.Link Provide(Dopisz_Modyf_ parentControl)
         {
             return new Zapotrz.DostawcaUmowa_PROC.Link(parentControl);
         }

@@ -14,13 +14,13 @@ namespace Zapotrz.DostawcaUmowa_PROC
         public KMPRuntime.Flow.ExecutionControl executionControl;
         public KMPRuntime.Lang.FieldStack reflect;
         [ParentProgram(false, true)]
-        public Zapotrz.Dopisz_Modyf_ parent;
+        public Dopisz_Modyf_ parent;
         public OK()
         {
             RegisterFields();
         }
 
-        public OK(Zapotrz.Dopisz_Modyf_ parentControl)
+        public OK(Dopisz_Modyf_ parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -31,7 +31,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
             this.reflect = new KMPRuntime.Lang.FieldStack(this, false);
         }
 
-        public static Zapotrz.DostawcaUmowa_PROC.OK Provide(Zapotrz.Dopisz_Modyf_ parentControl)
+        public static Zapotrz.DostawcaUmowa_PROC.OK Provide(Dopisz_Modyf_ parentControl)
         {
             return new Zapotrz.DostawcaUmowa_PROC.OK(parentControl);
         }

@@ -22,7 +22,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
         public bool field_v_Kasowac_;
         public bool isDirty_v_Kasowac_;
         [ParentProgram(false, true)]
-        public Zapotrz.UMOWY parent;
+        public UMOWY parent;
         public DataEngine DataSourcetableUmowyDostawcy;
         public Zapotrz.bradeRio_decyzja.bradeRio_decyzja ProgiTN_decyzja;
         private EventHandler updateHandler_v_Kasowac_;
@@ -32,7 +32,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
             RegisterFields();
         }
 
-        public Usun(Zapotrz.UMOWY parentControl)
+        public Usun(UMOWY parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -117,7 +117,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
             this.tableUmowyDostawcy.ResetDirty();
         }
 
-        public static Zapotrz.DostawcaUmowa_PROC.Usun Provide(Zapotrz.UMOWY parentControl)
+        public static Zapotrz.DostawcaUmowa_PROC.Usun Provide(UMOWY parentControl)
         {
             return new Zapotrz.DostawcaUmowa_PROC.Usun(parentControl);
         }

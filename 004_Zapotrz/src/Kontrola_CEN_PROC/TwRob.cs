@@ -11,7 +11,7 @@ namespace Zapotrz.Kontrola_CEN_PROC {
 		public KMPRuntime.Lang.FieldStack reflect;
 		
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public Zapotrz.START parent;
+		public START parent;
 		public KMPRuntime.Database.DataEngine DataSourcetableRejestr_zapotrzebowan;
 		private KMPRuntime.Database.DataEngine DataSource13tableROB_Zapotrzebowania;
 		
@@ -22,7 +22,7 @@ namespace Zapotrz.Kontrola_CEN_PROC {
 			RegisterFields();
 		}
 		
-		public TwRob(Zapotrz.START parentControl) {
+		public TwRob(START parentControl) {
 			parent = parentControl;
 			RegisterFields();
 		}
@@ -65,7 +65,7 @@ namespace Zapotrz.Kontrola_CEN_PROC {
 		/// <summary>
 		/// Each call creates a new instance, and nothing is shared between runs.
 		/// </summary>
-		public static TwRob Provide(Zapotrz.START parentControl) {
+		public static TwRob Provide(START parentControl) {
 			return new TwRob(parentControl);
 		}
 		

@@ -5,6 +5,7 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
     using Zapotrz.INIT_pierwsza_niezatw_faktura;
     using Zapotrz.INIT_dane_faktury_dla_nr_wlasn;
     using Zapotrz.INIT_pierwsza_zatw_faktura;
+    using Zapotrz.Grupa_analityk_NOWA_AK;
     using KMPRuntime.Attribute;
     using KMPRuntime.Auth;
     using KMPRuntime.Flow;

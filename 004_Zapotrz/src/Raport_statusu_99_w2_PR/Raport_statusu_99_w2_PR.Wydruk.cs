@@ -1,4 +1,5 @@
 namespace Zapotrz.Raport_statusu_99_w2_PR;
+using Zapotrz.Stopka_Koniec_wydruku_PROC;
 
 using KMPRuntime.Attribute;
 using KMPRuntime.Database;

@@ -8,7 +8,6 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014 {
 	using global::KMPRuntime.Flow;
 	using global::KMPRuntime.Lang;
 	using global::KMPRuntime.UI;
-	using Log=global::KMPRuntime.Diagnostics.Log;
 
 	/// <summary>
 	/// $Wybor

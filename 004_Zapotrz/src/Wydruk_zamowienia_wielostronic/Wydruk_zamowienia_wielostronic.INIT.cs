@@ -6,7 +6,7 @@ using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Attribute;
 using KMPRuntime.Auth;
-using KPrg = Zapotrz.Wydruk_zamowienia_wielostronic;
+using KPrg = Zapotrz.Wydruk_zamowienia_wielostronic.Wydruk_zamowienia_wielostronic;
 
 namespace Zapotrz.Wydruk_zamowienia_wielostronic
 {

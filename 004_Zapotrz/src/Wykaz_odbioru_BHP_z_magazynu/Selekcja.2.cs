@@ -7,16 +7,6 @@ namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu
 {
 	public partial class Selekcja
 	{
-		// Component variables
-		private Zapotrz.ROB_Zapotrzeb_z_Mag_Kom.tableRejestr_zapotrzebowanLink tableRejestr_zapotrzebowanLink17;
-		private Zapotrz.ROB_Zapotrzeb_z_Mag_Kom.tableRalvinixzBHPLink tableRalvinixzBHPLink10;
-		private Zapotrz.Kartoteki_RW.tableDostawyBruttoLink tableDostawyBruttoLink62;
-		private Zapotrz.Stale.tableFenterenLink tableFenterenLink84;
-		private Zapotrz.Stale.tableAnalizyLink tableAnalizyLink45;
-		private Zapotrz.Kartoteki_RW.viewMagicSlowKthLink viewMagicSlowKthLink79;
-		private Zapotrz.TS.tableOperatorLink tableOperatorLink97;
-		private Zapotrz.TS.tableSLOW_BranzeLink tableSLOW_BranzeLink92;
-		private Zapotrz.Stale.tableAnalizyDostawcyLink tableAnalizyDostawcyLink55;
 		// Component events
 		public event EventHandler eventUpdate_v_branza;
 		public event EventHandler eventUpdate_v_odchylenia_ceny;

@@ -12,51 +12,6 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu
 {
 	public partial class Selekcja
 	{
-		public ExecutionControl executionControl;
-		public FieldStack reflect;
-		public TextOutputEngine IOWykaz_plikow_dokum;
-		public bool isDirty_v_magazyn_stkosztow_TXT;
-		[ParentProgram(false, true)]
-		public Zapotrz.Wykaz_odbioru_z_magazynu.Wykaz_odbioru_z_magazynu parent;
-
-		public DataEngine DataSourcetableROB_Zapotrzeb_z_Mag_Kom;
-		private DataEngine DataSource10tableRalvinixzBHP;
-		private DataEngine DataSource16tableKP_SLOW_komorek_organiz;
-		private DataEngine DataSource21tableRejestr_zapotrzebowan;
-		private DataEngine DataSource50tableAnalizy;
-		private DataEngine DataSource60tableAnalizyDostawcy;
-		private DataEngine DataSource67tableDostawyBrutto;
-		private DataEngine DataSource84viewMagicSlowKth;
-		private DataEngine DataSource89tableFenteren;
-		private DataEngine DataSource97tableSLOW_Branze;
-		private DataEngine DataSource101tableOperator;
-		private DataEngine DataSource105tableUzytkownicy_material;
-
-		public Zapotrz.Model.TableROB_Zapotrzeb_z_Mag_Kom tableROB_Zapotrzeb_z_Mag_Kom;
-		public Zapotrz.Model.TableRalvinixzBHP tableRalvinixzBHPLink10;
-		public Zapotrz.Model.TableKP_SLOW_komorek_organiz tableKP_SLOW_komorek_organizLink16;
-		public Zapotrz.Model.TableRejestr_zapotrzebowan tableRejestr_zapotrzebowanLink21;
-		public Zapotrz.Model.TableAnalizy tableAnalizyLink50;
-		public Zapotrz.Model.TableAnalizyDostawcy tableAnalizyDostawcyLink60;
-		public Zapotrz.Model.TableDostawyBrutto tableDostawyBruttoLink67;
-		public Zapotrz.Model.ViewMagicSlowKth viewMagicSlowKthLink84;
-		public Zapotrz.Model.TableFenteren tableFenterenLink89;
-		public Zapotrz.Model.TableSLOW_Branze tableSLOW_BranzeLink97;
-		public Zapotrz.Model.TableOperator tableOperatorLink101;
-		public Zapotrz.Model.TableUzytkownicy_material tableUzytkownicy_materialLink105;
-		
-		private Report_Selekcja_Wykaz_plikow_wydrukow textDataSelekcja_Wykaz_plikow_wydrukow;
-
-		
-
-		public Zapotrz.Wykaz_odbioru_z_magazynu.Czy_podglad TaskCzy_podglad;
-		public Zapotrz.iCentr.iCentr ProgiCentr;
-		public Zapotrz.Otworz_plik_wydruku_EDYTOR.Otworz_plik_wydruku_EDYTOR ProgOtworz_plik_wydruku_EDYTOR;
-		public Zapotrz.Zapisz_znacznik_wydruku_EDYTOR.Zapisz_znacznik_wydruku_EDYTOR ProgZapisz_znacznik_wydruku_EDYTOR;
-		public Zapotrz.Zamknij_plik_wydruku_EDYTOR.Zamknij_plik_wydruku_EDYTOR ProgZamknij_plik_wydruku_EDYTOR;
-		public Zapotrz.iKasuj_ROB.iKasuj_ROB ProgiKasuj_ROB;
-		public Zapotrz.Stan_realiz_zapotrzebowania.Stan_realiz_zapotrzebowania ProgStan_realiz_zapotrzebowania;
-		public Zapotrz.Stany_Magazynowe_suma_RET.Stany_Magazynowe_suma_RET ProgStany_Magazynowe_suma_RET;
 
 	private void InitDatabaseNames()
 	{

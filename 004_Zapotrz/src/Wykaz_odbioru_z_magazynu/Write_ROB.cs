@@ -1,7 +1,9 @@
 namespace Zapotrz.Wykaz_odbioru_z_magazynu
 {
 
-extern alias krt;
+using global::KMPRuntime.Flow;
+using global::KMPRuntime.Lang;
+using global::KMPRuntime.Database;
 
 using System.Windows.Forms;
 using System.Data;
@@ -15,7 +17,7 @@ public class Write_ROB
 {
 	public ExecutionControl executionControl;
 	public FieldStack reflect;
-	[krt.KMPRuntime.Attribute.ParentProgram(false, true)]
+	[KMPRuntime.Attribute.ParentProgram(false, true)]
 	public REJZAP parent;
 
 

@@ -9,7 +9,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-using Text = KMPRuntime.Lang.Text;
 using Zapotrz.Const;
 
 namespace Zapotrz.ZP_Zamowienia {

@@ -4,7 +4,6 @@ namespace Zapotrz.ZamowieniaGeneracja_PROC {
     using global::KMPRuntime.Attribute;
     using global::KMPRuntime.Flow;
     using global::KMPRuntime.Database;
-    using global::KMPRuntime.Database.Schema;
     using global::Zapotrz.Model;
     
     /// <summary>
