@@ -16,7 +16,7 @@ namespace Zapotrz.Harmonogram_dostaw
 	public class BrowseTable_1Row : System.Windows.Forms.UserControl
 	{
 		public int RowNumber;
-		Harmonogram_dostaw.BrowseTable_1 parentTable;
+		BrowseTable_1 parentTable;
 		public KMPRuntime.UI.TextEditor EdittableROB_Harmonogram_dostaw_DataDostawy_Data_strin;
 		public KMPRuntime.UI.NumberEditor EdittableROB_Harmonogram_dostaw_ZaklDostawy_SY_zakladu;
 		public KMPRuntime.UI.NumberEditor EdittableROB_Harmonogram_dostaw_MagDostawy_SY_magazynu;
@@ -40,7 +40,7 @@ namespace Zapotrz.Harmonogram_dostaw
 		{
 			InitializeComponent();
 		}
-		public virtual Harmonogram_dostaw.BrowseTable_1 Table
+		public virtual BrowseTable_1 Table
 		{
 			get { return parentTable; }
 			set { parentTable = value; }
@@ -50,7 +50,7 @@ namespace Zapotrz.Harmonogram_dostaw
 		/// This resolves through Table, so Table must be assigned before any event handler or
 		/// InitializeData runs, or this throws a NullReferenceException.
 		/// </summary>
-		Harmonogram_dostaw.Browse parentTask
+		Browse parentTask
 		{
 			get { return Table.parentTask; }
 		}

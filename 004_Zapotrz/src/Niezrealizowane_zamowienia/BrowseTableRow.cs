@@ -8,7 +8,6 @@ using KMPRuntime.Lang;
 using KMPRuntime.Data;
 using KMPRuntime.UI;
 using KMPRuntime.Report;
-using VCL = KMPRuntime.VCL;
 using KMPRuntime.Flow;
 
 namespace Zapotrz.Niezrealizowane_zamowienia

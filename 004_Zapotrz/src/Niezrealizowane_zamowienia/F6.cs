@@ -7,7 +7,6 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Report;
 using Zapotrz.Model;
-using Database = KMPRuntime.Database.Database;
 namespace Zapotrz.Niezrealizowane_zamowienia
 {
 	/// <summary>
