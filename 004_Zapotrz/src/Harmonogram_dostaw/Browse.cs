@@ -182,7 +182,7 @@ namespace Zapotrz.Harmonogram_dostaw
 			try
 			{
 				if (Main_Program.Main_Program.This.ProcessKeys(keyString, this)) keyString = null;
-				if (Keyboard.IsEventKey(keyString, EventDefs.EventClose) || Keyboard.IsEventKey(keyString, EventDefs.EventExit))
+				if (Keyboard.IsEventKey(keyString, EventDefs.EventClose) || Keyboard.IsEventKey(keyString, EventDefs.EventExit) || keyString == EventDefs.KeyEsc)
 				{
 					Terminate();
 					keyString = null;

@@ -280,7 +280,7 @@ namespace Zapotrz.Usuwanie_nr_faktury_START
 					keyString = null;
 				}
 				if (Main_Program.Main_Program.This.ProcessKeys(keyString, this)) keyString = null;
-				if (Keyboard.IsEventKey(keyString, EventDefs.EventClose) || Keyboard.IsEventKey(keyString, EventDefs.EventExit))
+				if (Keyboard.IsEventKey(keyString, EventDefs.EventClose) || Keyboard.IsEventKey(keyString, EventDefs.EventExit) || keyString == EventDefs.KeyEsc)
 				{
 					Terminate();
 					keyString = null;

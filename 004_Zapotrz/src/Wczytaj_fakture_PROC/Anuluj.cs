@@ -20,7 +20,7 @@ namespace Zapotrz.Wczytaj_fakture_PROC
 		public bool field_v_POM_Log;
 		public bool isDirty_v_POM_Log;
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public Zapotrz.Wczytaj_fakture parent;
+		public Wczytaj_fakture parent;
 		public Zapotrz.bradeRio_decyzja.bradeRio_decyzja ProgiTN_decyzja;
 		public virtual string Formatv_POM_Log
 		{

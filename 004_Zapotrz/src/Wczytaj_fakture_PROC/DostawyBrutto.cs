@@ -23,7 +23,7 @@ namespace Zapotrz.Wczytaj_fakture_PROC
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
 		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public Zapotrz.Wczytaj_fakture parent;
+		public Wczytaj_fakture parent;
 		private KMPRuntime.Database.DataEngine DataSource0tableDostawyBrutto;
 		private KMPRuntime.Database.DataEngine DataSource3tableDostawyBrutto;
 		public Model.TableDostawyBrutto tableDostawyBruttoLink0 = new Model.TableDostawyBrutto();
