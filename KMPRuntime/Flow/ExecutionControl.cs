@@ -379,6 +379,12 @@ namespace KMPRuntime.Flow
             return recordInitControl == null || !recordInitControl.Visible;
         }
 
+        /// <summary>The same check for a task whose form is passed as a Control.</summary>
+        public bool CanAcceptKeys(Control form, Control recordInitControl)
+        {
+            return CanAcceptKeys(form as Form ?? form?.FindForm(), recordInitControl);
+        }
+
         // ----- search -----
 
         public void ClearSearchableValues()
