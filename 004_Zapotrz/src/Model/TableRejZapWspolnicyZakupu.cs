@@ -16,6 +16,12 @@ namespace Zapotrz.Model
  public class TableRejZapWspolnicyZakupu : ISqlTable
  {
   /// <summary>
+  /// The columns in the order of GetStructure, so (int)Columns.X indexes its SqlColumn there
+  /// (the browse's sort list reads them so).
+  /// </summary>
+  public enum Columns { LpZapisu, RokZap, NrZap, RokPlanu, NrPlanuFIn, WSP_Zaklad, WSP_Systan, WSP_RokPlanu, WSP_NrPlanuFin, WSP_KwotaBrutto, WSP_Operator, WSP_Osoba, WSP_DataAkceptacji, WSP_PoszlaKorekta, A1, A2, A3, A4, A5, A5_1, A5_2, A5_3, A5_4, A5_5, K1, K2, K3, L1, L2, L3, L4, L5, D1, D2, D3, D4, D5, N1, N2, N3, N4, N5, A30_1, A30_2, A50, Oper, DataCzas }
+
+  /// <summary>
   /// All reads and writes go to this database name. CreateTable compares it with "INFRA_ROB" to
   /// decide whether to add a primary key.
   /// </summary>

@@ -538,7 +538,7 @@ namespace Zapotrz.iBrows_151_164
 			{
 				// The status message is cleared only when focus really moved to a different
 				// control. Re-entering the same control keeps any message the flow set.
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -580,7 +580,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -613,7 +613,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -645,7 +645,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -677,7 +677,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -709,7 +709,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -742,7 +742,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -774,7 +774,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -806,7 +806,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -838,7 +838,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -870,7 +870,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -902,7 +902,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -934,7 +934,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -966,7 +966,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -998,7 +998,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1030,7 +1030,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1063,7 +1063,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1095,7 +1095,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1130,7 +1130,7 @@ namespace Zapotrz.iBrows_151_164
 			{
 				// The hint text must stay in line with the values range_Tak_Nie_P accepts, since
 				// the Validated handler checks against that range, not against this text.
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
 			}
 		}
 				
@@ -1171,7 +1171,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
 			}
 		}
 				
@@ -1207,7 +1207,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
 			}
 		}
 				
@@ -1243,7 +1243,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
 			}
 		}
 				
@@ -1279,7 +1279,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie"); //set status message
 			}
 		}
 				
@@ -1316,7 +1316,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1349,7 +1349,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1381,7 +1381,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1413,7 +1413,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1445,7 +1445,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1477,7 +1477,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1511,7 +1511,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1544,7 +1544,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1577,7 +1577,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1610,7 +1610,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1643,7 +1643,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1675,7 +1675,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1707,7 +1707,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1739,7 +1739,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				
@@ -1772,7 +1772,7 @@ namespace Zapotrz.iBrows_151_164
 			parentTask.executionControl.CurrentControl = (Control)sender; //store current control reference
 			if (parentTask.executionControl.HasControlChanged())
 			{
-				Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
+				KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage(""); //reset status message
 			}
 		}
 				

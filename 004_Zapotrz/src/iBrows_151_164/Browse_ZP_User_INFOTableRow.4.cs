@@ -1,5 +1,4 @@
 #pragma warning disable 114
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 using KMPRuntime.UI;
@@ -1425,108 +1424,14 @@ namespace Zapotrz.iBrows_151_164
 		/// The top border sits at y = -1 and the bottom one at y = 19. Together they frame the 20
 		/// px row height set for the control.
 		/// </summary>
-		private System.Windows.Forms.Label borderLabelTop;
-		private System.Windows.Forms.Label borderLabelBottom;
 		/// <summary>
 		/// Column borders are 2 px wide and 20 px high, one per editor, in the same order as the
 		/// editors.
 		/// </summary>
-		private System.Windows.Forms.Label borderLabel93; 
-		private System.Windows.Forms.Label borderLabel94; 
-		private System.Windows.Forms.Label borderLabel95; 
-		private System.Windows.Forms.Label borderLabel96; 
-		private System.Windows.Forms.Label borderLabel97; 
-		private System.Windows.Forms.Label borderLabel98; 
-		private System.Windows.Forms.Label borderLabel99; 
-		private System.Windows.Forms.Label borderLabel100; 
-		private System.Windows.Forms.Label borderLabel101; 
-		private System.Windows.Forms.Label borderLabel102; 
-		private System.Windows.Forms.Label borderLabel103; 
-		private System.Windows.Forms.Label borderLabel104; 
-		private System.Windows.Forms.Label borderLabel105; 
-		private System.Windows.Forms.Label borderLabel106; 
-		private System.Windows.Forms.Label borderLabel107; 
-		private System.Windows.Forms.Label borderLabel108; 
-		private System.Windows.Forms.Label borderLabel109; 
-		private System.Windows.Forms.Label borderLabel110; 
-		private System.Windows.Forms.Label borderLabel111; 
-		private System.Windows.Forms.Label borderLabel112; 
-		private System.Windows.Forms.Label borderLabel113; 
-		private System.Windows.Forms.Label borderLabel114; 
-		private System.Windows.Forms.Label borderLabel115; 
-		private System.Windows.Forms.Label borderLabel116; 
-		private System.Windows.Forms.Label borderLabel117; 
-		private System.Windows.Forms.Label borderLabel118; 
-		private System.Windows.Forms.Label borderLabel119; 
-		private System.Windows.Forms.Label borderLabel120; 
-		private System.Windows.Forms.Label borderLabel121; 
-		private System.Windows.Forms.Label borderLabel122; 
-		private System.Windows.Forms.Label borderLabel123; 
-		private System.Windows.Forms.Label borderLabel124; 
-		private System.Windows.Forms.Label borderLabel125; 
-		private System.Windows.Forms.Label borderLabel126; 
-		private System.Windows.Forms.Label borderLabel127; 
-		private System.Windows.Forms.Label borderLabel128; 
-		private System.Windows.Forms.Label borderLabel129; 
-		private System.Windows.Forms.Label borderLabel130; 
-		private System.Windows.Forms.Label borderLabel131; 
-		private System.Windows.Forms.Label borderLabel132; 
-		private System.Windows.Forms.Label borderLabel133; 
-		private System.Windows.Forms.Label borderLabel134; 
-		private System.Windows.Forms.Label borderLabel135; 
-		private System.Windows.Forms.Label borderLabel136; 
-		private System.Windows.Forms.Label borderLabel137; 
-		private System.Windows.Forms.Label borderLabel138; 
 		/// <summary>
 		/// Field order matches TabIndex and horizontal position. Editor types differ by kind:
 		/// NumberEditor, TextEditor with a Mask, or DateEditor.
 		/// </summary>
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_LpZapisu;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_Operator_Operator;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_DataZapisu_Data_string;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_TypZapisu;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_E_mailOdbiorcy;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_E_mailNadawcy;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_TytulKomunikatu;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_TrescKominikatu;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_RokZap_Rok;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_NrZap;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_RokZam_Rok;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_NrZam;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_Zakres;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A1;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A2;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A3;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A4;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A5;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A5_1;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A5_2;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A5_3;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A5_4;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A5_5;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_K1_K_Kod_ze_slownika;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_K2_K_Kod_ze_slownika;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_K3_K_Kod_ze_slownika;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_L1_Tak_Nie_P;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_L2_Tak_Nie_P;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_L3_Tak_Nie_P;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_L4_Tak_Nie_P;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_L5_Tak_Nie_P;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_D1_Data_string;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_D2_Data_string;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_D3_Data_string;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_D4_Data_string;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_D5_Data_string;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_N1_wartosc;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_N2_wartosc;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_N3_wartosc;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_N4_wartosc;
-		private KMPRuntime.UI.NumberEditor EdittableZP_User_INFO_N5_wartosc;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A30_1;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A30_2;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_A50;
-		private KMPRuntime.UI.TextEditor EdittableZP_User_INFO_Oper_Operator;
-		private KMPRuntime.UI.DateEditor EdittableZP_User_INFO_DataCzas_Data;
 
 		#endregion Control declarations
 

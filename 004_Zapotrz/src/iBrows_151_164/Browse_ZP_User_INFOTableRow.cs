@@ -15,52 +15,153 @@ namespace Zapotrz.iBrows_151_164
         public int RowNumber;
         private Browse_ZP_User_INFOTable parentTable;
 
+        /// <summary>
+        /// InitializeData fills the editors declared below in the same order they appear here.
+        /// </summary>
+        public NumberEditor EdittableZP_User_INFO_LpZapisu;
 
+        public TextEditor EdittableZP_User_INFO_Operator_Operator;
 
+        public TextEditor EdittableZP_User_INFO_DataZapisu_Data_string;
 
+        public TextEditor EdittableZP_User_INFO_TypZapisu;
 
+        public TextEditor EdittableZP_User_INFO_E_mailOdbiorcy;
 
+        public TextEditor EdittableZP_User_INFO_E_mailNadawcy;
 
+        public TextEditor EdittableZP_User_INFO_TytulKomunikatu;
 
+        public TextEditor EdittableZP_User_INFO_TrescKominikatu;
 
+        public NumberEditor EdittableZP_User_INFO_RokZap_Rok;
 
+        public NumberEditor EdittableZP_User_INFO_NrZap;
 
+        public NumberEditor EdittableZP_User_INFO_RokZam_Rok;
 
+        public NumberEditor EdittableZP_User_INFO_NrZam;
 
+        public TextEditor EdittableZP_User_INFO_Zakres;
 
+        public TextEditor EdittableZP_User_INFO_A1;
 
+        public TextEditor EdittableZP_User_INFO_A2;
 
+        public TextEditor EdittableZP_User_INFO_A3;
 
+        public TextEditor EdittableZP_User_INFO_A4;
 
+        public TextEditor EdittableZP_User_INFO_A5;
 
+        public TextEditor EdittableZP_User_INFO_A5_1;
 
+        public TextEditor EdittableZP_User_INFO_A5_2;
 
+        public TextEditor EdittableZP_User_INFO_A5_3;
 
+        public TextEditor EdittableZP_User_INFO_A5_4;
 
+        public TextEditor EdittableZP_User_INFO_A5_5;
 
+        public TextEditor EdittableZP_User_INFO_K1_K_Kod_ze_slownika;
 
+        public TextEditor EdittableZP_User_INFO_K2_K_Kod_ze_slownika;
 
+        public TextEditor EdittableZP_User_INFO_K3_K_Kod_ze_slownika;
 
+        public TextEditor EdittableZP_User_INFO_L1_Tak_Nie_P;
 
+        public TextEditor EdittableZP_User_INFO_L2_Tak_Nie_P;
 
+        public TextEditor EdittableZP_User_INFO_L3_Tak_Nie_P;
 
+        public TextEditor EdittableZP_User_INFO_L4_Tak_Nie_P;
 
+        public TextEditor EdittableZP_User_INFO_L5_Tak_Nie_P;
 
+        public TextEditor EdittableZP_User_INFO_D1_Data_string;
 
+        public TextEditor EdittableZP_User_INFO_D2_Data_string;
 
+        public TextEditor EdittableZP_User_INFO_D3_Data_string;
 
+        public TextEditor EdittableZP_User_INFO_D4_Data_string;
 
+        public TextEditor EdittableZP_User_INFO_D5_Data_string;
 
+        public NumberEditor EdittableZP_User_INFO_N1_wartosc;
 
+        public NumberEditor EdittableZP_User_INFO_N2_wartosc;
 
+        public NumberEditor EdittableZP_User_INFO_N3_wartosc;
 
+        public NumberEditor EdittableZP_User_INFO_N4_wartosc;
 
+        public NumberEditor EdittableZP_User_INFO_N5_wartosc;
 
+        public TextEditor EdittableZP_User_INFO_A30_1;
 
+        public TextEditor EdittableZP_User_INFO_A30_2;
 
+        public TextEditor EdittableZP_User_INFO_A50;
 
+        public TextEditor EdittableZP_User_INFO_Oper_Operator;
 
+        public DateEditor EdittableZP_User_INFO_DataCzas_Data;
 
+        /// <summary>
+        /// The frame drawn around the row's cells. SelectRow switches all of these between
+        /// FixedSingle and Fixed3D to mark the selection.
+        /// </summary>
+        private Label borderLabelTop;
+        private Label borderLabelBottom;
+        private Label borderLabel93;
+        private Label borderLabel94;
+        private Label borderLabel95;
+        private Label borderLabel96;
+        private Label borderLabel97;
+        private Label borderLabel98;
+        private Label borderLabel99;
+        private Label borderLabel100;
+        private Label borderLabel101;
+        private Label borderLabel102;
+        private Label borderLabel103;
+        private Label borderLabel104;
+        private Label borderLabel105;
+        private Label borderLabel106;
+        private Label borderLabel107;
+        private Label borderLabel108;
+        private Label borderLabel109;
+        private Label borderLabel110;
+        private Label borderLabel111;
+        private Label borderLabel112;
+        private Label borderLabel113;
+        private Label borderLabel114;
+        private Label borderLabel115;
+        private Label borderLabel116;
+        private Label borderLabel117;
+        private Label borderLabel118;
+        private Label borderLabel119;
+        private Label borderLabel120;
+        private Label borderLabel121;
+        private Label borderLabel122;
+        private Label borderLabel123;
+        private Label borderLabel124;
+        private Label borderLabel125;
+        private Label borderLabel126;
+        private Label borderLabel127;
+        private Label borderLabel128;
+        private Label borderLabel129;
+        private Label borderLabel130;
+        private Label borderLabel131;
+        private Label borderLabel132;
+        private Label borderLabel133;
+        private Label borderLabel134;
+        private Label borderLabel135;
+        private Label borderLabel136;
+        private Label borderLabel137;
+        private Label borderLabel138;
 
         public Browse_ZP_User_INFOTableRow()
         {

@@ -68,7 +68,7 @@ public class LC_13
     private void TaskFinalize() {
         // Both events are put as one concatenated key sequence, so the refresh is queued before
         // the move to the first row.
-        Keyboard.KeyPut(Lang.EventDefs.EventViewRefresh + Lang.EventDefs.EventBeginTable);
+        Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventViewRefresh + KMPRuntime.Lang.EventDefs.EventBeginTable);
     }
 
     private void InitDatabase() {

@@ -318,7 +318,7 @@ namespace Zapotrz.iBrows_165_173
             // An empty filter lists every row.
             tableRejZapWspolnicyZakupu.SetWhereFilter("");
             // An active custom sort replaces the browse key order on each requery.
-            tableRejZapWspolnicyZakupu.SetOrder(executionControl.IsCustomSort ? ((string)executionControl.CustomSort): tableRejZapWspolnicyZakupu.GetKey(KMPRuntime.Database.WhereDef.SortUsage.Browse, true));
+            tableRejZapWspolnicyZakupu.SetOrder(executionControl.IsCustomSort ? ((string)executionControl.CustomSort): tableRejZapWspolnicyZakupu.GetKey(1, true));
             DataSourcetableRejZapWspolnicyZakupu = tableRejZapWspolnicyZakupu.GetSource();
             // GetSource may return null. InitSource is skipped in that case, and DataInitialize
             // then reports every row as missing.

@@ -127,7 +127,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_RokPlanu_Rok_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_RokPlanu_Rok.Enabled && !EdittableRejzapKorektyPlanuBrutto_RokPlanu_Rok.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_RokPlanu_Rok).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.RokPlanu.Rok = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_RokPlanu_Rok).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.RokPlanu.Rok = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_RokPlanu_Rok).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_RokPlanu_Rok);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -155,7 +155,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_RokZap_Rok_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_RokZap_Rok.Enabled && !EdittableRejzapKorektyPlanuBrutto_RokZap_Rok.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_RokZap_Rok).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.RokZap.Rok = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_RokZap_Rok).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.RokZap.Rok = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_RokZap_Rok).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_RokZap_Rok);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -169,7 +169,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_NrZap_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_NrZap.Enabled && !EdittableRejzapKorektyPlanuBrutto_NrZap.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_NrZap).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.NrZap = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_NrZap).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.NrZap = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_NrZap).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_NrZap);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -183,7 +183,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_LpZap_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_LpZap.Enabled && !EdittableRejzapKorektyPlanuBrutto_LpZap.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_LpZap).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.LpZap = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_LpZap).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.LpZap = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_LpZap).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_LpZap);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -197,7 +197,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_RokAnal_Rok_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_RokAnal_Rok.Enabled && !EdittableRejzapKorektyPlanuBrutto_RokAnal_Rok.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_RokAnal_Rok).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.RokAnal.Rok = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_RokAnal_Rok).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.RokAnal.Rok = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_RokAnal_Rok).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_RokAnal_Rok);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -211,7 +211,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_NrAnal_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_NrAnal.Enabled && !EdittableRejzapKorektyPlanuBrutto_NrAnal.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_NrAnal).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.NrAnal = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_NrAnal).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.NrAnal = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_NrAnal).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_NrAnal);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -225,7 +225,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_Dostawca_Konto_anal__Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_Dostawca_Konto_anal_.Enabled && !EdittableRejzapKorektyPlanuBrutto_Dostawca_Konto_anal_.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_Dostawca_Konto_anal_).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.Dostawca.Konto_anal_ = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_Dostawca_Konto_anal_).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.Dostawca.Konto_anal_ = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_Dostawca_Konto_anal_).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_Dostawca_Konto_anal_);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -253,7 +253,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_RokZam_Rok_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_RokZam_Rok.Enabled && !EdittableRejzapKorektyPlanuBrutto_RokZam_Rok.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_RokZam_Rok).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.RokZam.Rok = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_RokZam_Rok).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.RokZam.Rok = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_RokZam_Rok).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_RokZam_Rok);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -267,7 +267,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_NrZam_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_NrZam.Enabled && !EdittableRejzapKorektyPlanuBrutto_NrZam.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_NrZam).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.NrZam = (((int)((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_NrZam).Value))));
+                parentTask.tableRejzapKorektyPlanuBrutto.NrZam = (((int)((double)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_NrZam).Value))));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_NrZam);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -295,7 +295,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_WartoscNettoAnal_war_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_WartoscNettoAnal_war.Enabled && !EdittableRejzapKorektyPlanuBrutto_WartoscNettoAnal_war.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_WartoscNettoAnal_war).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.WartoscNettoAnal.wartosc = ((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_WartoscNettoAnal_war).Value));
+                parentTask.tableRejzapKorektyPlanuBrutto.WartoscNettoAnal.wartosc = ((decimal)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_WartoscNettoAnal_war).Value));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_WartoscNettoAnal_war);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);
@@ -309,7 +309,7 @@ namespace Zapotrz.iBrows_165_173
         private void EdittableRejzapKorektyPlanuBrutto_ProcNarzutuCenyBrutt_Validated(object sender, global::System.EventArgs e)
         {
             if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_ProcNarzutuCenyBrutt.Enabled && !EdittableRejzapKorektyPlanuBrutto_ProcNarzutuCenyBrutt.ReadOnly && ((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_ProcNarzutuCenyBrutt).IsUserModified)
-                parentTask.tableRejzapKorektyPlanuBrutto.ProcNarzutuCenyBruttoAnal.ilosc = ((double)(((global::KMPRuntime.UI.TextEditor)EdittableRejzapKorektyPlanuBrutto_ProcNarzutuCenyBrutt).Value));
+                parentTask.tableRejzapKorektyPlanuBrutto.ProcNarzutuCenyBruttoAnal.ilosc = ((decimal)(((global::KMPRuntime.UI.NumberEditor)EdittableRejzapKorektyPlanuBrutto_ProcNarzutuCenyBrutt).Value));
             parentTask.executionControl.PreviousControl = ((global::System.Windows.Forms.Control)EdittableRejzapKorektyPlanuBrutto_ProcNarzutuCenyBrutt);
             parentTask.executionControl.CurrentControl = this.ActiveControl;
             parentTask.executionControl.ExecuteFlow(parentTask, ((global::System.Windows.Forms.Control)sender), this.ActiveControl);

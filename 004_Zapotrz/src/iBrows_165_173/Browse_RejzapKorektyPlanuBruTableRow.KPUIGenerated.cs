@@ -259,7 +259,7 @@ namespace Zapotrz.iBrows_165_173 {
 				// The typed text, the flag string already in the record and the allowed range all
 				// go in together. Whatever comes back becomes the new flag string, whether or not
 				// it matches what was typed.
-				string validationResult = Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L1_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L1.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L1.range_Tak_Nie_P);
+				string validationResult = KMPRuntime.Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L1_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L1.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L1.range_Tak_Nie_P);
 					parentTask.tableRejzapKorektyPlanuBrutto.L1.Tak_Nie_P_String = validationResult;
 					// The box is overwritten with that same result, so after an edit the record
 					// and the screen hold one value.
@@ -281,7 +281,7 @@ namespace Zapotrz.iBrows_165_173 {
 
     private void EdittableRejzapKorektyPlanuBrutto_L2_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
 		if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_L2_Tak_Nie_P.Enabled && !EdittableRejzapKorektyPlanuBrutto_L2_Tak_Nie_P.ReadOnly && EdittableRejzapKorektyPlanuBrutto_L2_Tak_Nie_P.IsUserModified) {
-				string validationResult = Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L2_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L2.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L2.range_Tak_Nie_P);
+				string validationResult = KMPRuntime.Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L2_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L2.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L2.range_Tak_Nie_P);
 					parentTask.tableRejzapKorektyPlanuBrutto.L2.Tak_Nie_P_String = validationResult;
 					EdittableRejzapKorektyPlanuBrutto_L2_Tak_Nie_P.Text = validationResult;
 			}
@@ -299,7 +299,7 @@ namespace Zapotrz.iBrows_165_173 {
 
     private void EdittableRejzapKorektyPlanuBrutto_L3_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
 		if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_L3_Tak_Nie_P.Enabled && !EdittableRejzapKorektyPlanuBrutto_L3_Tak_Nie_P.ReadOnly && EdittableRejzapKorektyPlanuBrutto_L3_Tak_Nie_P.IsUserModified) {
-				string validationResult = Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L3_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L3.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L3.range_Tak_Nie_P);
+				string validationResult = KMPRuntime.Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L3_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L3.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L3.range_Tak_Nie_P);
 					parentTask.tableRejzapKorektyPlanuBrutto.L3.Tak_Nie_P_String = validationResult;
 					EdittableRejzapKorektyPlanuBrutto_L3_Tak_Nie_P.Text = validationResult;
 			}
@@ -317,7 +317,7 @@ namespace Zapotrz.iBrows_165_173 {
 
     private void EdittableRejzapKorektyPlanuBrutto_L4_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
 		if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_L4_Tak_Nie_P.Enabled && !EdittableRejzapKorektyPlanuBrutto_L4_Tak_Nie_P.ReadOnly && EdittableRejzapKorektyPlanuBrutto_L4_Tak_Nie_P.IsUserModified) {
-				string validationResult = Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L4_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L4.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L4.range_Tak_Nie_P);
+				string validationResult = KMPRuntime.Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L4_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L4.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L4.range_Tak_Nie_P);
 					parentTask.tableRejzapKorektyPlanuBrutto.L4.Tak_Nie_P_String = validationResult;
 					EdittableRejzapKorektyPlanuBrutto_L4_Tak_Nie_P.Text = validationResult;
 			}
@@ -335,7 +335,7 @@ namespace Zapotrz.iBrows_165_173 {
 
     private void EdittableRejzapKorektyPlanuBrutto_L5_Tak_Nie_P_Validated(object sender, System.EventArgs e) {
 		if (parentTask.executionControl.BindControls && EdittableRejzapKorektyPlanuBrutto_L5_Tak_Nie_P.Enabled && !EdittableRejzapKorektyPlanuBrutto_L5_Tak_Nie_P.ReadOnly && EdittableRejzapKorektyPlanuBrutto_L5_Tak_Nie_P.IsUserModified) {
-				string validationResult = Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L5_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L5.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L5.range_Tak_Nie_P);
+				string validationResult = KMPRuntime.Lang.Common.FindRangedText(EdittableRejzapKorektyPlanuBrutto_L5_Tak_Nie_P.Text, parentTask.tableRejzapKorektyPlanuBrutto.L5.Tak_Nie_P_String, parentTask.tableRejzapKorektyPlanuBrutto.L5.range_Tak_Nie_P);
 					parentTask.tableRejzapKorektyPlanuBrutto.L5.Tak_Nie_P_String = validationResult;
 					EdittableRejzapKorektyPlanuBrutto_L5_Tak_Nie_P.Text = validationResult;
 			}

@@ -309,10 +309,10 @@ namespace Zapotrz.iBrows_165_173
                 tableZP_Stos_Nrklucz.ResetIdentity();
                 // Defaults for a new row are empty strings, zero decimals and Dates.InitialDate.
                 tableZP_Stos_Nrklucz.TypDok = "";
-                tableZP_Stos_Nrklucz.Rok = (decimal) 0;
-                tableZP_Stos_Nrklucz.NrDok = (decimal) 0;
+                tableZP_Stos_Nrklucz.Rok = 0;
+                tableZP_Stos_Nrklucz.NrDok = 0;
                 tableZP_Stos_Nrklucz.Klucz = "";
-                tableZP_Stos_Nrklucz.NrKlucz = (decimal) 0;
+                tableZP_Stos_Nrklucz.NrKlucz = 0;
                 tableZP_Stos_Nrklucz.Oper = "";
                 tableZP_Stos_Nrklucz.Data.Data = Dates.InitialDate;
             } //fi

@@ -672,7 +672,7 @@ namespace Zapotrz.iImport_100_150
                 // Handle global events before anything else.
                 // If run without parent always execute.
                 //
-                if (Zapotrz.Main_Program.Main_Program.This.ProcessKeys((Object)key, this))
+                if (Zapotrz.Main_Program.Main_Program.This.ProcessKeys(key, this))
                     key = null;
                 //
                 //  After an edit stage if Escape is pressed, terminate.

@@ -553,13 +553,13 @@ namespace Zapotrz.iImport_100_150
         // Create mode resets identity and gives every field a zero, empty, false or
         // Dates.InitialDate default before the row is written.
         this.tableRejWnioskiZakupoweHist.ResetIdentity();
-        this.tableRejWnioskiZakupoweHist.LpZapisu = new long?(0L);
-        this.tableRejWnioskiZakupoweHist.LpZapisuRel = new int?(0);
-        this.tableRejWnioskiZakupoweHist.Rok = new int?(0);
-        this.tableRejWnioskiZakupoweHist.NrWniosku = new int?(0);
+        this.tableRejWnioskiZakupoweHist.LpZapisu = 0L;
+        this.tableRejWnioskiZakupoweHist.LpZapisuRel = 0;
+        this.tableRejWnioskiZakupoweHist.Rok = 0;
+        this.tableRejWnioskiZakupoweHist.NrWniosku = 0;
         this.tableRejWnioskiZakupoweHist.DataWniosku = Dates.InitialDate;
-        this.tableRejWnioskiZakupoweHist.NrZapotrzebowania = new int?(0);
-        this.tableRejWnioskiZakupoweHist.LpPozGlownejPlan = new int?(0);
+        this.tableRejWnioskiZakupoweHist.NrZapotrzebowania = 0;
+        this.tableRejWnioskiZakupoweHist.LpPozGlownejPlan = 0;
         this.tableRejWnioskiZakupoweHist.Inicjator_Wydzial.K_Kod_ze_slownika = "";
         this.tableRejWnioskiZakupoweHist.Inicjator_NazwaWydzialu = "";
         this.tableRejWnioskiZakupoweHist.NazwaZamowienia = "";

@@ -136,11 +136,11 @@ namespace Zapotrz.iImport_100_150
       {
          executionControl = new ExecutionControl
          (
-            displayType:'C',
-            barCode:true,
-            keyPreview:true,
-            shownEvents:true,
-            closeEventHandler:true
+            'C',
+            true,
+            true,
+            true,
+            true
          );
          executionControl.Flow = new GUIFlowControl(PerformGUI);
          executionControl.FormInitMethod = InitializeForm;

@@ -524,10 +524,10 @@ protected override void Dispose (bool disposing)
 
 private void InitializeComponent()
 {
-this.EditEmpty_Name = new CALSALORRuntime.UI.NumberEditor();
-this.LabelRekord = new CALSALORRuntime.UI.WideLabel();
-this.recordFinalizeControl = new CALSALORRuntime.UI.CursorParkControl();
-this.recordInitControl = new CALSALORRuntime.UI.CursorParkControl();
+this.EditEmpty_Name = new KMPRuntime.UI.NumberEditor();
+this.LabelRekord = new KMPRuntime.UI.WideLabel();
+this.recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
+this.recordInitControl = new KMPRuntime.UI.CursorParkControl();
 this.SuspendLayout();
 // 
 // EditEmpty_Name

@@ -51,24 +51,24 @@ namespace Zapotrz.iImport_100_150
 			// Numeric keys and amounts are right-aligned and text is left-aligned. This way digits
 			// line up at the right edge of their column, and Read gets the same slice back
 			// whatever the padding.
-			TextField(0,0,10,1,(string)((Object[])record.Data)[0],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_LpZapisu,
-			TextField(11,0,8,1,(string)((Object[])record.Data)[1],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_LpZapisuRel,
-			TextField(20,0,4,1,(string)((Object[])record.Data)[2],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_Rok,
-			TextField(25,0,8,1,(string)((Object[])record.Data)[3],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_NrWniosku,
+			TextField(0,0,10,1,(string)((Object[])record.Data)[0],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_LpZapisu,
+			TextField(11,0,8,1,(string)((Object[])record.Data)[1],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_LpZapisuRel,
+			TextField(20,0,4,1,(string)((Object[])record.Data)[2],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_Rok,
+			TextField(25,0,8,1,(string)((Object[])record.Data)[3],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_NrWniosku,
 			TextField(34,0,10,1,(string)((Object[])record.Data)[4]);  //Import_RejWnioskiZakupoweHist_DataWniosku,
-			TextField(45,0,8,1,(string)((Object[])record.Data)[5],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_NrZapotrzebowania,
-			TextField(54,0,6,1,(string)((Object[])record.Data)[6],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_LpPozGlownejPlan,
+			TextField(45,0,8,1,(string)((Object[])record.Data)[5],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_NrZapotrzebowania,
+			TextField(54,0,6,1,(string)((Object[])record.Data)[6],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_LpPozGlownejPlan,
 		    TextField(61,0,7,1,(string)((Object[])record.Data)[7]);  //Import_RejWnioskiZakupoweHist_Inicjator_Wydzial,
 			TextField(69,0,40,1,(string)((Object[])record.Data)[8]);  //Import_RejWnioskiZakupoweHist_Inicjator_NazwaWydzialu,
 			TextField(110,0,255,1,(string)((Object[])record.Data)[9]);  //Import_RejWnioskiZakupoweHist_NazwaZamowienia,
 			TextField(366,0,512,1,(string)((Object[])record.Data)[10]);  //Import_RejWnioskiZakupoweHist_Uzasadnienie,
 			// Each amount takes 19 characters, from 879 to 897. Read takes the same slice, so
 			// sign, separators and decimals must fit in 19 or the value is cut.
-			TextField(879,0,19,1,(string)((Object[])record.Data)[11],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_WartoscSzacunkowa,
-			TextField(899,0,19,1,(string)((Object[])record.Data)[12],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_WartoscSzacunkowaEUR,
+			TextField(879,0,19,1,(string)((Object[])record.Data)[11],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_WartoscSzacunkowa,
+			TextField(899,0,19,1,(string)((Object[])record.Data)[12],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_WartoscSzacunkowaEUR,
 			// The exchange rate uses a 16-character column, 919–934, which is narrower than the 19
 			// used for the amounts.
-			TextField(919,0,16,1,(string)((Object[])record.Data)[13],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_KursEUR,
+			TextField(919,0,16,1,(string)((Object[])record.Data)[13],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_KursEUR,
 			TextField(936,0,255,1,(string)((Object[])record.Data)[14]);  //Import_RejWnioskiZakupoweHist_Wyliczenie_PodstawaI_inne,
 			TextField(1192,0,20,1,(string)((Object[])record.Data)[15]);  //Import_RejWnioskiZakupoweHist_Wyliczenie_Podstawa1,
 			TextField(1213,0,20,1,(string)((Object[])record.Data)[16]);  //Import_RejWnioskiZakupoweHist_Wyliczenie_Podstawa2,
@@ -122,11 +122,11 @@ namespace Zapotrz.iImport_100_150
 			TextField(3394,0,10,1,(string)((Object[])record.Data)[62]);  //Import_RejWnioskiZakupoweHist_D5,
 			// N1–N5 are right-aligned 19-character numeric columns spaced 20 apart, from 3405 to
 			// 3485. They match the WartoscSzacunkowa layout.
-			TextField(3405,0,19,1,(string)((Object[])record.Data)[63],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N1,
-			TextField(3425,0,19,1,(string)((Object[])record.Data)[64],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N2,
-			TextField(3445,0,19,1,(string)((Object[])record.Data)[65],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N3,
-			TextField(3465,0,19,1,(string)((Object[])record.Data)[66],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N4,
-			TextField(3485,0,19,1,(string)((Object[])record.Data)[67],Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N5,
+			TextField(3405,0,19,1,(string)((Object[])record.Data)[63],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N1,
+			TextField(3425,0,19,1,(string)((Object[])record.Data)[64],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N2,
+			TextField(3445,0,19,1,(string)((Object[])record.Data)[65],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N3,
+			TextField(3465,0,19,1,(string)((Object[])record.Data)[66],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N4,
+			TextField(3485,0,19,1,(string)((Object[])record.Data)[67],KMPRuntime.Report.TextOutputForm.HorizontalAlign.Right);  //Import_RejWnioskiZakupoweHist_N5,
 			TextField(3505,0,30,1,(string)((Object[])record.Data)[68]);  //Import_RejWnioskiZakupoweHist_A30_1,
 			TextField(3536,0,30,1,(string)((Object[])record.Data)[69]);  //Import_RejWnioskiZakupoweHist_A30_2,
 			TextField(3567,0,50,1,(string)((Object[])record.Data)[70]);  //Import_RejWnioskiZakupoweHist_A50,

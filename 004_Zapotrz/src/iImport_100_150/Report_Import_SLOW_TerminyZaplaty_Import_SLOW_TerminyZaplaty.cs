@@ -46,11 +46,11 @@ namespace Zapotrz.iImport_100_150
 		/// </summary>
 		public override void Read()
 		{
-			parent.tableSLOW_TerminyZaplaty.Kod_terminu.K_Kod_ze_slownika = Lang.Language.ValStr(TextRead(0, 0
+			parent.tableSLOW_TerminyZaplaty.Kod_terminu.K_Kod_ze_slownika = KMPRuntime.Lang.Language.ValStr(TextRead(0, 0
 				, 7, 1), parent.tableSLOW_TerminyZaplaty.Kod_terminu.FormatK_Kod_ze_slownika);
-			parent.tableSLOW_TerminyZaplaty.SposobZaplaty = Lang.Language.ValStr(TextRead(8, 0, 1, 1),
+			parent.tableSLOW_TerminyZaplaty.SposobZaplaty = KMPRuntime.Lang.Language.ValStr(TextRead(8, 0, 1, 1),
 				parent.tableSLOW_TerminyZaplaty.FormatSposobZaplaty);
-			parent.tableSLOW_TerminyZaplaty.Opis = Lang.Language.ValStr(TextRead(10, 0, 30, 1),
+			parent.tableSLOW_TerminyZaplaty.Opis = KMPRuntime.Lang.Language.ValStr(TextRead(10, 0, 30, 1),
 				parent.tableSLOW_TerminyZaplaty.FormatOpis);
 			// Days and the default flag go in as raw text, without ValStr formatting.
 			parent.tableSLOW_TerminyZaplaty.TerminZaplaty_Dni.Termin_zapl_dni_String = TextRead(41,

@@ -312,7 +312,7 @@ namespace Zapotrz.iImport_151_164
 	  // Create mode starts each record with every field blank, zero or false, and the date set to
 	  // Dates.InitialDate.
 	  tableUmowyDostawcy.GrAnalityk = "";
-	  tableUmowyDostawcy.Dostawca.Konto_anal_ = (long)0;
+	  tableUmowyDostawcy.Dostawca.Konto_anal_ = 0;
 	  tableUmowyDostawcy.NrUmowy = "";
 	  tableUmowyDostawcy.SyGrAsort.SY_GR_asortymentu_Z = "";
 	  tableUmowyDostawcy.OkresUmowyOd.Data_string = "";

@@ -118,8 +118,8 @@ namespace Zapotrz.iImport_151_164
          this.parent.tableAnalizyOferty.N3.wartosc_String = this.TextRead(218, 0, 19, 1);
          // The ValStr result is cast to the property's numeric type (Int16 here, byte for
          // SposobZaplaty). A one-column source limits SposobZaplaty to a single digit.
-         this.parent.tableAnalizyOferty.SposobDostawy = (Int16) KMPFramework.ValStr(this.TextRead(238, 0, 3, 1), this.parent.tableAnalizyOferty.FormatSposobDostawy);
-         this.parent.tableAnalizyOferty.SposobZaplaty = (byte) KMPFramework.ValStr(this.TextRead(242, 0, 1, 1), this.parent.tableAnalizyOferty.FormatSposobZaplaty);
+         this.parent.tableAnalizyOferty.SposobDostawy = KMPFramework.ValStr(this.TextRead(238, 0, 3, 1), this.parent.tableAnalizyOferty.FormatSposobDostawy);
+         this.parent.tableAnalizyOferty.SposobZaplaty = KMPFramework.ValStr(this.TextRead(242, 0, 1, 1), this.parent.tableAnalizyOferty.FormatSposobZaplaty);
          // The payment term in days has only two columns, so at most two digits survive the round
          // trip.
          this.parent.tableAnalizyOferty.TerminZaplaty.Termin_zapl_dni_String = this.TextRead(244, 0, 2, 1);
@@ -128,10 +128,10 @@ namespace Zapotrz.iImport_151_164
          this.parent.tableAnalizyOferty.Data_string.Data_string = (string) KMPFramework.ValStr(this.TextRead(310, 0, 10, 1), this.parent.tableAnalizyOferty.Data_string.FormatData_string);
          this.parent.tableAnalizyOferty.Data_string_1.Data_string = (string) KMPFramework.ValStr(this.TextRead(321, 0, 10, 1), this.parent.tableAnalizyOferty.Data_string_1.FormatData_string);
          this.parent.tableAnalizyOferty.Data_string_2.Data_string = (string) KMPFramework.ValStr(this.TextRead(332, 0, 10, 1), this.parent.tableAnalizyOferty.Data_string_2.FormatData_string);
-         this.parent.tableAnalizyOferty.KodSposobZaplaty = (Int16) KMPFramework.ValStr(this.TextRead(343, 0, 3, 1), this.parent.tableAnalizyOferty.FormatKodSposobZaplaty);
-         this.parent.tableAnalizyOferty.TerminDostawy_dni = (Int16) KMPFramework.ValStr(this.TextRead(347, 0, 3, 1), this.parent.tableAnalizyOferty.FormatTerminDostawy_dni);
-         this.parent.tableAnalizyOferty.Z_kod_ze_slownika = (Int16) KMPFramework.ValStr(this.TextRead(351, 0, 3, 1), this.parent.tableAnalizyOferty.FormatZ_kod_ze_slownika);
-         this.parent.tableAnalizyOferty.SyWaluty = (Int16) KMPFramework.ValStr(this.TextRead(355, 0, 3, 1), this.parent.tableAnalizyOferty.FormatSyWaluty);
+         this.parent.tableAnalizyOferty.KodSposobZaplaty = KMPFramework.ValStr(this.TextRead(343, 0, 3, 1), this.parent.tableAnalizyOferty.FormatKodSposobZaplaty);
+         this.parent.tableAnalizyOferty.TerminDostawy_dni = KMPFramework.ValStr(this.TextRead(347, 0, 3, 1), this.parent.tableAnalizyOferty.FormatTerminDostawy_dni);
+         this.parent.tableAnalizyOferty.Z_kod_ze_slownika = KMPFramework.ValStr(this.TextRead(351, 0, 3, 1), this.parent.tableAnalizyOferty.FormatZ_kod_ze_slownika);
+         this.parent.tableAnalizyOferty.SyWaluty = KMPFramework.ValStr(this.TextRead(355, 0, 3, 1), this.parent.tableAnalizyOferty.FormatSyWaluty);
          this.parent.tableAnalizyOferty.Faxem_String = this.TextRead(359, 0, 1, 1);
          this.parent.tableAnalizyOferty.Mailem_String = this.TextRead(361, 0, 1, 1);
          this.parent.tableAnalizyOferty.CzyCenySzacunkowe_String = this.TextRead(363, 0, 1, 1);

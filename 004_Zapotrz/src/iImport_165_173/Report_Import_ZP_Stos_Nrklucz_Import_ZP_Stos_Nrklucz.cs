@@ -74,12 +74,12 @@ namespace Zapotrz.iImport_165_173
             offset = 0;
             // Text fields are converted with the table's own format, while the numeric and date
             // columns are passed as raw strings to the _String setters.
-            this.parent.tableZP_Stos_Nrklucz.TypDok = Language.ValStr(this.TextRead(offset + 0, offset + 0, 3, 1), this.parent.tableZP_Stos_Nrklucz.FormatTypDok);
+            this.parent.tableZP_Stos_Nrklucz.TypDok = KMPRuntime.Lang.Language.ValStr(this.TextRead(offset + 0, offset + 0, 3, 1), this.parent.tableZP_Stos_Nrklucz.FormatTypDok);
             this.parent.tableZP_Stos_Nrklucz.Rok_String = this.TextRead(offset + 4, offset + 0, 4, 1);
             this.parent.tableZP_Stos_Nrklucz.NrDok_String = this.TextRead(offset + 9, offset + 0, 6, 1);
-            this.parent.tableZP_Stos_Nrklucz.Klucz = Language.ValStr(this.TextRead(offset + 16, offset + 0, 30, 1), this.parent.tableZP_Stos_Nrklucz.FormatKlucz);
+            this.parent.tableZP_Stos_Nrklucz.Klucz = KMPRuntime.Lang.Language.ValStr(this.TextRead(offset + 16, offset + 0, 30, 1), this.parent.tableZP_Stos_Nrklucz.FormatKlucz);
             this.parent.tableZP_Stos_Nrklucz.NrKlucz_String = this.TextRead(offset + 47, offset + 0, 6, 1);
-            this.parent.tableZP_Stos_Nrklucz.Oper = Language.ValStr(this.TextRead(offset + 54, offset + 0, 10, 1), this.parent.tableZP_Stos_Nrklucz.FormatOper);
+            this.parent.tableZP_Stos_Nrklucz.Oper = KMPRuntime.Lang.Language.ValStr(this.TextRead(offset + 54, offset + 0, 10, 1), this.parent.tableZP_Stos_Nrklucz.FormatOper);
             this.parent.tableZP_Stos_Nrklucz.Data.Data_String = this.TextRead(offset + 65, offset + 0, 10, 1);
         }
 

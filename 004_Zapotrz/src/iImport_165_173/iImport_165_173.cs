@@ -191,17 +191,17 @@ namespace Zapotrz.iImport_165_173
 			// forceSet writes the backing field directly, without the dirty flag, the update event
 			// or path normalisation.
 			reflect.Register("P Nr Bazy", null, typeof(int),
-				get: delegate() { return P_Nr_Bazy; },
-				set: delegate(object val) { P_Nr_Bazy = (int)val; },
-				forceSet: delegate(object val) { field_P_Nr_Bazy = (int)val; },
-				isDirty: delegate() { return isDirty_P_Nr_Bazy; }
+				delegate() { return P_Nr_Bazy; },
+				delegate(object val) { P_Nr_Bazy = (int)val; },
+				delegate(object val) { field_P_Nr_Bazy = (int)val; },
+				delegate() { return isDirty_P_Nr_Bazy; }
 			);
 
 			reflect.Register("P Sciezka", null, typeof(string),
-				get: delegate() { return P_Sciezka; },
-				set: delegate(object val) { P_Sciezka = (string)val; },
-				forceSet: delegate(object val) { field_P_Sciezka = (string)val; },
-				isDirty: delegate() { return isDirty_P_Sciezka; }
+				delegate() { return P_Sciezka; },
+				delegate(object val) { P_Sciezka = (string)val; },
+				delegate(object val) { field_P_Sciezka = (string)val; },
+				delegate() { return isDirty_P_Sciezka; }
 			);
 		}
 
