@@ -302,6 +302,18 @@ namespace Zapotrz.iBrows_100_150
 				EdittablePlanFinWydzialyMC_A50.SetTextIfDifferent(Table.tablePlanFinWydzialyMC.A50);
 				EdittablePlanFinWydzialyMC_Oper_Operator.SetTextIfDifferent(Table.tablePlanFinWydzialyMC.Oper.Operator);
 				EdittablePlanFinWydzialyMC_DataCzas_Data.SetValueIfDifferent(Table.tablePlanFinWydzialyMC.DataCzas.Data);
+				EdittablePlanFinWydzialyMC_RokPlanu_Rok.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.RokPlanu.Rok);
+				EdittablePlanFinWydzialyMC_Zaklad_SY_zakladu_Z.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.Zaklad.SY_zakladu_Z);
+				EdittablePlanFinWydzialyMC_WPlan_1_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.WPlan_1.wartosc);
+				EdittablePlanFinWydzialyMC_WPlan_2_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.WPlan_2.wartosc);
+				EdittablePlanFinWydzialyMC_WPlan_3_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.WPlan_3.wartosc);
+				EdittablePlanFinWydzialyMC_PN11_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.PN11.wartosc);
+				EdittablePlanFinWydzialyMC_PN12_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.PN12.wartosc);
+				EdittablePlanFinWydzialyMC_WPlanOgolemRok_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.WPlanOgolemRok.wartosc);
+				EdittablePlanFinWydzialyMC_N2_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.N2.wartosc);
+				EdittablePlanFinWydzialyMC_N3_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.N3.wartosc);
+				EdittablePlanFinWydzialyMC_N4_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.N4.wartosc);
+				EdittablePlanFinWydzialyMC_N5_wartosc.SetValueIfDifferent((decimal)Table.tablePlanFinWydzialyMC.N5.wartosc);
 				Visible = true;
 			}
 			else
@@ -781,6 +793,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_N2_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_N2_wartosc.Enabled && !EdittablePlanFinWydzialyMC_N2_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_N2_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.N2.wartosc = EdittablePlanFinWydzialyMC_N2_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_N2_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -795,6 +809,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_N3_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_N3_wartosc.Enabled && !EdittablePlanFinWydzialyMC_N3_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_N3_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.N3.wartosc = EdittablePlanFinWydzialyMC_N3_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_N3_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -809,6 +825,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_N4_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_N4_wartosc.Enabled && !EdittablePlanFinWydzialyMC_N4_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_N4_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.N4.wartosc = EdittablePlanFinWydzialyMC_N4_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_N4_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -823,6 +841,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_N5_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_N5_wartosc.Enabled && !EdittablePlanFinWydzialyMC_N5_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_N5_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.N5.wartosc = EdittablePlanFinWydzialyMC_N5_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_N5_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -862,6 +882,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_PN11_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_PN11_wartosc.Enabled && !EdittablePlanFinWydzialyMC_PN11_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_PN11_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.PN11.wartosc = EdittablePlanFinWydzialyMC_PN11_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_PN11_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -876,6 +898,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_PN12_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_PN12_wartosc.Enabled && !EdittablePlanFinWydzialyMC_PN12_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_PN12_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.PN12.wartosc = EdittablePlanFinWydzialyMC_PN12_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_PN12_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -890,6 +914,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_RokPlanu_Rok_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_RokPlanu_Rok.Enabled && !EdittablePlanFinWydzialyMC_RokPlanu_Rok.ReadOnly && EdittablePlanFinWydzialyMC_RokPlanu_Rok.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.RokPlanu.Rok = (int)EdittablePlanFinWydzialyMC_RokPlanu_Rok.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_RokPlanu_Rok;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -904,6 +930,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_WPlanOgolemRok_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_WPlanOgolemRok_wartosc.Enabled && !EdittablePlanFinWydzialyMC_WPlanOgolemRok_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_WPlanOgolemRok_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.WPlanOgolemRok.wartosc = EdittablePlanFinWydzialyMC_WPlanOgolemRok_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_WPlanOgolemRok_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -918,6 +946,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_WPlan_1_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_WPlan_1_wartosc.Enabled && !EdittablePlanFinWydzialyMC_WPlan_1_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_WPlan_1_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.WPlan_1.wartosc = EdittablePlanFinWydzialyMC_WPlan_1_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_WPlan_1_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -932,6 +962,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_WPlan_2_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_WPlan_2_wartosc.Enabled && !EdittablePlanFinWydzialyMC_WPlan_2_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_WPlan_2_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.WPlan_2.wartosc = EdittablePlanFinWydzialyMC_WPlan_2_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_WPlan_2_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -946,6 +978,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_WPlan_3_wartosc_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_WPlan_3_wartosc.Enabled && !EdittablePlanFinWydzialyMC_WPlan_3_wartosc.ReadOnly && EdittablePlanFinWydzialyMC_WPlan_3_wartosc.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.WPlan_3.wartosc = EdittablePlanFinWydzialyMC_WPlan_3_wartosc.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_WPlan_3_wartosc;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
@@ -983,6 +1017,8 @@ namespace Zapotrz.iBrows_100_150
 
 		private void EdittablePlanFinWydzialyMC_Zaklad_SY_zakladu_Z_Validated(object sender, System.EventArgs e)
 		{
+			if (parentTask.executionControl.BindControls && EdittablePlanFinWydzialyMC_Zaklad_SY_zakladu_Z.Enabled && !EdittablePlanFinWydzialyMC_Zaklad_SY_zakladu_Z.ReadOnly && EdittablePlanFinWydzialyMC_Zaklad_SY_zakladu_Z.IsUserModified)
+				parentTask.tablePlanFinWydzialyMC.Zaklad.SY_zakladu_Z = (int)EdittablePlanFinWydzialyMC_Zaklad_SY_zakladu_Z.Value;
 			parentTask.executionControl.PreviousControl = EdittablePlanFinWydzialyMC_Zaklad_SY_zakladu_Z;
 			parentTask.executionControl.CurrentControl = ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
