@@ -49,9 +49,9 @@ public class SL_Zdarzen_PR
 
     /* subprocedures and task programs fields */
 
-    public Obsl_Slownika.Obsl_Slownika TaskObsl_Slownika;
+    public Obsl_Slownika TaskObsl_Slownika;
 
-    public Dane.Dane TaskDane;
+    public Dane TaskDane;
 
     public Zapotrz.iZapisz_START_pozycja_menu_PR.iZapisz_START_pozycja_menu_PR ProgiZapisz_START_pozycja_menu_PR;
 
@@ -346,7 +346,7 @@ public class SL_Zdarzen_PR
 
             /* DO NORMALNEGO PRZEKAZANIA GR-zdarzenia-Run-w Slownik- 
                !!! NIE USUWAĆ !!! */ 
-            TaskObsl_Slownika = Zapotrz.Obsl_Slownika.Obsl_Slownika.Provide(this);
+            TaskObsl_Slownika = Obsl_Slownika.Provide(this);
 
             /* sprawdzenie czy dostępne obsługi oddzielnego slownika */ 
             TaskObsl_Slownika.Run();
