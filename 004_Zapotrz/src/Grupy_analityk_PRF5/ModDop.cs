@@ -253,10 +253,19 @@ namespace Zapotrz.Grupy_analityk_PRF5
 			return new ModDop(parentControl);
 		}
 
+		/// <summary>
+		/// A change of the key looks it up in the dictionary again, so v_juz_jest follows what is typed.
+		/// </summary>
+		private void Update_v_RD_Anal(Object sender, EventArgs e)
+		{
+			LoadTableRowviewMagicWykAnalLink1();
+			BindControls();
+		}
+
 		private void RegisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja += new EventHandler(BindControls);
-			v_RD_Anal.eventUpdate_RD_analityk_P += new EventHandler(BindControls);
+			v_RD_Anal.eventUpdate_RD_analityk_P += new EventHandler(Update_v_RD_Anal);
 			v_Nazwa.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
 			v_Typ_grupy.eventUpdate_TP_Grupy_P += new EventHandler(BindControls);
 			eventUpdate_v_Klucz_glowny += new EventHandler(BindControls);
@@ -271,7 +280,7 @@ namespace Zapotrz.Grupy_analityk_PRF5
 		private void UnregisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja -= new EventHandler(BindControls);
-			v_RD_Anal.eventUpdate_RD_analityk_P -= new EventHandler(BindControls);
+			v_RD_Anal.eventUpdate_RD_analityk_P -= new EventHandler(Update_v_RD_Anal);
 			v_Nazwa.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
 			v_Typ_grupy.eventUpdate_TP_Grupy_P -= new EventHandler(BindControls);
 			eventUpdate_v_Klucz_glowny -= new EventHandler(BindControls);

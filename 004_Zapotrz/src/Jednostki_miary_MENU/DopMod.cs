@@ -159,10 +159,19 @@ namespace Zapotrz.Jednostki_miary_MENU
 			return new DopMod(parentControl);
 		}
 
+		/// <summary>
+		/// A change of the key looks it up in the dictionary again, so v_juz_jest follows what is typed.
+		/// </summary>
+		private void Update_v_Symbol_Tordevex(Object sender, EventArgs e)
+		{
+			LoadTableRowtableSTordevexBHLink1();
+			BindControls();
+		}
+
 		private void RegisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja += new EventHandler(BindControls);
-			v_Symbol_Tordevex.eventUpdate_Jednostka_miary += new EventHandler(BindControls);
+			v_Symbol_Tordevex.eventUpdate_Jednostka_miary += new EventHandler(Update_v_Symbol_Tordevex);
 			v_Nazwa.eventUpdate_NZ_konta += new EventHandler(BindControls);
 			v_GUS.eventUpdate_Il_poz_raport += new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok += new EventHandler(BindControls);
@@ -172,7 +181,7 @@ namespace Zapotrz.Jednostki_miary_MENU
 		private void UnregisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja -= new EventHandler(BindControls);
-			v_Symbol_Tordevex.eventUpdate_Jednostka_miary -= new EventHandler(BindControls);
+			v_Symbol_Tordevex.eventUpdate_Jednostka_miary -= new EventHandler(Update_v_Symbol_Tordevex);
 			v_Nazwa.eventUpdate_NZ_konta -= new EventHandler(BindControls);
 			v_GUS.eventUpdate_Il_poz_raport -= new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok -= new EventHandler(BindControls);

@@ -159,10 +159,19 @@ namespace Zapotrz.Piony_MENU
 			return new DopMod(parentControl);
 		}
 
+		/// <summary>
+		/// A change of the key looks it up in the dictionary again, so v_juz_jest follows what is typed.
+		/// </summary>
+		private void Update_v_Symbol_Pionu(Object sender, EventArgs e)
+		{
+			LoadTableRowtablePionyLink1();
+			BindControls();
+		}
+
 		private void RegisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja += new EventHandler(BindControls);
-			v_Symbol_Pionu.eventUpdate_K_Kod_ze_slownika += new EventHandler(BindControls);
+			v_Symbol_Pionu.eventUpdate_K_Kod_ze_slownika += new EventHandler(Update_v_Symbol_Pionu);
 			v_Nazwa.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
 			v_Opis.eventUpdate_S_Opis += new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok += new EventHandler(BindControls);
@@ -172,7 +181,7 @@ namespace Zapotrz.Piony_MENU
 		private void UnregisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja -= new EventHandler(BindControls);
-			v_Symbol_Pionu.eventUpdate_K_Kod_ze_slownika -= new EventHandler(BindControls);
+			v_Symbol_Pionu.eventUpdate_K_Kod_ze_slownika -= new EventHandler(Update_v_Symbol_Pionu);
 			v_Nazwa.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
 			v_Opis.eventUpdate_S_Opis -= new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok -= new EventHandler(BindControls);

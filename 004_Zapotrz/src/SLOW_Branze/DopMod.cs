@@ -177,10 +177,19 @@ namespace Zapotrz.SLOW_Branze
 			return new DopMod(parentControl);
 		}
 
+		/// <summary>
+		/// A change of the key looks it up in the dictionary again, so v_juz_jest follows what is typed.
+		/// </summary>
+		private void Update_v_numer(Object sender, EventArgs e)
+		{
+			LoadTableRowtableSLOW_BranzeLink1();
+			BindControls();
+		}
+
 		private void RegisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja += new EventHandler(BindControls);
-			eventUpdate_v_numer += new EventHandler(BindControls);
+			eventUpdate_v_numer += new EventHandler(Update_v_numer);
 			v_nazwa.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok += new EventHandler(BindControls);
 			eventUpdate_v_juz_jest += new EventHandler(BindControls);
@@ -189,7 +198,7 @@ namespace Zapotrz.SLOW_Branze
 		private void UnregisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja -= new EventHandler(BindControls);
-			eventUpdate_v_numer -= new EventHandler(BindControls);
+			eventUpdate_v_numer -= new EventHandler(Update_v_numer);
 			v_nazwa.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok -= new EventHandler(BindControls);
 			eventUpdate_v_juz_jest -= new EventHandler(BindControls);

@@ -232,10 +232,19 @@ namespace Zapotrz.SLOW_Certyfikaty
 			return new DopMod(parentControl);
 		}
 
+		/// <summary>
+		/// A change of the key looks it up in the dictionary again, so v_juz_jest follows what is typed.
+		/// </summary>
+		private void Update_v_Kod(Object sender, EventArgs e)
+		{
+			LoadTableRowtableSLOW_CertyfikatyLink1();
+			BindControls();
+		}
+
 		private void RegisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja += new EventHandler(BindControls);
-			eventUpdate_v_Kod += new EventHandler(BindControls);
+			eventUpdate_v_Kod += new EventHandler(Update_v_Kod);
 			eventUpdate_v_nazwa += new EventHandler(BindControls);
 			eventUpdate_v_odbiorbHP += new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok += new EventHandler(BindControls);
@@ -245,7 +254,7 @@ namespace Zapotrz.SLOW_Certyfikaty
 		private void UnregisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja -= new EventHandler(BindControls);
-			eventUpdate_v_Kod -= new EventHandler(BindControls);
+			eventUpdate_v_Kod -= new EventHandler(Update_v_Kod);
 			eventUpdate_v_nazwa -= new EventHandler(BindControls);
 			eventUpdate_v_odbiorbHP -= new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok -= new EventHandler(BindControls);

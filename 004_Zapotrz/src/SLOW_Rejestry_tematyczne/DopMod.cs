@@ -188,10 +188,19 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne
 			return new DopMod(parentControl);
 		}
 
+		/// <summary>
+		/// A change of the key looks it up in the dictionary again, so v_juz_jest follows what is typed.
+		/// </summary>
+		private void Update_v_symbol(Object sender, EventArgs e)
+		{
+			LoadTableRowtableSLOW_Rejestr_tematLink1();
+			BindControls();
+		}
+
 		private void RegisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja += new EventHandler(BindControls);
-			v_symbol.eventUpdate_K_Kod_ze_slownika += new EventHandler(BindControls);
+			v_symbol.eventUpdate_K_Kod_ze_slownika += new EventHandler(Update_v_symbol);
 			v_nazwa.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
 			eventUpdate_v_domyslny += new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok += new EventHandler(BindControls);
@@ -201,7 +210,7 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne
 		private void UnregisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja -= new EventHandler(BindControls);
-			v_symbol.eventUpdate_K_Kod_ze_slownika -= new EventHandler(BindControls);
+			v_symbol.eventUpdate_K_Kod_ze_slownika -= new EventHandler(Update_v_symbol);
 			v_nazwa.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
 			eventUpdate_v_domyslny -= new EventHandler(BindControls);
 			eventUpdate_v_bylo_ok -= new EventHandler(BindControls);

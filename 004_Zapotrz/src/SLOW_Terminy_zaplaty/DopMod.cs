@@ -233,10 +233,19 @@ namespace Zapotrz.SLOW_Terminy_zaplaty
 			return new DopMod(parentControl);
 		}
 
+		/// <summary>
+		/// A change of the key looks it up in the dictionary again, so v_juz_jest follows what is typed.
+		/// </summary>
+		private void Update_v_Kod(Object sender, EventArgs e)
+		{
+			LoadTableRowtableSLOW_TerminyZaplatyLink1();
+			BindControls();
+		}
+
 		private void RegisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja += new EventHandler(BindControls);
-			eventUpdate_v_Kod += new EventHandler(BindControls);
+			eventUpdate_v_Kod += new EventHandler(Update_v_Kod);
 			eventUpdate_v_sposob += new EventHandler(BindControls);
 			v_nazwa.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
 			eventUpdate_v_dni += new EventHandler(BindControls);
@@ -248,7 +257,7 @@ namespace Zapotrz.SLOW_Terminy_zaplaty
 		private void UnregisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja -= new EventHandler(BindControls);
-			eventUpdate_v_Kod -= new EventHandler(BindControls);
+			eventUpdate_v_Kod -= new EventHandler(Update_v_Kod);
 			eventUpdate_v_sposob -= new EventHandler(BindControls);
 			v_nazwa.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
 			eventUpdate_v_dni -= new EventHandler(BindControls);

@@ -163,10 +163,19 @@ namespace Zapotrz.Stanowiska_Pracy_MENU
 			return new DopMod(parentControl);
 		}
 
+		/// <summary>
+		/// A change of the key looks it up in the dictionary again, so v_juz_jest follows what is typed.
+		/// </summary>
+		private void Update_v_SymbolStan(Object sender, EventArgs e)
+		{
+			LoadTableRowtableStanPracyBHPLink1();
+			BindControls();
+		}
+
 		private void RegisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja += new EventHandler(BindControls);
-			v_SymbolStan.eventUpdate_K_Kod_ze_slownika += new EventHandler(BindControls);
+			v_SymbolStan.eventUpdate_K_Kod_ze_slownika += new EventHandler(Update_v_SymbolStan);
 			v_Nazwa.eventUpdate_Nazwa_1 += new EventHandler(BindControls);
 			v_RodzStan.eventUpdate_K_Rodzaj_Stanowiska += new EventHandler(BindControls);
 			v_Opis.eventUpdate_S_Opis += new EventHandler(BindControls);
@@ -177,7 +186,7 @@ namespace Zapotrz.Stanowiska_Pracy_MENU
 		private void UnregisterUpdateHandlers()
 		{
 			eventUpdate_PAR_Modyfikacja -= new EventHandler(BindControls);
-			v_SymbolStan.eventUpdate_K_Kod_ze_slownika -= new EventHandler(BindControls);
+			v_SymbolStan.eventUpdate_K_Kod_ze_slownika -= new EventHandler(Update_v_SymbolStan);
 			v_Nazwa.eventUpdate_Nazwa_1 -= new EventHandler(BindControls);
 			v_RodzStan.eventUpdate_K_Rodzaj_Stanowiska -= new EventHandler(BindControls);
 			v_Opis.eventUpdate_S_Opis -= new EventHandler(BindControls);
