@@ -367,39 +367,6 @@ namespace KMPRuntime.Flow
         // ----- keys -----
 
         /// <summary>
-        /// Shows a browse made as a control (a UserControl such as Przegladanie_zapotrzebowan_1's
-        /// BROWSE) inside the form of <paramref name="parent"/> or the main window, without
-        /// waiting; its FormInitMethod runs once the form has taken it, as a form's does on Shown.
-        /// </summary>
-        public void ShowControl(Control control, object parent)
-        {
-            if (control is Form form)
-            {
-                ShowControl(form, parent);
-                return;
-            }
-            Form owner = OwnerOf(parent) ?? FormStack.Stack.MainForm;
-            Form = owner;
-            IsActive = true;
-            IsTerminating = false;
-            IsOnClosed = false;
-            if (owner != null && !owner.IsDisposed)
-            {
-                owner.Controls.Add(control);
-                control.BringToFront();
-            }
-            control.Show();
-            if (owner != null && owner.IsHandleCreated)
-            {
-                owner.BeginInvoke((MethodInvoker)delegate { FormInitMethod?.Invoke(); });
-            }
-            else
-            {
-                FormInitMethod?.Invoke();
-            }
-        }
-
-        /// <summary>
         /// Keys are taken only while the task is active, not loading a row, not terminating,
         /// and its row is initialised (the record-init parking control is hidden again).
         /// </summary>
@@ -410,12 +377,6 @@ namespace KMPRuntime.Flow
                 return false;
             }
             return recordInitControl == null || !recordInitControl.Visible;
-        }
-
-        /// <summary>The same check for a task whose form is passed as a Control.</summary>
-        public bool CanAcceptKeys(Control form, Control recordInitControl)
-        {
-            return CanAcceptKeys(form as Form ?? form?.FindForm(), recordInitControl);
         }
 
         // ----- search -----
