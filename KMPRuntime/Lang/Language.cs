@@ -187,6 +187,12 @@ namespace KMPRuntime.Lang
 			return ZeroStr(value, format);
 		}
 
+		/// <summary>The same, for a picture passed as an object (a boxed format string).</summary>
+		public static string ValStr(string value, object format)
+		{
+			return ValStr(value, (string)format);
+		}
+
 		#region Dates as day numbers
 		static readonly DateTime DayOne = new DateTime(1, 1, 1);
 

@@ -667,13 +667,13 @@ namespace Zapotrz.iExport_1_91
         table_5_Rejestry.Korekta_1.Tak_Nie_P = false;
         table_5_Rejestry.Kwalifikacja_VAT = "";
         table_5_Rejestry.Funkcja_KW = "";
-        table_5_Rejestry.IleDni_VAT = 0M;
+        table_5_Rejestry.IleDni_VAT = 0;
         table_5_Rejestry.Vat.Tak_Nie_P = false;
         table_5_Rejestry.IntraStat.Tak_Nie_P = false;
         table_5_Rejestry.Opis = "";
         table_5_Rejestry.Nr_Konta = "";
         table_5_Rejestry.Symbol_Waluty = "";
-        table_5_Rejestry.Bank = 0M;
+        table_5_Rejestry.Bank = 0;
       }
       RegisterUpdateHandlers();
       return true;

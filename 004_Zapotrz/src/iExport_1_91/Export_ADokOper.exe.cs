@@ -166,7 +166,7 @@ namespace Zapotrz.iExport_1_91
         {
             // Field lookup by name is case-sensitive, so registered names must match their exact
             // casing.
-            reflect = new FieldStack(this, isCaseInsensitive: false);
+            reflect = new FieldStack(this, false);
             tableADokOper.RegisterSyZak(reflect);
             tableADokOper.RegisterSyMag(reflect);
             tableADokOper.RegisterSyDok(reflect);

@@ -232,7 +232,7 @@ private void InitDatabase() {
   tableAuto_Dek_.CreateTable();
   tableAuto_Dek_.SetWhereFilter("");
   // A custom sort from executionControl overrides the primary-key order.
-  tableAuto_Dek_.SetOrder((executionControl.IsCustomSort) ? (executionControl.CustomSort) : (tableAuto_Dek_.GetKey(TableAuto_Dek_.Key.PrimaryKey, true)));
+  tableAuto_Dek_.SetOrder((executionControl.IsCustomSort) ? (executionControl.CustomSort) : (tableAuto_Dek_.GetKey(1, true)));
   DataSourcetableAuto_Dek_ = tableAuto_Dek_.GetSource();
   // Without a source, RowLoadData fails at row 0 and nothing is read.
   if (DataSourcetableAuto_Dek_ != null) {

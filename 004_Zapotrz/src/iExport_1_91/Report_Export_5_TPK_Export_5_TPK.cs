@@ -102,16 +102,16 @@ namespace Zapotrz.iExport_1_91
             // Fields with a Format property go through Language.ValStr and are cast to the
             // property's type. Plain fields are stored as the raw text through the _String
             // setters.
-            this.parent.viewMagicTPK.TypKontaTPK = (KontaSpecWtp)Language.ValStr(this.TextRead(17, 0, 1, 1), parent.viewMagicTPK.FormatTypKontaTPK);
+            this.parent.viewMagicTPK.TypKontaTPK = Language.ValStr(this.TextRead(17, 0, 1, 1), parent.viewMagicTPK.FormatTypKontaTPK);
             this.parent.viewMagicTPK.NzKonta = (string)Language.ValStr(this.TextRead(19, 0, 30, 1), parent.viewMagicTPK.FormatNzKonta);
-            this.parent.viewMagicTPK.RdKonta = (RodzKonta)Language.ValStr(this.TextRead(50, 0, 1, 1), parent.viewMagicTPK.FormatRdKonta);
-            this.parent.viewMagicTPK.TpKonta = (TpKontaTPK)Language.ValStr(this.TextRead(52, 0, 1, 1), parent.viewMagicTPK.FormatTpKonta);
+            this.parent.viewMagicTPK.RdKonta = Language.ValStr(this.TextRead(50, 0, 1, 1), parent.viewMagicTPK.FormatRdKonta);
+            this.parent.viewMagicTPK.TpKonta = Language.ValStr(this.TextRead(52, 0, 1, 1), parent.viewMagicTPK.FormatTpKonta);
             this.parent.viewMagicTPK.Rozrach_String = this.TextRead(54, 0, 1, 1);
             this.parent.viewMagicTPK.SlowAnal_String = this.TextRead(56, 0, 1, 1);
-            this.parent.viewMagicTPK.RodzAnal = (RodzAnaFiltrTourist)Language.ValStr(this.TextRead(58, 0, 1, 1), parent.viewMagicTPK.FormatRodzAnal);
+            this.parent.viewMagicTPK.RodzAnal = Language.ValStr(this.TextRead(58, 0, 1, 1), parent.viewMagicTPK.FormatRodzAnal);
             this.parent.viewMagicTPK.Czynne_String = this.TextRead(60, 0, 1, 1);
             this.parent.viewMagicTPK.RozwSald_String = this.TextRead(62, 0, 1, 1);
-            this.parent.viewMagicTPK.BZBO = (CzyBZczyBOwTPK)Language.ValStr(this.TextRead(64, 0, 1, 1), parent.viewMagicTPK.FormatBZBO);
+            this.parent.viewMagicTPK.BZBO = Language.ValStr(this.TextRead(64, 0, 1, 1), parent.viewMagicTPK.FormatBZBO);
             this.parent.viewMagicTPK.CzyDopisanaAnal_String = this.TextRead(66, 0, 1, 1);
             // Amounts are kept as raw 25-column text, so any parsing or trimming is left to the WN
             // and MA _String setters.
@@ -148,7 +148,7 @@ namespace Zapotrz.iExport_1_91
             this.parent.viewMagicTPK.CzyGrupaSald_String = this.TextRead(848, 0, 1, 1);
             // The cast to int requires ValStr to return a boxed int for this format. A boxed value
             // of any other numeric type would throw InvalidCastException.
-            this.parent.viewMagicTPK.SymbolGrupySald = (int)Language.ValStr(this.TextRead(850, 0, 3, 1), parent.viewMagicTPK.FormatSymbolGrupySald);
+            this.parent.viewMagicTPK.SymbolGrupySald = Language.ValStr(this.TextRead(850, 0, 3, 1), parent.viewMagicTPK.FormatSymbolGrupySald);
             this.parent.viewMagicTPK.Waluta_String = this.TextRead(854, 0, 1, 1);
         }
 #pragma warning restore 0219

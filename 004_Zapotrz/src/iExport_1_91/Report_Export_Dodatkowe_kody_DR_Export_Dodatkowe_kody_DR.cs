@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using Zapotrz.iExport_1_91;
 using KMPRuntime.Report;
+using KMPRuntime.Lang;
 
 namespace Zapotrz.iExport_1_91 {
 	/// <summary>

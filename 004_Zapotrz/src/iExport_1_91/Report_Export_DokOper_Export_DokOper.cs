@@ -1,5 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Report;
+using Lang = KMPRuntime.Lang;
 using zap=Zapotrz.iExport_1_91;
 namespace Zapotrz.iExport_1_91
 {

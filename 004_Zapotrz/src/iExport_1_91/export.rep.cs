@@ -1,5 +1,6 @@
 using KMPRuntime;
 using KMPRuntime.Report;
+using Lang = KMPRuntime.Lang;
 
 
 namespace Zapotrz.iExport_1_91

@@ -190,7 +190,7 @@ namespace Zapotrz.iImport_1_91
 			tableDef_pol_DRUK.SetWhereFilter("");
 			// A custom sort from the execution control wins. Otherwise rows are ordered by the
 			// first key, requested as unique.
-			tableDef_pol_DRUK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDef_pol_DRUK.GetKey(1, unique: true));
+			tableDef_pol_DRUK.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDef_pol_DRUK.GetKey(1, true));
 			DataSourcetableDef_pol_DRUK = tableDef_pol_DRUK.GetSource();
 			if (DataSourcetableDef_pol_DRUK != null)
 			{
@@ -340,7 +340,7 @@ namespace Zapotrz.iImport_1_91
 				tableDef_pol_DRUK.Kategoria = "";
 				tableDef_pol_DRUK.Symb_FUNKCJI = "";
 				tableDef_pol_DRUK.Opis = "";
-				tableDef_pol_DRUK.Domyslna_DL = 0m;
+				tableDef_pol_DRUK.Domyslna_DL = 0;
 				tableDef_pol_DRUK.Kolor_podglad = "";
 				tableDef_pol_DRUK.Wartosc = "";
 				tableDef_pol_DRUK.Picture = "";

@@ -288,7 +288,7 @@ namespace Zapotrz.iImport_1_91
                 // Peek checks for a key without removing it, so an empty buffer ends the recursion
                 // before anything is taken.
                 K = Keyboard.PoolKeyBuffer();
-                if (Main_Program.Main_Program.This.ProcessKeys(K, this))
+                if (Zapotrz.Main_Program.Main_Program.This.ProcessKeys(K, this))
                 {
                     // A null key counts as consumed and is not sent back at the end; handlers
                     // below set it to null for the same reason.

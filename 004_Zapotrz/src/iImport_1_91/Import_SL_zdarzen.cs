@@ -245,7 +245,7 @@ namespace Zapotrz.iImport_1_91 {
 			// Run needs the constructor that takes a parent; with the parameterless one, parent is
 			// null and this line throws. The path is trimmed before it is opened.
 			IOImport_SL_zdarzen = new TextInputEngine(this, Strings.STrim(parent.P_Sciezka));
-			textDataImport_SL_zdarzen_Import_SL_zdarzen = new Report_Import_SL_zdarzen_Import_SL_zdarzen((object)this);
+			textDataImport_SL_zdarzen_Import_SL_zdarzen = new Report_Import_SL_zdarzen_Import_SL_zdarzen(this);
 			executionControl.ShowDialog(this);
 		}
 		/// <summary>

@@ -333,7 +333,7 @@ namespace Zapotrz.iImport_1_91
 			executionControl.BindControls = false;
 			bool flag = DataInitialize(RowNumber);
 			executionControl.CurrentDataRow = RowNumber;
-			bool flag2 = Files.EOF(this, EOFDefs.SourceUnknown, EOFTypeDefs.TypeBOF);
+			bool flag2 = Files.EOF(this, 0, 1);
 			executionControl.BindControls = true;
 			// A row counts as loaded only if data initialisation succeeded and the source is not
 			// at its boundary. In create mode DataInitialize always succeeds, so Files.EOF alone

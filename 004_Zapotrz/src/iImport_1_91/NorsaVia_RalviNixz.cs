@@ -441,21 +441,21 @@ namespace Zapotrz.iImport_1_91
             else
             {
                 tableRalviNixz.ResetIdentity();
-                tableRalviNixz.SyZak.SY_zakladu_Z = ((long)(0m));
-                tableRalviNixz.SyStan.Konto_anal_ = ((long)(0m));
+                tableRalviNixz.SyZak.SY_zakladu_Z = 0;
+                tableRalviNixz.SyStan.Konto_anal_ = 0;
                 tableRalviNixz.NaStan.nazwa = "";
                 tableRalviNixz.AdStan.Ulica = "";
                 tableRalviNixz.Zlecenia.Tak_Nie_P = ((Boolean)false);
                 tableRalviNixz.Opis1.Komentarz = "";
                 tableRalviNixz.Opis2.Komentarz = "";
                 tableRalviNixz.Opis3.Komentarz = "";
-                tableRalviNixz.LpDzWyp.Lp_dziennika = ((long)(0m));
-                tableRalviNixz.Wyp1.Konto_synt_ = ((long)(0m));
-                tableRalviNixz.Wyp2.Konto_subs_ = ((long)(0m));
-                tableRalviNixz.Wyp3.Konto_anal_ = ((long)(0m));
-                tableRalviNixz.Umorz1.Konto_synt_ = ((long)(0m));
-                tableRalviNixz.Umorz2.Konto_subs_ = ((long)(0m));
-                tableRalviNixz.Umorz3.Konto_anal_ = ((long)(0m));
+                tableRalviNixz.LpDzWyp.Lp_dziennika = 0;
+                tableRalviNixz.Wyp1.Konto_synt_ = 0;
+                tableRalviNixz.Wyp2.Konto_subs_ = 0;
+                tableRalviNixz.Wyp3.Konto_anal_ = 0;
+                tableRalviNixz.Umorz1.Konto_synt_ = 0;
+                tableRalviNixz.Umorz2.Konto_subs_ = 0;
+                tableRalviNixz.Umorz3.Konto_anal_ = 0;
                 tableRalviNixz.GrzW = "";
                 tableRalviNixz.ZdarzW.SYMB_Zdarzenia = "";
                 tableRalviNixz.GrzU = "";

@@ -293,7 +293,7 @@ namespace Zapotrz.iImport_1_91
         /// </summary>
         private void RegisterFields()
         {
-            reflect = new FieldStack(this, lex: false);
+            reflect = new FieldStack(this, false);
             tableSRoAs.RegisterRoAs(reflect);
             tableSRoAs.RegisterNaRoAs(reflect);
             tableSRoAs.RegisterTow(reflect);
@@ -492,7 +492,7 @@ namespace Zapotrz.iImport_1_91
             tableSRoAs.SetWhereFilter("");
             // A custom sort replaces the default order. Otherwise the rows follow key 1 in
             // ascending order.
-            tableSRoAs.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : tableSRoAs.GetKey(1, forward: true));
+            tableSRoAs.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : tableSRoAs.GetKey(1, true));
             DataSourcetableSRoAs = tableSRoAs.GetSource();
             // When GetSource returns null, the field stays null. DataInitialize then rejects every
             // row outside create mode, so nothing is imported.

@@ -81,7 +81,7 @@ namespace Zapotrz.iImport_1_91
             parent.tableParametry_FK.Sciezka_do_SPRW_1 = Language.ValStr(TextRead(164, 0, 20, 1), parent.tableParametry_FK.FormatSciezka_do_SPRW_1);
             parent.tableParametry_FK.Sciezka_do_SPRW_2 = Language.ValStr(TextRead(185, 0, 20, 1), parent.tableParametry_FK.FormatSciezka_do_SPRW_2);
             parent.tableParametry_FK._1_wer_bil_T = Language.ValStr(TextRead(206, 0, 20, 1), parent.tableParametry_FK.Format_1_wer_bil_T);
-            parent.tableParametry_FK.Tresc_na_rap_kasow__String = TextRead(227, 0, 20, 1);
+            parent.tableParametry_FK.Tresc_na_rap_kasow_ = Language.ValStr(TextRead(227, 0, 20, 1), parent.tableParametry_FK.FormatTresc_na_rap_kasow_);
             parent.tableParametry_FK.ZS_Czy_pow_nr_dow_ = Language.ValStr(TextRead(248, 0, 20, 1), parent.tableParametry_FK.FormatZS_Czy_pow_nr_dow_);
             parent.tableParametry_FK.Tlustykon_urz = Language.ValStr(TextRead(269, 0, 20, 1), parent.tableParametry_FK.FormatTlustykon_urz);
             parent.tableParametry_FK.Nr_licencji = Language.ValStr(TextRead(290, 0, 20, 1), parent.tableParametry_FK.FormatNr_licencji);

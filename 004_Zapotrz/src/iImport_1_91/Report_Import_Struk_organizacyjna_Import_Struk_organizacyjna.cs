@@ -58,10 +58,10 @@ namespace Zapotrz.iImport_1_91
             parent.tableStruk_organizacyjna.ZnakPrzedPion = Language.ValStr(TextRead(73, 0, 3, 1), parent.tableStruk_organizacyjna.FormatZnakPrzedPion);
             parent.tableStruk_organizacyjna.ZnakPrzedKom = Language.ValStr(TextRead(77, 0, 3, 1), parent.tableStruk_organizacyjna.FormatZnakPrzedKom);
             parent.tableStruk_organizacyjna.ZnakPrzedStan = Language.ValStr(TextRead(81, 0, 3, 1), parent.tableStruk_organizacyjna.FormatZnakPrzedStan);
-            parent.tableStruk_organizacyjna.Yes_Zaklad = Language.ValStr(TextRead(85, 0, 1, 1), parent.tableStruk_organizacyjna.FormatYes_Zaklad);
-            parent.tableStruk_organizacyjna.Yes_Pion = Language.ValStr(TextRead(87, 0, 1, 1), parent.tableStruk_organizacyjna.FormatYes_Pion);
-            parent.tableStruk_organizacyjna.Yes_Komorka = Language.ValStr(TextRead(89, 0, 1, 1), parent.tableStruk_organizacyjna.FormatYes_Komorka);
-            parent.tableStruk_organizacyjna.Yes_Stanowisko = Language.ValStr(TextRead(91, 0, 1, 1), parent.tableStruk_organizacyjna.FormatYes_Stanowisko);
+            parent.tableStruk_organizacyjna.Yes_Zaklad_String = TextRead(85, 0, 1, 1);
+            parent.tableStruk_organizacyjna.Yes_Pion_String = TextRead(87, 0, 1, 1);
+            parent.tableStruk_organizacyjna.Yes_Komorka_String = TextRead(89, 0, 1, 1);
+            parent.tableStruk_organizacyjna.Yes_Stanowisko_String = TextRead(91, 0, 1, 1);
             parent.tableStruk_organizacyjna.NumKol_String = TextRead(93, 0, 3, 1);
         }
     }
