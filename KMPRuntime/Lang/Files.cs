@@ -56,5 +56,20 @@ namespace KMPRuntime.Lang
 		{
 			return TaskFiles.EOF(task, number);
 		}
+
+		/// <summary>
+		/// Lets the user choose a file: each filter is "description" + char 0 + "pattern". Returns
+		/// the chosen path, or "" when the dialog is cancelled. A name that does not exist yet may
+		/// be typed (the file is often the one about to be written).
+		/// </summary>
+		public static string FileDialog(params string[] filters)
+		{
+			using (var dialog = new System.Windows.Forms.OpenFileDialog())
+			{
+				dialog.CheckFileExists = false;
+				dialog.Filter = string.Join("|", System.Array.ConvertAll(filters, f => (f ?? "").Replace('\0', '|')));
+				return dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK ? dialog.FileName : "";
+			}
+		}
 	}
 }

@@ -10,6 +10,7 @@ namespace Zapotrz.Export_do_Excela_PlanZak_PROC {
     using KMPRuntime.Database;
     using KMPRuntime.Flow;
     using KMPRuntime.Lang;
+    using Strings = KMPRuntime.Lang.Strings;
     using Zapotrz.Model;
     #endregion
     
