@@ -47,7 +47,7 @@ namespace Zapotrz.iBROWSY_dla_FK_U
         public KMPRuntime.Lang.FieldStack reflect;
         private KMPRuntime.Database.DataFilter dataFilter;
         [KMPRuntime.Attribute.ParentProgram(false, false)]
-        public iBROWSY_dla_FK_U.Dekrety parentTask;
+        public Zapotrz.iBROWSY_dla_FK_U.Dekrety parentTask;
         public KMPRuntime.UI.WideLabel LabelRejestr_Nr_dowodu_Data_dowodu_Nr_kol_Synt_Subs_;
         public KMPRuntime.UI.WideLabel LabelTresc;
         public KMPRuntime.UI.WideLabel Labelwystawienia_Nr_dokumentu;

@@ -7,7 +7,7 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 	/// <summary>Import słownika analityk dla FK U</summary>
 	public class Report_Import_SL_anal_Import_SL_anal : KMPRuntime.Report.TextOutputForm
 	{	/// <summary>Powiązany iBROWSE</summary>
-		private iBROWSY_dla_FK_U.Import_SL_anal parent;
+		private Zapotrz.iBROWSY_dla_FK_U.Import_SL_anal parent;
 
 		/// <summary>Inicjalizuj wydruk</summary>
 		public Report_Import_SL_anal_Import_SL_anal()
@@ -16,7 +16,7 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 		
 		/// <summary>Inicjalizuj wydruk</summary>
 		/// <param name="parent">Powiązany iBROWSE</param>
-		public Report_Import_SL_anal_Import_SL_anal(iBROWSY_dla_FK_U.Import_SL_anal parent)
+		public Report_Import_SL_anal_Import_SL_anal(Zapotrz.iBROWSY_dla_FK_U.Import_SL_anal parent)
 		{	// zapamiętaj
 			this.parent = parent;
 		}

@@ -43,7 +43,7 @@ public class Browse_6_MELVONIA_SZlec : Form {
 
     //Subordinate programs
     public LC_27 TaskLC_27;
-    public Podpowiedz_PROC ProgPodpowiedz_PROC;
+    public Zapotrz.Podpowiedz_PROC.Podpowiedz_PROC ProgPodpowiedz_PROC;
 
 
 

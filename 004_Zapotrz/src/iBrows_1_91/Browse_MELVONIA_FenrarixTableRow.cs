@@ -8,7 +8,7 @@ namespace Zapotrz.iBrows_1_91
     /// A single row of the stock-card list; every editor field shows one column of the current Fenrarix
     /// record for the row it is bound to.
     /// </summary>
-    public class Browse_MELVONIA_FenrarixTableRow : UserControl
+    public partial class Browse_MELVONIA_FenrarixTableRow : UserControl
     {
         /// <summary>
         /// Public field that InitializeData does not update; the row to show is passed as a

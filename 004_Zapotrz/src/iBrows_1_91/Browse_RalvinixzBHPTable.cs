@@ -19,7 +19,7 @@ namespace Zapotrz.iBrows_1_91
     public KMPRuntime.Lang.FieldStack reflect;
     private Database.DataFilter dataFilter = null;
     [Runtime.Attribute.ParentProgram(false, false)]
-    public Zapotrz.Browse_RalvinixzBHP parentTask = null;
+    public Zapotrz.iBrows_1_91.Browse_RalvinixzBHP parentTask = null;
     Forms.Panel DataPanel = null;
     Forms.VScrollBar DataScroll = null;
     Browse_RalvinixzBHPTableRow[] Rows = null;
