@@ -117,7 +117,7 @@ namespace Zapotrz.iBrows_1_91
         {
             if (parentTask.executionControl.BindControls && EdittableIniOper_NrLinii_Nr_kolejny.Enabled && !EdittableIniOper_NrLinii_Nr_kolejny.ReadOnly && EdittableIniOper_NrLinii_Nr_kolejny.IsUserModified)
             {
-                parentTask.tableIniOper.NrLinii.Nr_kolejny = (long)EdittableIniOper_NrLinii_Nr_kolejny.Value;
+                parentTask.tableIniOper.NrLinii.Nr_kolejny = (int)EdittableIniOper_NrLinii_Nr_kolejny.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableIniOper_NrLinii_Nr_kolejny;
             parentTask.executionControl.CurrentControl = ActiveControl;

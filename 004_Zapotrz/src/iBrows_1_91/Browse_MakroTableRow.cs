@@ -117,7 +117,7 @@ namespace Zapotrz.iBrows_1_91
         {
             if (parentTask.executionControl.BindControls && EdittableMakro_Nr_kol_Nr_kolejny.Enabled && !EdittableMakro_Nr_kol_Nr_kolejny.ReadOnly && EdittableMakro_Nr_kol_Nr_kolejny.IsUserModified)
             {
-                parentTask.tableMakro.Nr_kol.Nr_kolejny = (long)EdittableMakro_Nr_kol_Nr_kolejny.Value;
+                parentTask.tableMakro.Nr_kol.Nr_kolejny = (int)EdittableMakro_Nr_kol_Nr_kolejny.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableMakro_Nr_kol_Nr_kolejny;
             parentTask.executionControl.CurrentControl = ActiveControl;

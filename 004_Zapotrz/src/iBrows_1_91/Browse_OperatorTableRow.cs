@@ -192,7 +192,7 @@ namespace Zapotrz.iBrows_1_91
         {
             if (parentTask.executionControl.BindControls && EdittableOperator_Licznik.Enabled && !EdittableOperator_Licznik.ReadOnly && EdittableOperator_Licznik.IsUserModified)
             {
-                parentTask.tableOperator.Licznik = (long)EdittableOperator_Licznik.Value;
+                parentTask.tableOperator.Licznik = (int)EdittableOperator_Licznik.Value;
             }
             parentTask.executionControl.PreviousControl = EdittableOperator_Licznik;
             parentTask.executionControl.CurrentControl = ActiveControl;
