@@ -1,5 +1,8 @@
 namespace Zapotrz.iBrows_1_91
 {
+    using System.Windows.Forms;
+    using KMPRuntime.UI;
+
     /// <summary>The controls Browse_6_MELVONIA_SRoAsTableRow's InitializeComponent creates, declared once.</summary>
     public partial class Browse_6_MELVONIA_SRoAsTableRow
     {

@@ -1,5 +1,8 @@
 namespace Zapotrz.iBrows_1_91
 {
+    using System.Windows.Forms;
+    using KMPRuntime.UI;
+
     /// <summary>The controls Browse_MELVONIA_FenrarixTableRow's InitializeComponent creates, declared once.</summary>
     public partial class Browse_MELVONIA_FenrarixTableRow
     {
