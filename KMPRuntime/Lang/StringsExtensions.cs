@@ -1,6 +1,6 @@
 namespace KMPRuntime.Lang
 {
-	/// <summary>The Strings functions in the form text.STrim(), text.Repeat(count).</summary>
+	/// <summary>The Strings functions in the form text.STrim(), text.Repeat(count), text.StrEquals(other).</summary>
 	public static class StringsExtensions
 	{
 		public static string STrim(this string value)
@@ -11,6 +11,11 @@ namespace KMPRuntime.Lang
 		public static string Repeat(this string value, int count)
 		{
 			return Strings.Repeat(value, count);
+		}
+
+		public static bool StrEquals(this string value, string other)
+		{
+			return Strings.StrEquals(value, other);
 		}
 	}
 }
