@@ -1,3 +1,4 @@
+using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -100,14 +101,14 @@ namespace Zapotrz.Wniosek_START_PR
 		) && (Strings.StrEquals(Strings.STrim(this.tableRejestrWnioskiZakupoweLink4.SkladKomisji),"")==false)
 		) && (Strings.StrEquals(Strings.STrim(this.tableRejestrWnioskiZakupoweLink4.InneInformacje),"")==false)
 		));
-	if ((Conversions.ToBool(this.v_Wniosek_OK)))
+	if ((Conversions.ToBoolean(this.v_Wniosek_OK)))
 		{
 			// Rejestr_zapotrz reads tableOperatorLink0.Nazwa from this instance, so DataInitialize
 			// must have loaded the operator before this runs.
 			TaskRejestr_zapotrz = Rejestr_zapotrz.Provide(this);
 			TaskRejestr_zapotrz.Run();
 		}
-		if ((Conversions.ToBool(!Conversions.ToBool(this.v_Wniosek_OK))))
+		if ((Conversions.ToBoolean(!Conversions.ToBoolean(this.v_Wniosek_OK))))
 		{
 			ProgiKomunikat_Plus_zabezp_ = Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
 			ProgiKomunikat_Plus_zabezp_.Run("Wniosek nieuzupełniony");

@@ -1,3 +1,4 @@
+using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -16,7 +17,7 @@ namespace Zapotrz.Wniosek_START_PR
 	public ExecutionControl executionControl;
 	public FieldStack reflect;
 
-	[KMPRuntime.Attribute.ParentProgram(false, true)]public Wniosek_START_PR.Akceptacja parent;
+	[KMPRuntime.Attribute.ParentProgram(false, true)]public Akceptacja parent;
 	public DataEngine DataSourcetableRejestr_zapotrzebowan;
 	public Zapotrz.Model.TableRejestr_zapotrzebowan tableRejestr_zapotrzebowan = new Zapotrz.Model.TableRejestr_zapotrzebowan();
 
@@ -25,7 +26,7 @@ namespace Zapotrz.Wniosek_START_PR
 	 RegisterFields();
 	}
 
-	public Rejestr_zapotrz(Wniosek_START_PR.Akceptacja parentControl)
+	public Rejestr_zapotrz(Akceptacja parentControl)
 	{
 	 this.parent = parentControl;
 	 RegisterFields();
@@ -45,7 +46,7 @@ namespace Zapotrz.Wniosek_START_PR
 		tableRejestr_zapotrzebowan.ResetDirty();
 	}
 
-	public static Rejestr_zapotrz Provide(Wniosek_START_PR.Akceptacja parentControl) {
+	public static Rejestr_zapotrz Provide(Akceptacja parentControl) {
 		return new Rejestr_zapotrz(parentControl);
 	}
 
@@ -160,7 +161,7 @@ namespace Zapotrz.Wniosek_START_PR
 	 bool endProgram = false;
 	 endProgram = endProgram || Keyboard.PoolEscKey();
 
-	 if ((loadSuccess) && (!Conversions.ToBool(endProgram)))
+	 if ((loadSuccess) && (!Conversions.ToBoolean(endProgram)))
 	    {
 	     ResetDirty();
 	     executionControl.DisableKeys = false;

@@ -1,3 +1,4 @@
+using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -80,7 +81,7 @@ namespace Zapotrz.Wniosek_START_PR
 	private void RowInitialize() {
 	// This repeats the end test in RowLoadData, so the editor is never started for a number past
 	// Num_2.
-	if ((Conversions.ToBool(this.v_nr_zap<=(int)parent.tableROB_Ogolny_z_Typem.Num_2.Obroty)))
+	if ((Conversions.ToBoolean(this.v_nr_zap<=(int)parent.tableROB_Ogolny_z_Typem.Num_2.Obroty)))
 		{
 			ProgWydruk_zapotrzebowania_EDYTOR = Zapotrz.Wydruk_zapotrzebowania_EDYTOR.Wydruk_zapotrzebowania_EDYTOR.Provide(this);
 			// The editor may change the year and the number, so both are read back. The next
@@ -140,7 +141,7 @@ namespace Zapotrz.Wniosek_START_PR
 	 bool endProgram = this.v_nr_zap>(int)parent.tableROB_Ogolny_z_Typem.Num_2.Obroty;
 	 endProgram = endProgram || Keyboard.PoolEscKey();
 
-	 if ((loadSuccess) && (!Conversions.ToBool(endProgram)))
+	 if ((loadSuccess) && (!Conversions.ToBoolean(endProgram)))
 	    {
 	     ResetDirty();
 	     executionControl.DisableKeys = false;
