@@ -370,7 +370,7 @@ namespace KMPRuntime.Flow
         /// Keys are taken only while the task is active, not loading a row, not terminating,
         /// and its row is initialised (the record-init parking control is hidden again).
         /// </summary>
-        public bool CanAcceptKeys(Form form, Control recordInitControl)
+        public bool CanAcceptKeys(Control form, Control recordInitControl)
         {
             if (!IsActive || DisableKeys || IsTerminating || form == null || form.IsDisposed)
             {
