@@ -3,6 +3,8 @@ using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Flow;
+using Flow = KMPRuntime.Flow;
+using Auth = KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Auth;
 using KMPRuntime.Attribute;
@@ -17,42 +19,6 @@ namespace Zapotrz
         {
             
                         
-            public Flow.ExecutionControl executionControl;
-            
-            
-            [ParentProgram(false, true)]
-            public utworz_roba parent;
-            
-            public DataEngine DataSourcetableRejestr_zapotrzebowan;
-            
-            private DataEngine DataSource37tableFenteren;
-            private DataEngine DataSource46tablePlanFinansowy;
-            private DataEngine DataSource51tablePlanFinWydzialyMC;
-            private DataEngine DataSource83tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource100tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource114tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource129tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource144tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource152tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource161tableROB_Ogolny_z_Typem;
-            
-            public Analizy TaskAnalizy;
-            public Dostawy TaskDostawy;
-            public Korekty_Brutto TaskKorekty_Brutto;
-            public Dopisz_do_ROB TaskDopisz_do_ROB;
-            public Zapotrz.Zapisz_Wykonanie_PFW.Zapisz_Wykonanie_PFW ProgZapisz_Wykonanie_PFW;
-            public Zapotrz.bradeRio_decyzja.bradeRio_decyzja ProgiTN_decyzja;
-            public TableRejestr_zapotrzebowan tableRejestr_zapotrzebowan;
-            public TableFenteren tableFenterenLink37;
-            public TablePlanFinansowy tablePlanFinansowyLink46;
-            public TablePlanFinWydzialyMC tablePlanFinWydzialyMCLink51;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink83;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink100;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink114;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink129;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink144;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink152;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink161;
             
 
             
