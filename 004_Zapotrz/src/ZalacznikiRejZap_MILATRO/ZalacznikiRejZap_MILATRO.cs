@@ -406,7 +406,7 @@ namespace Zapotrz.ZalacznikiRejZap_MILATRO
 				// This must be set before the loop starts. RowLoadData keeps looping only while
 				// v_Modyfikacja is true and Esc has not been pressed.
 				v_Modyfikacja = true;
-				TaskKasowanieStart = KasowanieStart.Provide((Object)this);
+				TaskKasowanieStart = KasowanieStart.Provide(this);
 				// The clean-up step runs once, before the first row and before any browser opens.
 				TaskKasowanieStart.Run();
 			}
@@ -424,7 +424,7 @@ namespace Zapotrz.ZalacznikiRejZap_MILATRO
 				// created, so only one is open at a time.
 				if(TaskBrows != null)
 					TaskBrows.Terminate();
-				TaskBrows = Brows.Provide((Object)this);
+				TaskBrows = Brows.Provide(this);
 				TaskBrows.Run();
 			}
 		}
