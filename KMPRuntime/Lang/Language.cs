@@ -217,6 +217,21 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>
+		/// The number of the control that the operator hit last (<see cref="EventDefs.EventControlHit"/>),
+		/// 0 while none was hit; set by whoever raises that event.
+		/// </summary>
+		public static int LastHitControl;
+
+		/// <summary>
+		/// The function that the converted code calls under this name in its control-hit and row
+		/// checks, comparing it with control numbers: the number of the control hit last.
+		/// </summary>
+		public static int UnknownFunction(params object[] args)
+		{
+			return LastHitControl;
+		}
+
+		/// <summary>
 		/// -1, 0 or 1 as a is below, equal to or above b: numbers by value, dates and times in time,
 		/// texts by character with trailing blanks aside, false below true; null below any value.
 		/// </summary>

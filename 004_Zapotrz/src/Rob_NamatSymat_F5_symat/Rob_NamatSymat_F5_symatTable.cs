@@ -13,7 +13,9 @@ using System.Runtime.CompilerServices;
 namespace Zapotrz.Rob_NamatSymat_F5_symat
 {
 	/// <summary>
-	/// The grid of Rob_NamatSymat_F5_symat: 12 rows of Rob_NamatSymat_F5_symatTableRow over the records the task's data source holds.
+	/// The grid of Rob_NamatSymat_F5_symat: 15 rows of Rob_NamatSymat_F5_symatTableRow (material name, symbol) over
+	/// the records the task's data source holds. (Written after the grid of its twin Rob_DostawcaNazwa_F5; the first
+	/// commit holds only this grid's row.)
 	/// </summary>
 	public class Rob_NamatSymat_F5_symatTable : UserControl
 	{
@@ -85,8 +87,8 @@ namespace Zapotrz.Rob_NamatSymat_F5_symat
 			}
 			reflect = new FieldStack(parentTask, false);
 
-			tableROB_Symat_Namat.RegisterNazwa_materialu(reflect);
 			tableROB_Symat_Namat.RegisterSymbol(reflect);
+			tableROB_Symat_Namat.RegisterNazwa_materialu(reflect);
 
 			reflect.Register("v-sa rekordy", null, typeof(bool), new FieldStack.GetValue(delegate { return v_sa_rekordy; }), new FieldStack.SetValue(delegate (object val) { v_sa_rekordy = (bool) val; }), new FieldStack.IsDirty(delegate { return isDirty_v_sa_rekordy; }));
 		}
@@ -115,14 +117,14 @@ namespace Zapotrz.Rob_NamatSymat_F5_symat
 				DataRowView r = DataSourcetableROB_Symat_Namat.ReadRow(RowNumber);
 				tableROB_Symat_Namat.ReadIdentity(r);
 
-				tableROB_Symat_Namat.ReadNazwa_materialu(r);
 				tableROB_Symat_Namat.ReadSymbol(r);
+				tableROB_Symat_Namat.ReadNazwa_materialu(r);
 			}
 			else
 			{
 				tableROB_Symat_Namat.ResetIdentity();
-				tableROB_Symat_Namat.Nazwa_materialu = "";
 				tableROB_Symat_Namat.Symbol.SY_asortymentu_Z = "";
+				tableROB_Symat_Namat.Nazwa_materialu = "";
 			}
 
 			TableDataRow = RowNumber;
@@ -170,12 +172,7 @@ namespace Zapotrz.Rob_NamatSymat_F5_symat
 
 		private bool Locate()
 		{
-			// The list stands first on the caller's material, when it is in the list.
-			if (Strings.STrim(parentTask.v_RET_Symat.SY_asortymentu_Z).Length > 0)
-			{
-				return Strings.StrEquals(Strings.STrim(tableROB_Symat_Namat.Symbol.SY_asortymentu_Z), Strings.STrim(parentTask.v_RET_Symat.SY_asortymentu_Z));
-			}
-			return true;
+return true;
 		}
 
 		private void Rob_NamatSymat_F5_symatTable_Wheel(object sender, MouseEventArgs e)
@@ -377,46 +374,46 @@ namespace Zapotrz.Rob_NamatSymat_F5_symat
 		}
 
 
-		public KMPRuntime.UI.WideLabel LabelNazwa_materiału;
+		public KMPRuntime.UI.WideLabel LabelNazwa_materialu;
 		public KMPRuntime.UI.WideLabel LabelSymbol;
-		private System.Windows.Forms.Label borderLabel11;
-		private System.Windows.Forms.Label borderLabel12;
+		private System.Windows.Forms.Label borderLabel6;
+		private System.Windows.Forms.Label borderLabel7;
 		private System.Windows.Forms.Panel DataPanel;
 		private System.Windows.Forms.VScrollBar DataScroll;
 
 		private void InitializeComponent()
 		{
-			this.LabelNazwa_materiału = new KMPRuntime.UI.WideLabel();
+			this.LabelNazwa_materialu = new KMPRuntime.UI.WideLabel();
 			this.LabelSymbol = new KMPRuntime.UI.WideLabel();
 			this.DataPanel = new System.Windows.Forms.Panel();
 			this.DataScroll = new System.Windows.Forms.VScrollBar();
 			this.SuspendLayout();
-			this.borderLabel11 = new System.Windows.Forms.Label();
-			this.borderLabel11.Name = "borderLabel11";
-			this.borderLabel11.AutoSize = false;
-			this.borderLabel11.Text = "";
-			this.borderLabel11.Location = new System.Drawing.Point(0, 0);
-			this.borderLabel11.Size = new System.Drawing.Size(2, 20);
-			this.borderLabel11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.Controls.Add(this.borderLabel11);
-			this.borderLabel12 = new System.Windows.Forms.Label();
-			this.borderLabel12.Name = "borderLabel12";
-			this.borderLabel12.AutoSize = false;
-			this.borderLabel12.Text = "";
-			this.borderLabel12.Location = new System.Drawing.Point(435, 0);
-			this.borderLabel12.Size = new System.Drawing.Size(2, 20);
-			this.borderLabel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.Controls.Add(this.borderLabel12);
-			this.LabelNazwa_materiału.AllowBreak = true;
-			this.LabelNazwa_materiału.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.LabelNazwa_materiału.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
-			this.LabelNazwa_materiału.ForeColor = System.Drawing.SystemColors.WindowText;
-			this.LabelNazwa_materiału.Location = new System.Drawing.Point(4, 3);
-			this.LabelNazwa_materiału.Name = "LabelNazwa_materiału";
-			this.LabelNazwa_materiału.Size = new System.Drawing.Size(421, 13);
-			this.LabelNazwa_materiału.TabIndex = 0;
-			this.LabelNazwa_materiału.TabStop = false;
-			this.LabelNazwa_materiału.Text = "Nazwa materiału";
+			this.borderLabel6 = new System.Windows.Forms.Label();
+			this.borderLabel6.Name = "borderLabel6";
+			this.borderLabel6.AutoSize = false;
+			this.borderLabel6.Text = "";
+			this.borderLabel6.Location = new System.Drawing.Point(0, 0);
+			this.borderLabel6.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel6.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel6);
+			this.borderLabel7 = new System.Windows.Forms.Label();
+			this.borderLabel7.Name = "borderLabel7";
+			this.borderLabel7.AutoSize = false;
+			this.borderLabel7.Text = "";
+			this.borderLabel7.Location = new System.Drawing.Point(435, 0);
+			this.borderLabel7.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel7.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel7);
+			this.LabelNazwa_materialu.AllowBreak = true;
+			this.LabelNazwa_materialu.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelNazwa_materialu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelNazwa_materialu.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelNazwa_materialu.Location = new System.Drawing.Point(4, 3);
+			this.LabelNazwa_materialu.Name = "LabelNazwa_materialu";
+			this.LabelNazwa_materialu.Size = new System.Drawing.Size(425, 13);
+			this.LabelNazwa_materialu.TabIndex = 0;
+			this.LabelNazwa_materialu.TabStop = false;
+			this.LabelNazwa_materialu.Text = "Nazwa materiału";
 			this.LabelSymbol.AllowBreak = true;
 			this.LabelSymbol.BackColor = System.Drawing.SystemColors.ButtonFace;
 			this.LabelSymbol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
@@ -429,18 +426,18 @@ namespace Zapotrz.Rob_NamatSymat_F5_symat
 			this.LabelSymbol.Text = "Symbol";
 			this.DataPanel.Name = "DataPanel";
 			this.DataPanel.Location = new System.Drawing.Point(0, 20);
-			this.DataPanel.Size = new System.Drawing.Size(604, 277);
+			this.DataPanel.Size = new System.Drawing.Size(630, 347);
 			this.DataScroll.Name = "DataScroll";
 			this.DataScroll.Minimum = 0;
 			this.DataScroll.Maximum = 1;
 			this.DataScroll.Size = new System.Drawing.Size(20, 50);
 			this.DataScroll.LargeChange = 1;
 			this.DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
-			this.Controls.Add(this.LabelNazwa_materiału);
+			this.Controls.Add(this.LabelNazwa_materialu);
 			this.Controls.Add(this.LabelSymbol);
 			this.Controls.Add(this.DataPanel);
 			this.DataPanel.Controls.Add(this.DataScroll);
-			this.Size = new System.Drawing.Size(608, 300);
+			this.Size = new System.Drawing.Size(634, 370);
 			this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Rob_NamatSymat_F5_symatTable_Wheel);
 			this.ResumeLayout(false);
@@ -458,7 +455,7 @@ namespace Zapotrz.Rob_NamatSymat_F5_symat
 			else
 			{
 				this.SuspendLayout();
-				Rows = new Rob_NamatSymat_F5_symatTableRow[12];
+				Rows = new Rob_NamatSymat_F5_symatTableRow[15];
 				for (int i = 0; i < Rows.Length; i++)
 				{
 					Rows[i] = new Rob_NamatSymat_F5_symatTableRow();
