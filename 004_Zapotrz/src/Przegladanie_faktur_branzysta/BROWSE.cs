@@ -2211,14 +2211,6 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 			
 			// Every action button is disabled outside edit mode.
 			ButtonGlowka.Enabled = v_P_Tryb_edycjawyswietl;
-			// Acceptance requires all of the following: edit mode, an invoice not yet accepted,
-			// complete delivery data in the grandparent, either no BHP material lines or a printed
-			// BHP protocol, and a modification-lock value below 1.
-			// Price and quantity correction tolerates a lock value of 1, since it only needs a
-			// value below 2. It also needs a register row with status up to 8 for the selected
-			// line.
-			// Value correction works the opposite way to the other actions: it is enabled only
-			// once the invoice has been accepted.
 			
 			Runtime.UpdateActiveControl(this);
 		}
