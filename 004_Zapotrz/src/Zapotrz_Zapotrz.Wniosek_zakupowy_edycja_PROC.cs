@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using KMPRuntime;
 using KMPRuntime.Flow;
-using c = KMPRuntime.Library.Convert;
+
 
 namespace Zapotrz
 {

@@ -144,9 +144,9 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 					else
 						{
 							tableRejestr_ZapotrzUmowyLink18.ResetIdentity();
-							tableRejestr_ZapotrzUmowyLink18.Rok = 0M;
-							tableRejestr_ZapotrzUmowyLink18.Nrzap = 0M;
-							tableRejestr_ZapotrzUmowyLink18.LpZap = 0M;
+							tableRejestr_ZapotrzUmowyLink18.Rok = 0;
+							tableRejestr_ZapotrzUmowyLink18.Nrzap = 0;
+							tableRejestr_ZapotrzUmowyLink18.LpZap = 0;
 							tableRejestr_ZapotrzUmowyLink18.SyZadania = "";
 							tableRejestr_ZapotrzUmowyLink18.SyPodzadania = "";
 							tableRejestr_ZapotrzUmowyLink18.SyKateg = "";
@@ -182,7 +182,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 							tablePlanFinansowyLink8.ResetIdentity();
 							// When the plan is not found, the agreement number becomes empty.
 							// Dependent lookups are then queried with an empty agreement number.
-							tablePlanFinansowyLink8.Rok.Rok = 0M;
+							tablePlanFinansowyLink8.Rok.Rok = 0;
 							tablePlanFinansowyLink8.NrPlanu = "";
 							tablePlanFinansowyLink8.A30_1NrUmowyUE = "";
 						}
@@ -574,10 +574,10 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 					else
 						{
 							tableROB_Rejestr_zapotrzebowanLink1.ResetIdentity();
-							tableROB_Rejestr_zapotrzebowanLink1.Rok = 0M;
-							tableROB_Rejestr_zapotrzebowanLink1.NrZap = 0M;
-							tableROB_Rejestr_zapotrzebowanLink1.LpZap = 0M;
-							tableROB_Rejestr_zapotrzebowanLink1.Lp_dziennika_1.Lp_dziennika = 0M;
+							tableROB_Rejestr_zapotrzebowanLink1.Rok = 0;
+							tableROB_Rejestr_zapotrzebowanLink1.NrZap = 0;
+							tableROB_Rejestr_zapotrzebowanLink1.LpZap = 0;
+							tableROB_Rejestr_zapotrzebowanLink1.Lp_dziennika_1.Lp_dziennika = 0;
 							tableROB_Rejestr_zapotrzebowanLink1.PlanFinansowy.K_Kod_ze_slownika = "";
 						}
 				}
@@ -602,7 +602,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 					else
 						{
 							tablePlanFinansowyLink8.ResetIdentity();
-							tablePlanFinansowyLink8.Rok.Rok = 0M;
+							tablePlanFinansowyLink8.Rok.Rok = 0;
 							tablePlanFinansowyLink8.NrPlanu = "";
 							tablePlanFinansowyLink8.A30_1NrUmowyUE = "";
 						}
@@ -660,9 +660,9 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 					else
 						{
 							tableRejestr_ZapotrzUmowyLink18.ResetIdentity();
-							tableRejestr_ZapotrzUmowyLink18.Rok = 0M;
-							tableRejestr_ZapotrzUmowyLink18.Nrzap = 0M;
-							tableRejestr_ZapotrzUmowyLink18.LpZap = 0M;
+							tableRejestr_ZapotrzUmowyLink18.Rok = 0;
+							tableRejestr_ZapotrzUmowyLink18.Nrzap = 0;
+							tableRejestr_ZapotrzUmowyLink18.LpZap = 0;
 							tableRejestr_ZapotrzUmowyLink18.SyZadania = "";
 							tableRejestr_ZapotrzUmowyLink18.SyPodzadania = "";
 							tableRejestr_ZapotrzUmowyLink18.SyKateg = "";

@@ -7,10 +7,6 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC {
     /// <para>Parametry otrzymane przez program lub podprogram, zależne od deklaracji programu/podprogramu</para>
     /// </summary>
     public partial class Wniosek_zakupowy_edycja_PROC : System.Windows.Forms.Form {
-        /// <summary>
-        /// Mechanizm kontroli wykonania programu
-        /// </summary>
-        public ExecutionControl executionControl;
 
         /// <summary>
         /// <para>Czy P_Rok</para>
@@ -362,36 +358,6 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC {
         public bool isDirty_v_NazwaP4;
 
         /// <summary>
-        /// <para>Wylicza wartości i suma_cen_nettoE - aby wykorzystać je do wyliczenia sumy po podatkach i clu. Flow.Procedures</para>
-        /// </summary>
-        public Suma_ogolem TaskSuma_ogolem;
-
-        /// <summary>
-        /// <para>Pobiera tablice procesów.</para>
-        /// </summary>
-        public GetProcesy TaskGetProcesy;
-
-        /// <summary>
-        /// <para>Sprawdzenie czy nie ma dokumentu wskazanego procesu w danym roku i ewent. modyfikacja wniosku - gdy jego status jest "wycofany" Flow.Procedures</para>
-        /// </summary>
-        public SetNrProcesu TaskSetNrProcesu;
-
-        /// <summary>
-        /// <para>Czy dodane dla UE Flow.Procedures</para>
-        /// </summary>
-        public DaneUmowyDof TaskDaneUmowyDof;
-
-        /// <summary>
-        /// <para>Wyliczenie wartości jeżeli jest walutowy i ewentualne przeliczenie na PLN.</para>
-        /// </summary>
-        public Zapotrz.Odczyt_ZAP_WGCEN_BRUTTO.Odczyt_ZAP_WGCEN_BRUTTO ProgOdczyt_ZAP_WGCEN_BRUTTO;
-
-        /// <summary>
-        /// <para>Sprawdza, czy wskazana zmienna jest ustawiona</para>
-        /// </summary>
-        public Zapotrz.iZmienna_wstecz_WARTOSC_PROC.iZmienna_wstecz_WARTOSC_PROC ProgiZmienna_wstecz_WARTOSC_PROC;
-
-        /// <summary>
         /// <para>Rejestr zapotrzebowań</para>
         /// </summary>
         public Zapotrz.Model.TableROB_Rejestr_zapotrzebowan tableROB_Rejestr_zapotrzebowan;
@@ -460,132 +426,6 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC {
         /// <para>Rejestr załączników</para>
         /// </summary>
         public Zapotrz.Model.TableRejZapZalaczniki tableRejZapZalacznikiLink219;
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable</para>
-        /// </summary>
-        public virtual bool P_Czy_edycja {
-            get; set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataPelny_plik P_PlikRoboczy {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable</para>
-        /// </summary>
-        public virtual bool P_Czy_CSHarp_ {
-            get; set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'WartoscOgolem'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.Datawartosc v_WartoscOgolem {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'WartoscEur'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.Datawartosc v_WartoscEur {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'wartosc'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.Datawartosc v_wartosc {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'PolecenieWydruku'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataPelny_plik vPolecenieWydruku {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'DefinicjaWydruku'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataPelny_plik vDefinicjaWydruku {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'PlikRoboczy'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataPelny_plik vPlikRoboczy {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'Data_1'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataData v_Data_1 {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'Data_2'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataData v_Data_2 {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'Data_3'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataData v_Data_3 {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'Data_4'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataData v_Data_4 {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'Data_5'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataData v_Data_5 {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'Data_6'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataData v_Data_6 {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'Data_7'</para>
-        /// </summary>
-        public virtual Zapotrz.Model.DataData v_Data_7 {
-            get; private set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'CzyCenyBrutto'</para>
-        /// </summary>
-        public virtual bool v_CzyCenyBrutto {
-            get; set;
-        }
-
-        /// <summary>
-        /// <para>Part of legacy api, inner variable. Represents variable 'ZERO_EDYCJI'</para>
-        /// </summary>
-        public virtual bool v_ZERO_EDYCJI {
-            get; set;
-        }
 
         /// <summary>
         /// Clears the change flags for every scalar variable, every composite value (file paths,

@@ -46,7 +46,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 		public virtual void EventCustomActivationUser_Action_20()
 		{
 			// The task is kept in Taskwywolanie so that Terminate can release it.
-			Taskwywolanie = this.wywolanie.Provide(this);
+			Taskwywolanie = wywolanie.Provide(this);
 			
 			Taskwywolanie.Run();
 			
@@ -372,7 +372,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 		{
 			// Saving goes through the Zapisz_Wniosek task, which is kept in TaskZapisz_Wniosek so
 			// that Terminate can release it.
-			TaskZapisz_Wniosek = this.Zapisz_Wniosek.Provide(this);
+			TaskZapisz_Wniosek = Zapisz_Wniosek.Provide(this);
 			
 			TaskZapisz_Wniosek.Run();
 			
