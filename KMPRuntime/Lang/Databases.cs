@@ -42,6 +42,44 @@ namespace KMPRuntime.Lang
 			engine.Execute();
 		}
 
+		/// <summary>
+		/// Whether the table is there: the work table named by <paramref name="name"/>, or with no
+		/// name the table of that number in its database.
+		/// </summary>
+		public static bool TableExists(int number, string name = "")
+		{
+			string table, database;
+			Resolve(number, name, out table, out database);
+			DataEngine engine = new DataEngine(database, "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @name");
+			engine.AddKnown("name", table);
+			engine.InitSource();
+			return engine.RowCount() > 0;
+		}
+
+		/// <summary>The number of rows in the table (as <see cref="TableExists"/> finds it); 0 when it is not there.</summary>
+		public static long TableRows(int number, string name = "")
+		{
+			if (!TableExists(number, name))
+				return 0;
+			string table, database;
+			Resolve(number, name, out table, out database);
+			DataEngine engine = new DataEngine(database, "SELECT COUNT(*) FROM " + DataEngine.MakeSafeName(table));
+			engine.InitSource();
+			return engine.ReadIdentity();
+		}
+
+		private static void Resolve(int number, string name, out string table, out string database)
+		{
+			table = Strings.STrim(name ?? "");
+			database = WorkDatabase;
+			if (table.Length == 0)
+			{
+				ISqlTable numbered = Table(number);
+				table = numbered.GetName();
+				database = numbered.GetDatabase();
+			}
+		}
+
 		private static ISqlTable Table(int number)
 		{
 			Type type;
