@@ -214,21 +214,18 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
         private EventHandler Uzgadnianie { get { return P_Czy_edycjaChanged; } set { P_Czy_edycjaChanged = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool P_Czy_edycja { get { return field_P_Czy_edycja; } set { if (field_P_Czy_edycja != value) { field_P_Czy_edycja = value; isDirty_P_Czy_edycja = true; if (P_Czy_edycjaChanged != null) P_Czy_edycjaChanged(this, null); } } }
-        public virtual string P_Czy_edycja_String { get { return Language.Str((object)P_Czy_edycja, "X"); } set { P_Czy_edycja = Language.ValBool(value, "X", null, false); } }
         public bool field_P_BezWydruku;
         private EventHandler P_BezWydrukuChanged;
         private EventHandler buhf { get { return P_BezWydrukuChanged; } set { P_BezWydrukuChanged = value; } }
         private EventHandler OkreslPrzydzialWniosku { get { return P_BezWydrukuChanged; } set { P_BezWydrukuChanged = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool P_BezWydruku { get { return field_P_BezWydruku; } set { if (field_P_BezWydruku != value) { field_P_BezWydruku = value; isDirty_P_BezWydruku = true; if (P_BezWydrukuChanged != null) P_BezWydrukuChanged(this, null); } } }
-        public virtual string P_BezWydruku_String { get { return Language.Str((object)P_BezWydruku, "X"); } set { P_BezWydruku = Language.ValBool(value, "X", null, false); } }
         public bool field_P_Czy_CSHarp_;
         private EventHandler P_Czy_CSHarp_Changed;
         private EventHandler buhg { get { return P_Czy_CSHarp_Changed; } set { P_Czy_CSHarp_Changed = value; } }
         private EventHandler Nieaktualny { get { return P_Czy_CSHarp_Changed; } set { P_Czy_CSHarp_Changed = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool P_Czy_CSHarp_ { get { return field_P_Czy_CSHarp_; } set { if (field_P_Czy_CSHarp_ != value) { field_P_Czy_CSHarp_ = value; isDirty_P_Czy_CSHarp_ = true; if (P_Czy_CSHarp_Changed != null) P_Czy_CSHarp_Changed(this, null); } } }
-        public virtual string P_Czy_CSHarp__String { get { return Language.Str((object)P_Czy_CSHarp_, "X"); } set { P_Czy_CSHarp_ = Language.ValBool(value, "X", null, false); } }
         private const string format_v_PlanInwest = "XXXXXXX";
         public string field_v_PlanInwest = Language.ZeroStr("", format_v_PlanInwest);
         private EventHandler v_PlanInwestChanged;
@@ -602,7 +599,6 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
         private EventHandler OnkeyDownWniosek { get { return v_ZERO_EDYCJIChanged; } set { v_ZERO_EDYCJIChanged = value; } }
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool v_ZERO_EDYCJI { get { return field_v_ZERO_EDYCJI; } set { if (field_v_ZERO_EDYCJI != value) { field_v_ZERO_EDYCJI = value; isDirty_v_ZERO_EDYCJI = true; if (v_ZERO_EDYCJIChanged != null) v_ZERO_EDYCJIChanged(this, null); } } }
-        public virtual string v_ZERO_EDYCJI_String { get { return Language.Str((object)v_ZERO_EDYCJI, "X"); } set { v_ZERO_EDYCJI = Language.ValBool(value, "X", null, false); } }
         private const string format_v_Nazwisko_uzytkownika = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
         public string field_v_Nazwisko_uzytkownika = Language.ZeroStr("", format_v_Nazwisko_uzytkownika);
         private EventHandler v_Nazwisko_uzytkownikaChanged;
