@@ -12,8 +12,8 @@ public class Podpisy
 
     // Depend. parent
     [KMPRuntime.Attribute.ParentProgram(
-        hasSources: false,
-        registerOnStack: true
+        false,
+        true
     )]
     public Brows parent;
 
