@@ -171,7 +171,7 @@ namespace Zapotrz.Powiadamianie_o_przyjeciu_StPR
         /* wywołanie procedury */
         {       
           if (TaskBrows != null) TaskBrows.Terminate();
-          TaskBrows = Zapotrz.Brows.Provide(this);
+          TaskBrows = Brows.Provide(this);
           TaskBrows.Run();
         }
       }
