@@ -29,6 +29,12 @@ namespace KMPRuntime.Lang
 			return new TimeSpan(now.Hours, now.Minutes, now.Seconds);
 		}
 
+		/// <summary>The date moved by a number of days (Magic's date + days).</summary>
+		public static DateTime Add(DateTime date, int days)
+		{
+			return Add(date, 0, 0, days);
+		}
+
 		public static DateTime Add(DateTime date, int years, int months, int days)
 		{
 			if (date == InitialDate)

@@ -66,6 +66,12 @@ namespace KMPRuntime.Lang
 			queue.Add(KeyName(keyData));
 		}
 
+		/// <summary>Puts a key the form received, given by name ("&lt;Tab&gt;"), at the end of the queue.</summary>
+		public static void KeyPress(string keys)
+		{
+			queue.AddRange(Tokens(keys));
+		}
+
 		/// <summary>The queue's head without taking it; "" when the queue is empty.</summary>
 		public static string PeekKeyBuffer()
 		{

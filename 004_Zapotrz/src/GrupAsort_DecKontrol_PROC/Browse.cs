@@ -357,20 +357,6 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC {
             this.ProcessKeys(true);
         }
         
-        public virtual bool EventCustomActivationControl_Hit_4() {
-            if ((KMPRuntime.Lang.Language.ObjCompare(KMPRuntime.Lang.Language.UnknownFunction(), 4) < 0)) {
-                if ((this.TaskAsortyment != null)) {
-                    this.TaskAsortyment.Terminate();
-                }
-                this.TaskAsortyment = Asortyment.Provide(this);
-                this.TaskAsortyment.Run(new System.Nullable<bool>(true));
-                this.ProcessKeys(true);
-                this.ProcessKeys(true);
-                return true;
-            }
-            return false;
-        }
-        
         /// <summary>
         /// Rebuilt on every refresh and cancel: the rows of the parent's type, by key 2 (TYP,
         /// IdDecKontr) unless a custom sort is set. A null source is tolerated here, and
@@ -587,8 +573,6 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC {
                     this.EventCustomKeyF6();
                     keyPressed = null;
                 }
-                // The ControlHit handler returns false when it declines. The key then stays set and
-                // falls through to the application-wide and global handlers below.
                 if ((keyPressed == KMPRuntime.Lang.EventDefs.KeyTab)) {
                     this.EventCustomKeyTab();
                     keyPressed = null;
@@ -599,10 +583,6 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC {
                 }
                 if (KMPRuntime.Lang.Keyboard.IsEventKey(keyPressed, KMPRuntime.Lang.EventDefs.EventUserAction2)) {
                     this.EventCustomActivationUser_Action_2();
-                    keyPressed = null;
-                }
-                if ((KMPRuntime.Lang.Keyboard.IsEventKey(keyPressed, KMPRuntime.Lang.EventDefs.EventControlHit) 
-                            && this.EventCustomActivationControl_Hit_4())) {
                     keyPressed = null;
                 }
                 // The application-wide handler runs only after every local binding, so a local

@@ -542,7 +542,7 @@ namespace Zapotrz.Powiadamianie_o_przyjeciu_OpPR
 			}
 			parentTask.executionControl.ClearSearchableValues();
 			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => {
-				return Language.Str(tableInfoPZ.RokZap.Rok, "####") + "/" + Strings.STrim(Language.Str(tableInfoPZ.NrZap, "######"));
+				return Language.Str(tableInfoPZ.RokZap.Rok, "####") + "/" + KMPRuntime.Lang.Strings.STrim(Language.Str(tableInfoPZ.NrZap, "######"));
 			}));
 			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => {
 				return tableInfoPZ.SyMat.SY_asortymentu_Z;

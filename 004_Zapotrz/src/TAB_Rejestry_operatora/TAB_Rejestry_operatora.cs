@@ -1180,7 +1180,7 @@ namespace Zapotrz.TAB_Rejestry_operatora {
                 {
                     // Deleting is allowed only in update mode and only after the user confirms.
                     // The queued refresh then reloads the list without the deleted row.
-                    if (executionControl.IsUpdateMode && AskDelete())
+                    if (executionControl.IsUpdateMode && UserMessages.AskDelete())
                     {
                         tableUprawnienia_OPERATORA.Delete();
                         Keyboard.KeyPut(EventDefs.EventViewRefresh);

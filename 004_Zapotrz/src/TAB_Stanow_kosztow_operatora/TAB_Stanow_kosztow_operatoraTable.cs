@@ -268,7 +268,7 @@ namespace Zapotrz.TAB_Stanow_kosztow_operatora
         {
             if (DataSource8tableRalvinixzBHP != null)
             {
-                DataSource8tableRalvinixzBHP.AddQuery("OkresMax", tableRalvinixzBHPLink8.PrepareOkres(LoggedUserDate.Year));
+                DataSource8tableRalvinixzBHP.AddQuery("OkresMax", tableRalvinixzBHPLink8.PrepareOkres(KMPRuntime.Auth.Users.LoggedUserDate.Year));
                 DataSource8tableRalvinixzBHP.AddQuery("SyZakMin", tableRalvinixzBHPLink8.PrepareSyZak(tableUprawnienia_OPERATORA.Zaklad.SY_zakladu_Z));
                 DataSource8tableRalvinixzBHP.AddQuery("SyZakMax", tableRalvinixzBHPLink8.PrepareSyZak(tableUprawnienia_OPERATORA.Zaklad.SY_zakladu_Z));
                 DataSource8tableRalvinixzBHP.AddQuery("SyRalviNixzMin", tableRalvinixzBHPLink8.PrepareSyRalviNixz(tableUprawnienia_OPERATORA.RalviNixzt.Konto_anal_));
@@ -443,7 +443,7 @@ namespace Zapotrz.TAB_Stanow_kosztow_operatora
                 // run after ReadZaklad and ReadRalviNixzt.
                 if (DataSource8tableRalvinixzBHP != null)
                 {
-                    DataSource8tableRalvinixzBHP.AddQuery("OkresMax", tableRalvinixzBHPLink8.PrepareOkres(LoggedUserDate.Year));
+                    DataSource8tableRalvinixzBHP.AddQuery("OkresMax", tableRalvinixzBHPLink8.PrepareOkres(KMPRuntime.Auth.Users.LoggedUserDate.Year));
                     DataSource8tableRalvinixzBHP.AddQuery("SyZakMin", tableRalvinixzBHPLink8.PrepareSyZak(tableUprawnienia_OPERATORA.Zaklad.SY_zakladu_Z));
                     DataSource8tableRalvinixzBHP.AddQuery("SyZakMax", tableRalvinixzBHPLink8.PrepareSyZak(tableUprawnienia_OPERATORA.Zaklad.SY_zakladu_Z));
                     DataSource8tableRalvinixzBHP.AddQuery("SyRalviNixzMin", tableRalvinixzBHPLink8.PrepareSyRalviNixz(tableUprawnienia_OPERATORA.RalviNixzt.Konto_anal_));
@@ -513,7 +513,7 @@ namespace Zapotrz.TAB_Stanow_kosztow_operatora
                 tableUprawnienia_OPERATORA.RalviNixzt.Konto_anal_ = 0;
                 if (DataSource8tableRalvinixzBHP != null)
                 {
-                    DataSource8tableRalvinixzBHP.AddQuery("OkresMax", tableRalvinixzBHPLink8.PrepareOkres(LoggedUserDate.Year));
+                    DataSource8tableRalvinixzBHP.AddQuery("OkresMax", tableRalvinixzBHPLink8.PrepareOkres(KMPRuntime.Auth.Users.LoggedUserDate.Year));
                     DataSource8tableRalvinixzBHP.AddQuery("SyZakMin", tableRalvinixzBHPLink8.PrepareSyZak(tableUprawnienia_OPERATORA.Zaklad.SY_zakladu_Z));
                     DataSource8tableRalvinixzBHP.AddQuery("SyZakMax", tableRalvinixzBHPLink8.PrepareSyZak(tableUprawnienia_OPERATORA.Zaklad.SY_zakladu_Z));
                     DataSource8tableRalvinixzBHP.AddQuery("SyRalviNixzMin", tableRalvinixzBHPLink8.PrepareSyRalviNixz(tableUprawnienia_OPERATORA.RalviNixzt.Konto_anal_));

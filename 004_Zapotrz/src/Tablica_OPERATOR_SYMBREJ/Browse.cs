@@ -509,20 +509,6 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ {
             this.ProcessKeys(true);
         }
         
-        public virtual bool EventCustomActivationControl_Hit_4() {
-            if ((KMPRuntime.Lang.Language.ObjCompare(KMPRuntime.Lang.Language.UnknownFunction(), 4) < 0)) {
-                if ((this.TaskTAB_SYMBREJ != null)) {
-                    this.TaskTAB_SYMBREJ.Terminate();
-                }
-                this.TaskTAB_SYMBREJ = TAB_SYMBREJ.Provide(this);
-                this.TaskTAB_SYMBREJ.Run(new System.Nullable<bool>(true));
-                this.ProcessKeys(true);
-                this.ProcessKeys(true);
-                return true;
-            }
-            return false;
-        }
-        
         /// <summary>
         /// Rebuilt on every refresh and cancel. A custom sort set on executionControl is applied
         /// each time; otherwise the order comes from GetKey(1, true). A null source is tolerated
@@ -756,9 +742,8 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ {
                     this.EventCustomKeyF6();
                     keyPressed = null;
                 }
-                // The F3, UserAction3 and ControlHit handlers return false when they decline. The
-                // key then stays set and falls through to the application-wide and global handlers
-                // below.
+                // The F3 and UserAction3 handlers return false when they decline. The key then
+                // stays set and falls through to the application-wide and global handlers below.
                 if (((keyPressed == KMPRuntime.Lang.EventDefs.KeyF3) 
                             && this.EventCustomKeyF3_6())) {
                     keyPressed = null;
@@ -789,10 +774,6 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ {
                 }
                 if (KMPRuntime.Lang.Keyboard.IsEventKey(keyPressed, KMPRuntime.Lang.EventDefs.EventUserAction2)) {
                     this.EventCustomActivationUser_Action_2();
-                    keyPressed = null;
-                }
-                if ((KMPRuntime.Lang.Keyboard.IsEventKey(keyPressed, KMPRuntime.Lang.EventDefs.EventControlHit) 
-                            && this.EventCustomActivationControl_Hit_4())) {
                     keyPressed = null;
                 }
                 // The application-wide handler runs only after every local binding, so a local
