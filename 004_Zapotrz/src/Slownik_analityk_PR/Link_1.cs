@@ -5,10 +5,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.Model;
-using Zapotrz.Intrface;
-using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

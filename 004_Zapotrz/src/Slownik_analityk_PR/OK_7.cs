@@ -3,10 +3,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.Model;
-using Zapotrz.Intrface;
-using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR
 {

@@ -4,11 +4,8 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
-using Windows = KMPRuntime.UI.Windows;
 using Zapotrz.iCentr;
 using Zapotrz.Model;
-using Zapotrz.Intrface;
-using Zapotrz.ClassAbstract;
 
 namespace Zapotrz.Slownik_analityk_PR
 {
@@ -262,7 +259,7 @@ namespace Zapotrz.Slownik_analityk_PR
 				table_5_RDekrety.ResetIdentity();
 				table_5_RDekrety.SL_do_pary = "";
 				table_5_RDekrety.Nr_pary = "";
-				table_5_RDekrety.Anal_ = 0L;
+				table_5_RDekrety.Anal_ = 0;
 			}
 			return true;
 		}

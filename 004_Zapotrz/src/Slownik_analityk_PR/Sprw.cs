@@ -33,7 +33,7 @@ namespace Zapotrz.Slownik_analityk_PR
         public bool isDirty_v_Jest_KLUCZ;
         // Parent object
         [ParentProgram(false, true)]
-        public Slownik_analityk_PR.Inny_Klucz parent;
+        public Inny_Klucz parent;
         // Database-related declarations
         private DataEngine DataSource0viewMagicSlowKth;
         public Zapotrz.Model.ViewMagicSlowKth viewMagicSlowKthLink0 = new Zapotrz.Model.ViewMagicSlowKth();
@@ -43,7 +43,7 @@ namespace Zapotrz.Slownik_analityk_PR
         {
             RegisterFields();
         }
-        public Sprw(Slownik_analityk_PR.Inny_Klucz parentControl)
+        public Sprw(Inny_Klucz parentControl)
         {
             this.parent = parentControl;
             RegisterFields();
@@ -118,7 +118,7 @@ namespace Zapotrz.Slownik_analityk_PR
         }
         #endregion
 
-        public static Sprw Provide(Slownik_analityk_PR.Inny_Klucz parentControl)
+        public static Sprw Provide(Inny_Klucz parentControl)
         {
             return new Sprw(parentControl);
         }

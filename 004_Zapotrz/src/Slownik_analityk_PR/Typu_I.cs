@@ -584,13 +584,7 @@ namespace Zapotrz.Slownik_analityk_PR
         public virtual void Run()
         {
             // Initializes flow control.
-            this.executionControl = new ExecutionControl(
-                pChar       : 'Q'      ,
-                pClearColor : true     ,
-                pSelectable : false    ,
-                pSave       : false    ,
-                pArchive    : false    
-            );
+            this.executionControl = new ExecutionControl('Q', true, false, false, false);
             this.executionControl.Flow                       = PerformGUI;
             this.executionControl.FormInitMethod             = InitializeForm;
             this.executionControl.TerminateMethod            = Terminate;
