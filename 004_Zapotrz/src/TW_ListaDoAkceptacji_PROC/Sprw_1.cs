@@ -220,10 +220,10 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC
 				// In create mode no row is read; key and status fields are zeroed, so
 				// RowInitialize never sees status 99 and the flag stays false.
 				tableRejestr_zapotrzebowan.ResetIdentity();
-				tableRejestr_zapotrzebowan.Rok = 0M;
-				tableRejestr_zapotrzebowan.NrZap = 0M;
-				tableRejestr_zapotrzebowan.LpZap = 0M;
-				tableRejestr_zapotrzebowan.Status_R = 0M;
+				tableRejestr_zapotrzebowan.Rok = 0;
+				tableRejestr_zapotrzebowan.NrZap = 0;
+				tableRejestr_zapotrzebowan.LpZap = 0;
+				tableRejestr_zapotrzebowan.Status_R = 0;
 			}
 			return true;
 		}
