@@ -41,16 +41,6 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC {
         public TableUzytkownicy_material tableUzytkownicy_materialLink83;
         public TablePlanFinansowy tablePlanFinansowyLink88;
         public TableFenteren tableFenterenLink98;
-        public virtual bool v_Jest_Gr_Decydent { get; set; }
-        public virtual bool v_WarPoprzedniPodpis { get; set; }
-        public virtual bool v_WarAktualnyPodpis { get; set; }
-        public virtual bool v_WarRange { get; set; }
-        public virtual bool v_WarPWydrukPapier { get; set; }
-        public virtual bool v_WarPodpisPapierowy { get; set; }
-        public virtual bool v_WarPodpisOrganizator { get; set; }
-        public virtual bool v_WarWspolnicy { get; set; }
-        public virtual bool v_Jest_UPR_PLAN { get; set; }
-        public virtual bool v_Jest_UPR_ALL { get; set; }
         public virtual void RowInitialize() {
             // Cleared for every row so that RowFinalize runs once for this row.
             this.executionControl.FinalizeRecord = false;
