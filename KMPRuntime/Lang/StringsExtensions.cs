@@ -8,6 +8,12 @@ namespace KMPRuntime.Lang
 			return Strings.STrim(value);
 		}
 
+		/// <summary>Strings.StrEquals in the form text.StrEquals(other).</summary>
+		public static bool StrEquals(this string value, string other)
+		{
+			return Strings.StrEquals(value, other);
+		}
+
 		public static string Repeat(this string value, int count)
 		{
 			return Strings.Repeat(value, count);
