@@ -166,7 +166,7 @@ namespace Zapotrz.Tablica_procesow_PRF5
             this.Editv_Nazwa_procesu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.Editv_Nazwa_procesu.ForeColor = System.Drawing.SystemColors.WindowText;
             this.Editv_Nazwa_procesu.Location = new System.Drawing.Point(185, 23);
-            this.Editv_Nazwa_procesu.Mask = this.format_v_Nazwa_procesu;
+            this.Editv_Nazwa_procesu.Mask = format_v_Nazwa_procesu;
             this.Editv_Nazwa_procesu.Name = "Editv_Nazwa_procesu";
             this.Editv_Nazwa_procesu.Size = new System.Drawing.Size(385, 18);
             this.Editv_Nazwa_procesu.TabIndex = 4;
@@ -839,7 +839,7 @@ namespace Zapotrz.Tablica_procesow_PRF5
             this.Editv_Opis_akcji_KOMENTARZ.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.Editv_Opis_akcji_KOMENTARZ.ForeColor = System.Drawing.SystemColors.WindowText;
             this.Editv_Opis_akcji_KOMENTARZ.Location = new System.Drawing.Point(12, 292);
-            this.Editv_Opis_akcji_KOMENTARZ.Mask = this.format_v_Opis_akcji_KOMENTARZ;
+            this.Editv_Opis_akcji_KOMENTARZ.Mask = format_v_Opis_akcji_KOMENTARZ;
             this.Editv_Opis_akcji_KOMENTARZ.Name = "Editv_Opis_akcji_KOMENTARZ";
             this.Editv_Opis_akcji_KOMENTARZ.Size = new System.Drawing.Size(650, 23);
             this.Editv_Opis_akcji_KOMENTARZ.TabIndex = 92;

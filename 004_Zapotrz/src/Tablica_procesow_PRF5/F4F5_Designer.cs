@@ -608,11 +608,11 @@ namespace Zapotrz.Tablica_procesow_PRF5 {
 		public event System.EventHandler eventUpdate_P_Modyfikacja_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_P_Modyfikacja_Event += value;
+				changed_P_Modyfikacja_ += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_P_Modyfikacja_Event -= value;
+				changed_P_Modyfikacja_ -= value;
 			}
 		}
 
@@ -625,44 +625,44 @@ namespace Zapotrz.Tablica_procesow_PRF5 {
 		public event System.EventHandler eventUpdate_v_Nr_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_Nr_procesuEvent += value;
+				changed_v_Nr_procesu += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_Nr_procesuEvent -= value;
+				changed_v_Nr_procesu -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_Nazwa_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_Nazwa_procesuEvent += value;
+				changed_v_Nazwa_procesu += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_Nazwa_procesuEvent -= value;
+				changed_v_Nazwa_procesu -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_NazwaWykonawcy {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_NazwaWykonawcyEvent += value;
+				changed_v_NazwaWykonawcy += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_NazwaWykonawcyEvent -= value;
+				changed_v_NazwaWykonawcy -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_Czy_wg_planu_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_Czy_wg_planu_Event += value;
+				changed_v_Czy_wg_planu_ += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_Czy_wg_planu_Event -= value;
+				changed_v_Czy_wg_planu_ -= value;
 			}
 		}
 
@@ -674,330 +674,330 @@ namespace Zapotrz.Tablica_procesow_PRF5 {
 		public event System.EventHandler eventUpdate_v_1_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_1_Dane_OrgEvent += value;
+				changed_v_1_Dane_Org += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_1_Dane_OrgEvent -= value;
+				changed_v_1_Dane_Org -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_1_Nr_UserEvent += value;
+				changed_v_1_Nr_User += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_1_Nr_UserEvent -= value;
+				changed_v_1_Nr_User -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_1_OpisEvent += value;
+				changed_v_1_Opis += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_1_OpisEvent -= value;
+				changed_v_1_Opis -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_1_SposobEvent += value;
+				v_1_SposobChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_1_SposobEvent -= value;
+				v_1_SposobChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_1_Czy_mozna_drukowac_Event += value;
+				v_1_Czy_mozna_drukowac_Changed += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_1_Czy_mozna_drukowac_Event -= value;
+				v_1_Czy_mozna_drukowac_Changed -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_1_Zmiana_procesuEvent += value;
+				v_1_Zmiana_procesuChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_1_Zmiana_procesuEvent -= value;
+				v_1_Zmiana_procesuChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_2_Dane_OrgEvent += value;
+				v_2_Dane_OrgChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_2_Dane_OrgEvent -= value;
+				v_2_Dane_OrgChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_2_Nr_UserEvent += value;
+				v_2_Nr_UserChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_2_Nr_UserEvent -= value;
+				v_2_Nr_UserChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_2_OpisEvent += value;
+				v_2_OpisChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_2_OpisEvent -= value;
+				v_2_OpisChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_2_SposobEvent += value;
+				v_2_SposobChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_2_SposobEvent -= value;
+				v_2_SposobChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_2_Czy_mozna_drukowac_Event += value;
+				v_2_Czy_mozna_drukowac_Changed += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_2_Czy_mozna_drukowac_Event -= value;
+				v_2_Czy_mozna_drukowac_Changed -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_2_Zmiana_procesuEvent += value;
+				v_2_Zmiana_procesuChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_2_Zmiana_procesuEvent -= value;
+				v_2_Zmiana_procesuChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_3_Dane_OrgEvent += value;
+				v_3_Dane_OrgChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_3_Dane_OrgEvent -= value;
+				v_3_Dane_OrgChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_3_Nr_UserEvent += value;
+				v_3_Nr_UserChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_3_Nr_UserEvent -= value;
+				v_3_Nr_UserChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_3_OpisEvent += value;
+				v_3_OpisChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_3_OpisEvent -= value;
+				v_3_OpisChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_3_SposobEvent += value;
+				v_3_SposobChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_3_SposobEvent -= value;
+				v_3_SposobChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_3_Czy_mozna_drukowac_Event += value;
+				v_3_Czy_mozna_drukowac_Changed += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_3_Czy_mozna_drukowac_Event -= value;
+				v_3_Czy_mozna_drukowac_Changed -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_3_Zmiana_procesuEvent += value;
+				v_3_Zmiana_procesuChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_3_Zmiana_procesuEvent -= value;
+				v_3_Zmiana_procesuChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_4_Dane_OrgEvent += value;
+				v_4_Dane_OrgChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_4_Dane_OrgEvent -= value;
+				v_4_Dane_OrgChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_4_Nr_UserEvent += value;
+				v_4_Nr_UserChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_4_Nr_UserEvent -= value;
+				v_4_Nr_UserChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_4_OpisEvent += value;
+				v_4_OpisChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_4_OpisEvent -= value;
+				v_4_OpisChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_4_SposobEvent += value;
+				v_4_SposobChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_4_SposobEvent -= value;
+				v_4_SposobChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_4_Czy_mozna_drukowac_Event += value;
+				v_4_Czy_mozna_drukowac_Changed += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_4_Czy_mozna_drukowac_Event -= value;
+				v_4_Czy_mozna_drukowac_Changed -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_4_Zmiana_procesuEvent += value;
+				v_4_Zmiana_procesuChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_4_Zmiana_procesuEvent -= value;
+				v_4_Zmiana_procesuChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_5_Dane_OrgEvent += value;
+				v_5_Dane_OrgChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_5_Dane_OrgEvent -= value;
+				v_5_Dane_OrgChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_5_Nr_UserEvent += value;
+				v_5_Nr_UserChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_5_Nr_UserEvent -= value;
+				v_5_Nr_UserChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_5_OpisEvent += value;
+				v_5_OpisChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_5_OpisEvent -= value;
+				v_5_OpisChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_5_SposobEvent += value;
+				v_5_SposobChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_5_SposobEvent -= value;
+				v_5_SposobChanged -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_5_Czy_mozna_drukowac_Event += value;
+				v_5_Czy_mozna_drukowac_Changed += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_5_Czy_mozna_drukowac_Event -= value;
+				v_5_Czy_mozna_drukowac_Changed -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				eventUpdate_v_5_Zmiana_procesuEvent += value;
+				v_5_Zmiana_procesuChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				eventUpdate_v_5_Zmiana_procesuEvent -= value;
+				v_5_Zmiana_procesuChanged -= value;
 			}
 		}
 	}

@@ -7,9 +7,9 @@ namespace Zapotrz.Tablica_procesow_PRF5{
 	public partial class F4F5:Form{
 
 		/// <summary>
-		/// Each event stores its handlers in its own delegate, here arqc. Adding or removing a
+		/// Each event stores its handlers in its own delegate, here v_6_Dane_OrgChanged. Adding or removing a
 		/// handler through the event changes only that delegate. The same pattern repeats for every
-		/// event below, each with the next delegate name from arqd up to arrc.
+		/// event below, each with the delegate its value's setter raises.
 		/// </summary>
 		public event EventHandler eventUpdate_v_6_Dane_Org{
 			// Synchronized on an instance accessor locks the form instance itself. This means add
@@ -17,166 +17,166 @@ namespace Zapotrz.Tablica_procesow_PRF5{
 			// race. It also means any other code that locks this form blocks here until it
 			// releases.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqc += value; }
+			add{ v_6_Dane_OrgChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqc -= value; }
+			remove{ v_6_Dane_OrgChanged -= value; }
 		}
 		/// <summary>
-		/// Same pattern as above, backed by arqd.
+		/// Same pattern as above, backed by v_6_Nr_UserChanged.
 		/// </summary>
 		public event EventHandler eventUpdate_v_6_Nr_User{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqd += value; }
+			add{ v_6_Nr_UserChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqd -= value; }
+			remove{ v_6_Nr_UserChanged -= value; }
 		}
 		public event EventHandler eventUpdate_v_6_Opis{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqe += value; }
+			add{ v_6_OpisChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqe -= value; }
+			remove{ v_6_OpisChanged -= value; }
 		}
 		public event EventHandler eventUpdate_v_6_Sposob{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqf += value; }
+			add{ v_6_SposobChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqf -= value; }
+			remove{ v_6_SposobChanged -= value; }
 		}
 		public event EventHandler eventUpdate_v_6_Czy_mozna_drukowac_{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqg += value; }
+			add{ v_6_Czy_mozna_drukowac_Changed += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqg -= value; }
+			remove{ v_6_Czy_mozna_drukowac_Changed -= value; }
 		}
 		public event EventHandler eventUpdate_v_6_Zmiana_procesu{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqh += value; }
+			add{ v_6_Zmiana_procesuChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqh -= value; }
+			remove{ v_6_Zmiana_procesuChanged -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Dane_Org{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqi += value; }
+			add{ v_7_Dane_OrgChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqi -= value; }
+			remove{ v_7_Dane_OrgChanged -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Nr_User{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqj += value; }
+			add{ eventUpdate_v_7_Nr_UserEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqj -= value; }
+			remove{ eventUpdate_v_7_Nr_UserEvent -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Opis{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqk += value; }
+			add{ eventUpdate_v_7_OpisEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqk -= value; }
+			remove{ eventUpdate_v_7_OpisEvent -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Sposob{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arql += value; }
+			add{ eventUpdate_v_7_SposobEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arql -= value; }
+			remove{ eventUpdate_v_7_SposobEvent -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Czy_mozna_drukowac_{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqm += value; }
+			add{ eventUpdate_v_7_Czy_mozna_drukowac_Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqm -= value; }
+			remove{ eventUpdate_v_7_Czy_mozna_drukowac_Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Zmiana_procesu{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqn += value; }
+			add{ eventUpdate_v_7_Zmiana_procesuEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqn -= value; }
+			remove{ eventUpdate_v_7_Zmiana_procesuEvent -= value; }
 		}
 		/// <summary>
 		/// The D1 to D4 and G1 to G4 events follow the same pattern, each with its own delegate,
-		/// from arqo to arqv.
+		/// from eventUpdate_v_D1Event to eventUpdate_v_G4Event.
 		/// </summary>
 		public event EventHandler eventUpdate_v_D1{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqo += value; }
+			add{ eventUpdate_v_D1Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqo -= value; }
+			remove{ eventUpdate_v_D1Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_D2{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqp += value; }
+			add{ eventUpdate_v_D2Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqp -= value; }
+			remove{ eventUpdate_v_D2Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_D3{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqq += value; }
+			add{ eventUpdate_v_D3Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqq -= value; }
+			remove{ eventUpdate_v_D3Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_D4{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqr += value; }
+			add{ eventUpdate_v_D4Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqr -= value; }
+			remove{ eventUpdate_v_D4Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_G1{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqs += value; }
+			add{ eventUpdate_v_G1Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqs -= value; }
+			remove{ eventUpdate_v_G1Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_G2{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqt += value; }
+			add{ eventUpdate_v_G2Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqt -= value; }
+			remove{ eventUpdate_v_G2Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_G3{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqu += value; }
+			add{ eventUpdate_v_G3Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqu -= value; }
+			remove{ eventUpdate_v_G3Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_G4{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqv += value; }
+			add{ eventUpdate_v_G4Event += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqv -= value; }
+			remove{ eventUpdate_v_G4Event -= value; }
 		}
 		public event EventHandler eventUpdate_v_Opis_akcji_KOMENTARZ{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqw += value; }
+			add{ eventUpdate_v_Opis_akcji_KOMENTARZEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqw -= value; }
+			remove{ eventUpdate_v_Opis_akcji_KOMENTARZEvent -= value; }
 		}
 		public event EventHandler eventUpdate_v_CzyAutomatyczna_rezerwacja{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqx += value; }
+			add{ eventUpdate_v_CzyAutomatyczna_rezerwacjaEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqx -= value; }
+			remove{ eventUpdate_v_CzyAutomatyczna_rezerwacjaEvent -= value; }
 		}
 		public event EventHandler eventUpdate_v_StatusWyjscia{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqy += value; }
+			add{ eventUpdate_v_StatusWyjsciaEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqy -= value; }
+			remove{ eventUpdate_v_StatusWyjsciaEvent -= value; }
 		}
 		public event EventHandler eventUpdate_v_NrAkcjiZmianyCen{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arqz += value; }
+			add{ eventUpdate_v_NrAkcjiZmianyCenEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arqz -= value; }
+			remove{ eventUpdate_v_NrAkcjiZmianyCenEvent -= value; }
 		}
 		public event EventHandler eventUpdate_v_kl_ok{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arra += value; }
+			add{ eventUpdate_v_kl_okEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arra -= value; }
+			remove{ eventUpdate_v_kl_okEvent -= value; }
 		}
 		public event EventHandler eventUpdate_v_bylo_ok{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arrb += value; }
+			add{ eventUpdate_v_bylo_okEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arrb -= value; }
+			remove{ eventUpdate_v_bylo_okEvent -= value; }
 		}
 		/// <summary>
 		/// This is the last event in the group. A new field event needs the same accessor pair,
@@ -184,50 +184,50 @@ namespace Zapotrz.Tablica_procesow_PRF5{
 		/// </summary>
 		public event EventHandler eventUpdate_v_IloscPrzeskokVar{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ arrc += value; }
+			add{ eventUpdate_v_IloscPrzeskokVarEvent += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ arrc -= value; }
+			remove{ eventUpdate_v_IloscPrzeskokVarEvent -= value; }
 		}
 
 		// Hooks BindControls to every update handler.
 		private void RegisterUpdateHandlers(){
-			// arot through arqb are combined directly rather than through the accessors above, so
+			// The delegates of the values are combined directly rather than through the accessors, so
 			// these lines take no lock on the form.
-			arot += new EventHandler(BindControls);
-			arou += new EventHandler(BindControls);
-			arov += new EventHandler(BindControls);
-			arow += new EventHandler(BindControls);
-			arox += new EventHandler(BindControls);
-			aroy += new EventHandler(BindControls);
-			aroz += new EventHandler(BindControls);
-			arpa += new EventHandler(BindControls);
-			arpb += new EventHandler(BindControls);
-			arpc += new EventHandler(BindControls);
-			arpd += new EventHandler(BindControls);
-			arpe += new EventHandler(BindControls);
-			arpf += new EventHandler(BindControls);
-			arpg += new EventHandler(BindControls);
-			arph += new EventHandler(BindControls);
-			arpi += new EventHandler(BindControls);
-			arpj += new EventHandler(BindControls);
-			arpk += new EventHandler(BindControls);
-			arpl += new EventHandler(BindControls);
-			arpm += new EventHandler(BindControls);
-			arpn += new EventHandler(BindControls);
-			arpo += new EventHandler(BindControls);
-			arpp += new EventHandler(BindControls);
-			arpq += new EventHandler(BindControls);
-			arpr += new EventHandler(BindControls);
-			arps += new EventHandler(BindControls);
-			arpt += new EventHandler(BindControls);
-			arpu += new EventHandler(BindControls);
-			arpv += new EventHandler(BindControls);
-			arpw += new EventHandler(BindControls);
-			arpx += new EventHandler(BindControls);
-			arpy += new EventHandler(BindControls);
-			arpz += new EventHandler(BindControls);
-			arqa += new EventHandler(BindControls);
-			arqb += new EventHandler(BindControls);
+			changed_P_Modyfikacja_ += new EventHandler(BindControls);
+			changed_v_Nr_procesu += new EventHandler(BindControls);
+			changed_v_Nazwa_procesu += new EventHandler(BindControls);
+			changed_v_NazwaWykonawcy += new EventHandler(BindControls);
+			changed_v_Czy_wg_planu_ += new EventHandler(BindControls);
+			changed_v_1_Dane_Org += new EventHandler(BindControls);
+			changed_v_1_Nr_User += new EventHandler(BindControls);
+			changed_v_1_Opis += new EventHandler(BindControls);
+			v_1_SposobChanged += new EventHandler(BindControls);
+			v_1_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
+			v_1_Zmiana_procesuChanged += new EventHandler(BindControls);
+			v_2_Dane_OrgChanged += new EventHandler(BindControls);
+			v_2_Nr_UserChanged += new EventHandler(BindControls);
+			v_2_OpisChanged += new EventHandler(BindControls);
+			v_2_SposobChanged += new EventHandler(BindControls);
+			v_2_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
+			v_2_Zmiana_procesuChanged += new EventHandler(BindControls);
+			v_3_Dane_OrgChanged += new EventHandler(BindControls);
+			v_3_Nr_UserChanged += new EventHandler(BindControls);
+			v_3_OpisChanged += new EventHandler(BindControls);
+			v_3_SposobChanged += new EventHandler(BindControls);
+			v_3_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
+			v_3_Zmiana_procesuChanged += new EventHandler(BindControls);
+			v_4_Dane_OrgChanged += new EventHandler(BindControls);
+			v_4_Nr_UserChanged += new EventHandler(BindControls);
+			v_4_OpisChanged += new EventHandler(BindControls);
+			v_4_SposobChanged += new EventHandler(BindControls);
+			v_4_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
+			v_4_Zmiana_procesuChanged += new EventHandler(BindControls);
+			v_5_Dane_OrgChanged += new EventHandler(BindControls);
+			v_5_Nr_UserChanged += new EventHandler(BindControls);
+			v_5_OpisChanged += new EventHandler(BindControls);
+			v_5_SposobChanged += new EventHandler(BindControls);
+			v_5_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
+			v_5_Zmiana_procesuChanged += new EventHandler(BindControls);
 			// From here on, each += goes through a synchronized add accessor, so each line locks
 			// the form briefly.
 			eventUpdate_v_6_Dane_Org += new EventHandler(BindControls);
@@ -270,41 +270,41 @@ namespace Zapotrz.Tablica_procesow_PRF5{
 			// matching entry. If RegisterUpdateHandlers ran twice, a single call here leaves one
 			// BindControls per source still attached. Removing from a source that has no match
 			// changes nothing and does not throw.
-			arot -= new EventHandler(BindControls);
-			arou -= new EventHandler(BindControls);
-			arov -= new EventHandler(BindControls);
-			arow -= new EventHandler(BindControls);
-			arox -= new EventHandler(BindControls);
-			aroy -= new EventHandler(BindControls);
-			aroz -= new EventHandler(BindControls);
-			arpa -= new EventHandler(BindControls);
-			arpb -= new EventHandler(BindControls);
-			arpc -= new EventHandler(BindControls);
-			arpd -= new EventHandler(BindControls);
-			arpe -= new EventHandler(BindControls);
-			arpf -= new EventHandler(BindControls);
-			arpg -= new EventHandler(BindControls);
-			arph -= new EventHandler(BindControls);
-			arpi -= new EventHandler(BindControls);
-			arpj -= new EventHandler(BindControls);
-			arpk -= new EventHandler(BindControls);
-			arpl -= new EventHandler(BindControls);
-			arpm -= new EventHandler(BindControls);
-			arpn -= new EventHandler(BindControls);
-			arpo -= new EventHandler(BindControls);
-			arpp -= new EventHandler(BindControls);
-			arpq -= new EventHandler(BindControls);
-			arpr -= new EventHandler(BindControls);
-			arps -= new EventHandler(BindControls);
-			arpt -= new EventHandler(BindControls);
-			arpu -= new EventHandler(BindControls);
-			arpv -= new EventHandler(BindControls);
-			arpw -= new EventHandler(BindControls);
-			arpx -= new EventHandler(BindControls);
-			arpy -= new EventHandler(BindControls);
-			arpz -= new EventHandler(BindControls);
-			arqa -= new EventHandler(BindControls);
-			arqb -= new EventHandler(BindControls);
+			changed_P_Modyfikacja_ -= new EventHandler(BindControls);
+			changed_v_Nr_procesu -= new EventHandler(BindControls);
+			changed_v_Nazwa_procesu -= new EventHandler(BindControls);
+			changed_v_NazwaWykonawcy -= new EventHandler(BindControls);
+			changed_v_Czy_wg_planu_ -= new EventHandler(BindControls);
+			changed_v_1_Dane_Org -= new EventHandler(BindControls);
+			changed_v_1_Nr_User -= new EventHandler(BindControls);
+			changed_v_1_Opis -= new EventHandler(BindControls);
+			v_1_SposobChanged -= new EventHandler(BindControls);
+			v_1_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
+			v_1_Zmiana_procesuChanged -= new EventHandler(BindControls);
+			v_2_Dane_OrgChanged -= new EventHandler(BindControls);
+			v_2_Nr_UserChanged -= new EventHandler(BindControls);
+			v_2_OpisChanged -= new EventHandler(BindControls);
+			v_2_SposobChanged -= new EventHandler(BindControls);
+			v_2_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
+			v_2_Zmiana_procesuChanged -= new EventHandler(BindControls);
+			v_3_Dane_OrgChanged -= new EventHandler(BindControls);
+			v_3_Nr_UserChanged -= new EventHandler(BindControls);
+			v_3_OpisChanged -= new EventHandler(BindControls);
+			v_3_SposobChanged -= new EventHandler(BindControls);
+			v_3_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
+			v_3_Zmiana_procesuChanged -= new EventHandler(BindControls);
+			v_4_Dane_OrgChanged -= new EventHandler(BindControls);
+			v_4_Nr_UserChanged -= new EventHandler(BindControls);
+			v_4_OpisChanged -= new EventHandler(BindControls);
+			v_4_SposobChanged -= new EventHandler(BindControls);
+			v_4_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
+			v_4_Zmiana_procesuChanged -= new EventHandler(BindControls);
+			v_5_Dane_OrgChanged -= new EventHandler(BindControls);
+			v_5_Nr_UserChanged -= new EventHandler(BindControls);
+			v_5_OpisChanged -= new EventHandler(BindControls);
+			v_5_SposobChanged -= new EventHandler(BindControls);
+			v_5_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
+			v_5_Zmiana_procesuChanged -= new EventHandler(BindControls);
 			// Each line here goes through a synchronized remove accessor, the same as the
 			// additions.
 			eventUpdate_v_6_Dane_Org -= new EventHandler(BindControls);
