@@ -18,10 +18,5 @@ namespace KMPRuntime.Lang
 		{
 			return Strings.Repeat(value, count);
 		}
-
-		public static bool StrEquals(this string value, string other)
-		{
-			return Strings.StrEquals(value, other);
-		}
 	}
 }
