@@ -608,11 +608,11 @@ namespace Zapotrz.Tablica_procesow_PRF5 {
 		public event System.EventHandler eventUpdate_P_Modyfikacja_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				changed_P_Modyfikacja_ += value;
+				eventUpdate_P_Modyfikacja_Event += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				changed_P_Modyfikacja_ -= value;
+				eventUpdate_P_Modyfikacja_Event -= value;
 			}
 		}
 
@@ -625,44 +625,44 @@ namespace Zapotrz.Tablica_procesow_PRF5 {
 		public event System.EventHandler eventUpdate_v_Nr_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				changed_v_Nr_procesu += value;
+				eventUpdate_v_Nr_procesuEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				changed_v_Nr_procesu -= value;
+				eventUpdate_v_Nr_procesuEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_Nazwa_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				changed_v_Nazwa_procesu += value;
+				eventUpdate_v_Nazwa_procesuEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				changed_v_Nazwa_procesu -= value;
+				eventUpdate_v_Nazwa_procesuEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_NazwaWykonawcy {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				changed_v_NazwaWykonawcy += value;
+				eventUpdate_v_NazwaWykonawcyEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				changed_v_NazwaWykonawcy -= value;
+				eventUpdate_v_NazwaWykonawcyEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_Czy_wg_planu_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				changed_v_Czy_wg_planu_ += value;
+				eventUpdate_v_Czy_wg_planu_Event += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				changed_v_Czy_wg_planu_ -= value;
+				eventUpdate_v_Czy_wg_planu_Event -= value;
 			}
 		}
 
@@ -674,330 +674,330 @@ namespace Zapotrz.Tablica_procesow_PRF5 {
 		public event System.EventHandler eventUpdate_v_1_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				changed_v_1_Dane_Org += value;
+				eventUpdate_v_1_Dane_OrgEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				changed_v_1_Dane_Org -= value;
+				eventUpdate_v_1_Dane_OrgEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				changed_v_1_Nr_User += value;
+				eventUpdate_v_1_Nr_UserEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				changed_v_1_Nr_User -= value;
+				eventUpdate_v_1_Nr_UserEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				changed_v_1_Opis += value;
+				eventUpdate_v_1_OpisEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				changed_v_1_Opis -= value;
+				eventUpdate_v_1_OpisEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_1_SposobChanged += value;
+				eventUpdate_v_1_SposobEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_1_SposobChanged -= value;
+				eventUpdate_v_1_SposobEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_1_Czy_mozna_drukowac_Changed += value;
+				eventUpdate_v_1_Czy_mozna_drukowac_Event += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_1_Czy_mozna_drukowac_Changed -= value;
+				eventUpdate_v_1_Czy_mozna_drukowac_Event -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_1_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_1_Zmiana_procesuChanged += value;
+				eventUpdate_v_1_Zmiana_procesuEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_1_Zmiana_procesuChanged -= value;
+				eventUpdate_v_1_Zmiana_procesuEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_2_Dane_OrgChanged += value;
+				eventUpdate_v_2_Dane_OrgEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_2_Dane_OrgChanged -= value;
+				eventUpdate_v_2_Dane_OrgEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_2_Nr_UserChanged += value;
+				eventUpdate_v_2_Nr_UserEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_2_Nr_UserChanged -= value;
+				eventUpdate_v_2_Nr_UserEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_2_OpisChanged += value;
+				eventUpdate_v_2_OpisEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_2_OpisChanged -= value;
+				eventUpdate_v_2_OpisEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_2_SposobChanged += value;
+				eventUpdate_v_2_SposobEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_2_SposobChanged -= value;
+				eventUpdate_v_2_SposobEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_2_Czy_mozna_drukowac_Changed += value;
+				eventUpdate_v_2_Czy_mozna_drukowac_Event += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_2_Czy_mozna_drukowac_Changed -= value;
+				eventUpdate_v_2_Czy_mozna_drukowac_Event -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_2_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_2_Zmiana_procesuChanged += value;
+				eventUpdate_v_2_Zmiana_procesuEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_2_Zmiana_procesuChanged -= value;
+				eventUpdate_v_2_Zmiana_procesuEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_3_Dane_OrgChanged += value;
+				eventUpdate_v_3_Dane_OrgEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_3_Dane_OrgChanged -= value;
+				eventUpdate_v_3_Dane_OrgEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_3_Nr_UserChanged += value;
+				eventUpdate_v_3_Nr_UserEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_3_Nr_UserChanged -= value;
+				eventUpdate_v_3_Nr_UserEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_3_OpisChanged += value;
+				eventUpdate_v_3_OpisEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_3_OpisChanged -= value;
+				eventUpdate_v_3_OpisEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_3_SposobChanged += value;
+				eventUpdate_v_3_SposobEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_3_SposobChanged -= value;
+				eventUpdate_v_3_SposobEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_3_Czy_mozna_drukowac_Changed += value;
+				eventUpdate_v_3_Czy_mozna_drukowac_Event += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_3_Czy_mozna_drukowac_Changed -= value;
+				eventUpdate_v_3_Czy_mozna_drukowac_Event -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_3_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_3_Zmiana_procesuChanged += value;
+				eventUpdate_v_3_Zmiana_procesuEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_3_Zmiana_procesuChanged -= value;
+				eventUpdate_v_3_Zmiana_procesuEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_4_Dane_OrgChanged += value;
+				eventUpdate_v_4_Dane_OrgEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_4_Dane_OrgChanged -= value;
+				eventUpdate_v_4_Dane_OrgEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_4_Nr_UserChanged += value;
+				eventUpdate_v_4_Nr_UserEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_4_Nr_UserChanged -= value;
+				eventUpdate_v_4_Nr_UserEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_4_OpisChanged += value;
+				eventUpdate_v_4_OpisEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_4_OpisChanged -= value;
+				eventUpdate_v_4_OpisEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_4_SposobChanged += value;
+				eventUpdate_v_4_SposobEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_4_SposobChanged -= value;
+				eventUpdate_v_4_SposobEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_4_Czy_mozna_drukowac_Changed += value;
+				eventUpdate_v_4_Czy_mozna_drukowac_Event += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_4_Czy_mozna_drukowac_Changed -= value;
+				eventUpdate_v_4_Czy_mozna_drukowac_Event -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_4_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_4_Zmiana_procesuChanged += value;
+				eventUpdate_v_4_Zmiana_procesuEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_4_Zmiana_procesuChanged -= value;
+				eventUpdate_v_4_Zmiana_procesuEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Dane_Org {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_5_Dane_OrgChanged += value;
+				eventUpdate_v_5_Dane_OrgEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_5_Dane_OrgChanged -= value;
+				eventUpdate_v_5_Dane_OrgEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Nr_User {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_5_Nr_UserChanged += value;
+				eventUpdate_v_5_Nr_UserEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_5_Nr_UserChanged -= value;
+				eventUpdate_v_5_Nr_UserEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Opis {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_5_OpisChanged += value;
+				eventUpdate_v_5_OpisEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_5_OpisChanged -= value;
+				eventUpdate_v_5_OpisEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Sposob {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_5_SposobChanged += value;
+				eventUpdate_v_5_SposobEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_5_SposobChanged -= value;
+				eventUpdate_v_5_SposobEvent -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Czy_mozna_drukowac_ {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_5_Czy_mozna_drukowac_Changed += value;
+				eventUpdate_v_5_Czy_mozna_drukowac_Event += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_5_Czy_mozna_drukowac_Changed -= value;
+				eventUpdate_v_5_Czy_mozna_drukowac_Event -= value;
 			}
 		}
 
 		public event System.EventHandler eventUpdate_v_5_Zmiana_procesu {
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add {
-				v_5_Zmiana_procesuChanged += value;
+				eventUpdate_v_5_Zmiana_procesuEvent += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove {
-				v_5_Zmiana_procesuChanged -= value;
+				eventUpdate_v_5_Zmiana_procesuEvent -= value;
 			}
 		}
 	}

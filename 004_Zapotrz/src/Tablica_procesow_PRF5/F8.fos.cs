@@ -7,9 +7,9 @@ namespace Zapotrz.Tablica_procesow_PRF5{
 	public partial class F4F5:Form{
 
 		/// <summary>
-		/// Each event stores its handlers in its own delegate, here v_6_Dane_OrgChanged. Adding or removing a
+		/// Each event stores its handlers in its own delegate, here arqc. Adding or removing a
 		/// handler through the event changes only that delegate. The same pattern repeats for every
-		/// event below, each with the delegate its value's setter raises.
+		/// event below, each with the next delegate name from arqd up to arrc.
 		/// </summary>
 		public event EventHandler eventUpdate_v_6_Dane_Org{
 			// Synchronized on an instance accessor locks the form instance itself. This means add
@@ -17,166 +17,166 @@ namespace Zapotrz.Tablica_procesow_PRF5{
 			// race. It also means any other code that locks this form blocks here until it
 			// releases.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ v_6_Dane_OrgChanged += value; }
+			add{ arqc += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ v_6_Dane_OrgChanged -= value; }
+			remove{ arqc -= value; }
 		}
 		/// <summary>
-		/// Same pattern as above, backed by v_6_Nr_UserChanged.
+		/// Same pattern as above, backed by arqd.
 		/// </summary>
 		public event EventHandler eventUpdate_v_6_Nr_User{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ v_6_Nr_UserChanged += value; }
+			add{ arqd += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ v_6_Nr_UserChanged -= value; }
+			remove{ arqd -= value; }
 		}
 		public event EventHandler eventUpdate_v_6_Opis{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ v_6_OpisChanged += value; }
+			add{ arqe += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ v_6_OpisChanged -= value; }
+			remove{ arqe -= value; }
 		}
 		public event EventHandler eventUpdate_v_6_Sposob{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ v_6_SposobChanged += value; }
+			add{ arqf += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ v_6_SposobChanged -= value; }
+			remove{ arqf -= value; }
 		}
 		public event EventHandler eventUpdate_v_6_Czy_mozna_drukowac_{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ v_6_Czy_mozna_drukowac_Changed += value; }
+			add{ arqg += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ v_6_Czy_mozna_drukowac_Changed -= value; }
+			remove{ arqg -= value; }
 		}
 		public event EventHandler eventUpdate_v_6_Zmiana_procesu{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ v_6_Zmiana_procesuChanged += value; }
+			add{ arqh += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ v_6_Zmiana_procesuChanged -= value; }
+			remove{ arqh -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Dane_Org{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ v_7_Dane_OrgChanged += value; }
+			add{ arqi += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ v_7_Dane_OrgChanged -= value; }
+			remove{ arqi -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Nr_User{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_7_Nr_UserEvent += value; }
+			add{ arqj += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_7_Nr_UserEvent -= value; }
+			remove{ arqj -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Opis{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_7_OpisEvent += value; }
+			add{ arqk += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_7_OpisEvent -= value; }
+			remove{ arqk -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Sposob{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_7_SposobEvent += value; }
+			add{ arql += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_7_SposobEvent -= value; }
+			remove{ arql -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Czy_mozna_drukowac_{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_7_Czy_mozna_drukowac_Event += value; }
+			add{ arqm += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_7_Czy_mozna_drukowac_Event -= value; }
+			remove{ arqm -= value; }
 		}
 		public event EventHandler eventUpdate_v_7_Zmiana_procesu{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_7_Zmiana_procesuEvent += value; }
+			add{ arqn += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_7_Zmiana_procesuEvent -= value; }
+			remove{ arqn -= value; }
 		}
 		/// <summary>
 		/// The D1 to D4 and G1 to G4 events follow the same pattern, each with its own delegate,
-		/// from eventUpdate_v_D1Event to eventUpdate_v_G4Event.
+		/// from arqo to arqv.
 		/// </summary>
 		public event EventHandler eventUpdate_v_D1{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_D1Event += value; }
+			add{ arqo += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_D1Event -= value; }
+			remove{ arqo -= value; }
 		}
 		public event EventHandler eventUpdate_v_D2{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_D2Event += value; }
+			add{ arqp += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_D2Event -= value; }
+			remove{ arqp -= value; }
 		}
 		public event EventHandler eventUpdate_v_D3{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_D3Event += value; }
+			add{ arqq += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_D3Event -= value; }
+			remove{ arqq -= value; }
 		}
 		public event EventHandler eventUpdate_v_D4{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_D4Event += value; }
+			add{ arqr += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_D4Event -= value; }
+			remove{ arqr -= value; }
 		}
 		public event EventHandler eventUpdate_v_G1{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_G1Event += value; }
+			add{ arqs += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_G1Event -= value; }
+			remove{ arqs -= value; }
 		}
 		public event EventHandler eventUpdate_v_G2{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_G2Event += value; }
+			add{ arqt += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_G2Event -= value; }
+			remove{ arqt -= value; }
 		}
 		public event EventHandler eventUpdate_v_G3{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_G3Event += value; }
+			add{ arqu += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_G3Event -= value; }
+			remove{ arqu -= value; }
 		}
 		public event EventHandler eventUpdate_v_G4{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_G4Event += value; }
+			add{ arqv += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_G4Event -= value; }
+			remove{ arqv -= value; }
 		}
 		public event EventHandler eventUpdate_v_Opis_akcji_KOMENTARZ{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_Opis_akcji_KOMENTARZEvent += value; }
+			add{ arqw += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_Opis_akcji_KOMENTARZEvent -= value; }
+			remove{ arqw -= value; }
 		}
 		public event EventHandler eventUpdate_v_CzyAutomatyczna_rezerwacja{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_CzyAutomatyczna_rezerwacjaEvent += value; }
+			add{ arqx += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_CzyAutomatyczna_rezerwacjaEvent -= value; }
+			remove{ arqx -= value; }
 		}
 		public event EventHandler eventUpdate_v_StatusWyjscia{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_StatusWyjsciaEvent += value; }
+			add{ arqy += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_StatusWyjsciaEvent -= value; }
+			remove{ arqy -= value; }
 		}
 		public event EventHandler eventUpdate_v_NrAkcjiZmianyCen{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_NrAkcjiZmianyCenEvent += value; }
+			add{ arqz += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_NrAkcjiZmianyCenEvent -= value; }
+			remove{ arqz -= value; }
 		}
 		public event EventHandler eventUpdate_v_kl_ok{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_kl_okEvent += value; }
+			add{ arra += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_kl_okEvent -= value; }
+			remove{ arra -= value; }
 		}
 		public event EventHandler eventUpdate_v_bylo_ok{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_bylo_okEvent += value; }
+			add{ arrb += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_bylo_okEvent -= value; }
+			remove{ arrb -= value; }
 		}
 		/// <summary>
 		/// This is the last event in the group. A new field event needs the same accessor pair,
@@ -184,50 +184,50 @@ namespace Zapotrz.Tablica_procesow_PRF5{
 		/// </summary>
 		public event EventHandler eventUpdate_v_IloscPrzeskokVar{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add{ eventUpdate_v_IloscPrzeskokVarEvent += value; }
+			add{ arrc += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove{ eventUpdate_v_IloscPrzeskokVarEvent -= value; }
+			remove{ arrc -= value; }
 		}
 
 		// Hooks BindControls to every update handler.
 		private void RegisterUpdateHandlers(){
-			// The delegates of the values are combined directly rather than through the accessors, so
+			// arot through arqb are combined directly rather than through the accessors above, so
 			// these lines take no lock on the form.
-			changed_P_Modyfikacja_ += new EventHandler(BindControls);
-			changed_v_Nr_procesu += new EventHandler(BindControls);
-			changed_v_Nazwa_procesu += new EventHandler(BindControls);
-			changed_v_NazwaWykonawcy += new EventHandler(BindControls);
-			changed_v_Czy_wg_planu_ += new EventHandler(BindControls);
-			changed_v_1_Dane_Org += new EventHandler(BindControls);
-			changed_v_1_Nr_User += new EventHandler(BindControls);
-			changed_v_1_Opis += new EventHandler(BindControls);
-			v_1_SposobChanged += new EventHandler(BindControls);
-			v_1_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
-			v_1_Zmiana_procesuChanged += new EventHandler(BindControls);
-			v_2_Dane_OrgChanged += new EventHandler(BindControls);
-			v_2_Nr_UserChanged += new EventHandler(BindControls);
-			v_2_OpisChanged += new EventHandler(BindControls);
-			v_2_SposobChanged += new EventHandler(BindControls);
-			v_2_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
-			v_2_Zmiana_procesuChanged += new EventHandler(BindControls);
-			v_3_Dane_OrgChanged += new EventHandler(BindControls);
-			v_3_Nr_UserChanged += new EventHandler(BindControls);
-			v_3_OpisChanged += new EventHandler(BindControls);
-			v_3_SposobChanged += new EventHandler(BindControls);
-			v_3_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
-			v_3_Zmiana_procesuChanged += new EventHandler(BindControls);
-			v_4_Dane_OrgChanged += new EventHandler(BindControls);
-			v_4_Nr_UserChanged += new EventHandler(BindControls);
-			v_4_OpisChanged += new EventHandler(BindControls);
-			v_4_SposobChanged += new EventHandler(BindControls);
-			v_4_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
-			v_4_Zmiana_procesuChanged += new EventHandler(BindControls);
-			v_5_Dane_OrgChanged += new EventHandler(BindControls);
-			v_5_Nr_UserChanged += new EventHandler(BindControls);
-			v_5_OpisChanged += new EventHandler(BindControls);
-			v_5_SposobChanged += new EventHandler(BindControls);
-			v_5_Czy_mozna_drukowac_Changed += new EventHandler(BindControls);
-			v_5_Zmiana_procesuChanged += new EventHandler(BindControls);
+			arot += new EventHandler(BindControls);
+			arou += new EventHandler(BindControls);
+			arov += new EventHandler(BindControls);
+			arow += new EventHandler(BindControls);
+			arox += new EventHandler(BindControls);
+			aroy += new EventHandler(BindControls);
+			aroz += new EventHandler(BindControls);
+			arpa += new EventHandler(BindControls);
+			arpb += new EventHandler(BindControls);
+			arpc += new EventHandler(BindControls);
+			arpd += new EventHandler(BindControls);
+			arpe += new EventHandler(BindControls);
+			arpf += new EventHandler(BindControls);
+			arpg += new EventHandler(BindControls);
+			arph += new EventHandler(BindControls);
+			arpi += new EventHandler(BindControls);
+			arpj += new EventHandler(BindControls);
+			arpk += new EventHandler(BindControls);
+			arpl += new EventHandler(BindControls);
+			arpm += new EventHandler(BindControls);
+			arpn += new EventHandler(BindControls);
+			arpo += new EventHandler(BindControls);
+			arpp += new EventHandler(BindControls);
+			arpq += new EventHandler(BindControls);
+			arpr += new EventHandler(BindControls);
+			arps += new EventHandler(BindControls);
+			arpt += new EventHandler(BindControls);
+			arpu += new EventHandler(BindControls);
+			arpv += new EventHandler(BindControls);
+			arpw += new EventHandler(BindControls);
+			arpx += new EventHandler(BindControls);
+			arpy += new EventHandler(BindControls);
+			arpz += new EventHandler(BindControls);
+			arqa += new EventHandler(BindControls);
+			arqb += new EventHandler(BindControls);
 			// From here on, each += goes through a synchronized add accessor, so each line locks
 			// the form briefly.
 			eventUpdate_v_6_Dane_Org += new EventHandler(BindControls);
@@ -270,41 +270,41 @@ namespace Zapotrz.Tablica_procesow_PRF5{
 			// matching entry. If RegisterUpdateHandlers ran twice, a single call here leaves one
 			// BindControls per source still attached. Removing from a source that has no match
 			// changes nothing and does not throw.
-			changed_P_Modyfikacja_ -= new EventHandler(BindControls);
-			changed_v_Nr_procesu -= new EventHandler(BindControls);
-			changed_v_Nazwa_procesu -= new EventHandler(BindControls);
-			changed_v_NazwaWykonawcy -= new EventHandler(BindControls);
-			changed_v_Czy_wg_planu_ -= new EventHandler(BindControls);
-			changed_v_1_Dane_Org -= new EventHandler(BindControls);
-			changed_v_1_Nr_User -= new EventHandler(BindControls);
-			changed_v_1_Opis -= new EventHandler(BindControls);
-			v_1_SposobChanged -= new EventHandler(BindControls);
-			v_1_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
-			v_1_Zmiana_procesuChanged -= new EventHandler(BindControls);
-			v_2_Dane_OrgChanged -= new EventHandler(BindControls);
-			v_2_Nr_UserChanged -= new EventHandler(BindControls);
-			v_2_OpisChanged -= new EventHandler(BindControls);
-			v_2_SposobChanged -= new EventHandler(BindControls);
-			v_2_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
-			v_2_Zmiana_procesuChanged -= new EventHandler(BindControls);
-			v_3_Dane_OrgChanged -= new EventHandler(BindControls);
-			v_3_Nr_UserChanged -= new EventHandler(BindControls);
-			v_3_OpisChanged -= new EventHandler(BindControls);
-			v_3_SposobChanged -= new EventHandler(BindControls);
-			v_3_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
-			v_3_Zmiana_procesuChanged -= new EventHandler(BindControls);
-			v_4_Dane_OrgChanged -= new EventHandler(BindControls);
-			v_4_Nr_UserChanged -= new EventHandler(BindControls);
-			v_4_OpisChanged -= new EventHandler(BindControls);
-			v_4_SposobChanged -= new EventHandler(BindControls);
-			v_4_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
-			v_4_Zmiana_procesuChanged -= new EventHandler(BindControls);
-			v_5_Dane_OrgChanged -= new EventHandler(BindControls);
-			v_5_Nr_UserChanged -= new EventHandler(BindControls);
-			v_5_OpisChanged -= new EventHandler(BindControls);
-			v_5_SposobChanged -= new EventHandler(BindControls);
-			v_5_Czy_mozna_drukowac_Changed -= new EventHandler(BindControls);
-			v_5_Zmiana_procesuChanged -= new EventHandler(BindControls);
+			arot -= new EventHandler(BindControls);
+			arou -= new EventHandler(BindControls);
+			arov -= new EventHandler(BindControls);
+			arow -= new EventHandler(BindControls);
+			arox -= new EventHandler(BindControls);
+			aroy -= new EventHandler(BindControls);
+			aroz -= new EventHandler(BindControls);
+			arpa -= new EventHandler(BindControls);
+			arpb -= new EventHandler(BindControls);
+			arpc -= new EventHandler(BindControls);
+			arpd -= new EventHandler(BindControls);
+			arpe -= new EventHandler(BindControls);
+			arpf -= new EventHandler(BindControls);
+			arpg -= new EventHandler(BindControls);
+			arph -= new EventHandler(BindControls);
+			arpi -= new EventHandler(BindControls);
+			arpj -= new EventHandler(BindControls);
+			arpk -= new EventHandler(BindControls);
+			arpl -= new EventHandler(BindControls);
+			arpm -= new EventHandler(BindControls);
+			arpn -= new EventHandler(BindControls);
+			arpo -= new EventHandler(BindControls);
+			arpp -= new EventHandler(BindControls);
+			arpq -= new EventHandler(BindControls);
+			arpr -= new EventHandler(BindControls);
+			arps -= new EventHandler(BindControls);
+			arpt -= new EventHandler(BindControls);
+			arpu -= new EventHandler(BindControls);
+			arpv -= new EventHandler(BindControls);
+			arpw -= new EventHandler(BindControls);
+			arpx -= new EventHandler(BindControls);
+			arpy -= new EventHandler(BindControls);
+			arpz -= new EventHandler(BindControls);
+			arqa -= new EventHandler(BindControls);
+			arqb -= new EventHandler(BindControls);
 			// Each line here goes through a synchronized remove accessor, the same as the
 			// additions.
 			eventUpdate_v_6_Dane_Org -= new EventHandler(BindControls);
