@@ -86,7 +86,7 @@ namespace Zapotrz.Wydruk_zamowienia_wielostronic
             // three-character part joined by a dash. For any other country the code is only
             // trimmed. If the stored value is already dashed or shorter than expected, the split
             // output will look wrong.
-            ProgZapisz_znacznik_wydruku_EDYTOR.Run("KodPDost",(Strings.StrEquals(parent.viewMagicSlowKthLink3.Panstwo, "PL") ? Strings.SSubstring(parent.viewMagicSlowKthLink3.KodPocztowy, (int?)1, (int?)2)+"-"+Strings.SSubstring(parent.viewMagicSlowKthLink3.KodPocztowy, (int?)3, (int?)3) : Strings.STrim(parent.viewMagicSlowKthLink3.KodPocztowy)),parent.parent.v_LOKALIZ_DLL.Pelny_plik,parent.parent.v_NAZWA_PLIKU_ROBOCZ.Pelny_plik);
+            ProgZapisz_znacznik_wydruku_EDYTOR.Run("KodPDost",(Strings.StrEquals(parent.viewMagicSlowKthLink3.Panstwo, "PL") ? Strings.SSubstring(parent.viewMagicSlowKthLink3.KodPocztowy, 1, 2)+"-"+Strings.SSubstring(parent.viewMagicSlowKthLink3.KodPocztowy, 3, 3) : Strings.STrim(parent.viewMagicSlowKthLink3.KodPocztowy)),parent.parent.v_LOKALIZ_DLL.Pelny_plik,parent.parent.v_NAZWA_PLIKU_ROBOCZ.Pelny_plik);
             parent.parent.v_LOKALIZ_DLL.Pelny_plik = ProgZapisz_znacznik_wydruku_EDYTOR.v_R_LOKALIZACJA_DLL.Pelny_plik;
             parent.parent.v_NAZWA_PLIKU_ROBOCZ.Pelny_plik = ProgZapisz_znacznik_wydruku_EDYTOR.PAR_PlikZnacznikow.Pelny_plik;
         
