@@ -635,7 +635,7 @@ public class ZP_Kursy_walut : Form
             if (key == EventDefs.KeyF4) { EventCustomKeyF4(); key = null; }
             if (key == EventDefs.KeyF3) { EventCustomKeyF3(); key = null; }
             if (Keyboard.IsEventKey(key, EventDefs.EventUserAction1)) { EventCustomActivationUser_Action_1(); key = null; }
-            if (Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
+            if (Zapotrz.Main_Program.Main_Program.This.ProcessKeys(key, this)) key = null;
             if (Keyboard.IsEventKey(key, EventDefs.EventClose)) { Terminate(); key = null; }
             // Cancel and ViewRefresh rebuild the query. If the refresh finds nothing to show, the
             // window closes.

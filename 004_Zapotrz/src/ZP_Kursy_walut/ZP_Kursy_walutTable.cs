@@ -190,7 +190,7 @@ public virtual decimal Ret_Kurs {
             get {return field_Ret_Kurs;} 
             // The value is rounded to 4 decimals before comparing, matching the ####.#### format,
             // so differences beyond the fourth decimal do not mark the field dirty.
-            set { if(field_Ret_Kurs != value.Round(4)) { field_Ret_Kurs=value.Round(4);
+            set { if(field_Ret_Kurs != Numbers.Round(value, 4)) { field_Ret_Kurs=Numbers.Round(value, 4);
                     isDirty_Ret_Kurs = true;
                     if (bglv != null) {
                         bglv((object)this, (EventArgs)null);
