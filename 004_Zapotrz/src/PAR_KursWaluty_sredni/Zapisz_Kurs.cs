@@ -75,7 +75,7 @@ namespace Zapotrz.PAR_KursWaluty_sredni
             tableParametryLink0.SetWhereFilter("(STAN = @STANMin) AND (Symbol = @SymbolMin)");
             // Descending order on key 1 puts the row that key sorts highest at position 0, which
             // is the only row DataInitialize reads.
-            tableParametryLink0.SetOrder(tableParametryLink0.GetKey(1, Descending: true));
+            tableParametryLink0.SetOrder(tableParametryLink0.GetKey(1, normalOrder: false));
             DataSource0tableParametry = tableParametryLink0.GetSource();
         }
 
