@@ -105,15 +105,17 @@ namespace KMPRuntime.UI
             }
         }
 
-        /// <summary>Sets the text from the program (not an operator change) when it differs.</summary>
-        public void SetTextIfDifferent(string text)
+        /// <summary>Sets the text from the program (not an operator change) when it differs; true when it did.</summary>
+        public bool SetTextIfDifferent(string text)
         {
             text = text ?? "";
-            if (Text != text)
+            bool changed = Text != text;
+            if (changed)
             {
                 SetProgramText(text);
             }
             IsUserModified = false;
+            return changed;
         }
 
         public void SetToolTipText(string text)

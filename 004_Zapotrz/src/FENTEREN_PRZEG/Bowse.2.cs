@@ -16,7 +16,7 @@ public partial class Bowse : System.Windows.Forms.Form {
   private void UnregisterUpdateHandlers() {
     tableFenteren.SyMat.eventUpdate_SY_asortymentu_Z -= new EventHandler(Update_SyMatTableFenteren);
     tableFenteren.WyrCen.eventUpdate_wyroznik_ceny_Z -= new EventHandler(Update_WyrCenTableFenteren);
-                     ccso -= new EventHandler(BindControls);
+    updateHandler_v_Asort -= new EventHandler(BindControls);
     tableFenteren.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= new EventHandler(Update_SyGrupTableFenteren);
     tableFenteren.SyKth.eventUpdate_Konto_anal_ -= new EventHandler(Update_SyKthTableFenteren);
     tableFenteren.NaMat.eventUpdate_NZ_asortymentu -= new EventHandler(BindControls);
@@ -44,11 +44,11 @@ public partial class Bowse : System.Windows.Forms.Form {
     tableFenteren.SWW.eventUpdate_SWW -= new EventHandler(BindControls);
     tableFenteren.Operator.eventUpdate_Operator -= new EventHandler(BindControls);
     tableFenteren.eventUpdate_DzOtw -= new EventHandler(BindControls);
-                     ccsp -= new EventHandler(BindControls);
+    updateHandler_v_Rabat -= new EventHandler(BindControls);
     tableFenteren.ProcOdch.eventUpdate_marza_upust_VAT -= new EventHandler(BindControls);
     tableFenteren.Norma.eventUpdate_NR_katalog_asortym -= new EventHandler(BindControls);
     tableFenteren.Gatunek.eventUpdate_NR_katalog_asortym -= new EventHandler(BindControls);
-                     ccsq -= new EventHandler(BindControls);
+    updateHandler_v_Byla_Oper -= new EventHandler(BindControls);
     tableFenteren.SyBranz.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
     tableFenteren.Rabat.eventUpdate_Tak_Nie_P -= new EventHandler(Update_RabatTableFenteren);
     tableFenteren.Bylaoper.eventUpdate_Tak_Nie_P -= new EventHandler(Update_BylaoperTableFenteren);
@@ -60,10 +60,10 @@ public partial class Bowse : System.Windows.Forms.Form {
     viewMagicSlowKthLink51.eventUpdate_RdAnalityk -= new EventHandler(BindControls);
     viewMagicSlowKthLink51.eventUpdate_Anal -= new EventHandler(BindControls);
     viewMagicSlowKthLink51.eventUpdate_NzSkr -= new EventHandler(BindControls);
-    ccsr -= new EventHandler(BindControls);
-    ccss -= new EventHandler(BindControls);
-    ccst -= new EventHandler(BindControls);
-    ccsu -= new EventHandler(BindControls);
+    updateHandler_vs_sa_rekordy -= new EventHandler(BindControls);
+    updateHandler_v_Cena -= new EventHandler(BindControls);
+    updateHandler_v_Ilosc_dostepna -= new EventHandler(BindControls);
+    updateHandler_v_DataCeny -= new EventHandler(BindControls);
     parent.eventUpdate_P_Czy_slownik -= new EventHandler(BindControls);
   }
   

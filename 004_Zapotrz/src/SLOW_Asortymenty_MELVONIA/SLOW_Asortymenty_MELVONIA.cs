@@ -60,9 +60,9 @@ namespace Zapotrz.SLOW_Asortymenty_MELVONIA
 		{
 			// Unlike Akceptacja, this field stack is created with the second argument true.
 			this.reflect = new FieldStack(this, true);
-			data_RET_SyMat.Register(this.reflect, "RET SyMat", null);
-			data_P_Grupa.Register(this.reflect, "[P Grupa]", null);
-			data_P_Blokuj_rezerwacje.Register(this.reflect, "P Blokuj rezerwacje", null);
+			data_RET_SyMat.Register(this.reflect, "RET SyMat");
+			data_P_Grupa.Register(this.reflect, "[P Grupa]");
+			data_P_Blokuj_rezerwacje.Register(this.reflect, "P Blokuj rezerwacje");
 		}
 
 		private void ResetDirty()

@@ -76,14 +76,14 @@ public static Druk Provide(Browse parentControl) {
 return new Druk(parentControl);
 }
 private void TaskInitialize() {
-IOwstkosz1.Append("Zapotrz.Stanowiska_Pracy_MENU","Report_Druk_tytul_2");
-IOwstkosz1.Append("Zapotrz.Stanowiska_Pracy_MENU","Report_Druk_naglowek_2");
+IOwstkosz1.Append("Zapotrz.Stanowiska_Pracy_MENU","Report_Druk_tytul_2", new object[0], new object[0]);
+IOwstkosz1.Append("Zapotrz.Stanowiska_Pracy_MENU","Report_Druk_naglowek_2", new object[0], new object[0]);
 }
 private void TaskFinalize() {
-IOwstkosz1.Append("Zapotrz.Stanowiska_Pracy_MENU","Report_Druk_stopka_2");
+IOwstkosz1.Append("Zapotrz.Stanowiska_Pracy_MENU","Report_Druk_stopka_2", new object[0], new object[0]);
 }
 private void RowInitialize() {
-IOwstkosz1.Append("Zapotrz.Stanowiska_Pracy_MENU","Report_Druk_linia_3");
+IOwstkosz1.Append("Zapotrz.Stanowiska_Pracy_MENU","Report_Druk_linia_3", new object[0], new object[0]);
 }
 public virtual void Run() {
 executionControl = new ExecutionControl('M', true, true, true, true);
