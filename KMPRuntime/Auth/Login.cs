@@ -60,5 +60,20 @@ namespace KMPRuntime.Auth
             Users.SetLoggedUser(ds, user);
             return true;
         }
+
+        /// <summary>
+        /// True when the password is the logged operator's own in users.bin (a program asking it
+        /// again before a guarded part, e.g. iPodaj_haslo_PROC); the logged operator stays as he is.
+        /// </summary>
+        public static bool CheckLoggedOperatorPassword(string password)
+        {
+            string login = Users.User(0);
+            if (string.IsNullOrEmpty(login))
+                return false;
+            DSUsers.DSUsers ds = UserData.WczytajZXML(UsersFolder).ZapisDoTabelDataSeta(login);
+            DSUsers.DSUsers.DTUsersRow user = ds.Tables["DTUsers"].Rows.Cast<DSUsers.DSUsers.DTUsersRow>().FirstOrDefault(
+                u => string.Equals(u.Login, login, StringComparison.OrdinalIgnoreCase));
+            return user != null && string.Equals(user.Password ?? "", password ?? "", StringComparison.Ordinal);
+        }
     }
 }

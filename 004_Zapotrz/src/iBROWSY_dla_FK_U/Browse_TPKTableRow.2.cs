@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
+using static KMPRuntime.Flow.FormStack;
 using System.Data.SqlClient;
 using Control = System.Windows.Forms.Control;
 

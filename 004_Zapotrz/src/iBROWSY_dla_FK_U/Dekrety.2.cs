@@ -75,17 +75,17 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 			table_5_Dekret_IndeksLink66.Subs.eventUpdate_Konto_subs_ -= new EventHandler(BindControls);
 			table_5_Dekret_IndeksLink66.Anal.eventUpdate_Konto_anal_ -= new EventHandler(BindControls);
 			table_5_Dekret_IndeksLink66.eventUpdate_Nr_kol -= new EventHandler(BindControls);
-			bzta -= new EventHandler(BindControls);
+			eventUpdate_v_Kolor_konta -= new EventHandler(BindControls);
 			v_Jest_w_RDEK.eventUpdate_Tak_Nie_P -= new EventHandler(Update_v_Jest_w_RDEK);
-			bztb -= new EventHandler(Update_v_Ma_urzadzenie);
-			bztc -= new EventHandler(Update_v_KOLOR);
-			bztd -= new EventHandler(BindControls);
-			bzte -= new EventHandler(Update_v_U1);
-			bztf -= new EventHandler(Update_v_U2);
-			bztg -= new EventHandler(Update_v_U3);
-			bzth -= new EventHandler(Update_v_Jest_urzadzenie);
-			bzti -= new EventHandler(Update_v_JEST_PRZESUN);
-			bztj -= new EventHandler(Update_v_Przesun);
+			eventUpdate_v_Ma_urzadzenie -= new EventHandler(Update_v_Ma_urzadzenie);
+			eventUpdate_v_KOLOR -= new EventHandler(Update_v_KOLOR);
+			eventUpdate_v_Czy_mozna_dopisac -= new EventHandler(BindControls);
+			eventUpdate_v_U1 -= new EventHandler(Update_v_U1);
+			eventUpdate_v_U2 -= new EventHandler(Update_v_U2);
+			eventUpdate_v_U3 -= new EventHandler(Update_v_U3);
+			eventUpdate_v_Jest_urzadzenie -= new EventHandler(Update_v_Jest_urzadzenie);
+			eventUpdate_v_JEST_PRZESUN -= new EventHandler(Update_v_JEST_PRZESUN);
+			eventUpdate_v_Przesun -= new EventHandler(Update_v_Przesun);
 			v_Rok_bazowy.eventUpdate_Rok -= new EventHandler(Update_v_Rok_bazowy);
 		}
 		

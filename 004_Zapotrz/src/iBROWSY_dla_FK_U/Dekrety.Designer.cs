@@ -517,7 +517,7 @@ namespace Zapotrz.iBROWSY_dla_FK_U {
 			// Поля обработчиков событий для таблицы v_CheckEna
 
 			// Событие возникает тогда, когда меняется таблица v_CheckEna
-			bzta += BindControls;
+			eventUpdate_v_Kolor_konta += BindControls;
 
         // Поля обработчиков событий для таблицы v_Jest_w_RDEK
 
@@ -525,31 +525,31 @@ namespace Zapotrz.iBROWSY_dla_FK_U {
 			v_Jest_w_RDEK.eventUpdate_Tak_Nie_P += Update_v_Jest_w_RDEK;
 
 			// Событие возникает тогда, когда меняется таблица v_Ma_urzadzenie
-			bztb += Update_v_Ma_urzadzenie;
+			eventUpdate_v_Ma_urzadzenie += Update_v_Ma_urzadzenie;
 
 			// Событие возникает тогда, когда меняется таблица v_KOLOR
-			bztc += Update_v_KOLOR;
+			eventUpdate_v_KOLOR += Update_v_KOLOR;
 
 			// Событие возникает тогда, когда меняется таблица v_CheckHash
-			bztd += BindControls;
+			eventUpdate_v_Czy_mozna_dopisac += BindControls;
 
 			// Событие возникает тогда, когда меняется таблица v_U1
-			bzte += Update_v_U1;
+			eventUpdate_v_U1 += Update_v_U1;
 
 			// Событие возникает тогда, когда меняется таблица v_U2
-			bztf += Update_v_U2;
+			eventUpdate_v_U2 += Update_v_U2;
 
 			// Событие возникает тогда, когда меняется таблица v_U3
-			bztg += Update_v_U3;
+			eventUpdate_v_U3 += Update_v_U3;
 
 			// Событие возникает тогда, когда меняется таблица v_Jest_urzadzenie
-			bzth += Update_v_Jest_urzadzenie;
+			eventUpdate_v_Jest_urzadzenie += Update_v_Jest_urzadzenie;
 
 			// Событие возникает тогда, когда меняется таблица v_JEST_PRZESUN
-			bzti += Update_v_JEST_PRZESUN;
+			eventUpdate_v_JEST_PRZESUN += Update_v_JEST_PRZESUN;
 
 			// Событие возникает тогда, когда меняется таблица v_Przesun
-			bztj += Update_v_Przesun;
+			eventUpdate_v_Przesun += Update_v_Przesun;
 
 			// Событие возникает тогда, когда меняется поле link1_Rok из таблицы v_Rok_bazowy
 			v_Rok_bazowy.eventUpdate_Rok += Update_v_Rok_bazowy;

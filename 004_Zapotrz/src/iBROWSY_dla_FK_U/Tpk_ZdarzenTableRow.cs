@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
+using static KMPRuntime.Flow.FormStack;
 
 namespace Zapotrz.iBROWSY_dla_FK_U
 {
