@@ -1,6 +1,6 @@
 namespace KMPRuntime.Lang
 {
-	/// <summary>The Strings functions in the form text.STrim(), text.Repeat(count), text.StrEquals(other).</summary>
+	/// <summary>The Strings functions in the form text.STrim(), text.Repeat(count), text.StrEquals(other), text.SLength().</summary>
 	public static class StringsExtensions
 	{
 		public static string STrim(this string value)
@@ -16,6 +16,11 @@ namespace KMPRuntime.Lang
 		public static bool StrEquals(this string value, string other)
 		{
 			return Strings.StrEquals(value, other);
+		}
+
+		public static int SLength(this string value)
+		{
+			return Strings.SLength(value);
 		}
 	}
 }

@@ -286,6 +286,14 @@ namespace Zapotrz.Edycja_pozycji_protokolu_BHP
 			executionControl.ShowDialog(this);
 		}
 
+		/// <summary>The list's mode goes in as Nr_protokolu hands it (null leaves it as it is).</summary>
+		public virtual void Run(bool? Paramv_P_Tryb)
+		{
+			if (Paramv_P_Tryb.HasValue)
+				field_v_P_Tryb = Paramv_P_Tryb.Value;
+			Run();
+		}
+
 		public virtual void Terminate()
 		{
 			if (executionControl.IsTerminating)

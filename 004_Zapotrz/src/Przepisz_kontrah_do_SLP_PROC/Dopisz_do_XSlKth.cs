@@ -197,7 +197,7 @@ namespace Zapotrz.Przepisz_kontrah_do_SLP_PROC
     void TaskInitialize()
     {
       // The user name is upper-cased before the comparison, so the check ignores case.
-      if (Lang.Strings.StrEquals(Auth.Users.User(0).ToUpper(), "INFRA"))
+      if (KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Auth.Users.User(0).ToUpper(), "INFRA"))
       {
         ProgiKomunikat_Plus_zabezp_ = Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
         ProgiKomunikat_Plus_zabezp_.Run("Nowe dopisanie");
