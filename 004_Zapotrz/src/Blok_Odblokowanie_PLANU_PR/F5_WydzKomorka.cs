@@ -108,7 +108,7 @@ namespace Zapotrz.Blok_Odblokowanie_PLANU_PR
         {
             // Both rights are needed for the full dictionary; a user with only one of them gets
             // the cost-handler list, same as a user with neither.
-            v_WarAll = Auth.Users.HasRight(Const.AccessRights.ZP_BLOKPLO) && Auth.Users.HasRight(Const.AccessRights.ZP_PLAZAK);
+            v_WarAll = KMPRuntime.Auth.Users.HasRight(Const.AccessRights.ZP_BLOKPLO) && KMPRuntime.Auth.Users.HasRight(Const.AccessRights.ZP_PLAZAK);
             if (v_WarAll) {
                 // The current parent code is passed in as the starting choice, and whatever the
                 // dictionary returns overwrites it.
@@ -127,7 +127,7 @@ namespace Zapotrz.Blok_Odblokowanie_PLANU_PR
                 ProgTAB_Stan_kosztow_operatora_KOM = Zapotrz.TAB_Stan_kosztow_operatora_KOM.TAB_Stan_kosztow_operatora_KOM.Provide(this);
                 // The operator identifier is upper-cased before the lookup; the list offers only
                 // units whose costs this operator handles.
-                ProgTAB_Stan_kosztow_operatora_KOM.Run(Auth.Users.User(Const.UserField.Identifier).ToUpper(), 0, 0, parent.v_Wydzial.K_Kod_ze_slownika);
+                ProgTAB_Stan_kosztow_operatora_KOM.Run(KMPRuntime.Auth.Users.User(0).ToUpper(), 0, 0, parent.v_Wydzial.K_Kod_ze_slownika);
                 parent.v_Wydzial.K_Kod_ze_slownika = ProgTAB_Stan_kosztow_operatora_KOM.v_R_Komorka.K_Kod_ze_slownika;
             }
         }
@@ -178,7 +178,7 @@ namespace Zapotrz.Blok_Odblokowanie_PLANU_PR
             bool breakIfTrue = true;
             // The Esc poll does not change the result because breakIfTrue is already true; the
             // call runs only for its side effect on the key buffer.
-            breakIfTrue = breakIfTrue || Keyboard.PoolEscKey(false);
+            breakIfTrue = breakIfTrue || Keyboard.PoolEscKey();
             if (executionControl.CurrentDataRow != -1) {
                 if (breakIfTrue) {
                     executionControl.DisableKeys = false;
