@@ -15,45 +15,8 @@ namespace Zapotrz
     {
         public partial class Dodaj_zapotrzebowania: Form
         {
-            
-                        
-            public Flow.ExecutionControl executionControl;
-            
-            
-            [ParentProgram(false, true)]
-            public utworz_roba parent;
-            
-            public DataEngine DataSourcetableRejestr_zapotrzebowan;
-            
-            private DataEngine DataSource37tableFenteren;
-            private DataEngine DataSource46tablePlanFinansowy;
-            private DataEngine DataSource51tablePlanFinWydzialyMC;
-            private DataEngine DataSource83tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource100tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource114tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource129tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource144tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource152tableROB_Ogolny_z_Typem;
-            private DataEngine DataSource161tableROB_Ogolny_z_Typem;
-            
-            public Analizy TaskAnalizy;
-            public Dostawy TaskDostawy;
-            public Korekty_Brutto TaskKorekty_Brutto;
-            public Dopisz_do_ROB TaskDopisz_do_ROB;
-            public Zapotrz.Zapisz_Wykonanie_PFW.Zapisz_Wykonanie_PFW ProgZapisz_Wykonanie_PFW;
-            public Zapotrz.bradeRio_decyzja.bradeRio_decyzja ProgiTN_decyzja;
-            public TableRejestr_zapotrzebowan tableRejestr_zapotrzebowan;
-            public TableFenteren tableFenterenLink37;
-            public TablePlanFinansowy tablePlanFinansowyLink46;
-            public TablePlanFinWydzialyMC tablePlanFinWydzialyMCLink51;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink83;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink100;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink114;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink129;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink144;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink152;
-            public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_TypemLink161;
-            
+            // The fields of this form are declared in Plan_finans_inwes_realizacjaPR/Dodaj_zapotrzebowania.cs;
+            // this part adds its database setup, run and close.
 
             
             
@@ -150,8 +113,8 @@ namespace Zapotrz
                     // parent.parent.parent.vRok.Rok, so the list never reaches past the chosen
                     // plan year. Example: user date 2025, plan year 2024 gives 2024 for both; user
                     // date 2023, plan year 2024 gives 2023. Only RokMin is used by the filter.
-                    DataSourcetableRejestr_zapotrzebowan.AddQuery("RokMin",(tableRejestr_zapotrzebowan.PrepareRok(((   Auth.Users.LoggedUserDate.Year > parent.parent.parent.vRok.Rok) ? parent.parent.parent.vRok.Rok : Auth.Users.LoggedUserDate.Year))));
-                    DataSourcetableRejestr_zapotrzebowan.AddQuery("RokMax",(tableRejestr_zapotrzebowan.PrepareRok(((   Auth.Users.LoggedUserDate.Year > parent.parent.parent.vRok.Rok) ? parent.parent.parent.vRok.Rok : Auth.Users.LoggedUserDate.Year))));
+                    DataSourcetableRejestr_zapotrzebowan.AddQuery("RokMin",(tableRejestr_zapotrzebowan.PrepareRok(((   KMPRuntime.Auth.Users.LoggedUserDate.Year > parent.parent.parent.vRok.Rok) ? parent.parent.parent.vRok.Rok : KMPRuntime.Auth.Users.LoggedUserDate.Year))));
+                    DataSourcetableRejestr_zapotrzebowan.AddQuery("RokMax",(tableRejestr_zapotrzebowan.PrepareRok(((   KMPRuntime.Auth.Users.LoggedUserDate.Year > parent.parent.parent.vRok.Rok) ? parent.parent.parent.vRok.Rok : KMPRuntime.Auth.Users.LoggedUserDate.Year))));
                     // Status_R is kept between 0 and 97 inclusive, by >= and <= in the filter.
                     // Changing either bound changes which requisitions appear in the list.
                     DataSourcetableRejestr_zapotrzebowan.AddQuery("Status_RMin",(tableRejestr_zapotrzebowan.PrepareStatus_R(
@@ -558,10 +521,10 @@ namespace Zapotrz
             /// </summary>
             public virtual void Run()
             {
-                executionControl = new Flow.ExecutionControl('M', true, true, true, true);
-                executionControl.Flow = new Flow.GUIFlowControl(PerformGUI);
-                executionControl.FormInitMethod = new Flow.ExecutionControl.NonparametricMethod(InitializeForm);            
-                executionControl.TerminateMethod = new Flow.ExecutionControl.NonparametricMethod(Terminate);
+                executionControl = new ExecutionControl('M', true, true, true, true);
+                executionControl.Flow = new GUIFlowControl(PerformGUI);
+                executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);            
+                executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
                 
                 RegisterUpdateHandlers();
                 

@@ -67,13 +67,13 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR {
             // requisition's group handled above.
             this.tableFenterenLink37.SyGrup.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(this.Update_SyGrupTableFenterenLink37);
             this.tableFenterenLink37.StoVAT.eventUpdate_marza_upust_VAT += new System.EventHandler(this.BindControls);
-            // bbni is subscribed directly on the form, not on a table field, and only refreshes
+            // eventUpdate_v_SPR_Jest_planFin is subscribed directly on the form, not on a table field, and only refreshes
             // the controls.
-            this.bbni += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_SPR_Jest_planFin += new System.EventHandler(this.BindControls);
             // Changes to the linked financial plan's year or number refresh the controls.
             this.tablePlanFinansowyLink46.Rok.eventUpdate_Rok += new System.EventHandler(this.BindControls);
             this.tablePlanFinansowyLink46.eventUpdate_NrPlanu += new System.EventHandler(this.BindControls);
-            this.bbnj += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_jest_PlanFinWydzMc += new System.EventHandler(this.BindControls);
             // The departmental monthly plan record is keyed by year, department and plan number. A
             // change to any of these, or to any of the twelve monthly amounts or twelve monthly
             // index values below, refreshes the controls.
@@ -192,9 +192,9 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR {
             this.tableROB_Ogolny_z_TypemLink161.eventUpdate_Kl_1_3 += new System.EventHandler(this.BindControls);
             this.tableROB_Ogolny_z_TypemLink161.Num_2.eventUpdate_Obroty += new System.EventHandler(this.BindControls);
             this.tableROB_Ogolny_z_TypemLink161.eventUpdate_String_1 += new System.EventHandler(this.BindControls);
-            // Like bbni and bbnj, bbnk is subscribed on the form itself and only refreshes the
+            // Like eventUpdate_v_SPR_Jest_planFin and eventUpdate_v_jest_PlanFinWydzMc, eventUpdate_vMcReal is subscribed on the form itself and only refreshes the
             // controls.
-            this.bbnk += new System.EventHandler(this.BindControls);
+            this.eventUpdate_vMcReal += new System.EventHandler(this.BindControls);
             this.v_Cena.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
             // vDataMax raises eventUpdate_Data, not eventUpdate_Data_string like the date fields
             // on the requisition.

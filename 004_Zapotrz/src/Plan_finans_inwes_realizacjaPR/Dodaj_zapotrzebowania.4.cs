@@ -65,12 +65,12 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR {
             tableFenterenLink37.WyrCen.eventUpdate_wyroznik_ceny_Z -= new System.EventHandler(this.BindControls);
             tableFenterenLink37.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(this.Update_SyGrupTableFenterenLink37);
             tableFenterenLink37.StoVAT.eventUpdate_marza_upust_VAT -= new System.EventHandler(this.BindControls);
-            // bbni, bbnj and bbnk are detached directly, as events on this form, rather than
+            // eventUpdate_v_SPR_Jest_planFin, eventUpdate_v_jest_PlanFinWydzMc and eventUpdate_vMcReal are detached directly, as events on this form, rather than
             // through a table field.
-            bbni -= new System.EventHandler(this.BindControls);
+            eventUpdate_v_SPR_Jest_planFin -= new System.EventHandler(this.BindControls);
             tablePlanFinansowyLink46.Rok.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
             tablePlanFinansowyLink46.eventUpdate_NrPlanu -= new System.EventHandler(this.BindControls);
-            bbnj -= new System.EventHandler(this.BindControls);
+            eventUpdate_v_jest_PlanFinWydzMc -= new System.EventHandler(this.BindControls);
             // All twelve WPlan_ and all twelve WIndeks_ values are detached one by one. A month
             // left out here stays subscribed after the form closes.
             tablePlanFinWydzialyMCLink51.RokPlanu.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
@@ -184,7 +184,7 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR {
             tableROB_Ogolny_z_TypemLink161.eventUpdate_String_1 -= new System.EventHandler(this.BindControls);
             // v_Cena and vDataMax are detached last. The order does not matter here, since each
             // removal is independent.
-            bbnk -= new System.EventHandler(this.BindControls);
+            eventUpdate_vMcReal -= new System.EventHandler(this.BindControls);
             v_Cena.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
             vDataMax.eventUpdate_Data -= new System.EventHandler(this.BindControls);
         }

@@ -377,7 +377,7 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
                 ProgiTN_decyzja = Zapotrz.bradeRio_decyzja.bradeRio_decyzja.Provide(this);
                 // The answer is written back to the grandparent's v_ESC_, which passes the user's
                 // choice up to the calling levels.
-                ProgiTN_decyzja.Run("Czy mam przerwać ?", new bool?(parent.parent.v_ESC_), new bool?(false));
+                ProgiTN_decyzja.Run("Czy mam przerwać ?", new bool?(parent.parent.v_ESC_), false);
                 parent.parent.v_ESC_ = ProgiTN_decyzja.Odpowiedz;
                 ProcessKeys(true);
             }
