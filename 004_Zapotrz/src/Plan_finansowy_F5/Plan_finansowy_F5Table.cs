@@ -1,0 +1,520 @@
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Resources;
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+
+namespace Zapotrz.Plan_finansowy_F5
+{
+	/// <summary>
+	/// The grid of Plan_finansowy_F5: the financial plans of the year, one a row with the plan's
+	/// number, description and controlling department, read from the source that Plan_finansowy_F5
+	/// opens; the list starts at the plan passed in (PRET_NrPlanu). Built on the grid of
+	/// Korekty_PlanyFinan_PROC (BrowsKorektTable).
+	/// </summary>
+	public class Plan_finansowy_F5Table : UserControl
+	{
+	    
+	    public Zapotrz.Model.TablePlanFinansowy tablePlanFinansowy = new Zapotrz.Model.TablePlanFinansowy();
+	    
+	    private const string format_v_sa_rekordy = "X";public bool field_v_sa_rekordy;
+			[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+			 virtual public bool v_sa_rekordy	{
+		   get {
+		      return field_v_sa_rekordy;	      }
+		      set {
+		        if (field_v_sa_rekordy != value) {
+		            field_v_sa_rekordy = value;
+		                        isDirty_v_sa_rekordy = true;
+			    if (handler_v_sa_rekordy != null) {
+    		      handler_v_sa_rekordy(this, null);	      }
+	      }
+		}
+		}
+		
+		public bool isDirty_v_sa_rekordy;	[System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+	public virtual string v_sa_rekordy_String
+        { 
+        get { return KMPRuntime.Lang.Language.Str(v_sa_rekordy, "X"); }
+        set { v_sa_rekordy = KMPRuntime.Lang.Language.ValBool(value, "X", null, false);}
+        }
+	public event System.EventHandler eventUpdate_v_sa_rekordy {
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			add {
+				handler_v_sa_rekordy += value;
+			}
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			remove {
+				handler_v_sa_rekordy -= value;
+			}
+	}
+		private System.EventHandler handler_v_sa_rekordy;
+	public virtual string Formatv_sa_rekordy { 
+		get { return format_v_sa_rekordy; }
+		}
+		
+		virtual public void UnregisterUpdateHandlers()
+		{
+					}
+
+
+		public bool dbInit = true;
+		private void RegisterFields()
+		{
+			if(parentTask == null) {
+				return;
+			}
+			reflect = new FieldStack(parentTask, false);
+
+			tablePlanFinansowy.RegisterRok(reflect);
+			tablePlanFinansowy.RegisterNrPlanu(reflect);
+			tablePlanFinansowy.RegisterOpisPozycji(reflect);
+			tablePlanFinansowy.RegisterWydziaLKontroler(reflect);
+			tablePlanFinansowy.RegisterRodzajPlanu(reflect);
+			tablePlanFinansowy.RegisterCzy_dofinasowanie_z_UE(reflect);
+			tablePlanFinansowy.RegisterA30_1NrUmowyUE(reflect);
+			
+			reflect.Register("v-sa rekordy", null, typeof(bool), new FieldStack.GetValue(delegate { return v_sa_rekordy; }), new FieldStack.SetValue(delegate (object val) { v_sa_rekordy = (bool) val; }), new FieldStack.IsDirty(delegate { return isDirty_v_sa_rekordy; }));
+		}
+				private int TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+	
+		[KMPRuntime.Attribute.ParentProgram(false, false)]
+		public Plan_finansowy_F5 parentTask = null;
+        virtual public bool DataInitialize(int RowNumber)
+        {
+			if(RowNumber == TableDataRow) {
+				return true;
+			}
+			TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+			
+			UnregisterUpdateHandlers();
+			
+			
+			if (parentTask.executionControl.IsCreateMode == false || RowNumber != 0) {
+				tablePlanFinansowy.ResetIdentity();
+				if(DataSourcetablePlanFinansowy == null) {
+					return false;
+				}
+				if(DataSourcetablePlanFinansowy.HasRow(RowNumber) == false) {
+					return false;
+				}
+				DataRowView r = DataSourcetablePlanFinansowy.ReadRow(RowNumber);
+				tablePlanFinansowy.ReadIdentity(r);
+
+				tablePlanFinansowy.ReadRok(r);
+				tablePlanFinansowy.ReadNrPlanu(r);
+				tablePlanFinansowy.ReadOpisPozycji(r);
+				tablePlanFinansowy.ReadWydziaLKontroler(r);
+				tablePlanFinansowy.ReadRodzajPlanu(r);
+				tablePlanFinansowy.ReadCzy_dofinasowanie_z_UE(r);
+				tablePlanFinansowy.ReadA30_1NrUmowyUE(r);
+				
+			}
+			else {
+				tablePlanFinansowy.ResetIdentity();
+			tablePlanFinansowy.Rok.Rok = 0;
+			tablePlanFinansowy.NrPlanu = "";
+			tablePlanFinansowy.OpisPozycji = "";
+			tablePlanFinansowy.WydziaLKontroler.K_Kod_ze_slownika = "";
+			}
+			
+			TableDataRow = RowNumber;
+			return true;
+        }
+		
+		private DataFilter dataFilter = null;
+		
+        private void InitializeData()
+        {			if (parentTask == null) {
+				return;
+			}
+    		if (dbInit) {
+    		    TableDataRow = TableHandler.TABLE_ROW_NOT_LOADED;
+    			tablePlanFinansowy = new Zapotrz.Model.TablePlanFinansowy();
+    			DataSourcetablePlanFinansowy = null;
+    			DataSourcetablePlanFinansowy = parentTask.DataSourcetablePlanFinansowy;
+    			dbInit = false;
+    		}
+            if (dataFilter == null) {
+                dataFilter = new DataFilter(DataSourcetablePlanFinansowy.RowCount()); 
+            }        }
+    
+		virtual public bool FetchData()
+		{
+			bool validSet;
+			validSet = SetupRowsPosition();
+			
+			if (!validSet) {
+				return false;
+			}
+				if(dataFilter.IndexSize() == 0) {
+                    return false; 
+                }
+			return true;
+		}		public DataEngine DataSourcetablePlanFinansowy;
+				private int dataScrollPosition = 0;
+    private bool Range()
+    {
+		return true;
+    }
+							
+			/// <summary>
+			/// The list starts at the plan passed in: plans before it in number order are passed over.
+			/// </summary>
+			private bool Locate()
+			{
+				if (Language.ObjLess(tablePlanFinansowy.NrPlanu, parentTask.PRET_NrPlanu.K_Kod_ze_slownika)) {
+					return false;
+				}
+				return true;
+			}
+		private void Plan_finansowy_F5Table_Wheel(object sender, MouseEventArgs e)
+		{
+			if (parentTask.executionControl == null || parentTask.executionControl.TableWheelLock == true || parentTask.executionControl.DisableKeys == true) {
+				return;
+			}
+			parentTask.executionControl.TableWheelLock = true;
+			ChangeRow(e.Delta < 0 ? 1 : -1);
+			parentTask.executionControl.TableWheelLock = false;
+		}
+		
+		virtual public bool InitializeTable(bool findRow)
+		{
+			InitializeData();
+			RegisterFields();
+			UnregisterUpdateHandlers();
+
+			RegisterSearchableControls();
+			
+			bool retval = true;
+            if (dataFilter != null){
+            tableHandler = new TableHandler(parentTask.executionControl, DataScroll, dataFilter, DataSourcetablePlanFinansowy, new TableHandler.BoolDelegate(Range), new TableHandler.BoolDelegate(Locate), new TableHandler.BoolDelegate(SetupRowsPosition), new TableHandler.BoolDelegateInt(DataInitialize), new TableHandler.DelegateIntInt(InitializeRow), Rows.Length, dataScrollPosition);
+			retval = tableHandler.InitializeView(findRow);
+			dataScrollPosition = tableHandler.dataScrollPosition;
+            }
+			return retval;
+		}
+
+		virtual public void TerminateTable()
+		{
+			UnregisterUpdateHandlers();
+		}
+		
+	    virtual public void InitializeRow(int row, int data)
+		{
+			Rows[row].InitializeData(data);
+		}
+		
+		private Plan_finansowy_F5TableRow[] Rows;
+		
+		private void DataScroll_Scroll(object sender, ScrollEventArgs e)
+		{
+			InitializeData();
+			if (!SetupRowsPosition()) {
+					if (parentTask != null) parentTask.Terminate();
+			}
+		}
+				public Plan_finansowy_F5TableRow SelectedRow;
+				virtual public void TaskRecordInitialize(int row)
+		{
+			if(row + dataScrollPosition < dataFilter.IndexSize() && row + dataScrollPosition != DataScroll.Value) {
+				DataScroll.Value = row + dataScrollPosition;
+				if (!SetupRowsPosition()) {
+						if (parentTask != null) parentTask.Terminate();
+				}
+			}
+		}
+		
+public TableHandler tableHandler;
+		
+        private bool SetupRowsPosition()
+        {
+            if (dataFilter == null) {
+                return true;
+            }
+			bool retval = true;
+			int oldScrollPosition = dataScrollPosition;
+			
+			if(DataScroll.Value < dataScrollPosition) dataScrollPosition = DataScroll.Value;
+			if(DataScroll.Value >= dataScrollPosition + Rows.Length) dataScrollPosition = DataScroll.Value - Rows.Length;
+		    if(DataScroll.Value >= dataScrollPosition + Rows.Length) dataScrollPosition++;
+			
+			for(int i = 0; i < Rows.Length; i++) {
+				if((i + dataScrollPosition) == DataScroll.Value) {
+						Rows[i].SelectRow(true);
+						SelectedRow = Rows[i];
+				}
+				else {
+						Rows[i].SelectRow(false);
+				}
+			}
+			
+			if(parentTask != null && parentTask.executionControl.IsActive && DataScroll.Value >= 0 && parentTask.executionControl.CurrentDataRow != dataFilter.Index(DataScroll.Value)) {
+				if(tableHandler != null) {
+				    tableHandler.CancelRowFind();
+                }
+				retval = parentTask.RowLoadData(dataFilter.Index(DataScroll.Value));
+			}
+						
+			if (oldScrollPosition == dataScrollPosition) {
+				Rows[DataScroll.Value - dataScrollPosition].InitializeData(dataFilter.Index(DataScroll.Value));
+				for (int i = 0; i< Rows.Length; i++) {
+					if (dataFilter.Index(i + dataScrollPosition) == -1) {
+						Rows[i].InitializeData(-1);
+					}
+				}
+			}
+			else{
+				for (int i = 0; i < Rows.Length; i++) {
+					Rows[i].InitializeData(dataFilter.Index(i + dataScrollPosition));
+				}
+			}
+			return retval;
+        }
+		
+		private void ChangeRow(int delta)
+		{
+			
+			if (Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum) != DataScroll.Value) {
+				DataScroll.Value = Common.TableRowChange(DataScroll.Value, delta, DataScroll.Maximum);
+				if (!SetupRowsPosition()) {
+						if (parentTask != null) parentTask.Terminate();
+				}
+			}
+		}
+		
+		virtual public void NextRow()
+		{
+			ChangeRow(1);
+		}
+
+		virtual public void PreviousRow()
+		{
+			ChangeRow(-1);
+		}
+
+		virtual public void NextScreen()
+		{
+			ChangeRow(Rows.Length);
+		}
+
+		virtual public void PreviousScreen()
+		{
+			ChangeRow(-Rows.Length);
+		}
+
+		virtual public void LastRow()
+		{
+			ChangeRow(DataScroll.Maximum - DataScroll.Value);
+		}
+
+		virtual public void FirstRow()
+		{
+			ChangeRow(-DataScroll.Value);
+		}
+				
+		public KMPRuntime.Lang.FieldStack reflect;
+		
+		virtual public void LoadData()
+		{
+			field_v_sa_rekordy = parentTask.DataSourcetablePlanFinansowy != null && parentTask.DataSourcetablePlanFinansowy.HasRow(0);
+		}
+		
+		virtual public void ResetData()
+		{
+			LoadData();
+			dataFilter = null;
+			dbInit = true;
+  		}
+
+		virtual public bool ViewRefresh()
+		{
+			ResetData();
+			InitializeTable(false);
+			parentTask.executionControl.CurrentDataRow = -1;
+			SetupRowsPosition();
+			
+			if(dataFilter.IndexSize() == 0) {
+				return false; 
+            }
+			return true;
+		}
+		
+		private void RegisterSearchableControls()
+		{
+			if(parentTask == null) {
+				return;
+			}
+			parentTask.executionControl.ClearSearchableValues();
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate(){ return tablePlanFinansowy.NrPlanu; }));
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate(){ return tablePlanFinansowy.OpisPozycji; }));
+			parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(delegate(){ return tablePlanFinansowy.WydziaLKontroler.K_Kod_ze_slownika; }));
+		}
+		
+		
+		#region Designer generated code - !!! DO NOT EDIT THIS BY HAND !!!!
+		
+		//NOTE: The following procedure is required by the Designer
+		//It can be modified using the Designer
+		//Do not modify it using the code editor
+		public KMPRuntime.UI.WideLabel LabelWydzial_kontroler;
+		public KMPRuntime.UI.WideLabel LabelOpis_pozycji;
+		public KMPRuntime.UI.WideLabel LabelNr_planu;
+		private System.Windows.Forms.Label borderLabel11;
+		private System.Windows.Forms.Label borderLabel12;
+		private System.Windows.Forms.Label borderLabel13;
+		private System.Windows.Forms.Label borderLabel14;		private System.Windows.Forms.Panel DataPanel;private System.Windows.Forms.VScrollBar DataScroll;
+				
+		//Required by the Designer
+		private void InitializeComponent()
+		{
+			this.LabelWydzial_kontroler = new KMPRuntime.UI.WideLabel();
+			this.LabelOpis_pozycji = new KMPRuntime.UI.WideLabel();
+			this.LabelNr_planu = new KMPRuntime.UI.WideLabel();
+			this.DataPanel = new System.Windows.Forms.Panel();
+			this.DataScroll = new System.Windows.Forms.VScrollBar();
+			this.SuspendLayout();
+			//
+			//borderLabel11
+			//
+			this.borderLabel11 = new System.Windows.Forms.Label();
+			this.borderLabel11.Name = "borderLabel11";
+			this.borderLabel11.AutoSize = false;
+			this.borderLabel11.Text = "";
+			this.borderLabel11.Location = new System.Drawing.Point(0, 0);
+			this.borderLabel11.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel11);
+			//
+			//borderLabel12
+			//
+			this.borderLabel12 = new System.Windows.Forms.Label();
+			this.borderLabel12.Name = "borderLabel12";
+			this.borderLabel12.AutoSize = false;
+			this.borderLabel12.Text = "";
+			this.borderLabel12.Location = new System.Drawing.Point(65, 0);
+			this.borderLabel12.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel12.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel12);
+			//
+			//borderLabel13
+			//
+			this.borderLabel13 = new System.Windows.Forms.Label();
+			this.borderLabel13.Name = "borderLabel13";
+			this.borderLabel13.AutoSize = false;
+			this.borderLabel13.Text = "";
+			this.borderLabel13.Location = new System.Drawing.Point(221, 0);
+			this.borderLabel13.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel13);
+			//
+			//borderLabel14
+			//
+			this.borderLabel14 = new System.Windows.Forms.Label();
+			this.borderLabel14.Name = "borderLabel14";
+			this.borderLabel14.AutoSize = false;
+			this.borderLabel14.Text = "";
+			this.borderLabel14.Location = new System.Drawing.Point(330, 0);
+			this.borderLabel14.Size = new System.Drawing.Size(2, 20);
+			this.borderLabel14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.Controls.Add(this.borderLabel14);
+			// 
+			// 
+			// 
+			// LabelWydzial_kontroler
+			// 
+			this.LabelWydzial_kontroler.AllowBreak = true;
+			this.LabelWydzial_kontroler.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelWydzial_kontroler.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelWydzial_kontroler.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelWydzial_kontroler.Location = new System.Drawing.Point(225, 3);
+			this.LabelWydzial_kontroler.Name = "LabelWydzial_kontroler";
+			this.LabelWydzial_kontroler.Size = new System.Drawing.Size(90, 13);
+			this.LabelWydzial_kontroler.TabIndex = 0;
+			this.LabelWydzial_kontroler.TabStop = false;
+			this.LabelWydzial_kontroler.Text = "Wydział";
+			// 
+			// LabelOpis_pozycji
+			// 
+			this.LabelOpis_pozycji.AllowBreak = true;
+			this.LabelOpis_pozycji.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelOpis_pozycji.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelOpis_pozycji.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelOpis_pozycji.Location = new System.Drawing.Point(69, 3);
+			this.LabelOpis_pozycji.Name = "LabelOpis_pozycji";
+			this.LabelOpis_pozycji.Size = new System.Drawing.Size(140, 13);
+			this.LabelOpis_pozycji.TabIndex = 0;
+			this.LabelOpis_pozycji.TabStop = false;
+			this.LabelOpis_pozycji.Text = "Opis pozycji";
+			// 
+			// LabelNr_planu
+			// 
+			this.LabelNr_planu.AllowBreak = true;
+			this.LabelNr_planu.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.LabelNr_planu.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(177)));
+			this.LabelNr_planu.ForeColor = System.Drawing.SystemColors.WindowText;
+			this.LabelNr_planu.Location = new System.Drawing.Point(4, 3);
+			this.LabelNr_planu.Name = "LabelNr_planu";
+			this.LabelNr_planu.Size = new System.Drawing.Size(58, 13);
+			this.LabelNr_planu.TabIndex = 0;
+			this.LabelNr_planu.TabStop = false;
+			this.LabelNr_planu.Text = "Nr planu";
+			//
+			//DataPanel
+			//
+			this.DataPanel.Name = "DataPanel";
+			this.DataPanel.Location = new System.Drawing.Point(0, 20);
+			this.DataPanel.Size = new System.Drawing.Size(328, 117);
+			//
+			//DataScroll
+			//
+			this.DataScroll.Name = "DataScroll";
+			this.DataScroll.Minimum = 0;
+			this.DataScroll.Maximum = 1;
+			this.DataScroll.Size = new System.Drawing.Size(20, 50);
+			this.DataScroll.LargeChange = 1;
+			this.DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
+			this.Controls.Add(this.LabelNr_planu);this.Controls.Add(this.LabelOpis_pozycji);this.Controls.Add(this.LabelWydzial_kontroler);this.Controls.Add(this.DataPanel);this.DataPanel.Controls.Add(this.DataScroll);
+			this.Location = new System.Drawing.Point(10, 13);
+			this.Size = new System.Drawing.Size(332, 140);this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Plan_finansowy_F5Table_Wheel);
+			this.ResumeLayout(false);this.PerformLayout();
+			this.SuspendLayout();
+					}
+		#endregion
+		
+		public Plan_finansowy_F5Table()
+		{
+			//The Initialize protocol is required by the Designer
+			//Do not remove it, otherwise you will get error messages when loading the program in the Designer.
+			InitializeComponent();
+			
+			//Adds all rows to the grid.
+			if (LicenseManager.UsageMode == LicenseUsageMode.Designtime) {
+				Rows = new Plan_finansowy_F5TableRow[0];
+			} 
+			else {
+				this.SuspendLayout();
+				Rows = new Plan_finansowy_F5TableRow[5];
+				for(int i = 0; i < Rows.Length; i++) {
+					Rows[i] = new Plan_finansowy_F5TableRow();
+					Rows[i].Table = this;
+					Rows[i].RowNumber = i;
+					Rows[i].Location = new Point(0, i * 23);
+					Rows[i].Visible = (i == 0);
+					DataPanel.Controls.Add(Rows[i]);
+				}
+				this.ResumeLayout(false);
+				this.PerformLayout();
+			}
+			
+		}
+		
+			}
+}
