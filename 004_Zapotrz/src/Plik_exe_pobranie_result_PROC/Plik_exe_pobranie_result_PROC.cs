@@ -15,7 +15,6 @@ namespace Zapotrz.Plik_exe_pobranie_result_PROC
 	/// </summary>
 	public class Plik_exe_pobranie_result_PROC
 	{
-		public const string NazwaPlikuWyniku = "Zalacznik.result";
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		[KMPRuntime.Attribute.ParentProgram (true, true)]
@@ -46,9 +45,9 @@ namespace Zapotrz.Plik_exe_pobranie_result_PROC
 		}
 
 		/// <summary>The result file that Zalacznik.exe writes.</summary>
-		public static string PlikWyniku
+		private static string PlikWyniku
 		{
-			get { return Path.Combine (Path.GetTempPath (), NazwaPlikuWyniku); }
+			get { return Path.Combine (Path.GetTempPath (), "Zalacznik.result"); }
 		}
 
 		private void TaskFinalize ()
