@@ -489,7 +489,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014 {
          this.ButtonUsuwanie_faktury.Enabled = this.v_Enable;
          // The trailing "&& false" makes this expression always false, so the delete button is
          // always hidden whatever the other conditions hold.
-         this.ButtonUsuwanie_faktury.Visible = !this.tableDostawyBruttoLink50.Akceptacja && !Strings.StrEquals(Strings.STrim(this.tableDostawyBruttoLink50.NrFakturyNasz), "") && this.v_czy_blokada_modyfikacji && false;
+         this.ButtonUsuwanie_faktury.Visible = !this.tableDostawyBruttoLink50.Akceptacja && !Strings.StrEquals(Strings.STrim(this.tableDostawyBruttoLink50.NrFakturyNasz), "") && this.v_czy_blokada_modyfikacji < 1 && false;
          Runtime.UpdateActiveControl(this);
       }
 

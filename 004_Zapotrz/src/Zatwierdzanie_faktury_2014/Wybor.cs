@@ -302,7 +302,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
                 TaskBROWSE.Terminate();
             }
 
-            TaskBROWSE = Zapotrz.Zatwierdzanie_faktury_2014.Wybor.BROWSE.Provide(this);
+            TaskBROWSE = Zapotrz.Zatwierdzanie_faktury_2014.BROWSE.Provide(this);
             TaskBROWSE.Run();
             ProcessKeys(true);
             recordInitControl.Visible = false;
@@ -375,7 +375,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
                 TaskBROWSE.Terminate();
             }
 
-            TaskBROWSE = Zapotrz.Zatwierdzanie_faktury_2014.Wybor.BROWSE.Provide(this);
+            TaskBROWSE = Zapotrz.Zatwierdzanie_faktury_2014.BROWSE.Provide(this);
             TaskBROWSE.Run(true);
             ProcessKeys(true);
             TaskBROWSE.Enter += new System.EventHandler(this.BROWSE_Rerun);
@@ -384,7 +384,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 
         public virtual void EventCustomActivationUser_Action_11()
         {
-            TaskPoprzNast_NrFaktury = Zapotrz.Zatwierdzanie_faktury_2014.Wybor.PoprzNast_NrFaktury.Provide(this);
+            TaskPoprzNast_NrFaktury = Zapotrz.Zatwierdzanie_faktury_2014.PoprzNast_NrFaktury.Provide(this);
             TaskPoprzNast_NrFaktury.Run(true);
             ProcessKeys(true);
             ProcessKeys(true);
@@ -392,7 +392,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 
         public virtual void EventCustomActivationUser_Action_10()
         {
-            TaskPoprzNast_NrFaktury = Zapotrz.Zatwierdzanie_faktury_2014.Wybor.PoprzNast_NrFaktury.Provide(this);
+            TaskPoprzNast_NrFaktury = Zapotrz.Zatwierdzanie_faktury_2014.PoprzNast_NrFaktury.Provide(this);
             TaskPoprzNast_NrFaktury.Run();
             ProcessKeys(true);
             ProcessKeys(true);
@@ -400,7 +400,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 
         public virtual void EventCustomActivationUser_Action_9()
         {
-            Taskzoom = Zapotrz.Zatwierdzanie_faktury_2014.Wybor.zoom.Provide(this);
+            Taskzoom = Zapotrz.Zatwierdzanie_faktury_2014.zoom.Provide(this);
             Taskzoom.Run(9);
             ProcessKeys(true);
             ProcessKeys(true);
@@ -408,7 +408,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 
         public virtual void EventCustomActivationUser_Action_8()
         {
-            Taskzoom = Zapotrz.Zatwierdzanie_faktury_2014.Wybor.zoom.Provide(this);
+            Taskzoom = Zapotrz.Zatwierdzanie_faktury_2014.zoom.Provide(this);
             Taskzoom.Run(8);
             ProcessKeys(true);
             ProcessKeys(true);

@@ -1,0 +1,100 @@
+using System;
+
+namespace Zapotrz.Zatwierdzanie_faktury_2014
+{
+	public partial class Wybor : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// Every field and link column rebinds the controls when it changes. The lookups of the
+		/// linked tables run in DataInitialize, which takes these handlers off while it loads.
+		/// </summary>
+		private void RegisterUpdateHandlers()
+		{
+			this.eventUpdate_v_indeks_war_TXT += this.BindControls;
+			this.eventUpdate_v_enter += this.BindControls;
+			this.eventUpdate_v_czy_blokada_modyfikacji += this.BindControls;
+			this.eventUpdate_v_poprzedni_nr_fakt_wlasny += this.BindControls;
+			v_poprzedni_dostawca.eventUpdate_Konto_anal_ += this.BindControls;
+			this.eventUpdate_v_rejestr_fak_wlas += this.BindControls;
+			v_rok_fakt_wlasn.eventUpdate_Rok += this.BindControls;
+			v_mc_fakt_wlasn.eventUpdate_Miesiac += this.BindControls;
+			this.eventUpdate_v_nr_fakt_wlasn += this.BindControls;
+			this.eventUpdate_v_nr_faktury_wlasny += this.BindControls;
+			v_nr_faktury_dostawcy.eventUpdate_Nr_dokumentu += this.BindControls;
+			v_dostawca.eventUpdate_Konto_anal_ += this.BindControls;
+			v_rok_PZ.eventUpdate_Rok += this.BindControls;
+			v_miesiac_PZ.eventUpdate_Miesiac += this.BindControls;
+			v_nr_PZ.eventUpdate_NR_dokumentu_1 += this.BindControls;
+			v_data_faktury.eventUpdate_Data += this.BindControls;
+			v_data_zaplaty.eventUpdate_Data += this.BindControls;
+			v_zaklad.eventUpdate_SY_zakladu_Z += this.BindControls;
+			v_magazyn.eventUpdate_SY_magazynu_Z += this.BindControls;
+			v_SUMA_ZAMOWIONA.eventUpdate_ilosc += this.BindControls;
+			v_SUMA_ZREALIZOWANA.eventUpdate_ilosc += this.BindControls;
+			v_WARTOSC_FAKTURY.eventUpdate_wartosc += this.BindControls;
+			this.eventUpdate_v_zn_dostawca += this.BindControls;
+			viewMagicSlowKthLink35.eventUpdate_RdAnalityk += this.BindControls;
+			viewMagicSlowKthLink35.eventUpdate_Anal += this.BindControls;
+			viewMagicSlowKthLink35.eventUpdate_NzSkr += this.BindControls;
+			viewMagicSlowKthLink35.eventUpdate_Pusty48 += this.BindControls;
+			this.eventUpdate_v_zn_magazyn += this.BindControls;
+			tableSMagLink43.SyZak.eventUpdate_SY_zakladu_Z += this.BindControls;
+			tableSMagLink43.SyMag.eventUpdate_SY_magazynu_Z += this.BindControls;
+			tableSMagLink43.NaMag.eventUpdate_nazwa += this.BindControls;
+			this.eventUpdate_v_faktura_juz_rejestrow += this.BindControls;
+			tableDostawyBruttoLink50.eventUpdate_NrFakturyNasz += this.BindControls;
+			tableDostawyBruttoLink50.eventUpdate_Akceptacja += this.BindControls;
+			this.eventUpdate_v_ZATWIERDZONA_FAKTURA += this.BindControls;
+			this.eventUpdate_v_INDEKSY_MATERIAL_BHP += this.BindControls;
+			this.eventUpdate_v_WYDRUK_PROTOKOL_BHP += this.BindControls;
+			this.eventUpdate_v_KL_Edycja += this.BindControls;
+			this.eventUpdate_v_Enable += this.BindControls;
+		}
+
+		/// <summary>
+		/// Mirrors RegisterUpdateHandlers one for one, so a reused dialog never binds twice.
+		/// </summary>
+		private void UnregisterUpdateHandlers()
+		{
+			this.eventUpdate_v_indeks_war_TXT -= this.BindControls;
+			this.eventUpdate_v_enter -= this.BindControls;
+			this.eventUpdate_v_czy_blokada_modyfikacji -= this.BindControls;
+			this.eventUpdate_v_poprzedni_nr_fakt_wlasny -= this.BindControls;
+			v_poprzedni_dostawca.eventUpdate_Konto_anal_ -= this.BindControls;
+			this.eventUpdate_v_rejestr_fak_wlas -= this.BindControls;
+			v_rok_fakt_wlasn.eventUpdate_Rok -= this.BindControls;
+			v_mc_fakt_wlasn.eventUpdate_Miesiac -= this.BindControls;
+			this.eventUpdate_v_nr_fakt_wlasn -= this.BindControls;
+			this.eventUpdate_v_nr_faktury_wlasny -= this.BindControls;
+			v_nr_faktury_dostawcy.eventUpdate_Nr_dokumentu -= this.BindControls;
+			v_dostawca.eventUpdate_Konto_anal_ -= this.BindControls;
+			v_rok_PZ.eventUpdate_Rok -= this.BindControls;
+			v_miesiac_PZ.eventUpdate_Miesiac -= this.BindControls;
+			v_nr_PZ.eventUpdate_NR_dokumentu_1 -= this.BindControls;
+			v_data_faktury.eventUpdate_Data -= this.BindControls;
+			v_data_zaplaty.eventUpdate_Data -= this.BindControls;
+			v_zaklad.eventUpdate_SY_zakladu_Z -= this.BindControls;
+			v_magazyn.eventUpdate_SY_magazynu_Z -= this.BindControls;
+			v_SUMA_ZAMOWIONA.eventUpdate_ilosc -= this.BindControls;
+			v_SUMA_ZREALIZOWANA.eventUpdate_ilosc -= this.BindControls;
+			v_WARTOSC_FAKTURY.eventUpdate_wartosc -= this.BindControls;
+			this.eventUpdate_v_zn_dostawca -= this.BindControls;
+			viewMagicSlowKthLink35.eventUpdate_RdAnalityk -= this.BindControls;
+			viewMagicSlowKthLink35.eventUpdate_Anal -= this.BindControls;
+			viewMagicSlowKthLink35.eventUpdate_NzSkr -= this.BindControls;
+			viewMagicSlowKthLink35.eventUpdate_Pusty48 -= this.BindControls;
+			this.eventUpdate_v_zn_magazyn -= this.BindControls;
+			tableSMagLink43.SyZak.eventUpdate_SY_zakladu_Z -= this.BindControls;
+			tableSMagLink43.SyMag.eventUpdate_SY_magazynu_Z -= this.BindControls;
+			tableSMagLink43.NaMag.eventUpdate_nazwa -= this.BindControls;
+			this.eventUpdate_v_faktura_juz_rejestrow -= this.BindControls;
+			tableDostawyBruttoLink50.eventUpdate_NrFakturyNasz -= this.BindControls;
+			tableDostawyBruttoLink50.eventUpdate_Akceptacja -= this.BindControls;
+			this.eventUpdate_v_ZATWIERDZONA_FAKTURA -= this.BindControls;
+			this.eventUpdate_v_INDEKSY_MATERIAL_BHP -= this.BindControls;
+			this.eventUpdate_v_WYDRUK_PROTOKOL_BHP -= this.BindControls;
+			this.eventUpdate_v_KL_Edycja -= this.BindControls;
+			this.eventUpdate_v_Enable -= this.BindControls;
+		}
+	}
+}
