@@ -43,6 +43,12 @@ namespace KMPRuntime.Lang
 			return date.AddYears(years).AddMonths(months).AddDays(days);
 		}
 
+		/// <summary>The date <paramref name="days"/> days on (the days-only form of the four-part Add).</summary>
+		public static DateTime Add(DateTime date, int days)
+		{
+			return Add(date, 0, 0, days);
+		}
+
 		public static DateTime Sub(DateTime date, int days)
 		{
 			return date == InitialDate ? InitialDate : date.AddDays(-days);

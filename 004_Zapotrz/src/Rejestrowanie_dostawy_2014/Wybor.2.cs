@@ -58,7 +58,7 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
                     this.tableDostawyBruttoLink142.ResetIdentity();
                     this.tableDostawyBruttoLink142.NrFakturyDost.Nr_dokumentu = "";
                     this.tableDostawyBruttoLink142.RokZam.Rok = 0;
-                    this.tableDostawyBruttoLink142.NrZam = (System.Decimal) 0;
+                    this.tableDostawyBruttoLink142.NrZam = 0;
                     this.tableDostawyBruttoLink142.Akceptacja = false;
                 }
             }
@@ -135,8 +135,8 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
                     // On a miss the link is cleared to plant 0, warehouse 0 and an empty name.
                     // This fires the update events that refresh the bound controls.
                     this.tableSMagLink112.ResetIdentity();
-                    this.tableSMagLink112.SyZak.SY_zakladu_Z = (System.Decimal) 0;
-                    this.tableSMagLink112.SyMag.SY_magazynu_Z = (System.Decimal) 0;
+                    this.tableSMagLink112.SyZak.SY_zakladu_Z = 0;
+                    this.tableSMagLink112.SyMag.SY_magazynu_Z = 0;
                     this.tableSMagLink112.NaMag.nazwa = "";
                     this.v_zn_magazyn = false;
                 }
@@ -151,10 +151,10 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
         /// </summary>
         private void RegisterUpdateHandlers()
         {
-            this.blhn += new System.EventHandler(this.BindControls);
-            this.blho += new System.EventHandler(this.BindControls);
-            this.blhp += new System.EventHandler(this.BindControls);
-            this.blhq += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_indeks_war_TXT += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_czy_zatw_nr_wlasny += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_czy_zgod_dost_z_nr_wlasn_fakt += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_czy_blokada_nr_faktury += new System.EventHandler(this.BindControls);
             this.v_dostawca_poprzedni.eventUpdate_Konto_anal_ += new System.EventHandler(this.BindControls);
             // The FK group and FK supplier use dedicated handlers instead of BindControls, so
             // their changes follow a path of their own.
@@ -163,13 +163,13 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
             this.viewMagicSlowKthLink11.eventUpdate_RdAnalityk += new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink11.eventUpdate_KluczDod += new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink11.eventUpdate_Anal += new System.EventHandler(this.BindControls);
-            this.blhr += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_Jest_Dostawca_FK += new System.EventHandler(this.BindControls);
             this.v_dostawca.eventUpdate_Konto_anal_ += new System.EventHandler(this.Update_v_dostawca);
-            this.blhs += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_rejestr_fak_wlas += new System.EventHandler(this.BindControls);
             this.v_rok_fakt_wlasn.eventUpdate_Rok += new System.EventHandler(this.BindControls);
             this.v_mc_fakt_wlasn.eventUpdate_Miesiac += new System.EventHandler(this.BindControls);
-            this.blht += new System.EventHandler(this.BindControls);
-            this.blhu += new System.EventHandler(this.Update_v_nr_faktury_wlasny);
+            this.eventUpdate_v_nr_fakt_wlasn += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_nr_faktury_wlasny += new System.EventHandler(this.Update_v_nr_faktury_wlasny);
             // A change to the supplier invoice number goes to its own handler instead of
             // BindControls.
             this.v_nr_faktury_dostawcy.eventUpdate_Nr_dokumentu += new System.EventHandler(this.Update_v_nr_faktury_dostawcy);
@@ -182,37 +182,37 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
             // fields further down, which refresh the controls only.
             this.v_zaklad.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.Update_v_zaklad);
             this.v_magazyn.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.Update_v_magazyn);
-            this.blhv += new System.EventHandler(this.Update_v_nr_zamowienia);
+            this.eventUpdate_v_nr_zamowienia += new System.EventHandler(this.Update_v_nr_zamowienia);
             this.v_rok_zamowienia.eventUpdate_Rok += new System.EventHandler(this.Update_v_rok_zamowienia);
-            this.blhw += new System.EventHandler(this.BindControls);
-            this.blhx += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_ANULOWANE_ZAMOWIENIE += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_PELNE_DANE_DOSTAWY += new System.EventHandler(this.BindControls);
             this.v_SUMA_ZAMOWIONA.eventUpdate_ilosc += new System.EventHandler(this.BindControls);
             this.v_SUMA_ZREALIZOWANA.eventUpdate_ilosc += new System.EventHandler(this.BindControls);
             this.v_WARTOSC_DOSTAW_INDEKSU.eventUpdate_wartosc += new System.EventHandler(this.BindControls);
-            this.blhy += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_zn_dostawca += new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink104.eventUpdate_RdAnalityk += new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink104.eventUpdate_Anal += new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink104.eventUpdate_NzSkr += new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink104.eventUpdate_Pusty48 += new System.EventHandler(this.BindControls);
-            this.blhz += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_zn_magazyn += new System.EventHandler(this.BindControls);
             // These are the fields of the warehouse lookup link. Resetting them in
             // LoadTableRow112tableSMag raises these events and refreshes the form.
             this.tableSMagLink112.SyZak.eventUpdate_SY_zakladu_Z += new System.EventHandler(this.BindControls);
             this.tableSMagLink112.SyMag.eventUpdate_SY_magazynu_Z += new System.EventHandler(this.BindControls);
             this.tableSMagLink112.NaMag.eventUpdate_nazwa += new System.EventHandler(this.BindControls);
-            this.blia += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_zn_zamowienie += new System.EventHandler(this.BindControls);
             this.tableAnalizyLink119.Dostawca.eventUpdate_Konto_anal_ += new System.EventHandler(this.BindControls);
             this.tableAnalizyLink119.RokZamow.eventUpdate_Rok += new System.EventHandler(this.BindControls);
             this.tableAnalizyLink119.eventUpdate_NrZamow += new System.EventHandler(this.BindControls);
             this.tableAnalizyLink119.RokAnal.eventUpdate_Rok += new System.EventHandler(this.Update_RokAnalTableAnalizyLink119);
             this.tableAnalizyLink119.eventUpdate_NrAnalizy += new System.EventHandler(this.Update_NrAnalizyTableAnalizyLink119);
             this.tableAnalizyLink119.eventUpdate_StatusZamow += new System.EventHandler(this.BindControls);
-            this.blib += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_nr_analizy += new System.EventHandler(this.BindControls);
             this.v_rok_analizy.eventUpdate_Rok += new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink131.eventUpdate_NrFakturyNasz += new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink131.Dostawca.eventUpdate_Konto_anal_ += new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink131.eventUpdate_Akceptacja += new System.EventHandler(this.BindControls);
-            this.blic += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_zn_nr_fakt_dostawcy += new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink138.NrFakturyDost.eventUpdate_Nr_dokumentu += new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink138.eventUpdate_NrFakturyNasz += new System.EventHandler(this.BindControls);
             // The order-linked lookup fields refresh the controls whenever a load writes to them,
@@ -221,10 +221,10 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
             this.tableDostawyBruttoLink142.RokZam.eventUpdate_Rok += new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink142.eventUpdate_NrZam += new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink142.eventUpdate_Akceptacja += new System.EventHandler(this.BindControls);
-            this.blid += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_faktura_juz_rejestrow += new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink150.NrFakturyDost.eventUpdate_Nr_dokumentu += new System.EventHandler(this.BindControls);
-            this.blie += new System.EventHandler(this.BindControls);
-            this.blif += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_ENABLE += new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_Wlacz_rozne_grupy += new System.EventHandler(this.BindControls);
             // This subscribes to an event on the parent form. It must be removed in
             // UnregisterUpdateHandlers, or the parent keeps a reference to this form and keeps
             // calling BindControls after it closes.
@@ -240,23 +240,23 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
         {
             // Removal works with a new delegate instance because delegates compare equal by target
             // and method.
-            this.blhn -= new System.EventHandler(this.BindControls);
-            this.blho -= new System.EventHandler(this.BindControls);
-            this.blhp -= new System.EventHandler(this.BindControls);
-            this.blhq -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_indeks_war_TXT -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_czy_zatw_nr_wlasny -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_czy_zgod_dost_z_nr_wlasn_fakt -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_czy_blokada_nr_faktury -= new System.EventHandler(this.BindControls);
             this.v_dostawca_poprzedni.eventUpdate_Konto_anal_ -= new System.EventHandler(this.BindControls);
             this.v_Grupa_FK.eventUpdate_RD_analityk_P -= new System.EventHandler(this.Update_v_Grupa_FK);
             this.v_Dostawca_FK.eventUpdate_Konto_anal_ -= new System.EventHandler(this.Update_v_Dostawca_FK);
             this.viewMagicSlowKthLink11.eventUpdate_RdAnalityk -= new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink11.eventUpdate_KluczDod -= new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink11.eventUpdate_Anal -= new System.EventHandler(this.BindControls);
-            this.blhr -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_Jest_Dostawca_FK -= new System.EventHandler(this.BindControls);
             this.v_dostawca.eventUpdate_Konto_anal_ -= new System.EventHandler(this.Update_v_dostawca);
-            this.blhs -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_rejestr_fak_wlas -= new System.EventHandler(this.BindControls);
             this.v_rok_fakt_wlasn.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
             this.v_mc_fakt_wlasn.eventUpdate_Miesiac -= new System.EventHandler(this.BindControls);
-            this.blht -= new System.EventHandler(this.BindControls);
-            this.blhu -= new System.EventHandler(this.Update_v_nr_faktury_wlasny);
+            this.eventUpdate_v_nr_fakt_wlasn -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_nr_faktury_wlasny -= new System.EventHandler(this.Update_v_nr_faktury_wlasny);
             this.v_nr_faktury_dostawcy.eventUpdate_Nr_dokumentu -= new System.EventHandler(this.Update_v_nr_faktury_dostawcy);
             this.v_rok_PZ.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
             this.v_miesiac_PZ.eventUpdate_Miesiac -= new System.EventHandler(this.BindControls);
@@ -265,45 +265,45 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
             this.v_data_zaplaty.eventUpdate_Data -= new System.EventHandler(this.BindControls);
             this.v_zaklad.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.Update_v_zaklad);
             this.v_magazyn.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.Update_v_magazyn);
-            this.blhv -= new System.EventHandler(this.Update_v_nr_zamowienia);
+            this.eventUpdate_v_nr_zamowienia -= new System.EventHandler(this.Update_v_nr_zamowienia);
             this.v_rok_zamowienia.eventUpdate_Rok -= new System.EventHandler(this.Update_v_rok_zamowienia);
-            this.blhw -= new System.EventHandler(this.BindControls);
-            this.blhx -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_ANULOWANE_ZAMOWIENIE -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_PELNE_DANE_DOSTAWY -= new System.EventHandler(this.BindControls);
             this.v_SUMA_ZAMOWIONA.eventUpdate_ilosc -= new System.EventHandler(this.BindControls);
             this.v_SUMA_ZREALIZOWANA.eventUpdate_ilosc -= new System.EventHandler(this.BindControls);
             this.v_WARTOSC_DOSTAW_INDEKSU.eventUpdate_wartosc -= new System.EventHandler(this.BindControls);
-            this.blhy -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_zn_dostawca -= new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink104.eventUpdate_RdAnalityk -= new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink104.eventUpdate_Anal -= new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink104.eventUpdate_NzSkr -= new System.EventHandler(this.BindControls);
             this.viewMagicSlowKthLink104.eventUpdate_Pusty48 -= new System.EventHandler(this.BindControls);
-            this.blhz -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_zn_magazyn -= new System.EventHandler(this.BindControls);
             this.tableSMagLink112.SyZak.eventUpdate_SY_zakladu_Z -= new System.EventHandler(this.BindControls);
             this.tableSMagLink112.SyMag.eventUpdate_SY_magazynu_Z -= new System.EventHandler(this.BindControls);
             this.tableSMagLink112.NaMag.eventUpdate_nazwa -= new System.EventHandler(this.BindControls);
-            this.blia -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_zn_zamowienie -= new System.EventHandler(this.BindControls);
             this.tableAnalizyLink119.Dostawca.eventUpdate_Konto_anal_ -= new System.EventHandler(this.BindControls);
             this.tableAnalizyLink119.RokZamow.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
             this.tableAnalizyLink119.eventUpdate_NrZamow -= new System.EventHandler(this.BindControls);
             this.tableAnalizyLink119.RokAnal.eventUpdate_Rok -= new System.EventHandler(this.Update_RokAnalTableAnalizyLink119);
             this.tableAnalizyLink119.eventUpdate_NrAnalizy -= new System.EventHandler(this.Update_NrAnalizyTableAnalizyLink119);
             this.tableAnalizyLink119.eventUpdate_StatusZamow -= new System.EventHandler(this.BindControls);
-            this.blib -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_nr_analizy -= new System.EventHandler(this.BindControls);
             this.v_rok_analizy.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink131.eventUpdate_NrFakturyNasz -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink131.Dostawca.eventUpdate_Konto_anal_ -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink131.eventUpdate_Akceptacja -= new System.EventHandler(this.BindControls);
-            this.blic -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_zn_nr_fakt_dostawcy -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink138.NrFakturyDost.eventUpdate_Nr_dokumentu -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink138.eventUpdate_NrFakturyNasz -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink142.NrFakturyDost.eventUpdate_Nr_dokumentu -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink142.RokZam.eventUpdate_Rok -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink142.eventUpdate_NrZam -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink142.eventUpdate_Akceptacja -= new System.EventHandler(this.BindControls);
-            this.blid -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_faktura_juz_rejestrow -= new System.EventHandler(this.BindControls);
             this.tableDostawyBruttoLink150.NrFakturyDost.eventUpdate_Nr_dokumentu -= new System.EventHandler(this.BindControls);
-            this.blie -= new System.EventHandler(this.BindControls);
-            this.blif -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_ENABLE -= new System.EventHandler(this.BindControls);
+            this.eventUpdate_v_Wlacz_rozne_grupy -= new System.EventHandler(this.BindControls);
             this.parent.v_GR_ANALITYK_DOSTAWCY.eventUpdate_RD_analityk_P -= new System.EventHandler(this.BindControls);
         }
     }

@@ -60,7 +60,7 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
 		/// </summary>
 		private void TaskInitialize()
 		{
-			parent.tableROB_ZapotrzebowaniaLink36.Status_R = 9m;
+			parent.tableROB_ZapotrzebowaniaLink36.Status_R = 9;
 		}
 		
 		/// <summary>
@@ -69,7 +69,7 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
 		/// </summary>
 		private void RowInitialize()
 		{
-			parent.tableROB_ZapotrzebowaniaLink36.Status_R = 8m;
+			parent.tableROB_ZapotrzebowaniaLink36.Status_R = 8;
 		}
 		
 		private void InitDatabase()

@@ -10,6 +10,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
+using static KMPRuntime.Auth.Users;
 using Zapotrz.Model;
 
 namespace Zapotrz.TAB_Stanow_kosztow_operatora
