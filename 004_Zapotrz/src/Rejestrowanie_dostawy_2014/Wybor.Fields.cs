@@ -469,35 +469,27 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
 			get { return format_v_PELNE_DANE_DOSTAWY; }
 		}
 
-		private const string format_v_zn_dostawca = "X";
 		public bool field_v_zn_dostawca = false;
 		public bool isDirty_v_zn_dostawca;
 
-		private const string format_v_zn_magazyn = "X";
 		public bool field_v_zn_magazyn = false;
 		public bool isDirty_v_zn_magazyn;
 
-		private const string format_v_zn_zamowienie = "X";
 		public bool field_v_zn_zamowienie = false;
 		public bool isDirty_v_zn_zamowienie;
 
-		private const string format_v_nr_analizy = "######";
 		public int field_v_nr_analizy = 0;
 		public bool isDirty_v_nr_analizy;
 
-		private const string format_v_zn_nr_fakt_dostawcy = "X";
 		public bool field_v_zn_nr_fakt_dostawcy = false;
 		public bool isDirty_v_zn_nr_fakt_dostawcy;
 
-		private const string format_v_faktura_juz_rejestrow = "X";
 		public bool field_v_faktura_juz_rejestrow = false;
 		public bool isDirty_v_faktura_juz_rejestrow;
 
-		private const string format_v_ENABLE = "X";
 		public bool field_v_ENABLE = false;
 		public bool isDirty_v_ENABLE;
 
-		private const string format_v_Wlacz_rozne_grupy = "X";
 		public bool field_v_Wlacz_rozne_grupy = false;
 		public bool isDirty_v_Wlacz_rozne_grupy;
 
