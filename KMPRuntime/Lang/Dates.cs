@@ -50,11 +50,6 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>The date <paramref name="days"/> days on (the days-only form of the four-part Add).</summary>
-		public static DateTime Add(DateTime date, int days)
-		{
-			return Add(date, 0, 0, days);
-		}
-
 		public static DateTime Sub(DateTime date, int days)
 		{
 			return date == InitialDate ? InitialDate : date.AddDays(-days);
