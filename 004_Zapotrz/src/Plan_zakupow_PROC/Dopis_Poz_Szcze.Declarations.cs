@@ -64,17 +64,6 @@ namespace Zapotrz.Plan_zakupow_PROC
 		private System.EventHandler bryw;
 		private System.EventHandler bryx;
 		private System.EventHandler bryy;
-		private System.EventHandler bryz;
-		private System.EventHandler brza;
-		private System.EventHandler brzb;
-		private System.EventHandler brzc;
-		private System.EventHandler brzd;
-		private System.EventHandler brze;
-		private System.EventHandler brzf;
-		private System.EventHandler brzg;
-		private System.EventHandler brzh;
-		private System.EventHandler brzi;
-		private System.EventHandler brzj;
 		private System.EventHandler brzk;
 		private System.EventHandler brzl;
 		private System.EventHandler brzm;
@@ -96,6 +85,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_P_Symat = Language.ZeroStr(value, format_P_Symat);
 					isDirty_P_Symat = true;
+					if (bryw != null) bryw(this, null);
 				}
 			}
 		}
@@ -108,6 +98,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_10_Ilosc = value;
 					isDirty_v_10_Ilosc = true;
+					if (brzr != null) brzr(this, null);
 				}
 			}
 		}
@@ -120,6 +111,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_10_Wartosc = value;
 					isDirty_v_10_Wartosc = true;
+					if (brzs != null) brzs(this, null);
 				}
 			}
 		}
@@ -132,6 +124,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_11_Ilosc = value;
 					isDirty_v_11_Ilosc = true;
+					if (brzt != null) brzt(this, null);
 				}
 			}
 		}
@@ -183,6 +176,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_6_Wartosc = value;
 					isDirty_v_6_Wartosc = true;
+					if (brzk != null) brzk(this, null);
 				}
 			}
 		}
@@ -195,6 +189,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_7_Ilosc = value;
 					isDirty_v_7_Ilosc = true;
+					if (brzl != null) brzl(this, null);
 				}
 			}
 		}
@@ -207,6 +202,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_7_Wartosc = value;
 					isDirty_v_7_Wartosc = true;
+					if (brzm != null) brzm(this, null);
 				}
 			}
 		}
@@ -219,6 +215,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_8_Ilosc = value;
 					isDirty_v_8_Ilosc = true;
+					if (brzn != null) brzn(this, null);
 				}
 			}
 		}
@@ -231,6 +228,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_8_Wartosc = value;
 					isDirty_v_8_Wartosc = true;
+					if (brzo != null) brzo(this, null);
 				}
 			}
 		}
@@ -243,6 +241,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_9_Ilosc = value;
 					isDirty_v_9_Ilosc = true;
+					if (brzp != null) brzp(this, null);
 				}
 			}
 		}
@@ -255,6 +254,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_9_Wartosc = value;
 					isDirty_v_9_Wartosc = true;
+					if (brzq != null) brzq(this, null);
 				}
 			}
 		}
@@ -280,6 +280,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_CzyCena_z_planu_ = value;
 					isDirty_v_CzyCena_z_planu_ = true;
+					if (bryy != null) bryy(this, null);
 				}
 			}
 		}
@@ -502,6 +503,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_NrPlanuFin = Language.ZeroStr(value, format_v_NrPlanuFin);
 					isDirty_v_NrPlanuFin = true;
+					if (bryx != null) bryx(this, null);
 				}
 			}
 		}

@@ -709,7 +709,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 					// listener that reads v_1_Ilosc or isDirty_v_1_Ilosc sees the new state.
 					// Assigning the same rounded value again raises nothing, which keeps two-way
 					// bound editors from looping.
-					if (changed_v_1_Ilosc != null) changed_v_1_Ilosc(this, null);
+					if (bryz != null) bryz(this, null);
 				}
 			}
 		}
@@ -730,7 +730,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_1_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_1_Wartosc = true;
-					if (changed_v_1_Wartosc != null) changed_v_1_Wartosc(this, null);
+					if (brza != null) brza(this, null);
 				}
 			}
 		}
@@ -751,7 +751,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_2_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_2_Ilosc = true;
-					if (changed_v_2_Ilosc != null) changed_v_2_Ilosc(this, null);
+					if (brzb != null) brzb(this, null);
 				}
 			}
 		}
@@ -772,7 +772,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_2_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_2_Wartosc = true;
-					if (changed_v_2_Wartosc != null) changed_v_2_Wartosc(this, null);
+					if (brzc != null) brzc(this, null);
 				}
 			}
 		}
@@ -793,7 +793,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_3_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_3_Ilosc = true;
-					if (changed_v_3_Ilosc != null) changed_v_3_Ilosc(this, null);
+					if (brzd != null) brzd(this, null);
 				}
 			}
 		}
@@ -814,7 +814,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_3_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_3_Wartosc = true;
-					if (changed_v_3_Wartosc != null) changed_v_3_Wartosc(this, null);
+					if (brze != null) brze(this, null);
 				}
 			}
 		}
@@ -835,7 +835,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_4_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_4_Ilosc = true;
-					if (changed_v_4_Ilosc != null) changed_v_4_Ilosc(this, null);
+					if (brzf != null) brzf(this, null);
 				}
 			}
 		}
@@ -856,7 +856,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_4_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_4_Wartosc = true;
-					if (changed_v_4_Wartosc != null) changed_v_4_Wartosc(this, null);
+					if (brzg != null) brzg(this, null);
 				}
 			}
 		}
@@ -877,7 +877,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_5_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_5_Ilosc = true;
-					if (changed_v_5_Ilosc != null) changed_v_5_Ilosc(this, null);
+					if (brzh != null) brzh(this, null);
 				}
 			}
 		}
@@ -898,7 +898,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_5_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_5_Wartosc = true;
-					if (changed_v_5_Wartosc != null) changed_v_5_Wartosc(this, null);
+					if (brzi != null) brzi(this, null);
 				}
 			}
 		}
@@ -919,7 +919,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_6_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_6_Ilosc = true;
-					if (changed_v_6_Ilosc != null) changed_v_6_Ilosc(this, null);
+					if (brzj != null) brzj(this, null);
 				}
 			}
 		}
@@ -1095,27 +1095,27 @@ namespace Zapotrz.Plan_zakupow_PROC
 		/// Change handlers are kept per field. A null handler just means nobody is listening, and
 		/// the setters check for this before calling.
 		/// </summary>
-		private EventHandler changed_v_1_Ilosc;
+		private EventHandler bryz;
 
-		private EventHandler changed_v_1_Wartosc;
+		private EventHandler brza;
 
-		private EventHandler changed_v_2_Ilosc;
+		private EventHandler brzb;
 
-		private EventHandler changed_v_2_Wartosc;
+		private EventHandler brzc;
 
-		private EventHandler changed_v_3_Ilosc;
+		private EventHandler brzd;
 
-		private EventHandler changed_v_3_Wartosc;
+		private EventHandler brze;
 
-		private EventHandler changed_v_4_Ilosc;
+		private EventHandler brzf;
 
-		private EventHandler changed_v_4_Wartosc;
+		private EventHandler brzg;
 
-		private EventHandler changed_v_5_Ilosc;
+		private EventHandler brzh;
 
-		private EventHandler changed_v_5_Wartosc;
+		private EventHandler brzi;
 
-		private EventHandler changed_v_6_Ilosc;
+		private EventHandler brzj;
 
 	}
 }

@@ -44,7 +44,6 @@ namespace Zapotrz.Plan_zakupow_PROC
 		public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink79 = new Zapotrz.Model.TablePlan_Zakupow();
 		public KMPRuntime.UI.WideButton Button_;
 		private System.EventHandler bruu;
-		private System.EventHandler bruv;
 		public virtual bool v_JestGrupaKontrolera
 		{
 			get { return field_v_JestGrupaKontrolera; }
@@ -54,6 +53,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_JestGrupaKontrolera = value;
 					isDirty_v_JestGrupaKontrolera = true;
+					if (bruu != null) bruu(this, null);
 				}
 			}
 		}

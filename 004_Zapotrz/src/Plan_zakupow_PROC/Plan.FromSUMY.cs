@@ -84,9 +84,9 @@ private static Plan singleton;
                 {
                     this.field_v_Sa_rekordy = value;
                     this.isDirty_v_Sa_rekordy =  true ;
-                    if (this.bszf != null)
+                    if (this.bruv != null)
                     {
-                        this.bszf(this, null);
+                        this.bruv(this, null);
                     }
                 }
             }
@@ -145,7 +145,7 @@ private static Plan singleton;
 
 		public CursorParkControl recordFinalizeControl;
 
-private event EventHandler bszf;
+private event EventHandler bruv;
 
 
         /// <summary>
