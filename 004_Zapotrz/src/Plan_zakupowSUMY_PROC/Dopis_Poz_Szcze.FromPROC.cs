@@ -45,10 +45,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_10_Wartosc; }
 			set
 			{
-				if (field_v_10_Wartosc != value)
+				if (field_v_10_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_10_Wartosc = value;
+					field_v_10_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_10_Wartosc = true;
+					if (changed_v_10_Wartosc != null) changed_v_10_Wartosc(this, null);
 				}
 			}
 		}
@@ -58,10 +59,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_11_Ilosc; }
 			set
 			{
-				if (field_v_11_Ilosc != value)
+				if (field_v_11_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_11_Ilosc = value;
+					field_v_11_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_11_Ilosc = true;
+					if (changed_v_11_Ilosc != null) changed_v_11_Ilosc(this, null);
 				}
 			}
 		}
@@ -71,11 +73,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_11_Wartosc; }
 			set
 			{
-				if (field_v_11_Wartosc != value)
+				if (field_v_11_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_11_Wartosc = value;
+					field_v_11_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_11_Wartosc = true;
-					if (brzu != null) brzu(this, null);
+					if (changed_v_11_Wartosc != null) changed_v_11_Wartosc(this, null);
 				}
 			}
 		}
@@ -85,11 +87,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_12_Ilosc; }
 			set
 			{
-				if (field_v_12_Ilosc != value)
+				if (field_v_12_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_12_Ilosc = value;
+					field_v_12_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_12_Ilosc = true;
-					if (brzv != null) brzv(this, null);
+					if (changed_v_12_Ilosc != null) changed_v_12_Ilosc(this, null);
 				}
 			}
 		}
@@ -99,11 +101,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_12_Wartosc; }
 			set
 			{
-				if (field_v_12_Wartosc != value)
+				if (field_v_12_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_12_Wartosc = value;
+					field_v_12_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_12_Wartosc = true;
-					if (brzw != null) brzw(this, null);
+					if (changed_v_12_Wartosc != null) changed_v_12_Wartosc(this, null);
 				}
 			}
 		}
@@ -113,10 +115,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_6_Wartosc; }
 			set
 			{
-				if (field_v_6_Wartosc != value)
+				if (field_v_6_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_6_Wartosc = value;
+					field_v_6_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_6_Wartosc = true;
+					if (changed_v_6_Wartosc != null) changed_v_6_Wartosc(this, null);
 				}
 			}
 		}
@@ -126,10 +129,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_7_Ilosc; }
 			set
 			{
-				if (field_v_7_Ilosc != value)
+				if (field_v_7_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_7_Ilosc = value;
+					field_v_7_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_7_Ilosc = true;
+					if (changed_v_7_Ilosc != null) changed_v_7_Ilosc(this, null);
 				}
 			}
 		}
@@ -139,10 +143,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_7_Wartosc; }
 			set
 			{
-				if (field_v_7_Wartosc != value)
+				if (field_v_7_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_7_Wartosc = value;
+					field_v_7_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_7_Wartosc = true;
+					if (changed_v_7_Wartosc != null) changed_v_7_Wartosc(this, null);
 				}
 			}
 		}
@@ -152,10 +157,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_8_Ilosc; }
 			set
 			{
-				if (field_v_8_Ilosc != value)
+				if (field_v_8_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_8_Ilosc = value;
+					field_v_8_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_8_Ilosc = true;
+					if (changed_v_8_Ilosc != null) changed_v_8_Ilosc(this, null);
 				}
 			}
 		}
@@ -165,10 +171,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_8_Wartosc; }
 			set
 			{
-				if (field_v_8_Wartosc != value)
+				if (field_v_8_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_8_Wartosc = value;
+					field_v_8_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_8_Wartosc = true;
+					if (changed_v_8_Wartosc != null) changed_v_8_Wartosc(this, null);
 				}
 			}
 		}
@@ -178,10 +185,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_9_Ilosc; }
 			set
 			{
-				if (field_v_9_Ilosc != value)
+				if (field_v_9_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_9_Ilosc = value;
+					field_v_9_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_9_Ilosc = true;
+					if (changed_v_9_Ilosc != null) changed_v_9_Ilosc(this, null);
 				}
 			}
 		}
@@ -191,10 +199,11 @@ public virtual decimal v_10_Ilosc
 			get { return field_v_9_Wartosc; }
 			set
 			{
-				if (field_v_9_Wartosc != value)
+				if (field_v_9_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_9_Wartosc = value;
+					field_v_9_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_9_Wartosc = true;
+					if (changed_v_9_Wartosc != null) changed_v_9_Wartosc(this, null);
 				}
 			}
 		}
@@ -208,7 +217,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_Jest_Symat = value;
 					isDirty_v_Jest_Symat = true;
-					if (bsab != null) bsab(this, null);
+					if (changed_v_Jest_Symat != null) changed_v_Jest_Symat(this, null);
 				}
 			}
 		}
@@ -222,7 +231,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_Jest_taki_nr = value;
 					isDirty_v_Jest_taki_nr = true;
-					if (brzz != null) brzz(this, null);
+					if (changed_v_Jest_taki_nr != null) changed_v_Jest_taki_nr(this, null);
 				}
 			}
 		}
@@ -236,7 +245,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_Jest_wydzial = value;
 					isDirty_v_Jest_wydzial = true;
-					if (bsaa != null) bsaa(this, null);
+					if (changed_v_Jest_wydzial != null) changed_v_Jest_wydzial(this, null);
 				}
 			}
 		}
@@ -250,7 +259,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M10_War = value;
 					isDirty_v_M10_War = true;
-					if (bsal != null) bsal(this, null);
+					if (changed_v_M10_War != null) changed_v_M10_War(this, null);
 				}
 			}
 		}
@@ -264,7 +273,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M11_War = value;
 					isDirty_v_M11_War = true;
-					if (bsam != null) bsam(this, null);
+					if (changed_v_M11_War != null) changed_v_M11_War(this, null);
 				}
 			}
 		}
@@ -278,7 +287,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M12_War = value;
 					isDirty_v_M12_War = true;
-					if (bsan != null) bsan(this, null);
+					if (changed_v_M12_War != null) changed_v_M12_War(this, null);
 				}
 			}
 		}
@@ -292,7 +301,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M1_War = value;
 					isDirty_v_M1_War = true;
-					if (bsac != null) bsac(this, null);
+					if (changed_v_M1_War != null) changed_v_M1_War(this, null);
 				}
 			}
 		}
@@ -306,7 +315,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M2_War = value;
 					isDirty_v_M2_War = true;
-					if (bsad != null) bsad(this, null);
+					if (changed_v_M2_War != null) changed_v_M2_War(this, null);
 				}
 			}
 		}
@@ -320,7 +329,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M3_War = value;
 					isDirty_v_M3_War = true;
-					if (bsae != null) bsae(this, null);
+					if (changed_v_M3_War != null) changed_v_M3_War(this, null);
 				}
 			}
 		}
@@ -334,7 +343,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M4_War = value;
 					isDirty_v_M4_War = true;
-					if (bsaf != null) bsaf(this, null);
+					if (changed_v_M4_War != null) changed_v_M4_War(this, null);
 				}
 			}
 		}
@@ -348,7 +357,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M5_War = value;
 					isDirty_v_M5_War = true;
-					if (bsag != null) bsag(this, null);
+					if (changed_v_M5_War != null) changed_v_M5_War(this, null);
 				}
 			}
 		}
@@ -362,7 +371,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M6_War = value;
 					isDirty_v_M6_War = true;
-					if (bsah != null) bsah(this, null);
+					if (changed_v_M6_War != null) changed_v_M6_War(this, null);
 				}
 			}
 		}
@@ -376,7 +385,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M7_War = value;
 					isDirty_v_M7_War = true;
-					if (bsai != null) bsai(this, null);
+					if (changed_v_M7_War != null) changed_v_M7_War(this, null);
 				}
 			}
 		}
@@ -390,7 +399,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M8_War = value;
 					isDirty_v_M8_War = true;
-					if (bsaj != null) bsaj(this, null);
+					if (changed_v_M8_War != null) changed_v_M8_War(this, null);
 				}
 			}
 		}
@@ -404,7 +413,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_M9_War = value;
 					isDirty_v_M9_War = true;
-					if (bsak != null) bsak(this, null);
+					if (changed_v_M9_War != null) changed_v_M9_War(this, null);
 				}
 			}
 		}
@@ -418,7 +427,7 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_bylo_ok = value;
 					isDirty_v_bylo_ok = true;
-					if (brzy != null) brzy(this, null);
+					if (changed_v_bylo_ok != null) changed_v_bylo_ok(this, null);
 				}
 			}
 		}
@@ -432,52 +441,32 @@ public virtual decimal v_10_Ilosc
 				{
 					field_v_kl_ok = Language.ZeroStr(value, format_v_kl_ok);
 					isDirty_v_kl_ok = true;
-					if (brzx != null) brzx(this, null);
+					if (changed_v_kl_ok != null) changed_v_kl_ok(this, null);
 				}
 			}
 		}
 
 // The delegates behind the form's update events (declared with add/remove over these names
 		// in Dopis_Poz_Szcze.cs).
-		private System.EventHandler brzu;
 
-		private System.EventHandler brzv;
 
-		private System.EventHandler brzw;
 
-		private System.EventHandler brzx;
 
-		private System.EventHandler brzy;
 
-		private System.EventHandler brzz;
 
-		private System.EventHandler bsaa;
 
-		private System.EventHandler bsab;
 
-		private System.EventHandler bsac;
 
-		private System.EventHandler bsad;
 
-		private System.EventHandler bsae;
 
-		private System.EventHandler bsaf;
 
-		private System.EventHandler bsag;
 
-		private System.EventHandler bsah;
 
-		private System.EventHandler bsai;
 
-		private System.EventHandler bsaj;
 
-		private System.EventHandler bsak;
 
-		private System.EventHandler bsal;
 
-		private System.EventHandler bsam;
 
-		private System.EventHandler bsan;
 
 	}
 }

@@ -19,16 +19,16 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         /// </summary>
         public event EventHandler eventUpdate_v_8_Dopisany
         {
-            // The accessors store subscribers in bteo, which RegisterUpdateHandlers also
+            // The accessors store subscribers in changed_v_8_Dopisany, which RegisterUpdateHandlers also
             // subscribes with BindControls. Raising it therefore runs both external subscribers
             // and the form's own rebind.
             add
             {
-                bteo += value;
+                changed_v_8_Dopisany += value;
             }
             remove
             {
-                bteo -= value;
+                changed_v_8_Dopisany -= value;
             }
         }
 
@@ -37,14 +37,14 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         /// </summary>
         public event EventHandler eventUpdate_v_9_Dopisany
         {
-            // Same pattern, backed by btep.
+            // Same pattern, backed by changed_v_9_Dopisany.
             add
             {
-                btep += value;
+                changed_v_9_Dopisany += value;
             }
             remove
             {
-                btep -= value;
+                changed_v_9_Dopisany -= value;
             }
         }
 
@@ -53,14 +53,14 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         /// </summary>
         public event EventHandler eventUpdate_v_10_Dopisany
         {
-            // Same pattern, backed by bteq.
+            // Same pattern, backed by changed_v_10_Dopisany.
             add
             {
-                bteq += value;
+                changed_v_10_Dopisany += value;
             }
             remove
             {
-                bteq -= value;
+                changed_v_10_Dopisany -= value;
             }
         }
 
@@ -69,14 +69,14 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         /// </summary>
         public event EventHandler eventUpdate_v_11_Dopisany
         {
-            // Same pattern, backed by bter.
+            // Same pattern, backed by changed_v_11_Dopisany.
             add
             {
-                bter += value;
+                changed_v_11_Dopisany += value;
             }
             remove
             {
-                bter -= value;
+                changed_v_11_Dopisany -= value;
             }
         }
 
@@ -85,14 +85,14 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         /// </summary>
         public event EventHandler eventUpdate_v_12_Dopisany
         {
-            // Same pattern, backed by btes.
+            // Same pattern, backed by changed_v_12_Dopisany.
             add
             {
-                btes += value;
+                changed_v_12_Dopisany += value;
             }
             remove
             {
-                btes -= value;
+                changed_v_12_Dopisany -= value;
             }
         }
 
@@ -301,59 +301,59 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
             v_Cena.eventUpdate_wartosc += new EventHandler(BindControls);
             v_DataCeny.eventUpdate_Data += new EventHandler(BindControls);
             v_StopaVat.eventUpdate_wartosc += new EventHandler(BindControls);
-            btcs += new EventHandler(BindControls);
-            btct += new EventHandler(BindControls);
-            btcu += new EventHandler(BindControls);
-            btcv += new EventHandler(BindControls);
-            btcw += new EventHandler(BindControls);
-            btcx += new EventHandler(BindControls);
-            btcy += new EventHandler(BindControls);
-            btcz += new EventHandler(BindControls);
-            btda += new EventHandler(BindControls);
-            btdb += new EventHandler(BindControls);
-            btdc += new EventHandler(BindControls);
-            btdd += new EventHandler(BindControls);
-            btde += new EventHandler(BindControls);
-            btdf += new EventHandler(BindControls);
-            btdg += new EventHandler(BindControls);
-            btdh += new EventHandler(BindControls);
-            btdi += new EventHandler(BindControls);
-            btdj += new EventHandler(BindControls);
-            btdk += new EventHandler(BindControls);
-            btdl += new EventHandler(BindControls);
-            btdm += new EventHandler(BindControls);
-            btdn += new EventHandler(BindControls);
-            btdo += new EventHandler(BindControls);
-            btdp += new EventHandler(BindControls);
-            btdq += new EventHandler(BindControls);
-            btdr += new EventHandler(BindControls);
-            btds += new EventHandler(BindControls);
-            btdt += new EventHandler(BindControls);
-            btdu += new EventHandler(BindControls);
-            btdv += new EventHandler(BindControls);
-            btdw += new EventHandler(BindControls);
-            btdx += new EventHandler(BindControls);
-            btdy += new EventHandler(BindControls);
-            btdz += new EventHandler(BindControls);
-            btea += new EventHandler(BindControls);
-            bteb += new EventHandler(BindControls);
-            btec += new EventHandler(BindControls);
-            bted += new EventHandler(BindControls);
-            btee += new EventHandler(BindControls);
-            btef += new EventHandler(BindControls);
-            bteg += new EventHandler(BindControls);
-            bteh += new EventHandler(BindControls);
-            btei += new EventHandler(BindControls);
-            btej += new EventHandler(BindControls);
-            btek += new EventHandler(BindControls);
-            btel += new EventHandler(BindControls);
-            btem += new EventHandler(BindControls);
-            bten += new EventHandler(BindControls);
-            bteo += new EventHandler(BindControls);
-            btep += new EventHandler(BindControls);
-            bteq += new EventHandler(BindControls);
-            bter += new EventHandler(BindControls);
-            btes += new EventHandler(BindControls);
+            changed_v_1_Ilosc += new EventHandler(BindControls);
+            changed_v_1_Wartosc += new EventHandler(BindControls);
+            changed_v_2_Ilosc += new EventHandler(BindControls);
+            changed_v_2_Wartosc += new EventHandler(BindControls);
+            changed_v_3_Ilosc += new EventHandler(BindControls);
+            changed_v_3_Wartosc += new EventHandler(BindControls);
+            changed_v_4_Ilosc += new EventHandler(BindControls);
+            changed_v_4_Wartosc += new EventHandler(BindControls);
+            changed_v_5_Ilosc += new EventHandler(BindControls);
+            changed_v_5_Wartosc += new EventHandler(BindControls);
+            changed_v_6_Ilosc += new EventHandler(BindControls);
+            changed_v_6_Wartosc += new EventHandler(BindControls);
+            changed_v_7_Ilosc += new EventHandler(BindControls);
+            changed_v_7_Wartosc += new EventHandler(BindControls);
+            changed_v_8_Ilosc += new EventHandler(BindControls);
+            changed_v_8_Wartosc += new EventHandler(BindControls);
+            changed_v_9_Ilosc += new EventHandler(BindControls);
+            changed_v_9_Wartosc += new EventHandler(BindControls);
+            changed_v_10_Ilosc += new EventHandler(BindControls);
+            changed_v_10_Wartosc += new EventHandler(BindControls);
+            changed_v_11_Ilosc += new EventHandler(BindControls);
+            changed_v_11_Wartosc += new EventHandler(BindControls);
+            changed_v_12_Ilosc += new EventHandler(BindControls);
+            changed_v_12_Wartosc += new EventHandler(BindControls);
+            changed_v_kl_ok += new EventHandler(BindControls);
+            changed_v_bylo_ok += new EventHandler(BindControls);
+            changed_v_Jest_taki_nr += new EventHandler(BindControls);
+            changed_v_Jest_wydzial += new EventHandler(BindControls);
+            changed_v_Jest_Symat += new EventHandler(BindControls);
+            changed_v_M1_War += new EventHandler(BindControls);
+            changed_v_M2_War += new EventHandler(BindControls);
+            changed_v_M3_War += new EventHandler(BindControls);
+            changed_v_M4_War += new EventHandler(BindControls);
+            changed_v_M5_War += new EventHandler(BindControls);
+            changed_v_M6_War += new EventHandler(BindControls);
+            changed_v_M7_War += new EventHandler(BindControls);
+            changed_v_M8_War += new EventHandler(BindControls);
+            changed_v_M9_War += new EventHandler(BindControls);
+            changed_v_M10_War += new EventHandler(BindControls);
+            changed_v_M11_War += new EventHandler(BindControls);
+            changed_v_M12_War += new EventHandler(BindControls);
+            changed_v_1_Dopisany += new EventHandler(BindControls);
+            changed_v_2_Dopisany += new EventHandler(BindControls);
+            changed_v_3_Dopisany += new EventHandler(BindControls);
+            changed_v_4_Dopisany += new EventHandler(BindControls);
+            changed_v_5_Dopisany += new EventHandler(BindControls);
+            changed_v_6_Dopisany += new EventHandler(BindControls);
+            changed_v_7_Dopisany += new EventHandler(BindControls);
+            changed_v_8_Dopisany += new EventHandler(BindControls);
+            changed_v_9_Dopisany += new EventHandler(BindControls);
+            changed_v_10_Dopisany += new EventHandler(BindControls);
+            changed_v_11_Dopisany += new EventHandler(BindControls);
+            changed_v_12_Dopisany += new EventHandler(BindControls);
             // The chain parent.parent must be set before registration, or this throws
             // NullReferenceException. Unregistration relies on the same chain.
             parent.parent.P_Wydzial.eventUpdate_K_Kod_ze_slownika += new EventHandler(BindControls);
@@ -393,59 +393,59 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
             v_Cena.eventUpdate_wartosc -= new EventHandler(BindControls);
             v_DataCeny.eventUpdate_Data -= new EventHandler(BindControls);
             v_StopaVat.eventUpdate_wartosc -= new EventHandler(BindControls);
-            btcs -= new EventHandler(BindControls);
-            btct -= new EventHandler(BindControls);
-            btcu -= new EventHandler(BindControls);
-            btcv -= new EventHandler(BindControls);
-            btcw -= new EventHandler(BindControls);
-            btcx -= new EventHandler(BindControls);
-            btcy -= new EventHandler(BindControls);
-            btcz -= new EventHandler(BindControls);
-            btda -= new EventHandler(BindControls);
-            btdb -= new EventHandler(BindControls);
-            btdc -= new EventHandler(BindControls);
-            btdd -= new EventHandler(BindControls);
-            btde -= new EventHandler(BindControls);
-            btdf -= new EventHandler(BindControls);
-            btdg -= new EventHandler(BindControls);
-            btdh -= new EventHandler(BindControls);
-            btdi -= new EventHandler(BindControls);
-            btdj -= new EventHandler(BindControls);
-            btdk -= new EventHandler(BindControls);
-            btdl -= new EventHandler(BindControls);
-            btdm -= new EventHandler(BindControls);
-            btdn -= new EventHandler(BindControls);
-            btdo -= new EventHandler(BindControls);
-            btdp -= new EventHandler(BindControls);
-            btdq -= new EventHandler(BindControls);
-            btdr -= new EventHandler(BindControls);
-            btds -= new EventHandler(BindControls);
-            btdt -= new EventHandler(BindControls);
-            btdu -= new EventHandler(BindControls);
-            btdv -= new EventHandler(BindControls);
-            btdw -= new EventHandler(BindControls);
-            btdx -= new EventHandler(BindControls);
-            btdy -= new EventHandler(BindControls);
-            btdz -= new EventHandler(BindControls);
-            btea -= new EventHandler(BindControls);
-            bteb -= new EventHandler(BindControls);
-            btec -= new EventHandler(BindControls);
-            bted -= new EventHandler(BindControls);
-            btee -= new EventHandler(BindControls);
-            btef -= new EventHandler(BindControls);
-            bteg -= new EventHandler(BindControls);
-            bteh -= new EventHandler(BindControls);
-            btei -= new EventHandler(BindControls);
-            btej -= new EventHandler(BindControls);
-            btek -= new EventHandler(BindControls);
-            btel -= new EventHandler(BindControls);
-            btem -= new EventHandler(BindControls);
-            bten -= new EventHandler(BindControls);
-            bteo -= new EventHandler(BindControls);
-            btep -= new EventHandler(BindControls);
-            bteq -= new EventHandler(BindControls);
-            bter -= new EventHandler(BindControls);
-            btes -= new EventHandler(BindControls);
+            changed_v_1_Ilosc -= new EventHandler(BindControls);
+            changed_v_1_Wartosc -= new EventHandler(BindControls);
+            changed_v_2_Ilosc -= new EventHandler(BindControls);
+            changed_v_2_Wartosc -= new EventHandler(BindControls);
+            changed_v_3_Ilosc -= new EventHandler(BindControls);
+            changed_v_3_Wartosc -= new EventHandler(BindControls);
+            changed_v_4_Ilosc -= new EventHandler(BindControls);
+            changed_v_4_Wartosc -= new EventHandler(BindControls);
+            changed_v_5_Ilosc -= new EventHandler(BindControls);
+            changed_v_5_Wartosc -= new EventHandler(BindControls);
+            changed_v_6_Ilosc -= new EventHandler(BindControls);
+            changed_v_6_Wartosc -= new EventHandler(BindControls);
+            changed_v_7_Ilosc -= new EventHandler(BindControls);
+            changed_v_7_Wartosc -= new EventHandler(BindControls);
+            changed_v_8_Ilosc -= new EventHandler(BindControls);
+            changed_v_8_Wartosc -= new EventHandler(BindControls);
+            changed_v_9_Ilosc -= new EventHandler(BindControls);
+            changed_v_9_Wartosc -= new EventHandler(BindControls);
+            changed_v_10_Ilosc -= new EventHandler(BindControls);
+            changed_v_10_Wartosc -= new EventHandler(BindControls);
+            changed_v_11_Ilosc -= new EventHandler(BindControls);
+            changed_v_11_Wartosc -= new EventHandler(BindControls);
+            changed_v_12_Ilosc -= new EventHandler(BindControls);
+            changed_v_12_Wartosc -= new EventHandler(BindControls);
+            changed_v_kl_ok -= new EventHandler(BindControls);
+            changed_v_bylo_ok -= new EventHandler(BindControls);
+            changed_v_Jest_taki_nr -= new EventHandler(BindControls);
+            changed_v_Jest_wydzial -= new EventHandler(BindControls);
+            changed_v_Jest_Symat -= new EventHandler(BindControls);
+            changed_v_M1_War -= new EventHandler(BindControls);
+            changed_v_M2_War -= new EventHandler(BindControls);
+            changed_v_M3_War -= new EventHandler(BindControls);
+            changed_v_M4_War -= new EventHandler(BindControls);
+            changed_v_M5_War -= new EventHandler(BindControls);
+            changed_v_M6_War -= new EventHandler(BindControls);
+            changed_v_M7_War -= new EventHandler(BindControls);
+            changed_v_M8_War -= new EventHandler(BindControls);
+            changed_v_M9_War -= new EventHandler(BindControls);
+            changed_v_M10_War -= new EventHandler(BindControls);
+            changed_v_M11_War -= new EventHandler(BindControls);
+            changed_v_M12_War -= new EventHandler(BindControls);
+            changed_v_1_Dopisany -= new EventHandler(BindControls);
+            changed_v_2_Dopisany -= new EventHandler(BindControls);
+            changed_v_3_Dopisany -= new EventHandler(BindControls);
+            changed_v_4_Dopisany -= new EventHandler(BindControls);
+            changed_v_5_Dopisany -= new EventHandler(BindControls);
+            changed_v_6_Dopisany -= new EventHandler(BindControls);
+            changed_v_7_Dopisany -= new EventHandler(BindControls);
+            changed_v_8_Dopisany -= new EventHandler(BindControls);
+            changed_v_9_Dopisany -= new EventHandler(BindControls);
+            changed_v_10_Dopisany -= new EventHandler(BindControls);
+            changed_v_11_Dopisany -= new EventHandler(BindControls);
+            changed_v_12_Dopisany -= new EventHandler(BindControls);
             // Uses the same parent.parent chain as registration, so it must still be set when the
             // form unregisters.
             parent.parent.P_Wydzial.eventUpdate_K_Kod_ze_slownika -= new EventHandler(BindControls);

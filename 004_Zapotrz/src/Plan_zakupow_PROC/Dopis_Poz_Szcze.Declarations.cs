@@ -94,9 +94,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_10_Ilosc; }
 			set
 			{
-				if (field_v_10_Ilosc != value)
+				if (field_v_10_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_10_Ilosc = value;
+					field_v_10_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_10_Ilosc = true;
 					if (brzr != null) brzr(this, null);
 				}
@@ -107,9 +107,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_10_Wartosc; }
 			set
 			{
-				if (field_v_10_Wartosc != value)
+				if (field_v_10_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_10_Wartosc = value;
+					field_v_10_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_10_Wartosc = true;
 					if (brzs != null) brzs(this, null);
 				}
@@ -120,9 +120,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_11_Ilosc; }
 			set
 			{
-				if (field_v_11_Ilosc != value)
+				if (field_v_11_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_11_Ilosc = value;
+					field_v_11_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_11_Ilosc = true;
 					if (brzt != null) brzt(this, null);
 				}
@@ -133,9 +133,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_11_Wartosc; }
 			set
 			{
-				if (field_v_11_Wartosc != value)
+				if (field_v_11_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_11_Wartosc = value;
+					field_v_11_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_11_Wartosc = true;
 					if (brzu != null) brzu(this, null);
 				}
@@ -146,9 +146,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_12_Ilosc; }
 			set
 			{
-				if (field_v_12_Ilosc != value)
+				if (field_v_12_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_12_Ilosc = value;
+					field_v_12_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_12_Ilosc = true;
 					if (brzv != null) brzv(this, null);
 				}
@@ -159,9 +159,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_12_Wartosc; }
 			set
 			{
-				if (field_v_12_Wartosc != value)
+				if (field_v_12_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_12_Wartosc = value;
+					field_v_12_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_12_Wartosc = true;
 					if (brzw != null) brzw(this, null);
 				}
@@ -172,9 +172,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_6_Wartosc; }
 			set
 			{
-				if (field_v_6_Wartosc != value)
+				if (field_v_6_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_6_Wartosc = value;
+					field_v_6_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_6_Wartosc = true;
 					if (brzk != null) brzk(this, null);
 				}
@@ -185,9 +185,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_7_Ilosc; }
 			set
 			{
-				if (field_v_7_Ilosc != value)
+				if (field_v_7_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_7_Ilosc = value;
+					field_v_7_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_7_Ilosc = true;
 					if (brzl != null) brzl(this, null);
 				}
@@ -198,9 +198,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_7_Wartosc; }
 			set
 			{
-				if (field_v_7_Wartosc != value)
+				if (field_v_7_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_7_Wartosc = value;
+					field_v_7_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_7_Wartosc = true;
 					if (brzm != null) brzm(this, null);
 				}
@@ -211,9 +211,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_8_Ilosc; }
 			set
 			{
-				if (field_v_8_Ilosc != value)
+				if (field_v_8_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_8_Ilosc = value;
+					field_v_8_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_8_Ilosc = true;
 					if (brzn != null) brzn(this, null);
 				}
@@ -224,9 +224,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_8_Wartosc; }
 			set
 			{
-				if (field_v_8_Wartosc != value)
+				if (field_v_8_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_8_Wartosc = value;
+					field_v_8_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_8_Wartosc = true;
 					if (brzo != null) brzo(this, null);
 				}
@@ -237,9 +237,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_9_Ilosc; }
 			set
 			{
-				if (field_v_9_Ilosc != value)
+				if (field_v_9_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_9_Ilosc = value;
+					field_v_9_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_9_Ilosc = true;
 					if (brzp != null) brzp(this, null);
 				}
@@ -250,9 +250,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_9_Wartosc; }
 			set
 			{
-				if (field_v_9_Wartosc != value)
+				if (field_v_9_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_9_Wartosc = value;
+					field_v_9_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_9_Wartosc = true;
 					if (brzq != null) brzq(this, null);
 				}
