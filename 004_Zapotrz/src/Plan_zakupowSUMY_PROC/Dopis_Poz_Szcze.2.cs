@@ -250,7 +250,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				{
 					field_v_8_Dopisany = value;
 					isDirty_v_8_Dopisany = true;
-					if (this.eventUpdate_v_8_Dopisany != null) this.eventUpdate_v_8_Dopisany(this, null);
+					if (changed_v_8_Dopisany != null) changed_v_8_Dopisany(this, null);
 				}
 			}
 		}
@@ -278,7 +278,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				{
 					field_v_9_Dopisany = value;
 					isDirty_v_9_Dopisany = true;
-					if (this.eventUpdate_v_9_Dopisany != null) this.eventUpdate_v_9_Dopisany(this, null);
+					if (changed_v_9_Dopisany != null) changed_v_9_Dopisany(this, null);
 				}
 			}
 		}
@@ -306,7 +306,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				{
 					field_v_10_Dopisany = value;
 					isDirty_v_10_Dopisany = true;
-					if (this.eventUpdate_v_10_Dopisany != null) this.eventUpdate_v_10_Dopisany(this, null);
+					if (changed_v_10_Dopisany != null) changed_v_10_Dopisany(this, null);
 				}
 			}
 		}
@@ -334,7 +334,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				{
 					field_v_11_Dopisany = value;
 					isDirty_v_11_Dopisany = true;
-					if (this.eventUpdate_v_11_Dopisany != null) this.eventUpdate_v_11_Dopisany(this, null);
+					if (changed_v_11_Dopisany != null) changed_v_11_Dopisany(this, null);
 				}
 			}
 		}
@@ -362,7 +362,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 				{
 					field_v_12_Dopisany = value;
 					isDirty_v_12_Dopisany = true;
-					if (this.eventUpdate_v_12_Dopisany != null) this.eventUpdate_v_12_Dopisany(this, null);
+					if (changed_v_12_Dopisany != null) changed_v_12_Dopisany(this, null);
 				}
 			}
 		}

@@ -30,9 +30,9 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 			// The department code field opens only when the trimmed department code of the
 			// grandparent form equals ACODE_TYPE_0 from GeneratedCode_1. The same test sets
 			// Enabled, TabStop and EnabledLook, so a closed field is also skipped by Tab.
-			this.Editv_Wydzial_K_Kod_ze_slownika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.P_Wydzial.K_Kod_ze_slownika), ((System.String)(KMPRuntime.Lang.ConversionRuntime.ge.GeneratedCode_1.ACODE_TYPE_0)));
-			this.Editv_Wydzial_K_Kod_ze_slownika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.P_Wydzial.K_Kod_ze_slownika), ((System.String)(KMPRuntime.Lang.ConversionRuntime.ge.GeneratedCode_1.ACODE_TYPE_0)));
-			this.Editv_Wydzial_K_Kod_ze_slownika.EnabledLook = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.P_Wydzial.K_Kod_ze_slownika), ((System.String)(KMPRuntime.Lang.ConversionRuntime.ge.GeneratedCode_1.ACODE_TYPE_0)));
+			this.Editv_Wydzial_K_Kod_ze_slownika.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.P_Wydzial.K_Kod_ze_slownika), "");
+			this.Editv_Wydzial_K_Kod_ze_slownika.TabStop = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.P_Wydzial.K_Kod_ze_slownika), "");
+			this.Editv_Wydzial_K_Kod_ze_slownika.EnabledLook = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.P_Wydzial.K_Kod_ze_slownika), "");
 			this.Editv_Wydzial_K_Kod_ze_slownika.ReadOnly = executionControl.IsSelectMode;
 			System.String fEditv_Wydzial_K_Kod_ze_slownika = v_Wydzial.K_Kod_ze_slownika;
 			this.Editv_Wydzial_K_Kod_ze_slownika.SetTextIfDifferent(fEditv_Wydzial_K_Kod_ze_slownika);
@@ -224,7 +224,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 			// This button tests the same department code, but against the constant from
 			// GeneratedCode_2, not GeneratedCode_1. Its state can therefore differ from the
 			// department field's.
-			this.Button_.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.P_Wydzial.K_Kod_ze_slownika), ((System.String)(KMPRuntime.Lang.ConversionRuntime.ge.GeneratedCode_2.ACODE_TYPE_0)));
+			this.Button_.Enabled = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.parent.P_Wydzial.K_Kod_ze_slownika), "");
 			// The caption comes from the language table by v_kl_ok and falls back to "&OK". The
 			// ampersand makes O the Alt shortcut.
 			this.ButtonOK.Text = KMPRuntime.Lang.Language.Str(v_kl_ok, "&OK");
