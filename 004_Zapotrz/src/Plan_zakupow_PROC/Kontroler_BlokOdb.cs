@@ -69,7 +69,7 @@ namespace Zapotrz.Plan_zakupow_PROC
             this.InitializeComponent();
             this.RegisterFields();
         }
-        public Kontroler_BlokOdb(Plan_zakupow_PROC.Plan parentControl)
+        public Kontroler_BlokOdb(Zapotrz.Plan_zakupow_PROC.Plan parentControl)
         {
             this.InitializeComponent();
             this.parent = parentControl;
@@ -474,7 +474,7 @@ namespace Zapotrz.Plan_zakupow_PROC
         /// Provide creates a new instance of the form for the given parent.
         ///
         /// </summary>
-        public static Kontroler_BlokOdb Provide(Plan_zakupow_PROC.Plan parentControl)
+        public static Kontroler_BlokOdb Provide(Zapotrz.Plan_zakupow_PROC.Plan parentControl)
         {
             return (new Kontroler_BlokOdb (parentControl));
         }

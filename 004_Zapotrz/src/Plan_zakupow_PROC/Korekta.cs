@@ -45,7 +45,7 @@ public class Korekta : Form
 	private readonly Datawartosc data_v_K_Kwota = new Datawartosc();
 	// Parent programs references
 	[ParentProgram(false, true)]
-	public Plan_zakupow_PROC.Plan parent;
+	public Zapotrz.Plan_zakupow_PROC.Plan parent;
 	/// <summary>
 	/// Null until InitDatabase and again after Terminate. While it is null, the lookup is skipped
 	/// and v_Jest keeps its last value.
@@ -78,7 +78,7 @@ public class Korekta : Form
 		RegisterFields();
 	}
 
-	public Korekta(Plan_zakupow_PROC.Plan parentControl)
+	public Korekta(Zapotrz.Plan_zakupow_PROC.Plan parentControl)
 	{
 		InitializeComponent();
 		parent = parentControl;
@@ -531,7 +531,7 @@ public class Korekta : Form
 	/// <summary>
 	/// Obsługa wywołań nowego formularza
 	/// </summary>
-	public static Korekta Provide(Plan_zakupow_PROC.Plan parentControl)
+	public static Korekta Provide(Zapotrz.Plan_zakupow_PROC.Plan parentControl)
 	{
 		return new Korekta(parentControl);
 	}
@@ -556,13 +556,13 @@ public class Korekta : Form
 			ProgLC_KorektyPlanuZakupow.Run(v_POM_LpZapisuKorekta);
 			v_POM_LpZapisuKorekta = ProgLC_KorektyPlanuZakupow.PRET_LpZapisu;
 			ProcessKeys(true);
-			TaskLinkKorekta = Plan_zakupow_PROC.LinkKorekta.Provide(this);
+			TaskLinkKorekta = Zapotrz.Plan_zakupow_PROC.LinkKorekta.Provide(this);
 			TaskLinkKorekta.Run();
 			ProcessKeys(true);
-			TaskZapisz = Plan_zakupow_PROC.Zapisz.Provide(this);
+			TaskZapisz = Zapotrz.Plan_zakupow_PROC.Zapisz.Provide(this);
 			TaskZapisz.Run();
 			ProcessKeys(true);
-			TaskSumy_PozSz_1 = Plan_zakupow_PROC.Sumy_PozSz_1.Provide(this);
+			TaskSumy_PozSz_1 = Zapotrz.Plan_zakupow_PROC.Sumy_PozSz_1.Provide(this);
 			TaskSumy_PozSz_1.Run();
 			ProcessKeys(true);
 			// Queued only after all four steps, so the refresh follows the saved correction.
@@ -613,7 +613,7 @@ public class Korekta : Form
 
 	public virtual void EventCustomActivationUser_Action_1()
 	{
-		TaskOK_4 = Plan_zakupow_PROC.OK_4.Provide(this);
+		TaskOK_4 = Zapotrz.Plan_zakupow_PROC.OK_4.Provide(this);
 		TaskOK_4.Run();
 		ProcessKeys(true);
 		ProcessKeys(true);

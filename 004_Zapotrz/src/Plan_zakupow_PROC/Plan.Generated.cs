@@ -1,6 +1,5 @@
 using KMPRuntime.Data;
 using KMPRuntime.Lang;
-using KMPRuntime.Tables;
 using KMPRuntime.UI;
 using System.Windows.Forms;
 using KMPRuntime;

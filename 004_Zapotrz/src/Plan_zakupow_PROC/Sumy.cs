@@ -33,7 +33,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 		
 		// Global Variables
 		[ParentProgram(false, true)]
-		public Plan_zakupow_PROC.PiszProc parent;
+		public Zapotrz.Plan_zakupow_PROC.PiszProc parent;
 		
 		// Design variables
 		public long field_v_LpZapisu_PozGL;
@@ -80,7 +80,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 		/// Run needs this constructor. RowInitialize dereferences parent and several of its
 		/// ancestors, and the parameterless constructor leaves parent null.
 		/// </summary>
-		public Sumy(Plan_zakupow_PROC.PiszProc parentControl)
+		public Sumy(Zapotrz.Plan_zakupow_PROC.PiszProc parentControl)
 		{
 			parent = parentControl;
 			
@@ -222,7 +222,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 			isDirty_v_LpZapisuSumaWydzail = false;
 		}
 		
-		public static Sumy Provide(Plan_zakupow_PROC.PiszProc parentControl)
+		public static Sumy Provide(Zapotrz.Plan_zakupow_PROC.PiszProc parentControl)
 		{
 			return new Sumy(parentControl);
 		}
