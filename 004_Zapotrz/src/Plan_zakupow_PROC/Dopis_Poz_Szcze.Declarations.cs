@@ -64,17 +64,6 @@ namespace Zapotrz.Plan_zakupow_PROC
 		private System.EventHandler bryw;
 		private System.EventHandler bryx;
 		private System.EventHandler bryy;
-		private System.EventHandler bryz;
-		private System.EventHandler brza;
-		private System.EventHandler brzb;
-		private System.EventHandler brzc;
-		private System.EventHandler brzd;
-		private System.EventHandler brze;
-		private System.EventHandler brzf;
-		private System.EventHandler brzg;
-		private System.EventHandler brzh;
-		private System.EventHandler brzi;
-		private System.EventHandler brzj;
 		private System.EventHandler brzk;
 		private System.EventHandler brzl;
 		private System.EventHandler brzm;
@@ -96,6 +85,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_P_Symat = Language.ZeroStr(value, format_P_Symat);
 					isDirty_P_Symat = true;
+					if (bryw != null) bryw(this, null);
 				}
 			}
 		}
@@ -104,10 +94,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_10_Ilosc; }
 			set
 			{
-				if (field_v_10_Ilosc != value)
+				if (field_v_10_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_10_Ilosc = value;
+					field_v_10_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_10_Ilosc = true;
+					if (brzr != null) brzr(this, null);
 				}
 			}
 		}
@@ -116,10 +107,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_10_Wartosc; }
 			set
 			{
-				if (field_v_10_Wartosc != value)
+				if (field_v_10_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_10_Wartosc = value;
+					field_v_10_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_10_Wartosc = true;
+					if (brzs != null) brzs(this, null);
 				}
 			}
 		}
@@ -128,10 +120,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_11_Ilosc; }
 			set
 			{
-				if (field_v_11_Ilosc != value)
+				if (field_v_11_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_11_Ilosc = value;
+					field_v_11_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_11_Ilosc = true;
+					if (brzt != null) brzt(this, null);
 				}
 			}
 		}
@@ -140,9 +133,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_11_Wartosc; }
 			set
 			{
-				if (field_v_11_Wartosc != value)
+				if (field_v_11_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_11_Wartosc = value;
+					field_v_11_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_11_Wartosc = true;
 					if (brzu != null) brzu(this, null);
 				}
@@ -153,9 +146,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_12_Ilosc; }
 			set
 			{
-				if (field_v_12_Ilosc != value)
+				if (field_v_12_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_12_Ilosc = value;
+					field_v_12_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_12_Ilosc = true;
 					if (brzv != null) brzv(this, null);
 				}
@@ -166,9 +159,9 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_12_Wartosc; }
 			set
 			{
-				if (field_v_12_Wartosc != value)
+				if (field_v_12_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_12_Wartosc = value;
+					field_v_12_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_12_Wartosc = true;
 					if (brzw != null) brzw(this, null);
 				}
@@ -179,10 +172,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_6_Wartosc; }
 			set
 			{
-				if (field_v_6_Wartosc != value)
+				if (field_v_6_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_6_Wartosc = value;
+					field_v_6_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_6_Wartosc = true;
+					if (brzk != null) brzk(this, null);
 				}
 			}
 		}
@@ -191,10 +185,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_7_Ilosc; }
 			set
 			{
-				if (field_v_7_Ilosc != value)
+				if (field_v_7_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_7_Ilosc = value;
+					field_v_7_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_7_Ilosc = true;
+					if (brzl != null) brzl(this, null);
 				}
 			}
 		}
@@ -203,10 +198,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_7_Wartosc; }
 			set
 			{
-				if (field_v_7_Wartosc != value)
+				if (field_v_7_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_7_Wartosc = value;
+					field_v_7_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_7_Wartosc = true;
+					if (brzm != null) brzm(this, null);
 				}
 			}
 		}
@@ -215,10 +211,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_8_Ilosc; }
 			set
 			{
-				if (field_v_8_Ilosc != value)
+				if (field_v_8_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_8_Ilosc = value;
+					field_v_8_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_8_Ilosc = true;
+					if (brzn != null) brzn(this, null);
 				}
 			}
 		}
@@ -227,10 +224,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_8_Wartosc; }
 			set
 			{
-				if (field_v_8_Wartosc != value)
+				if (field_v_8_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_8_Wartosc = value;
+					field_v_8_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_8_Wartosc = true;
+					if (brzo != null) brzo(this, null);
 				}
 			}
 		}
@@ -239,10 +237,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_9_Ilosc; }
 			set
 			{
-				if (field_v_9_Ilosc != value)
+				if (field_v_9_Ilosc != Numbers.Round(value, 3))
 				{
-					field_v_9_Ilosc = value;
+					field_v_9_Ilosc = Numbers.Round(value, 3);
 					isDirty_v_9_Ilosc = true;
+					if (brzp != null) brzp(this, null);
 				}
 			}
 		}
@@ -251,10 +250,11 @@ namespace Zapotrz.Plan_zakupow_PROC
 			get { return field_v_9_Wartosc; }
 			set
 			{
-				if (field_v_9_Wartosc != value)
+				if (field_v_9_Wartosc != Numbers.Round(value, 2))
 				{
-					field_v_9_Wartosc = value;
+					field_v_9_Wartosc = Numbers.Round(value, 2);
 					isDirty_v_9_Wartosc = true;
+					if (brzq != null) brzq(this, null);
 				}
 			}
 		}
@@ -280,6 +280,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_CzyCena_z_planu_ = value;
 					isDirty_v_CzyCena_z_planu_ = true;
+					if (bryy != null) bryy(this, null);
 				}
 			}
 		}
@@ -502,6 +503,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 				{
 					field_v_NrPlanuFin = Language.ZeroStr(value, format_v_NrPlanuFin);
 					isDirty_v_NrPlanuFin = true;
+					if (bryx != null) bryx(this, null);
 				}
 			}
 		}
