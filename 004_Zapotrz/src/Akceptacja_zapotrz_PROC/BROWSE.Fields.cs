@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 using Zapotrz.Model;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC
@@ -89,5 +90,30 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public TableTablicaProcesowUser tableTablicaProcesowUserLink110 = new TableTablicaProcesowUser();
 		public TableUwagi_do_zapotrzeb_ tableUwagi_do_zapotrzeb_Link75 = new TableUwagi_do_zapotrzeb_();
 		public TableUzytkownicy_material tableUzytkownicy_materialLink67 = new TableUzytkownicy_material();
+		public bool field_v_Jest_Definicja_NR_PROCESU;
+		public bool isDirty_v_Jest_Definicja_NR_PROCESU;
+		public event EventHandler v_Jest_Definicja_NR_PROCESUChanged;
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_Jest_Definicja_NR_PROCESU { get { return field_v_Jest_Definicja_NR_PROCESU; } set { if (!Equals(field_v_Jest_Definicja_NR_PROCESU, value)) { field_v_Jest_Definicja_NR_PROCESU = value; isDirty_v_Jest_Definicja_NR_PROCESU = true; if (v_Jest_Definicja_NR_PROCESUChanged != null) v_Jest_Definicja_NR_PROCESUChanged(this, null); } } }
+		public bool field_v_P_Tryb_edycjawyswietl;
+		public bool isDirty_v_P_Tryb_edycjawyswietl;
+		public event EventHandler v_P_Tryb_edycjawyswietlChanged;
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_P_Tryb_edycjawyswietl { get { return field_v_P_Tryb_edycjawyswietl; } set { if (!Equals(field_v_P_Tryb_edycjawyswietl, value)) { field_v_P_Tryb_edycjawyswietl = value; isDirty_v_P_Tryb_edycjawyswietl = true; if (v_P_Tryb_edycjawyswietlChanged != null) v_P_Tryb_edycjawyswietlChanged(this, null); } } }
+		public bool field_v_jest_rezerwacja;
+		public bool isDirty_v_jest_rezerwacja;
+		public event EventHandler v_jest_rezerwacjaChanged;
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_jest_rezerwacja { get { return field_v_jest_rezerwacja; } set { if (!Equals(field_v_jest_rezerwacja, value)) { field_v_jest_rezerwacja = value; isDirty_v_jest_rezerwacja = true; if (v_jest_rezerwacjaChanged != null) v_jest_rezerwacjaChanged(this, null); } } }
+		public bool field_v_jest_uwaga_do_poz;
+		public bool isDirty_v_jest_uwaga_do_poz;
+		public event EventHandler v_jest_uwaga_do_pozChanged;
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual bool v_jest_uwaga_do_poz { get { return field_v_jest_uwaga_do_poz; } set { if (!Equals(field_v_jest_uwaga_do_poz, value)) { field_v_jest_uwaga_do_poz = value; isDirty_v_jest_uwaga_do_poz = true; if (v_jest_uwaga_do_pozChanged != null) v_jest_uwaga_do_pozChanged(this, null); } } }
+		public string field_v_termin_realizacji;
+		public bool isDirty_v_termin_realizacji;
+		public event EventHandler v_termin_realizacjiChanged;
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_termin_realizacji { get { return field_v_termin_realizacji; } set { if (!Equals(field_v_termin_realizacji, value)) { field_v_termin_realizacji = value; isDirty_v_termin_realizacji = true; if (v_termin_realizacjiChanged != null) v_termin_realizacjiChanged(this, null); } } }
 	}
 }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 using Zapotrz.Model;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC
@@ -92,24 +93,28 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public Zapis TaskZapis;
 		public Zoom TaskZoom;
 		public System.ComponentModel.IContainer components;
+		private DataData data_v_DataCeny = new DataData();
+		public virtual DataData v_DataCeny { get { return data_v_DataCeny; } }
 		private DataOperator data_v_IDUzytkownika = new DataOperator();
-		public virtual DataOperator v_IDUzytkownika { get { return data_v_IDUzytkownika; } }
 		private Datailosc data_v_Ilosc_dostepna = new Datailosc();
-		public virtual Datailosc v_Ilosc_dostepna { get { return data_v_Ilosc_dostepna; } }
 		private Datailosc data_v_Ilosc_zarezerwowana = new Datailosc();
-		public virtual Datailosc v_Ilosc_zarezerwowana { get { return data_v_Ilosc_zarezerwowana; } }
 		private Datawartosc data_v_Stopa_Vat = new Datawartosc();
 		public virtual Datawartosc v_Stopa_Vat { get { return data_v_Stopa_Vat; } }
 		private DataKonto_anal_ data_v_SyKth = new DataKonto_anal_();
-		public virtual DataKonto_anal_ v_SyKth { get { return data_v_SyKth; } }
 		private Datawartosc data_v_WartoscOgolem_BezPozycji = new Datawartosc();
-		public virtual Datawartosc v_WartoscOgolem_BezPozycji { get { return data_v_WartoscOgolem_BezPozycji; } }
 		private Datawartosc data_v_WykonanieOgolem = new Datawartosc();
-		public virtual Datawartosc v_WykonanieOgolem { get { return data_v_WykonanieOgolem; } }
 		private Datawartosc data_v_cena_sugerowana = new Datawartosc();
 		public virtual Datawartosc v_cena_sugerowana { get { return data_v_cena_sugerowana; } }
 		private DataJednostka_miary data_v_jedn_miary = new DataJednostka_miary();
 		public virtual DataJednostka_miary v_jedn_miary { get { return data_v_jedn_miary; } }
+		private DataK_Kod_ze_slownika data_v_plan_inwestycyjny = new DataK_Kod_ze_slownika();
+		public virtual DataK_Kod_ze_slownika v_plan_inwestycyjny { get { return data_v_plan_inwestycyjny; } }
+		private DataK_Kod_ze_slownika data_v_rejestr = new DataK_Kod_ze_slownika();
+		public virtual DataK_Kod_ze_slownika v_rejestr { get { return data_v_rejestr; } }
+		private CalreVik_asortymentu_Z data_v_symbol_indeksu_mater = new CalreVik_asortymentu_Z();
+		public virtual CalreVik_asortymentu_Z v_symbol_indeksu_mater { get { return data_v_symbol_indeksu_mater; } }
+		private DataData data_v_termin_realiz = new DataData();
+		public virtual DataData v_termin_realiz { get { return data_v_termin_realiz; } }
 		public ExecutionControl executionControl;
 		public BROWSE parent;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using KMPRuntime.UI;
 using Zapotrz.Model;
 
 namespace Zapotrz.Akceptacja_zapotrz_PROC
