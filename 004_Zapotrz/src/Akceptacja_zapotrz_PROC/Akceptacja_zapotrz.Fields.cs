@@ -60,6 +60,47 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public Plany TaskPlany;
 		public SetRej TaskSetRej;
 		public SprwWniosek TaskSprwWniosek;
+		private EventHandler bngl { get { return P_CzyWracacChanged; } set { P_CzyWracacChanged = value; } }
+		private EventHandler bngm { get { return v_1_LogPodpisChanged; } set { v_1_LogPodpisChanged = value; } }
+		private EventHandler bngn { get { return v_2_LogPodpisChanged; } set { v_2_LogPodpisChanged = value; } }
+		private EventHandler bngo { get { return v_3_LogPodpisChanged; } set { v_3_LogPodpisChanged = value; } }
+		private EventHandler bngp { get { return v_4_LogPodpisChanged; } set { v_4_LogPodpisChanged = value; } }
+		private EventHandler bngq { get { return v_5_LogPodpisChanged; } set { v_5_LogPodpisChanged = value; } }
+		private EventHandler bngr { get { return v_6_LogPodpisChanged; } set { v_6_LogPodpisChanged = value; } }
+		private EventHandler bngs { get { return v_7_LogPodpisChanged; } set { v_7_LogPodpisChanged = value; } }
+		private EventHandler bngt { get { return v_1_OpisChanged; } set { v_1_OpisChanged = value; } }
+		private EventHandler bngu { get { return v_2_OpisChanged; } set { v_2_OpisChanged = value; } }
+		private EventHandler bngv { get { return v_3_OpisChanged; } set { v_3_OpisChanged = value; } }
+		private EventHandler bngw { get { return v_4_OpisChanged; } set { v_4_OpisChanged = value; } }
+		private EventHandler bngx { get { return v_5_OpisChanged; } set { v_5_OpisChanged = value; } }
+		private EventHandler bngy { get { return v_6_OpisChanged; } set { v_6_OpisChanged = value; } }
+		private EventHandler bngz { get { return v_7_OpisChanged; } set { v_7_OpisChanged = value; } }
+		private EventHandler bnha { get { return v_1_EnableChanged; } set { v_1_EnableChanged = value; } }
+		private EventHandler bnhb { get { return v_2_EnableChanged; } set { v_2_EnableChanged = value; } }
+		private EventHandler bnhc { get { return v_3_EnableChanged; } set { v_3_EnableChanged = value; } }
+		private EventHandler bnhd { get { return v_4_EnableChanged; } set { v_4_EnableChanged = value; } }
+		private EventHandler bnhe { get { return v_5_EnableChanged; } set { v_5_EnableChanged = value; } }
+		private EventHandler bnhf { get { return v_6_EnableChanged; } set { v_6_EnableChanged = value; } }
+		private EventHandler bnhg { get { return v_7_EnableChanged; } set { v_7_EnableChanged = value; } }
+		private EventHandler bnhh { get { return v_1_Nazwa_OperatoraChanged; } set { v_1_Nazwa_OperatoraChanged = value; } }
+		private EventHandler bnhi { get { return v_2_Nazwa_OperatoraChanged; } set { v_2_Nazwa_OperatoraChanged = value; } }
+		private EventHandler bnhj { get { return v_3_Nazwa_OperatoraChanged; } set { v_3_Nazwa_OperatoraChanged = value; } }
+		private EventHandler bnhk { get { return v_4_Nazwa_OperatoraChanged; } set { v_4_Nazwa_OperatoraChanged = value; } }
+		private EventHandler bnhl { get { return v_5_Nazwa_OperatoraChanged; } set { v_5_Nazwa_OperatoraChanged = value; } }
+		private EventHandler bnhm { get { return v_6_Nazwa_OperatoraChanged; } set { v_6_Nazwa_OperatoraChanged = value; } }
+		private EventHandler bnhn { get { return v_7_Nazwa_OperatoraChanged; } set { v_7_Nazwa_OperatoraChanged = value; } }
+		private EventHandler bnho { get { return v_NumeryAkcjiChanged; } set { v_NumeryAkcjiChanged = value; } }
+		private EventHandler bnhp { get { return v_Visible_7Changed; } set { v_Visible_7Changed = value; } }
+		private EventHandler bnhq { get { return v_KOLOR_AKT_EDYCJAChanged; } set { v_KOLOR_AKT_EDYCJAChanged = value; } }
+		private EventHandler bnhr { get { return v_KOLOR_PODGLADChanged; } set { v_KOLOR_PODGLADChanged = value; } }
+		private EventHandler bnhs { get { return v_NrPla_ZAKChanged; } set { v_NrPla_ZAKChanged = value; } }
+		private EventHandler bnht { get { return v_kl_okChanged; } set { v_kl_okChanged = value; } }
+		private EventHandler bnhu { get { return v_bylo_okChanged; } set { v_bylo_okChanged = value; } }
+		private EventHandler bnhv { get { return v_POM_LogChanged; } set { v_POM_LogChanged = value; } }
+		private EventHandler bnhw { get { return v_WniosekOKChanged; } set { v_WniosekOKChanged = value; } }
+		private EventHandler bnhx { get { return v_IloscProcesowChanged; } set { v_IloscProcesowChanged = value; } }
+		private EventHandler bnhy { get { return v_StatusWy7Changed; } set { v_StatusWy7Changed = value; } }
+		private EventHandler bnhz { get { return v_CzyWspolnicy_Changed; } set { v_CzyWspolnicy_Changed = value; } }
 		public System.ComponentModel.IContainer components;
 		private DataData data_v_1_Data = new DataData();
 		public virtual DataData v_1_Data { get { return data_v_1_Data; } }
@@ -294,5 +335,10 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public event EventHandler v_bylo_okChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_bylo_ok { get { return field_v_bylo_ok; } set { if (!Equals(field_v_bylo_ok, value)) { field_v_bylo_ok = value; isDirty_v_bylo_ok = true; if (v_bylo_okChanged != null) v_bylo_okChanged(this, null); } } }
+		public string field_v_kl_ok;
+		public bool isDirty_v_kl_ok;
+		public event EventHandler v_kl_okChanged;
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public virtual string v_kl_ok { get { return field_v_kl_ok; } set { if (!Equals(field_v_kl_ok, value)) { field_v_kl_ok = value; isDirty_v_kl_ok = true; if (v_kl_okChanged != null) v_kl_okChanged(this, null); } } }
 	}
 }

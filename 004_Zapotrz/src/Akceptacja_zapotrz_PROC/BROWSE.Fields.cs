@@ -70,6 +70,11 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public Wycofanie TaskWycofanie;
 		public Zapisz_do_gotowych TaskZapisz_do_gotowych;
 		public ZmienTrybObslugi TaskZmienTrybObslugi;
+		private EventHandler bmwz { get { return v_P_Tryb_edycjawyswietlChanged; } set { v_P_Tryb_edycjawyswietlChanged = value; } }
+		private EventHandler bmxa { get { return v_termin_realizacjiChanged; } set { v_termin_realizacjiChanged = value; } }
+		private EventHandler bmxb { get { return v_jest_uwaga_do_pozChanged; } set { v_jest_uwaga_do_pozChanged = value; } }
+		private EventHandler bmxc { get { return v_jest_rezerwacjaChanged; } set { v_jest_rezerwacjaChanged = value; } }
+		private EventHandler bmxd { get { return v_Jest_Definicja_NR_PROCESUChanged; } set { v_Jest_Definicja_NR_PROCESUChanged = value; } }
 		public System.ComponentModel.IContainer components;
 		private DataTak_Nie_P data_vJestSugerowany = new DataTak_Nie_P();
 		public virtual DataTak_Nie_P vJestSugerowany { get { return data_vJestSugerowany; } }

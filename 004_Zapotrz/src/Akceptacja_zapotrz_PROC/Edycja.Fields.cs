@@ -92,6 +92,31 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public Przelicz_1 TaskPrzelicz_1;
 		public Zapis TaskZapis;
 		public Zoom TaskZoom;
+		private EventHandler bmzs { get { return eventUpdate_v_P_modyfikacja; } set { eventUpdate_v_P_modyfikacja = value; } }
+		private EventHandler bmzt { get { return eventUpdate_v_lp; } set { eventUpdate_v_lp = value; } }
+		private EventHandler bmzu { get { return eventUpdate_v_czy_symb_ind_mater; } set { eventUpdate_v_czy_symb_ind_mater = value; } }
+		private EventHandler bmzv { get { return eventUpdate_v_znak_bezpiecz; } set { eventUpdate_v_znak_bezpiecz = value; } }
+		private EventHandler bmzw { get { return eventUpdate_v_znak_ok; } set { eventUpdate_v_znak_ok = value; } }
+		private EventHandler bmzx { get { return eventUpdate_v_ilosc_zapotrzeb; } set { eventUpdate_v_ilosc_zapotrzeb = value; } }
+		private EventHandler bmzy { get { return eventUpdate_v_rejestr_ok; } set { eventUpdate_v_rejestr_ok = value; } }
+		private EventHandler bmzz { get { return eventUpdate_v_Id_ok; } set { eventUpdate_v_Id_ok = value; } }
+		private EventHandler bnaa { get { return eventUpdate_v_jest_uwaga_edit; } set { eventUpdate_v_jest_uwaga_edit = value; } }
+		private EventHandler bnab { get { return eventUpdate_v_czy_dostawca_sugerowany; } set { eventUpdate_v_czy_dostawca_sugerowany = value; } }
+		private EventHandler bnac { get { return eventUpdate_UWAGA; } set { eventUpdate_UWAGA = value; } }
+		private EventHandler bnad { get { return eventUpdate_v_czyDrukUwagi; } set { eventUpdate_v_czyDrukUwagi = value; } }
+		private EventHandler bnae { get { return eventUpdate_v_ok; } set { eventUpdate_v_ok = value; } }
+		private EventHandler bnaf { get { return eventUpdate_v_zapis; } set { eventUpdate_v_zapis = value; } }
+		private EventHandler bnag { get { return eventUpdate_v_LpPozRezerwacji; } set { eventUpdate_v_LpPozRezerwacji = value; } }
+		private EventHandler bnah { get { return eventUpdate_v_odp; } set { eventUpdate_v_odp = value; } }
+		private EventHandler bnai { get { return eventUpdate_v_GrKthDost; } set { eventUpdate_v_GrKthDost = value; } }
+		private EventHandler bnaj { get { return eventUpdate_v_NazwaDostawcy; } set { eventUpdate_v_NazwaDostawcy = value; } }
+		private EventHandler bnak { get { return eventUpdate_v_WWWDostawcy; } set { eventUpdate_v_WWWDostawcy = value; } }
+		private EventHandler bnal { get { return eventUpdate_v_FAXDostawcy; } set { eventUpdate_v_FAXDostawcy = value; } }
+		private EventHandler bnam { get { return eventUpdate_v_Nr_katalogDostawcy; } set { eventUpdate_v_Nr_katalogDostawcy = value; } }
+		private EventHandler bnan { get { return eventUpdate_v_NrUmowyDostawcy; } set { eventUpdate_v_NrUmowyDostawcy = value; } }
+		private EventHandler bnao { get { return eventUpdate_v_HIST_Klucz; } set { eventUpdate_v_HIST_Klucz = value; } }
+		private EventHandler bnap { get { return eventUpdate_v_HIST_Pom; } set { eventUpdate_v_HIST_Pom = value; } }
+		private EventHandler bnaq { get { return eventUpdate_v_HIST_War; } set { eventUpdate_v_HIST_War = value; } }
 		public System.ComponentModel.IContainer components;
 		private DataData data_v_DataCeny = new DataData();
 		public virtual DataData v_DataCeny { get { return data_v_DataCeny; } }
@@ -116,6 +141,44 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		private DataData data_v_termin_realiz = new DataData();
 		public virtual DataData v_termin_realiz { get { return data_v_termin_realiz; } }
 		public ExecutionControl executionControl;
+		public string field_UWAGA;
+		public string field_v_FAXDostawcy;
+		public string field_v_GrKthDost;
+		public string field_v_HIST_Klucz;
+		public string field_v_HIST_Pom;
+		public bool field_v_HIST_War;
+		public bool field_v_Id_ok;
+		public long field_v_LpPozRezerwacji;
+		public string field_v_NazwaDostawcy;
+		public string field_v_NrUmowyDostawcy;
+		public string field_v_Nr_katalogDostawcy;
+		public string field_v_WWWDostawcy;
+		public bool field_v_czyDrukUwagi;
+		public bool field_v_czy_dostawca_sugerowany;
+		public bool field_v_jest_uwaga_edit;
+		public bool field_v_odp;
+		public string field_v_ok;
+		public bool field_v_rejestr_ok;
+		public bool field_v_zapis;
+		public bool isDirty_UWAGA;
+		public bool isDirty_v_FAXDostawcy;
+		public bool isDirty_v_GrKthDost;
+		public bool isDirty_v_HIST_Klucz;
+		public bool isDirty_v_HIST_Pom;
+		public bool isDirty_v_HIST_War;
+		public bool isDirty_v_Id_ok;
+		public bool isDirty_v_LpPozRezerwacji;
+		public bool isDirty_v_NazwaDostawcy;
+		public bool isDirty_v_NrUmowyDostawcy;
+		public bool isDirty_v_Nr_katalogDostawcy;
+		public bool isDirty_v_WWWDostawcy;
+		public bool isDirty_v_czyDrukUwagi;
+		public bool isDirty_v_czy_dostawca_sugerowany;
+		public bool isDirty_v_jest_uwaga_edit;
+		public bool isDirty_v_odp;
+		public bool isDirty_v_ok;
+		public bool isDirty_v_rejestr_ok;
+		public bool isDirty_v_zapis;
 		public BROWSE parent;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
@@ -129,33 +192,27 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public TableUzytkownicy_material tableUzytkownicy_materialLink74 = new TableUzytkownicy_material();
 		public bool field_v_P_modyfikacja;
 		public bool isDirty_v_P_modyfikacja;
-		public event EventHandler v_P_modyfikacjaChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool v_P_modyfikacja { get { return field_v_P_modyfikacja; } set { if (!Equals(field_v_P_modyfikacja, value)) { field_v_P_modyfikacja = value; isDirty_v_P_modyfikacja = true; if (v_P_modyfikacjaChanged != null) v_P_modyfikacjaChanged(this, null); } } }
+		public virtual bool v_P_modyfikacja { get { return field_v_P_modyfikacja; } set { if (!Equals(field_v_P_modyfikacja, value)) { field_v_P_modyfikacja = value; isDirty_v_P_modyfikacja = true; if (eventUpdate_v_P_modyfikacja != null) eventUpdate_v_P_modyfikacja(this, null); } } }
 		public bool field_v_czy_symb_ind_mater;
 		public bool isDirty_v_czy_symb_ind_mater;
-		public event EventHandler v_czy_symb_ind_materChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool v_czy_symb_ind_mater { get { return field_v_czy_symb_ind_mater; } set { if (!Equals(field_v_czy_symb_ind_mater, value)) { field_v_czy_symb_ind_mater = value; isDirty_v_czy_symb_ind_mater = true; if (v_czy_symb_ind_materChanged != null) v_czy_symb_ind_materChanged(this, null); } } }
+		public virtual bool v_czy_symb_ind_mater { get { return field_v_czy_symb_ind_mater; } set { if (!Equals(field_v_czy_symb_ind_mater, value)) { field_v_czy_symb_ind_mater = value; isDirty_v_czy_symb_ind_mater = true; if (eventUpdate_v_czy_symb_ind_mater != null) eventUpdate_v_czy_symb_ind_mater(this, null); } } }
 		public decimal field_v_ilosc_zapotrzeb;
 		public bool isDirty_v_ilosc_zapotrzeb;
-		public event EventHandler v_ilosc_zapotrzebChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual decimal v_ilosc_zapotrzeb { get { return field_v_ilosc_zapotrzeb; } set { if (!Equals(field_v_ilosc_zapotrzeb, value)) { field_v_ilosc_zapotrzeb = value; isDirty_v_ilosc_zapotrzeb = true; if (v_ilosc_zapotrzebChanged != null) v_ilosc_zapotrzebChanged(this, null); } } }
+		public virtual decimal v_ilosc_zapotrzeb { get { return field_v_ilosc_zapotrzeb; } set { if (!Equals(field_v_ilosc_zapotrzeb, value)) { field_v_ilosc_zapotrzeb = value; isDirty_v_ilosc_zapotrzeb = true; if (eventUpdate_v_ilosc_zapotrzeb != null) eventUpdate_v_ilosc_zapotrzeb(this, null); } } }
 		public int field_v_lp;
 		public bool isDirty_v_lp;
-		public event EventHandler v_lpChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual int v_lp { get { return field_v_lp; } set { if (!Equals(field_v_lp, value)) { field_v_lp = value; isDirty_v_lp = true; if (v_lpChanged != null) v_lpChanged(this, null); } } }
+		public virtual int v_lp { get { return field_v_lp; } set { if (!Equals(field_v_lp, value)) { field_v_lp = value; isDirty_v_lp = true; if (eventUpdate_v_lp != null) eventUpdate_v_lp(this, null); } } }
 		public string field_v_znak_bezpiecz;
 		public bool isDirty_v_znak_bezpiecz;
-		public event EventHandler v_znak_bezpieczChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual string v_znak_bezpiecz { get { return field_v_znak_bezpiecz; } set { if (!Equals(field_v_znak_bezpiecz, value)) { field_v_znak_bezpiecz = value; isDirty_v_znak_bezpiecz = true; if (v_znak_bezpieczChanged != null) v_znak_bezpieczChanged(this, null); } } }
+		public virtual string v_znak_bezpiecz { get { return field_v_znak_bezpiecz; } set { if (!Equals(field_v_znak_bezpiecz, value)) { field_v_znak_bezpiecz = value; isDirty_v_znak_bezpiecz = true; if (eventUpdate_v_znak_bezpiecz != null) eventUpdate_v_znak_bezpiecz(this, null); } } }
 		public bool field_v_znak_ok;
 		public bool isDirty_v_znak_ok;
-		public event EventHandler v_znak_okChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-		public virtual bool v_znak_ok { get { return field_v_znak_ok; } set { if (!Equals(field_v_znak_ok, value)) { field_v_znak_ok = value; isDirty_v_znak_ok = true; if (v_znak_okChanged != null) v_znak_okChanged(this, null); } } }
+		public virtual bool v_znak_ok { get { return field_v_znak_ok; } set { if (!Equals(field_v_znak_ok, value)) { field_v_znak_ok = value; isDirty_v_znak_ok = true; if (eventUpdate_v_znak_ok != null) eventUpdate_v_znak_ok(this, null); } } }
 	}
 }
