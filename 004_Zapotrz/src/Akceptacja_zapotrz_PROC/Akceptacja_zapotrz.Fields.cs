@@ -135,6 +135,8 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		private DataK_Kod_ze_slownika data_v_NrPla_INV = new DataK_Kod_ze_slownika();
 		public virtual DataK_Kod_ze_slownika v_NrPla_INV { get { return data_v_NrPla_INV; } }
 		public ExecutionControl executionControl;
+		private const string format_v_NumeryAkcji = "XXXXXXX";
+		private const string format_v_kl_ok = "XXXXXXXXXX";
 		public BROWSE parent;
 		public CursorParkControl recordFinalizeControl;
 		public CursorParkControl recordInitControl;
@@ -340,5 +342,6 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public event EventHandler v_kl_okChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_kl_ok { get { return field_v_kl_ok; } set { if (!Equals(field_v_kl_ok, value)) { field_v_kl_ok = value; isDirty_v_kl_ok = true; if (v_kl_okChanged != null) v_kl_okChanged(this, null); } } }
+
 	}
 }

@@ -81,6 +81,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		private Datawartosc data_v_Wartosc = new Datawartosc();
 		public virtual Datawartosc v_Wartosc { get { return data_v_Wartosc; } }
 		public ExecutionControl executionControl;
+		private const string format_v_termin_realizacji = "XXXXXXXXXX";
 		public Zapotrzebowania parent;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 		public KMPRuntime.UI.CursorParkControl recordInitControl;
@@ -120,5 +121,171 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public event EventHandler v_termin_realizacjiChanged;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_termin_realizacji { get { return field_v_termin_realizacji; } set { if (!Equals(field_v_termin_realizacji, value)) { field_v_termin_realizacji = value; isDirty_v_termin_realizacji = true; if (v_termin_realizacjiChanged != null) v_termin_realizacjiChanged(this, null); } } }
+
+		// Change handlers of the register row and the three row loads they call, as the grid twin BROWSETable_40 has them.
+		private void Update_RalviNixztTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow67tableUzytkownicy_material();
+		}
+
+		private void Update_RokTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow67tableUzytkownicy_material();
+			LoadTableRow75tableUwagi_do_zapotrzeb_();
+			LoadTableRow84tableFenrarixRezerwacja();
+			LoadTableRow100tableRejzapDostawcaSugerowany();
+		}
+
+		private void Update_NrZapTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow75tableUwagi_do_zapotrzeb_();
+			LoadTableRow84tableFenrarixRezerwacja();
+			LoadTableRow100tableRejzapDostawcaSugerowany();
+		}
+
+		private void Update_LpZapTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow75tableUwagi_do_zapotrzeb_();
+			LoadTableRow100tableRejzapDostawcaSugerowany();
+		}
+
+		private void Update_SymbRejTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow63tableSLOW_Rejestr_temat();
+		}
+
+		private void Update_IloscTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			v_Wartosc.wartosc = tableRejestr_zapotrzebowan.Ilosc*(!parent.parent.v_Czy_Ceny_Brutto ? tableRejestr_zapotrzebowan.CenaSugerow.wartosc : tableRejestr_zapotrzebowan.Cena.wartosc);
+		}
+
+		private void Update_TermRealTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			v_termin_realizacji = (Language.Val(tableRejestr_zapotrzebowan.TermReal.Data_string, "8") < 1 ? "" : Strings.RightSubstring(tableRejestr_zapotrzebowan.TermReal.Data_string, 2)+"/"+Strings.SSubstring(tableRejestr_zapotrzebowan.TermReal.Data_string, 5, 2)+"/"+Strings.LeftSubstring(tableRejestr_zapotrzebowan.TermReal.Data_string, 4));
+		}
+
+		private void Update_SyMatTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow56tableFenteren();
+			LoadTableRow75tableUwagi_do_zapotrzeb_();
+			LoadTableRow84tableFenrarixRezerwacja();
+			LoadTableRow100tableRejzapDostawcaSugerowany();
+		}
+
+		private void Update_CenaTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			v_Wartosc.wartosc = tableRejestr_zapotrzebowan.Ilosc*(!parent.parent.v_Czy_Ceny_Brutto ? tableRejestr_zapotrzebowan.CenaSugerow.wartosc : tableRejestr_zapotrzebowan.Cena.wartosc);
+		}
+
+		private void Update_CenaSugerowTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			v_Wartosc.wartosc = tableRejestr_zapotrzebowan.Ilosc*(!parent.parent.v_Czy_Ceny_Brutto ? tableRejestr_zapotrzebowan.CenaSugerow.wartosc : tableRejestr_zapotrzebowan.Cena.wartosc);
+		}
+
+		private void Update_IDUzytkownikaTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow67tableUzytkownicy_material();
+		}
+
+		private void Update_PlanFinansowyTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow92tablePlanFinansowy();
+		}
+
+		private void Update_RokPlanuTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow92tablePlanFinansowy();
+		}
+
+		private void Update_NR_PROCESUTableRejestr_zapotrzebowan(object sender, System.EventArgs e) {
+			LoadTableRow110tableTablicaProcesowUser();
+		}
+
+		private void LoadTableRow67tableUzytkownicy_material() {
+			if (DataSource67tableUzytkownicy_material != null) {
+				DataSource67tableUzytkownicy_material.AddQuery("RokMin", tableUzytkownicy_materialLink67.PrepareRok((decimal) tableRejestr_zapotrzebowan.Rok));
+				DataSource67tableUzytkownicy_material.AddQuery("RokMax", tableUzytkownicy_materialLink67.PrepareRok((decimal) tableRejestr_zapotrzebowan.Rok));
+				DataSource67tableUzytkownicy_material.AddQuery("Stanowisko_kosztowMin", tableUzytkownicy_materialLink67.PrepareStanowisko_kosztow((decimal) tableRejestr_zapotrzebowan.RalviNixzt.Konto_anal_));
+				DataSource67tableUzytkownicy_material.AddQuery("Stanowisko_kosztowMax", tableUzytkownicy_materialLink67.PrepareStanowisko_kosztow((decimal) tableRejestr_zapotrzebowan.RalviNixzt.Konto_anal_));
+				DataSource67tableUzytkownicy_material.AddQuery("IDUzytkownikaMin", tableUzytkownicy_materialLink67.PrepareIDUzytkownika(tableRejestr_zapotrzebowan.IDUzytkownika.Operator));
+				DataSource67tableUzytkownicy_material.AddQuery("IDUzytkownikaMax", tableUzytkownicy_materialLink67.PrepareIDUzytkownika(tableRejestr_zapotrzebowan.IDUzytkownika.Operator));
+				DataSource67tableUzytkownicy_material.ReinitSource();
+			}
+			if (DataSource67tableUzytkownicy_material != null) {
+				if (DataSource67tableUzytkownicy_material.HasRow(0)) {
+					var R = DataSource67tableUzytkownicy_material.ReadRow(0);
+					tableUzytkownicy_materialLink67.ReadIdentity(R);
+					tableUzytkownicy_materialLink67.ReadRok(R);
+					tableUzytkownicy_materialLink67.ReadStanowisko_kosztow(R);
+					tableUzytkownicy_materialLink67.ReadIDUzytkownika(R);
+					tableUzytkownicy_materialLink67.ReadNazwisko_i_imie(R);
+				} else {
+					tableUzytkownicy_materialLink67.ResetIdentity();
+					tableUzytkownicy_materialLink67.Rok = 0;
+					tableUzytkownicy_materialLink67.Stanowisko_kosztow.Konto_anal_ = 0;
+					tableUzytkownicy_materialLink67.IDUzytkownika.Operator = "";
+					tableUzytkownicy_materialLink67.Nazwisko_i_imie = "";
+				}
+			}
+		}
+
+		private void LoadTableRow75tableUwagi_do_zapotrzeb_() {
+			if (DataSource75tableUwagi_do_zapotrzeb_ != null) {
+				DataSource75tableUwagi_do_zapotrzeb_.AddQuery("RokMin", tableUwagi_do_zapotrzeb_Link75.PrepareRok((decimal) tableRejestr_zapotrzebowan.Rok));
+				DataSource75tableUwagi_do_zapotrzeb_.AddQuery("RokMax", tableUwagi_do_zapotrzeb_Link75.PrepareRok((decimal) tableRejestr_zapotrzebowan.Rok));
+				DataSource75tableUwagi_do_zapotrzeb_.AddQuery("NrZapotMin", tableUwagi_do_zapotrzeb_Link75.PrepareNrZapot((decimal) tableRejestr_zapotrzebowan.NrZap));
+				DataSource75tableUwagi_do_zapotrzeb_.AddQuery("NrZapotMax", tableUwagi_do_zapotrzeb_Link75.PrepareNrZapot((decimal) tableRejestr_zapotrzebowan.NrZap));
+				DataSource75tableUwagi_do_zapotrzeb_.AddQuery("SyMatMin", tableUwagi_do_zapotrzeb_Link75.PrepareSyMat(tableRejestr_zapotrzebowan.SyMat));
+				DataSource75tableUwagi_do_zapotrzeb_.AddQuery("SyMatMax", tableUwagi_do_zapotrzeb_Link75.PrepareSyMat(tableRejestr_zapotrzebowan.SyMat));
+				DataSource75tableUwagi_do_zapotrzeb_.AddQuery("LpZapotMin", tableUwagi_do_zapotrzeb_Link75.PrepareLpZapot((decimal) tableRejestr_zapotrzebowan.LpZap));
+				DataSource75tableUwagi_do_zapotrzeb_.AddQuery("LpZapotMax", tableUwagi_do_zapotrzeb_Link75.PrepareLpZapot((decimal) tableRejestr_zapotrzebowan.LpZap));
+				DataSource75tableUwagi_do_zapotrzeb_.ReinitSource();
+			}
+			if (DataSource75tableUwagi_do_zapotrzeb_ != null) {
+				if (DataSource75tableUwagi_do_zapotrzeb_.HasRow(0)) {
+					var R = DataSource75tableUwagi_do_zapotrzeb_.ReadRow(0);
+					tableUwagi_do_zapotrzeb_Link75.ReadIdentity(R);
+					tableUwagi_do_zapotrzeb_Link75.ReadRok(R);
+					tableUwagi_do_zapotrzeb_Link75.ReadNrZapot(R);
+					tableUwagi_do_zapotrzeb_Link75.ReadSyMat(R);
+					tableUwagi_do_zapotrzeb_Link75.ReadLpZapot(R);
+					tableUwagi_do_zapotrzeb_Link75.ReadTresc(R);
+					tableUwagi_do_zapotrzeb_Link75.ReadDrukujNaDokum(R);
+					v_jest_uwaga_do_poz = true;
+				} else {
+					tableUwagi_do_zapotrzeb_Link75.ResetIdentity();
+					tableUwagi_do_zapotrzeb_Link75.Rok = 0;
+					tableUwagi_do_zapotrzeb_Link75.NrZapot.Lp_dziennika = 0;
+					tableUwagi_do_zapotrzeb_Link75.SyMat.SY_asortymentu_Z = "";
+					tableUwagi_do_zapotrzeb_Link75.LpZapot = 0;
+					tableUwagi_do_zapotrzeb_Link75.Tresc = "";
+					tableUwagi_do_zapotrzeb_Link75.DrukujNaDokum = false;
+					v_jest_uwaga_do_poz = false;
+				}
+			}
+		}
+
+		private void LoadTableRow84tableFenrarixRezerwacja() {
+			if (DataSource84tableFenrarixRezerwacja != null) {
+				DataSource84tableFenrarixRezerwacja.AddQuery("RokZapotrzebowaniaMin", tableFenrarixRezerwacjaLink84.PrepareRokZapotrzebowania((decimal) tableRejestr_zapotrzebowan.Rok));
+				DataSource84tableFenrarixRezerwacja.AddQuery("RokZapotrzebowaniaMax", tableFenrarixRezerwacjaLink84.PrepareRokZapotrzebowania((decimal) tableRejestr_zapotrzebowan.Rok));
+				DataSource84tableFenrarixRezerwacja.AddQuery("NrZapotrzebowaniaMin", tableFenrarixRezerwacjaLink84.PrepareNrZapotrzebowania((decimal) tableRejestr_zapotrzebowan.NrZap));
+				DataSource84tableFenrarixRezerwacja.AddQuery("NrZapotrzebowaniaMax", tableFenrarixRezerwacjaLink84.PrepareNrZapotrzebowania((decimal) tableRejestr_zapotrzebowan.NrZap));
+				DataSource84tableFenrarixRezerwacja.AddQuery("SyMatMin", tableFenrarixRezerwacjaLink84.PrepareSyMat(tableRejestr_zapotrzebowan.SyMat));
+				DataSource84tableFenrarixRezerwacja.AddQuery("SyMatMax", tableFenrarixRezerwacjaLink84.PrepareSyMat(tableRejestr_zapotrzebowan.SyMat));
+				DataSource84tableFenrarixRezerwacja.AddQuery("RezerwacjaMin", tableFenrarixRezerwacjaLink84.PrepareRezerwacja(true));
+				DataSource84tableFenrarixRezerwacja.AddQuery("RezerwacjaMax", tableFenrarixRezerwacjaLink84.PrepareRezerwacja(true));
+				DataSource84tableFenrarixRezerwacja.ReinitSource();
+			}
+			if (DataSource84tableFenrarixRezerwacja != null) {
+				if (DataSource84tableFenrarixRezerwacja.HasRow(0)) {
+					var R = DataSource84tableFenrarixRezerwacja.ReadRow(0);
+					tableFenrarixRezerwacjaLink84.ReadIdentity(R);
+					tableFenrarixRezerwacjaLink84.ReadOperatorRezerwuje(R);
+					tableFenrarixRezerwacjaLink84.ReadRokZapotrzebowania(R);
+					tableFenrarixRezerwacjaLink84.ReadNrZapotrzebowania(R);
+					tableFenrarixRezerwacjaLink84.ReadSyMat(R);
+					tableFenrarixRezerwacjaLink84.ReadRezerwacja(R);
+					tableFenrarixRezerwacjaLink84.ReadIlosc(R);
+					v_jest_rezerwacja = true;
+				} else {
+					tableFenrarixRezerwacjaLink84.ResetIdentity();
+					tableFenrarixRezerwacjaLink84.OperatorRezerwuje.Operator = "";
+					tableFenrarixRezerwacjaLink84.RokZapotrzebowania.Rok = 0;
+					tableFenrarixRezerwacjaLink84.NrZapotrzebowania = 0;
+					tableFenrarixRezerwacjaLink84.SyMat.SY_asortymentu_Z = "";
+					tableFenrarixRezerwacjaLink84.Rezerwacja = false;
+					tableFenrarixRezerwacjaLink84.Ilosc.ilosc = 0;
+					v_jest_rezerwacja = false;
+				}
+			}
+		}
 	}
 }

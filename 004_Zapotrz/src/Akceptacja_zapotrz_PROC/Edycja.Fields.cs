@@ -160,6 +160,13 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public string field_v_ok;
 		public bool field_v_rejestr_ok;
 		public bool field_v_zapis;
+		private const string format_UWAGA = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_v_FAXDostawcy = "XXXXXXXXXXXXXXX";
+		private const string format_v_HIST_Klucz = "XXXXXXXXXXXXXXXXX";
+		private static readonly string format_v_HIST_Pom = new string('X', 4000);
+		private const string format_v_LpPozRezerwacji = "##########";
+		private const string format_v_WWWDostawcy = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_v_znak_bezpiecz = "UUU";
 		public bool isDirty_UWAGA;
 		public bool isDirty_v_FAXDostawcy;
 		public bool isDirty_v_GrKthDost;
@@ -214,5 +221,6 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public bool isDirty_v_znak_ok;
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_znak_ok { get { return field_v_znak_ok; } set { if (!Equals(field_v_znak_ok, value)) { field_v_znak_ok = value; isDirty_v_znak_ok = true; if (eventUpdate_v_znak_ok != null) eventUpdate_v_znak_ok(this, null); } } }
+
 	}
 }
