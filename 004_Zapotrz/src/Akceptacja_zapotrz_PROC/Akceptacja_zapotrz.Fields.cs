@@ -343,5 +343,17 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual string v_kl_ok { get { return field_v_kl_ok; } set { if (!Equals(field_v_kl_ok, value)) { field_v_kl_ok = value; isDirty_v_kl_ok = true; if (v_kl_okChanged != null) v_kl_okChanged(this, null); } } }
 
+		public Akceptacja_zapotrz()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+
+		public Akceptacja_zapotrz(BROWSE parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
 	}
 }

@@ -43,7 +43,7 @@ public class GetProces
   public bool field_v_Jestem_RalviNixztow;
   public bool isDirty_v_Jestem_RalviNixztow = false;
   [ParentProgram(false, true)]
-  public Zapotrz.Akceptacja_zapotrz parent;
+  public Zapotrz.Akceptacja_zapotrz_PROC.Akceptacja_zapotrz parent;
   public DataEngine DataSourcetableTablicaProcesowUser;
   DataEngine DataSource8tableDecydent_Kontroler;
   DataEngine DataSource13tableDecydent_Kontroler;
@@ -68,7 +68,7 @@ public class GetProces
     RegisterFields();
   }
 
-  public GetProces(Zapotrz.Akceptacja_zapotrz parentControl)
+  public GetProces(Zapotrz.Akceptacja_zapotrz_PROC.Akceptacja_zapotrz parentControl)
   {
     this.parent = parentControl;
     RegisterFields();
@@ -667,7 +667,7 @@ public class GetProces
     tableDecydent_KontrolerLink13.ResetDirty();
     tableUprawnienia_OPERATORALink18.ResetDirty();
   }
-  public static GetProces Provide(Zapotrz.Akceptacja_zapotrz parentControl)
+  public static GetProces Provide(Zapotrz.Akceptacja_zapotrz_PROC.Akceptacja_zapotrz parentControl)
   {
     return new GetProces(parentControl);
   }

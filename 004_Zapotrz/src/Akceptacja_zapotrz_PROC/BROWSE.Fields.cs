@@ -287,5 +287,19 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 				}
 			}
 		}
+
+
+		public BROWSE()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+
+		public BROWSE(Zapotrzebowania parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
 	}
 }

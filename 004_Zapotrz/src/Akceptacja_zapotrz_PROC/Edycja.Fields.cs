@@ -222,5 +222,17 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public virtual bool v_znak_ok { get { return field_v_znak_ok; } set { if (!Equals(field_v_znak_ok, value)) { field_v_znak_ok = value; isDirty_v_znak_ok = true; if (eventUpdate_v_znak_ok != null) eventUpdate_v_znak_ok(this, null); } } }
 
+		public Edycja()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+
+		public Edycja(BROWSE parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
 	}
 }

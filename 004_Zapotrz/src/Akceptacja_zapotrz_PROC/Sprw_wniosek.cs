@@ -119,7 +119,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
     public bool field_v_JestWniosek = false;
     public bool isDirty_v_JestWniosek = false;
     [ParentProgram(false, true)]
-    public Zapotrz.Akceptacja_zapotrz parent = null;
+    public Zapotrz.Akceptacja_zapotrz_PROC.Akceptacja_zapotrz parent = null;
     private DataEngine DataSource0tableRejestrWnioskiZakupowe = null;
     public Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_ = null;
     private EventHandler handlerUpdate_v_JestWniosek;
@@ -130,7 +130,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
       this.RegisterFields();
     }
 
-    public SprwWniosek(Zapotrz.Akceptacja_zapotrz parentControl) : 
+    public SprwWniosek(Zapotrz.Akceptacja_zapotrz_PROC.Akceptacja_zapotrz parentControl) : 
       base()
     {
       this.parent = parentControl;
@@ -235,7 +235,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
       this.tableRejestrWnioskiZakupoweLink0.ResetDirty();
     }
 
-    public static SprwWniosek Provide(Zapotrz.Akceptacja_zapotrz parentControl)
+    public static SprwWniosek Provide(Zapotrz.Akceptacja_zapotrz_PROC.Akceptacja_zapotrz parentControl)
     {
       return new SprwWniosek(parentControl);
     }

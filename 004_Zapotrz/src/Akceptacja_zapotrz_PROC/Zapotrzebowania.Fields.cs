@@ -15,21 +15,21 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 	/// </summary>
 	public partial class Zapotrzebowania : Form
 	{
-		private EventHandler bmtx { get { return v_nr_zapotrzebowaniaChanged; } set { v_nr_zapotrzebowaniaChanged = value; } }
-		private EventHandler bmty { get { return v_nr_rok_zapotrz_TXTChanged; } set { v_nr_rok_zapotrz_TXTChanged = value; } }
-		private EventHandler bmtz { get { return v_NAZWA_USER_0Changed; } set { v_NAZWA_USER_0Changed = value; } }
-		private EventHandler bmua { get { return v_tryb_obslugiChanged; } set { v_tryb_obslugiChanged = value; } }
-		private EventHandler bmub { get { return v_ZadanieChanged; } set { v_ZadanieChanged = value; } }
-		private EventHandler bmuc { get { return v_PodzadanieChanged; } set { v_PodzadanieChanged = value; } }
-		private EventHandler bmud { get { return v_KategoriaChanged; } set { v_KategoriaChanged = value; } }
-		private EventHandler bmue { get { return v_PodkategoriaChanged; } set { v_PodkategoriaChanged = value; } }
-		private EventHandler bmuf { get { return v_czy_zaklad_OKChanged; } set { v_czy_zaklad_OKChanged = value; } }
-		private EventHandler bmug { get { return v_czy_stan_koszt_OKChanged; } set { v_czy_stan_koszt_OKChanged = value; } }
-		private EventHandler bmuh { get { return v_czy_rejestr_OKChanged; } set { v_czy_rejestr_OKChanged = value; } }
-		private EventHandler bmui { get { return v_PierwszyRazEnterChanged; } set { v_PierwszyRazEnterChanged = value; } }
-		private EventHandler bmuj { get { return v_ENABLEChanged; } set { v_ENABLEChanged = value; } }
-		private EventHandler bmuk { get { return v_Czy_statusR0Changed; } set { v_Czy_statusR0Changed = value; } }
-		private EventHandler bmul { get { return v_KONIEC_AKChanged; } set { v_KONIEC_AKChanged = value; } }
+		private EventHandler bmtx { get { return handlerUpdate_v_nr_zapotrzebowania; } set { handlerUpdate_v_nr_zapotrzebowania = value; } }
+		private EventHandler bmty { get { return handlerUpdate_v_nr_rok_zapotrz_TXT; } set { handlerUpdate_v_nr_rok_zapotrz_TXT = value; } }
+		private EventHandler bmtz { get { return handlerUpdate_v_NAZWA_USER_0; } set { handlerUpdate_v_NAZWA_USER_0 = value; } }
+		private EventHandler bmua { get { return handlerUpdate_v_tryb_obslugi; } set { handlerUpdate_v_tryb_obslugi = value; } }
+		private EventHandler bmub { get { return handlerUpdate_v_Zadanie; } set { handlerUpdate_v_Zadanie = value; } }
+		private EventHandler bmuc { get { return handlerUpdate_v_Podzadanie; } set { handlerUpdate_v_Podzadanie = value; } }
+		private EventHandler bmud { get { return handlerUpdate_v_Kategoria; } set { handlerUpdate_v_Kategoria = value; } }
+		private EventHandler bmue { get { return handlerUpdate_v_Podkategoria; } set { handlerUpdate_v_Podkategoria = value; } }
+		private EventHandler bmuf { get { return handlerUpdate_v_czy_zaklad_OK; } set { handlerUpdate_v_czy_zaklad_OK = value; } }
+		private EventHandler bmug { get { return handlerUpdate_v_czy_stan_koszt_OK; } set { handlerUpdate_v_czy_stan_koszt_OK = value; } }
+		private EventHandler bmuh { get { return handlerUpdate_v_czy_rejestr_OK; } set { handlerUpdate_v_czy_rejestr_OK = value; } }
+		private EventHandler bmui { get { return handlerUpdate_v_PierwszyRazEnter; } set { handlerUpdate_v_PierwszyRazEnter = value; } }
+		private EventHandler bmuj { get { return handlerUpdate_v_ENABLE; } set { handlerUpdate_v_ENABLE = value; } }
+		private EventHandler bmuk { get { return handlerUpdate_v_Czy_statusR0; } set { handlerUpdate_v_Czy_statusR0 = value; } }
+		private EventHandler bmul { get { return handlerUpdate_v_KONIEC_AK; } set { handlerUpdate_v_KONIEC_AK = value; } }
 
 	}
 }
