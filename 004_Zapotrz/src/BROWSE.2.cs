@@ -702,7 +702,7 @@ namespace Zapotrz
 		// the record through Terminate.
 		if (this.Parent == null) 
 			{
-			this.singleton=null;
+			singleton=null;
 			this.Terminate();
 			}
 		base.OnParentChanged(e);

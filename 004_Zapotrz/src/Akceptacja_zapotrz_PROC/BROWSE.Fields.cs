@@ -49,6 +49,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public KMPRuntime.UI.WideLabel LabelOgolem;
 		public KMPRuntime.UI.WideLabel LabelShiftPlusF2_Stany_magaz_;
 		public KMPRuntime.UI.WideLabel LabelU;
+		public Zapotrz.Analiza_KL_Glownego_PROC.Analiza_KL_Glownego_PROC ProgAnaliza_KL_Glownego_PROC;
 		public Zapotrz.Klasyfikacja_budzetowa_PROC.Klasyfikacja_budzetowa_PROC ProgKlasyfikacja_budzetowa_PROC;
 		public Zapotrz.Pokaz_uwagi_do_zap.Pokaz_uwagi_do_zap ProgPokaz_uwagi_do_zap;
 		public Zapotrz.Przegladanie_kolejki_INDEKS.Przegladanie_kolejki_INDEKS ProgPrzegladanie_kolejki_INDEKS;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
-
+using Auth = KMPRuntime.Auth;
 using KMPRuntime;
 using KMPRuntime.Lang;
 using KMPRuntime.Auth;

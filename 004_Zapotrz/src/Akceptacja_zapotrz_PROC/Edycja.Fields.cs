@@ -77,9 +77,11 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public Zapotrz.SLOW_Asortymenty_MELVONIA.SLOW_Asortymenty_MELVONIA ProgSLOW_Asortymenty_MELVONIA;
 		public Zapotrz.SLOW_Certyfikaty.SLOW_Certyfikaty ProgSLOW_Certyfikaty;
 		public Zapotrz.Spr_FENTEREN_symbol_ind_mater.Spr_FENTEREN_symbol_ind_mater ProgSpr_FENTEREN_symbol_ind_mater;
+		public Zapotrz.Spr_rejestr_tematyczny.Spr_rejestr_tematyczny ProgSpr_rejestr_tematyczny;
 		public Zapotrz.SprwIndeksUmowaDostawcy_PROC.SprwIndeksUmowaDostawcy_PROC ProgSprwIndeksUmowaDostawcy_PROC;
 		public Suma_zapotrzeb_WYDZIAL.Suma_zapotrzeb_WYDZIAL ProgSuma_zapotrzeb_WYDZIAL;
 		public Zapotrz.TAB_Rejestry_operatora.TAB_Rejestry_operatora ProgTAB_Rejestry_operatora;
+		public Zapotrz.Tablica_Uzytkownikow_mat.Tablica_Uzytkownikow_mat ProgTablica_Uzytkownikow_mat;
 		public Usun_zerowe_z_ROB.Usun_zerowe_z_ROB ProgUsun_zerowe_z_ROB;
 		public Zapotrz.Walutownik.Walutownik ProgWalutownik;
 		public Wylicz_Dostepna_ilosc_Symat.Wylicz_Dostepna_ilosc_Symat ProgWylicz_Dostepna_ilosc_Symat;

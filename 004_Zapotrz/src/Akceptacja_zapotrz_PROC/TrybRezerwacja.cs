@@ -20,7 +20,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
-		public Akceptacja_zapotrz_PROC.Zapis parent;
+		public Zapotrz.Akceptacja_zapotrz_PROC.Zapis parent;
 
 		private DataEngine DataSource0tableFenrarixRezerwacja;
 		public Zapotrz.Model.TableFenrarixRezerwacja tableFenrarixRezerwacjaLink0 = new Zapotrz.Model.TableFenrarixRezerwacja();
@@ -32,7 +32,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 			RegisterFields();
 		}
 
-		public TrybRezerwacja(Akceptacja_zapotrz_PROC.Zapis parentControl)
+		public TrybRezerwacja(Zapotrz.Akceptacja_zapotrz_PROC.Zapis parentControl)
 		{
 			this.parent = parentControl;
 			RegisterFields();
@@ -174,7 +174,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 			tableFenrarixRezerwacjaLink3.ResetDirty();
 		}
 
-		public static TrybRezerwacja Provide(Akceptacja_zapotrz_PROC.Zapis parentControl)
+		public static TrybRezerwacja Provide(Zapotrz.Akceptacja_zapotrz_PROC.Zapis parentControl)
 		{
 			return new TrybRezerwacja(parentControl);
 		}

@@ -19,7 +19,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public ExecutionControl executionControl;
 		public FieldStack reflect;
 		[ParentProgram(false, true)]
-		public Akceptacja_zapotrz_PROC.Zapis parent;
+		public Zapotrz.Akceptacja_zapotrz_PROC.Zapis parent;
 
 		private DataEngine DataSource0tableUwagi_do_zapotrzeb_;
 		public Zapotrz.Model.TableUwagi_do_zapotrzeb_ tableUwagi_do_zapotrzeb_Link0 = new Zapotrz.Model.TableUwagi_do_zapotrzeb_();
@@ -29,7 +29,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 			RegisterFields();
 		}
 
-		public nowa_uwaga(Akceptacja_zapotrz_PROC.Zapis parentControl)
+		public nowa_uwaga(Zapotrz.Akceptacja_zapotrz_PROC.Zapis parentControl)
 		{
 			this.parent = parentControl;
 			RegisterFields();
@@ -53,7 +53,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 			tableUwagi_do_zapotrzeb_Link0.ResetDirty();
 		}
 
-		public static nowa_uwaga Provide(Akceptacja_zapotrz_PROC.Zapis parentControl)
+		public static nowa_uwaga Provide(Zapotrz.Akceptacja_zapotrz_PROC.Zapis parentControl)
 		{
 			return new nowa_uwaga(parentControl);
 		}
