@@ -11,7 +11,6 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 	using KMPRuntime.Flow;
 	using KMPRuntime.UI;
 	
-	using BROWSE = Zapotrz.Akceptacja_zapotrz_PROC.BROWSE;
 	
 	public class BROWSETable_40Row : UserControl
 	{
