@@ -266,6 +266,7 @@ namespace Zapotrz.Obsluga_OPERATOROW_PR
 			this.TableOPERATOR.UnregisterUpdateHandlers();
 			this.executionControl.IsActive = false;
 			this.UnregisterUpdateHandlers();
+			this.CloseForm();
 		}
 
 		protected override void OnClosed(EventArgs e)

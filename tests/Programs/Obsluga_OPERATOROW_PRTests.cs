@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using Zapotrz.Obsluga_OPERATOROW_PR;
+using Zapotrz.Model;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// "Obsługa OPERATOROW" (Obsluga_OPERATOROW_PR, run as the menu runs it): the OPERATOR screen
+    /// lists the rows of the "operator" table (program and operator); Esc closes it and ends the loop.
+    /// </summary>
+    [Collection("Database")]
+    public class Obsluga_OPERATOROW_PRTests
+    {
+        public Obsluga_OPERATOROW_PRTests()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-obsoper-" + Guid.NewGuid().ToString("N"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            Zapotrz.Const.EventMap.Initialize();
+        }
+
+        private static void Operator(string program, string id)
+        {
+            var row = new TableOperator_1();
+            row.CreateTable();
+            row.Program = program;
+            row.Nazwa.Operator = id;
+            row.Write();
+        }
+
+        [Fact]
+        public void TheOperatorRowsAreListed()
+        {
+            Operator("ZAPOTRZ", "JANK");
+            Operator("INFRA", "ADAMN");
+
+            List<string> listed = null;
+            bool forced = false;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<OPERATOR>().FirstOrDefault(f => f.Visible);
+                if (list != null && listed == null)
+                {
+                    listed = Descendants(list).OfType<OPERATORTableRow>().Where(r => r.Visible)
+                        .Select(r => Strings.STrim(r.EdittableOperator_Program.Text) + "/" + Strings.STrim(r.EdittableOperator_Nazwa_Operator.Text)).ToList();
+                }
+                if (list != null)
+                {
+                    Keyboard.KeyPress(Keys.Escape);
+                    list.ProcessKeys(false);
+                }
+                if (++ticks > 100)
+                {
+                    timer.Stop();
+                    forced = Application.OpenForms.Count > 0;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR.Provide(null).Run();
+            timer.Stop();
+            timer.Dispose();
+
+            Assert.False(forced);
+
+            Assert.NotNull(listed);
+            Assert.Equal(new[] { "INFRA/ADAMN", "ZAPOTRZ/JANK" }, listed.OrderBy(s => s));
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (Control inner in Descendants(child)) yield return inner;
+            }
+        }
+    }
+}
