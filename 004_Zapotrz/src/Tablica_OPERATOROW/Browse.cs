@@ -601,6 +601,7 @@ namespace Zapotrz.Tablica_OPERATOROW
 				
 				executionControl.IsActive = false;
 				UnregisterUpdateHandlers();
+				CloseForm();
 			}
 		}
 		
