@@ -11,76 +11,11 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 {
     public partial class Nowe_zapotrzebowanie : Form
     {
-        public ExecutionControl executionControl;
         [ParentProgram(false, true)]
         public Nowe_zapotrzebowania_START_2 parent;
 
-        public OK_Ekran TaskOK_Ekran;
-        public Wyjsc TaskWyjsc;
-        public Zapotrz.LiczWykonaniePlanFinPozostale.LiczWykonaniePlanFinPozostale ProgLiczWykonaniePlanFinPozostale;
-
-        public Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-
-        public Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie_obroLix ProgNowe_zapotrzebowanie_obroLix;
-
-        public Zapotrz.iCentr.iCentr ProgiCentr;
         public CursorParkControl recordInitControl;
 
-        public Zapotrz.Model.TablePlanFinWydzialyMC tablePlanFinWydzialyMCLink4;
-        public Zapotrz.Model.TablePlanFinWydzialyMC tablePlanFinWydzialyMCLink8;
-        public Zapotrz.Model.TablePlanFinansowy tablePlanFinansowyLink18;
-        public Zapotrz.Model.TablePlanFinansowyMC tablePlanFinansowyMCLink48;
-        public Zapotrz.Model.TableUmowyODofinansowanie1 tableUmowyODofinansowanie1Link56;
-        public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink89;
-        public Zapotrz.Model.TableSGrup tableSGrupLink102;
-        public Zapotrz.Model.TableGrupaASortCechyPlanu tableGrupaASortCechyPlanuLink107;
-        public Zapotrz.Model.TableUprawnienia_OPERATORA tableUprawnienia_OPERATORALink127;
-        public Zapotrz.Model.TableRalvinixzBHP tableRalvinixzBHPLink133;
-        public Zapotrz.Model.TableUpowaznieniDoPodpisu tableUpowaznieniDoPodpisuLink143;
-        public Zapotrz.Model.TableUpowaznieniDoPodpisu tableUpowaznieniDoPodpisuLink152;
-        public Zapotrz.Model.TableKP_SLOW_komorek_organiz tableKP_SLOW_komorek_organizLink174;
-        public Zapotrz.Model.TableSLOW_Rejestr_temat tableSLOW_Rejestr_tematLink185;
-
-        public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink196;
-        public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink205;
-        public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink214;
-        public Zapotrz.Model.TablePlanFinWydzialyMC tablePlanFinWydzialyMCLink225;
-
-        public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink244;
-        public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink255;
-        public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink267;
-
-        public virtual string v_Sposob { get; set; }
-        public virtual Zapotrz.Model.DataRok v_RokPlanu { get; }
-        public virtual string v_NrPlanuFin { get; set; }
-        public virtual string v_RodzajPlnuFin { get; set; }
-        public virtual Zapotrz.Model.CalreVik_GR_asortymentu_Z v_Grupa_asortymentowa { get; }
-        public virtual Zapotrz.Model.DataK_Kod_ze_slownika v_WydzialInicjator { get; }
-        public virtual long v_NrPlanu { get; set; }
-        public virtual Zapotrz.Model.DataKonto_anal_ v_Stanowisko_kosztow { get; }
-        public virtual Zapotrz.Model.DataK_Kod_ze_slownika v_Komorka { get; }
-        public virtual string v_SPOSOB_1 { get; set; }
-        public virtual bool v_Wspolnicy { get; set; }
-        public virtual bool v_TylkoJedenWydzial { get; set; }
-        public virtual Zapotrz.Model.DataK_Kod_ze_slownika v_FiltrWYDZIAL { get; }
-        public virtual Zapotrz.Model.DataK_Kod_ze_slownika v_Rejestr { get; }
-        public virtual bool v_JuzBylo { get; set; }
-        public virtual Zapotrz.Model.DataMiesiac v_McRealizacji { get; }
-        public virtual Zapotrz.Model.Datawartosc v_KwDoDyspozycjiPZ { get; }
-        public virtual Zapotrz.Model.Datawartosc v_KwDoDyzpozycjiPozostale { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_01 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_02 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_03 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_04 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_05 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_06 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_07 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_08 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_09 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_10 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_11 { get; }
-        public virtual Zapotrz.Model.Datawartosc v_WykPozost_12 { get; }
-        public virtual Zapotrz.Model.CalreVik_zakladu_Z v_Zaklad_z_Upow { get; }
 
         /// <summary>
         /// This creates a new instance each time. No instance is reused.

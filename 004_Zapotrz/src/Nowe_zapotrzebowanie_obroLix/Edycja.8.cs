@@ -7,61 +7,6 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
 {
     public partial class Edycja : Form
     {
-        public KMPRuntime.Flow.ExecutionControl executionControl;
-        [KMPRuntime.Attribute.ParentProgram(false, true)]
-        public Spr_RALVINIXZT parent;
-        public OK TaskOK;
-        public Zapis TaskZapis;
-        public Zoom_1 TaskZoom_1;
-        public WyliczIlosc TaskWyliczIlosc;
-        public JednaGrupa_FENTEREN TaskJednaGrupa_FENTEREN;
-        public TrybObsWniosek TaskTrybObsWniosek;
-        public LiczOgolem_1 TaskLiczOgolem_1;
-        public Kontrola_99999 TaskKontrola_99999;
-        public Zapotrz.Daj_CeneDoPlanu_PROC.Daj_CeneDoPlanu_PROC ProgDaj_CeneDoPlanu_PROC;
-        public Zapotrz.Wylicz_Dostepna_ilosc_Symat.Wylicz_Dostepna_ilosc_Symat ProgWylicz_Dostepna_ilosc_Symat;
-        public Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_ ProgiKomunikat_Plus_zabezp_;
-        public Zapotrz.bradeRio_decyzja.bradeRio_decyzja ProgiTN_decyzja;
-        public Zapotrz.Usun_zerowe_z_ROB.Usun_zerowe_z_ROB ProgUsun_zerowe_z_ROB;
-        public Zapotrz.Plan_Zakupow_F5_Zapotrzeb.Plan_Zakupow_F5_Zapotrzeb ProgPlan_Zakupow_F5_Zapotrzeb;
-        public Zapotrz.Spr_FENTEREN_symbol_ind_mater.Spr_FENTEREN_symbol_ind_mater ProgSpr_FENTEREN_symbol_ind_mater;
-        public Zapotrz.Jedn_miary_MELVONIA.Jedn_miary_MELVONIA ProgJedn_miary_MELVONIA;
-        public Zapotrz.SLOW_Certyfikaty.SLOW_Certyfikaty ProgSLOW_Certyfikaty;
-        public Zapotrz.Walutownik.Walutownik ProgWalutownik;
-        public Zapotrz.Zapisz_CeneDoPlanu_PROC.Zapisz_CeneDoPlanu_PROC ProgZapisz_CeneDoPlanu_PROC;
-        public Zapotrz.NZ_Online_VeryfikKwotFin_PROC.NZ_Online_VeryfikKwotFin_PROC ProgNZ_Online_VeryfikKwotFin_PROC;
-        public Zapotrz.OgolemWykonWydzGrPlanFin_PROC.OgolemWykonWydzGrPlanFin_PROC ProgOgolemWykonWydzGrPlanFin_PROC;
-        public Zapotrz.TAB_Rejestry_operatora.TAB_Rejestry_operatora ProgTAB_Rejestry_operatora;
-        public Zapotrz.Spr_rejestr_tematyczny.Spr_rejestr_tematyczny ProgSpr_rejestr_tematyczny;
-        public Zapotrz.Tablica_Uzytkownikow_mat.Tablica_Uzytkownikow_mat ProgTablica_Uzytkownikow_mat;
-        public Zapotrz.SprwIndeksUmowaDostawcy_PROC.SprwIndeksUmowaDostawcy_PROC ProgSprwIndeksUmowaDostawcy_PROC;
-        public Zapotrz.TAB_Branze_operatora.TAB_Branze_operatora ProgTAB_Branze_operatora;
-        public Zapotrz.TAB_Operatorzy_wybr_branzy.TAB_Operatorzy_wybr_branzy ProgTAB_Operatorzy_wybr_branzy;
-        public Zapotrz.Przegladanie_kolejki_INDEKS.Przegladanie_kolejki_INDEKS ProgPrzegladanie_kolejki_INDEKS;
-        public Zapotrz.iNacisnij_klawisz.iNacisnij_klawisz ProgiNacisnij_klawisz;
-        public KMPRuntime.UI.TextEditor Editv_Symbol_indeksu_SY_asortymentu_Z;
-        public KMPRuntime.UI.MultilineEditor Editv_uwaga_lp_zap;
-        public KMPRuntime.UI.TextEditor Editv_nr_planu_inw_indeksu;
-        public KMPRuntime.UI.TextEditor Editv_znak_bezpiecz;
-        public KMPRuntime.UI.NumberEditor Editv_cena_sugerowana_wartosc;
-        public KMPRuntime.UI.TextEditor Editv_rejestr_K_Kod_ze_slownika;
-        public KMPRuntime.UI.TextEditor Editv_IDUzytkownika_Operator;
-        public KMPRuntime.UI.CursorParkControl recordInitControl;
-        public virtual long v_LpOzPlanuZakupow { get; set; }
-        public virtual CalreVik_asortymentu_Z v_Symbol_indeksu { get; }
-        public virtual DataJednostka_miary v_jedn_miary { get; }
-        public virtual string v_nr_planu_inw_indeksu { get; set; }
-        public virtual string v_znak_bezpiecz { get; set; }
-        public virtual decimal v_ilosc_zapotrzeb { get; set; }
-        public virtual Datawartosc v_cena_sugerowana { get; }
-        public virtual DataData v_DataCeny { get; }
-        public virtual DataData v_termin_realiz { get; }
-        public virtual DataK_Kod_ze_slownika v_rejestr { get; }
-        public virtual DataOperator v_IDUzytkownika { get; }
-        public virtual int v_branza_tryb_uproszcz { get; set; }
-        public virtual DataOperator v_branzysta_tryb_uproszcz { get; }
-        public virtual string v_uwaga_lp_zap { get; set; }
-        public virtual CalreVik_asortymentu_Z v_POMsymat { get; }
         /// <summary>
         /// Every open task and lookup program gets the key pass first, and this form only reads the
         /// buffer after them. Reordering these calls changes which part of the program sees a key
