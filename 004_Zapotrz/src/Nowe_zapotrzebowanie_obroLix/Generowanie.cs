@@ -497,7 +497,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix /* progs:1 */
 			// A custom sort from the execution control takes precedence. Otherwise the rows come
 			// in ascending primary-key order, which also fixes the order in which quantities
 			// accumulate and the iteration counts are assigned.
-			this.tablePlan_Zakupow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : this.tablePlan_Zakupow.GetKey(Table.TableKey.PrimaryKey, true)); // @defsql[@n=1]/take
+			this.tablePlan_Zakupow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : this.tablePlan_Zakupow.GetKey(1, true)); // @defsql[@n=1]/take
 			DataSourcetablePlan_Zakupow = this.tablePlan_Zakupow.GetSource();
 			if (DataSourcetablePlan_Zakupow != null)
 			{
@@ -532,7 +532,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix /* progs:1 */
 			// The working table is filtered on one material and one completion date, which matches
 			// how quantities are grouped per material and month.
 			this.tableROB_ZapotrzebowaniaLink42.SetWhereFilter("(SyMat = @SyMatMin) AND (TermRealiz = @TermRealizMin)"); // @defsql[42]/filter
-			this.tableROB_ZapotrzebowaniaLink42.SetOrder(this.tableROB_ZapotrzebowaniaLink42.GetKey(Table.TableKey.PrimaryKey, true)); // @defsql[42]/order
+			this.tableROB_ZapotrzebowaniaLink42.SetOrder(this.tableROB_ZapotrzebowaniaLink42.GetKey(1, true)); // @defsql[42]/order
 			DataSource42tableROB_Zapotrzebowania = this.tableROB_ZapotrzebowaniaLink42.GetSource();
 		}
 		

@@ -288,23 +288,23 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
 			tableUzytkownicy_materialLink8.RegisterAktywny(reflect);
 			tableUzytkownicy_materialLink8.RegisterCzy_kierownik(reflect);
 			data_vBylCoNajmniej1.Register(reflect, "vByłCoNajmniej1");
-			// setDefaultValue writes the backing field directly, so defaults set no dirty flag and
+			// setValueNoCheck writes the backing field directly, so defaults set no dirty flag and
 			// raise no change event, unlike setValue.
 			reflect.Register("v-NrWnioskuRaz", null, typeof(System.Int64),
 			                 getValue: delegate() { return v_NrWnioskuRaz; },
 			                 setValue: delegate(object val) { v_NrWnioskuRaz = (System.Int64)val; },
-			                 setDefaultValue: delegate(object val) { field_v_NrWnioskuRaz = (System.Int64)val; },
+			                 setValueNoCheck: delegate(object val) { field_v_NrWnioskuRaz = (System.Int64)val; },
 			                 isDirty: delegate() { return isDirty_v_NrWnioskuRaz; } );
 			reflect.Register("v-WniosekKomunikat", null, typeof(System.Boolean),
 			                 getValue: delegate() { return v_WniosekKomunikat; },
 			                 setValue: delegate(object val) { v_WniosekKomunikat = (System.Boolean)val; },
-			                 setDefaultValue: delegate(object val) { field_v_WniosekKomunikat = (System.Boolean)val; },
+			                 setValueNoCheck: delegate(object val) { field_v_WniosekKomunikat = (System.Boolean)val; },
 			                 isDirty: delegate() { return isDirty_v_WniosekKomunikat; } );
 			data_v_RokWnioskuEdycja.Register(reflect,	"v-RokWnioskuEdycja");
 			reflect.	Register	(	"v-EdycjaWniosku"	,	null	,	typeof(System.Boolean)	,
 			                           	getValue	:	delegate()	{	return	v_EdycjaWniosku;	}	,
 			                           	setValue	:	delegate(object	val)	{	v_EdycjaWniosku	=	(System.Boolean)val;	}	,
-			                           	setDefaultValue	:	delegate(object	val)	{	field_v_EdycjaWniosku	=	(System.Boolean)val;	}	,
+			                           	setValueNoCheck	:	delegate(object	val)	{	field_v_EdycjaWniosku	=	(System.Boolean)val;	}	,
 			                           	isDirty	:	delegate()	{	return	isDirty_v_EdycjaWniosku;	}	);
 		}
 

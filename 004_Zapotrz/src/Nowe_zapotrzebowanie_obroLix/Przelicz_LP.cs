@@ -233,7 +233,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
             v_nowe_Lp=0;
             // The table is identified by number 186 with an empty filter. The count is fixed here,
             // so rows added later are not renumbered.
-            v_ile_rek=Lang::Databases.TableRows(186, "");
+            v_ile_rek=(int)Lang::Databases.TableRows(186, "");
         }
         #endregion
         #region ===== Lokalna inicjacja programu =====

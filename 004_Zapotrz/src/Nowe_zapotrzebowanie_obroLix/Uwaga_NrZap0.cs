@@ -74,7 +74,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
         void TaskFinalize()
         {
             //BEGIN Link0
-            Taskdel_Puste_uwagi = Nowe_zapotrzebowanie_obroLix.del_Puste_uwagi.Provide(this);
+            Taskdel_Puste_uwagi = del_Puste_uwagi.Provide(this);
             Taskdel_Puste_uwagi.Run();
             //END
         }

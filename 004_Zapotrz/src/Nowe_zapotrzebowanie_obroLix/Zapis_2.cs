@@ -11,6 +11,7 @@ using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
+using Auth = KMPRuntime.Auth;
 using Zapotrz.Main_Program;
 using Zapotrz.Model;
 using Zapotrz.Nowe_zapotrzebowanie_obroLix;
