@@ -85,8 +85,8 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 		public WideButton ButtonAnuluj;
 		public CursorParkControl recordFinalizeControl;
 
-		private string format_v_NrPlanuFin = "XXXXXXX";
-		private string format_v_kl_ok = "XXXXXXXXXX";
+		private const string format_v_NrPlanuFin = "XXXXXXX";
+		private const string format_v_kl_ok = "XXXXXXXXXX";
 
 		private readonly DataRok data_v_RokPlanu = new DataRok();
 		private readonly CalreVik_GR_asortymentu_Z data_v_Grupa_asortymentowa = new CalreVik_GR_asortymentu_Z();
@@ -115,7 +115,7 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 		private readonly Datawartosc data_v_WykPozost_12 = new Datawartosc();
 		private readonly CalreVik_zakladu_Z data_v_Zaklad_z_Upow = new CalreVik_zakladu_Z();
 
-		private string field_v_Sposob;
+		private string field_v_Sposob = "";
 		private bool isDirty_v_Sposob;
 		private EventHandler __v_Sposob_0;
 		private bool field_v_Czy_niepusty_PlanFinWydz;
@@ -124,19 +124,19 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 		private bool field_v_Czy_zabokowany_PlanFinWydz;
 		private bool isDirty_v_Czy_zabokowany_PlanFinWydz;
 		private EventHandler __v_Czy_zabokowany_PlanFinWydz_2;
-		private string field_v_NrPlanuFin;
+		private string field_v_NrPlanuFin = KMPRuntime.Lang.Language.ZeroStr("", format_v_NrPlanuFin);
 		private bool isDirty_v_NrPlanuFin;
 		private EventHandler __v_NrPlanuFin_3;
 		private bool field_v_Jest_PlamFinMc;
 		private bool isDirty_v_Jest_PlamFinMc;
 		private EventHandler __v_Jest_PlamFinMc_4;
-		private string field_v_RodzajPlnuFin;
+		private string field_v_RodzajPlnuFin = "";
 		private bool isDirty_v_RodzajPlnuFin;
 		private EventHandler __v_RodzajPlnuFin_5;
 		private long field_v_NrPlanu;
 		private bool isDirty_v_NrPlanu;
 		private EventHandler __v_NrPlanu_6;
-		private string field_v_nazwa_stkosz;
+		private string field_v_nazwa_stkosz = "";
 		private bool isDirty_v_nazwa_stkosz;
 		private EventHandler __v_nazwa_stkosz_7;
 		private bool field_v_Jest_UPOW;
@@ -145,7 +145,7 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 		private bool field_v_Jest_UPOW_ALL;
 		private bool isDirty_v_Jest_UPOW_ALL;
 		private EventHandler __v_Jest_UPOW_ALL_9;
-		private string field_v_SPOSOB_1;
+		private string field_v_SPOSOB_1 = "";
 		private bool isDirty_v_SPOSOB_1;
 		private EventHandler __v_SPOSOB_1_10;
 		private bool field_v_Wspolnicy;
@@ -154,7 +154,7 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2
 		private bool field_v_TylkoJedenWydzial;
 		private bool isDirty_v_TylkoJedenWydzial;
 		private EventHandler __v_TylkoJedenWydzial_12;
-		private string field_v_kl_ok;
+		private string field_v_kl_ok = KMPRuntime.Lang.Language.ZeroStr("", format_v_kl_ok);
 		private bool isDirty_v_kl_ok;
 		private EventHandler __v_kl_ok_13;
 		private bool field_v_bylo_ok;
