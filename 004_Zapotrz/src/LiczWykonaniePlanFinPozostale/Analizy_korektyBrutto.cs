@@ -198,14 +198,14 @@ public Zapotrz.Model.TableRejzapKorektyPlanuBrutto tableRejzapKorektyPlanuBrutto
 				tableRejzapKorektyPlanuBruttoLink0.RokPlanu.Rok = 0;
 				tableRejzapKorektyPlanuBruttoLink0.Nrplanu.K_Kod_ze_slownika = "";
 				tableRejzapKorektyPlanuBruttoLink0.RokZap.Rok = 0;
-				tableRejzapKorektyPlanuBruttoLink0.NrZap = 0l;
-				tableRejzapKorektyPlanuBruttoLink0.LpZap = 0l;
+				tableRejzapKorektyPlanuBruttoLink0.NrZap = 0;
+				tableRejzapKorektyPlanuBruttoLink0.LpZap = 0;
 				tableRejzapKorektyPlanuBruttoLink0.WartoscNettoAnal.wartosc = 0;
 				tableRejzapKorektyPlanuBruttoLink0.KwotaKorektyAnal.wartosc = 0;
 				tableRejzapKorektyPlanuBruttoLink0.RokAnal.Rok = 0;
-				tableRejzapKorektyPlanuBruttoLink0.NrAnal = 0l;
+				tableRejzapKorektyPlanuBruttoLink0.NrAnal = 0;
 				tableRejzapKorektyPlanuBruttoLink0.RokZam.Rok = 0;
-				tableRejzapKorektyPlanuBruttoLink0.NrZam = 0l;
+				tableRejzapKorektyPlanuBruttoLink0.NrZam = 0;
 				tableRejzapKorektyPlanuBruttoLink0.WartoscNettoDostaw.wartosc = 0;
 				tableRejzapKorektyPlanuBruttoLink0.KwotaKorektyDostawy.wartosc = 0;
 			}

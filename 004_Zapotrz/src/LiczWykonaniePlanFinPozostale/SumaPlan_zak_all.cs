@@ -333,7 +333,7 @@ namespace Zapotrz.LiczWykonaniePlanFinPozostale
                     keyData = Keyboard.PoolKeyBuffer();
                     // A key consumed by the main program is nulled so none of the checks below act
                     // on it again.
-                    if (Main_Program.Main_Program.This.ProcessKeys(keyData, this))
+                    if (Zapotrz.Main_Program.Main_Program.This.ProcessKeys(keyData, this))
                         keyData = null;
                     if (Keyboard.IsEventKey(keyData, EventDefs.EventClose))
                     {

@@ -204,8 +204,8 @@ public class Analizy
                 this.tableAnalizyLink0.ResetIdentity();
                 // The zero price is what keeps a missing analysis from changing the totals in
                 // RowInitialize.
-                this.tableAnalizyLink0.RokAnal.Rok = (long)0;
-                this.tableAnalizyLink0.NrAnalizy = (long)0;
+                this.tableAnalizyLink0.RokAnal.Rok = 0;
+                this.tableAnalizyLink0.NrAnalizy = 0;
                 this.tableAnalizyLink0.SyMat = "";
                 this.tableAnalizyLink0.CenaZamow.wartosc = (decimal)0;
                 }
@@ -398,8 +398,8 @@ public class Dostawy
                 {
                 // Result for no rows.
                 this.tableDostawyBruttoLink0.ResetIdentity();
-                this.tableDostawyBruttoLink0.RokZam.Rok = (long)0;
-                this.tableDostawyBruttoLink0.NrZam = (long)0;
+                this.tableDostawyBruttoLink0.RokZam.Rok = 0;
+                this.tableDostawyBruttoLink0.NrZam = 0;
                 // Symat is a compound field here. Only its SY_asortymentu_Z part is cleared.
                 this.tableDostawyBruttoLink0.Symat.SY_asortymentu_Z = "";
                 this.tableDostawyBruttoLink0.CenaNettoPLN.wartosc = (decimal)0;
@@ -605,7 +605,7 @@ public class SetWartoscPlanu
                 {
                 // Result for no rows.
                 this.tablePlanFinansowyLink0.ResetIdentity();
-                this.tablePlanFinansowyLink0.Rok.Rok = (long)0;
+                this.tablePlanFinansowyLink0.Rok.Rok = 0;
                 this.tablePlanFinansowyLink0.NrPlanu = "";
                 this.tablePlanFinansowyLink0.Wartosc.wartosc = (decimal)0;
                 this.tablePlanFinansowyLink0.WartoscKorekty.wartosc = (decimal)0;

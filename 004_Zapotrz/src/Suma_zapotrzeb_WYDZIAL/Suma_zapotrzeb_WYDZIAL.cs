@@ -406,7 +406,7 @@ namespace Zapotrz.Suma_zapotrzeb_WYDZIAL
 			// RowInitialize shows the message.
 			if (!Strings.StrEquals(this.v_P_SYMAT.SY_asortymentu_Z, ""))
 			{
-				this.TaskWybor_do_Rob = Wybor_do_Rob.Provide((object)this);
+				this.TaskWybor_do_Rob = Wybor_do_Rob.Provide(this);
 				this.TaskWybor_do_Rob.Run();
 				this.ProcessKeys(true);
 			}
@@ -439,7 +439,7 @@ namespace Zapotrz.Suma_zapotrzeb_WYDZIAL
 			{
 				if (this.TaskBrowse != null)
 					this.TaskBrowse.Terminate();
-				this.TaskBrowse = Browse.Provide((object)this);
+				this.TaskBrowse = Browse.Provide(this);
 				this.TaskBrowse.Run();
 				this.ProcessKeys(true);
 			}
