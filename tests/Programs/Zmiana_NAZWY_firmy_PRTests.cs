@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Database;
+using Zapotrz.Model;
+using Zapotrz.Zmiana_NAZWY_firmy_PR;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// "Parametry firmy" (Zmiana_NAZWY_firmy_PR, run as the menu runs it): the form shows the
+    /// company's names from the parameters (MagicAdmParam); OK writes the changed name back into
+    /// the same row.
+    /// </summary>
+    [Collection("Database")]
+    public class Zmiana_NAZWY_firmy_PRTests
+    {
+        public Zmiana_NAZWY_firmy_PRTests()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-firma-" + Guid.NewGuid().ToString("N"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+        }
+
+        [Fact]
+        public void TheNameShownIsChangedAndWrittenOnOk()
+        {
+            var param = new ViewMagicAdmParam();
+            param.CreateTable();
+            param.KluczUniq = 1;
+            param.Firma1 = "Stara firma";
+            param.Firma2 = "ul. Długa 1";
+            param.Write();
+
+            string shown = null;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var form = Application.OpenForms.OfType<Zmiana_nazwy_uzyt_systemu>().FirstOrDefault(f => f.Visible);
+                if (form != null && shown == null)
+                {
+                    shown = form.Editv_Firma1.Text.Trim() + "|" + form.Editv_Firma2.Text.Trim();
+                    form.v_Firma1 = "Nowa firma";
+                    form.BeginInvoke((Action)form.ButtonOK.PerformClick);
+                }
+                else if (form == null && shown != null)
+                    timer.Stop();
+                else if (++ticks > 100)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+            };
+            KMPRuntime.Lang.Keyboard.KeyClear();
+            timer.Start();
+
+            Zapotrz.Zmiana_NAZWY_firmy_PR.Zmiana_NAZWY_firmy_PR.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.Equal("Stara firma|ul. Długa 1", shown);
+            var written = new ViewMagicAdmParam();
+            written.SetFields("Firma1,Firma2,KluczUniq");
+            DataEngine source = written.GetSource();
+            source.InitSource();
+            Assert.Equal(1, source.RowCount());
+            written.ReadFirma1(source.ReadRow(0));
+            written.ReadFirma2(source.ReadRow(0));
+            Assert.Equal("Nowa firma", written.Firma1.TrimEnd());
+            Assert.Equal("ul. Długa 1", written.Firma2.TrimEnd());
+        }
+    }
+}
