@@ -9,7 +9,7 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// Runs a program that shows a browse (a form with BrowseTable_*Row lines): once the form of type
-    /// T has been shown for a few ticks (its rows loaded), reads the lines it lists (each line its editors' texts, left to right, joined by
+    /// T shows its rows (or three seconds have passed with none), reads the lines it lists (each line its editors' texts, left to right, joined by
     /// "|"), then closes its window (Esc only ends the browse's task: its Terminate leaves the
     /// window open); closes every window if none comes up within ten seconds.
     /// </summary>
@@ -23,7 +23,7 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 T browse = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (browse != null && ++shown > 2)
+                if (browse != null && ++shown > 2 && (Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 30))
                 {
                     timer.Stop();
                     listed = Lines(browse);
