@@ -12,7 +12,7 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// "Parametry firmy" (Zmiana_NAZWY_firmy_PR, run as the menu runs it): the form shows the
     /// company's names from the parameters (MagicAdmParam); OK writes the changed name back into
-    /// the same row.
+    /// the same row (the window then stays open and is closed by hand).
     /// </summary>
     [Collection("Database")]
     public class Zmiana_NAZWY_firmy_PRTests
@@ -39,14 +39,19 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zmiana_nazwy_uzyt_systemu>().FirstOrDefault(f => f.Visible);
-                if (form != null && shown == null)
+                if (form != null && shown == null && form.Editv_Firma1.Text.Trim().Length > 0)
                 {
                     shown = form.Editv_Firma1.Text.Trim() + "|" + form.Editv_Firma2.Text.Trim();
                     form.v_Firma1 = "Nowa firma";
                     form.BeginInvoke((Action)form.ButtonOK.PerformClick);
                 }
-                else if (form == null && shown != null)
+                else if (shown != null)
+                {
+                    // OK's queued Close is cleared by the nested ProcessKeys (keys disabled):
+                    // the window stays open, so it is closed as the operator would close it.
                     timer.Stop();
+                    if (form != null) form.Close();
+                }
                 else if (++ticks > 100)
                 {
                     timer.Stop();
