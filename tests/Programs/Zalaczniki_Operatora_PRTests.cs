@@ -23,9 +23,14 @@ namespace Zapotrz.Tests.Programs
         {
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            // No users.bin: 003_Loguj's UserData gives Supervisor with an empty password.
+            // An operator without rights (Supervisor's rights would stay with the later tests).
+            var users = new DSUsers.DSUsers();
+            var user = users.DTUsers.NewDTUsersRow();
+            user.Login = "JKOWAL"; user.Password = "tajne"; user.Name = "Jan Kowalski";
+            users.DTUsers.AddDTUsersRow(user);
+            User_Group.UserData.ZapiszDoXML(users, folder);
             Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "Supervisor", "" }));
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "jkowal", "tajne" }));
         }
 
         public void Dispose()
