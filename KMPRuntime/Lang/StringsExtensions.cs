@@ -14,6 +14,11 @@ namespace KMPRuntime.Lang
 			return Strings.StrEquals(value, other);
 		}
 
+		public static string LeftTrim(this string value)
+		{
+			return Strings.LeftTrim(value);
+		}
+
 		public static string Repeat(this string value, int count)
 		{
 			return Strings.Repeat(value, count);

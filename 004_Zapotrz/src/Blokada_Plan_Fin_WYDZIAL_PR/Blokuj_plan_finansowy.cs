@@ -80,7 +80,7 @@ namespace Zapotrz.Blokada_Plan_Fin_WYDZIAL_PR
 			// The setter lambda goes through P_Blokada and raises eventUpdate_P_Blokada. The third
 			// lambda writes the field directly without any notification.
 			reflect.Register("P Blokada",null,typeof(bool),
-				val => { return P_Blokada; },
+				() => { return P_Blokada; },
 				val => { P_Blokada = (bool)val; },
 				val => { field_P_Blokada = (bool)val; },
 				() => { return isDirty_P_Blokada; });

@@ -936,7 +936,7 @@ public class Dane_Oferty : Form
 							v_SosobDostawy.K_Kod_ze_slownika = Editv_SosobDostawy_K_Kod_ze_slownika.Text;
 						}
 						ProgSLOW_Warunki_dostawy = Zapotrz.SLOW_Warunki_dostawy.SLOW_Warunki_dostawy.Provide(this);
-						ProgSLOW_Warunki_dostawy.Run(v_SosobDostawy.K_Kod_ze_slownika, flag_VALENABLED: true);
+						ProgSLOW_Warunki_dostawy.Run(v_SosobDostawy.K_Kod_ze_slownika, true);
 						v_SosobDostawy.K_Kod_ze_slownika = ProgSLOW_Warunki_dostawy.RET_Numer;
 						ProcessKeys(sendKeyBack: true);
 						ProcessKeys(sendKeyBack: true);
@@ -952,7 +952,7 @@ public class Dane_Oferty : Form
 							v_SposobZaplaty.K_Kod_ze_slownika = Editv_SposobZaplaty_K_Kod_ze_slownika.Text;
 						}
 						ProgSLOW_Terminy_zaplaty = Zapotrz.SLOW_Terminy_zaplaty.SLOW_Terminy_zaplaty.Provide(this);
-						ProgSLOW_Terminy_zaplaty.Run(v_SposobZaplaty.K_Kod_ze_slownika, flag_VALENABLED: true);
+						ProgSLOW_Terminy_zaplaty.Run(v_SposobZaplaty.K_Kod_ze_slownika, true);
 						v_SposobZaplaty.K_Kod_ze_slownika = ProgSLOW_Terminy_zaplaty.RET_Numer;
 						ProcessKeys(sendKeyBack: true);
 						ProcessKeys(sendKeyBack: true);

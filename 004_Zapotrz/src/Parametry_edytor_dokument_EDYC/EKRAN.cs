@@ -1608,7 +1608,7 @@ namespace Zapotrz.Parametry_edytor_dokument_EDYC
 
 		public virtual void EventCustomActivationUser_Action_1() 
 		{
-			Taskok = ok.ok.Provide(this);
+			Taskok = ok.Provide(this);
 			Taskok.Run();
 			
 			ProcessKeys(true);

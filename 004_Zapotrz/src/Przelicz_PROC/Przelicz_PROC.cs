@@ -1384,7 +1384,7 @@ namespace Zapotrz.Przelicz_PROC {
 			// flag on the next row.
 			if(Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)) {
 				ProgiTN_decyzja = Zapotrz.bradeRio_decyzja.bradeRio_decyzja.Provide(this);
-				ProgiTN_decyzja.Run(@"Czy mam przerwać ?", ((bool?) RET_Czy_ESC_), ((bool?) false));
+				ProgiTN_decyzja.Run(@"Czy mam przerwać ?", ((bool?) RET_Czy_ESC_), false);
 				RET_Czy_ESC_ = ProgiTN_decyzja.Odpowiedz;
 				ProcessKeys(true);
 			}

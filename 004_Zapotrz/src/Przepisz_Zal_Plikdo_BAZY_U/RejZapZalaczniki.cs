@@ -356,7 +356,7 @@ namespace Zapotrz.Przepisz_Zal_Plikdo_BAZY_U
         }
         gev = Keyboard.PoolKeyBuffer() ;
         // Once a handler consumes the key, gev is set to null so the checks below skip it.
-        if ( Main_Program.Main_Program.This.ProcessKeys( gev , this ) )
+        if ( Zapotrz.Main_Program.Main_Program.This.ProcessKeys( gev , this ) )
         {
           gev = null ;
         }

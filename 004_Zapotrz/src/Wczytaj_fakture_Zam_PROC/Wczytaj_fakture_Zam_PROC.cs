@@ -157,7 +157,7 @@ public class DostawyBrutto {
         // where the last number is "ZM/2024/03/00041", the year slice "2024" matches, and the
         // counter slice "00041" plus 1 gives "00042". The slice offsets (4,4) and (12,5) only fit
         // that prefix layout.
-        parent.v_NrFakturyNasz = "ZM/" + Language.Str(parent.v_Data_faktury.Data.Year, "####") + "/" + Language.Str(Dates.Month(parent.v_Data_faktury.Data), "##P0Z0") + "/" + (Strings.StrEquals(Strings.SSubstring(tableDostawyBruttoLink0.NrFakturyNasz, 4, 4), Language.Str(parent.v_Data_faktury.Data.Year, "####")) ? Language.Str(Language.Val(Strings.SSubstring(tableDostawyBruttoLink0.NrFakturyNasz, 12, 5)) + 1m, "#####P0Z0") : "00001");
+        parent.v_NrFakturyNasz = "ZM/" + Language.Str(parent.v_Data_faktury.Data.Year, "####") + "/" + Language.Str(Dates.Month(parent.v_Data_faktury.Data), "##P0Z0") + "/" + (Strings.StrEquals(Strings.SSubstring(tableDostawyBruttoLink0.NrFakturyNasz, 4, 4), Language.Str(parent.v_Data_faktury.Data.Year, "####")) ? Language.Str(Language.Val(Strings.SSubstring(tableDostawyBruttoLink0.NrFakturyNasz, 12, 5), "#####") + 1m, "#####P0Z0") : "00001");
     }
 
     private void InitDatabase() {
@@ -309,7 +309,7 @@ public class DostawyBrutto {
                 // Same derivation as RowFinalize, applied when no record exists yet for this
                 // supplier invoice and order. The counter follows the year of the last number, not
                 // its month, so it continues across months within a year.
-                tableDostawyBruttoLink3.NrFakturyNasz = "ZM/" + Language.Str(parent.v_Data_faktury.Data.Year, "####") + "/" + Language.Str(Dates.Month(parent.v_Data_faktury.Data), "##P0Z0") + "/" + (Strings.StrEquals(Strings.SSubstring(tableDostawyBruttoLink0.NrFakturyNasz, 4, 4), Language.Str(parent.v_Data_faktury.Data.Year, "####")) ? Language.Str(Language.Val(Strings.SSubstring(tableDostawyBruttoLink0.NrFakturyNasz, 12, 5)) + 1m, "#####P0Z0") : "00001");
+                tableDostawyBruttoLink3.NrFakturyNasz = "ZM/" + Language.Str(parent.v_Data_faktury.Data.Year, "####") + "/" + Language.Str(Dates.Month(parent.v_Data_faktury.Data), "##P0Z0") + "/" + (Strings.StrEquals(Strings.SSubstring(tableDostawyBruttoLink0.NrFakturyNasz, 4, 4), Language.Str(parent.v_Data_faktury.Data.Year, "####")) ? Language.Str(Language.Val(Strings.SSubstring(tableDostawyBruttoLink0.NrFakturyNasz, 12, 5), "#####") + 1m, "#####P0Z0") : "00001");
                 // Dates are stored as "YYYYMMDD" strings, for example 2024-03-05 becomes
                 // "20240305".
                 tableDostawyBruttoLink3.DataWystFa.Data_string = Dates.DateToString(parent.v_Data_faktury.Data, "YYYYMMDD");

@@ -523,12 +523,12 @@ namespace Zapotrz.Wykaz_PZ_dla_indeksu_ZAPO_PROC
             tableAnalizyLink13.CreateTable();
             // Equality on the Min parameters only, which are filled before each ReinitSource.
             tableAnalizyLink13.SetWhereFilter("(RokZamow = @RokZamowMin) AND (NrZamow = @NrZamowMin) AND (SyMat = @SyMatMin)");
-            tableAnalizyLink13.SetOrder (tableAnalizyLink13.GetKey(Model.TableAnalizy.Key.Key6));
+            tableAnalizyLink13.SetOrder (tableAnalizyLink13.GetKey(6));
             DataSource13tableAnalizy = tableAnalizyLink13.GetSource();
             tableRejestr_zapotrzebowanLink22.SetFields("RokAnalizy,NrAnalizy,SyMat,Rok,NrZap,LpZap,Ilosc,IDUzytkownika");
             tableRejestr_zapotrzebowanLink22.CreateTable();
             tableRejestr_zapotrzebowanLink22.SetWhereFilter("(RokAnalizy = @RokAnalizyMin) AND (NrAnalizy = @NrAnalizyMin) AND (SyMat = @SyMatMin)");
-            tableRejestr_zapotrzebowanLink22.SetOrder (tableRejestr_zapotrzebowanLink22.GetKey(Model.TableRejestr_zapotrzebowan.Key.Key6));
+            tableRejestr_zapotrzebowanLink22.SetOrder (tableRejestr_zapotrzebowanLink22.GetKey(6));
             DataSource22tableRejestr_zapotrzebowan = tableRejestr_zapotrzebowanLink22.GetSource();
             dbInit = false;
             }
