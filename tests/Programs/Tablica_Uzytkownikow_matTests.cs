@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Lang;
+using Zapotrz.Model;
+using Zapotrz.Tablica_Uzytkownikow_mat;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// "Tabela użytkowników" (Tablica_Uzytkownikow_mat, run as the menu runs it): the cost centre
+    /// offered is the one of the operator's rights row; the browse then lists the material users of
+    /// that centre in the signed-in year only. The timer closes the centre dialog and the browse
+    /// (Esc leaves the browse window open); the dialog that comes back is left with Esc.
+    /// </summary>
+    [Collection("Database")]
+    public class Tablica_Uzytkownikow_matTests
+    {
+        public Tablica_Uzytkownikow_matTests()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-uzytk-" + Guid.NewGuid().ToString("N"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            Zapotrz.Const.EventMap.Initialize();
+        }
+
+        private static void User(int year, int centre, string id, string name)
+        {
+            var row = new TableUzytkownicy_material();
+            row.CreateTable();
+            row.Rok = year;
+            row.Stanowisko_kosztow.Konto_anal_ = centre;
+            row.IDUzytkownika.Operator = id;
+            row.Nazwisko_i_imie = name;
+            row.Write();
+        }
+
+        [Fact]
+        public void TheUsersOfTheOperatorsCentreAreListed()
+        {
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.CreateTable();
+            rights.NrZapisu = 1;
+            rights.Operator.Operator = Users.User(0).ToUpper();
+            rights.Zaklad.SY_zakladu_Z = 1;
+            rights.RalviNixzt.Konto_anal_ = 150;
+            rights.Write();
+            int year = Users.LoggedUserDate.Year;
+            User(year, 150, "ANOW", "Nowak Anna");
+            User(year, 151, "BKOW", "Kowal Bartosz");
+            User(year - 1, 150, "CZIE", "Zielinski Cezary");
+
+            string[] listed = null;
+            int ticks = 0, shown = 0;
+            bool dialogClosed = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var dialog = Application.OpenForms.OfType<Czytaj_STKOSZ>().FirstOrDefault(f => f.Visible);
+                var browse = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
+                if (dialog != null && !dialogClosed && ++shown > 2)
+                {
+                    dialogClosed = true;
+                    shown = 0;
+                    dialog.Close();
+                }
+                else if (browse != null && listed == null && ++shown > 2
+                    && (BrowseReader.Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 30))
+                {
+                    listed = BrowseReader.Lines(browse).Where(l => l.Trim('|').Length > 0).ToArray();
+                    browse.Close();
+                }
+                else if (dialog != null && listed != null)
+                {
+                    timer.Stop();
+                    Keyboard.KeyPress(Keys.Escape);
+                    dialog.ProcessKeys(false);
+                }
+                else if (++ticks > 150)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Tablica_Uzytkownikow_mat.Tablica_Uzytkownikow_mat.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.NotNull(listed);
+            Assert.Single(listed);
+            Assert.Contains("Nowak Anna", listed[0]);
+        }
+    }
+}
