@@ -81,14 +81,14 @@ namespace Zapotrz.iImport_1_91
         public override void Read()
         {
             parent.tableUzytkownicy.Nazwa = Language.ValStr(TextRead(0, 0, 8, 1), parent.tableUzytkownicy.FormatNazwa);
-            parent.tableUzytkownicy.POM_nie_MAGIC_indeks = Language.ValStr(TextRead(9, 0, 1, 1), parent.tableUzytkownicy.FormatPOM_nie_MAGIC_indeks);
+            parent.tableUzytkownicy.POM_nie_MAGIC_indeks_String = TextRead(9, 0, 1, 1);
             parent.tableUzytkownicy.Opis = Language.ValStr(TextRead(11, 0, 40, 1), parent.tableUzytkownicy.FormatOpis);
             parent.tableUzytkownicy.Terminal = Language.ValStr(TextRead(52, 0, 20, 1), parent.tableUzytkownicy.FormatTerminal);
             parent.tableUzytkownicy.Druk_polecenie = Language.ValStr(TextRead(73, 0, 50, 1), parent.tableUzytkownicy.FormatDruk_polecenie);
             parent.tableUzytkownicy.Druk_atrybuty = Language.ValStr(TextRead(124, 0, 50, 1), parent.tableUzytkownicy.FormatDruk_atrybuty);
             parent.tableUzytkownicy.Druk_translacja = Language.ValStr(TextRead(175, 0, 50, 1), parent.tableUzytkownicy.FormatDruk_translacja);
             parent.tableUzytkownicy.Druk_ilosc_lini_String = TextRead(226, 0, 4, 1);
-            parent.tableUzytkownicy.DR_domyslna_druk_.Domyslna_drukarka_String = TextRead(231, 0, 1, 1);
+            parent.tableUzytkownicy.DR_domyslna_druk_.Domyslna_drukarka = Language.ValStr(TextRead(231, 0, 1, 1), parent.tableUzytkownicy.DR_domyslna_druk_.FormatDomyslna_drukarka);
             parent.tableUzytkownicy.DR_drukarka_kom = Language.ValStr(TextRead(233, 0, 56, 1), parent.tableUzytkownicy.FormatDR_drukarka_kom);
             parent.tableUzytkownicy.DR_pica = Language.ValStr(TextRead(290, 0, 66, 1), parent.tableUzytkownicy.FormatDR_pica);
             parent.tableUzytkownicy.DR_elite = Language.ValStr(TextRead(357, 0, 66, 1), parent.tableUzytkownicy.FormatDR_elite);
