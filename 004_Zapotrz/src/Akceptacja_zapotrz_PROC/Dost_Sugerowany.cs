@@ -57,7 +57,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
       tableRejzapDostawcaSugerowany.SetFields("Rok,NrZap,NrZapisu");
       tableRejzapDostawcaSugerowany.CreateTable();
       tableRejzapDostawcaSugerowany.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin)");
-      tableRejzapDostawcaSugerowany.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRejzapDostawcaSugerowany.GetKey(TableRejzapDostawcaSugerowany.Index.REJZAP_DOSTAWCA_SUGEROWANYIn));
+      tableRejzapDostawcaSugerowany.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRejzapDostawcaSugerowany.GetKey(4, true));
       DataSourcetableRejzapDostawcaSugerowany = tableRejzapDostawcaSugerowany.GetSource();
       if (DataSourcetableRejzapDostawcaSugerowany != null)
       {

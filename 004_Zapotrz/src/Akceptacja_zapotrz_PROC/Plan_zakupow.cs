@@ -218,7 +218,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
       tableRejestr_zapotrzebowan.CreateTable();
       tableRejestr_zapotrzebowan.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin)");
       // A custom sort from the execution control takes precedence over the index key.
-      tableRejestr_zapotrzebowan.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRejestr_zapotrzebowan.GetKey(TableRejestr_zapotrzebowan.Index.RejestrZapotrzebowanIndexRejestrZapotrzebowan));
+      tableRejestr_zapotrzebowan.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRejestr_zapotrzebowan.GetKey(1, true));
       DataSourcetableRejestr_zapotrzebowan = tableRejestr_zapotrzebowan.GetSource();
       if (DataSourcetableRejestr_zapotrzebowan != null)
       {
@@ -235,7 +235,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
       // Only the filter is set here; the LpZapisu value is bound per row in DataInitialize, since
       // it comes from each register row.
       tablePlan_ZakupowLink7.SetWhereFilter("(LpZapisu = @LpZapisuMin)");
-      tablePlan_ZakupowLink7.SetOrder(tablePlan_ZakupowLink7.GetKey(TablePlan_Zakupow.Index.PLAN_ZAKUPOWIndexPLAN_ZAKUPOW));
+      tablePlan_ZakupowLink7.SetOrder(tablePlan_ZakupowLink7.GetKey(1, true));
       DataSource7tablePlan_Zakupow = tablePlan_ZakupowLink7.GetSource();
     }
 

@@ -76,7 +76,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
       // Only the Min parameters appear in the filter; the Max values are added but not referenced
       // in it.
       tableFenrarixRezerwacja.SetWhereFilter("(RokZapotrzebowania = @RokZapotrzebowaniaMin) AND (NrZapotrzebowania = @NrZapotrzebowaniaMin)");
-      tableFenrarixRezerwacja.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenrarixRezerwacja.GetKey(TableFenrarixRezerwacja.Index.FenrarixRezerwacjaIndexRezerwacjaDlaZapotrzebowania));
+      tableFenrarixRezerwacja.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableFenrarixRezerwacja.GetKey(4, true));
       DataSourcetableFenrarixRezerwacja = tableFenrarixRezerwacja.GetSource();
       if (DataSourcetableFenrarixRezerwacja != null)
       {

@@ -367,10 +367,10 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
         // The same year and request number are passed as both Min and Max values; only the Min
         // parameters are used by the where filter set in InitDatabase, so this reads the one
         // request matching the requisition currently selected two levels up.
-        this.DataSource0tableRejestrWnioskiZakupowe.AddQuery("RokMin", tableRejestrWnioskiZakupoweLink0.PrepareRok((decimal)((Zapotrz.Plany)parent.parent).tableRejestr_zapotrzebowan.Rok));
-        this.DataSource0tableRejestrWnioskiZakupowe.AddQuery("RokMax", tableRejestrWnioskiZakupoweLink0.PrepareRok((decimal)((Zapotrz.Plany)parent.parent).tableRejestr_zapotrzebowan.Rok));
-        this.DataSource0tableRejestrWnioskiZakupowe.AddQuery("NrZapotrzebowaniaMin", tableRejestrWnioskiZakupoweLink0.PrepareNrZapotrzebowania((decimal)((Zapotrz.Plany)parent.parent).tableRejestr_zapotrzebowan.NrZap));
-        this.DataSource0tableRejestrWnioskiZakupowe.AddQuery("NrZapotrzebowaniaMax", tableRejestrWnioskiZakupoweLink0.PrepareNrZapotrzebowania((decimal)((Zapotrz.Plany)parent.parent).tableRejestr_zapotrzebowan.NrZap));
+        this.DataSource0tableRejestrWnioskiZakupowe.AddQuery("RokMin", tableRejestrWnioskiZakupoweLink0.PrepareRok((decimal)parent.parent.tableRejestr_zapotrzebowan.Rok));
+        this.DataSource0tableRejestrWnioskiZakupowe.AddQuery("RokMax", tableRejestrWnioskiZakupoweLink0.PrepareRok((decimal)parent.parent.tableRejestr_zapotrzebowan.Rok));
+        this.DataSource0tableRejestrWnioskiZakupowe.AddQuery("NrZapotrzebowaniaMin", tableRejestrWnioskiZakupoweLink0.PrepareNrZapotrzebowania((decimal)parent.parent.tableRejestr_zapotrzebowan.NrZap));
+        this.DataSource0tableRejestrWnioskiZakupowe.AddQuery("NrZapotrzebowaniaMax", tableRejestrWnioskiZakupoweLink0.PrepareNrZapotrzebowania((decimal)parent.parent.tableRejestr_zapotrzebowan.NrZap));
         // ReinitSource must follow the AddQuery calls so the new parameter values take effect
         // before HasRow and ReadRow are consulted.
         this.DataSource0tableRejestrWnioskiZakupowe.ReinitSource();

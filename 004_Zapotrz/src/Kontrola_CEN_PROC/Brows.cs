@@ -213,6 +213,7 @@ namespace Zapotrz.Kontrola_CEN_PROC
 			{
 				return false;
 			}
+			DataRowView row = DataSourcetableROB_Zapotrzebowania.ReadRow(RowNumber);
 			tableROB_Zapotrzebowania.ReadRokZapotrz(row);
 			tableROB_Zapotrzebowania.ReadNrZapotrz(row);
 			tableROB_Zapotrzebowania.ReadLpZapotrz(row);
