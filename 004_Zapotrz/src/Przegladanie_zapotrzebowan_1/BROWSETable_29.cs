@@ -179,10 +179,10 @@ private void LoadTableRow19tableUwagi_do_zapotrzeb_()
     {
       tableUwagi_do_zapotrzeb_Link19.ResetIdentity();
 
-      tableUwagi_do_zapotrzeb_Link19.Rok = 0L;
-      tableUwagi_do_zapotrzeb_Link19.NrZapot.Lp_dziennika = 0L;
-      tableUwagi_do_zapotrzeb_Link19.LpZapot = 0L;
-      tableUwagi_do_zapotrzeb_Link19.LpUwagi = 0L;
+      tableUwagi_do_zapotrzeb_Link19.Rok = 0;
+      tableUwagi_do_zapotrzeb_Link19.NrZapot.Lp_dziennika = 0;
+      tableUwagi_do_zapotrzeb_Link19.LpZapot = 0;
+      tableUwagi_do_zapotrzeb_Link19.LpUwagi = 0;
       
       v_sa_uwagi = false;
     }
@@ -221,9 +221,9 @@ private void LoadTableRow26tableRejZapZalaczniki()
     {
       tableRejZapZalacznikiLink26.ResetIdentity();
 
-      tableRejZapZalacznikiLink26.Rok.Rok = 0L;
-      tableRejZapZalacznikiLink26.NrZapOD = 0L;
-      tableRejZapZalacznikiLink26.NrZapDO = 0L;
+      tableRejZapZalacznikiLink26.Rok.Rok = 0;
+      tableRejZapZalacznikiLink26.NrZapOD = 0;
+      tableRejZapZalacznikiLink26.NrZapDO = 0;
       tableRejZapZalacznikiLink26.FizycznaNazwaPlikuBezSciezki = "";
       
       v_czy_sa_zalaczniki_ = false;
@@ -353,20 +353,20 @@ private void LoadTableRow26tableRejZapZalaczniki()
         tableUwagi_do_zapotrzeb_Link19.ResetIdentity();
         tableRejZapZalacznikiLink26.ResetIdentity();
 
-      tableROB_Zapotrzebowania.RokZapotrz.Rok = 0L;
-      tableROB_Zapotrzebowania.NrZapotrz = 0L;
-      tableROB_Zapotrzebowania.LpZapotrz = 0L;
+      tableROB_Zapotrzebowania.RokZapotrz.Rok = 0;
+      tableROB_Zapotrzebowania.NrZapotrz = 0;
+      tableROB_Zapotrzebowania.LpZapotrz = 0;
       tableROB_Zapotrzebowania.Ilosc = (decimal)0;
       tableROB_Zapotrzebowania.IloscZMag = (decimal)0;
       tableROB_Zapotrzebowania.IloscOferta = (decimal)0;
       tableROB_Zapotrzebowania.IloscZamow = (decimal)0;
       tableROB_Zapotrzebowania.TermRealiz.Data = Dates.InitialDate;
       tableROB_Zapotrzebowania.TrybObslugi = "";
-      tableROB_Zapotrzebowania.StanRealiz = 0L;
+      tableROB_Zapotrzebowania.StanRealiz = 0;
       tableROB_Zapotrzebowania.Komorka.K_Kod_ze_slownika = "";
       tableROB_Zapotrzebowania.PlanFin.K_Kod_ze_slownika = "";
       tableROB_Zapotrzebowania.CzyDostSugerowany = false;
-      tableROB_Zapotrzebowania.SyKth.Konto_anal_ = 0L;
+      tableROB_Zapotrzebowania.SyKth.Konto_anal_ = 0;
       tableROB_Zapotrzebowania.Nazwa1 = "";
       tableROB_Zapotrzebowania.GrKth = "";
 
@@ -401,10 +401,10 @@ private void LoadTableRow26tableRejZapZalaczniki()
       {
         tableUwagi_do_zapotrzeb_Link19.ResetIdentity();
 
-        tableUwagi_do_zapotrzeb_Link19.Rok = 0L;
-        tableUwagi_do_zapotrzeb_Link19.NrZapot.Lp_dziennika = 0L;
-        tableUwagi_do_zapotrzeb_Link19.LpZapot = 0L;
-        tableUwagi_do_zapotrzeb_Link19.LpUwagi = 0L;
+        tableUwagi_do_zapotrzeb_Link19.Rok = 0;
+        tableUwagi_do_zapotrzeb_Link19.NrZapot.Lp_dziennika = 0;
+        tableUwagi_do_zapotrzeb_Link19.LpZapot = 0;
+        tableUwagi_do_zapotrzeb_Link19.LpUwagi = 0;
           v_sa_uwagi = false;
       }
     }
@@ -436,9 +436,9 @@ private void LoadTableRow26tableRejZapZalaczniki()
       {
         tableRejZapZalacznikiLink26.ResetIdentity();
 
-        tableRejZapZalacznikiLink26.Rok.Rok = 0L;
-        tableRejZapZalacznikiLink26.NrZapOD = 0L;
-        tableRejZapZalacznikiLink26.NrZapDO = 0L;
+        tableRejZapZalacznikiLink26.Rok.Rok = 0;
+        tableRejZapZalacznikiLink26.NrZapOD = 0;
+        tableRejZapZalacznikiLink26.NrZapDO = 0;
         tableRejZapZalacznikiLink26.FizycznaNazwaPlikuBezSciezki = "";
       
           v_czy_sa_zalaczniki_ = false;
@@ -514,10 +514,10 @@ private void LoadTableRow26tableRejZapZalaczniki()
         {
           tableUwagi_do_zapotrzeb_Link19.ResetIdentity();
 
-          tableUwagi_do_zapotrzeb_Link19.Rok = 0L;
-          tableUwagi_do_zapotrzeb_Link19.NrZapot.Lp_dziennika = 0L;
-          tableUwagi_do_zapotrzeb_Link19.LpZapot = 0L;
-          tableUwagi_do_zapotrzeb_Link19.LpUwagi = 0L;
+          tableUwagi_do_zapotrzeb_Link19.Rok = 0;
+          tableUwagi_do_zapotrzeb_Link19.NrZapot.Lp_dziennika = 0;
+          tableUwagi_do_zapotrzeb_Link19.LpZapot = 0;
+          tableUwagi_do_zapotrzeb_Link19.LpUwagi = 0;
           v_sa_uwagi = false;
         }
       }
@@ -547,9 +547,9 @@ private void LoadTableRow26tableRejZapZalaczniki()
         {
           tableRejZapZalacznikiLink26.ResetIdentity();
 
-          tableRejZapZalacznikiLink26.Rok.Rok = 0L;
-          tableRejZapZalacznikiLink26.NrZapOD = 0L;
-          tableRejZapZalacznikiLink26.NrZapDO = 0L;
+          tableRejZapZalacznikiLink26.Rok.Rok = 0;
+          tableRejZapZalacznikiLink26.NrZapOD = 0;
+          tableRejZapZalacznikiLink26.NrZapDO = 0;
           tableRejZapZalacznikiLink26.FizycznaNazwaPlikuBezSciezki = "";
           v_czy_sa_zalaczniki_ = false;
         }

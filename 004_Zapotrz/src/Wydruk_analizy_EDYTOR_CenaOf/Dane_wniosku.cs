@@ -326,7 +326,7 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
                 // keeps its first 250 characters.
                 if (parent.v_nazwa_zam.SLength() > 250)
                 {
-                    parent.v_nazwa_zam = parent.v_nazwa_zam.LeftSubstring(250);
+                    parent.v_nazwa_zam = Strings.LeftSubstring(parent.v_nazwa_zam, 250);
                 }
                 // "R" maps to "roboty budowlane" and "U" to "usługi". Any other code, including an
                 // empty one, prints as "dostawa".
@@ -341,7 +341,7 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
                 parent.v_TerminOgloszenia.Data= !Dates.DateToString(tableRejestrWnioskiZakupoweLink19.TerminOgloszenia, "YYYMMDD").StrEquals("") ? tableRejestrWnioskiZakupoweLink19.TerminOgloszenia : Language.DVal(parent.v_DataBranzysty.Data_string, "YYYYMMDD");
                 // The offer deadline is always derived from the specialist's date shifted by
                 // Add(0, 0, 3). The stored TerminZlozeniaOferty is not used here.
-                parent.v_TerminZlozOferty.Data= Language.DVal(parent.v_DataBranzysty.Data_string, "YYYYMMDD").Add(0, 0, 3);
+                parent.v_TerminZlozOferty.Data= Dates.Add(Language.DVal(parent.v_DataBranzysty.Data_string, "YYYYMMDD"), 0, 0, 3);
                 // The request number prints as year, a slash, then the number with its padding
                 // trimmed. For example, year 2023 and number 45 give "2023/45".
                 parent.v_NrWniosku= Language.Str(tableRejestr_zapotrzebowanLink0.Rok, "####") + "/" + Language.Str(tableRejestr_zapotrzebowanLink0.NrWniosku, "########").LeftTrim();
@@ -354,7 +354,7 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
             // stays as it was left.
             if (tableRejestrWnioskiZakupoweLink19.KursEUR != ((decimal)(0)))
             {
-                parent.v_WartoscEUR = parent.v_WartoscPLN.div(tableRejestrWnioskiZakupoweLink19.KursEUR);
+                parent.v_WartoscEUR = Numbers.div(parent.v_WartoscPLN, tableRejestrWnioskiZakupoweLink19.KursEUR);
             }
         }
         

@@ -192,7 +192,7 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
                     // Supplier not yet in the supplier table: it gets the next number after the
                     // row read from Link25. If Link25 is empty, Link25.Nr is 0, so the first
                     // supplier gets Nr 1 and lands in column 1 of group 0.
-                    tableROB_Tabela_dostawcowLink28.Nr.Lp_dziennika = (tableROB_Tabela_dostawcowLink25.Nr.Lp_dziennika + new decimal(1));
+                    tableROB_Tabela_dostawcowLink28.Nr.Lp_dziennika = (tableROB_Tabela_dostawcowLink25.Nr.Lp_dziennika + 1);
                 }
             }
         }
@@ -446,7 +446,7 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
             // With Nr = 6 and NrGrupy = 1 the column is 2; with Nr = 4 and NrGrupy = 0 it is 4. It
             // must be computed after DataInitialize has set both Nr and NrGrupy for this row. Any
             // result outside 1..4 matches none of the blocks below, and the offer fills no column.
-            v_nr_dostawcy.Lp_dziennika = tableROB_Tabela_dostawcowLink28.Nr.Lp_dziennika - (tableROB_Dostawcy_AnalizyLink33.NrGrupy.Lp_dziennika * new decimal(4));
+            v_nr_dostawcy.Lp_dziennika = tableROB_Tabela_dostawcowLink28.Nr.Lp_dziennika - (tableROB_Dostawcy_AnalizyLink33.NrGrupy.Lp_dziennika * 4);
             TaskPetla_DOSTAS = Petla_DOSTAS.Provide(this);
             TaskPetla_DOSTAS.Run();
             // The three checks below use the same chosen-supplier test. The parent receives gross
@@ -872,7 +872,7 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
                             // for this row, which is why its lookup comes first. The number is
                             // only kept if the later Write() of Link28 stores the row. Otherwise
                             // the next new supplier gets the same number again.
-                            tableROB_Tabela_dostawcowLink28.Nr.Lp_dziennika = (tableROB_Tabela_dostawcowLink25.Nr.Lp_dziennika + new decimal(1));
+                            tableROB_Tabela_dostawcowLink28.Nr.Lp_dziennika = (tableROB_Tabela_dostawcowLink25.Nr.Lp_dziennika + 1);
                         }
                     }
                     if (DataSource33tableROB_Dostawcy_Analizy != null)
@@ -1101,7 +1101,7 @@ namespace Zapotrz.Wydruk_analizy_EDYTOR_CenaOf
                         tableROB_Tabela_dostawcowLink28.ResetIdentity();
                         tableROB_Tabela_dostawcowLink28.Dostawca.Konto_anal_ = tableAnalizyOferty.Dostawca.Konto_anal_;
                         // Create-mode numbering. Same rule: Link25.Nr + 1.
-                        tableROB_Tabela_dostawcowLink28.Nr.Lp_dziennika = (tableROB_Tabela_dostawcowLink25.Nr.Lp_dziennika + new decimal(1));
+                        tableROB_Tabela_dostawcowLink28.Nr.Lp_dziennika = (tableROB_Tabela_dostawcowLink25.Nr.Lp_dziennika + 1);
                     }
                 }
                 if (DataSource33tableROB_Dostawcy_Analizy != null)

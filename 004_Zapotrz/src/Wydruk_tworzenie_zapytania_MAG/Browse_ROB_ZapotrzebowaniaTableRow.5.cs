@@ -29,7 +29,7 @@ namespace Zapotrz.Wydruk_tworzenie_zapytania_MAG
 				// For a fixed-choice field, the typed text is matched against range_TrybObslugi,
 				// with the record's current TrybObslugi also passed in. The matched value, not the
 				// raw text, is what gets stored.
-				var newVal = Lang.Common.FindRangedText(((Control)EdittableROB_Zapotrzebowania_TrybObslugi).Text, parentTask.tableROB_Zapotrzebowania.TrybObslugi, parentTask.tableROB_Zapotrzebowania.range_TrybObslugi);
+				var newVal = KMPRuntime.Lang.Common.FindRangedText(((Control)EdittableROB_Zapotrzebowania_TrybObslugi).Text, parentTask.tableROB_Zapotrzebowania.TrybObslugi, parentTask.tableROB_Zapotrzebowania.range_TrybObslugi);
 				// The same matched value goes to both the record and the control. Without the
 				// second write, the editor would keep showing the user's raw text while the record
 				// holds the allowed value.

@@ -108,8 +108,8 @@ public class Status_REJZAPO
 			DataSourcetableRejestr_zapotrzebowan.AddQuery( "RokAnalizyMax", tableRejestr_zapotrzebowan.PrepareRokAnalizy( parent.parent.parent.v_P_Rok_Analizy.Rok));
 			DataSourcetableRejestr_zapotrzebowan.AddQuery( "NrAnalizyMin", tableRejestr_zapotrzebowan.PrepareNrAnalizy( parent.parent.parent.v_P_Nr_Analizy));
 			DataSourcetableRejestr_zapotrzebowan.AddQuery( "NrAnalizyMax", tableRejestr_zapotrzebowan.PrepareNrAnalizy( parent.parent.parent.v_P_Nr_Analizy));
-			DataSourcetableRejestr_zapotrzebowan.AddOption( "SyMatMin", tableRejestr_zapotrzebowan.PrepareSyMat( parent.tableAnalizy.SyMat));
-			DataSourcetableRejestr_zapotrzebowan.AddOption( "SyMatMax", tableRejestr_zapotrzebowan.PrepareSyMat( parent.tableAnalizy.SyMat));
+			DataSourcetableRejestr_zapotrzebowan.AddOption( "SyMatMin", tableRejestr_zapotrzebowan.PrepareSyMat( parent.tableAnalizyLink8.SyMat));
+			DataSourcetableRejestr_zapotrzebowan.AddOption( "SyMatMax", tableRejestr_zapotrzebowan.PrepareSyMat( parent.tableAnalizyLink8.SyMat));
 			DataSourcetableRejestr_zapotrzebowan.InitSource();
 		} // !null
 	}
