@@ -382,7 +382,7 @@ namespace Zapotrz
             {
                 // Field names registered here, such as "v-P Branza", are looked up by these exact
                 // strings, so renaming them breaks callers that use the names.
-                this.reflect = new FieldStack(this, reg_global: true);
+                this.reflect = new FieldStack(this, true);
                 // The fourth delegate writes the field without raising the event, so values set
                 // through the FieldStack by that path do not re-query.
                 this.reflect.Register("v-P Branza", null, typeof(int), () => this.v_P_Branza, delegate (object val) { this.v_P_Branza = (int)val; }, delegate (object val) { this.field_v_P_Branza = (int)val; }, () => this.isDirty_v_P_Branza);

@@ -170,6 +170,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
 			{
 				return false;
 			}
+			DataRowView row = DataSourcetableROB_OZT_NowyOgolnyZTypem.ReadRow(RowNumber);
 			tableROB_OZT_NowyOgolnyZTypem.ReadTyp_ObslugaPrzezProcedure(row);
 			tableROB_OZT_NowyOgolnyZTypem.ReadKl_1_1(row);
 			tableROB_OZT_NowyOgolnyZTypem.ReadNum_1(row);

@@ -154,6 +154,7 @@ namespace Zapotrz.Niezrealizowane_zamowienia
 			{
 				return false;
 			}
+			DataRowView row = DataSourcetableROB_Niezrealiz_zamowienia.ReadRow(RowNumber);
 			tableROB_Niezrealiz_zamowienia.ReadRokZam(row);
 			tableROB_Niezrealiz_zamowienia.ReadNrZam(row);
 			tableROB_Niezrealiz_zamowienia.Readdostawca(row);

@@ -189,6 +189,7 @@ namespace Zapotrz.Raport_nieodebranych_PROC
 			{
 				return false;
 			}
+			DataRowView row = DataSourcetableROBKOLEJKA.ReadRow(RowNumber);
 			tableROBKOLEJKA.ReadNazwiskoUzytKol(row);
 			tableROBKOLEJKA.ReadSyMat(row);
 			tableROBKOLEJKA.ReadNazwaMat(row);

@@ -9,6 +9,7 @@ using KMPRuntime.Attribute;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
+using Lang = KMPRuntime.Lang;
 using KMPRuntime.Report;
 using Zapotrz.Model;
 using Zapotrz.Raport_nieodebranych_PROC;

@@ -93,7 +93,7 @@ namespace Zapotrz.ZamowieniaEdycja_PROC {
 			if (v_jest_zamowanaliza) {
 				// Example: if the highest NrZamow for the year is 41, 42 is proposed. With no rows
 				// for the year, NrZamow was reset to 0, so 1 is proposed.
-				parent.v_NrZamowienia = tableAnalizyLink4.NrZamow + 1m;
+				parent.v_NrZamowienia = tableAnalizyLink4.NrZamow + 1;
 			}
         }
         void InitDatabase() {
@@ -197,8 +197,8 @@ namespace Zapotrz.ZamowieniaEdycja_PROC {
                 }
                 else {
                     tableAnalizyLink0.ResetIdentity();
-                    tableAnalizyLink0.RokZamow.Rok = 0m;
-                    tableAnalizyLink0.NrZamow = 0m;
+                    tableAnalizyLink0.RokZamow.Rok = 0;
+                    tableAnalizyLink0.NrZamow = 0;
                     v_jest_zamowanaliza = false;
                 }
             }
@@ -218,8 +218,8 @@ namespace Zapotrz.ZamowieniaEdycja_PROC {
                 }
                 else {
                     tableAnalizyLink4.ResetIdentity();
-                    tableAnalizyLink4.RokZamow.Rok = 0m;
-                    tableAnalizyLink4.NrZamow = 0m;
+                    tableAnalizyLink4.RokZamow.Rok = 0;
+                    tableAnalizyLink4.NrZamow = 0;
                 }
             }
             return true;

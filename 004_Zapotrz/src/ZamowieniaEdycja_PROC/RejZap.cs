@@ -155,12 +155,12 @@ namespace Zapotrz.ZamowieniaEdycja_PROC {
                 // In create mode the fields start from zero and empty values; RowFinalize then
                 // sets only the symbol.
                 tableRejestr_zapotrzebowan.ResetIdentity();
-                tableRejestr_zapotrzebowan.RokAnalizy.Rok = 0m;
-                tableRejestr_zapotrzebowan.NrAnalizy = 0m;
+                tableRejestr_zapotrzebowan.RokAnalizy.Rok = 0;
+                tableRejestr_zapotrzebowan.NrAnalizy = 0;
                 tableRejestr_zapotrzebowan.Status_R = 0;
-                tableRejestr_zapotrzebowan.RokZamow.Rok = 0m;
+                tableRejestr_zapotrzebowan.RokZamow.Rok = 0;
                 tableRejestr_zapotrzebowan.SyDokZam.SY_dokumentu_Z = "";
-                tableRejestr_zapotrzebowan.NrDokZam = 0m;
+                tableRejestr_zapotrzebowan.NrDokZam = 0;
             }
             return true;
         }

@@ -136,7 +136,7 @@ namespace Zapotrz.ZamowieniaEdycja_PROC {
                     tableSLOW_TerminyZaplatyLink0.ResetIdentity();
                     tableSLOW_TerminyZaplatyLink0.Domyslny = false;
                     tableSLOW_TerminyZaplatyLink0.Kod_terminu.K_Kod_ze_slownika = "";
-                    tableSLOW_TerminyZaplatyLink0.TerminZaplaty_Dni.Termin_zapl_dni = 0m;
+                    tableSLOW_TerminyZaplatyLink0.TerminZaplaty_Dni.Termin_zapl_dni = 0;
                 }
             }
             return true;
