@@ -171,7 +171,7 @@ namespace Zapotrz.Tworz_Zapytanie_PROC
 			tableAnalizyLink0.SetWhereFilter("(RokAnal = @RokAnalMin) AND (NrAnalizy = @NrAnalizyMin)");
 			// Key 2 in ascending order for link0 decides which existing line is row 0. So it
 			// decides which LpAnaliz the new line number is based on.
-			tableAnalizyLink0.SetOrder(tableAnalizyLink0.GetKey(_keyLastfirst: false, _keyNumber: 2));
+			tableAnalizyLink0.SetOrder(tableAnalizyLink0.GetKey(2, false));
 			DataSource0tableAnalizy = tableAnalizyLink0.GetSource();
 			
 			// TableAnalizy
@@ -180,7 +180,7 @@ namespace Zapotrz.Tworz_Zapytanie_PROC
 			tableAnalizyLink5.SetWhereFilter("(RokAnal = @RokAnalMin) AND (NrAnalizy = @NrAnalizyMin) AND (LpAnaliz = @LpAnalizMin)");
 			// Link5 orders its key last-first. Its filter pins all three key parts, so at most one
 			// row can match.
-			tableAnalizyLink5.SetOrder(tableAnalizyLink5.GetKey(_keyLastfirst: true, _keyNumber: 2));
+			tableAnalizyLink5.SetOrder(tableAnalizyLink5.GetKey(2, true));
 			DataSource5tableAnalizy = tableAnalizyLink5.GetSource();
 		}
 		

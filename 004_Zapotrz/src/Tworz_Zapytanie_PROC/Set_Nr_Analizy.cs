@@ -74,7 +74,7 @@ namespace Zapotrz.Tworz_Zapytanie_PROC
 			tableAnalizyLink0.SetWhereFilter("(RokAnal = @RokAnalMin)");
 			// Key 1 in ascending order decides which row is row 0. RowInitialize depends on that
 			// row, so a change here changes the number that is handed out.
-			tableAnalizyLink0.SetOrder(tableAnalizyLink0.GetKey(_keyLastfirst: false, _keyNumber: 1));
+			tableAnalizyLink0.SetOrder(tableAnalizyLink0.GetKey(1, false));
 			DataSource0tableAnalizy = tableAnalizyLink0.GetSource();
 		}
 		
