@@ -1,3 +1,5 @@
+using System.Diagnostics;
+using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Auth;
 using KMPRuntime.Lang;
@@ -44,10 +46,39 @@ namespace KMPRuntime.Flow
         {
             FormStack.Stack.MainHandlers.CloseAllWindows();
             Form main = FormStack.Stack.MainForm;
-            if (main != null && !main.IsDisposed)
+            if (main == null || main.IsDisposed)
+            {
+                return;
+            }
+            if (!InNestedLoop())
             {
                 main.Close();
+                return;
             }
+            // Asked from inside a dialog's loop or a program's DoEvents (a start-up program), the
+            // main window closes once the main loop alone runs again: under Mono the quit that its
+            // closing posts goes to the inner loop, and the program would stay without a window.
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                if (InNestedLoop())
+                {
+                    return;
+                }
+                timer.Dispose();
+                if (!main.IsDisposed)
+                {
+                    main.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>True inside a message loop within another (a dialog's, or DoEvents).</summary>
+        private static bool InNestedLoop()
+        {
+            return new StackTrace().GetFrames().Count(f => f.GetMethod()?.DeclaringType?.Assembly == typeof(Form).Assembly
+                && (f.GetMethod().Name == "RunLoop" || f.GetMethod().Name == "DoEvents")) > 1;
         }
     }
 }
