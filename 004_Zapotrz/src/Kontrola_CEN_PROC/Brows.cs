@@ -154,6 +154,8 @@ namespace Zapotrz.Kontrola_CEN_PROC
 			TableBrowse.LoadData();
 			bool initOK = TableBrowse.InitializeTable(true) && TableBrowse.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The list is entered: the keys are taken from here on, as its twins' RowInitialize does.
+			recordInitControl.Visible = false;
 			if (!initOK)
 			{
 				Terminate();
