@@ -872,7 +872,7 @@ namespace Zapotrz.Budzet_ZAD_KATEGOR_Brows_PROC
 		{
 			if (!(parentTask == null))
 			{
-				reflect = new FieldStack(parentTask, createFieldList: true);
+				reflect = new FieldStack(parentTask, true);
 				data_P_RokPlanu.Register(reflect, "P RokPlanu");
 				data_P_NrPlanu.Register(reflect, "P NrPlanu");
 				reflect.Register("P NrUmowy", null, typeof(string), () => P_NrUmowy, (object val) => { P_NrUmowy = (string)val; }, () => isDirty_P_NrUmowy);

@@ -420,7 +420,7 @@ namespace Zapotrz.PlanFinansowyMC_PROC
 				}
 				// The main program gets the key before the close, cancel, exit and refresh checks,
 				// and it can consume the key.
-				if(Main_Program.This.ProcessKeys(key, this))
+				if(Main_Program.Main_Program.This.ProcessKeys(key, this))
 					key = null;
 				if(KMPRuntime.Lang.Keyboard.IsEventKey(key, EventDefs.EventClose))
 				{

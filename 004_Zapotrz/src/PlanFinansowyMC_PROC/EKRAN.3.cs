@@ -5,6 +5,7 @@ namespace Zapotrz.PlanFinansowyMC_PROC {
   using KMPRuntime;
   using KMPRuntime.Flow;
   using KMPRuntime.Lang;
+  using Lang = KMPRuntime.Lang;
   using KMPRuntime.UI;
 
 

@@ -66,11 +66,11 @@ public EKRAN parent = null;
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl(
-				TypeOfExecution: 'Q',
-				EnableCreate: true,
-				EnableModify: true,
-				EnableDelete: true,
-				EnableApplicationEvents: true
+				'Q',
+				true,
+				true,
+				true,
+				true
 			);
 			FormStack.Stack.Add(executionControl);
 			TaskInitialize();

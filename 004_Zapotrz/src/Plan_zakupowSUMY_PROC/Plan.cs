@@ -1,3 +1,5 @@
+using Korekta = Zapotrz.Plan_zakupow_PROC.Korekta;
+using Modyfik_Poz_Szcze = Zapotrz.Plan_zakupow_PROC.Modyfik_Poz_Szcze;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

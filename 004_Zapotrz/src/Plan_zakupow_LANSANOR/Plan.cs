@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms; 
 using KMPRuntime.UI; 
 
-namespace Zapotrz.Plan_zakupow_LANSANOR
+namespace Zapotrz.Plan_zakupow_PROC
 {
     public partial class Plan : Form
     {

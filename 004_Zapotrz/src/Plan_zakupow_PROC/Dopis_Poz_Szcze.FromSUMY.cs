@@ -1117,5 +1117,18 @@ namespace Zapotrz.Plan_zakupow_PROC
 
 		private EventHandler brzj;
 
+		public Dopis_Poz_Szcze()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+
+		public Dopis_Poz_Szcze(Plan parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
+
 	}
 }

@@ -72,9 +72,9 @@ namespace Zapotrz.Plan_zakupow_PROC
             {
                 // The value is rounded to 3 decimals before the comparison. For example, setting
                 // 1.2344 when 1.234 is stored changes nothing and raises no event.
-                if (field_RET_Ilosc != value.Round(3))
+                if (field_RET_Ilosc != Numbers.Round(value, 3))
                 {
-                    field_RET_Ilosc = value.Round(3);
+                    field_RET_Ilosc = Numbers.Round(value, 3);
                     isDirty_RET_Ilosc = true;
                     if (updateHandler_RET_Ilosc != null)
                     {

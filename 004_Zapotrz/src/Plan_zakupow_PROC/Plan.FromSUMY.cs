@@ -127,7 +127,7 @@ private static Plan singleton;
 
 		public WideLabel LabelIndeks_materialowy;
 
-		public TextEditor EditEmpty_Name_2;
+		public NumberEditor EditEmpty_Name_2;
 
 		public TextEditor EditEmpty_Name_3;
 

@@ -112,6 +112,8 @@ namespace Zapotrz.Plan_zakupow_PROC
     
     [ParentProgram(false, false)]
     public Plan parentTask;
+    /// <summary>The plan's quantity given up (status 99), by which the rows colour their quantity.</summary>
+    public virtual Datailosc v_Ilosc_status99 { get { return parentTask.v_Ilosc_status99; } }
     public event EventHandler eventUpdate_v_Sa_rekordy;
 
     /// <summary>

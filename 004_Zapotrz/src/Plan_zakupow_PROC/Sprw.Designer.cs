@@ -148,7 +148,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 			tablePlan_ZakupowLink0.SetFields(@"Rok,Zaklad,SyMat,LpPozycjiGl,LpZapisu");
 			tablePlan_ZakupowLink0.CreateTable();
 			tablePlan_ZakupowLink0.SetWhereFilter(@"(Rok = @RokMin) AND (Zaklad = @ZakladMin) AND (SyMat = @SyMatMin) AND (LpPozycjiGl <= @LpPozycjiGlMax)");
-			tablePlan_ZakupowLink0.SetOrder(tablePlan_ZakupowLink0.GetKey((int) TablePlan_Zakupow.IndicesPlan_Zakupow.RokZakladSyMatLpPozycjiGlLpZapisu, true));
+			tablePlan_ZakupowLink0.SetOrder(tablePlan_ZakupowLink0.GetKey(6, true));
 
 			DataSource0tablePlan_Zakupow = tablePlan_ZakupowLink0.GetSource();
 		}

@@ -731,28 +731,28 @@ namespace Zapotrz.Plan_zakupow_PROC
 		{
 			reflect = new FieldStack(this, false) ;
 			{
-				reflect.Register((string)("P Czy modyfikacja ?"), null, typeof(bool), GetValue: ( () => { return (object)(P_Czy_modyfikacja_) ; } ), SetValue: ( val => { P_Czy_modyfikacja_ = (bool)(val) ; } ), WriteDirect: ( val => { field_P_Czy_modyfikacja_ = (bool)(val) ; } ), IsDirty: ( () => { return isDirty_P_Czy_modyfikacja_ ; } )) ;
-				reflect.Register((string)("v-NrPozGlownej"), null, typeof(long), GetValue: ( () => { return (object)(v_NrPozGlownej) ; } ), SetValue: ( val => { v_NrPozGlownej = (long)(val) ; } ), WriteDirect: ( val => { field_v_NrPozGlownej = (long)(val) ; } ), IsDirty: ( () => { return isDirty_v_NrPozGlownej ; } )) ;
+				reflect.Register((string)("P Czy modyfikacja ?"), null, typeof(bool), ( () => { return (object)(P_Czy_modyfikacja_) ; } ), ( val => { P_Czy_modyfikacja_ = (bool)(val) ; } ), ( val => { field_P_Czy_modyfikacja_ = (bool)(val) ; } ), ( () => { return isDirty_P_Czy_modyfikacja_ ; } )) ;
+				reflect.Register((string)("v-NrPozGlownej"), null, typeof(long), ( () => { return (object)(v_NrPozGlownej) ; } ), ( val => { v_NrPozGlownej = (long)(val) ; } ), ( val => { field_v_NrPozGlownej = (long)(val) ; } ), ( () => { return isDirty_v_NrPozGlownej ; } )) ;
 				tablePlan_ZakupowLink3.RegisterRok(reflect) ;
 				tablePlan_ZakupowLink3.RegisterLpPozycjiGl(reflect) ;
 				tablePlan_ZakupowLink3.RegisterZaklad(reflect) ;
 				data_v_Grupa.Register(reflect, "v-Grupa") ;
 				tableSGrupLink20.RegisterSyGrup(reflect) ;
 				tableSGrupLink20.RegisterNaGrup(reflect) ;
-				reflect.Register((string)("v-Jest pozGl dla Grupy"), null, typeof(bool), GetValue: ( () => { return (object)(v_Jest_pozGl_dla_Grupy) ; } ), SetValue: ( val => { v_Jest_pozGl_dla_Grupy = (bool)(val) ; } ), WriteDirect: ( val => { field_v_Jest_pozGl_dla_Grupy = (bool)(val) ; } ), IsDirty: ( () => { return isDirty_v_Jest_pozGl_dla_Grupy ; } )) ;
+				reflect.Register((string)("v-Jest pozGl dla Grupy"), null, typeof(bool), ( () => { return (object)(v_Jest_pozGl_dla_Grupy) ; } ), ( val => { v_Jest_pozGl_dla_Grupy = (bool)(val) ; } ), ( val => { field_v_Jest_pozGl_dla_Grupy = (bool)(val) ; } ), ( () => { return isDirty_v_Jest_pozGl_dla_Grupy ; } )) ;
 				tablePlan_ZakupowLink25.RegisterRok(reflect) ;
 				tablePlan_ZakupowLink25.RegisterGrAsort(reflect) ;
-				reflect.Register((string)("v_Jest CechyPlanu"), null, typeof(bool), GetValue: ( () => { return (object)(v_Jest_CechyPlanu) ; } ), SetValue: ( val => { v_Jest_CechyPlanu = (bool)(val) ; } ), WriteDirect: ( val => { field_v_Jest_CechyPlanu = (bool)(val) ; } ), IsDirty: ( () => { return isDirty_v_Jest_CechyPlanu ; } )) ;
+				reflect.Register((string)("v_Jest CechyPlanu"), null, typeof(bool), ( () => { return (object)(v_Jest_CechyPlanu) ; } ), ( val => { v_Jest_CechyPlanu = (bool)(val) ; } ), ( val => { field_v_Jest_CechyPlanu = (bool)(val) ; } ), ( () => { return isDirty_v_Jest_CechyPlanu ; } )) ;
 				tableGrupaASortCechyPlanuLink34.RegisterRok(reflect) ;
 				tableGrupaASortCechyPlanuLink34.RegisterGrupa_asortymentu(reflect) ;
 				data_v_Wartosc.Register(reflect, "v-Wartość") ;
-				reflect.Register((string)("v-Nazwa"), null, typeof(string), GetValue: ( () => { return (object)(v_Nazwa) ; } ), SetValue: ( val => { v_Nazwa = (string)(val) ; } ), WriteDirect: ( val => { field_v_Nazwa = (string)(val) ; } ), IsDirty: ( () => { return isDirty_v_Nazwa ; } )) ;
-				reflect.Register((string)("v-kl ok"), null, typeof(string), GetValue: ( () => { return (object)(v_kl_ok) ; } ), SetValue: ( val => { v_kl_ok = (string)(val) ; } ), WriteDirect: ( val => { field_v_kl_ok = (string)(val) ; } ), IsDirty: ( () => { return isDirty_v_kl_ok ; } )) ;
-				reflect.Register((string)("v-bylo ok"), null, typeof(bool), GetValue: ( () => { return (object)(v_bylo_ok) ; } ), SetValue: ( val => { v_bylo_ok = (bool)(val) ; } ), WriteDirect: ( val => { field_v_bylo_ok = (bool)(val) ; } ), IsDirty: ( () => { return isDirty_v_bylo_ok ; } )) ;
-				reflect.Register((string)("v-Blokada"), null, typeof(bool), GetValue: ( () => { return (object)(v_Blokada) ; } ), SetValue: ( val => { v_Blokada = (bool)(val) ; } ), WriteDirect: ( val => { field_v_Blokada = (bool)(val) ; } ), IsDirty: ( () => { return isDirty_v_Blokada ; } )) ;
-				reflect.Register((string)("v-Jest grupa"), null, typeof(bool), GetValue: ( () => { return (object)(v_Jest_grupa) ; } ), SetValue: ( val => { v_Jest_grupa = (bool)(val) ; } ), WriteDirect: ( val => { field_v_Jest_grupa = (bool)(val) ; } ), IsDirty: ( () => { return isDirty_v_Jest_grupa ; } )) ;
-				reflect.Register((string)("v-Jest taki nr poz gl"), null, typeof(bool), GetValue: ( () => { return (object)(v_Jest_taki_nr_poz_gl) ; } ), SetValue: ( val => { v_Jest_taki_nr_poz_gl = (bool)(val) ; } ), WriteDirect: ( val => { field_v_Jest_taki_nr_poz_gl = (bool)(val) ; } ), IsDirty: ( () => { return isDirty_v_Jest_taki_nr_poz_gl ; } )) ;
-				reflect.Register((string)("v-POM LpZapisu"), null, typeof(long), GetValue: ( () => { return (object)(v_POM_LpZapisu) ; } ), SetValue: ( val => { v_POM_LpZapisu = (long)(val) ; } ), WriteDirect: ( val => { field_v_POM_LpZapisu = (long)(val) ; } ), IsDirty: ( () => { return isDirty_v_POM_LpZapisu ; } )) ;
+				reflect.Register((string)("v-Nazwa"), null, typeof(string), ( () => { return (object)(v_Nazwa) ; } ), ( val => { v_Nazwa = (string)(val) ; } ), ( val => { field_v_Nazwa = (string)(val) ; } ), ( () => { return isDirty_v_Nazwa ; } )) ;
+				reflect.Register((string)("v-kl ok"), null, typeof(string), ( () => { return (object)(v_kl_ok) ; } ), ( val => { v_kl_ok = (string)(val) ; } ), ( val => { field_v_kl_ok = (string)(val) ; } ), ( () => { return isDirty_v_kl_ok ; } )) ;
+				reflect.Register((string)("v-bylo ok"), null, typeof(bool), ( () => { return (object)(v_bylo_ok) ; } ), ( val => { v_bylo_ok = (bool)(val) ; } ), ( val => { field_v_bylo_ok = (bool)(val) ; } ), ( () => { return isDirty_v_bylo_ok ; } )) ;
+				reflect.Register((string)("v-Blokada"), null, typeof(bool), ( () => { return (object)(v_Blokada) ; } ), ( val => { v_Blokada = (bool)(val) ; } ), ( val => { field_v_Blokada = (bool)(val) ; } ), ( () => { return isDirty_v_Blokada ; } )) ;
+				reflect.Register((string)("v-Jest grupa"), null, typeof(bool), ( () => { return (object)(v_Jest_grupa) ; } ), ( val => { v_Jest_grupa = (bool)(val) ; } ), ( val => { field_v_Jest_grupa = (bool)(val) ; } ), ( () => { return isDirty_v_Jest_grupa ; } )) ;
+				reflect.Register((string)("v-Jest taki nr poz gl"), null, typeof(bool), ( () => { return (object)(v_Jest_taki_nr_poz_gl) ; } ), ( val => { v_Jest_taki_nr_poz_gl = (bool)(val) ; } ), ( val => { field_v_Jest_taki_nr_poz_gl = (bool)(val) ; } ), ( () => { return isDirty_v_Jest_taki_nr_poz_gl ; } )) ;
+				reflect.Register((string)("v-POM LpZapisu"), null, typeof(long), ( () => { return (object)(v_POM_LpZapisu) ; } ), ( val => { v_POM_LpZapisu = (long)(val) ; } ), ( val => { field_v_POM_LpZapisu = (long)(val) ; } ), ( () => { return isDirty_v_POM_LpZapisu ; } )) ;
 			}
 		}
 		/// <summary>

@@ -403,7 +403,7 @@ namespace Zapotrz.Raport_MDB_PR
 
         public virtual void EventCustomActivationUser_Action_1()
         {
-            this.TaskOK = (Zapotrz.Raport_MDB_PR.OK)Zapotrz.Raport_MDB_PR.OK.Provide((object)this);
+            this.TaskOK = (Zapotrz.Raport_MDB_PR.OK)Zapotrz.Raport_MDB_PR.OK.Provide(this);
             this.TaskOK.Run();
             this.ProcessKeys((bool)true);
             this.ProcessKeys((bool)true);

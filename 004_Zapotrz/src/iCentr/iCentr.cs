@@ -26,6 +26,8 @@ namespace Zapotrz.iCentr
 
         public bool P_Kursor_czekania;
 
+        public string P_Rodzaj = "";
+
         private WideLabel LabelKomunikat;
 
         public iCentr()
@@ -52,6 +54,17 @@ namespace Zapotrz.iCentr
         public virtual void Run(string ParamP_Komunikat)
         {
             Run(ParamP_Komunikat, null);
+        }
+
+        /// <summary>
+        /// With a kind of message (P_Rodzaj, as Plan_zakupow_PROC passes "K") and a second line
+        /// (P_Komunikat_2) that stands under the first.
+        /// </summary>
+        public virtual void Run(string ParamP_Komunikat, bool? ParamP_Kursor_czekania, string ParamP_Rodzaj, string ParamP_Komunikat_2)
+        {
+            P_Rodzaj = ParamP_Rodzaj ?? P_Rodzaj;
+            string komunikat = ParamP_Komunikat ?? P_Komunikat;
+            Run(Strings.StrEquals(Strings.STrim(ParamP_Komunikat_2 ?? ""), "") ? komunikat : Strings.STrim(komunikat) + "\n" + Strings.STrim(ParamP_Komunikat_2), ParamP_Kursor_czekania);
         }
 
         public virtual void Run(string ParamP_Komunikat, bool? ParamP_Kursor_czekania)
