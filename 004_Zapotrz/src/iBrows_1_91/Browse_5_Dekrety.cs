@@ -936,7 +936,7 @@ namespace Zapotrz.iBrows_1_91
 				executionControl.SwitchToTemporaryInsert();
 			}
 			TableBrowse_5_Dekrety.LoadData();
-			initResult = initResult && TableBrowse_5_Dekrety.InitializeTable(initVscrollbar: true);
+			initResult = initResult && TableBrowse_5_Dekrety.InitializeTable(true);
 			initResult = initResult && TableBrowse_5_Dekrety.FetchData();
 			executionControl.ExecuteFlow(this, null, ActiveControl);
 			BindControls();

@@ -180,7 +180,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void borderLabel_Click(object sender, EventArgs e)
 		{
-			Language.Runtime.Focus(this);
+			Runtime.Focus(this);
 		}
 		
 		/// <summary>

@@ -58,7 +58,7 @@ namespace Zapotrz.iBrows_1_91
 		{
 			// CurrentControl is set before HasControlChanged is asked, so the check covers the
 			// editor just entered.
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			// The status message is reset only when HasControlChanged reports a change; otherwise
 			// the message already shown stays.
 			if (parentTask.executionControl.HasControlChanged())
@@ -100,7 +100,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_MA7_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -140,7 +140,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_WN8_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -180,7 +180,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_MA8_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -220,7 +220,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_WN9_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -260,7 +260,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_MA9_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -300,7 +300,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_WN10_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -340,7 +340,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_MA10_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -380,7 +380,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_WN11_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -420,7 +420,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_MA11_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -460,7 +460,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_WN12_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -500,7 +500,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_MA12_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -540,7 +540,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_OgWN_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -580,7 +580,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_OgMA_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -620,7 +620,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_SumaSWN_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -661,7 +661,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_SumaSMA_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -701,7 +701,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_CzyGrupaSald_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -745,7 +745,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_SymbolGrupySald_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");
@@ -787,7 +787,7 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		private void EditviewMagicTPK_Waluta_Enter(object sender, System.EventArgs e)
 		{
-			parentTask.executionControl.CurrentControl = sender;
+			parentTask.executionControl.CurrentControl = (Control)sender;
 			if (parentTask.executionControl.HasControlChanged())
 			{
 				FormStack.Stack.MainHandlers.SetStatusMessage("");

@@ -115,7 +115,7 @@ namespace Zapotrz.iBrows_1_91
     /// </summary>
     private void borderLabel_Click(object sender, System.EventArgs e)
     {
-      Lang.Runtime.Focus(this);
+      Runtime.Focus(this);
     }
 
     /// <summary>
@@ -207,7 +207,7 @@ namespace Zapotrz.iBrows_1_91
         if (parentTask.ContainsFocus)
         {
           Visible = true;
-          Lang.Runtime.Focus(this);
+          Runtime.Focus(this);
         }
         // The border strips only change style here. Their positions are fixed in the designer and
         // have to follow the editor columns if a column is resized.

@@ -302,7 +302,7 @@ namespace Zapotrz.iBrows_1_91
 			tableRalviNixz.SetWhereFilter("");
 		
 			// A custom sort, once set, takes precedence over the primary key order.
-			tableRalviNixz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRalviNixz.GetKey(KMPRuntime.Database.KeySelector.PRIMARY, true));
+			tableRalviNixz.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRalviNixz.GetKey(1, true));
 
 			DataSourcetableRalviNixz = tableRalviNixz.GetSource();
 		

@@ -2,6 +2,7 @@
 using System;
 using System.Windows.Forms;
 using KMPRuntime.UI;
+using static KMPRuntime.Flow.FormStack;
 
 namespace Zapotrz.iBrows_1_91 
 {

@@ -213,7 +213,7 @@ namespace Zapotrz.iBrows_1_91
 				// The typed text is passed through FindRangedText with this field's range and the
 				// currently stored string, and the record receives the helper's result, not the
 				// raw text.
-				tmpStr1 = KMPRuntime.Lang.Common.FindRangedText(EdittableADokOper_Wedycji_Tak_Nie_P.Text, parentTask.tableADokOper.Wedycji.Tak_Nie_P_String,(TReadEnumStringsRange) parentTask.tableADokOper.Wedycji.range_Tak_Nie_P);
+				tmpStr1 = KMPRuntime.Lang.Common.FindRangedText(EdittableADokOper_Wedycji_Tak_Nie_P.Text, parentTask.tableADokOper.Wedycji.Tak_Nie_P_String,parentTask.tableADokOper.Wedycji.range_Tak_Nie_P);
 				// The result is stored before ExecuteFlow runs, so the flow logic below sees the
 				// normalised value.
 				parentTask.tableADokOper.Wedycji.Tak_Nie_P_String = tmpStr1;
@@ -348,7 +348,7 @@ namespace Zapotrz.iBrows_1_91
 				string tmpStr1;
 				// The record's current BylaFaktura string is passed alongside the typed text, as
 				// for Wedycji.
-				tmpStr1 = KMPRuntime.Lang.Common.FindRangedText(EdittableADokOper_BylaFaktura_Tak_Nie_P.Text, parentTask.tableADokOper.BylaFaktura.Tak_Nie_P_String,(TReadEnumStringsRange) parentTask.tableADokOper.BylaFaktura.range_Tak_Nie_P);
+				tmpStr1 = KMPRuntime.Lang.Common.FindRangedText(EdittableADokOper_BylaFaktura_Tak_Nie_P.Text, parentTask.tableADokOper.BylaFaktura.Tak_Nie_P_String,parentTask.tableADokOper.BylaFaktura.range_Tak_Nie_P);
 				// The record is updated first and then the control, so display and record hold the
 				// same result.
 				parentTask.tableADokOper.BylaFaktura.Tak_Nie_P_String = tmpStr1;
@@ -481,7 +481,7 @@ namespace Zapotrz.iBrows_1_91
 				string tmpStr1;
 				// The record's current SystemFakt string is passed alongside the typed text, as
 				// for Wedycji.
-				tmpStr1 = KMPRuntime.Lang.Common.FindRangedText(EdittableADokOper_SystemFakt_Tak_Nie_P.Text, parentTask.tableADokOper.SystemFakt.Tak_Nie_P_String,(TReadEnumStringsRange) parentTask.tableADokOper.SystemFakt.range_Tak_Nie_P);
+				tmpStr1 = KMPRuntime.Lang.Common.FindRangedText(EdittableADokOper_SystemFakt_Tak_Nie_P.Text, parentTask.tableADokOper.SystemFakt.Tak_Nie_P_String,parentTask.tableADokOper.SystemFakt.range_Tak_Nie_P);
 				// The record is updated first and then the control, so display and record hold the
 				// same result.
 				parentTask.tableADokOper.SystemFakt.Tak_Nie_P_String = tmpStr1;
@@ -518,7 +518,7 @@ namespace Zapotrz.iBrows_1_91
 				string tmpStr1;
 				// The record's current Auto_Zwrot string is passed alongside the typed text, as
 				// for Wedycji.
-				tmpStr1 = KMPRuntime.Lang.Common.FindRangedText(EdittableADokOper_Auto_Zwrot_Tak_Nie_P.Text, parentTask.tableADokOper.Auto_Zwrot.Tak_Nie_P_String,(TReadEnumStringsRange) parentTask.tableADokOper.Auto_Zwrot.range_Tak_Nie_P);
+				tmpStr1 = KMPRuntime.Lang.Common.FindRangedText(EdittableADokOper_Auto_Zwrot_Tak_Nie_P.Text, parentTask.tableADokOper.Auto_Zwrot.Tak_Nie_P_String,parentTask.tableADokOper.Auto_Zwrot.range_Tak_Nie_P);
 				// The record is updated first and then the control, so display and record hold the
 				// same result.
 				parentTask.tableADokOper.Auto_Zwrot.Tak_Nie_P_String = tmpStr1;

@@ -83,7 +83,7 @@ namespace Zapotrz.iBrows_1_91
             {
                 if (this.EdittableADokOper_DzSyst.Enabled && !this.EdittableADokOper_DzSyst.ReadOnly && this.EdittableADokOper_DzSyst.IsUserModified)
                 {
-                    parentTask.tableADokOper.DzSyst = (decimal)EdittableADokOper_DzSyst.Value;
+                    parentTask.tableADokOper.DzSyst = EdittableADokOper_DzSyst.Value;
                 }
             }
             parentTask.executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableADokOper_DzSyst;
@@ -105,7 +105,7 @@ namespace Zapotrz.iBrows_1_91
             {
                 if (this.EdittableADokOper_DzWyst.Enabled && !this.EdittableADokOper_DzWyst.ReadOnly && this.EdittableADokOper_DzWyst.IsUserModified)
                 {
-                    parentTask.tableADokOper.DzWyst = (decimal)EdittableADokOper_DzWyst.Value;
+                    parentTask.tableADokOper.DzWyst = EdittableADokOper_DzWyst.Value;
                 }
             }
             parentTask.executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableADokOper_DzWyst;
@@ -127,7 +127,7 @@ namespace Zapotrz.iBrows_1_91
             {
                 if (this.EdittableADokOper_DzReal.Enabled && !this.EdittableADokOper_DzReal.ReadOnly && this.EdittableADokOper_DzReal.IsUserModified)
                 {
-                    parentTask.tableADokOper.DzReal = (decimal)EdittableADokOper_DzReal.Value;
+                    parentTask.tableADokOper.DzReal = EdittableADokOper_DzReal.Value;
                 }
             }
             parentTask.executionControl.PreviousControl = (System.Windows.Forms.Control)EdittableADokOper_DzReal;

@@ -275,7 +275,7 @@ namespace Zapotrz.iBrows_1_91 {
             // focus really moved to another control, not when the same field is re-entered.
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -304,7 +304,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Nazwa_pliku_Krotki_plik_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -322,7 +322,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Pelna_sciezka_pliku_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -338,7 +338,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Komentarz_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -354,7 +354,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Data_utworzenia_Data_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -372,7 +372,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Godzina_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -390,7 +390,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Wielkosc_pliku_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -412,7 +412,7 @@ namespace Zapotrz.iBrows_1_91 {
                 // The three flag fields show an input hint on the status line instead of clearing
                 // it. The hint text must stay in line with what FindRangedText accepts for
                 // range_Tak_Nie_P.
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
             }
         }
 
@@ -437,7 +437,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_1_Tak_Nie_P_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
             }
         }
 
@@ -456,7 +456,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_2_Tak_Nie_P_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("Tak,Nie lub puste dla Nie");
             }
         }
 
@@ -475,7 +475,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_3_Obroty_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -493,7 +493,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_4_Obroty_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -509,7 +509,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_5_Obroty_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -525,7 +525,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_6_Data_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -541,7 +541,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_7_Data_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -557,7 +557,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_8_Data_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -573,7 +573,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_9_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -591,7 +591,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_10_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -607,7 +607,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_11_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -623,7 +623,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_12_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -639,7 +639,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_13_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 
@@ -655,7 +655,7 @@ namespace Zapotrz.iBrows_1_91 {
         private void EdittableBaza_wydrukow_Empty_Name_14_Enter(object sender, EventArgs e) {
             parentTask.executionControl.CurrentControl = (System.Windows.Forms.Control)sender;
             if (parentTask.executionControl.HasControlChanged()) {
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                KMPRuntime.Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
             }
         }
 

@@ -109,7 +109,7 @@ namespace Zapotrz.iBrows_1_91
         /// Cast on every access; Table.OwnerTask must be a Browse_MELVONIA_Fenrarix or this throws
         /// InvalidCastException.
         /// </summary>
-        private Browse_MELVONIA_Fenrarix parentTask { get { return (Browse_MELVONIA_Fenrarix)Table.OwnerTask; } }
+        private Browse_MELVONIA_Fenrarix parentTask { get { return Table.parentTask; } }
 
         /// <summary>
         /// Refreshes every editor from the record at RowNumber and sets its read-only state, or

@@ -187,7 +187,7 @@ namespace Zapotrz.iBrows_1_91
             ((TextEditor)EdittableFenteren_WyrCen_wyroznik_ceny_Z).ReadOnly = parentTask.executionControl.IsSelectMode;
             // The column value is cast first to the runtime Integer type and then to decimal,
             // because the NumberEditor is filled with a decimal.
-            decimal local_1 = (decimal)((Integer)Table.tableFenteren.WyrCen.wyroznik_ceny_Z);
+            decimal local_1 = (decimal)((int)Table.tableFenteren.WyrCen.wyroznik_ceny_Z);
             this.EdittableFenteren_WyrCen_wyroznik_ceny_Z.SetValueIfDifferent(local_1);
             
             this.EdittableFenteren_SyGrup_SY_GR_asortymentu_Z.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -195,7 +195,7 @@ namespace Zapotrz.iBrows_1_91
             this.EdittableFenteren_SyGrup_SY_GR_asortymentu_Z.SetTextIfDifferent(local_2);
             
             ((TextEditor)EdittableFenteren_SyKth_Konto_anal_).ReadOnly = parentTask.executionControl.IsSelectMode;
-            decimal local_3 = (decimal)((Integer)Table.tableFenteren.SyKth.Konto_anal_);
+            decimal local_3 = (decimal)((int)Table.tableFenteren.SyKth.Konto_anal_);
             this.EdittableFenteren_SyKth_Konto_anal_.SetValueIfDifferent(local_3);
             
             this.EdittableFenteren_NaMat_NZ_asortymentu.ReadOnly = parentTask.executionControl.IsSelectMode;
@@ -368,7 +368,7 @@ namespace Zapotrz.iBrows_1_91
             ((TextEditor)EdittableFenteren_SyBranz_Konto_anal_).ReadOnly = parentTask.executionControl.IsSelectMode;
             // Like SyKth, SyBranz holds an Integer value and is widened to decimal for the number
             // editor.
-            decimal local_44 = (decimal)((Integer)Table.tableFenteren.SyBranz.Konto_anal_);
+            decimal local_44 = (decimal)((int)Table.tableFenteren.SyBranz.Konto_anal_);
             this.EdittableFenteren_SyBranz_Konto_anal_.SetValueIfDifferent(local_44);
             
             // The row becomes visible only after all editors are loaded. It never appears

@@ -442,17 +442,17 @@ public class Browse_MELVONIA_SDokTable: UserControl
 		if(dataFilter != null)
 		{
 			tableHandler = new TableHandler(
-				executionControl: parentTask.executionControl, 
-				dataScroll: DataScroll, 
-				dataFilter:dataFilter, 
-				dataSource:DataSourcetableSDok, 
-				RangeDelegate:new TableHandler.BoolDelegate(Range), 
-				LocateDelegate:new TableHandler.BoolDelegate(Locate),
-				RowsPositionDelegate: new TableHandler.BoolDelegate(SetupRowsPosition),
-				DataInitializeDelegate: new TableHandler.BoolDelegateInt(DataInitialize),
-				InitializeRowDelegate: new TableHandler.DelegateIntInt(InitializeRow),
-				rowsCount: Rows.Length,
-				dataScrollPosition: dataScrollPosition);
+				parentTask.executionControl, 
+				DataScroll, 
+				dataFilter, 
+				DataSourcetableSDok, 
+				new TableHandler.BoolDelegate(Range), 
+				new TableHandler.BoolDelegate(Locate),
+				new TableHandler.BoolDelegate(SetupRowsPosition),
+				new TableHandler.BoolDelegateInt(DataInitialize),
+				new TableHandler.DelegateIntInt(InitializeRow),
+				Rows.Length,
+				dataScrollPosition);
 
 			fetch = tableHandler.InitializeView(findRow);
 

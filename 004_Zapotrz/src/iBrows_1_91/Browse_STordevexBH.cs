@@ -335,10 +335,10 @@ public class Browse_STordevexBH : System.Windows.Forms.Form
 		else
 		{ // initialize values of the record that is being created
 			this.tableSTordevexBH.ResetIdentity();
-			this.tableSTordevexBH.Okres.Rok = (decimal)((int)(0));
+			this.tableSTordevexBH.Okres.Rok = (int)(0);
 			this.tableSTordevexBH.SyTordevex.Jednostka_miary = "";
 			this.tableSTordevexBH.NaTordevex.Nazwa_1 = "";
-			this.tableSTordevexBH.KodGUS.Il_poz_raport = (decimal)((int)(0));
+			this.tableSTordevexBH.KodGUS.Il_poz_raport = (int)(0);
 		}
 		RegisterUpdateHandlers();
 		return true;

@@ -75,7 +75,7 @@ namespace Zapotrz.iBrows_1_91
 
     public static Zapotrz.iBrows_1_91.Browse_Tabela_VAT Provide(Zapotrz.iBrows_1_91.iBrows_1_91 parentControl)
     {
-      return new iBrows_1_91.Browse_Tabela_VAT(parentControl);
+      return new Browse_Tabela_VAT(parentControl);
     }
 
     public virtual void TaskFinalize()
