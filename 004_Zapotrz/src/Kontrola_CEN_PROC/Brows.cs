@@ -154,8 +154,9 @@ namespace Zapotrz.Kontrola_CEN_PROC
 			TableBrowse.LoadData();
 			bool initOK = TableBrowse.InitializeTable(true) && TableBrowse.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
-			// The list is entered: the keys are taken from here on, as its twins' RowInitialize does.
-			recordInitControl.Visible = false;
+			// The list is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them (hidden here, in Load, the control comes back when the form shows).
+			Shown += delegate { recordInitControl.Visible = false; };
 			if (!initOK)
 			{
 				Terminate();
