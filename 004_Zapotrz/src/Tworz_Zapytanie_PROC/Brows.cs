@@ -154,13 +154,21 @@ namespace Zapotrz.Tworz_Zapytanie_PROC
 			}
 		}
 
+		/// <summary>The work table is the program's (v_Plik_ROB), for this list and the steps it runs, as TwRob names it.</summary>
+		private void InitDatabaseNames()
+		{
+			TableROB_OZT_NowyOgolnyZTypem.SetSource(Strings.STrim(parent.v_Plik_ROB.Pelny_plik));
+		}
+
 		public virtual void Run()
 		{
+			InitDatabaseNames();
 			executionControl = new ExecutionControl('Q', true, false, true, false);
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 			executionControl.ShowDialog(this);
+			TableROB_OZT_NowyOgolnyZTypem.ResetSource();
 		}
 
 		/// <summary>An empty list (no line of the requisition left to put into an analysis) ends the program's pass.</summary>
@@ -222,6 +230,8 @@ namespace Zapotrz.Tworz_Zapytanie_PROC
 			executionControl.CurrentDataRow = RowNumber;
 			executionControl.BindControls = true;
 			tableROB_OZT_NowyOgolnyZTypem.ResetDirty();
+			// The park control stays hidden while a line is current, so the form takes keys.
+			recordInitControl.Visible = false;
 			executionControl.DisableKeys = false;
 			return loaded;
 		}
