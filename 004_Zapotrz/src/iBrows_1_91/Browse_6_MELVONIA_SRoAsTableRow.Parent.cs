@@ -251,6 +251,506 @@ namespace Zapotrz.iBrows_1_91
 			}
 		}
 
+		void EdittableSRoAs_Inne_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_Inne_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_Inne_Tak_Nie_P.Enabled && !EdittableSRoAs_Inne_Tak_Nie_P.ReadOnly && EdittableSRoAs_Inne_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.Inne.Tak_Nie_P_String = EdittableSRoAs_Inne_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_Inne_Tak_Nie_P;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_Mat_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_Mat_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_Mat_Tak_Nie_P.Enabled && !EdittableSRoAs_Mat_Tak_Nie_P.ReadOnly && EdittableSRoAs_Mat_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.Mat.Tak_Nie_P_String = EdittableSRoAs_Mat_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_Mat_Tak_Nie_P;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_NaRoAs_Nazwa_1_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_NaRoAs_Nazwa_1_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_NaRoAs_Nazwa_1.Enabled && !EdittableSRoAs_NaRoAs_Nazwa_1.ReadOnly && EdittableSRoAs_NaRoAs_Nazwa_1.IsUserModified)
+			{
+				parentTask.tableSRoAs.NaRoAs.Nazwa_1 = EdittableSRoAs_NaRoAs_Nazwa_1.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_NaRoAs_Nazwa_1;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_OpS_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_OpS_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_OpS_Tak_Nie_P.Enabled && !EdittableSRoAs_OpS_Tak_Nie_P.ReadOnly && EdittableSRoAs_OpS_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.OpS.Tak_Nie_P_String = EdittableSRoAs_OpS_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_OpS_Tak_Nie_P;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_OpZ_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_OpZ_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_OpZ_Tak_Nie_P.Enabled && !EdittableSRoAs_OpZ_Tak_Nie_P.ReadOnly && EdittableSRoAs_OpZ_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.OpZ.Tak_Nie_P_String = EdittableSRoAs_OpZ_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_OpZ_Tak_Nie_P;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_Pre_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_Pre_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_Pre_Tak_Nie_P.Enabled && !EdittableSRoAs_Pre_Tak_Nie_P.ReadOnly && EdittableSRoAs_Pre_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.Pre.Tak_Nie_P_String = EdittableSRoAs_Pre_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_Pre_Tak_Nie_P;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_RoAs_SY_RD_asortymentu_Z_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_RoAs_SY_RD_asortymentu_Z_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_RoAs_SY_RD_asortymentu_Z.Enabled && !EdittableSRoAs_RoAs_SY_RD_asortymentu_Z.ReadOnly && EdittableSRoAs_RoAs_SY_RD_asortymentu_Z.IsUserModified)
+			{
+				parentTask.tableSRoAs.RoAs.SY_RD_asortymentu_Z = EdittableSRoAs_RoAs_SY_RD_asortymentu_Z.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_RoAs_SY_RD_asortymentu_Z;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_Tow_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_Tow_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_Tow_Tak_Nie_P.Enabled && !EdittableSRoAs_Tow_Tak_Nie_P.ReadOnly && EdittableSRoAs_Tow_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.Tow.Tak_Nie_P_String = EdittableSRoAs_Tow_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_Tow_Tak_Nie_P;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_Usl_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_Usl_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_Usl_Tak_Nie_P.Enabled && !EdittableSRoAs_Usl_Tak_Nie_P.ReadOnly && EdittableSRoAs_Usl_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.Usl.Tak_Nie_P_String = EdittableSRoAs_Usl_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_Usl_Tak_Nie_P;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz01_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz01_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz01_wartosc.Enabled && !EdittableSRoAs_WPrz01_wartosc.ReadOnly && EdittableSRoAs_WPrz01_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz01.wartosc = EdittableSRoAs_WPrz01_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz01_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz02_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz02_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz02_wartosc.Enabled && !EdittableSRoAs_WPrz02_wartosc.ReadOnly && EdittableSRoAs_WPrz02_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz02.wartosc = EdittableSRoAs_WPrz02_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz02_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz03_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz03_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz03_wartosc.Enabled && !EdittableSRoAs_WPrz03_wartosc.ReadOnly && EdittableSRoAs_WPrz03_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz03.wartosc = EdittableSRoAs_WPrz03_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz03_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz04_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz04_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz04_wartosc.Enabled && !EdittableSRoAs_WPrz04_wartosc.ReadOnly && EdittableSRoAs_WPrz04_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz04.wartosc = EdittableSRoAs_WPrz04_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz04_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz05_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz05_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz05_wartosc.Enabled && !EdittableSRoAs_WPrz05_wartosc.ReadOnly && EdittableSRoAs_WPrz05_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz05.wartosc = EdittableSRoAs_WPrz05_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz05_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz06_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz06_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz06_wartosc.Enabled && !EdittableSRoAs_WPrz06_wartosc.ReadOnly && EdittableSRoAs_WPrz06_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz06.wartosc = EdittableSRoAs_WPrz06_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz06_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz07_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz07_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz07_wartosc.Enabled && !EdittableSRoAs_WPrz07_wartosc.ReadOnly && EdittableSRoAs_WPrz07_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz07.wartosc = EdittableSRoAs_WPrz07_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz07_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz08_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz08_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz08_wartosc.Enabled && !EdittableSRoAs_WPrz08_wartosc.ReadOnly && EdittableSRoAs_WPrz08_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz08.wartosc = EdittableSRoAs_WPrz08_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz08_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz09_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz09_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz09_wartosc.Enabled && !EdittableSRoAs_WPrz09_wartosc.ReadOnly && EdittableSRoAs_WPrz09_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz09.wartosc = EdittableSRoAs_WPrz09_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz09_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz10_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz10_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz10_wartosc.Enabled && !EdittableSRoAs_WPrz10_wartosc.ReadOnly && EdittableSRoAs_WPrz10_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz10.wartosc = EdittableSRoAs_WPrz10_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz10_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz11_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz11_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz11_wartosc.Enabled && !EdittableSRoAs_WPrz11_wartosc.ReadOnly && EdittableSRoAs_WPrz11_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz11.wartosc = EdittableSRoAs_WPrz11_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz11_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WPrz12_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WPrz12_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WPrz12_wartosc.Enabled && !EdittableSRoAs_WPrz12_wartosc.ReadOnly && EdittableSRoAs_WPrz12_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WPrz12.wartosc = EdittableSRoAs_WPrz12_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WPrz12_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WRoz01_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WRoz01_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WRoz01_wartosc.Enabled && !EdittableSRoAs_WRoz01_wartosc.ReadOnly && EdittableSRoAs_WRoz01_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WRoz01.wartosc = EdittableSRoAs_WRoz01_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WRoz01_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WRoz02_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WRoz02_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WRoz02_wartosc.Enabled && !EdittableSRoAs_WRoz02_wartosc.ReadOnly && EdittableSRoAs_WRoz02_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WRoz02.wartosc = EdittableSRoAs_WRoz02_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WRoz02_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WRoz03_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WRoz03_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WRoz03_wartosc.Enabled && !EdittableSRoAs_WRoz03_wartosc.ReadOnly && EdittableSRoAs_WRoz03_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WRoz03.wartosc = EdittableSRoAs_WRoz03_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WRoz03_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_WRoz04_wartosc_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_WRoz04_wartosc_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_WRoz04_wartosc.Enabled && !EdittableSRoAs_WRoz04_wartosc.ReadOnly && EdittableSRoAs_WRoz04_wartosc.IsUserModified)
+			{
+				parentTask.tableSRoAs.WRoz04.wartosc = EdittableSRoAs_WRoz04_wartosc.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_WRoz04_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
 		void EdittableSRoAs_WRoz05_wartosc_Enter(object sender, EventArgs e)
 		{
 			parentTask.executionControl.CurrentControl = (Control)sender;
@@ -307,6 +807,46 @@ namespace Zapotrz.iBrows_1_91
 				parentTask.tableSRoAs.WRoz07.wartosc = EdittableSRoAs_WRoz07_wartosc.Value;
 			}
 			parentTask.executionControl.PreviousControl = EdittableSRoAs_WRoz07_wartosc;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_Wyp_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_Wyp_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_Wyp_Tak_Nie_P.Enabled && !EdittableSRoAs_Wyp_Tak_Nie_P.ReadOnly && EdittableSRoAs_Wyp_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.Wyp.Tak_Nie_P_String = EdittableSRoAs_Wyp_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_Wyp_Tak_Nie_P;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		void EdittableSRoAs_Wyr_Tak_Nie_P_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSRoAs_Wyr_Tak_Nie_P_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSRoAs_Wyr_Tak_Nie_P.Enabled && !EdittableSRoAs_Wyr_Tak_Nie_P.ReadOnly && EdittableSRoAs_Wyr_Tak_Nie_P.IsUserModified)
+			{
+				parentTask.tableSRoAs.Wyr.Tak_Nie_P_String = EdittableSRoAs_Wyr_Tak_Nie_P.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSRoAs_Wyr_Tak_Nie_P;
 			parentTask.executionControl.CurrentControl = this.ActiveControl;
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
 		}

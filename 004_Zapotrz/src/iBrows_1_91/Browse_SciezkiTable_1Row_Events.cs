@@ -1,4 +1,5 @@
 using System;
+using KMPRuntime.Flow;
 namespace Zapotrz.iBrows_1_91    
 {
 	public partial class Browse_SciezkiTable_1Row
