@@ -2,6 +2,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 
 namespace KMPRuntime.UI
 {
@@ -55,7 +56,9 @@ namespace KMPRuntime.UI
 
         /// <summary>
         /// Closes every open window but the main one, the last opened first, and clears the
-        /// status message.
+        /// status message. A global event that the program run from the menu left waiting
+        /// (leaving the application, "Zmiana operatora"'s logout) is handled here, where the main
+        /// window takes over again.
         /// </summary>
         public void CloseAllWindows()
         {
@@ -68,6 +71,16 @@ namespace KMPRuntime.UI
                 }
             }
             SetStatusMessage("");
+            string key = Keyboard.PeekKeyBuffer();
+            if (IsEvent(key, GlobalEventHandler.EVENT_EXIT) || IsEvent(key, GlobalEventHandler.EVENT_LOGOUT))
+            {
+                GlobalEventHandler.HandleGlobalEvents(Keyboard.PoolKeyBuffer());
+            }
+        }
+
+        private static bool IsEvent(string key, string eventName)
+        {
+            return eventName != null && Keyboard.IsEventKey(key, eventName);
         }
 
         /// <summary>The main window takes the working area of its screen.</summary>
