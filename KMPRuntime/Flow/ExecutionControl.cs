@@ -28,7 +28,11 @@ namespace KMPRuntime.Flow
         private readonly bool allowDelete;
         private readonly bool allowQuery;
         private Control lastReportedControl;
+        private Control currentControl;
         private bool flowRunning;
+        private bool isActive;
+        private bool ownsForm;
+        private bool closePending;
         private readonly List<SearchValue> searchableValues = new List<SearchValue>();
         private readonly List<SqlColumn> sortColumns = new List<SqlColumn>();
         private string lastSearch;
@@ -66,21 +70,52 @@ namespace KMPRuntime.Flow
         /// <summary>The data row loaded last; -1 before the first.</summary>
         public int CurrentDataRow { get; set; }
 
-        /// <summary>Set while a row loads: keys wait.</summary>
+        /// <summary>Set while a row loads or a key is handled: keys wait.</summary>
         public bool DisableKeys { get; set; }
 
         /// <summary>When false, field changes do not refresh the controls.</summary>
         public bool BindControls { get; set; }
 
-        /// <summary>True from the moment the task's form is shown until it terminates.</summary>
-        public bool IsActive { get; set; }
+        /// <summary>
+        /// True from the moment the task's form is shown until it terminates. When a terminating
+        /// task becomes inactive (Esc, Close, its last step), the form it showed closes.
+        /// </summary>
+        public bool IsActive
+        {
+            get { return isActive; }
+            set
+            {
+                isActive = value;
+                if (!value && IsTerminating)
+                {
+                    CloseFormAtEnd();
+                }
+            }
+        }
 
         public bool FinalizeRecord { get; set; }
         public bool IsTerminating { get; set; }
         public bool IsOnClosed { get; set; }
         public bool TableWheelLock { get; set; }
 
-        public Control CurrentControl { get; set; }
+        /// <summary>
+        /// The control the operator is in; each one entered (by key or click) is recorded as the
+        /// control hit last (<see cref="KMPRuntime.Lang.Language.LastHitControl"/>: its number in
+        /// the form's order, the TabIndex the flow runs by).
+        /// </summary>
+        public Control CurrentControl
+        {
+            get { return currentControl; }
+            set
+            {
+                currentControl = value;
+                if (value != null)
+                {
+                    KMPRuntime.Lang.Language.LastHitControl = value.TabIndex;
+                }
+            }
+        }
+
         public Control PreviousControl { get; set; }
 
         public GUIFlowControl Flow { get; set; }
@@ -199,6 +234,7 @@ namespace KMPRuntime.Flow
             }
             Form host = OwnerOf(parent) ?? FormStack.Stack.MainForm;
             Form = host;
+            ownsForm = false;
             IsActive = true;
             IsTerminating = false;
             IsOnClosed = false;
@@ -214,11 +250,12 @@ namespace KMPRuntime.Flow
 
         /// <summary>
         /// A form activated again after its task ended starts over: the task is active again
-        /// and <see cref="FormInitMethod"/> loads its rows anew.
+        /// and <see cref="FormInitMethod"/> loads its rows anew; not while the form closes at the
+        /// task's end.
         /// </summary>
         public void ReinitDialog(Form form)
         {
-            if (form == null || form.IsDisposed || !form.Visible || IsOnClosed)
+            if (form == null || form.IsDisposed || !form.Visible || IsOnClosed || closePending)
             {
                 return;
             }
@@ -234,6 +271,8 @@ namespace KMPRuntime.Flow
         private void Attach(Form form)
         {
             Form = form;
+            ownsForm = true;
+            closePending = false;
             IsActive = true;
             IsTerminating = false;
             IsOnClosed = false;
@@ -249,6 +288,29 @@ namespace KMPRuntime.Flow
                 FormInitMethod?.Invoke();
             };
             form.Shown += shown;
+        }
+
+        /// <summary>
+        /// The task's own form closes once the task has ended, after the step that ended it has
+        /// run to its end; a form that a new run of the task took over again stays.
+        /// </summary>
+        private void CloseFormAtEnd()
+        {
+            Form form = Form;
+            if (!ownsForm || form == null || form.IsDisposed || IsOnClosed || !form.IsHandleCreated)
+            {
+                return;
+            }
+            closePending = true;
+            form.BeginInvoke((MethodInvoker)delegate
+            {
+                closePending = false;
+                if (!isActive && IsTerminating && !IsOnClosed && Form == form && !form.IsDisposed && form.Visible
+                    && form.GetType().GetField("executionControl")?.GetValue(form) == this)
+                {
+                    form.Close();
+                }
+            });
         }
 
         private static Form OwnerOf(object parent)
@@ -292,7 +354,7 @@ namespace KMPRuntime.Flow
         {
             if (PreviousControl != null)
             {
-                CurrentControl = PreviousControl;
+                currentControl = PreviousControl;
                 lastReportedControl = PreviousControl;
             }
         }
@@ -369,14 +431,25 @@ namespace KMPRuntime.Flow
         /// <summary>
         /// Keys are taken only while the task is active, not loading a row, not terminating,
         /// and its row is initialised (the record-init parking control is hidden again).
+        /// While the task is busy (a step running, a row loading) or ending, the keys that it
+        /// refuses wait in the queue for the step's end or the task beneath: the form's KeyClear
+        /// that follows the refusal keeps them (<see cref="KMPRuntime.Lang.Keyboard.KeepKeys"/>).
         /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CanAcceptKeys(Control form, Control recordInitControl)
         {
-            if (!IsActive || DisableKeys || IsTerminating || form == null || form.IsDisposed)
+            if (!IsActive && !IsTerminating || form == null || form.IsDisposed)
             {
+                KMPRuntime.Lang.Keyboard.KeepKeys(-1);
                 return false;
             }
-            return recordInitControl == null || !recordInitControl.Visible;
+            if (!IsActive || DisableKeys || IsTerminating || (recordInitControl != null && recordInitControl.Visible))
+            {
+                KMPRuntime.Lang.Keyboard.KeepKeys(new System.Diagnostics.StackTrace(false).FrameCount);
+                return false;
+            }
+            KMPRuntime.Lang.Keyboard.KeepKeys(-1);
+            return true;
         }
 
         // ----- search -----

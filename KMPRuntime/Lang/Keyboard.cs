@@ -19,6 +19,7 @@ namespace KMPRuntime.Lang
 		[ThreadStatic] static List<string> keyQueue;
 		[ThreadStatic] static List<Keys> keysSentBack;
 		[ThreadStatic] static string lastKey;
+		[ThreadStatic] static int keepDepth;
 		static List<string> queue { get { return keyQueue ?? (keyQueue = new List<string>()); } }
 		static List<Keys> sentBack { get { return keysSentBack ?? (keysSentBack = new List<Keys>()); } }
 		static readonly HashSet<string> eventNames = EventNames();
@@ -75,12 +76,14 @@ namespace KMPRuntime.Lang
 		/// <summary>The queue's head without taking it; "" when the queue is empty.</summary>
 		public static string PeekKeyBuffer()
 		{
+			keepDepth = 0;
 			return queue.Count > 0 ? queue[0] : "";
 		}
 
 		/// <summary>Takes the queue's head (it becomes the last key); "" when the queue is empty.</summary>
 		public static string PoolKeyBuffer()
 		{
+			keepDepth = 0;
 			if (queue.Count == 0) return "";
 			lastKey = queue[0];
 			queue.RemoveAt(0);
@@ -97,9 +100,27 @@ namespace KMPRuntime.Lang
 			return true;
 		}
 
+		/// <summary>
+		/// Empties the queue; but the clear that a form makes on the spot where its busy or ending
+		/// task refused the keys (<see cref="KeepKeys"/>) keeps them waiting.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void KeyClear()
 		{
+			int depth = keepDepth;
+			keepDepth = 0;
+			if (depth > 0 && new System.Diagnostics.StackTrace(false).FrameCount == depth)
+				return;
 			queue.Clear();
+		}
+
+		/// <summary>
+		/// A task that is busy or ending refused the keys from a frame <paramref name="depth"/> deep:
+		/// the KeyClear that its form calls at the same depth next keeps them; -1 or 0 forgets it.
+		/// </summary>
+		public static void KeepKeys(int depth)
+		{
+			keepDepth = Math.Max(0, depth);
 		}
 
 		public static string GetLastKey()

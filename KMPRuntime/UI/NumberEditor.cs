@@ -18,6 +18,7 @@ namespace KMPRuntime.UI
         private int decimalPlaces;
         private bool thousandsSeparator;
         private bool hasPadding;
+        private bool freshlyEntered;
 
         public NumberEditor()
         {
@@ -99,6 +100,33 @@ namespace KMPRuntime.UI
             return Math.Min(Maximum, Math.Max(Minimum, v));
         }
 
+        protected override void OnEnter(EventArgs e)
+        {
+            freshlyEntered = true;
+            base.OnEnter(e);
+        }
+
+        /// <summary>A caret or deleting key means the operator edits the number where it stands.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            switch (e.KeyCode)
+            {
+                case Keys.Left:
+                case Keys.Right:
+                case Keys.Home:
+                case Keys.End:
+                case Keys.Back:
+                case Keys.Delete:
+                    freshlyEntered = false;
+                    break;
+            }
+            base.OnKeyDown(e);
+        }
+
+        /// <summary>
+        /// The first character typed after the field is entered (by Tab or a click) starts a new
+        /// number in place of the one shown.
+        /// </summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             char c = e.KeyChar;
@@ -110,6 +138,11 @@ namespace KMPRuntime.UI
             {
                 e.Handled = true;
                 return;
+            }
+            if (freshlyEntered && !char.IsControl(c) && !ReadOnly)
+            {
+                freshlyEntered = false;
+                SelectAll();
             }
             base.OnKeyPress(e);
         }

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 namespace KMPRuntime.UI
 {
     /// <summary>
-    /// A form's text: with <see cref="AllowBreak"/> long text wraps onto further lines,
-    /// without it the text stays on one line and is cut with an ellipsis.
+    /// A form's text: with <see cref="AllowBreak"/> long text wraps onto further lines (where the
+    /// box has room for them), without it the text stays on one line and is cut with an ellipsis.
     /// </summary>
     public class WideLabel : Label
     {
@@ -28,9 +28,13 @@ namespace KMPRuntime.UI
             }
         }
 
+        /// <summary>
+        /// A box one line high shows its text on that line, wrapping or not: Mono's own painting of a
+        /// wrapping label leaves a box no higher than the font's line empty.
+        /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (allowBreak)
+            if (allowBreak && ClientSize.Height >= 2 * Font.Height)
             {
                 base.OnPaint(e);
                 return;

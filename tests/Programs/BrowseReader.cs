@@ -10,24 +10,39 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// Runs a program that shows a browse (a form with BrowseTable_*Row lines): once the form of type
     /// T shows its rows (or three seconds have passed with none), reads the lines it lists (each line its editors' texts, left to right, joined by
-    /// "|"), then closes its window (Esc only ends the browse's task: its Terminate leaves the
-    /// window open); closes every window if none comes up within ten seconds.
+    /// "|"), then ends the browse with Esc through the runtime's keyboard, as the operator does; the
+    /// program must close its window then (the test fails when it stays open). Closes every window
+    /// if none comes up within ten seconds.
     /// </summary>
     internal static class BrowseReader
     {
         public static string[] Run<T>(Action run) where T : Form
         {
             string[] listed = null;
-            int ticks = 0, shown = 0;
+            T ended = null;
+            bool leftOpen = false;
+            int ticks = 0, shown = 0, afterEsc = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 T browse = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (browse != null && ++shown > 2 && (Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 30))
+                if (ended != null)
                 {
-                    timer.Stop();
+                    if (!ended.Visible || ended.IsDisposed)
+                        timer.Stop();
+                    else if (++afterEsc > 30)
+                    {
+                        timer.Stop();
+                        leftOpen = true;
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    }
+                }
+                else if (browse != null && ++shown > 2 && (Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 30))
+                {
                     listed = Lines(browse);
-                    browse.Close();
+                    ended = browse;
+                    Keyboard.KeyPress(Keys.Escape);
+                    typeof(T).GetMethod("ProcessKeys", new[] { typeof(bool) }).Invoke(browse, new object[] { false });
                 }
                 else if (++ticks > 100)
                 {
@@ -35,10 +50,12 @@ namespace Zapotrz.Tests.Programs
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
                 }
             };
+            Zapotrz.Const.EventMap.Initialize();   // the keys' events, as Program.Main binds them
             Keyboard.KeyClear();
             timer.Start();
             run();
             timer.Dispose();
+            Xunit.Assert.False(leftOpen, typeof(T).FullName + ": Esc ended the browse, but its window stayed open");
             return listed;
         }
 

@@ -6,23 +6,37 @@ using KMPRuntime.Lang;
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// Runs a program that shows an iKomunikat_Plus_zabezp_ message: reads the message, closes it with
-    /// Esc, and closes every window if none comes up within ten seconds.
+    /// Runs a program that shows an iKomunikat_Plus_zabezp_ message: reads the message and ends it with
+    /// Esc (the test fails when its window stays open then), and closes every window if none comes
+    /// up within ten seconds.
     /// </summary>
     internal static class MessageReader
     {
         public static string Run(Action run)
         {
             string shown = null;
-            int ticks = 0;
+            Form ended = null;
+            bool leftOpen = false;
+            int ticks = 0, afterEsc = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
-                if (message != null && message.Visible)
+                if (ended != null)
                 {
-                    timer.Stop();
+                    if (!ended.Visible || ended.IsDisposed)
+                        timer.Stop();
+                    else if (++afterEsc > 30)
+                    {
+                        timer.Stop();
+                        leftOpen = true;
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    }
+                }
+                else if (message != null && message.Visible)
+                {
                     shown = message.Controls.OfType<Label>().Single().Text;
+                    ended = message;
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
@@ -32,10 +46,12 @@ namespace Zapotrz.Tests.Programs
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
                 }
             };
+            Zapotrz.Const.EventMap.Initialize();   // the keys' events, as Program.Main binds them
             Keyboard.KeyClear();
             timer.Start();
             run();
             timer.Dispose();
+            Xunit.Assert.False(leftOpen, "Esc ended the message, but its window stayed open");
             return shown;
         }
     }

@@ -9,8 +9,7 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// "Słownik dostawców" (Slownik_dostawcow_MENU, run as the menu runs it): the contractor dictionary
     /// opens on the group of the linked contractor dictionary (parameter GRUPASLPOLACZONY) and lists
-    /// only that group's contractors, by name. Esc leaves the browse's window open, so the test's
-    /// timer (BrowseReader) closes it.
+    /// only that group's contractors, by name; Esc closes the browse's window (BrowseReader).
     /// </summary>
     [Collection("Database")]
     public class Slownik_dostawcow_MENUTests

@@ -12,7 +12,7 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// "Parametry firmy" (Zmiana_NAZWY_firmy_PR, run as the menu runs it): the form shows the
     /// company's names from the parameters (MagicAdmParam); OK writes the changed name back into
-    /// the same row (the window then stays open and is closed by hand).
+    /// the same row and closes the window.
     /// </summary>
     [Collection("Database")]
     public class Zmiana_NAZWY_firmy_PRTests
@@ -34,7 +34,8 @@ namespace Zapotrz.Tests.Programs
             param.Write();
 
             string shown = null;
-            int ticks = 0;
+            bool leftOpen = false;
+            int ticks = 0, waited = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -45,12 +46,16 @@ namespace Zapotrz.Tests.Programs
                     form.v_Firma1 = "Nowa firma";
                     form.BeginInvoke((Action)form.ButtonOK.PerformClick);
                 }
-                else if (shown != null)
+                else if (shown != null && form == null)
                 {
-                    // OK's queued Close is cleared by the nested ProcessKeys (keys disabled):
-                    // the window stays open, so it is closed as the operator would close it.
                     timer.Stop();
-                    if (form != null) form.Close();
+                }
+                else if (shown != null && ++waited > 30)
+                {
+                    // OK ends the task: its window must have closed by now.
+                    timer.Stop();
+                    leftOpen = true;
+                    form.Close();
                 }
                 else if (++ticks > 100)
                 {
@@ -65,6 +70,7 @@ namespace Zapotrz.Tests.Programs
             timer.Dispose();
 
             Assert.Equal("Stara firma|ul. Długa 1", shown);
+            Assert.False(leftOpen, "OK wrote the name, but the window stayed open");
             var written = new ViewMagicAdmParam();
             written.SetFields("Firma1,Firma2,KluczUniq");
             DataEngine source = written.GetSource();

@@ -25,6 +25,18 @@ namespace Zapotrz.Tests.Runtime
 		}
 
 		[Fact]
+		public void ABareXPictureGivesNoWidthAndCutsNothing()
+		{
+			var contractor = new ViewMagicSlowKth();        // Konto, EMail, Nazwisko: "X"
+			contractor.Konto = "12 1020 3000 4000";
+			contractor.EMail = "biuro@firma.pl";
+			contractor.Nazwisko = "Kowalski";
+			Assert.Equal("12 1020 3000 4000|biuro@firma.pl|Kowalski", contractor.Konto + "|" + contractor.EMail + "|" + contractor.Nazwisko);
+			Assert.Equal("Kowalski", Language.Str("Kowalski", "X"));
+			Assert.Equal("Ko", Language.Str("Kowalski", "XX"));
+		}
+
+		[Fact]
 		public void NumbersGoToTextAndBackThroughTheirPictures()
 		{
 			var zaklad = new CalreVik_zakladu_Z();          // "###P0Z0"
