@@ -62,8 +62,8 @@ namespace Zapotrz.RejZapWspolnicy_PROC {
 					this.tableRalviNixzLink10.ReadNaStan (rowview10tableRalviNixz);
 				} else {
 					this.tableRalviNixzLink10.ResetIdentity ();
-					this.tableRalviNixzLink10.SyZak.SY_zakladu_Z = Decimal.Zero;
-					this.tableRalviNixzLink10.SyStan.Konto_anal_ = Decimal.Zero;
+					this.tableRalviNixzLink10.SyZak.SY_zakladu_Z = 0;
+					this.tableRalviNixzLink10.SyStan.Konto_anal_ = 0;
 					this.tableRalviNixzLink10.NaStan.nazwa = "";
 				}
 			}
@@ -242,13 +242,13 @@ namespace Zapotrz.RejZapWspolnicy_PROC {
 					this.tableRejestr_zapotrzebowanLink0.ReadOperAkcept (rowview0tableRejestr_zapotrzebowan);
 				} else {
 					this.tableRejestr_zapotrzebowanLink0.ResetIdentity ();
-					this.tableRejestr_zapotrzebowanLink0.Rok = Decimal.Zero;
-					this.tableRejestr_zapotrzebowanLink0.NrZap = Decimal.Zero;
-					this.tableRejestr_zapotrzebowanLink0.LpZap = Decimal.Zero;
-					this.tableRejestr_zapotrzebowanLink0.Zaklad.SY_zakladu_Z = Decimal.Zero;
-					this.tableRejestr_zapotrzebowanLink0.RalviNixzt.Konto_anal_ = Decimal.Zero;
-					this.tableRejestr_zapotrzebowanLink0.Status_R = Decimal.Zero;
-					this.tableRejestr_zapotrzebowanLink0.LpPozGlPlan = Decimal.Zero;
+					this.tableRejestr_zapotrzebowanLink0.Rok = 0;
+					this.tableRejestr_zapotrzebowanLink0.NrZap = 0;
+					this.tableRejestr_zapotrzebowanLink0.LpZap = 0;
+					this.tableRejestr_zapotrzebowanLink0.Zaklad.SY_zakladu_Z = 0;
+					this.tableRejestr_zapotrzebowanLink0.RalviNixzt.Konto_anal_ = 0;
+					this.tableRejestr_zapotrzebowanLink0.Status_R = 0;
+					this.tableRejestr_zapotrzebowanLink0.LpPozGlPlan = 0;
 					this.tableRejestr_zapotrzebowanLink0.OperAkcept.Operator = "";
 				}
 			}
@@ -270,8 +270,8 @@ namespace Zapotrz.RejZapWspolnicy_PROC {
 					this.tableRalviNixzLink10.ReadNaStan (rowview10tableRalviNixz);
 				} else {
 					this.tableRalviNixzLink10.ResetIdentity ();
-					this.tableRalviNixzLink10.SyZak.SY_zakladu_Z = Decimal.Zero;
-					this.tableRalviNixzLink10.SyStan.Konto_anal_ = Decimal.Zero;
+					this.tableRalviNixzLink10.SyZak.SY_zakladu_Z = 0;
+					this.tableRalviNixzLink10.SyStan.Konto_anal_ = 0;
 					this.tableRalviNixzLink10.NaStan.nazwa = "";
 				}
 			}
