@@ -1,0 +1,60 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// Runs a program whose dialog of type T ends with OK: once the dialog shows, fills it as the
+    /// operator types (fill), moves to OK and clicks it. The OK's close key is dropped while the
+    /// dialog still handles the OK key (the runtime fault of issue 17), so the dialog, still open,
+    /// is closed here after the click. A print preview that comes up is closed as the operator
+    /// closes it; returns whether one came. Every window is closed if nothing comes within 15 s.
+    /// </summary>
+    internal static class OkDialog
+    {
+        public static bool Run<T>(Func<T, Button> ok, Action<T> fill, Action run) where T : Form
+        {
+            bool previewed = false;
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var preview = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (preview != null)
+                {
+                    previewed = true;
+                    preview.Close();
+                }
+                else if (form != null && step == 0 && ++ticks > 2)
+                {
+                    step = 1;
+                    fill?.Invoke(form);
+                    form.BeginInvoke((Action)(() => ok(form).Focus()));
+                }
+                else if (form != null && step == 1)
+                {
+                    step = 2;
+                    form.BeginInvoke((Action)ok(form).PerformClick);
+                }
+                else if (form != null && step == 2 && ++ticks > 10)
+                {
+                    step = 3;
+                    form.Close();
+                }
+                else if (++ticks > 150)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            run();
+            timer.Dispose();
+            return previewed;
+        }
+    }
+}
