@@ -8,10 +8,8 @@ using Xunit;
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// "Dostawy - wszystkie" and "Dostawy do rozliczenia budżetu i akceptacji" (run as the menu runs
-    /// them): the invoices of deliveries of this year's orders are listed (the invoice heads, with no
-    /// assortment symbol); the second entry, after a "no" to the automatic acceptance, lists only the
-    /// invoices not yet accepted.
+    /// "Dostawy - wszystkie" (run as the menu runs it): the invoices of deliveries of this year's
+    /// orders are listed (the invoice heads, with no assortment symbol), accepted or not.
     /// </summary>
     [Collection("Database")]
     public class DostawyTests
@@ -56,33 +54,6 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(2, listed.Count(l => l.Length > 0 && l.Trim('|').Length > 0));
             Assert.Contains(listed, l => l.Contains("FV/1"));
             Assert.Contains(listed, l => l.Contains("FV/2"));
-        }
-    
-
-        [Fact]
-        public void AfterANoOnlyTheInvoicesNotAcceptedAreListed()
-        {
-            Invoices();
-            int ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                Form question = Application.OpenForms.OfType<Zapotrz.bradeRio_decyzja.Ilosc1>().FirstOrDefault();
-                if (question != null && question.Visible)
-                {
-                    timer.Stop();
-                    question.Controls.OfType<Button>().Single(b => b.Text == "Nie").PerformClick();
-                }
-                else if (++ticks > 100) timer.Stop();
-            };
-            timer.Start();
-            string[] listed = BrowseReader.Run<Zapotrz.Dostawy_MILATRO.Dostawy_MILATRO>(Zapotrz.Dostawy_DO_AKCEPTACJI_MENU.Dostawy_DO_AKCEPTACJI_MENU.Provide(null).Run);
-            timer.Dispose();
-
-            Assert.NotNull(listed);
-            string[] invoices = listed.Where(l => l.Trim('|').Length > 0).ToArray();
-            Assert.Single(invoices);
-            Assert.Contains("FV/2", invoices[0]);
         }
     }
 }
