@@ -39,6 +39,9 @@ namespace Zapotrz.Tests.Programs
                     {
                         form.v_rok_analizy.Rok = 2024;
                         form.v_nr_analizy = 7;
+                        // The operator leaves the field with Enter (the flow checks that the last key was not Esc).
+                        KMPRuntime.Lang.Keyboard.KeyPress(Keys.Enter);
+                        KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
                         passed = form.PerformGUI(form.Editv_rok_analizy_Rok.TabIndex + 1, true, true);
                     }
                 }

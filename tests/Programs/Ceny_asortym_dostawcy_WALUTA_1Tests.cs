@@ -115,6 +115,9 @@ namespace Zapotrz.Tests.Programs
                 {
                     if (form != null)
                     {
+                        // The operator leaves each field with Enter (the flow checks that the last key was not Esc).
+                        Keyboard.KeyPress(Keys.Enter);
+                        Keyboard.PoolKeyBuffer();
                         form.v_rok_analizy.Rok = 2024;
                         form.v_nr_analizy = 7;
                         Assert.True(form.PerformGUI(form.Editv_rok_analizy_Rok.TabIndex + 1, true, true));
