@@ -1,3 +1,4 @@
+using Modyfik_Poz_Szcze = Zapotrz.Plan_zakupow_PROC.Modyfik_Poz_Szcze;
 using KMPRuntime.Flow;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;

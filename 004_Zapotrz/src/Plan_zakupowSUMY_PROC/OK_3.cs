@@ -1,3 +1,4 @@
+using Korekta = Zapotrz.Plan_zakupow_PROC.Korekta;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;

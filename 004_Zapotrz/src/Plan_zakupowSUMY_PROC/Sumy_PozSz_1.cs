@@ -1,3 +1,4 @@
+using Korekta = Zapotrz.Plan_zakupow_PROC.Korekta;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
