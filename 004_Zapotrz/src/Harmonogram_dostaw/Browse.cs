@@ -99,7 +99,7 @@ namespace Zapotrz.Harmonogram_dostaw
 			bool initOK = TableBrowse.InitializeTable(true) && TableBrowse.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
 			// The list is entered once it is shown: from then on it takes the keys (Esc among them).
-			Shown += delegate { recordInitControl.Visible = false; };
+			recordInitControl.Visible = false;
 			if (!initOK)
 			{
 				Terminate();
