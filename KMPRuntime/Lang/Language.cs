@@ -58,7 +58,8 @@ namespace KMPRuntime.Lang
 
 		public static string Str(bool value, string format)
 		{
-			return Picture.FormatAlpha(value ? "True" : "False", format);
+			// A logical through a bare X stays one letter (T/F), as ValBool reads it.
+			return Picture.FormatAlpha(value ? "True" : "False", format == "X" ? "U" : format);
 		}
 
 		public static string Str(DateTime value, string format)
