@@ -104,6 +104,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
       {
          InitializeComponent();
          RegisterFields();
+         TableNowe_zapotrzebowanie.parentTask = this;
       }
 
       public Nowe_zapotrzebowanie(Petla parentControl)
@@ -111,6 +112,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
          InitializeComponent();
          parent = parentControl;
          RegisterFields();
+         TableNowe_zapotrzebowanie.parentTask = this;
       }
 
       private const string format_v_tryb_obslugi = "X"; // att '' default v-tryb obslugi; att 'Zwykły,Awaryjny' range-string v-tryb obslugi; att 'v-tryb_obslugi' _counter
