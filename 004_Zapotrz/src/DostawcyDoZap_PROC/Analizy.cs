@@ -62,7 +62,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
 			// the stored supplier stays unchanged, and when neither condition holds nothing is
 			// assigned.
 			if ((parent.parent.v_Bylo_OK == false) && (!Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc)))     // Check condition
-				tableAnalizy.Dostawca.Konto_anal_ = (decimal) 0; // Execute assignments
+				tableAnalizy.Dostawca.Konto_anal_ = 0; // Execute assignments
 		}
 
 		private void InitDatabase()
@@ -187,9 +187,9 @@ namespace Zapotrz.DostawcyDoZap_PROC
 			else
 			{
 				tableAnalizy.ResetIdentity();
-				tableAnalizy.RokAnal.Rok = (decimal) 0;
-				tableAnalizy.NrAnalizy = (decimal) 0;
-				tableAnalizy.Dostawca.Konto_anal_ = (decimal) 0;
+				tableAnalizy.RokAnal.Rok = 0;
+				tableAnalizy.NrAnalizy = 0;
+				tableAnalizy.Dostawca.Konto_anal_ = 0;
 			}
 
 			return true;

@@ -60,7 +60,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
             tableRejzapDostawcaSugerowanyLink58.Dostawca.eventUpdate_Konto_anal_ -= BindControls;
             tableRejzapDostawcaSugerowanyLink58.eventUpdate_Nazwa1 -= BindControls;
             tableRejzapDostawcaSugerowanyLink58.eventUpdate_A30_1 -= BindControls;
-            this.eventUpdate_Sa_zalaczniki -= BindControls;
+            this.eventUpdate_v_Sa_zalaczniki -= BindControls;
             tableAnalizyLink68.RokAnal.eventUpdate_Rok -= BindControls;
             tableAnalizyLink68.eventUpdate_NrAnalizy -= BindControls;
             tableAnalizyLink68.eventUpdate_Zatwierdz -= BindControls;
@@ -73,7 +73,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
             tableDostawyBruttoLink76.NrFakturyDost.eventUpdate_Nr_dokumentu -= BindControls;
             tableDostawyBruttoLink76.Dostawca.eventUpdate_Konto_anal_ -= BindControls;
             tableDostawyBruttoLink76.WartoscBruttoPLN.eventUpdate_wartosc -= BindControls;
-            this.eventUpdate_jest_faktura -= BindControls;
+            this.eventUpdate_v_jest_faktura -= BindControls;
             tableAnalizyOfertyLink85.RokAnalizy.eventUpdate_Rok -= BindControls;
             tableAnalizyOfertyLink85.eventUpdate_NrAnalizy -= BindControls;
             tableAnalizyOfertyLink85.Dostawca.eventUpdate_Konto_anal_ -= Update_DostawcaTableAnalizyOfertyLink85;

@@ -11,45 +11,6 @@ namespace Zapotrz.DostawcyDoZap_PROC
 {
 	public partial class Brows : System.Windows.Forms.Form
 	{
-		/// <summary>
-		/// Every editor and button follows one pattern: Enter records the control as current,
-		/// Validated hands control to executionControl, and each button's Click posts a workflow
-		/// event. All navigation and actions go through executionControl, not through direct
-		/// handlers.
-		/// </summary>
-		public  KMPRuntime.Flow.ExecutionControl executionControl;
-		private  System.ComponentModel.IContainer components;
-		public  KMPRuntime.UI.NumberEditor EdittableAnalizyOfertyLink103_CenaCalkowitaBruttoPL_wa;
-		public  KMPRuntime.UI.NumberEditor EdittableAnalizyOfertyLink103_CenaCalkowitaNettoPL_war;
-		public  KMPRuntime.UI.TextEditor EditEmpty_Name_6;
-		public  KMPRuntime.UI.NumberEditor EdittableAnalizyOfertyLink112_Dostawca_Konto_anal_;
-		public  KMPRuntime.UI.TextEditor EdittableAnalizyOfertyLink112_NazwaSkrDostawcy;
-		public  KMPRuntime.UI.NumberEditor EdittableAnalizyOfertyLink112_CenaCalkowitaBruttoPL_wa;
-		public  KMPRuntime.UI.NumberEditor EdittableAnalizyOfertyLink112_CenaCalkowitaNettoPL_war;
-		public  KMPRuntime.UI.WideButton Button_30;
-		public  KMPRuntime.UI.WideButton Button_30_1;
-		public  KMPRuntime.UI.WideButton ButtonWycofaj_indeks_z_analizy;
-		public  KMPRuntime.UI.WideButton Button_7;
-		public  KMPRuntime.UI.WideButton Button_30_2;
-		public  KMPRuntime.UI.WideButton Button_7_1;
-		public  KMPRuntime.UI.WideButton Button_30_3;
-		public  KMPRuntime.UI.WideButton Button_7_2;
-		public  KMPRuntime.UI.WideButton Button_30_4;
-		public  KMPRuntime.UI.WideButton Button_7_3;
-		public  KMPRuntime.UI.WideButton Button_30_5;
-		public  KMPRuntime.UI.WideButton Button_30_6;
-		public  KMPRuntime.UI.WideButton ButtonDrukuj_zapytanie;
-		public  KMPRuntime.UI.WideButton Button_40;
-		public  KMPRuntime.UI.WideButton Button_40_1;
-		public  KMPRuntime.UI.WideButton Button_30_7;
-		public  KMPRuntime.UI.WideButton ButtonKoniec;
-		/// <summary>
-		/// Two separate records of the same table type. An editor whose name carries Link103 writes
-		/// only to tableAnalizyOfertyLink103, and one carrying Link112 writes only to
-		/// tableAnalizyOfertyLink112.
-		/// </summary>
-		public  Zapotrz.Model.TableAnalizyOferty tableAnalizyOfertyLink103;
-		public  Zapotrz.Model.TableAnalizyOferty tableAnalizyOfertyLink112;
 		
 		/// <summary>
 		/// Validated pattern: copy the edited value into the record if allowed, then let the flow

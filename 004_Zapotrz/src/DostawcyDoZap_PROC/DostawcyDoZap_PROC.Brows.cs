@@ -217,7 +217,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
 			tableRejzapDostawcaSugerowanyLink58.Dostawca.eventUpdate_Konto_anal_ += new System.EventHandler(BindControls);
 			tableRejzapDostawcaSugerowanyLink58.eventUpdate_Nazwa1 += new System.EventHandler(BindControls);
 			tableRejzapDostawcaSugerowanyLink58.eventUpdate_A30_1 += new System.EventHandler(BindControls);
-			aynz += new System.EventHandler(BindControls);
+			eventUpdate_v_Sa_zalaczniki += new System.EventHandler(BindControls);
 			tableAnalizyLink68.RokAnal.eventUpdate_Rok += new System.EventHandler(BindControls);
 			tableAnalizyLink68.eventUpdate_NrAnalizy += new System.EventHandler(BindControls);
 			tableAnalizyLink68.eventUpdate_Zatwierdz += new System.EventHandler(BindControls);
@@ -232,7 +232,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
 			tableDostawyBruttoLink76.NrFakturyDost.eventUpdate_Nr_dokumentu += new System.EventHandler(BindControls);
 			tableDostawyBruttoLink76.Dostawca.eventUpdate_Konto_anal_ += new System.EventHandler(BindControls);
 			tableDostawyBruttoLink76.WartoscBruttoPLN.eventUpdate_wartosc += new System.EventHandler(BindControls);
-			ayoa += new System.EventHandler(BindControls);
+			eventUpdate_v_jest_faktura += new System.EventHandler(BindControls);
 			tableAnalizyOfertyLink85.RokAnalizy.eventUpdate_Rok += new System.EventHandler(BindControls);
 			tableAnalizyOfertyLink85.eventUpdate_NrAnalizy += new System.EventHandler(BindControls);
 			// A change to the supplier account of the first offer goes to a dedicated handler

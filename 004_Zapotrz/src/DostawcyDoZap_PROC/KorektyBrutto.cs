@@ -176,9 +176,9 @@ namespace Zapotrz.DostawcyDoZap_PROC
 			else
 			{
 				tableRejzapKorektyPlanuBrutto.ResetIdentity();
-				tableRejzapKorektyPlanuBrutto.RokAnal.Rok = (decimal) 0;
-				tableRejzapKorektyPlanuBrutto.NrAnal = (decimal) 0;
-				tableRejzapKorektyPlanuBrutto.Dostawca.Konto_anal_ = (decimal) 0;
+				tableRejzapKorektyPlanuBrutto.RokAnal.Rok = 0;
+				tableRejzapKorektyPlanuBrutto.NrAnal = 0;
+				tableRejzapKorektyPlanuBrutto.Dostawca.Konto_anal_ = 0;
 			}
 
 			return true;

@@ -147,7 +147,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
     private void RowFinalize()
     {
 			// Execute assignments
-      tableRejestr_zapotrzebowan.Status_R = (decimal) 6;
+      tableRejestr_zapotrzebowan.Status_R = 6;
 			// The date is stored as an eight-character year-month-day string, for example
 			// 20240315.
 			tableRejestr_zapotrzebowan.DzWystAnal.Data_string = (string) Dates.DateToString(DateTime.Now, "YYYYMMDD");
@@ -368,11 +368,11 @@ namespace Zapotrz.DostawcyDoZap_PROC
         tableAnalizyDostawcyLink8.ResetIdentity();
 				// In create mode there is no source row, so every field starts at zero or an empty
 				// string. The link lookup below then runs with an empty material.
-				tableRejestr_zapotrzebowan.Rok = (decimal) 0;
-				tableRejestr_zapotrzebowan.NrZap = (decimal) 0;
-				tableRejestr_zapotrzebowan.RokAnalizy.Rok = (decimal) 0;
-				tableRejestr_zapotrzebowan.NrAnalizy = (decimal) 0;
-				tableRejestr_zapotrzebowan.Status_R = (decimal) 0;
+				tableRejestr_zapotrzebowan.Rok = 0;
+				tableRejestr_zapotrzebowan.NrZap = 0;
+				tableRejestr_zapotrzebowan.RokAnalizy.Rok = 0;
+				tableRejestr_zapotrzebowan.NrAnalizy = 0;
+				tableRejestr_zapotrzebowan.Status_R = 0;
 				tableRejestr_zapotrzebowan.SyMat = (string) "";
 				tableRejestr_zapotrzebowan.DzWystAnal.Data_string = (string) "";
 

@@ -340,7 +340,7 @@ namespace Zapotrz.Zamowienia_MILATRO
         }
         keyString = Keyboard.PoolKeyBuffer();
         // Process special keys defined for all programs
-        if ( Main_Program.Main_Program.This.ProcessKeys(keyString,this) )
+        if ( Zapotrz.Main_Program.Main_Program.This.ProcessKeys(keyString,this) )
         {
           // Setting keyString to null marks the key as consumed, and the send-back at the end then
           // skips it.

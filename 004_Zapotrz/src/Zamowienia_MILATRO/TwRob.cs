@@ -395,9 +395,9 @@ namespace Zapotrz.Zamowienia_MILATRO
                 else
                 {
                     tableAnalizyOfertyLink28.ResetIdentity();
-                    tableAnalizyOfertyLink28.RokAnalizy.Rok = (long)(0);
-                    tableAnalizyOfertyLink28.NrAnalizy = (long)(0);
-                    tableAnalizyOfertyLink28.Dostawca.Konto_anal_ = (long)(0);
+                    tableAnalizyOfertyLink28.RokAnalizy.Rok = 0;
+                    tableAnalizyOfertyLink28.NrAnalizy = 0;
+                    tableAnalizyOfertyLink28.Dostawca.Konto_anal_ = 0;
                     tableAnalizyOfertyLink28.CenaCalkowitaNettoPL.wartosc = (decimal)(0m);
                     tableAnalizyOfertyLink28.CenaCalkowitaBruttoPL.wartosc = (decimal)(0m);
                     tableAnalizyOfertyLink28.TerminDostawy_dni = "";
@@ -430,10 +430,10 @@ namespace Zapotrz.Zamowienia_MILATRO
                 else
                 {
                     tableAnalizyLink21.ResetIdentity();
-                    tableAnalizyLink21.RokZamow.Rok = (long)(0);
-                    tableAnalizyLink21.NrZamow = (long)(0);
-                    tableAnalizyLink21.Dostawca.Konto_anal_ = (long)(0);
-                    tableAnalizyLink21.StatusZamow = (long)(0);
+                    tableAnalizyLink21.RokZamow.Rok = 0;
+                    tableAnalizyLink21.NrZamow = 0;
+                    tableAnalizyLink21.Dostawca.Konto_anal_ = 0;
+                    tableAnalizyLink21.StatusZamow = 0;
                     tableAnalizyLink21.DataZamow.Data_string = "";
                 }
             }
@@ -1244,10 +1244,10 @@ namespace Zapotrz.Zamowienia_MILATRO
                         // on the supplier then search with account 0, and Range rejects the row
                         // because StatusZamow is 0.
                         tableAnalizyLink21.ResetIdentity();
-                        tableAnalizyLink21.RokZamow.Rok = (long)(0);
-                        tableAnalizyLink21.NrZamow = (long)(0);
-                        tableAnalizyLink21.Dostawca.Konto_anal_ = (long)(0);
-                        tableAnalizyLink21.StatusZamow = (long)(0);
+                        tableAnalizyLink21.RokZamow.Rok = 0;
+                        tableAnalizyLink21.NrZamow = 0;
+                        tableAnalizyLink21.Dostawca.Konto_anal_ = 0;
+                        tableAnalizyLink21.StatusZamow = 0;
                         tableAnalizyLink21.DataZamow.Data_string = "";
                     }
                 }
@@ -1284,9 +1284,9 @@ namespace Zapotrz.Zamowienia_MILATRO
                         // Without a matching offer, both prices are 0 and the delivery term is
                         // empty. RowInitialize still reads that term when it builds A2.
                         tableAnalizyOfertyLink28.ResetIdentity();
-                        tableAnalizyOfertyLink28.RokAnalizy.Rok = (long)(0);
-                        tableAnalizyOfertyLink28.NrAnalizy = (long)(0);
-                        tableAnalizyOfertyLink28.Dostawca.Konto_anal_ = (long)(0);
+                        tableAnalizyOfertyLink28.RokAnalizy.Rok = 0;
+                        tableAnalizyOfertyLink28.NrAnalizy = 0;
+                        tableAnalizyOfertyLink28.Dostawca.Konto_anal_ = 0;
                         tableAnalizyOfertyLink28.CenaCalkowitaNettoPL.wartosc = (decimal)(0m);
                         tableAnalizyOfertyLink28.CenaCalkowitaBruttoPL.wartosc = (decimal)(0m);
                         tableAnalizyOfertyLink28.TerminDostawy_dni = "";
@@ -1556,10 +1556,10 @@ namespace Zapotrz.Zamowienia_MILATRO
                     else
                     {
                         tableAnalizyLink21.ResetIdentity();
-                        tableAnalizyLink21.RokZamow.Rok = (long)(0);
-                        tableAnalizyLink21.NrZamow = (long)(0);
-                        tableAnalizyLink21.Dostawca.Konto_anal_ = (long)(0);
-                        tableAnalizyLink21.StatusZamow = (long)(0);
+                        tableAnalizyLink21.RokZamow.Rok = 0;
+                        tableAnalizyLink21.NrZamow = 0;
+                        tableAnalizyLink21.Dostawca.Konto_anal_ = 0;
+                        tableAnalizyLink21.StatusZamow = 0;
                         tableAnalizyLink21.DataZamow.Data_string = "";
                     }
                 }
@@ -1591,9 +1591,9 @@ namespace Zapotrz.Zamowienia_MILATRO
                     else
                     {
                         tableAnalizyOfertyLink28.ResetIdentity();
-                        tableAnalizyOfertyLink28.RokAnalizy.Rok = (long)(0);
-                        tableAnalizyOfertyLink28.NrAnalizy = (long)(0);
-                        tableAnalizyOfertyLink28.Dostawca.Konto_anal_ = (long)(0);
+                        tableAnalizyOfertyLink28.RokAnalizy.Rok = 0;
+                        tableAnalizyOfertyLink28.NrAnalizy = 0;
+                        tableAnalizyOfertyLink28.Dostawca.Konto_anal_ = 0;
                         tableAnalizyOfertyLink28.CenaCalkowitaNettoPL.wartosc = (decimal)(0m);
                         tableAnalizyOfertyLink28.CenaCalkowitaBruttoPL.wartosc = (decimal)(0m);
                         tableAnalizyOfertyLink28.TerminDostawy_dni = "";
