@@ -338,7 +338,7 @@ namespace Zapotrz.Tworzenie_zapytania
 			tableROB_Analizy.SetWhereFilter("(RokZap >= @RokZapMin) AND (NrZap >= @NrZapMin) AND (LpZap >= @LpZapMin)");
 			// The default order is key 2, which groups rows for the Branza change test in Run. A
 			// custom sort may break that grouping and produce more analysis numbers.
-			tableROB_Analizy.SetOrder(executionControl.IsCustomSort? executionControl.CustomSort : tableROB_Analizy.GetKey(2));
+			tableROB_Analizy.SetOrder(executionControl.IsCustomSort? executionControl.CustomSort : tableROB_Analizy.GetKey(2, true));
 			DataSourcetableROB_Analizy = tableROB_Analizy.GetSource();
 			if ( ! Object.ReferenceEquals(DataSourcetableROB_Analizy, null) ) {
 				DataSourcetableROB_Analizy.AddQuery("RokZapMin", tableROB_Analizy.PrepareRokZap(1));
@@ -352,7 +352,7 @@ namespace Zapotrz.Tworzenie_zapytania
 			// An exact match on all three parts, so at most one register row is expected. The Max
 			// parameters added elsewhere are not used by this filter.
 			tableRejestr_zapotrzebowanLink14.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin) AND (LpZap = @LpZapMin)");
-			tableRejestr_zapotrzebowanLink14.SetOrder(tableRejestr_zapotrzebowanLink14.GetKey(1));
+			tableRejestr_zapotrzebowanLink14.SetOrder(tableRejestr_zapotrzebowanLink14.GetKey(1, true));
 			DataSource14tableRejestr_zapotrzebowan = tableRejestr_zapotrzebowanLink14.GetSource();
 		}
 

@@ -1600,7 +1600,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
             executionControl.CurrentControl = (Control)sender;
             // The status message is cleared only when focus actually moved to a different control.
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EditEmpty_Name_Validated(object sender, EventArgs e)
         {
@@ -1612,7 +1612,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EditEmpty_Name_1_Validated(object sender, EventArgs e)
         {
@@ -1624,7 +1624,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EdittableAnalizyDostawcy_CenaDost_wartosc_Validated(object sender, EventArgs e)
         {
@@ -1641,7 +1641,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EdittableAnalizyDostawcy_Waluta_K_Kod_ze_slownika_Validated(object sender, EventArgs e)
         {
@@ -1655,7 +1655,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EdittableAnalizyLink26_Dostawca_Konto_anal__Validated(object sender, EventArgs e)
         {
@@ -1670,7 +1670,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EditviewMagicSlowKthLink37_NzSkr_Validated(object sender, EventArgs e)
         {
@@ -1684,7 +1684,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EditEmpty_Name_2_Validated(object sender, EventArgs e)
         {
@@ -1696,7 +1696,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EditEmpty_Name_3_Validated(object sender, EventArgs e)
         {
@@ -1708,7 +1708,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void EdittableAnalizyLink26_Wartosc_wartosc_Validated(object sender, EventArgs e)
         {
@@ -1722,7 +1722,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void ButtonWybor_do_zamowienia_Validated(object sender, EventArgs e)
         {
@@ -1750,7 +1750,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void ButtonZapotrzebowania_Validated(object sender, EventArgs e)
         {
@@ -1770,7 +1770,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void ButtonWydruk_zapytania_Validated(object sender, EventArgs e)
         {
@@ -1790,7 +1790,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void ButtonNowy_dostawca_Validated(object sender, EventArgs e)
         {
@@ -1810,7 +1810,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void ButtonUsun_zapis_Validated(object sender, EventArgs e)
         {
@@ -1830,7 +1830,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void ButtonCena_Validated(object sender, EventArgs e)
         {
@@ -1850,7 +1850,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
         {
             executionControl.CurrentControl = (Control)sender;
             if (executionControl.HasControlChanged())
-                Flow.FormStack.Stack.MainHandlers.SetStatusMessage("");
+                FormStack.Stack.MainHandlers.SetStatusMessage("");
         }
         private void ButtonKoniec_Validated(object sender, EventArgs e)
         {

@@ -268,7 +268,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 			// Most sources only trigger a redraw. The handlers that reload data are registered
 			// only for the analysis number and year, the material, the branch and the approval
 			// column.
-			biph += new System.EventHandler(Update_v_nr_analizy);
+			eventUpdate_v_nr_analizy += new System.EventHandler(Update_v_nr_analizy);
 			v_rok_analizy.eventUpdate_Rok += new System.EventHandler(Update_v_rok_analizy);
 			vOstatnia.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
 			vJestAnaliza.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
@@ -278,13 +278,13 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 			// A branch change on the analysis goes through its own handler and not straight to
 			// BindControls.
 			tableAnalizyLink9.eventUpdate_Branza += new System.EventHandler(Update_BranzaTableAnalizyLink9);
-			bipi += new System.EventHandler(BindControls);
-			bipj += new System.EventHandler(Update_v_symbol_asortym);
+			eventUpdate_v_nr_rok_analizy_TXT += new System.EventHandler(BindControls);
+			eventUpdate_v_symbol_asortym += new System.EventHandler(Update_v_symbol_asortym);
 			v_data_realizacji.eventUpdate_Data += new System.EventHandler(BindControls);
-			bipk += new System.EventHandler(BindControls);
-			bipl += new System.EventHandler(BindControls);
-			bipm += new System.EventHandler(BindControls);
-			bipn += new System.EventHandler(BindControls);
+			eventUpdate_v_stany_w_magazynach += new System.EventHandler(BindControls);
+			eventUpdate_v_czy_branza_OK += new System.EventHandler(BindControls);
+			eventUpdate_v_czy_analiza_OK += new System.EventHandler(BindControls);
+			eventUpdate_v_czy_asortym_OK += new System.EventHandler(BindControls);
 			v_Pierwsza.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
 			tableAnalizyLink39.RokAnal.eventUpdate_Rok += new System.EventHandler(BindControls);
 			tableAnalizyLink39.eventUpdate_NrAnalizy += new System.EventHandler(BindControls);
@@ -293,7 +293,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 			tableFenterenLink46.SyMat.eventUpdate_SY_asortymentu_Z += new System.EventHandler(BindControls);
 			tableFenterenLink46.NaMat.eventUpdate_NZ_asortymentu += new System.EventHandler(BindControls);
 			tableFenterenLink46.eventUpdate_Opis += new System.EventHandler(BindControls);
-			bipo += new System.EventHandler(Update_v_branza);
+			eventUpdate_v_branza += new System.EventHandler(Update_v_branza);
 			tableSLOW_BranzeLink53.eventUpdate_NrBranzy += new System.EventHandler(BindControls);
 			tableSLOW_BranzeLink53.Nazwa.eventUpdate_Nazwa_1 += new System.EventHandler(BindControls);
 			tableAnalizyLink58.RokAnal.eventUpdate_Rok += new System.EventHandler(BindControls);
@@ -304,18 +304,18 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 			tableAnalizyLink58.eventUpdate_IloscStan += new System.EventHandler(BindControls);
 			tableAnalizyLink58.eventUpdate_IloscOferta += new System.EventHandler(BindControls);
 			tableAnalizyLink58.eventUpdate_Zatwierdz += new System.EventHandler(Update_ZatwierdzTableAnalizyLink58);
-			bipp += new System.EventHandler(BindControls);
+			eventUpdate_v_zn_dostawca += new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink69.RokAnalizy.eventUpdate_Rok += new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink69.eventUpdate_NrAnalizy += new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink69.Symat.eventUpdate_SY_asortymentu_Z += new System.EventHandler(BindControls);
-			bipq += new System.EventHandler(BindControls);
+			eventUpdate_v_wprowadzanie_cen += new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink75.RokAnalizy.eventUpdate_Rok += new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink75.eventUpdate_NrAnalizy += new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink75.Symat.eventUpdate_SY_asortymentu_Z += new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink75.CenaDostPL.eventUpdate_wartosc += new System.EventHandler(BindControls);
-			bipr += new System.EventHandler(BindControls);
+			eventUpdate_v_zatwierdzona_analiza += new System.EventHandler(BindControls);
 			vSaDostawcy.eventUpdate_Tak_Nie_P += new System.EventHandler(BindControls);
-			bips += new System.EventHandler(BindControls);
+			eventUpdate_v_InfoDostawcy += new System.EventHandler(BindControls);
 			// These events belong to the parent form, so they must be removed again before this
 			// window is gone. Otherwise the parent keeps references to it and keeps calling
 			// BindControls.
@@ -326,7 +326,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 		private void UnregisterUpdateHandlers() {
 			// Each removal must pair with a registration above, using the same handler. A removal
 			// with a different handler leaves the original subscription in place.
-			biph -= new System.EventHandler(Update_v_nr_analizy);
+			eventUpdate_v_nr_analizy -= new System.EventHandler(Update_v_nr_analizy);
 			v_rok_analizy.eventUpdate_Rok -= new System.EventHandler(Update_v_rok_analizy);
 			vOstatnia.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
 			vJestAnaliza.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
@@ -334,13 +334,13 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 			tableAnalizyLink9.eventUpdate_NrAnalizy -= new System.EventHandler(BindControls);
 			tableAnalizyLink9.eventUpdate_LpAnaliz -= new System.EventHandler(BindControls);
 			tableAnalizyLink9.eventUpdate_Branza -= new System.EventHandler(Update_BranzaTableAnalizyLink9);
-			bipi -= new System.EventHandler(BindControls);
-			bipj -= new System.EventHandler(Update_v_symbol_asortym);
+			eventUpdate_v_nr_rok_analizy_TXT -= new System.EventHandler(BindControls);
+			eventUpdate_v_symbol_asortym -= new System.EventHandler(Update_v_symbol_asortym);
 			v_data_realizacji.eventUpdate_Data -= new System.EventHandler(BindControls);
-			bipk -= new System.EventHandler(BindControls);
-			bipl -= new System.EventHandler(BindControls);
-			bipm -= new System.EventHandler(BindControls);
-			bipn -= new System.EventHandler(BindControls);
+			eventUpdate_v_stany_w_magazynach -= new System.EventHandler(BindControls);
+			eventUpdate_v_czy_branza_OK -= new System.EventHandler(BindControls);
+			eventUpdate_v_czy_analiza_OK -= new System.EventHandler(BindControls);
+			eventUpdate_v_czy_asortym_OK -= new System.EventHandler(BindControls);
 			v_Pierwsza.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
 			tableAnalizyLink39.RokAnal.eventUpdate_Rok -= new System.EventHandler(BindControls);
 			tableAnalizyLink39.eventUpdate_NrAnalizy -= new System.EventHandler(BindControls);
@@ -349,7 +349,7 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 			tableFenterenLink46.SyMat.eventUpdate_SY_asortymentu_Z -= new System.EventHandler(BindControls);
 			tableFenterenLink46.NaMat.eventUpdate_NZ_asortymentu -= new System.EventHandler(BindControls);
 			tableFenterenLink46.eventUpdate_Opis -= new System.EventHandler(BindControls);
-			bipo -= new System.EventHandler(Update_v_branza);
+			eventUpdate_v_branza -= new System.EventHandler(Update_v_branza);
 			tableSLOW_BranzeLink53.eventUpdate_NrBranzy -= new System.EventHandler(BindControls);
 			tableSLOW_BranzeLink53.Nazwa.eventUpdate_Nazwa_1 -= new System.EventHandler(BindControls);
 			tableAnalizyLink58.RokAnal.eventUpdate_Rok -= new System.EventHandler(BindControls);
@@ -360,18 +360,18 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania {
 			tableAnalizyLink58.eventUpdate_IloscStan -= new System.EventHandler(BindControls);
 			tableAnalizyLink58.eventUpdate_IloscOferta -= new System.EventHandler(BindControls);
 			tableAnalizyLink58.eventUpdate_Zatwierdz -= new System.EventHandler(Update_ZatwierdzTableAnalizyLink58);
-			bipp -= new System.EventHandler(BindControls);
+			eventUpdate_v_zn_dostawca -= new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink69.RokAnalizy.eventUpdate_Rok -= new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink69.eventUpdate_NrAnalizy -= new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink69.Symat.eventUpdate_SY_asortymentu_Z -= new System.EventHandler(BindControls);
-			bipq -= new System.EventHandler(BindControls);
+			eventUpdate_v_wprowadzanie_cen -= new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink75.RokAnalizy.eventUpdate_Rok -= new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink75.eventUpdate_NrAnalizy -= new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink75.Symat.eventUpdate_SY_asortymentu_Z -= new System.EventHandler(BindControls);
 			tableAnalizyDostawcyLink75.CenaDostPL.eventUpdate_wartosc -= new System.EventHandler(BindControls);
-			bipr -= new System.EventHandler(BindControls);
+			eventUpdate_v_zatwierdzona_analiza -= new System.EventHandler(BindControls);
 			vSaDostawcy.eventUpdate_Tak_Nie_P -= new System.EventHandler(BindControls);
-			bips -= new System.EventHandler(BindControls);
+			eventUpdate_v_InfoDostawcy -= new System.EventHandler(BindControls);
 			parent.v_OPERATOR.eventUpdate_Operator -= new System.EventHandler(BindControls);
 			parent.eventUpdate_v_Zmiana_kryteriow_wyboru -= new System.EventHandler(BindControls);
 		}

@@ -1244,7 +1244,7 @@ namespace Zapotrz.Zamykanie_analizy
 
 		private void Update_TermRealTableRejestr_zapotrzebowanLink19( object sender, EventArgs e)
 		{
-			v_data_realizacji.Data = Dates.Add( new DateTime(), year: 0, month: 0, days: Language.DateToDays( Language.DVal( tableRejestr_zapotrzebowanLink19.TermReal.Data_string, "YYYYMMDD")));
+			v_data_realizacji.Data = Dates.Add( new DateTime(), 0, 0, Language.DateToDays( Language.DVal( tableRejestr_zapotrzebowanLink19.TermReal.Data_string, "YYYYMMDD")));
 			BindControls();
 		}
 
@@ -1770,22 +1770,22 @@ namespace Zapotrz.Zamykanie_analizy
 			tableRejestr_zapotrzebowanLink19.SetFields( "RokAnalizy,NrAnalizy,TermReal,TrybObslu,Rok,NrZap,LpZap");
 			tableRejestr_zapotrzebowanLink19.CreateTable();
 			tableRejestr_zapotrzebowanLink19.SetWhereFilter( "(RokAnalizy = @RokAnalizyMin) AND (NrAnalizy = @NrAnalizyMin)");
-			tableRejestr_zapotrzebowanLink19.SetOrder( tableRejestr_zapotrzebowanLink19.GetKey( key:7, ignoreCase:false));
+			tableRejestr_zapotrzebowanLink19.SetOrder( tableRejestr_zapotrzebowanLink19.GetKey( 7, false));
 			DataSource19tableRejestr_zapotrzebowan = tableRejestr_zapotrzebowanLink19.GetSource();
 			tableAnalizyLink29.SetFields( "RokAnal,NrAnalizy,LpAnaliz,Branzysta,SyMat");
 			tableAnalizyLink29.CreateTable();
 			tableAnalizyLink29.SetWhereFilter( "(RokAnal = @RokAnalMin) AND (NrAnalizy = @NrAnalizyMin)");
-			tableAnalizyLink29.SetOrder( tableAnalizyLink29.GetKey( key:2, ignoreCase:false));
+			tableAnalizyLink29.SetOrder( tableAnalizyLink29.GetKey( 2, false));
 			DataSource29tableAnalizy = tableAnalizyLink29.GetSource();
 			tableAnalizyLink36.SetFields( "RokAnal,NrAnalizy,NrZamow,SyMat");
 			tableAnalizyLink36.CreateTable();
 			tableAnalizyLink36.SetWhereFilter( "(RokAnal = @RokAnalMin) AND (NrAnalizy = @NrAnalizyMin) AND (NrZamow >= @NrZamowMin)");
-			tableAnalizyLink36.SetOrder( tableAnalizyLink36.GetKey( key:1, ignoreCase:true));
+			tableAnalizyLink36.SetOrder( tableAnalizyLink36.GetKey( 1, true));
 			DataSource36tableAnalizy = tableAnalizyLink36.GetSource();
 			tableOperatorLink41.SetFields( "Operator,Nazwa");
 			tableOperatorLink41.CreateTable();
 			tableOperatorLink41.SetWhereFilter( "(Operator = @OperatorMin)");
-			tableOperatorLink41.SetOrder( tableOperatorLink41.GetKey( key:1, ignoreCase:true));
+			tableOperatorLink41.SetOrder( tableOperatorLink41.GetKey( 1, true));
 			DataSource41tableOperator = tableOperatorLink41.GetSource();
 		}
 
@@ -1982,7 +1982,7 @@ namespace Zapotrz.Zamykanie_analizy
 					tableRejestr_zapotrzebowanLink19.TrybObslu = "";
 				}
 			}
-			v_data_realizacji.Data = Dates.Add( new DateTime(), year: 0, month: 0, days: Language.DateToDays( Language.DVal( tableRejestr_zapotrzebowanLink19.TermReal.Data_string, "YYYYMMDD")));
+			v_data_realizacji.Data = Dates.Add( new DateTime(), 0, 0, Language.DateToDays( Language.DVal( tableRejestr_zapotrzebowanLink19.TermReal.Data_string, "YYYYMMDD")));
 			v_tryb_obslugi = Strings.StrEquals( tableRejestr_zapotrzebowanLink19.TrybObslu, "A")? 
 				"Awaryjny": 
 				Strings.StrEquals( tableRejestr_zapotrzebowanLink19.TrybObslu, "E")? 

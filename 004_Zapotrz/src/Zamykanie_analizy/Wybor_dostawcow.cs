@@ -16,7 +16,7 @@ using Zapotrz.Model;
 namespace Zapotrz.Zamykanie_analizy
 {
 	/// <summary>'Wybór dostawców'.</summary>
-	public class Wybor_dostawcow : KMPRuntime.Flow.Program
+	public class Wybor_dostawcow
 	{
 		#pragma warning disable 109
 		/// <summary>

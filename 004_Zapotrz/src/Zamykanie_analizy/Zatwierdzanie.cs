@@ -20,7 +20,7 @@ using Zapotrz.Model;
 namespace Zapotrz.Zamykanie_analizy
 {
 	/// <summary>'Zatwierdzanie'.</summary>
-	public class Zatwierdzanie : KMPRuntime.Flow.Program
+	public class Zatwierdzanie
 	{
 		#pragma warning disable 109
 		/// <summary>

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Zapotrz.Const;
+using static KMPRuntime.Flow.FormStack;
 
 namespace Zapotrz.Zapytania_ofertowe_MILATRO
 {
