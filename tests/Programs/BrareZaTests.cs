@@ -9,7 +9,7 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// "BrareZa" (run as the menu runs it): leaving the String field strips the characters a file
-    /// name may not hold; OK marks the dialog as accepted.
+    /// name may not hold; OK marks the dialog as accepted and closes it.
     /// </summary>
     [Collection("Database")]
     public class BrareZaTests
@@ -23,7 +23,8 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void TheNameIsCleanedAndOkAcceptsTheDialog()
         {
-            int ticks = 0;
+            int ticks = 0, waited = 0;
+            bool leftOpen = false;
             string cleaned = null;
             bool clicked = false;
             Exception failure = null;
@@ -52,12 +53,16 @@ namespace Zapotrz.Tests.Programs
                         clicked = true;
                         form.ButtonOK.PerformClick();
                     }
-                    else if (form != null)
+                    else if (form != null && ++waited > 30)
                     {
-                        // OK's close key is queued while the form still handles the OK key, and
-                        // the form drops it: the dialog stays open and is closed here.
+                        // OK ends the dialog: it must have closed by now.
                         timer.Stop();
+                        leftOpen = true;
                         form.Close();
+                    }
+                    else if (form == null && clicked)
+                    {
+                        timer.Stop();
                     }
                 }
                 catch (Exception e)
@@ -77,6 +82,7 @@ namespace Zapotrz.Tests.Programs
             Assert.NotNull(shown);
             Assert.Equal("raport202403v.txt", cleaned);
             Assert.True(shown.v_bylo_ok);
+            Assert.False(leftOpen, "OK accepted the dialog, but it stayed open");
         }
     }
 }

@@ -7,16 +7,15 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// Runs a program whose dialog of type T ends with OK: once the dialog shows, fills it as the
-    /// operator types (fill), moves to OK and clicks it. The OK's close key is dropped while the
-    /// dialog still handles the OK key (the runtime fault of issue 17), so the dialog, still open,
-    /// is closed here after the click. A print preview that comes up is closed as the operator
+    /// operator types (fill), moves to OK and clicks it; the dialog must close then (the test
+    /// fails when it stays open). A print preview that comes up is closed as the operator
     /// closes it; returns whether one came. Every window is closed if nothing comes within 15 s.
     /// </summary>
     internal static class OkDialog
     {
         public static bool Run<T>(Func<T, Button> ok, Action<T> fill, Action run) where T : Form
         {
-            bool previewed = false;
+            bool previewed = false, leftOpen = false;
             int step = 0, ticks = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -39,9 +38,10 @@ namespace Zapotrz.Tests.Programs
                     step = 2;
                     form.BeginInvoke((Action)ok(form).PerformClick);
                 }
-                else if (form != null && step == 2 && ++ticks > 10)
+                else if (form != null && step == 2 && ++ticks > 30)
                 {
                     step = 3;
+                    leftOpen = true;
                     form.Close();
                 }
                 else if (++ticks > 150)
@@ -54,6 +54,7 @@ namespace Zapotrz.Tests.Programs
             timer.Start();
             run();
             timer.Dispose();
+            Xunit.Assert.False(leftOpen, typeof(T).FullName + ": OK was clicked, but the dialog stayed open");
             return previewed;
         }
     }

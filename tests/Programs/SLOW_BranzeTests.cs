@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
 
@@ -9,6 +10,8 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// "Słownik Branż" (SLOW_Branze, run as the menu runs it): the branches are listed in the order of their numbers (two digits) with their names; closing the window ends the program.
+    /// On an empty dictionary the entry dialog "Branża" opens first; the operator clicks into its
+    /// fields and types, as in the tests of the entry below.
     /// </summary>
     [Collection("Database")]
     public class SLOW_BranzeTests
@@ -37,6 +40,99 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "03|Budowlana", "12|Elektryczna" }, listed);
             Assert.Empty(Application.OpenForms.OfType<Zapotrz.SLOW_Branze.Browse>().Where(f => f.Visible));
+        }
+
+        /// <summary>
+        /// Runs the dictionary on an empty table: once "Branża" shows, the operator's steps run one a
+        /// tick; then the dialog must have closed (else it is closed and reported); the browse's
+        /// lines are read and Esc ends it. Returns the lines listed.
+        /// </summary>
+        private static string[] Entry(out bool dialogLeftOpen, params Action<Zapotrz.SLOW_Branze.DopMod>[] steps)
+        {
+            new TableSLOW_Branze().CreateTable();
+            string[] listed = null;
+            bool leftOpen = false;
+            int step = 0, ticks = 0, waited = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var dialog = Application.OpenForms.OfType<Zapotrz.SLOW_Branze.DopMod>().FirstOrDefault(f => f.Visible);
+                var browse = Application.OpenForms.OfType<Zapotrz.SLOW_Branze.Browse>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 150)
+                {
+                    // What the program opens from now on is closed too, until it ends.
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+                else if (dialog != null && step < steps.Length)
+                {
+                    if (ticks > 3) steps[step++](dialog);
+                }
+                else if (dialog != null)
+                {
+                    if (++waited > 30)
+                    {
+                        leftOpen = true;
+                        dialog.Close();
+                    }
+                }
+                else if (browse != null && listed == null && step == steps.Length && ++waited > 5)
+                {
+                    listed = BrowseReader.Lines(browse).Where(l => l.Trim('|').Length > 0).ToArray();
+                    Keyboard.KeyPress(Keys.Escape);
+                    browse.ProcessKeys(false);
+                }
+                else if (browse == null && step == steps.Length && waited > 0)
+                {
+                    timer.Stop();
+                }
+            };
+            Zapotrz.Const.EventMap.Initialize();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.SLOW_Branze.SLOW_Branze.Provide(null).Run();
+            timer.Dispose();
+            dialogLeftOpen = leftOpen;
+            return listed;
+        }
+
+        /// <summary>Number 7 and name "Budowlana" typed, OK clicked: the dialog closes and the list shows the new branch.</summary>
+        [Fact]
+        public void OkClosesTheEntryAndTheListShowsIt()
+        {
+            string[] listed = Entry(out bool leftOpen,
+                d => { Operator.Click(d.Editv_numer); Operator.Type(d.Editv_numer, "7"); },
+                d => { Operator.Click(d.Editv_nazwa_Nazwa_1); Operator.Type(d.Editv_nazwa_Nazwa_1, "Budowlana"); },
+                d => Operator.Click(d.ButtonOK));
+
+            Assert.False(leftOpen, "OK wrote the branch, but the dialog stayed open");
+            Assert.Equal(new[] { "07|Budowlana" }, listed);
+        }
+
+        /// <summary>The number field clicked (it shows 00) and 7 typed: it shows 07, and 07 once left.</summary>
+        [Fact]
+        public void ANumberTypedAfterAClickReplacesTheNumberShown()
+        {
+            string typed = null, left = null;
+            Entry(out bool _,
+                d => { Operator.Click(d.Editv_numer); Operator.Type(d.Editv_numer, "7"); typed = d.Editv_numer.Text; },
+                d => { Operator.Click(d.Editv_nazwa_Nazwa_1); left = d.Editv_numer.Text; },
+                d => Operator.Click(d.ButtonAnuluj));
+
+            Assert.Equal("7", typed.Trim().TrimStart('0'));
+            Assert.Equal("07", left.Trim());
+        }
+
+        /// <summary>The control clicked is the one that a step asking for the control hit last sees (its number).</summary>
+        [Fact]
+        public void AStepSeesTheControlClicked()
+        {
+            int hit = -1;
+            Entry(out bool _,
+                d => Operator.Click(d.Editv_nazwa_Nazwa_1),
+                d => hit = Language.UnknownFunction(),
+                d => Operator.Click(d.ButtonAnuluj));
+
+            Assert.Equal(3, hit);
         }
     }
 }

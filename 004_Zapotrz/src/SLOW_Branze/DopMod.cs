@@ -297,6 +297,10 @@ namespace Zapotrz.SLOW_Branze
 
 				// Left in the buffer for the list, which refreshes when this form has closed.
 				Keyboard.KeyPut(EventDefs.EventViewRefresh);
+				// The first entry of an empty list: the list had ended, the program opens it again
+				// (as Zaklady_MENU's DopMod does).
+				if (!parent.v_sa_rekordy)
+					parent.parent.v_modyfikacja = true;
 			}
 		}
 
