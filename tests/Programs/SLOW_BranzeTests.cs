@@ -134,5 +134,31 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(3, hit);
         }
+
+        /// <summary>The captions of "Branża", one line high, show their text (some pixels drawn in the text's colour).</summary>
+        [Fact]
+        public void TheOneLineCaptionsShowTheirText()
+        {
+            int numer = 0, nazwa = 0;
+            Entry(out bool _,
+                d => { numer = Ink(d.Labelv_numer); nazwa = Ink(d.Labelv_nazwa); },
+                d => Operator.Click(d.ButtonAnuluj));
+
+            Assert.True(numer > 20, "\"Numer branży\" drew " + numer + " pixels");
+            Assert.True(nazwa > 20, "\"Nazwa branży\" drew " + nazwa + " pixels");
+        }
+
+        private static int Ink(Control label)
+        {
+            using (var shot = new System.Drawing.Bitmap(label.Width, label.Height))
+            {
+                label.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, label.Width, label.Height));
+                int ink = 0;
+                for (int x = 0; x < shot.Width; x++)
+                    for (int y = 0; y < shot.Height; y++)
+                        if (shot.GetPixel(x, y).GetBrightness() < 0.5f) ink++;
+                return ink;
+            }
+        }
     }
 }
