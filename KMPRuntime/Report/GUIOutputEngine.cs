@@ -98,52 +98,104 @@ namespace KMPRuntime.Report
             {
                 return;
             }
-            using (var document = new PrintDocument())
-            using (var font = new Font(FontFamily.GenericMonospace, 9f))
+            if (!printDirect && !new PrinterSettings().IsValid)
             {
-                document.DefaultPageSettings.Landscape = landscape;
-                int next = 0;
-                document.BeginPrint += (s, e) => next = 0;
-                document.PrintPage += (s, e) =>
+                ShowPages();
+            }
+            else
+            {
+                using (var document = new PrintDocument())
                 {
-                    int page = next / LinesPerPage + 1;
-                    string pageHeader = pageHeaders.TryGetValue(page, out string h) ? h : header;
-                    string pageFooter = pageFooters.TryGetValue(page, out string f) ? f : footer;
-                    float lineHeight = font.GetHeight(e.Graphics);
-                    RectangleF area = e.MarginBounds;
-                    float y = area.Top;
-                    if (pageHeader.Length > 0)
+                    document.DefaultPageSettings.Landscape = landscape;
+                    int next = 0;
+                    document.BeginPrint += (s, e) => next = 0;
+                    document.PrintPage += (s, e) => e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds, ref next);
+                    if (printDirect)
                     {
-                        e.Graphics.DrawString(pageHeader, font, Brushes.Black, area.Left, y);
-                        y += 2 * lineHeight;
+                        document.Print();
                     }
-                    int end = Math.Min(body.Count, page * LinesPerPage);
-                    while (next < end)
+                    else
                     {
-                        e.Graphics.DrawString(body[next++], font, Brushes.Black, area.Left, y);
-                        y += lineHeight;
-                    }
-                    if (pageFooter.Length > 0)
-                    {
-                        e.Graphics.DrawString(pageFooter, font, Brushes.Black, area.Left, area.Bottom - lineHeight);
-                    }
-                    e.HasMorePages = next < body.Count;
-                };
-                if (printDirect)
-                {
-                    document.Print();
-                }
-                else
-                {
-                    using (var preview = new PrintPreviewDialog { Document = document, WindowState = FormWindowState.Maximized })
-                    {
-                        preview.ShowDialog();
+                        using (var preview = new PrintPreviewDialog { Document = document, WindowState = FormWindowState.Maximized })
+                        {
+                            preview.ShowDialog();
+                        }
                     }
                 }
             }
             body.Clear();
             pageHeaders.Clear();
             pageFooters.Clear();
+        }
+
+        /// <summary>
+        /// Draws the page that the line <paramref name="next"/> starts on its header, lines and footer
+        /// into <paramref name="area"/>; true while more pages follow.
+        /// </summary>
+        private bool DrawPage(Graphics graphics, RectangleF area, ref int next)
+        {
+            using (var font = new Font(FontFamily.GenericMonospace, 9f))
+            {
+                int page = next / LinesPerPage + 1;
+                string pageHeader = pageHeaders.TryGetValue(page, out string h) ? h : header;
+                string pageFooter = pageFooters.TryGetValue(page, out string f) ? f : footer;
+                float lineHeight = font.GetHeight(graphics);
+                float y = area.Top;
+                if (pageHeader.Length > 0)
+                {
+                    graphics.DrawString(pageHeader, font, Brushes.Black, area.Left, y);
+                    y += 2 * lineHeight;
+                }
+                int end = Math.Min(body.Count, page * LinesPerPage);
+                while (next < end)
+                {
+                    graphics.DrawString(body[next++], font, Brushes.Black, area.Left, y);
+                    y += lineHeight;
+                }
+                if (pageFooter.Length > 0)
+                {
+                    graphics.DrawString(pageFooter, font, Brushes.Black, area.Left, area.Bottom - lineHeight);
+                }
+                return next < body.Count;
+            }
+        }
+
+        /// <summary>
+        /// The preview where no printer is installed (Mono's print preview then stops on the missing
+        /// printer at each repaint): the pages drawn here (A4, margins of an inch, at 100 dots an
+        /// inch) shown one below the other in the preview window, which the operator closes.
+        /// </summary>
+        private void ShowPages()
+        {
+            var pages = new List<Bitmap>();
+            int next = 0;
+            bool more;
+            do
+            {
+                var page = landscape ? new Bitmap(1169, 827) : new Bitmap(827, 1169);
+                using (Graphics g = Graphics.FromImage(page))
+                {
+                    g.Clear(Color.White);
+                    more = DrawPage(g, new RectangleF(100, 100, page.Width - 200, page.Height - 200), ref next);
+                }
+                pages.Add(page);
+            }
+            while (more);
+            using (var preview = new PrintPreviewDialog { WindowState = FormWindowState.Maximized })
+            {
+                var sheets = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
+                foreach (Bitmap page in pages)
+                {
+                    sheets.Controls.Add(new PictureBox { Image = page, Size = page.Size, Margin = new Padding(10) });
+                }
+                preview.Controls.Add(sheets);
+                sheets.BringToFront();
+                preview.ShowDialog();
+            }
+            foreach (Bitmap page in pages)
+            {
+                page.Dispose();
+            }
         }
 
         private static string Line(object[] values)

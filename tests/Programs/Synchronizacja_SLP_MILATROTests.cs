@@ -85,8 +85,9 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.Synchronizacja_SLP_MILATRO.Synchronizacja_SLP_MILATRO.Provide(null).Run();
             timer.Dispose();
 
-            // The screen (Ekran) runs its row loop as soon as it is shown and ends its task, so its
-            // window closes at once, before the operator can see it (issue 17, item 7, not mended).
+            // The screen (Ekran) has no field the operator can enter: its steps run its one row
+            // as soon as it is shown and end it (a message shown while the program works), so its
+            // window closes by itself.
             Assert.True(ticks < 100);
             Assert.Equal("", Mark("K"));
             Assert.Equal("Y", Mark("D"));
