@@ -8,7 +8,8 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// Runs a program that shows an iKomunikat_Plus_zabezp_ message: reads the message and ends it with
     /// Esc (the test fails when its window stays open then), and closes every window if none comes
-    /// up within ten seconds.
+    /// up within thirty seconds (the start-up programs write 676 rows before their message, which
+    /// takes over ten seconds on a busy machine).
     /// </summary>
     internal static class MessageReader
     {
@@ -40,7 +41,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 300)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// "Rejestr zapotrzebowań" (MainForm runs Nowe_zapotrzebowania_NEW_START): on a fresh database no
+    /// unsent requisition is found, so the entry starts: the operator chooses the process in "Tablica
+    /// procesów" (OK Wybór), the window "Nowe zapotrzebowanie" opens with its lines' grid, and its
+    /// Koniec ends the program with every window closed.
+    /// </summary>
+    [Collection("Database")]
+    public class Nowe_zapotrzebowania_NEW_STARTTests
+    {
+        public Nowe_zapotrzebowania_NEW_STARTTests()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-rejestr-" + Guid.NewGuid().ToString("N"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            Zapotrz.Const.EventMap.Initialize();
+        }
+
+        private static Button ButtonOf(Control form, string text)
+        {
+            var all = new List<Control> { form };
+            for (int i = 0; i < all.Count; i++) all.AddRange(all[i].Controls.Cast<Control>());
+            return all.OfType<Button>().First(b => b.Text == text);
+        }
+
+        [Fact]
+        public void TheProcessChosenOpensTheEntryWindowAndKoniecEndsIt()
+        {
+            bool chosen = false, entered = false;
+            int ticks = 0;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form processes = Application.OpenForms.OfType<Zapotrz.Tablica_procesow_PRF5.Brows>().FirstOrDefault(f => f.Visible);
+                Form entry = Application.OpenForms.OfType<Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie>().FirstOrDefault(f => f.Visible);
+                if (entry != null && ++ticks > 3)
+                {
+                    timer.Stop();
+                    entered = true;
+                    entry.BeginInvoke((Action)ButtonOf(entry, "&Koniec").PerformClick);
+                }
+                else if (processes != null && !chosen && ++ticks > 3)
+                {
+                    chosen = true;
+                    ticks = 0;
+                    processes.BeginInvoke((Action)ButtonOf(processes, "&OK Wybór").PerformClick);
+                }
+                else if (++ticks > 150)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(chosen, "Tablica procesów was not shown");
+            Assert.True(entered, "Nowe zapotrzebowanie was not shown");
+            Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+        }
+    }
+}
