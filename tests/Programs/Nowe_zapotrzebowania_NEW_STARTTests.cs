@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using Xunit;
 
@@ -11,7 +12,8 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// "Rejestr zapotrzebowań" (MainForm runs Nowe_zapotrzebowania_NEW_START): on a fresh database no
     /// unsent requisition is found, so the entry starts: the operator chooses the process in "Tablica
-    /// procesów" (OK Wybór), the window "Nowe zapotrzebowanie" opens with its lines' grid, and its
+    /// procesów" (OK Wybór), the window "Nowe zapotrzebowanie" opens with its lines' grid; "Nowa
+    /// pozycja" with the cost centre left empty is refused with its message and no line opens; its
     /// Koniec ends the program with every window closed.
     /// </summary>
     [Collection("Database")]
@@ -32,19 +34,33 @@ namespace Zapotrz.Tests.Programs
         }
 
         [Fact]
-        public void TheProcessChosenOpensTheEntryWindowAndKoniecEndsIt()
+        public void ANewLineWithoutACostCentreIsRefusedAndKoniecEndsTheProgram()
         {
-            bool chosen = false, entered = false;
+            bool chosen = false, asked = false, lineOpened = false, ended = false;
+            string refused = null;
             int ticks = 0;
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 Form processes = Application.OpenForms.OfType<Zapotrz.Tablica_procesow_PRF5.Brows>().FirstOrDefault(f => f.Visible);
                 Form entry = Application.OpenForms.OfType<Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie>().FirstOrDefault(f => f.Visible);
-                if (entry != null && ++ticks > 3)
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                lineOpened |= Application.OpenForms.OfType<Zapotrz.Nowe_zapotrzebowanie_obroLix.Edycja>().Any(f => f.Visible);
+                if (message != null)
                 {
-                    timer.Stop();
-                    entered = true;
+                    refused = message.Controls.OfType<Label>().Single().Text;
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (entry != null && !asked && ++ticks > 3)
+                {
+                    asked = true;
+                    ticks = 0;
+                    entry.BeginInvoke((Action)ButtonOf(entry, "&Nowa pozycja").PerformClick);
+                }
+                else if (entry != null && asked && !ended && ++ticks > 5)
+                {
+                    ended = true;
                     entry.BeginInvoke((Action)ButtonOf(entry, "&Koniec").PerformClick);
                 }
                 else if (processes != null && !chosen && ++ticks > 3)
@@ -65,7 +81,9 @@ namespace Zapotrz.Tests.Programs
             timer.Dispose();
 
             Assert.True(chosen, "Tablica procesów was not shown");
-            Assert.True(entered, "Nowe zapotrzebowanie was not shown");
+            Assert.True(ended, "Nowe zapotrzebowanie was not shown");
+            Assert.Equal("Operator " + Strings.STrim(Users.User(0).ToUpper()) + " nie jest uprawniony do obsługi stanowiska kosztów 000/0000000", refused);
+            Assert.False(lineOpened, "a line was opened without a cost centre");
             Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
         }
     }
