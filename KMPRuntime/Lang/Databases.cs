@@ -9,7 +9,8 @@ namespace KMPRuntime.Lang
 	/// The programs' functions on tables by number. A table the caller names itself is a work table:
 	/// the programs give a work table its file path as its name (TableROB_....SetSource(path)), and
 	/// the work tables stand in the logical database INFRA_ROB. A table given by its number alone is
-	/// the table class that carries that number ([TableNumber(n)]) in the program's assemblies.
+	/// the table class that carries that number ([TableNumber(n)]) in the program's assemblies; a
+	/// number that no class carries names no table: its name is empty and it is not there.
 	/// </summary>
 	public static class Databases
 	{
@@ -20,7 +21,15 @@ namespace KMPRuntime.Lang
 		/// <summary>The name of the table of that number (its source in its database).</summary>
 		public static string TableName(int number)
 		{
-			return Table(number).GetName();
+			ISqlTable numbered = Table(number);
+			return numbered == null ? "" : numbered.GetName();
+		}
+
+		/// <summary>The size in bytes of the file of that name (0 when there is none, as for a table of a SQL database).</summary>
+		public static long TableSize(int number, string name = "")
+		{
+			string table = Strings.STrim(name ?? "");
+			return Files.Size(table.Length == 0 ? TableName(number) : table);
 		}
 
 		/// <summary>
@@ -28,16 +37,12 @@ namespace KMPRuntime.Lang
 		/// is dropped when it is there; with no name, the table of that number is dropped from its
 		/// database when it is there.
 		/// </summary>
-		public static void TableDrop(int number, string name)
+		public static void TableDrop(int number, string name = "")
 		{
-			string table = Strings.STrim(name ?? "");
-			string database = WorkDatabase;
+			string table, database;
+			Resolve(number, name, out table, out database);
 			if (table.Length == 0)
-			{
-				ISqlTable numbered = Table(number);
-				table = numbered.GetName();
-				database = numbered.GetDatabase();
-			}
+				return;
 			DataEngine engine = new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table));
 			engine.Execute();
 		}
@@ -50,6 +55,8 @@ namespace KMPRuntime.Lang
 		{
 			string table, database;
 			Resolve(number, name, out table, out database);
+			if (table.Length == 0)
+				return false;
 			DataEngine engine = new DataEngine(database, "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @name");
 			engine.AddKnown("name", table);
 			engine.InitSource();
@@ -75,8 +82,8 @@ namespace KMPRuntime.Lang
 			if (table.Length == 0)
 			{
 				ISqlTable numbered = Table(number);
-				table = numbered.GetName();
-				database = numbered.GetDatabase();
+				table = numbered == null ? "" : numbered.GetName();
+				database = numbered == null ? WorkDatabase : numbered.GetDatabase();
 			}
 		}
 
@@ -88,12 +95,10 @@ namespace KMPRuntime.Lang
 				if (!tables.TryGetValue(number, out type))
 				{
 					type = FindTable(number);
-					if (type == null)
-						throw new NotSupportedException("No table is known by the number " + number + ".");
 					tables[number] = type;
 				}
 			}
-			return (ISqlTable) Activator.CreateInstance(type);
+			return type == null ? null : (ISqlTable) Activator.CreateInstance(type);
 		}
 
 		private static Type FindTable(int number)
