@@ -29,6 +29,104 @@ namespace Zapotrz.Tests.Programs
             return line == null ? null : line[1] + "|" + line[3] + "|" + line[5];
         }
 
+        /// <summary>
+        /// Runs the INFRA list: clicks Szukaj, types the name and clicks OK (the focus leaving the name for OK), then (once a browse of type T opens on
+        /// Enter) reads its lines and ends it, then ends the list with Esc; a message shown instead is read and
+        /// ended. Returns the browse's lines (null when none opened) and the message (null when none).
+        /// </summary>
+        private static Tuple<string[], string> FindAndBrowse<T>(string name) where T : Form
+        {
+            string[] browsed = null;
+            string message = null;
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.iBrows_STER_SQL_PROC.Wybor>().FirstOrDefault(f => f.Visible);
+                var search = Application.OpenForms.OfType<Zapotrz.iBrows_STER_SQL_PROC.Szukaj>().FirstOrDefault(f => f.Visible);
+                var shown = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                var browse = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 300)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+                else if (shown != null)
+                {
+                    message = shown.Controls.OfType<Label>().Single().Text;
+                    Keyboard.KeyPress(Keys.Escape);
+                    shown.ProcessKeys(false);
+                }
+                else if (step == 0 && list != null && search == null)
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)list.ButtonSzukaj.PerformClick);
+                }
+                else if (step == 1 && search != null)
+                {
+                    step = 2;
+                    search.Editv_Nazwa.Focus();
+                    search.Editv_Nazwa.Text = name;
+                    search.BeginInvoke((Action)(() => search.ButtonOK.Focus()));
+                }
+                else if (step == 2 && search != null && search.ButtonOK.Focused)
+                {
+                    step = 3;
+                    search.BeginInvoke((Action)search.ButtonOK.PerformClick);
+                }
+                else if (step == 3 && list != null && search == null && ticks % 5 == 0)
+                {
+                    step = message == null ? 4 : 6;
+                    Keyboard.KeyPress(message == null ? Keys.Enter : Keys.Escape);
+                    list.ProcessKeys(false);
+                }
+                else if (step == 4 && browse != null && BrowseReader.Lines(browse).Any(l => l.Trim('|').Length > 0))
+                {
+                    step = 5;
+                    browsed = BrowseReader.Lines(browse);
+                    Keyboard.KeyPress(Keys.Escape);
+                    typeof(T).GetMethod("ProcessKeys", new[] { typeof(bool) }).Invoke(browse, new object[] { false });
+                }
+                else if (step == 5 && list != null && browse == null)
+                {
+                    step = 6;
+                    Keyboard.KeyPress(Keys.Escape);
+                    list.ProcessKeys(false);
+                }
+            };
+            Zapotrz.Const.EventMap.Initialize();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.iBrows_ALL_SQL_INFRA_CSharp_PR.iBrows_ALL_SQL_INFRA_CSharp_PR.Provide(null).Run();
+            timer.Dispose();
+            Assert.True(step == 6, "the list did not end as the operator ended it (step " + step + ")");
+            return Tuple.Create(browsed, message);
+        }
+
+        [Fact]
+        public void BrowsInfraFindsATableByNameAndBrowsesItsRows()
+        {
+            var row = new TableUzytkownicy();
+            row.CreateTable();
+            row.Nazwa = "JAN";
+            row.Opis = "Jan Kowalski";
+            row.Write();
+
+            var found = FindAndBrowse<Zapotrz.iBrows_1_91.Browse_Uzytkownicy>("Uzytkownicy");
+
+            Assert.Null(found.Item2);
+            Assert.Equal("JAN|Jan Kowalski", string.Join("|", found.Item1.First().Split('|').Take(2)));
+        }
+
+        [Fact]
+        public void ANameNoTableHasIsRefusedWithItsMessage()
+        {
+            var found = FindAndBrowse<Zapotrz.iBrows_1_91.Browse_Uzytkownicy>("Nieznana");
+
+            Assert.Equal("Brak: Nieznana", found.Item2);
+            Assert.Null(found.Item1);
+        }
+
         [Fact]
         public void BrowsZapotrzebowaniaListsATablesRows()
         {
