@@ -77,8 +77,7 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 3 && list != null && search == null && ticks % 5 == 0)
                 {
                     step = message == null ? 4 : 6;
-                    Keyboard.KeyPress(message == null ? Keys.Enter : Keys.Escape);
-                    list.ProcessKeys(false);
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(message == null ? Keys.Enter : Keys.Escape); list.ProcessKeys(false); }));
                 }
                 else if (step == 4 && browse != null && BrowseReader.Lines(browse).Any(l => l.Trim('|').Length > 0))
                 {
@@ -90,8 +89,7 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 5 && list != null && browse == null)
                 {
                     step = 6;
-                    Keyboard.KeyPress(Keys.Escape);
-                    list.ProcessKeys(false);
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
                 }
             };
             Zapotrz.Const.EventMap.Initialize();
@@ -125,6 +123,85 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal("Brak: Nieznana", found.Item2);
             Assert.Null(found.Item1);
+        }
+
+        /// <summary>
+        /// F5 marks the line found (the list is shown again, one line down), Shift+F3 drops the marked tables after
+        /// the operator's yes, and the list refreshed shows the table gone.
+        /// </summary>
+        [Fact]
+        public void AMarkedTableIsDroppedByShiftF3AfterTheYes()
+        {
+            var rob = new TableROBOperator();
+            rob.CreateTable();
+            rob.Write();
+            string[] marked = null, after = null;
+            Form found = null, reopened = null;
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.iBrows_STER_SQL_PROC.Wybor>().FirstOrDefault(f => f.Visible);
+                var search = Application.OpenForms.OfType<Zapotrz.iBrows_STER_SQL_PROC.Szukaj>().FirstOrDefault(f => f.Visible);
+                var question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (++ticks > 300)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+                else if (step == 0 && list != null)
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)list.ButtonSzukaj.PerformClick);
+                }
+                else if (step == 1 && search != null)
+                {
+                    step = 2;
+                    search.Editv_Nazwa.Focus();
+                    search.Editv_Nazwa.Text = "ROBOperator";
+                    search.BeginInvoke((Action)(() => search.ButtonOK.Focus()));
+                }
+                else if (step == 2 && search != null && search.ButtonOK.Focused)
+                {
+                    step = 3;
+                    search.BeginInvoke((Action)search.ButtonOK.PerformClick);
+                }
+                else if (step == 3 && list != null && search == null && ticks % 5 == 0)
+                {
+                    step = 4;
+                    found = list;
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.F5); list.ProcessKeys(false); }));
+                }
+                else if (step == 4 && list != null && list != found && ticks % 5 == 0)
+                {
+                    step = 5;
+                    reopened = list;
+                    marked = BrowseReader.Lines(list);
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Shift | Keys.F3); list.ProcessKeys(false); }));
+                }
+                else if (step == 5 && question != null)
+                {
+                    step = 6;
+                    question.Controls.OfType<Button>().Single(b => b.Text == "Tak").PerformClick();
+                }
+                else if (step == 6 && list == reopened && question == null && ticks % 5 == 0)
+                {
+                    step = 7;
+                    after = BrowseReader.Lines(list);
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                }
+            };
+            Zapotrz.Const.EventMap.Initialize();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.iBrows_TYLKO_ROBOCZE_PR.iBrows_TYLKO_ROBOCZE_PR.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.Equal(7, step);
+            Assert.Equal("==>", marked.Select(l => l.Split('|')).Single(l => l[1] == "179")[0]);
+            Assert.Equal("179|" + rob.GetName() + "|0", Line(after, 179));
+            Assert.Equal("brak", after.Select(l => l.Split('|')).Single(l => l[1] == "179")[4]);
+            Assert.False(KMPRuntime.Lang.Databases.TableExists(179));
         }
 
         [Fact]
