@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,9 +17,10 @@ namespace Zapotrz.Tests.Programs
     [Collection("Database")]
     public class IBrows_STER_SQLTests
     {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-ibrowsster-" + Guid.NewGuid().ToString("N"));
+
         public IBrows_STER_SQLTests()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-ibrowsster-" + Guid.NewGuid().ToString("N"));
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
         }
 
@@ -30,22 +32,27 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
-        /// Runs the INFRA list: clicks Szukaj, types the name and clicks OK (the focus leaving the name for OK), then (once a browse of type T opens on
-        /// Enter) reads its lines and ends it, then ends the list with Esc; a message shown instead is read and
-        /// ended. Returns the browse's lines (null when none opened) and the message (null when none).
+        /// Runs the program; once its list shows: clicks Szukaj, types the name and clicks OK (the focus leaving the
+        /// name for OK), then presses each key in turn on the list, once it is up again with no other window of the
+        /// program, reading its lines before each key. A question is answered with Tak, a message read and ended with
+        /// Esc, a browse of that type read and ended with Esc. Returns the lines read before each key, the browse's lines
+        /// and the message.
         /// </summary>
-        private static Tuple<string[], string> FindAndBrowse<T>(string name) where T : Form
+        private static Tuple<List<string[]>, string[], string> Operate(Action run, Type browseType, string name, params Keys[] keys)
         {
+            var read = new List<string[]>();
             string[] browsed = null;
             string message = null;
-            int step = 0, ticks = 0;
+            int step = 0, ticks = 0, quiet = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 var list = Application.OpenForms.OfType<Zapotrz.iBrows_STER_SQL_PROC.Wybor>().FirstOrDefault(f => f.Visible);
                 var search = Application.OpenForms.OfType<Zapotrz.iBrows_STER_SQL_PROC.Szukaj>().FirstOrDefault(f => f.Visible);
                 var shown = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
-                var browse = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                var question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                var browse = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && browseType != null && browseType.IsInstanceOfType(f));
+                quiet = list != null && search == null && shown == null && question == null && browse == null ? quiet + 1 : 0;
                 if (++ticks > 300)
                 {
                     timer.Stop();
@@ -57,7 +64,17 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     shown.ProcessKeys(false);
                 }
-                else if (step == 0 && list != null && search == null)
+                else if (question != null)
+                {
+                    question.Controls.OfType<Button>().Single(b => b.Text == "Tak").PerformClick();
+                }
+                else if (browse != null && BrowseReader.Lines(browse).Any(l => l.Trim('|').Length > 0))
+                {
+                    browsed = BrowseReader.Lines(browse);
+                    Keyboard.KeyPress(Keys.Escape);
+                    browseType.GetMethod("ProcessKeys", new[] { typeof(bool) }).Invoke(browse, new object[] { false });
+                }
+                else if (step == 0 && quiet > 2)
                 {
                     step = 1;
                     list.BeginInvoke((Action)list.ButtonSzukaj.PerformClick);
@@ -74,31 +91,27 @@ namespace Zapotrz.Tests.Programs
                     step = 3;
                     search.BeginInvoke((Action)search.ButtonOK.PerformClick);
                 }
-                else if (step == 3 && list != null && search == null && ticks % 5 == 0)
+                else if (step >= 3 && step - 3 < keys.Length && quiet > 4)
                 {
-                    step = message == null ? 4 : 6;
-                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(message == null ? Keys.Enter : Keys.Escape); list.ProcessKeys(false); }));
-                }
-                else if (step == 4 && browse != null && BrowseReader.Lines(browse).Any(l => l.Trim('|').Length > 0))
-                {
-                    step = 5;
-                    browsed = BrowseReader.Lines(browse);
-                    Keyboard.KeyPress(Keys.Escape);
-                    typeof(T).GetMethod("ProcessKeys", new[] { typeof(bool) }).Invoke(browse, new object[] { false });
-                }
-                else if (step == 5 && list != null && browse == null)
-                {
-                    step = 6;
-                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                    Keys key = keys[step - 3];
+                    step++;
+                    quiet = 0;
+                    read.Add(BrowseReader.Lines(list));
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(key); list.ProcessKeys(false); }));
                 }
             };
             Zapotrz.Const.EventMap.Initialize();
             Keyboard.KeyClear();
             timer.Start();
-            Zapotrz.iBrows_ALL_SQL_INFRA_CSharp_PR.iBrows_ALL_SQL_INFRA_CSharp_PR.Provide(null).Run();
+            run();
             timer.Dispose();
-            Assert.True(step == 6, "the list did not end as the operator ended it (step " + step + ")");
-            return Tuple.Create(browsed, message);
+            Assert.True(step == 3 + keys.Length, "the operator's keys were not all taken (step " + step + ")");
+            return Tuple.Create(read, browsed, message);
+        }
+
+        private static void Infra()
+        {
+            Zapotrz.iBrows_ALL_SQL_INFRA_CSharp_PR.iBrows_ALL_SQL_INFRA_CSharp_PR.Provide(null).Run();
         }
 
         [Fact]
@@ -110,19 +123,19 @@ namespace Zapotrz.Tests.Programs
             row.Opis = "Jan Kowalski";
             row.Write();
 
-            var found = FindAndBrowse<Zapotrz.iBrows_1_91.Browse_Uzytkownicy>("Uzytkownicy");
+            var done = Operate(Infra, typeof(Zapotrz.iBrows_1_91.Browse_Uzytkownicy), "Uzytkownicy", Keys.Enter, Keys.Escape);
 
-            Assert.Null(found.Item2);
-            Assert.Equal("JAN|Jan Kowalski", string.Join("|", found.Item1.First().Split('|').Take(2)));
+            Assert.Null(done.Item3);
+            Assert.Equal("32|" + row.GetName() + "|1", Line(done.Item1[0], 32));
+            Assert.Equal("JAN|Jan Kowalski", string.Join("|", done.Item2.First().Split('|').Take(2)));
         }
 
         [Fact]
         public void ANameNoTableHasIsRefusedWithItsMessage()
         {
-            var found = FindAndBrowse<Zapotrz.iBrows_1_91.Browse_Uzytkownicy>("Nieznana");
+            var done = Operate(Infra, null, "Nieznana", Keys.Escape);
 
-            Assert.Equal("Brak: Nieznana", found.Item2);
-            Assert.Null(found.Item1);
+            Assert.Equal("Brak: Nieznana", done.Item3);
         }
 
         /// <summary>
@@ -135,73 +148,32 @@ namespace Zapotrz.Tests.Programs
             var rob = new TableROBOperator();
             rob.CreateTable();
             rob.Write();
-            string[] marked = null, after = null;
-            Form found = null, reopened = null;
-            int step = 0, ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                var list = Application.OpenForms.OfType<Zapotrz.iBrows_STER_SQL_PROC.Wybor>().FirstOrDefault(f => f.Visible);
-                var search = Application.OpenForms.OfType<Zapotrz.iBrows_STER_SQL_PROC.Szukaj>().FirstOrDefault(f => f.Visible);
-                var question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
-                if (++ticks > 300)
-                {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-                }
-                else if (step == 0 && list != null)
-                {
-                    step = 1;
-                    list.BeginInvoke((Action)list.ButtonSzukaj.PerformClick);
-                }
-                else if (step == 1 && search != null)
-                {
-                    step = 2;
-                    search.Editv_Nazwa.Focus();
-                    search.Editv_Nazwa.Text = "ROBOperator";
-                    search.BeginInvoke((Action)(() => search.ButtonOK.Focus()));
-                }
-                else if (step == 2 && search != null && search.ButtonOK.Focused)
-                {
-                    step = 3;
-                    search.BeginInvoke((Action)search.ButtonOK.PerformClick);
-                }
-                else if (step == 3 && list != null && search == null && ticks % 5 == 0)
-                {
-                    step = 4;
-                    found = list;
-                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.F5); list.ProcessKeys(false); }));
-                }
-                else if (step == 4 && list != null && list != found && ticks % 5 == 0)
-                {
-                    step = 5;
-                    reopened = list;
-                    marked = BrowseReader.Lines(list);
-                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Shift | Keys.F3); list.ProcessKeys(false); }));
-                }
-                else if (step == 5 && question != null)
-                {
-                    step = 6;
-                    question.Controls.OfType<Button>().Single(b => b.Text == "Tak").PerformClick();
-                }
-                else if (step == 6 && list == reopened && question == null && ticks % 5 == 0)
-                {
-                    step = 7;
-                    after = BrowseReader.Lines(list);
-                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
-                }
-            };
-            Zapotrz.Const.EventMap.Initialize();
-            Keyboard.KeyClear();
-            timer.Start();
-            Zapotrz.iBrows_TYLKO_ROBOCZE_PR.iBrows_TYLKO_ROBOCZE_PR.Provide(null).Run();
-            timer.Dispose();
 
-            Assert.Equal(7, step);
-            Assert.Equal("==>", marked.Select(l => l.Split('|')).Single(l => l[1] == "179")[0]);
-            Assert.Equal("179|" + rob.GetName() + "|0", Line(after, 179));
-            Assert.Equal("brak", after.Select(l => l.Split('|')).Single(l => l[1] == "179")[4]);
+            var done = Operate(() => Zapotrz.iBrows_TYLKO_ROBOCZE_PR.iBrows_TYLKO_ROBOCZE_PR.Provide(null).Run(),
+                null, "ROBOperator", Keys.F5, Keys.Shift | Keys.F3, Keys.Escape);
+
+            Assert.Equal("==>", done.Item1[1].Select(l => l.Split('|')).Single(l => l[1] == "179")[0]);
+            Assert.Equal("179|" + rob.GetName() + "|0", Line(done.Item1[2], 179));
+            Assert.Equal("brak", done.Item1[2].Select(l => l.Split('|')).Single(l => l[1] == "179")[4]);
             Assert.False(KMPRuntime.Lang.Databases.TableExists(179));
+        }
+
+        /// <summary>F8 writes each marked table to the text file of its name (its first eight letters) in the work folder.</summary>
+        [Fact]
+        public void F8ExportsTheMarkedTableToItsTextFile()
+        {
+            var parametry = new ViewMagicAdmParam();
+            parametry.CreateTable();
+            parametry.KTemp = folder + Path.DirectorySeparatorChar;
+            parametry.Write();
+            var row = new TableUzytkownicy();
+            row.CreateTable();
+            row.Nazwa = "JAN";
+            row.Write();
+
+            Operate(Infra, null, "Uzytkownicy", Keys.F5, Keys.F8, Keys.Escape);
+
+            Assert.Single(File.ReadAllLines(Path.Combine(folder, "UZYTKOWN.TXT")));
         }
 
         [Fact]
