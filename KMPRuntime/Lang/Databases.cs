@@ -17,6 +17,7 @@ namespace KMPRuntime.Lang
 		private const string WorkDatabase = "INFRA_ROB";
 
 		private static readonly Dictionary<int, Type> tables = new Dictionary<int, Type>();
+		private static readonly Dictionary<int, int> missing = new Dictionary<int, int>();
 
 		/// <summary>The name of the table of that number (its source in its database).</summary>
 		public static string TableName(int number)
@@ -92,10 +93,13 @@ namespace KMPRuntime.Lang
 			Type type;
 			lock (tables)
 			{
-				if (!tables.TryGetValue(number, out type))
+				int loaded = AppDomain.CurrentDomain.GetAssemblies().Length, searched;
+				// A number no class carries is searched again only once more assemblies are loaded.
+				if (!tables.TryGetValue(number, out type) && (!missing.TryGetValue(number, out searched) || searched != loaded))
 				{
 					type = FindTable(number);
-					tables[number] = type;
+					if (type != null) tables[number] = type;
+					else missing[number] = loaded;
 				}
 			}
 			return type == null ? null : (ISqlTable) Activator.CreateInstance(type);

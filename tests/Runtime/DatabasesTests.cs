@@ -9,7 +9,7 @@ namespace Zapotrz.Tests.Runtime
 {
     /// <summary>
     /// Databases by table number: number 29 is the paths table ("Sciezki", INFRA) of the program's
-    /// table list; it is named and dropped by its number alone.
+    /// table list; it is named and dropped by its number alone; a number no class carries names none.
     /// </summary>
     [Collection("Database")]
     public class DatabasesTests
@@ -38,6 +38,15 @@ namespace Zapotrz.Tests.Runtime
             Databases.TableDrop(29, "");
 
             Assert.ThrowsAny<Exception>(() => Rows(sciezki));
+        }
+
+        /// <summary>Number 2 ("ADM Parametry" of the table list) is carried by no table class: it names no table.</summary>
+        [Fact]
+        public void ANumberNoClassCarriesNamesNoTable()
+        {
+            Assert.Equal("", Databases.TableName(2));
+            Assert.False(Databases.TableExists(2));
+            Assert.Equal(0, Databases.TableRows(2));
         }
     }
 }
