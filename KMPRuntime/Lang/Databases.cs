@@ -9,18 +9,28 @@ namespace KMPRuntime.Lang
 	/// The programs' functions on tables by number. A table the caller names itself is a work table:
 	/// the programs give a work table its file path as its name (TableROB_....SetSource(path)), and
 	/// the work tables stand in the logical database INFRA_ROB. A table given by its number alone is
-	/// the table class that carries that number ([TableNumber(n)]) in the program's assemblies.
+	/// the table class that carries that number ([TableNumber(n)]) in the program's assemblies; a
+	/// number that no class carries names no table: its name is empty and it is not there.
 	/// </summary>
 	public static class Databases
 	{
 		private const string WorkDatabase = "INFRA_ROB";
 
 		private static readonly Dictionary<int, Type> tables = new Dictionary<int, Type>();
+		private static readonly Dictionary<int, int> missing = new Dictionary<int, int>();
 
 		/// <summary>The name of the table of that number (its source in its database).</summary>
 		public static string TableName(int number)
 		{
-			return Table(number).GetName();
+			ISqlTable numbered = Table(number);
+			return numbered == null ? "" : numbered.GetName();
+		}
+
+		/// <summary>The size in bytes of the file of that name (0 when there is none, as for a table of a SQL database).</summary>
+		public static long TableSize(int number, string name = "")
+		{
+			string table = Strings.STrim(name ?? "");
+			return Files.Size(table.Length == 0 ? TableName(number) : table);
 		}
 
 		/// <summary>
@@ -28,16 +38,12 @@ namespace KMPRuntime.Lang
 		/// is dropped when it is there; with no name, the table of that number is dropped from its
 		/// database when it is there.
 		/// </summary>
-		public static void TableDrop(int number, string name)
+		public static void TableDrop(int number, string name = "")
 		{
-			string table = Strings.STrim(name ?? "");
-			string database = WorkDatabase;
+			string table, database;
+			Resolve(number, name, out table, out database);
 			if (table.Length == 0)
-			{
-				ISqlTable numbered = Table(number);
-				table = numbered.GetName();
-				database = numbered.GetDatabase();
-			}
+				return;
 			DataEngine engine = new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table));
 			engine.Execute();
 		}
@@ -50,6 +56,8 @@ namespace KMPRuntime.Lang
 		{
 			string table, database;
 			Resolve(number, name, out table, out database);
+			if (table.Length == 0)
+				return false;
 			DataEngine engine = new DataEngine(database, "SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @name");
 			engine.AddKnown("name", table);
 			engine.InitSource();
@@ -75,8 +83,8 @@ namespace KMPRuntime.Lang
 			if (table.Length == 0)
 			{
 				ISqlTable numbered = Table(number);
-				table = numbered.GetName();
-				database = numbered.GetDatabase();
+				table = numbered == null ? "" : numbered.GetName();
+				database = numbered == null ? WorkDatabase : numbered.GetDatabase();
 			}
 		}
 
@@ -85,15 +93,16 @@ namespace KMPRuntime.Lang
 			Type type;
 			lock (tables)
 			{
-				if (!tables.TryGetValue(number, out type))
+				int loaded = AppDomain.CurrentDomain.GetAssemblies().Length, searched;
+				// A number no class carries is searched again only once more assemblies are loaded.
+				if (!tables.TryGetValue(number, out type) && (!missing.TryGetValue(number, out searched) || searched != loaded))
 				{
 					type = FindTable(number);
-					if (type == null)
-						throw new NotSupportedException("No table is known by the number " + number + ".");
-					tables[number] = type;
+					if (type != null) tables[number] = type;
+					else missing[number] = loaded;
 				}
 			}
-			return (ISqlTable) Activator.CreateInstance(type);
+			return type == null ? null : (ISqlTable) Activator.CreateInstance(type);
 		}
 
 		private static Type FindTable(int number)
