@@ -9,14 +9,15 @@ namespace Zapotrz.Tests.Programs
     /// Runs a program whose dialog of type T ends with OK: once the dialog shows, fills it as the
     /// operator types (fill), moves to OK and clicks it; the dialog must close then (the test
     /// fails when it stays open). A print preview that comes up is closed as the operator
-    /// closes it; returns whether one came. Every window is closed if nothing comes within 15 s.
+    /// closes it; returns whether one came showing its pages. Every window is closed if nothing
+    /// comes within 15 s.
     /// </summary>
     internal static class OkDialog
     {
         public static bool Run<T>(Func<T, Button> ok, Action<T> fill, Action run) where T : Form
         {
             bool previewed = false, leftOpen = false;
-            int step = 0, ticks = 0;
+            int step = 0, ticks = 0, shown = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -24,8 +25,12 @@ namespace Zapotrz.Tests.Programs
                 var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (preview != null)
                 {
-                    previewed = true;
-                    preview.Close();
+                    if (++shown > 3)
+                    {
+                        // Its pages drawn, the operator closes it.
+                        previewed = Pages(preview) > 0;
+                        preview.Close();
+                    }
                 }
                 else if (form != null && step == 0 && ++ticks > 2)
                 {
@@ -56,6 +61,11 @@ namespace Zapotrz.Tests.Programs
             timer.Dispose();
             Xunit.Assert.False(leftOpen, typeof(T).FullName + ": OK was clicked, but the dialog stayed open");
             return previewed;
+        }
+
+        private static int Pages(Control control)
+        {
+            return control.Controls.Cast<Control>().Sum(c => (c is PictureBox page && page.Image != null ? 1 : 0) + Pages(c));
         }
     }
 }
