@@ -155,8 +155,8 @@ namespace Zapotrz.Kontrola_CEN_PROC
 			bool initOK = TableBrowse.InitializeTable(true) && TableBrowse.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
 			// The list is entered once it is shown: from then on it takes the keys, as its twins'
-			// RowInitialize lets them (hidden here, in Load, the control comes back when the form shows).
-			Shown += delegate { recordInitControl.Visible = false; };
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 			if (!initOK)
 			{
 				Terminate();

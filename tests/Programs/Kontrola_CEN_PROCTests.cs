@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+using Zapotrz.Model;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// The price check of the acceptance (Kontrola_CEN_PROC, as Lista_procesy_do_akcep_PROC runs it for
+    /// a requisition): its list shows the lines at the estimated price taken as market price; "Sprawdź"
+    /// weighs the market value against what is free in the plan. With nothing free, the purchase is
+    /// possible only while the market value does not exceed the estimate.
+    /// </summary>
+    [Collection("Database")]
+    public class Kontrola_CEN_PROCTests
+    {
+        public Kontrola_CEN_PROCTests()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-kcen-" + Guid.NewGuid().ToString("N"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            Zapotrz.Const.EventMap.Initialize();
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = 2026;
+            line.NrZap = 7;
+            line.LpZap = 1;
+            line.SyMat = "IND1";
+            line.Ilosc = 2;
+            line.Cena.wartosc = 10;
+            line.CenaSugerow.wartosc = 10;
+            line.Write();
+        }
+
+        /// <summary>
+        /// Runs the check, drives its windows as the operator would (a new market price typed in
+        /// "Zmień cenę" when one is given, then "Sprawdź", the question answered "Nie"), and gives back
+        /// the messages shown.
+        /// </summary>
+        private static List<string> Check(Zapotrz.Kontrola_CEN_PROC.Kontrola_CEN_PROC check, string newPrice)
+        {
+            var shown = new List<string>();
+            bool priced = newPrice == null, asked = false, answered = false, checkedOnce = false;
+            int ticks = 0, listed = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                var question = Application.OpenForms.OfType<Zapotrz.bradeRio_decyzja.Ilosc2>().FirstOrDefault(f => f.Visible);
+                var change = Application.OpenForms.OfType<Zapotrz.Kontrola_CEN_PROC.Zmien>().FirstOrDefault(f => f.Visible);
+                var list = Application.OpenForms.OfType<Zapotrz.Kontrola_CEN_PROC.Brows>().FirstOrDefault(f => f.Visible);
+                if (list != null) listed++;
+                if (message != null)
+                {
+                    shown.Add(message.Controls.OfType<Label>().Single().Text);
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (question != null && !answered)
+                {
+                    answered = true;
+                    question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Nie").PerformClick);
+                }
+                else if (change != null && !priced)
+                {
+                    priced = true;
+                    change.Editv_Cena_Obroty.Focus();
+                    change.Editv_Cena_Obroty.Text = newPrice;
+                    change.ButtonOK.Focus();
+                    change.BeginInvoke((Action)change.ButtonOK.PerformClick);
+                }
+                else if (list != null && !priced && !asked && listed > 5)
+                {
+                    asked = true;
+                    ticks = 0;
+                    list.BeginInvoke((Action)list.ButtonZmien.PerformClick);
+                }
+                else if (list != null && priced && !checkedOnce && ++ticks > 3)
+                {
+                    checkedOnce = true;
+                    list.BeginInvoke((Action)list.ButtonSprawdz.PerformClick);
+                }
+                else if (++ticks > 150)
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            check.Run(2026, 7, false, false, 0, false);
+            timer.Dispose();
+            return shown;
+        }
+
+        [Fact]
+        public void AtTheEstimatedPriceThePurchaseIsPossible()
+        {
+            var check = Zapotrz.Kontrola_CEN_PROC.Kontrola_CEN_PROC.Provide(null);
+
+            List<string> shown = Check(check, null);
+
+            Assert.Equal("Ctrl+P Dysp=0.00 Rynk=20.00 Orient=20.00", shown.First().Replace(',', '.'));
+            Assert.True(check.R_Bylo_sprawdzenie);
+            Assert.True(check.R_Czy_Zakup_Mozliwy);
+            Assert.False(check.R_ZmianaCeny);
+            Assert.Equal(20m, check.R_WartoscRynkowa.wartosc);
+        }
+
+        [Fact]
+        public void AMarketPriceAboveTheEstimateWithNothingFreeIsRefused()
+        {
+            var check = Zapotrz.Kontrola_CEN_PROC.Kontrola_CEN_PROC.Provide(null);
+
+            List<string> shown = Check(check, "15");
+
+            Assert.Equal("Ctrl+P Dysp=0.00 Rynk=30.00 Orient=20.00", shown.First().Replace(',', '.'));
+            Assert.Equal("Zakup niemożliwy w cenie rynkowej - przekroczenie\nbudżetu nie można zaakceptować wniosku", shown.Last());
+            Assert.True(check.R_Bylo_sprawdzenie);
+            Assert.False(check.R_Czy_Zakup_Mozliwy);
+            Assert.Equal(30m, check.R_WartoscRynkowa.wartosc);
+        }
+    }
+}
