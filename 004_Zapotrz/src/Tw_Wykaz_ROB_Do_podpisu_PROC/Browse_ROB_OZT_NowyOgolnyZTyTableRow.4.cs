@@ -23,8 +23,8 @@ namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC{
       this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty.Font = new Font("Microsoft Sans Serif", (float)(8.25),System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Point,((byte)(177)));
       this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty.ForeColor = SystemColors.WindowText;
       this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty.Location = new System.Drawing.Point(7865, 3);
-      ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty)).Maximum = new decimal(new int[] { -1486618625, 232830643, 0, 131072 });
-      ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty)).Minimum = new decimal(new int[] { -1486618625, 232830643, 0, -2147352576 });
+      ((KMPRuntime.UI.NumberEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty)).Maximum = new decimal(new int[] { -1486618625, 232830643, 0, 131072 });
+      ((KMPRuntime.UI.NumberEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty)).Minimum = new decimal(new int[] { -1486618625, 232830643, 0, -2147352576 });
       this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty.Name = "EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty";
       ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty)).ReadOnly = true;
       this.EdittableROB_OZT_NowyOgolnyZTypem_N10_Obroty.Size = new System.Drawing.Size(152, 13);
@@ -177,8 +177,8 @@ namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC{
       this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10.Font = new Font("Microsoft Sans Serif", (float)(8.25),System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Point,((byte)(177)));
       this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10.ForeColor = SystemColors.WindowText;
       this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10.Location = new System.Drawing.Point(9318, 3);
-      ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10)).Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
-      ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10)).Minimum = new decimal(new int[] { 0, 0, 0, 0 });
+      ((KMPRuntime.UI.NumberEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10)).Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
+      ((KMPRuntime.UI.NumberEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10)).Minimum = new decimal(new int[] { 0, 0, 0, 0 });
       this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10.Name = "EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10";
       ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10)).ReadOnly = true;
       this.EdittableROB_OZT_NowyOgolnyZTypem_Numeryczny10.Size = new System.Drawing.Size(75, 13);
@@ -335,8 +335,8 @@ namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC{
       this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu.Font = new Font("Microsoft Sans Serif", (float)(8.25),System.Drawing.FontStyle.Regular,System.Drawing.GraphicsUnit.Point,((byte)(177)));
       this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu.ForeColor = SystemColors.WindowText;
       this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu.Location = new System.Drawing.Point(11038, 3);
-      ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu)).Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
-      ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu)).Minimum = new decimal(new int[] { 0, 0, 0, 0 });
+      ((KMPRuntime.UI.NumberEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu)).Maximum = new decimal(new int[] { 1410065407, 2, 0, 0 });
+      ((KMPRuntime.UI.NumberEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu)).Minimum = new decimal(new int[] { 0, 0, 0, 0 });
       this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu.Name = "EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu";
       ((KMPRuntime.UI.TextEditor)(this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu)).ReadOnly = true;
       this.EdittableROB_OZT_NowyOgolnyZTypem_LpZapisu.Size = new System.Drawing.Size(75, 13);
