@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using KMPRuntime.UI;
 using Zapotrz.Model;
@@ -11,19 +12,25 @@ using Xunit;
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// The price check of the acceptance (Kontrola_CEN_PROC, as Lista_procesy_do_akcep_PROC runs it for
-    /// a requisition): its list shows the lines at the estimated price taken as market price; "Sprawdź"
-    /// weighs the market value against what is free in the plan. With nothing free, the purchase is
-    /// possible only while the market value does not exceed the estimate.
+    /// The rules the acceptance rests on. Who may sign: an authorisation to sign for another operator
+    /// counts only within its dates ("Podpisy z upoważnienia II PR", as the menu runs it). The price
+    /// check (Kontrola_CEN_PROC, as Lista_procesy_do_akcep_PROC runs it for a requisition): its list
+    /// shows the lines at the estimated price taken as market price; "Sprawdź" weighs the market
+    /// value against what is free in the plan. With nothing free, the purchase is possible only
+    /// while the market value does not exceed the estimate.
     /// </summary>
     [Collection("Database")]
-    public class Kontrola_CEN_PROCTests
+    public class AcceptanceRulesTests
     {
-        public Kontrola_CEN_PROCTests()
+        public AcceptanceRulesTests()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-kcen-" + Guid.NewGuid().ToString("N"));
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-akcept-" + Guid.NewGuid().ToString("N"));
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             Zapotrz.Const.EventMap.Initialize();
+        }
+
+        private static void Requisition()
+        {
             var line = new TableRejestr_zapotrzebowan();
             line.CreateTable();
             line.Rok = 2026;
@@ -34,6 +41,23 @@ namespace Zapotrz.Tests.Programs
             line.Cena.wartosc = 10;
             line.CenaSugerow.wartosc = 10;
             line.Write();
+        }
+
+        [Fact]
+        public void AnAuthorisationPastItsLastDayGivesNoRightToSign()
+        {
+            var row = new TableUpowaznieniDoPodpisu();
+            row.CreateTable();
+            row.OperatorUpowazniony.Operator = Users.User(0).ToUpper();
+            row.Operator.Operator = "KOWALSKI";
+            row.Zakres = "D";
+            row.DataOD.Data_string = Dates.DateToString(DateTime.Now.AddDays(-10), "YYYYMMDD");
+            row.DataDO.Data_string = Dates.DateToString(DateTime.Now.AddDays(-1), "YYYYMMDD");
+            row.Write();
+
+            string shown = MessageReader.Run(Zapotrz.Podpisy_z_upowaznienia_II_PR.Podpisy_z_upowaznienia_II_PR.Provide(null).Run);
+
+            Assert.Equal("Operator nie ma aktualnie żadnych upoważnień", shown.Trim());
         }
 
         /// <summary>
@@ -68,6 +92,7 @@ namespace Zapotrz.Tests.Programs
                 else if (change != null && !priced)
                 {
                     priced = true;
+                    listed = 0;
                     change.Editv_Cena_Obroty.Focus();
                     change.Editv_Cena_Obroty.Text = newPrice;
                     change.ButtonOK.Focus();
@@ -79,7 +104,7 @@ namespace Zapotrz.Tests.Programs
                     ticks = 0;
                     list.BeginInvoke((Action)list.ButtonZmien.PerformClick);
                 }
-                else if (list != null && priced && !checkedOnce && ++ticks > 3)
+                else if (list != null && priced && !checkedOnce && listed > 5)
                 {
                     checkedOnce = true;
                     list.BeginInvoke((Action)list.ButtonSprawdz.PerformClick);
@@ -100,6 +125,7 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void AtTheEstimatedPriceThePurchaseIsPossible()
         {
+            Requisition();
             var check = Zapotrz.Kontrola_CEN_PROC.Kontrola_CEN_PROC.Provide(null);
 
             List<string> shown = Check(check, null);
@@ -114,6 +140,7 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void AMarketPriceAboveTheEstimateWithNothingFreeIsRefused()
         {
+            Requisition();
             var check = Zapotrz.Kontrola_CEN_PROC.Kontrola_CEN_PROC.Provide(null);
 
             List<string> shown = Check(check, "15");
