@@ -15,7 +15,8 @@ namespace Zapotrz.Tests.Programs
     /// The order lists of the menu "Realizacja zapotrzebowań" (run as the menu runs them): "Zamówienia do
     /// akceptacji - operator" lists the orders of the operator signed in, "... - wszyscy operatorzy" those
     /// of every operator, where "Zatwierdź" accepts the order chosen (kept in the analysis), "Zamówienia w
-    /// realizacji WSZYSTKIE" the orders of requisitions at status 7.
+    /// realizacji WSZYSTKIE" the orders of requisitions at status 7; "Łączenie" with no other order of the
+    /// supplier to join is refused with its message.
     /// </summary>
     [Collection("Database")]
     public class ZamowieniaTests : IDisposable
@@ -140,6 +141,28 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(1, StatusOf(chosen == "701" ? 702 : 701));
         }
 
+        /// <summary>"Łączenie", then "Wybierz": no other order of the supplier to join, so the list of orders
+        /// to join is refused with its message, and the joining window closes.</summary>
+        [Fact]
+        public void JoiningWithNoOtherOrderOfTheSupplierIsRefused()
+        {
+            Order(41, 801, "JKOWAL", 7, 1);
+            Order(42, 802, "JKOWAL", 7, 1);
+            string message = null;
+            var script = new Script();
+            script.When<Zapotrz.Zamowienia_MILATRO.Brows>(b => BrowseReader.Lines(b).Count(l => l.Contains("/80")) == 2, b => b.ButtonLaczenie.PerformClick());
+            script.When<Zapotrz.Zamowienia_MILATRO.Laczenie>(d => true, d => d.ButtonWybierz.PerformClick());
+            script.When<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>(m => true, m =>
+            {
+                message = m.Controls.OfType<Label>().Single().Text;
+                Key(m, Keys.Escape);
+            });
+            script.When<Zapotrz.Zamowienia_MILATRO.Brows>(b => !Application.OpenForms.OfType<Zapotrz.Zamowienia_MILATRO.Laczenie>().Any(f => f.Visible), b => Key(b, Keys.Escape));
+            script.Run(Zapotrz.Zamowienia_MILATRO.Zamowienia_MILATRO.Provide(null).Run);
+
+            Assert.Equal("Brak zamówień do łączenia !!!", message.Trim());
+        }
+
         private int StatusOf(int order)
         {
             var analysis = new TableAnalizy();
@@ -169,15 +192,16 @@ namespace Zapotrz.Tests.Programs
         {
             private readonly List<Func<Action>> steps = new List<Func<Action>>();
 
-            /// <summary>The step's action runs after the step is counted done: an action that opens a modal
-            /// window returns only when that window closes, and the ticks go on meanwhile.</summary>
+            /// <summary>The step's action runs from the message loop, after the tick: an action that opens a
+            /// modal window returns only when that window closes (under Mono a modal loop opened inside a
+            /// timer's tick spins without showing its window).</summary>
             public void When<T>(Func<T, bool> ready, Action<T> act) where T : Form
             {
                 steps.Add(() =>
                 {
                     T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
                     if (form == null || !ready(form)) return null;
-                    return () => act(form);
+                    return () => form.BeginInvoke((Action)(() => act(form)));
                 });
             }
 
