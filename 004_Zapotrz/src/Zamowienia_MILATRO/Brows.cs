@@ -138,6 +138,7 @@ namespace Zapotrz.Zamowienia_MILATRO
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 			executionControl.ShowDialog(this);
+			TableROB_OZT_NowyOgolnyZTypem.ResetSource();
 		}
 
 		/// <summary>An empty list ends the program (nothing to show).</summary>
