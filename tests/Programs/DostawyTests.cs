@@ -8,8 +8,10 @@ using Xunit;
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// "Dostawy - wszystkie" (run as the menu runs it): the invoices of deliveries of this year's
-    /// orders are listed (the invoice heads, with no assortment symbol), accepted or not.
+    /// "Dostawy - wszystkie" and "Dostawy do rozliczenia budżetu i akceptacji" (run as the menu runs
+    /// them): the invoices of deliveries of this year's orders are listed (the invoice heads, with no
+    /// assortment symbol); the second entry, after a "no" to the automatic acceptance, lists only the
+    /// invoices not yet accepted.
     /// </summary>
     [Collection("Database")]
     public class DostawyTests
@@ -54,6 +56,48 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(2, listed.Count(l => l.Length > 0 && l.Trim('|').Length > 0));
             Assert.Contains(listed, l => l.Contains("FV/1"));
             Assert.Contains(listed, l => l.Contains("FV/2"));
+        }
+
+        [Fact]
+        public void AfterANoOnlyTheInvoicesNotAcceptedAreListed()
+        {
+            Invoices();
+            // Order 2 is not fully delivered (5 ordered, none delivered on its invoice). An order
+            // with nothing left to deliver has its invoice accepted as the list shows it (when the
+            // markup matches the offer's) and a view refresh queued; the list of invoices to accept,
+            // empty then, ends before it is read. The test made with no ordered quantity met that
+            // in most runs that followed another.
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = DateTime.Now.Year;
+            line.NrZap = 1;
+            line.LpZap = 1;
+            line.SyMat = "MAT1";
+            line.RokZamow.Rok = DateTime.Now.Year;
+            line.NrDokZam = 2;
+            line.IloscZam = 5m;
+            line.Write();
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                // The operator answers once the question is on screen with its answer chosen.
+                var question = Application.OpenForms.OfType<Zapotrz.bradeRio_decyzja.Ilosc1>().FirstOrDefault();
+                if (question != null && question.Visible && question.ActiveControl is Button focused && focused.Text == "Nie")
+                {
+                    timer.Stop();
+                    focused.PerformClick();
+                }
+                else if (++ticks > 100) timer.Stop();
+            };
+            timer.Start();
+            string[] listed = BrowseReader.Run<Zapotrz.Dostawy_MILATRO.Dostawy_MILATRO>(Zapotrz.Dostawy_DO_AKCEPTACJI_MENU.Dostawy_DO_AKCEPTACJI_MENU.Provide(null).Run);
+            timer.Dispose();
+
+            Assert.NotNull(listed);
+            string[] invoices = listed.Where(l => l.Trim('|').Length > 0).ToArray();
+            Assert.Single(invoices);
+            Assert.Contains("FV/2", invoices[0]);
         }
     }
 }
