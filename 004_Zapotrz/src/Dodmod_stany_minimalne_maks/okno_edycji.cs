@@ -151,7 +151,7 @@ namespace Zapotrz.Dodmod_stany_minimalne_maks
 
 		private void InitDatabase()
 		{
-			tableFenterenLink51.SetFields("SyMat,NaMat,RoAs,SyGrup,Tordevex1");
+			tableFenterenLink51.SetFields("SyMat,WyrCen,NaMat,RoAs,SyGrup,Tordevex1");
 			tableFenterenLink51.CreateTable();
 			tableFenterenLink51.SetWhereFilter("(SyMat = @SyMatMin)");
 			tableFenterenLink51.SetOrder(tableFenterenLink51.GetKey(2, true));
