@@ -104,17 +104,19 @@ namespace Zapotrz.Tests.Programs
             Stocks();
             var listed = new List<string>();
             int step = 0, opened = 0, wait = 0;
+            Form first = null;
             Drive(() =>
             {
                 var choice = Shown<Zapotrz.Wybor_stanowiska_kosztow.Wybor_Stanowiska_kosztow_1>();
                 var browse = Shown<Zapotrz.Stany_minimalne_maksymalne.Browse_WydzMiMa>();
-                if (choice != null && (step == 0 || step == 2) && ++wait > 3)
+                if (choice != null && (step == 0 || step == 2 && choice != first) && ++wait > 3)
                 {
                     wait = 0;
                     opened++;
                     if (step == 0)
                     {
                         step = 1;
+                        first = choice;
                         choice.BeginInvoke((Action)choice.ButtonOK.PerformClick);
                     }
                     else
