@@ -11,10 +11,6 @@ namespace Zapotrz.Tests.Programs
     /// fails when it stays open). A print preview that comes up is closed as the operator
     /// closes it; returns whether one came showing its pages. Every window is closed if nothing
     /// comes within 15 s.
-    /// operator types (fill), moves to OK and clicks it. The OK's close key is dropped while the
-    /// dialog still handles the OK key (the runtime fault of issue 17), so the dialog, still open,
-    /// is closed here after the click. A print preview that comes up is closed as the operator
-    /// closes it (Mono's "No printers are installed" box in it acknowledged); returns whether one came. Every window is closed if nothing comes within 15 s.
     /// </summary>
     internal static class OkDialog
     {
@@ -35,10 +31,6 @@ namespace Zapotrz.Tests.Programs
                         previewed = Pages(preview) > 0;
                         preview.Close();
                     }
-                    previewed = true;
-                    // Mono's preview may have said "No printers are installed" already; the operator acknowledges it.
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close();
-                    preview.Close();
                 }
                 else if (form != null && step == 0 && ++ticks > 2)
                 {
