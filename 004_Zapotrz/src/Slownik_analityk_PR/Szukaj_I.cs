@@ -1,0 +1,169 @@
+using System;
+using System.Windows.Forms;
+using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using KMPRuntime.UI;
+
+namespace Zapotrz.Slownik_analityk_PR
+{
+	/// <summary>
+	/// The search window (F7) of the analytic dictionary Ob_alityk for a group of type I: each button
+	/// opens its search step (Nazwa_5) in this window. A step that finds an entry puts it in the
+	/// dictionary's POCZ field and sets v_MAM; when the step has closed the window closes too, the
+	/// dictionary takes the order of that step (v_indeks into POCZ_indeks) and, marked modified, opens
+	/// again at the entry found. (Written from its steps, which read v_MAM and parent.parent's POCZ
+	/// fields, and from Typ_I, which reopens the dictionary the same way.)
+	/// </summary>
+	public class Szukaj_I : Form
+	{
+		public ExecutionControl executionControl;
+		public FieldStack reflect;
+		[ParentProgram(false, true)]
+		public Ob_alityk parent;
+		/// <summary>Set by a step that found the entry.</summary>
+		public bool v_MAM;
+		/// <summary>The dictionary's order that the step last started searches in.</summary>
+		public int v_indeks;
+		public Nazwa_5 TaskNazwa_5;
+		public WideButton ButtonNazwa_5;
+		public WideButton ButtonAnuluj;
+
+		public Szukaj_I()
+		{
+			InitializeComponent();
+			RegisterFields();
+		}
+
+		public Szukaj_I(Ob_alityk parentControl)
+		{
+			InitializeComponent();
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		private void RegisterFields()
+		{
+			reflect = new FieldStack(this, false);
+			reflect.Register("v_MAM", null, typeof(bool), () => v_MAM, val => { v_MAM = (bool)val; }, val => { v_MAM = (bool)val; }, () => false);
+		}
+
+		public static Szukaj_I Provide(Ob_alityk parentControl)
+		{
+			return new Szukaj_I(parentControl);
+		}
+
+		private void TaskInitialize()
+		{
+			v_MAM = false;
+		}
+
+		/// <summary>
+		/// A hit sets the dictionary's order to that of the search and marks it modified; Esc then
+		/// ends the list so that it opens again at the entry found.
+		/// </summary>
+		private void TaskFinalize()
+		{
+			if (v_MAM)
+			{
+				parent.parent.POCZ_indeks = v_indeks;
+				parent.parent.v_Modyfikacja = true;
+				if (parent.v_Czy_sa_rekordy) Keyboard.KeyPut(EventDefs.KeyEsc);
+			}
+		}
+
+		public virtual void Run()
+		{
+			executionControl = new ExecutionControl('Q', true, false, false, false);
+			executionControl.FormInitMethod = TaskInitialize;
+			executionControl.TerminateMethod = Terminate;
+			executionControl.ShowDialog(this);
+		}
+
+		private void ButtonNazwa_5_Click(object sender, EventArgs e)
+		{
+			if (!executionControl.IsActive)
+				return;
+			TerminateSteps();
+			v_indeks = 2;
+			TaskNazwa_5 = Nazwa_5.Provide(this);
+			TaskNazwa_5.Run();
+		}
+
+		private void ButtonAnuluj_Click(object sender, EventArgs e)
+		{
+			CloseForm();
+		}
+
+		/// <summary>A step that found the entry ends the search when it leaves the window.</summary>
+		protected override void OnControlRemoved(ControlEventArgs e)
+		{
+			base.OnControlRemoved(e);
+			if (v_MAM && executionControl != null && !executionControl.IsTerminating)
+				CloseForm();
+		}
+
+		private void TerminateSteps()
+		{
+			if (TaskNazwa_5 != null)
+				TaskNazwa_5.Terminate();
+		}
+
+		public virtual void Terminate()
+		{
+			if (executionControl.IsTerminating)
+				return;
+			executionControl.IsTerminating = true;
+			TerminateSteps();
+			TaskFinalize();
+			executionControl.IsActive = false;
+		}
+
+		protected override void OnClosed(EventArgs e)
+		{
+			executionControl.IsOnClosed = true;
+			Terminate();
+			base.OnClosed(e);
+		}
+
+		public virtual void CloseForm()
+		{
+			if (TaskNazwa_5 != null)
+				TaskNazwa_5.CloseForm();
+			if (Visible && !executionControl.IsOnClosed)
+				Close();
+		}
+
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+			return false;
+		}
+
+		private void InitializeComponent()
+		{
+			this.SuspendLayout();
+			this.ButtonNazwa_5 = new KMPRuntime.UI.WideButton();
+			this.ButtonNazwa_5.Location = new System.Drawing.Point(12, 12);
+			this.ButtonNazwa_5.Name = "ButtonNazwa_5";
+			this.ButtonNazwa_5.Size = new System.Drawing.Size(160, 24);
+			this.ButtonNazwa_5.TabIndex = 0;
+			this.ButtonNazwa_5.Text = "Nazwa";
+			this.ButtonNazwa_5.Click += new System.EventHandler(this.ButtonNazwa_5_Click);
+			this.Controls.Add(this.ButtonNazwa_5);
+			this.ButtonAnuluj = new KMPRuntime.UI.WideButton();
+			this.ButtonAnuluj.Location = new System.Drawing.Point(12, 42);
+			this.ButtonAnuluj.Name = "ButtonAnuluj";
+			this.ButtonAnuluj.Size = new System.Drawing.Size(160, 24);
+			this.ButtonAnuluj.TabIndex = 1;
+			this.ButtonAnuluj.Text = "Anuluj";
+			this.ButtonAnuluj.Click += new System.EventHandler(this.ButtonAnuluj_Click);
+			this.Controls.Add(this.ButtonAnuluj);
+			this.ClientSize = new System.Drawing.Size(520, 112);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+			this.Name = "Szukaj_I";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "Szukaj";
+			this.ResumeLayout(false);
+		}
+	}
+}
