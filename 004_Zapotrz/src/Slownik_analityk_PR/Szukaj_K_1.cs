@@ -48,7 +48,7 @@ namespace Zapotrz.Slownik_analityk_PR
 
 		private void TaskInitialize()
 		{
-			Editv_Szukaj.Text = Strings.STrim(parent.parent.parent.parent.PAM_Ost_szuk_INNE);
+			Editv_Szukaj.Focus();
 		}
 
 		public virtual void Run()
