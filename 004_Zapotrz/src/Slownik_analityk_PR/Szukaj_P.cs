@@ -12,7 +12,8 @@ namespace Zapotrz.Slownik_analityk_PR
 	/// opens its search step (Symbol_4, Nazwa_4, Miasto_3) in this window. A step that finds an entry puts it in the
 	/// dictionary's POCZ field and sets v_MAM; when the step has closed the window closes too, the
 	/// dictionary takes the order of that step (v_indeks into POCZ_indeks) and, marked modified, opens
-	/// again at the entry found. (Written from its steps, which read v_MAM and parent.parent's POCZ
+	/// again at the entry found. The window is as large as the places that the steps' designers give them (below the buttons).
+	/// (Written from its steps, which read v_MAM and parent.parent's POCZ
 	/// fields, and from Typ_I, which reopens the dictionary the same way.)
 	/// </summary>
 	public class Szukaj_P : Form
@@ -206,7 +207,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			this.ButtonAnuluj.Text = "Anuluj";
 			this.ButtonAnuluj.Click += new System.EventHandler(this.ButtonAnuluj_Click);
 			this.Controls.Add(this.ButtonAnuluj);
-			this.ClientSize = new System.Drawing.Size(520, 172);
+			this.ClientSize = new System.Drawing.Size(520, 460);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Name = "Szukaj_P";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
