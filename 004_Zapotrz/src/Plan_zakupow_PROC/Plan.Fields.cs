@@ -55,6 +55,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 		{
 			InitializeComponent();
 			RegisterFields();
+			TablePlan.parentTask = this;
 		}
 
 		public Plan(Plan_zakupow_PROC parentControl)
@@ -62,6 +63,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 			InitializeComponent();
 			parent = parentControl;
 			RegisterFields();
+			TablePlan.parentTask = this;
 		}
 
 		private void Update_GrAsortTablePlan_Zakupow(object sender, EventArgs e)
