@@ -1,0 +1,216 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
+using User_Group;
+using Zapotrz.Model;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// "Tworzenie planu zakupow" (Plan_zakupow_START, run as the menu runs it) for an operator who
+    /// holds ZP_PLAZAK: he types the year and his department and clicks OK; in the plan he stands on
+    /// the main position and presses F4; in "Pozycja szczegółowa - dopisanie" he types the financial
+    /// plan, the index and January's quantity (the price comes from the prices to the plan) and
+    /// clicks OK. The line is kept with its value, and the main position and the financial plan's
+    /// remainder are summed.
+    /// </summary>
+    [Collection("Database")]
+    public class Plan_zakupow_DopisTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-plandopis-" + Guid.NewGuid().ToString("N"));
+        private readonly int year = DateTime.Today.Year;
+
+        public Plan_zakupow_DopisTests()
+        {
+            Directory.CreateDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            var ds = new DSUsers.DSUsers();
+            var u = ds.DTUsers.NewDTUsersRow();
+            u.Login = "JKOWAL"; u.Password = "tajne"; u.Name = "Jan Kowalski";
+            ds.DTUsers.AddDTUsersRow(u);
+            var g = ds.DTAllGroups.NewDTAllGroupsRow();
+            g.Name = "PLAN";
+            ds.DTAllGroups.AddDTAllGroupsRow(g);
+            ds.DTGroupRights.AddDTGroupRightsRow(g, Zapotrz.Const.AccessRights.ZP_PLAZAK);
+            var ug = ds.DTUserGroups.NewDTUserGroupsRow();
+            ug.Login = "JKOWAL"; ug.Group = "PLAN";
+            ds.DTUserGroups.AddDTUserGroupsRow(ug);
+            UserData.ZapiszDoXML(ds, folder);
+            Login.UsersFolder = folder;
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "tajne" }));
+
+            var cell = new TableKP_SLOW_komorek_organiz();
+            cell.CreateTable();
+            cell.KOD.K_Kod_ze_slownika = "W1";
+            cell.NAZWA.NZ_asortymentu = "Wydzial 1";
+            cell.Write();
+            var fin = new TablePlanFinansowy();
+            fin.CreateTable();
+            fin.LpZapisu = 1;
+            fin.Rok.Rok = year;
+            fin.NrPlanu = "P1";
+            fin.OpisPozycji = "Materialy";
+            fin.Czy_plan_zakupow.Tak_Nie_P = true;
+            fin.Wartosc.wartosc = 1000m;
+            fin.Write();
+            var group = new TableGrupaASortCechyPlanu();
+            group.CreateTable();
+            group.Rok = year;
+            group.Grupa_asortymentu.SY_GR_asortymentu_Z = "G1";
+            group.CzyPlanIlosciowy.Tak_Nie_P = true;
+            group.Aktywne_Miesiace = "X           ";
+            group.Write();
+            var main = new TablePlan_Zakupow();
+            main.CreateTable();
+            main.LpZapisu = 1;
+            main.Rok = year;
+            main.LpPozycjiGl = 1;
+            main.Zaklad.SY_zakladu_Z = 1;
+            main.GrAsort.SY_GR_asortymentu_Z = "G1";
+            main.Nazwa = "Papiernicze";
+            main.Write();
+            var material = new TableFenteren();
+            material.CreateTable();
+            material.SyMat.SY_asortymentu_Z = "M1";
+            material.NaMat.NZ_asortymentu = "Papier";
+            material.SyGrup.SY_GR_asortymentu_Z = "G1";
+            material.Tordevex1.Jednostka_miary = "szt";
+            material.Write();
+            var price = new TableCenyDoPlanu();
+            price.CreateTable();
+            price.Rok.Rok = year;
+            price.Symat.SY_asortymentu_Z = "M1";
+            price.DataObowiazujeOD_DataCeny = DateTime.Today.AddDays(-1);
+            price.Cena.Cena = 2m;
+            price.Write();
+        }
+
+        public void Dispose()
+        {
+            Login.UsersFolder = Path.Combine(folder, "none");
+            Login.PerformApplicationLogin(false, new[] { "Supervisor", "" });
+            Login.UsersFolder = null;
+            Keyboard.KeyClear();
+        }
+
+        [Fact]
+        public void ALineEnteredIsKeptAndSummed()
+        {
+            int step = 0, ticks = 0, waited = 0, back = 0;
+            bool timedOut = false;
+            string shown = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var start = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_START.Plan_zakupow_START>().FirstOrDefault(f => f.Visible);
+                var plan = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Plan>().FirstOrDefault(f => f.Visible);
+                var line = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Dopis_Poz_Szcze>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 300)
+                {
+                    timer.Stop();
+                    timedOut = true;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+                else if (step == 0 && start != null && ++waited > 2)
+                {
+                    step = 1;
+                    start.BeginInvoke((Action)(() => { start.Editv_Rok_Rok.Focus(); Operator.Type(start.Editv_Rok_Rok, year.ToString()); }));
+                }
+                else if (step == 1)
+                {
+                    step = 2;
+                    start.BeginInvoke((Action)(() => { start.Editv_Wydzial.Focus(); Operator.Type(start.Editv_Wydzial, "W1"); }));
+                }
+                else if (step == 2)
+                {
+                    step = 3;
+                    start.BeginInvoke((Action)(() => start.ButtonOK.Focus()));
+                }
+                else if (step == 3)
+                {
+                    step = 4;
+                    start.BeginInvoke((Action)start.ButtonOK.PerformClick);
+                }
+                else if (step == 4 && plan != null && line == null)
+                {
+                    // On the main position the operator presses F4.
+                    plan.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.F4); plan.ProcessKeys(false); }));
+                }
+                else if (step == 4 && line != null)
+                {
+                    step = 10;
+                }
+                else if (step >= 10 && step < 16)
+                {
+                    // Each field is clicked, then typed into.
+                    var fields = new Tuple<Control, string>[]
+                    {
+                        Tuple.Create((Control)line.Editv_NrPlanuFin, "P1"),
+                        Tuple.Create((Control)line.Editv_Symat_SY_asortymentu_Z, "M1"),
+                        Tuple.Create((Control)line.Editv_1_Ilosc, "10"),
+                    };
+                    var field = fields[(step - 10) / 2];
+                    if (step % 2 == 0)
+                        line.BeginInvoke((Action)(() => { field.Item1.Focus(); Operator.Click(field.Item1); }));
+                    else
+                        line.BeginInvoke((Action)(() => Operator.Type(field.Item1, field.Item2)));
+                    step++;
+                }
+                else if (step == 16)
+                {
+                    step = 17;
+                    line.BeginInvoke((Action)(() => line.ButtonOK.Focus()));
+                }
+                else if (step == 17)
+                {
+                    step = 18;
+                    line.BeginInvoke((Action)line.ButtonOK.PerformClick);
+                }
+                else if (step == 18 && line == null && plan != null
+                    && ((shown = string.Join("|", Texts(plan.Controls["TablePlan"]))).Contains("20.00") || ++back > 20))
+                {
+                    // Back in the plan (refreshed by the program), its main position shows the line's
+                    // value; the operator ends the plan.
+                    step = 19;
+                    plan.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); plan.ProcessKeys(false); }));
+                }
+                else if (step == 19 && start == null && plan == null)
+                {
+                    timer.Stop();
+                }
+            };
+            Zapotrz.Const.EventMap.Initialize();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Plan_zakupow_START.Plan_zakupow_START.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.False(timedOut, "step " + step + ": the windows did not end");
+            Assert.Contains("20.00", shown);
+            var rows = Lines();
+            Assert.Contains(rows, r => r == "1|W1|M1|PAPIER|1|10|20|P1");  // the line, 10 at 2.00 in January
+            Assert.Contains(rows, r => r == "1|||Papiernicze|0|0|20|");     // its main position summed
+        }
+
+        private static string[] Texts(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => (c is TextBox ? new[] { c.Text } : new string[0]).Concat(Texts(c))).ToArray();
+        }
+
+        private static string[] Lines()
+        {
+            var table = new TablePlan_Zakupow();
+            table.SetFields("LpPozycjiGl,WYDZIAL,SyMat,Nazwa,Miesiac,Ilosc,WartoLc,NrPlanuFin");
+            DataEngine source = table.GetSource();
+            source.InitSource();
+            return Enumerable.Range(0, source.RowCount())
+                .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture))))
+                .ToArray();
+        }
+    }
+}
