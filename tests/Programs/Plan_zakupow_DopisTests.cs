@@ -33,6 +33,9 @@ namespace Zapotrz.Tests.Programs
             var u = ds.DTUsers.NewDTUsersRow();
             u.Login = "JKOWAL"; u.Password = "tajne"; u.Name = "Jan Kowalski";
             ds.DTUsers.AddDTUsersRow(u);
+            var other = ds.DTUsers.NewDTUsersRow();
+            other.Login = "ANOWAK"; other.Password = ""; other.Name = "Anna Nowak";
+            ds.DTUsers.AddDTUsersRow(other);
             var g = ds.DTAllGroups.NewDTAllGroupsRow();
             g.Name = "PLAN";
             ds.DTAllGroups.AddDTAllGroupsRow(g);
@@ -92,8 +95,8 @@ namespace Zapotrz.Tests.Programs
 
         public void Dispose()
         {
-            Login.UsersFolder = Path.Combine(folder, "none");
-            Login.PerformApplicationLogin(false, new[] { "Supervisor", "" });
+            // The next tests find an operator without rights, as before.
+            Login.PerformApplicationLogin(false, new[] { "ANOWAK", "" });
             Login.UsersFolder = null;
             Keyboard.KeyClear();
         }
@@ -103,6 +106,7 @@ namespace Zapotrz.Tests.Programs
         {
             int step = 0, ticks = 0, waited = 0, back = 0;
             bool timedOut = false;
+            string open = null;
             string shown = null;
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -114,6 +118,7 @@ namespace Zapotrz.Tests.Programs
                 {
                     timer.Stop();
                     timedOut = true;
+                    open = string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name)) + " keys " + Keyboard.PeekKeyBuffer();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
                 }
                 else if (step == 0 && start != null && ++waited > 2)
@@ -190,7 +195,7 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.Plan_zakupow_START.Plan_zakupow_START.Provide(null).Run();
             timer.Dispose();
 
-            Assert.False(timedOut, "step " + step + ": the windows did not end");
+            Assert.False(timedOut, "step " + step + ": the windows did not end: " + open);
             Assert.Contains("20.00", shown);
             var rows = Lines();
             Assert.Contains(rows, r => r == "1|W1|M1|PAPIER|1|10|20|P1");  // the line, 10 at 2.00 in January
