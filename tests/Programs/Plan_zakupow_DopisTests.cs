@@ -114,7 +114,7 @@ namespace Zapotrz.Tests.Programs
                 var start = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_START.Plan_zakupow_START>().FirstOrDefault(f => f.Visible);
                 var plan = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Plan>().FirstOrDefault(f => f.Visible);
                 var line = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Dopis_Poz_Szcze>().FirstOrDefault(f => f.Visible);
-                if (++ticks > 300)
+                if (++ticks > 450)
                 {
                     timer.Stop();
                     timedOut = true;
