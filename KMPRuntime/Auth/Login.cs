@@ -40,10 +40,14 @@ namespace KMPRuntime.Auth
             }
         }
 
-        /// <summary>Logs in the operator given as arguments: LOGIN [PASSWORD].</summary>
+        /// <summary>Logs in the operator given as arguments: LOGIN [PASSWORD]; a refusal is shown.</summary>
         public static bool PerformApplicationLogin(bool encryptedAuth, string[] args)
         {
-            return CheckOperator(args[0], args.Length > 1 ? args[1] : "");
+            if (CheckOperator(args[0], args.Length > 1 ? args[1] : ""))
+                return true;
+            // A wrong operator or password is refused with the dialog's message.
+            MessageBox.Show("Nieprawidłowy operator lub hasło.", "Logowanie", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
         }
 
         /// <summary>

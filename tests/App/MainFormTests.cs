@@ -104,7 +104,8 @@ namespace Zapotrz.Tests.App
             };
             look.Start();
 
-            string shown = MessageReader.Run(() => Program.Main(new[] { "jkowal", "tajne" }));
+            // The whole start (databases checked, programs registered, start-up on a fresh database) takes a while.
+            string shown = MessageReader.Run(() => Program.Main(new[] { "jkowal", "tajne" }), 60);
             look.Dispose();
 
             Assert.True(user);

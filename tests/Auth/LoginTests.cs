@@ -1,11 +1,15 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Auth;
 using User_Group;
 using Xunit;
 
 namespace Zapotrz.Tests.Auth
 {
+    // The logged operator and Login.UsersFolder are the process's own: no test that logs in runs beside these.
+    [Collection("Database")]
     public class LoginTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "auth-" + Guid.NewGuid().ToString("N"));
@@ -47,7 +51,23 @@ namespace Zapotrz.Tests.Auth
         [Fact]
         public void WrongPasswordIsRefused()
         {
+            string refusal = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Logowanie");
+                if (message != null && message.Visible)
+                {
+                    timer.Stop();
+                    refusal = message.Text;
+                    message.Controls.OfType<Button>().Single().PerformClick();
+                }
+            };
+            timer.Start();
+
             Assert.False(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "zle" }));
+            timer.Dispose();
+            Assert.Equal("Logowanie", refusal);
         }
     }
 }
