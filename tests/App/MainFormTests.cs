@@ -104,8 +104,7 @@ namespace Zapotrz.Tests.App
             };
             look.Start();
 
-            // The whole start (databases checked, programs registered, start-up on a fresh database) takes a while.
-            string shown = MessageReader.Run(() => Program.Main(new[] { "jkowal", "tajne" }), 60);
+            string shown = MessageReader.Run(() => Program.Main(new[] { "jkowal", "tajne" }));
             look.Dispose();
 
             Assert.True(user);

@@ -8,11 +8,11 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// Runs a program that shows an iKomunikat_Plus_zabezp_ message: reads the message and ends it with
     /// Esc (the test fails when its window stays open then), and closes every window if none comes
-    /// up within the given seconds (ten).
+    /// up within ten seconds.
     /// </summary>
     internal static class MessageReader
     {
-        public static string Run(Action run, int seconds = 10)
+        public static string Run(Action run)
         {
             string shown = null;
             Form ended = null;
@@ -40,7 +40,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (++ticks > seconds * 10)
+                else if (++ticks > 100)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
