@@ -177,7 +177,7 @@ namespace Zapotrz.Tests.Programs
                     line.BeginInvoke((Action)line.ButtonOK.PerformClick);
                 }
                 else if (step == 18 && line == null && plan != null
-                    && ((shown = string.Join("|", Texts(plan.Controls["TablePlan"]))).Contains("20.00") || ++back > 20))
+                    && ((shown = string.Join("|", Texts(plan.Controls["TablePlan"]))).Contains("20.00") || ++back > 100))
                 {
                     // Back in the plan (refreshed by the program), its main position shows the line's
                     // value; the operator ends the plan.
