@@ -385,10 +385,12 @@ namespace KMPRuntime.Flow
         /// start of the form) and <paramref name="to"/>: forward each position after the one
         /// left up to the one entered; backward each one from the one left down to the one
         /// entered. Stops at the first step that returns false and returns false then.
+        /// A terminating task runs no steps: closing its form validates every field under Mono,
+        /// and each field's Validated would run the flow again.
         /// </summary>
         public bool ExecuteFlow(object task, Control from, Control to)
         {
-            if (Flow == null || to == null || flowRunning)
+            if (Flow == null || to == null || flowRunning || IsTerminating)
             {
                 return true;
             }
