@@ -27,6 +27,20 @@ namespace Zapotrz.Tests.Programs
             }
         }
 
+        private static readonly FieldInfo shownRaised = typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>
+        /// True once the form's Shown has run to its end, where the runtime loads the form's row
+        /// (ExecutionControl's FormInitMethod). Mono makes a form visible, waits for its window to
+        /// be mapped (handling other events, the tests' timers among them) and only then raises
+        /// Shown: on a busy machine a visible form may not have its row yet, and what is typed
+        /// into it then is overwritten.
+        /// </summary>
+        public static bool Loaded(Form form)
+        {
+            return form != null && form.Visible && (shownRaised == null || (bool)shownRaised.GetValue(form));
+        }
+
         private static void Send(Control control, int message, IntPtr wParam, IntPtr lParam)
         {
             wndProc.Invoke(control, new object[] { Message.Create(control.Handle, message, wParam, lParam) });

@@ -104,9 +104,16 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void ALineEnteredIsKeptAndSummed()
         {
-            int step = 0, ticks = 0, waited = 0, back = 0;
-            bool timedOut = false;
+            int step = 0, ticks = 0, back = 0;
+            bool timedOut = false, busy = false;
             string open = null;
+            // The operator's next action waits until his last one has been handled: a field
+            // left runs the form's checks, which let other events (this timer's) in meanwhile.
+            Action<Control, Action> act = (form, action) =>
+            {
+                busy = true;
+                form.BeginInvoke((Action)(() => { action(); busy = false; }));
+            };
             string shown = null;
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -121,33 +128,38 @@ namespace Zapotrz.Tests.Programs
                     open = string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name)) + " keys " + Keyboard.PeekKeyBuffer();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
                 }
-                else if (step == 0 && start != null && ++waited > 2)
+                else if (busy)
+                {
+                }
+                else if (step == 0 && Operator.Loaded(start))
                 {
                     step = 1;
-                    start.BeginInvoke((Action)(() => { start.Editv_Rok_Rok.Focus(); Operator.Type(start.Editv_Rok_Rok, year.ToString()); }));
+                    act(start, () => { start.Editv_Rok_Rok.Focus(); Operator.Type(start.Editv_Rok_Rok, year.ToString()); });
                 }
                 else if (step == 1)
                 {
                     step = 2;
-                    start.BeginInvoke((Action)(() => { start.Editv_Wydzial.Focus(); Operator.Type(start.Editv_Wydzial, "W1"); }));
+                    act(start, () => { start.Editv_Wydzial.Focus(); Operator.Type(start.Editv_Wydzial, "W1"); });
                 }
                 else if (step == 2)
                 {
                     step = 3;
-                    start.BeginInvoke((Action)(() => start.ButtonOK.Focus()));
+                    act(start, () => start.ButtonOK.Focus());
                 }
                 else if (step == 3)
                 {
                     step = 4;
                     start.BeginInvoke((Action)start.ButtonOK.PerformClick);
                 }
-                else if (step == 4 && plan != null && line == null)
+                else if (step == 4 && plan != null && line == null && Operator.Loaded(plan))
                 {
-                    // On the main position the operator presses F4.
+                    // On the main position (its row loaded) the operator presses F4.
+                    step = 5;
                     plan.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.F4); plan.ProcessKeys(false); }));
                 }
-                else if (step == 4 && line != null)
+                else if (step == 5 && Operator.Loaded(line))
                 {
+                    // The line's window has loaded its row: now its fields take what is typed.
                     step = 10;
                 }
                 else if (step >= 10 && step < 16)
@@ -161,15 +173,15 @@ namespace Zapotrz.Tests.Programs
                     };
                     var field = fields[(step - 10) / 2];
                     if (step % 2 == 0)
-                        line.BeginInvoke((Action)(() => { field.Item1.Focus(); Operator.Click(field.Item1); }));
+                        act(line, () => { field.Item1.Focus(); Operator.Click(field.Item1); });
                     else
-                        line.BeginInvoke((Action)(() => Operator.Type(field.Item1, field.Item2)));
+                        act(line, () => Operator.Type(field.Item1, field.Item2));
                     step++;
                 }
                 else if (step == 16)
                 {
                     step = 17;
-                    line.BeginInvoke((Action)(() => line.ButtonOK.Focus()));
+                    act(line, () => line.ButtonOK.Focus());
                 }
                 else if (step == 17)
                 {
