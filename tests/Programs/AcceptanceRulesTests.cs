@@ -109,7 +109,7 @@ namespace Zapotrz.Tests.Programs
                     checkedOnce = true;
                     list.BeginInvoke((Action)list.ButtonSprawdz.PerformClick);
                 }
-                else if (++ticks > 150)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

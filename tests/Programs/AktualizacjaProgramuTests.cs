@@ -65,7 +65,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

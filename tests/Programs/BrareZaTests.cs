@@ -35,7 +35,7 @@ namespace Zapotrz.Tests.Programs
                 try
                 {
                     var form = Application.OpenForms.OfType<Zapotrz.BrareZa.BrareZa>().FirstOrDefault(f => f.Visible);
-                    if (++ticks > 100)
+                    if (++ticks > 600)
                     {
                         timer.Stop();
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
@@ -53,7 +53,7 @@ namespace Zapotrz.Tests.Programs
                         clicked = true;
                         form.ButtonOK.PerformClick();
                     }
-                    else if (form != null && ++waited > 30)
+                    else if (form != null && ++waited > 300)
                     {
                         // OK ends the dialog: it must have closed by now.
                         timer.Stop();

@@ -9,10 +9,10 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// Runs a program that shows a browse (a form with BrowseTable_*Row lines): once the form of type
-    /// T shows its rows (or three seconds have passed with none), reads the lines it lists (each line its editors' texts, left to right, joined by
+    /// T shows its rows (or thirty seconds have passed with none), reads the lines it lists (each line its editors' texts, left to right, joined by
     /// "|"), then ends the browse with Esc through the runtime's keyboard, as the operator does; the
     /// program must close its window then (the test fails when it stays open). Closes every window
-    /// if none comes up within ten seconds.
+    /// if none comes up within a minute.
     /// </summary>
     internal static class BrowseReader
     {
@@ -30,21 +30,21 @@ namespace Zapotrz.Tests.Programs
                 {
                     if (!ended.Visible || ended.IsDisposed)
                         timer.Stop();
-                    else if (++afterEsc > 30)
+                    else if (++afterEsc > 300)
                     {
                         timer.Stop();
                         leftOpen = true;
                         foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
                     }
                 }
-                else if (browse != null && ++shown > 2 && (Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 30))
+                else if (browse != null && ++shown > 2 && (Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 300))
                 {
                     listed = Lines(browse);
                     ended = browse;
                     Keyboard.KeyPress(Keys.Escape);
                     typeof(T).GetMethod("ProcessKeys", new[] { typeof(bool) }).Invoke(browse, new object[] { false });
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

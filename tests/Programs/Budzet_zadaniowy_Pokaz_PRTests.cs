@@ -33,7 +33,7 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Budzet_zadaniowy_Pokaz_PR.Budzet_zadaniowy_Pokaz_PR>().FirstOrDefault(f => f.Visible);
-                if (form == null && ++ticks < 100) return;
+                if (form == null && ++ticks < 600) return;
                 timer.Stop();
                 try
                 {

@@ -85,7 +85,7 @@ namespace Zapotrz.Tests.Programs
                 var browse = Application.OpenForms.OfType<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.Wybor>()
                     .Select(f => f.TaskCSHARP_BROWSE).FirstOrDefault(b => b != null && b.Visible);
                 var row = browse == null ? null : Rows(browse).FirstOrDefault(r => r.Visible);
-                if (row == null && ++waited < 50) return;
+                if (row == null && ++waited < 600) return;
                 prices.Stop();
                 if (row == null)
                 {
@@ -109,7 +109,7 @@ namespace Zapotrz.Tests.Programs
             choice.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.Wybor>().FirstOrDefault(f => f.Visible);
-                if (form == null && ++ticks < 100) return;
+                if (form == null && ++ticks < 600) return;
                 choice.Stop();
                 try
                 {

@@ -88,7 +88,7 @@ namespace Zapotrz.Tests.Programs
                     timer.Stop();
                     focused.PerformClick();
                 }
-                else if (++ticks > 100) timer.Stop();
+                else if (++ticks > 600) timer.Stop();
             };
             timer.Start();
             string[] listed = BrowseReader.Run<Zapotrz.Dostawy_MILATRO.Dostawy_MILATRO>(Zapotrz.Dostawy_DO_AKCEPTACJI_MENU.Dostawy_DO_AKCEPTACJI_MENU.Provide(null).Run);

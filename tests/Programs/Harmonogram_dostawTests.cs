@@ -31,7 +31,7 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Harmonogram_dostaw.Harmonogram_dostaw>().FirstOrDefault(f => f.Visible);
-                if (form == null && ++ticks < 100) return;
+                if (form == null && ++ticks < 600) return;
                 timer.Stop();
                 try
                 {

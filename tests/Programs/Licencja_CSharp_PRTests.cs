@@ -38,7 +38,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if ((shown != null && message == null && licence != null) || ++ticks > 100)
+                else if ((shown != null && message == null && licence != null) || ++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

@@ -53,7 +53,7 @@ namespace Zapotrz.Tests.Programs
                     text = browse.EdittableZP_User_INFO_TrescKominikatu.Text;
                     browse.Close();
                 }
-                else if (++ticks > 150)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

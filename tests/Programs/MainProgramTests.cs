@@ -60,7 +60,7 @@ namespace Zapotrz.Tests.Programs
                 {
                     opened = true;
                 }
-                if (opened || ++ticks > 100)
+                if (opened || ++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

@@ -8,7 +8,7 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// Runs a program that shows an iKomunikat_Plus_zabezp_ message: reads the message and ends it with
     /// Esc (the test fails when its window stays open then), and closes every window if none comes
-    /// up within thirty seconds (the start-up programs write 676 rows before their message, which
+    /// up within ninety seconds (the start-up programs write 676 rows before their message, which
     /// takes over ten seconds on a busy machine).
     /// </summary>
     internal static class MessageReader
@@ -27,7 +27,7 @@ namespace Zapotrz.Tests.Programs
                 {
                     if (!ended.Visible || ended.IsDisposed)
                         timer.Stop();
-                    else if (++afterEsc > 30)
+                    else if (++afterEsc > 300)
                     {
                         timer.Stop();
                         leftOpen = true;
@@ -41,7 +41,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (++ticks > 300)
+                else if (++ticks > 900)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

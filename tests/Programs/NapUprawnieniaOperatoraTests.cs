@@ -36,7 +36,7 @@ namespace Zapotrz.Tests.Programs
                     timer.Stop();
                     question.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

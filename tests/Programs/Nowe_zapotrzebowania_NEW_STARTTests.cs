@@ -52,24 +52,24 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (entry != null && !asked && ++ticks > 3)
+                else if (!asked && Operator.Loaded(entry))
                 {
                     asked = true;
                     ticks = 0;
                     entry.BeginInvoke((Action)ButtonOf(entry, "&Nowa pozycja").PerformClick);
                 }
-                else if (entry != null && asked && !ended && ++ticks > 5)
+                else if (entry != null && asked && !ended && refused != null)
                 {
                     ended = true;
                     entry.BeginInvoke((Action)ButtonOf(entry, "&Koniec").PerformClick);
                 }
-                else if (processes != null && !chosen && ++ticks > 3)
+                else if (!chosen && Operator.Loaded(processes))
                 {
                     chosen = true;
                     ticks = 0;
                     processes.BeginInvoke((Action)ButtonOf(processes, "&OK Wybór").PerformClick);
                 }
-                else if (++ticks > 150)
+                else if (++ticks > 300)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

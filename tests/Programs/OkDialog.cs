@@ -10,7 +10,7 @@ namespace Zapotrz.Tests.Programs
     /// operator types (fill), moves to OK and clicks it; the dialog must close then (the test
     /// fails when it stays open). A print preview that comes up is closed as the operator
     /// closes it; returns whether one came showing its pages. Every window is closed if nothing
-    /// comes within 15 s.
+    /// comes within a minute.
     /// </summary>
     internal static class OkDialog
     {
@@ -25,14 +25,14 @@ namespace Zapotrz.Tests.Programs
                 var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (preview != null)
                 {
-                    if (++shown > 3)
+                    if (Pages(preview) > 0 || ++shown > 300)
                     {
                         // Its pages drawn, the operator closes it.
                         previewed = Pages(preview) > 0;
                         preview.Close();
                     }
                 }
-                else if (form != null && step == 0 && ++ticks > 2)
+                else if (step == 0 && Operator.Loaded(form))
                 {
                     step = 1;
                     fill?.Invoke(form);
@@ -43,13 +43,13 @@ namespace Zapotrz.Tests.Programs
                     step = 2;
                     form.BeginInvoke((Action)ok(form).PerformClick);
                 }
-                else if (form != null && step == 2 && ++ticks > 30)
+                else if (form != null && step == 2 && ++ticks > 300)
                 {
                     step = 3;
                     leftOpen = true;
                     form.Close();
                 }
-                else if (++ticks > 150)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

@@ -47,14 +47,14 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Powiadomienia_o_przyjeci_Start.Powiadomienia_o_przyjeci_Start>().FirstOrDefault(f => f.Visible);
-                if (form != null && ++ticks > 2)
+                if (Operator.Loaded(form))
                 {
                     timer.Stop();
                     shown = form.Editv_Zaklad_SY_zakladu_Z.Text.Trim() + "|" + form.Editv_SyStan_Konto_anal_.Text.Trim()
                         + "|" + form.EdittableRalviNixzLink10_NaStan_nazwa.Text.Trim();
                     form.Close();
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

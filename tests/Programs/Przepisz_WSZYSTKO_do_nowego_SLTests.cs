@@ -59,7 +59,7 @@ namespace Zapotrz.Tests.Programs
                     asked = true;
                     question.Controls.OfType<Button>().Single(b => b.Text == answer).PerformClick();
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

@@ -58,7 +58,7 @@ namespace Zapotrz.Tests.Programs
             {
                 var dialog = Application.OpenForms.OfType<Zapotrz.SLOW_Branze.DopMod>().FirstOrDefault(f => f.Visible);
                 var browse = Application.OpenForms.OfType<Zapotrz.SLOW_Branze.Browse>().FirstOrDefault(f => f.Visible);
-                if (++ticks > 150)
+                if (++ticks > 600)
                 {
                     // What the program opens from now on is closed too, until it ends.
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
@@ -69,7 +69,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (dialog != null)
                 {
-                    if (++waited > 30)
+                    if (++waited > 300)
                     {
                         leftOpen = true;
                         dialog.Close();

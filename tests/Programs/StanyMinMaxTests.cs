@@ -75,7 +75,7 @@ namespace Zapotrz.Tests.Programs
             field.Text = text;
         }
 
-        /// <summary>Runs <paramref name="run"/> with <paramref name="tick"/> called every 100 ms (until it returns true); closes every window after 20 s.</summary>
+        /// <summary>Runs <paramref name="run"/> with <paramref name="tick"/> called every 100 ms (until it returns true); closes every window after 60 s.</summary>
         private static void Drive(Func<bool> tick, Action run)
         {
             int ticks = 0;
@@ -84,7 +84,7 @@ namespace Zapotrz.Tests.Programs
             {
                 if (tick())
                     timer.Stop();
-                else if (++ticks > 200)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
@@ -103,15 +103,14 @@ namespace Zapotrz.Tests.Programs
         {
             Stocks();
             var listed = new List<string>();
-            int step = 0, opened = 0, wait = 0;
+            int step = 0, opened = 0;
             Form first = null;
             Drive(() =>
             {
                 var choice = Shown<Zapotrz.Wybor_stanowiska_kosztow.Wybor_Stanowiska_kosztow_1>();
                 var browse = Shown<Zapotrz.Stany_minimalne_maksymalne.Browse_WydzMiMa>();
-                if (choice != null && (step == 0 || step == 2 && choice != first) && ++wait > 3)
+                if ((step == 0 || step == 2 && choice != first) && Operator.Loaded(choice))
                 {
-                    wait = 0;
                     opened++;
                     if (step == 0)
                     {
@@ -126,9 +125,8 @@ namespace Zapotrz.Tests.Programs
                         choice.ProcessKeys(false);
                     }
                 }
-                else if (browse != null && step == 1 && ++wait > 3)
+                else if (step == 1 && Operator.Loaded(browse))
                 {
-                    wait = 0;
                     step = 2;
                     listed.AddRange(BrowseReader.Lines(browse));
                     Keyboard.KeyPress(Keys.Escape);

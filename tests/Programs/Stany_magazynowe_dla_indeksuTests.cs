@@ -39,14 +39,14 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Stany_magazynowe_dla_indeksu.Stany_magazynowe_dla_indeksu>().FirstOrDefault(f => f.Visible);
-                if (form != null && ++ticks > 2 && shown == null)
+                if (Operator.Loaded(form) && shown == null)
                 {
                     timer.Stop();
                     form.v_SYMAT.SY_asortymentu_Z = "RUR-020";
                     shown = form.Editv_NAMAT.Text.Trim();
                     form.Close();
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

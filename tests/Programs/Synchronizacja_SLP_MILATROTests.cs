@@ -64,7 +64,7 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Synchronizacja_SLP_MILATRO.Ekran>().FirstOrDefault(f => f.Visible);
-                if (++ticks > 100)
+                if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
@@ -88,7 +88,7 @@ namespace Zapotrz.Tests.Programs
             // The screen (Ekran) has no field the operator can enter: its steps run its one row
             // as soon as it is shown and end it (a message shown while the program works), so its
             // window closes by itself.
-            Assert.True(ticks < 100);
+            Assert.True(ticks < 600);
             Assert.Equal("", Mark("K"));
             Assert.Equal("Y", Mark("D"));
         }

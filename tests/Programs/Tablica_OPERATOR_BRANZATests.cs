@@ -56,7 +56,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     list.ProcessKeys(false);
                 }
-                if (++ticks > 100)
+                if (++ticks > 600)
                 {
                     timer.Stop();
                     forced = Application.OpenForms.Count > 0;

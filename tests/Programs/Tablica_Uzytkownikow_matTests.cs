@@ -60,14 +60,14 @@ namespace Zapotrz.Tests.Programs
             {
                 var dialog = Application.OpenForms.OfType<Czytaj_STKOSZ>().FirstOrDefault(f => f.Visible);
                 var browse = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
-                if (dialog != null && !dialogClosed && ++shown > 2)
+                if (!dialogClosed && Operator.Loaded(dialog))
                 {
                     dialogClosed = true;
                     shown = 0;
                     dialog.Close();
                 }
                 else if (browse != null && listed == null && ++shown > 2
-                    && (BrowseReader.Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 30))
+                    && (BrowseReader.Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 300))
                 {
                     listed = BrowseReader.Lines(browse).Where(l => l.Trim('|').Length > 0).ToArray();
                     browse.Close();
@@ -78,7 +78,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     dialog.ProcessKeys(false);
                 }
-                else if (++ticks > 150)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

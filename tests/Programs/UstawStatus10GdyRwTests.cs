@@ -71,7 +71,7 @@ namespace Zapotrz.Tests.Programs
                     timer.Stop();
                     question.Controls.OfType<Button>().Single(b => b.Text == answer).PerformClick();
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

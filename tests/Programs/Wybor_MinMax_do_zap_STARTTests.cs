@@ -40,14 +40,14 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (form != null && !clicked && ++ticks > 2)
+                else if (!clicked && Operator.Loaded(form))
                 {
                     clicked = true;
                     form.v_Zaklad = 1;
                     form.v_SyStan = 5;
                     form.BeginInvoke((Action)form.ButtonOK.PerformClick);
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

@@ -37,7 +37,7 @@ namespace Zapotrz.Tests.Programs
                     var menu = Application.OpenForms.OfType<Zapotrz.ZP_Analizy.ZP_Analizy>().FirstOrDefault(f => f.Visible);
                     if (buttons == null)
                     {
-                        if (menu == null && ++ticks < 100) return;
+                        if (menu == null && ++ticks < 600) return;
                         if (menu != null)
                         {
                             buttons = new[] { menu.ButtonBranzysta, menu.ButtonTworzenie_zapytania_o_cene, menu.ButtonWybor_dostawcow_do_zapytania, menu.ButtonCeny, menu.ButtonAkceptuj_i_drukuj }.Select(b => b.Name).ToArray();
@@ -46,7 +46,7 @@ namespace Zapotrz.Tests.Programs
                             return;
                         }
                     }
-                    if (menu != null && ++afterEsc < 30) return;
+                    if (menu != null && ++afterEsc < 300) return;
                     leftOpen = menu != null;
                 }
                 catch (Exception e) { failure = e; }

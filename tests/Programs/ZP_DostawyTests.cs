@@ -44,7 +44,7 @@ namespace Zapotrz.Tests.Programs
             leave.Tick += delegate
             {
                 var invoice = Application.OpenForms.OfType<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>().FirstOrDefault(f => f.Visible);
-                if (invoice == null && ++ticks < 100) return;
+                if (invoice == null && ++ticks < 600) return;
                 leave.Stop();
                 try
                 {

@@ -209,7 +209,7 @@ namespace Zapotrz.Tests.Programs
                     }
                     endedAt = ticks;
                 }
-                else if (ticks > 300)
+                else if (ticks > 900)
                 {
                     steps.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

@@ -62,7 +62,7 @@ namespace Zapotrz.Tests.Programs
                         listed.Add(source.ReadRow(row)["FizycznaNazwaPlikuBezSciezki"].ToString().Trim());
                     browse.Close();
                 }
-                else if (++ticks > 150)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

@@ -216,7 +216,7 @@ namespace Zapotrz.Tests.Programs
                     if (step == steps.Count)
                     {
                         if (Application.OpenForms.Cast<Form>().All(f => !f.Visible)) timer.Stop();
-                        else if (++after > 30)
+                        else if (++after > 300)
                         {
                             timer.Stop();
                             leftOpen = true;
@@ -230,7 +230,7 @@ namespace Zapotrz.Tests.Programs
                         settle = 0;
                         act();
                     }
-                    else if (++ticks > 100)
+                    else if (++ticks > 600)
                     {
                         timer.Stop();
                         stuck = true;

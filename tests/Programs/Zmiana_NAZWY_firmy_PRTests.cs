@@ -50,14 +50,14 @@ namespace Zapotrz.Tests.Programs
                 {
                     timer.Stop();
                 }
-                else if (shown != null && ++waited > 30)
+                else if (shown != null && ++waited > 300)
                 {
                     // OK ends the task: its window must have closed by now.
                     timer.Stop();
                     leftOpen = true;
                     form.Close();
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

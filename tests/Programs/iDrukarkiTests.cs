@@ -56,7 +56,7 @@ namespace Zapotrz.Tests.Programs
             };
             void Step()
             {
-                if (++ticks > 150)
+                if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();

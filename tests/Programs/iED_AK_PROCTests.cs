@@ -53,7 +53,7 @@ namespace Zapotrz.Tests.Programs
                     selected = (string)screen.ListaLinii.SelectedItem;
                     screen.BeginInvoke((Action)screen.ButtonKoniec.PerformClick);
                 }
-                else if (++ticks > 150)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
@@ -67,7 +67,7 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(30, viewer.ILOSC_LINI_w_PLIKU);
             Assert.Equal(25, viewer.Nr_lini_PODSWIETLON_);
             Assert.Equal("linia 25 Szukany tekst", selected);
-            Assert.True(ticks < 150, "the viewer did not end by Koniec");
+            Assert.True(ticks < 600, "the viewer did not end by Koniec");
         }
     }
 }

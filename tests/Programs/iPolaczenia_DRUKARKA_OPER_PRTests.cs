@@ -56,7 +56,7 @@ namespace Zapotrz.Tests.Programs
                     form.Controls.OfType<Button>().Single(b => b.Text == "Zamknij").PerformClick();
                     timer.Stop();
                 }
-                else if (++ticks > 100)
+                else if (++ticks > 600)
                 {
                     timer.Stop();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
