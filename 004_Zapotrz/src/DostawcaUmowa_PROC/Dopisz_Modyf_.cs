@@ -136,6 +136,9 @@ namespace Zapotrz.DostawcaUmowa_PROC
 			executionControl.CurrentDataRow = 0;
 			BindControls();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 		}
 
 		/// <summary>After OK the contract is written and the list read again.</summary>

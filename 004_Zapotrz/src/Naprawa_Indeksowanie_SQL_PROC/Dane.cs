@@ -69,6 +69,9 @@ namespace Zapotrz.Naprawa_Indeksowanie_SQL_PROC
 		{
 			BindControls();
 			executionControl.ExecuteFlow(this, null, ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 		}
 
 		public virtual void Terminate()

@@ -219,6 +219,9 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 			TableBrows.LoadData();
 			bool initOK = TableBrows.InitializeTable(true) && TableBrows.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 			if (!initOK)
 			{
 				Terminate();

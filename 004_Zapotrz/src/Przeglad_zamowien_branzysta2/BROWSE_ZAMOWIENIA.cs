@@ -339,6 +339,9 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2
 			TableBROWSE.LoadData();
 			bool ok = TableBROWSE.InitializeTable(true) && TableBROWSE.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 			if (!ok)
 			{
 				Terminate();

@@ -133,6 +133,9 @@ namespace Zapotrz.Raport_nieodebranych_PROC
 			TableBrowse.LoadData();
 			bool initOK = TableBrowse.InitializeTable(true) && TableBrowse.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 			if (!initOK)
 			{
 				Terminate();

@@ -152,6 +152,9 @@ namespace Zapotrz.Rob_NamatSymat_F5_symat
 			TableRob_NamatSymat_F5_symat.LoadData();
 			bool ok = TableRob_NamatSymat_F5_symat.InitializeTable(true) && TableRob_NamatSymat_F5_symat.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 			if (!ok)
 			{
 				Terminate();

@@ -142,6 +142,9 @@ namespace Zapotrz.Slownik_analityk_PR
             executionControl.FinalizeRecord = false;
             executionControl.CurrentDataRow = 0;
             executionControl.ExecuteFlow(this, null, this.ActiveControl);
+            // The form is entered once it is shown: from then on it takes the keys, as its twins'
+            // RowInitialize lets them.
+            recordInitControl.Visible = false;
             BindControls();
         }
 

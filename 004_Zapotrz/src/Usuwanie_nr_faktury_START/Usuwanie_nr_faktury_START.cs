@@ -158,6 +158,9 @@ namespace Zapotrz.Usuwanie_nr_faktury_START
 			TaskINIT.Run();
 			executionControl.CurrentDataRow = 0;
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 			BindControls();
 		}
 

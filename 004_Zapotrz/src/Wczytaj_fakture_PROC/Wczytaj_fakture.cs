@@ -178,6 +178,9 @@ namespace Zapotrz.Wczytaj_fakture_PROC
 			executionControl.CurrentDataRow = 0;
 			BindControls();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 		}
 
 		private void InitDatabase()

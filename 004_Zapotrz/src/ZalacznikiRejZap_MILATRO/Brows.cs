@@ -162,6 +162,9 @@ namespace Zapotrz.ZalacznikiRejZap_MILATRO
 			InitDatabase();
 			bool ok = TableBrows.InitializeTable(true) && TableBrows.FetchData();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 			BindControls();
 			if (!ok && !v_Sa_rekordy_)
 			{

@@ -146,6 +146,9 @@ namespace Zapotrz.ZalacznikiRejZap_MILATRO
 		{
 			BindControls();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 		}
 
 		private void BindControls()

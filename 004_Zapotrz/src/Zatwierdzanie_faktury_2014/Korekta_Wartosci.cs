@@ -119,6 +119,9 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 			executionControl.CurrentDataRow = 0;
 			BindControls();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 		}
 
 		/// <summary>After OK the corrected values are written to the invoice line.</summary>

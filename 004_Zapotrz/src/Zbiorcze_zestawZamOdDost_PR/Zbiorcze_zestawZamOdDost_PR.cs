@@ -134,6 +134,9 @@ namespace Zapotrz.Zbiorcze_zestawZamOdDost_PR
 			executionControl.CurrentDataRow = 0;
 			BindControls();
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 		}
 
 		private void InitDatabase()

@@ -477,6 +477,9 @@ namespace Zapotrz.iPobr_PAR_Wydr_WYDRUK
 				return;
 			}
 			executionControl.ExecuteFlow(this, null, this.ActiveControl);
+			// The form is entered once it is shown: from then on it takes the keys, as its twins'
+			// RowInitialize lets them.
+			recordInitControl.Visible = false;
 			BindControls();
 			// Without a window the print is confirmed at once (Action_1 keeps the dialog open
 			// only for screen output).
