@@ -98,13 +98,13 @@ namespace Zapotrz.Tests.Programs
                     change.ButtonOK.Focus();
                     change.BeginInvoke((Action)change.ButtonOK.PerformClick);
                 }
-                else if (list != null && !priced && !asked && listed > 5)
+                else if (list != null && !priced && !asked && listed > 5 && Operator.Loaded(list))
                 {
                     asked = true;
                     ticks = 0;
                     list.BeginInvoke((Action)list.ButtonZmien.PerformClick);
                 }
-                else if (list != null && priced && !checkedOnce && listed > 5)
+                else if (list != null && priced && !checkedOnce && listed > 5 && Operator.Loaded(list))
                 {
                     checkedOnce = true;
                     list.BeginInvoke((Action)list.ButtonSprawdz.PerformClick);

@@ -53,6 +53,7 @@ namespace Zapotrz.Tests.Programs
             string[] listed = null;
             bool leftOpen = false;
             int step = 0, ticks = 0, waited = 0;
+            bool busy = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -65,7 +66,14 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (dialog != null && step < steps.Length)
                 {
-                    if (ticks > 3) steps[step++](dialog);
+                    // Once the dialog has loaded its row, one step a tick; a field left runs the
+                    // dialog's checks, which let this timer in meanwhile: the next step waits.
+                    if (Operator.Loaded(dialog) && !busy)
+                    {
+                        busy = true;
+                        steps[step++](dialog);
+                        busy = false;
+                    }
                 }
                 else if (dialog != null)
                 {
