@@ -185,8 +185,8 @@ namespace Zapotrz.Tests.Programs
 
         /// <summary>
         /// Steps done in turn as the operator does them: each waits until a visible window of its type
-        /// meets its condition, then acts on it. The test fails when a step's window does not come within
-        /// ten seconds (every window is closed then), or when windows stay open after the last step.
+        /// meets its condition (its row loaded), then acts on it. The test fails when a step's window does not
+        /// come within a minute (every window is closed then), or when windows stay open after the last step.
         /// </summary>
         private class Script
         {
@@ -200,7 +200,7 @@ namespace Zapotrz.Tests.Programs
                 steps.Add(() =>
                 {
                     T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
-                    if (form == null || !ready(form)) return null;
+                    if (!Operator.Loaded(form) || !ready(form)) return null;
                     return () => form.BeginInvoke((Action)(() => act(form)));
                 });
             }
