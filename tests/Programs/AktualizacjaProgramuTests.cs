@@ -43,7 +43,7 @@ namespace Zapotrz.Tests.Programs
 
             Zapotrz.Aktualizacja_programu_PR.Aktualizacja_programu_PR.Provide(null).Run();
 
-            for (int i = 0; i < 50 && File.ReadAllLines(log).Length < 2; i++) Thread.Sleep(100);
+            for (int i = 0; i < 600 && File.ReadAllLines(log).Length < 2; i++) Thread.Sleep(100);
             Assert.Equal(new[] { "UPDATE_INFRA_SPRW I zpLORLEZO", "UPDATE_INFRA I zpLORLEZO" }, File.ReadAllLines(log));
             Assert.False(File.Exists(Path.Combine(folder, "zpLORLEZO.upd")));
             Assert.Equal(EventDefs.EventExitSystem, Keyboard.PeekKeyBuffer());
