@@ -33,6 +33,9 @@ namespace KMPRuntime.Lang
 		#region Str: value to text
 		public static string Str(string value, string format)
 		{
+			// A picture of mask characters alone has no position for the value: it shows as
+			// written, as a push button's caption ("&OK") bound through its variable does.
+			if (Picture.IsMaskOnly(format)) return format;
 			return Picture.FormatAlpha(value, format);
 		}
 

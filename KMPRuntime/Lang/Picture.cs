@@ -176,6 +176,17 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>
+		/// An alpha picture of mask characters alone: no position for a character (X, U, L, #, a
+		/// count) and no date or time ("&OK", "&Akceptuj i drukuj").
+		/// </summary>
+		public static bool IsMaskOnly(string format)
+		{
+			if (string.IsNullOrEmpty(format) || format.IndexOfAny("XUL#0123456789".ToCharArray()) >= 0) return false;
+			Picture p = Parse(format);
+			return !p.IsDate && !p.IsTime;
+		}
+
+		/// <summary>
 		/// Text through an alpha picture: cut to the picture's length, 'U' positions upper-cased,
 		/// 'L' positions lower-cased. Text shorter than the picture stays as long as it is.
 		/// A bare 'X' gives no width (the fields write a known width as that many X's): it cuts nothing.

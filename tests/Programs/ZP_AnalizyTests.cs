@@ -9,8 +9,8 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// "ZP Analizy -SERWIS" (ZP_Analizy, run as the menu runs it): the window of analyses offers its five steps;
     /// Esc through the runtime's keyboard ends it. (Its step "Ceny" opened the supplier prices when run alone, but
-    /// hung the suite after the earlier tests, so it is not driven here; the buttons' captions, bound through
-    /// Language.Str of empty variables with the caption as picture, come out empty once bound.)
+    /// hung the suite after the earlier tests, so it is not driven here.) The buttons' captions, bound through
+    /// Language.Str of their empty variables with the caption as picture, show once bound.
     /// </summary>
     [Collection("Database")]
     public class ZP_AnalizyTests
@@ -40,7 +40,7 @@ namespace Zapotrz.Tests.Programs
                         if (menu == null && ++ticks < 100) return;
                         if (menu != null)
                         {
-                            buttons = new[] { menu.ButtonBranzysta, menu.ButtonTworzenie_zapytania_o_cene, menu.ButtonWybor_dostawcow_do_zapytania, menu.ButtonCeny, menu.ButtonAkceptuj_i_drukuj }.Select(b => b.Name).ToArray();
+                            buttons = new[] { menu.ButtonBranzysta, menu.ButtonTworzenie_zapytania_o_cene, menu.ButtonWybor_dostawcow_do_zapytania, menu.ButtonCeny, menu.ButtonAkceptuj_i_drukuj }.Select(b => b.Text).ToArray();
                             KMPRuntime.Lang.Keyboard.KeyPress(Keys.Escape);
                             menu.ProcessKeys(false);
                             return;
@@ -59,7 +59,7 @@ namespace Zapotrz.Tests.Programs
             timer.Dispose();
 
             Assert.Null(failure);
-            Assert.Equal(new[] { "ButtonBranzysta", "ButtonTworzenie_zapytania_o_cene", "ButtonWybor_dostawcow_do_zapytania", "ButtonCeny", "ButtonAkceptuj_i_drukuj" }, buttons);
+            Assert.Equal(new[] { "&Branżysta", "&Tworzenie zapytania o cenę", "&Wybór dostawców do zapytania", "&Ceny", "&Akceptuj i drukuj" }, buttons);
             Assert.False(leftOpen, "Esc ended the menu, but its window stayed open");
         }
     }
