@@ -388,7 +388,9 @@ namespace KMPRuntime.Flow
         /// </summary>
         public bool ExecuteFlow(object task, Control from, Control to)
         {
-            if (Flow == null || to == null || flowRunning)
+            // A terminating task runs no more steps: closing its modal window (Mono validates
+            // every child then, .NET none) must not check the fields of the row it has ended.
+            if (Flow == null || to == null || flowRunning || IsTerminating)
             {
                 return true;
             }

@@ -4,86 +4,217 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Auth;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using User_Group;
+using Zapotrz.Model;
 using Xunit;
 
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// "Rejestr zapotrzebowań" (MainForm runs Nowe_zapotrzebowania_NEW_START): on a fresh database no
-    /// unsent requisition is found, so the entry starts: the operator chooses the process in "Tablica
-    /// procesów" (OK Wybór), the window "Nowe zapotrzebowanie" opens with its lines' grid; "Nowa
-    /// pozycja" with the cost centre left empty is refused with its message and no line opens; its
-    /// Koniec ends the program with every window closed.
+    /// "Rejestr zapotrzebowań" (MainForm runs Nowe_zapotrzebowania_NEW_START) for an operator who may
+    /// serve cost centre 001/0000150: on a fresh database the entry starts; he chooses the process
+    /// in "Tablica procesów" (OK Wybór); in "Nowe zapotrzebowanie" "Nowa pozycja" with the cost
+    /// centre emptied is refused with its message; with it typed again he enters two lines in
+    /// "Edycja" (index, quantity, price, the term, register and user, OK), saves the requisition as
+    /// a draft (Zapisz ROBOCZO) and ends (Koniec). Started again, the register lists it among the
+    /// requisitions not sent for acceptance, and its table holds both lines with number 1, status 0.
     /// </summary>
     [Collection("Database")]
-    public class Nowe_zapotrzebowania_NEW_STARTTests
+    public class Nowe_zapotrzebowania_NEW_STARTTests : IDisposable
     {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-rejestr-" + Guid.NewGuid().ToString("N"));
+
         public Nowe_zapotrzebowania_NEW_STARTTests()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-rejestr-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             Zapotrz.Const.EventMap.Initialize();
+            var ds = new DSUsers.DSUsers();
+            foreach (var login in new[] { "JKOWAL", "ANOWAK" })
+            {
+                var u = ds.DTUsers.NewDTUsersRow();
+                u.Login = login; u.Password = ""; u.Name = login;
+                ds.DTUsers.AddDTUsersRow(u);
+            }
+            UserData.ZapiszDoXML(ds, folder);
+            Login.UsersFolder = folder;
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "" }));
+            int year = Users.LoggedUserDate.Year;
+
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.CreateTable();
+            rights.NrZapisu = 1;
+            rights.Operator.Operator = "JKOWAL";
+            rights.Zaklad.SY_zakladu_Z = 1;
+            rights.RalviNixzt.Konto_anal_ = 150;
+            rights.SymbRej.K_Kod_ze_slownika = "R1";
+            rights.Write();
+            var centre = new TableRalvinixzBHP();
+            centre.CreateTable();
+            centre.Okres.Rok = year;
+            centre.SyZak.SY_zakladu_Z = 1;
+            centre.SyRalviNixz.Konto_anal_ = 150;
+            centre.SyKomKP.K_Kod_ze_slownika = "W1";
+            centre.Write();
+            var register = new TableSLOW_Rejestr_temat();
+            register.CreateTable();
+            register.SymbRej.K_Kod_ze_slownika = "R1";
+            register.NazwRej = "Rejestr 1";
+            register.DomyLlny = 1;
+            register.Write();
+            var user = new TableUzytkownicy_material();
+            user.CreateTable();
+            user.Rok = year;
+            user.Stanowisko_kosztow.Konto_anal_ = 150;
+            user.IDUzytkownika.Operator = "JKOWAL";
+            user.Nazwisko_i_imie = "Kowalski Jan";
+            user.Czy_kierownik = true;
+            user.Aktywny = true;
+            user.Write();
+            foreach (var m in new[] { "M1", "M2" })
+            {
+                var material = new TableFenteren();
+                material.CreateTable();
+                material.SyMat.SY_asortymentu_Z = m;
+                material.NaMat.NZ_asortymentu = "Papier " + m;
+                material.Tordevex1.Jednostka_miary = "szt";
+                material.Write();
+            }
         }
 
-        private static Button ButtonOf(Control form, string text)
+        public void Dispose()
         {
-            var all = new List<Control> { form };
-            for (int i = 0; i < all.Count; i++) all.AddRange(all[i].Controls.Cast<Control>());
-            return all.OfType<Button>().First(b => b.Text == text);
+            // The next tests find an operator without rights, as before.
+            Login.PerformApplicationLogin(false, new[] { "ANOWAK", "" });
+            Login.UsersFolder = null;
+            Keyboard.KeyClear();
+        }
+
+        private static IEnumerable<Control> All(Control c)
+        {
+            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
+        }
+
+        private static Control Find(Form form, string nameOrText)
+        {
+            return All(form).First(c => c.Name == nameOrText || c is Button && c.Text == nameOrText);
+        }
+
+        private static T Shown<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
         }
 
         [Fact]
-        public void ANewLineWithoutACostCentreIsRefusedAndKoniecEndsTheProgram()
+        public void ARequisitionOfTwoLinesIsListedWithItsNumberAndStatus()
         {
-            bool chosen = false, asked = false, lineOpened = false, ended = false;
             string refused = null;
+            string[] listed = null;
+            Form entry = null, saved = null;
+            var steps = new Queue<Tuple<Func<bool>, Action>>();
+            Action<Func<bool>, Func<Form>, Action<Form>> step = (ready, form, act) =>
+                steps.Enqueue(Tuple.Create((Func<bool>)(() => ready() && form() != null), (Action)(() => { var f = form(); f.BeginInvoke((Action)(() => act(f))); })));
+            // The operator's click into a field and what he types there; the next step waits until
+            // the checks that leaving a field runs (their programs let the timer in) are done.
+            bool busy = false;
+            Action<Func<Form>, string, string> field = (form, name, text) =>
+            {
+                step(() => (busy = form() != null), form, f =>
+                {
+                    try { var c = Find(f, name); c.Focus(); Operator.Click(c); }
+                    finally { busy = false; }
+                });
+                if (text != null) step(() => true, form, f => Operator.Type(Find(f, name), text));
+            };
+            Func<Form> processes = Shown<Zapotrz.Tablica_procesow_PRF5.Brows>;
+            Func<Form> entering = () => entry = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie>();
+            Func<Form> line = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Edycja>;
+            Func<Form> message = Shown<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>;
+            Func<Form> list = Shown<Zapotrz.Nowe_zapotrzebowania_NEW_START.Wykaz_Status_0>;
+            Func<Form, string[]> texts = f => All(f).OfType<TextBox>().Select(c => c.Text.Trim()).ToArray();
+            Func<bool> idle = () => entering() != null && line() == null && message() == null;
+
+            step(() => processes() != null, processes, f => ((Button)Find(f, "&OK Wybór")).PerformClick());
+            field(entering, "Editv_stan_kosztow_Konto_anal_", "0");
+            field(entering, "Editv_data_Data", null);
+            step(idle, entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
+            step(() => message() != null, message, f =>
+            {
+                refused = f.Controls.OfType<Label>().Single().Text;
+                Keyboard.KeyPress(Keys.Escape);
+                ((Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_)f).ProcessKeys(false);
+            });
+            steps.Enqueue(Tuple.Create(idle, (Action)(() => { })));
+            field(entering, "Editv_stan_kosztow_Konto_anal_", "150");
+            field(entering, "Editv_data_Data", null);
+            foreach (var l in new[] { new[] { "M1", "10", "2.5" }, new[] { "M2", "4", "5" } })
+            {
+                step(idle, entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
+                steps.Enqueue(Tuple.Create((Func<bool>)(() => line() != null), (Action)(() => { })));
+                field(line, "Editv_Symbol_indeksu_SY_asortymentu_Z", l[0]);
+                field(line, "Editv_ilosc_zapotrzeb", l[1]);
+                field(line, "Editv_cena_sugerowana_wartosc", l[2]);
+                field(line, "Editv_termin_realiz_Data", null);
+                field(line, "Editv_rejestr_K_Kod_ze_slownika", null);
+                field(line, "Editv_IDUzytkownika_Operator", "JKOWAL");
+                field(line, "Editv_uwaga_lp_zap", null);
+                step(() => true, line, f => Find(f, "ButtonOK").Focus());
+                step(() => true, line, f => ((Button)Find(f, "ButtonOK")).PerformClick());
+                string index = l[0];
+                steps.Enqueue(Tuple.Create((Func<bool>)(() => idle() && texts(entry).Contains(index)), (Action)(() => { })));
+            }
+            step(idle, entering, f => { saved = f; ((Button)Find(f, "&Zapisz ROBOCZO")).PerformClick(); });
+            // The draft saved, a new requisition's window comes; the operator ends.
+            step(() => idle() && entry != saved, entering, f => ((Button)Find(f, "&Koniec")).PerformClick());
+
+            bool timedOut = false;
+            string open = null;
             int ticks = 0;
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                Form processes = Application.OpenForms.OfType<Zapotrz.Tablica_procesow_PRF5.Brows>().FirstOrDefault(f => f.Visible);
-                Form entry = Application.OpenForms.OfType<Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie>().FirstOrDefault(f => f.Visible);
-                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
-                lineOpened |= Application.OpenForms.OfType<Zapotrz.Nowe_zapotrzebowanie_obroLix.Edycja>().Any(f => f.Visible);
-                if (message != null)
-                {
-                    refused = message.Controls.OfType<Label>().Single().Text;
-                    Keyboard.KeyPress(Keys.Escape);
-                    message.ProcessKeys(false);
-                }
-                else if (entry != null && !asked && ++ticks > 3)
-                {
-                    asked = true;
-                    ticks = 0;
-                    entry.BeginInvoke((Action)ButtonOf(entry, "&Nowa pozycja").PerformClick);
-                }
-                else if (entry != null && asked && !ended && ++ticks > 5)
-                {
-                    ended = true;
-                    entry.BeginInvoke((Action)ButtonOf(entry, "&Koniec").PerformClick);
-                }
-                else if (processes != null && !chosen && ++ticks > 3)
-                {
-                    chosen = true;
-                    ticks = 0;
-                    processes.BeginInvoke((Action)ButtonOf(processes, "&OK Wybór").PerformClick);
-                }
-                else if (++ticks > 150)
+                if (++ticks > 1500)
                 {
                     timer.Stop();
+                    timedOut = true;
+                    open = steps.Count + " steps left; " + string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name));
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+                else if (steps.Count > 0 && !busy && steps.Peek().Item1())
+                {
+                    steps.Dequeue().Item2();
+                }
+                else if (steps.Count == 0 && listed == null && list() != null)
+                {
+                    // The second start: the register lists the requisition; the operator ends it.
+                    var shown = list();
+                    listed = texts(shown);
+                    shown.BeginInvoke((Action)(() =>
+                    {
+                        Keyboard.KeyPress(Keys.Escape);
+                        ((Zapotrz.Nowe_zapotrzebowania_NEW_START.Wykaz_Status_0)shown).ProcessKeys(false);
+                    }));
                 }
             };
             Keyboard.KeyClear();
             timer.Start();
             Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
+            Assert.False(timedOut, open);
+            Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
             timer.Dispose();
 
-            Assert.True(chosen, "Tablica procesów was not shown");
-            Assert.True(ended, "Nowe zapotrzebowanie was not shown");
-            Assert.Equal("Operator " + Strings.STrim(Users.User(0).ToUpper()) + " nie jest uprawniony do obsługi stanowiska kosztów 000/0000000", refused);
-            Assert.False(lineOpened, "a line was opened without a cost centre");
+            Assert.False(timedOut, open);
+            Assert.Equal("Operator JKOWAL nie jest uprawniony do obsługi stanowiska kosztów 001/0000000", refused);
+            Assert.Equal(new[] { Users.LoggedUserDate.Year.ToString(), "1" }, listed.Take(2));
+            var table = new TableRejestr_zapotrzebowan();
+            table.SetFields("Rok,NrZap,LpZap,SyMat,Ilosc,Status_R");
+            DataEngine source = table.GetSource();
+            source.InitSource();
+            var rows = Enumerable.Range(0, source.RowCount())
+                .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Skip(1).Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture))));
+            Assert.Equal(new[] { "1|1|M1|10|0", "1|2|M2|4|0" }, rows.OrderBy(r => r));
             Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
         }
     }

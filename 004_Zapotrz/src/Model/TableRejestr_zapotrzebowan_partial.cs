@@ -308,7 +308,9 @@ namespace Zapotrz.Model
             // stored key even if the fields are edited later.
             identityRok = KMPRuntime.Database.Storage.DbIntegerToInt(dataRowView["Rok"]);
             identityNrZap = KMPRuntime.Database.Storage.DbIntegerToInt(dataRowView["NrZap"]);
-            identityLpZap = KMPRuntime.Database.Storage.DbIntegerToInt(dataRowView["LpZap"]);
+            // A link that reads a requisition by Rok and NrZap alone (Wykaz_Status_0, Wniosek_START_PR)
+            // does not fetch LpZap; its identity then holds no line.
+            identityLpZap = dataRowView.Row.Table.Columns.Contains("LpZap") ? KMPRuntime.Database.Storage.DbIntegerToInt(dataRowView["LpZap"]) : (int?)null;
         }
 
         /// <summary>
