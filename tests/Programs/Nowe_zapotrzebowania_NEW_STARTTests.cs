@@ -160,7 +160,7 @@ namespace Zapotrz.Tests.Programs
                 field(line, "Editv_rejestr_K_Kod_ze_slownika", null);
                 field(line, "Editv_IDUzytkownika_Operator", "JKOWAL");
                 field(line, "Editv_uwaga_lp_zap", null);
-                step(() => true, line, f => Find(f, "ButtonOK").Focus());
+                step(() => (busy = line() != null), line, f => { try { Find(f, "ButtonOK").Focus(); } finally { busy = false; } });
                 step(() => true, line, f => ((Button)Find(f, "ButtonOK")).PerformClick());
                 string index = l[0];
                 steps.Enqueue(Tuple.Create((Func<bool>)(() => idle() && texts(entry).Contains(index)), (Action)(() => { })));
