@@ -223,13 +223,20 @@ namespace KMPRuntime.Flow
         /// Shows a task that is a control (a UserControl program) inside the form of
         /// <paramref name="parent"/> (a program or a control) or the main window, on top of what
         /// is there; <see cref="FormInitMethod"/> then loads its rows. The task ends its show by
-        /// taking the control off that form again.
+        /// taking the control off that form again. Run from a step that has no window of its own
+        /// (a batch step), the control comes in a window of its own and the step waits, as for a
+        /// form task, until the task ends (its end closes the window).
         /// </summary>
         public void ShowControl(Control control, object parent)
         {
             if (control is Form form)
             {
                 ShowControl(form, parent);
+                return;
+            }
+            if (parent != null && !(parent is Control) && OwnerOf(parent) == null)
+            {
+                ShowInWindow(control);
                 return;
             }
             Form host = OwnerOf(parent) ?? FormStack.Stack.MainForm;
@@ -246,6 +253,26 @@ namespace KMPRuntime.Flow
             control.BringToFront();
             FormInitMethod?.Invoke();
             control.Focus();
+        }
+
+        private void ShowInWindow(Control control)
+        {
+            using (var window = new ControlWindow(this, control))
+            {
+                // Closed by the operator (its close box), the window ends the task.
+                window.FormClosed += delegate
+                {
+                    if (isActive && !IsTerminating)
+                    {
+                        IsOnClosed = true;
+                        TerminateMethod?.Invoke();
+                    }
+                };
+                control.Visible = true;
+                window.Shown += delegate { control.Focus(); };
+                ShowDialog(window);
+                window.Controls.Remove(control);
+            }
         }
 
         /// <summary>
