@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
+using Zapotrz.Model;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// An inquiry made from requisition lines (ZP_Analizy's "Tworzenie zapytania", run as the menu runs it): the
+    /// branch specialist's lines of his branch at status 3 come in the list, which waits for him in its window;
+    /// he marks a line and clicks "Twórz zapytanie": the line goes into a new analysis of the year (the register
+    /// line at status 4 with the analysis's number, the analysis holding its item), the list comes again with the
+    /// lines left, and "Koniec" ends it, its window closed, back at the menu.
+    /// </summary>
+    [Collection("Database")]
+    public class Tworzenie_zapytaniaTests : IDisposable
+    {
+        private static readonly int Year = DateTime.Now.Year;
+
+        public Tworzenie_zapytaniaTests()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-tworzzap-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            Zapotrz.Const.EventMap.Initialize();
+            // A branch specialist without rights (Supervisor's rights would stay with the later tests).
+            var users = new DSUsers.DSUsers();
+            var user = users.DTUsers.NewDTUsersRow();
+            user.Login = "JKOWAL"; user.Password = "tajne"; user.Name = "Jan Kowalski";
+            users.DTUsers.AddDTUsersRow(user);
+            User_Group.UserData.ZapiszDoXML(users, folder);
+            Login.UsersFolder = folder;
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "jkowal", "tajne" }));
+
+            var branch = new TableUprawnienia_OPERATORA();
+            branch.CreateTable();
+            branch.Operator.Operator = "JKOWAL";
+            branch.Branza = 7;
+            branch.Write();
+            var material = new TableFenteren();
+            material.CreateTable();
+            material.SyMat.SY_asortymentu_Z = "M1";
+            material.NaMat.NZ_asortymentu = "Papier";
+            material.Opis = "A4";
+            material.Write();
+            Line(1, "M1", 3);
+            Line(2, "M2", 4);
+        }
+
+        public void Dispose()
+        {
+            Login.UsersFolder = null;
+            Keyboard.KeyClear();
+        }
+
+        private static void Line(int lp, string item, decimal quantity)
+        {
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = Year;
+            line.NrZap = 11;
+            line.LpZap = lp;
+            line.SyMat = item;
+            line.Ilosc = quantity;
+            line.Jm = "szt";
+            line.Status_R = 3;
+            line.Status_Z = 2;
+            line.Branza = 7;
+            line.TrybObslu = "Z";
+            line.OperBranz.Operator = "JKOWAL";
+            line.OperBlok.Operator = "JKOWAL";
+            line.WYDZIAL.K_Kod_ze_slownika = "W1";
+            line.Write();
+        }
+
+        private static IEnumerable<Control> Descendants(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (Control c in Descendants(child)) yield return c;
+            }
+        }
+
+        /// <summary>The items of the lines that the list shows, top to bottom.</summary>
+        private static string[] Items(Control list)
+        {
+            return Descendants(list).Where(r => r is Zapotrz.Tworzenie_zapytania.BROWSETable_33Row && r.Visible).OrderBy(r => r.Top)
+                .Select(r => ((Zapotrz.Tworzenie_zapytania.BROWSETable_33Row)r).EdittableROB_Zapotrzebowania_SyMat_SY_asortymentu_Z.Text.Trim())
+                .Where(s => s.Length > 0).ToArray();
+        }
+
+        [Fact]
+        public void TheMarkedLineMakesAnInquiry()
+        {
+            var menu = Zapotrz.ZP_Analizy.ZP_Analizy.Provide(null);
+            string[] first = null, second = null;
+            bool waited = false, menuBack = false;
+            int step = 0, ticks = 0, wait = 0;
+            Exception failure = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                try
+                {
+                    var list = Application.OpenForms.Cast<Form>().Where(f => f.Visible).SelectMany(Descendants)
+                        .OfType<Zapotrz.Tworzenie_zapytania.BROWSE>().FirstOrDefault(b => b.Visible);
+                    ++ticks;
+                    if (step == 0 && menu.Visible && ticks > 3)
+                    {
+                        // The operator clicks "Tworzenie zapytania o cenę" on the menu.
+                        step = 1;
+                        menu.BeginInvoke((Action)(() => menu.ButtonTworzenie_zapytania_o_cene.Focus()));
+                        menu.BeginInvoke((Action)menu.ButtonTworzenie_zapytania_o_cene.PerformClick);
+                    }
+                    else if (step == 1 && list != null && Items(list).Length == 2 && ++wait > 10)
+                    {
+                        // A second later the list still waits for him, in a window of its own; he marks the first
+                        // line and clicks "Twórz zapytanie".
+                        first = Items(list);
+                        waited = list.FindForm() != menu;
+                        step = 3;
+                        var mark = ((Zapotrz.Tworzenie_zapytania.BROWSETable_33Row)Descendants(list).First(r => r is Zapotrz.Tworzenie_zapytania.BROWSETable_33Row && r.Visible)).Button_1;
+                        list.BeginInvoke((Action)mark.PerformClick);
+                        list.BeginInvoke((Action)(() => list.ButtonTworz_zapytanie.Focus()));
+                        list.BeginInvoke((Action)list.ButtonTworz_zapytanie.PerformClick);
+                    }
+                    else if (step == 3 && list != null && Items(list).Length == 1)
+                    {
+                        // The list comes again with the line left; "Koniec".
+                        second = Items(list);
+                        step = 4;
+                        list.BeginInvoke((Action)(() => list.ButtonKoniec.Focus()));
+                        list.BeginInvoke((Action)list.ButtonKoniec.PerformClick);
+                    }
+                    else if (step == 4 && list == null && Application.OpenForms.Cast<Form>().Count(f => f.Visible) == 1 && menu.Visible)
+                    {
+                        menuBack = true;
+                        step = 5;
+                        Keyboard.KeyPress(Keys.Escape);
+                        menu.ProcessKeys(false);
+                    }
+                    if (step < 5 && ticks < 400 || step == 5 && menu.Visible && ticks < 450) return;
+                }
+                catch (Exception e) { failure = e; }
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            menu.Run();
+            timer.Dispose();
+
+            Assert.Null(failure);
+            Assert.Equal(new[] { "M1", "M2" }, first);
+            Assert.True(waited, "the list came on the menu's window");
+            Assert.Equal(new[] { "M2" }, second);
+            Assert.True(menuBack, "Koniec left the list's window open");
+            var line = Register().Single(l => l.SyMat == "M1");
+            Assert.Equal(4, line.Status_R);
+            Assert.Equal(Year, line.RokAnalizy.Rok);
+            Assert.Equal(1, line.NrAnalizy);
+            Assert.Equal(3, Register().Single(l => l.SyMat == "M2").Status_R);
+            var analysis = new TableAnalizy();
+            analysis.SetFields("RokAnal,NrAnalizy,SyMat,IloscZap");
+            analysis.SetWhereFilter("(RokAnal = @RokAnalMin) AND (NrAnalizy = @NrAnalizyMin)");
+            DataEngine rows = analysis.GetSource();
+            rows.AddQuery("RokAnalMin", analysis.PrepareRokAnal(Year));
+            rows.AddQuery("NrAnalizyMin", analysis.PrepareNrAnalizy(1));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            analysis.ReadSyMat(rows.ReadRow(0));
+            analysis.ReadIloscZap(rows.ReadRow(0));
+            Assert.Equal("M1", analysis.SyMat.Trim());
+            Assert.Equal(3m, analysis.IloscZap);
+        }
+
+        private static List<TableRejestr_zapotrzebowan> Register()
+        {
+            var lines = new List<TableRejestr_zapotrzebowan>();
+            var reader = new TableRejestr_zapotrzebowan();
+            reader.SetFields("Rok,NrZap,LpZap,SyMat,Status_R,RokAnalizy,NrAnalizy");
+            DataEngine rows = reader.GetSource();
+            rows.InitSource();
+            for (int i = 0; i < rows.RowCount(); i++)
+            {
+                var line = new TableRejestr_zapotrzebowan();
+                line.ReadSyMat(rows.ReadRow(i));
+                line.ReadStatus_R(rows.ReadRow(i));
+                line.ReadRokAnalizy(rows.ReadRow(i));
+                line.ReadNrAnalizy(rows.ReadRow(i));
+                lines.Add(line);
+            }
+            return lines;
+        }
+    }
+}
