@@ -15,8 +15,9 @@ namespace Zapotrz.Tests.Programs
     /// An inquiry made from requisition lines (ZP_Analizy's "Tworzenie zapytania", run as the menu runs it): the
     /// branch specialist's lines of his branch at status 3 come in the list, which waits for him in its window;
     /// he marks a line and clicks "Twórz zapytanie": the line goes into a new analysis of the year (the register
-    /// line at status 4 with the analysis's number, the analysis holding its item), the list comes again with the
-    /// lines left, and "Koniec" ends it, its window closed, back at the menu.
+    /// line at status 4 with the analysis's number, the analysis holding its item, the inquiry addressed to the
+    /// supplier that the requisition suggests for the line), the list comes again with the lines left, and
+    /// "Koniec" ends it, its window closed, back at the menu.
     /// </summary>
     [Collection("Database")]
     public class Tworzenie_zapytaniaTests : IDisposable
@@ -51,6 +52,16 @@ namespace Zapotrz.Tests.Programs
             material.Write();
             Line(1, "M1", 3);
             Line(2, "M2", 4);
+            // The supplier that the requisition suggests for its first line.
+            var supplier = new TableRejzapDostawcaSugerowany();
+            supplier.CreateTable();
+            supplier.Rok = Year;
+            supplier.NrZap = 11;
+            supplier.LpZap = 1;
+            supplier.SyMat.SY_asortymentu_Z = "M1";
+            supplier.Dostawca.Konto_anal_ = 501;
+            supplier.Nazwa1 = "Hurtownia A";
+            supplier.Write();
         }
 
         public void Dispose()
@@ -76,6 +87,7 @@ namespace Zapotrz.Tests.Programs
             line.OperBranz.Operator = "JKOWAL";
             line.OperBlok.Operator = "JKOWAL";
             line.WYDZIAL.K_Kod_ze_slownika = "W1";
+            line.CzyDostawcaSugerowany = lp == 1;
             line.Write();
         }
 
@@ -179,6 +191,17 @@ namespace Zapotrz.Tests.Programs
             analysis.ReadIloscZap(rows.ReadRow(0));
             Assert.Equal("M1", analysis.SyMat.Trim());
             Assert.Equal(3m, analysis.IloscZap);
+            // The inquiry goes to the supplier suggested on the line.
+            var suppliers = new TableAnalizyDostawcy();
+            suppliers.SetFields("RokAnalizy,NrAnalizy,Dostawca,Symat");
+            DataEngine asked = suppliers.GetSource();
+            asked.InitSource();
+            Assert.Equal(1, asked.RowCount());
+            suppliers.ReadRokAnalizy(asked.ReadRow(0));
+            suppliers.ReadNrAnalizy(asked.ReadRow(0));
+            suppliers.ReadDostawca(asked.ReadRow(0));
+            suppliers.ReadSymat(asked.ReadRow(0));
+            Assert.Equal(new object[] { Year, 1, 501, "M1" }, new object[] { suppliers.RokAnalizy.Rok, suppliers.NrAnalizy, suppliers.Dostawca.Konto_anal_, suppliers.Symat.SY_asortymentu_Z.Trim() });
         }
 
         private static List<TableRejestr_zapotrzebowan> Register()
