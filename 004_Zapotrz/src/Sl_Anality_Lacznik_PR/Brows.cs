@@ -100,7 +100,8 @@ namespace Zapotrz.Sl_Anality_Lacznik_PR
 
 		/// <summary>
 		/// Połącz (user action 5, Enter on a row): Polacz for the current counterparty. A written
-		/// link sets the program's v_Modyfikacja; the list then closes so the program reopens it.
+		/// link sets the program's v_Modyfikacja and Polacz leaves an Esc, which closes the list
+		/// here; the program then reopens it.
 		/// </summary>
 		public virtual void EventCustomActivationUser_Action_5()
 		{
@@ -111,11 +112,6 @@ namespace Zapotrz.Sl_Anality_Lacznik_PR
 			TaskPolacz = Polacz.Provide(this);
 			TaskPolacz.Run();
 			ProcessKeys(true);
-			if (parent.v_Modyfikacja)
-			{
-				Terminate();
-				return;
-			}
 			ProcessKeys(true);
 		}
 
