@@ -47,7 +47,7 @@ namespace Zapotrz.Slownik_analityk_PR {
       InitDatabase();
       for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
         // A found row is deleted; with none found there is nothing to delete.
-        if (viewMagicSlowKthLink0.HasIdentity()) {
+        if (!viewMagicSlowKthLink0.HasIdentity()) {
           viewMagicSlowKthLink0.Delete();
         }
         executionControl.ApplicationEvents();

@@ -139,6 +139,7 @@ namespace Zapotrz.Slownik_analityk_PR
         private void InitializeForm()
         {
             TaskInitialize();
+            recordInitControl.Visible = false;
             executionControl.FinalizeRecord = false;
             executionControl.CurrentDataRow = 0;
             executionControl.ExecuteFlow(this, null, this.ActiveControl);
@@ -152,6 +153,9 @@ namespace Zapotrz.Slownik_analityk_PR
             if (tabIndex == recordFinalizeControl.TabIndex)
             {
                 RowFinalize();
+                // The close that Link_2 queued is this dialog's: taken here, it does not end the dictionary too.
+                if (KMPRuntime.Lang.Keyboard.IsEventKey(KMPRuntime.Lang.Keyboard.PeekKeyBuffer(), KMPRuntime.Lang.EventDefs.EventClose))
+                    KMPRuntime.Lang.Keyboard.PoolKeyBuffer();
                 Terminate();
                 CloseForm();
                 return false;

@@ -89,6 +89,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			v_indeks = 2;
 			TaskNazwa_5 = Nazwa_5.Provide(this);
 			TaskNazwa_5.Run();
+			StepEnded();
 		}
 
 		private void ButtonAnuluj_Click(object sender, EventArgs e)
@@ -100,6 +101,12 @@ namespace Zapotrz.Slownik_analityk_PR
 		protected override void OnControlRemoved(ControlEventArgs e)
 		{
 			base.OnControlRemoved(e);
+			StepEnded();
+		}
+
+		/// <summary>The same when a step shown in a window of its own has closed it (its Run has returned).</summary>
+		private void StepEnded()
+		{
 			if (v_MAM && executionControl != null && !executionControl.IsTerminating)
 				CloseForm();
 		}

@@ -119,6 +119,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			v_indeks = 3;
 			TaskMiasto = Miasto.Provide(this);
 			TaskMiasto.Run();
+			StepEnded();
 		}
 
 		private void ButtonNip_Click(object sender, EventArgs e)
@@ -139,6 +140,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			v_indeks = 1;
 			TaskNr_Pary = Nr_Pary.Provide(this);
 			TaskNr_Pary.Run();
+			StepEnded();
 		}
 
 		private void ButtonKL_GloWNY_Click(object sender, EventArgs e)
@@ -160,6 +162,12 @@ namespace Zapotrz.Slownik_analityk_PR
 		protected override void OnControlRemoved(ControlEventArgs e)
 		{
 			base.OnControlRemoved(e);
+			StepEnded();
+		}
+
+		/// <summary>The same when a step shown in a window of its own has closed it (its Run has returned).</summary>
+		private void StepEnded()
+		{
 			if (v_MAM && executionControl != null && !executionControl.IsTerminating)
 				CloseForm();
 		}

@@ -93,6 +93,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			v_indeks = 1;
 			TaskSymbol_4 = Symbol_4.Provide(this);
 			TaskSymbol_4.Run();
+			StepEnded();
 		}
 
 		private void ButtonNazwa_4_Click(object sender, EventArgs e)
@@ -103,6 +104,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			v_indeks = 2;
 			TaskNazwa_4 = Nazwa_4.Provide(this);
 			TaskNazwa_4.Run();
+			StepEnded();
 		}
 
 		private void ButtonMiasto_3_Click(object sender, EventArgs e)
@@ -113,6 +115,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			v_indeks = 3;
 			TaskMiasto_3 = Miasto_3.Provide(this);
 			TaskMiasto_3.Run();
+			StepEnded();
 		}
 
 		private void ButtonAnuluj_Click(object sender, EventArgs e)
@@ -124,6 +127,12 @@ namespace Zapotrz.Slownik_analityk_PR
 		protected override void OnControlRemoved(ControlEventArgs e)
 		{
 			base.OnControlRemoved(e);
+			StepEnded();
+		}
+
+		/// <summary>The same when a step shown in a window of its own has closed it (its Run has returned).</summary>
+		private void StepEnded()
+		{
 			if (v_MAM && executionControl != null && !executionControl.IsTerminating)
 				CloseForm();
 		}
