@@ -14,7 +14,8 @@ namespace Zapotrz.Tests.Programs
     /// "Łączenie kontrahentów" (Sl_Anality_Lacznik_PR, run as the menu runs it): a contractor of the linked
     /// dictionary (group B, Parametry's GRUPASLPOLACZONY) is joined with one of the source group A (Połącz,
     /// group and number typed, OK); the linked contractor then holds the other's key and the data it lacked.
-    /// A number that group A lacks is refused with its message.
+    /// A number that group A lacks is refused with its message. The analytic dictionary that Połącz opens on the
+    /// number (F5) deletes the entry under the cursor on F3 once the question is answered "Tak".
     /// </summary>
     [Collection("Database")]
     public class Sl_Anality_Lacznik_PRTests : IDisposable
@@ -24,12 +25,6 @@ namespace Zapotrz.Tests.Programs
             string folder = Path.Combine(Path.GetTempPath(), "zapotrz-lacznik-" + Guid.NewGuid().ToString("N"));
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             Zapotrz.Const.EventMap.Initialize();
-            var setting = new TableParametry();
-            setting.CreateTable();
-            setting.Symbol = "GRUPASLPOLACZONY";
-            setting.Znak = "B";
-            setting.String100 = "A";
-            setting.Write();
             foreach (string g in new[] { "A", "B" })
             {
                 var group = new ViewMagicWykAnal();
@@ -46,6 +41,17 @@ namespace Zapotrz.Tests.Programs
         public void Dispose()
         {
             Keyboard.KeyClear();
+        }
+
+        /// <summary>B is the linked dictionary (Parametry's GRUPASLPOLACZONY); <paramref name="groups"/> may be joined in Połącz.</summary>
+        private static void Linking(string groups)
+        {
+            var setting = new TableParametry();
+            setting.CreateTable();
+            setting.Symbol = "GRUPASLPOLACZONY";
+            setting.Znak = "B";
+            setting.String100 = groups;
+            setting.Write();
         }
 
         private static void Contractor(string group, int number, string name, string city)
@@ -124,6 +130,7 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void TwoContractorsAreJoined()
         {
+            Linking("A");
             int stage = 0;
             Brows first = null;
             string[] listed = null;
@@ -162,8 +169,82 @@ namespace Zapotrz.Tests.Programs
         }
 
         [Fact]
+        public void TheDictionaryOpenedOnTheNumberDeletesItsEntryOnF3()
+        {
+            // Group B may be chosen in Połącz as well; its entry 2 is the one deleted.
+            Linking("AB");
+            Contractor("B", 2, "GAMMA", "");
+            int stage = 0;
+            bool ended = Drive(() =>
+            {
+                Brows list = List();
+                Polacz join = Join();
+                var dictionary = Application.OpenForms.OfType<Zapotrz.Slownik_analityk_PR.Ob_alityk>().FirstOrDefault(f => f.Visible && f.executionControl.IsActive && !f.executionControl.IsTerminating);
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (stage == 0 && list != null && join == null)
+                {
+                    stage = 1;
+                    list.BeginInvoke((Action)(() => Operator.Click(list.ButtonPolacz)));
+                }
+                else if (stage == 1 && join != null)
+                {
+                    stage = 2;
+                    join.BeginInvoke((Action)(() =>
+                    {
+                        join.Editv_Grupa_RD_analityk_P.Focus();
+                        join.Editv_Grupa_RD_analityk_P.SelectAll();
+                        Operator.Type(join.Editv_Grupa_RD_analityk_P, "B");
+                        join.Editv_Analityka_Konto_anal_.Focus();
+                        join.Editv_Analityka_Konto_anal_.SelectAll();
+                        Operator.Type(join.Editv_Analityka_Konto_anal_, "2");
+                        Keyboard.KeyPress(Keys.F5);
+                        join.ProcessKeys(false);
+                    }));
+                }
+                else if (stage == 2 && dictionary != null && question == null && dictionary.viewMagicSlowKth.Anal == 2)
+                {
+                    stage = 3;
+                    dictionary.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.F3); dictionary.ProcessKeys(false); }));
+                }
+                else if (stage == 3 && question != null)
+                {
+                    stage = 4;
+                    question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text == "Tak").PerformClick);
+                }
+                else if (stage == 4 && question == null && dictionary != null && dictionary.viewMagicSlowKth.Anal != 2)
+                {
+                    stage = 5;
+                    dictionary.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); dictionary.ProcessKeys(false); }));
+                }
+                else if (stage == 5 && dictionary == null && join != null)
+                {
+                    stage = 6;
+                    join.BeginInvoke((Action)(() => Operator.Click(join.ButtonAnuluj)));
+                }
+                else if (stage == 6 && join == null && list != null)
+                {
+                    stage = 7;
+                    list.BeginInvoke((Action)(() => Operator.Click(list.ButtonKoniec)));
+                }
+            });
+
+            Assert.True(ended, "stage " + stage);
+            Assert.Equal(7, stage);
+            var kept = new ViewMagicSlowKth();
+            kept.SetFields("RdAnalityk,Anal");
+            kept.SetWhereFilter("(RdAnalityk = @RdAnalitykMin)");
+            var rows = kept.GetSource();
+            rows.AddQuery("RdAnalitykMin", kept.PrepareRdAnalityk("B"));
+            rows.InitSource();
+            Assert.Equal(1, rows.RowCount());
+            kept.ReadAnal(rows.ReadRow(0));
+            Assert.Equal(1L, (long)kept.Anal);
+        }
+
+        [Fact]
         public void ANumberTheSourceGroupLacksIsRefusedWithItsMessage()
         {
+            Linking("A");
             int stage = 0;
             string shown = null;
             bool ended = Drive(() =>

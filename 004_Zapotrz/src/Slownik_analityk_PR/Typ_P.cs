@@ -1972,7 +1972,7 @@ namespace Zapotrz.Slownik_analityk_PR
             this.Name = "Typ_P";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = "Typ I";
+            this.Text = "Typ P";
             this.Activated += new System.EventHandler(this.Typ_P_Activated);
             this.Click += new System.EventHandler(this.Typ_P_Click);
             this.Shown += new System.EventHandler(this.Typ_P_Shown);
