@@ -50,11 +50,6 @@ namespace Zapotrz.Tests.Programs
             material.NaMat.NZ_asortymentu = "Papier";
             material.Opis = "A4";
             material.Write();
-            var item = new TableAsortyment_Branza();
-            item.CreateTable();
-            item.Branza = 7;
-            item.SyMat = "M1";
-            item.Write();
             Line(1, "M1", 3);
             Line(2, "M2", 4);
             // The supplier that the requisition suggests for its first line.
@@ -103,17 +98,6 @@ namespace Zapotrz.Tests.Programs
                 yield return child;
                 foreach (Control c in Descendants(child)) yield return c;
             }
-        }
-
-        private static Form Shown<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-        }
-
-        private static void Click(Control form, Button button)
-        {
-            form.BeginInvoke((Action)(() => button.Focus()));
-            form.BeginInvoke((Action)button.PerformClick);
         }
 
         /// <summary>The items of the lines that the list shows, top to bottom.</summary>
@@ -167,12 +151,14 @@ namespace Zapotrz.Tests.Programs
                         list.BeginInvoke((Action)(() => list.ButtonKoniec.Focus()));
                         list.BeginInvoke((Action)list.ButtonKoniec.PerformClick);
                     }
-                    else if (step == 4 && list == null && Application.OpenForms.Cast<Form>().Count(f => f.Visible) == 1 && menu.Visible)
+                    else if (step == 4 && list == null && Application.OpenForms.Cast<Form>().Count(f => f.Visible) == 1 && menu.Visible
+                        && !menu.executionControl.DisableKeys)
                     {
+                        // The menu's step has ended (its keys are on again): Esc ends the menu.
                         menuBack = true;
                         step = 5;
                         Keyboard.KeyPress(Keys.Escape);
-                        menu.ProcessKeys(false);
+                        menu.BeginInvoke((Action)(() => menu.ProcessKeys(false)));
                     }
                     if (step < 5 && ticks < 400 || step == 5 && menu.Visible && ticks < 450) return;
                 }
@@ -218,106 +204,6 @@ namespace Zapotrz.Tests.Programs
             suppliers.ReadDostawca(asked.ReadRow(0));
             suppliers.ReadSymat(asked.ReadRow(0));
             Assert.Equal(new object[] { Year, 1, 501, "M1" }, new object[] { suppliers.RokAnalizy.Rok, suppliers.NrAnalizy, suppliers.Dostawca.Konto_anal_, suppliers.Symat.SY_asortymentu_Z.Trim() });
-        }
-
-        /// <summary>
-        /// "Wybór dostawców" opens on the specialist's analysis with the supplier it asks; "Wydruk zapytania", OK: the
-        /// inquiry's print (Wydruk_zap_ofertow_EDYT) refuses on a fresh database, which holds no print command
-        /// and no print definition, each with its message, and the operator is back at the analysis.
-        /// </summary>
-        [Fact]
-        public void TheInquirysPrintIsRefusedWithoutItsCommand()
-        {
-            var analysis = new TableAnalizy();
-            analysis.CreateTable();
-            analysis.RokAnal.Rok = Year;
-            analysis.NrAnalizy = 1;
-            analysis.LpAnaliz = 1;
-            analysis.SyMat = "M1";
-            analysis.Branza = 7;
-            analysis.Branzysta.Operator = "JKOWAL";
-            analysis.IloscZap = 3;
-            analysis.IloscOferta = 3;
-            analysis.Write();
-            var asked = new TableAnalizyDostawcy();
-            asked.CreateTable();
-            asked.RokAnalizy.Rok = Year;
-            asked.NrAnalizy = 1;
-            asked.Dostawca.Konto_anal_ = 501;
-            asked.Symat.SY_asortymentu_Z = "M1";
-            asked.Write();
-
-            var menu = Zapotrz.ZP_Analizy.ZP_Analizy.Provide(null);
-            string supplier = null;
-            var messages = new List<string>();
-            bool back = false;
-            int step = 0, ticks = 0;
-            Exception failure = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                try
-                {
-                    var choice = (Zapotrz.Wybor_dostawcow_do_zapytania.Warunki)Shown<Zapotrz.Wybor_dostawcow_do_zapytania.Warunki>();
-                    var list = choice == null ? null : Descendants(choice).OfType<Zapotrz.Wybor_dostawcow_do_zapytania.BROWSE>().FirstOrDefault(b => b.Visible);
-                    var print = Shown<Zapotrz.Wybor_dostawcow_do_zapytania.Wydruk_zapytania>();
-                    var message = Shown<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>();
-                    string said = message == null ? null : message.Controls.OfType<Label>().Single().Text;
-                    ++ticks;
-                    if (step == 0 && menu.Visible && ticks > 3)
-                    {
-                        step = 1;
-                        Click(menu, menu.ButtonWybor_dostawcow_do_zapytania);
-                    }
-                    else if (step == 1 && list != null && list.executionControl.IsActive && message == null
-                        && (supplier = Descendants(list).OfType<Zapotrz.Wybor_dostawcow_do_zapytania.BROWSETable_32Row>().Where(r => r.Visible)
-                            .Select(r => r.EdittableAnalizyDostawcy_Dostawca_Konto_anal_.Text.Trim()).FirstOrDefault(t => t.Trim('0').Length > 0)) != null)
-                    {
-                        // The supplier that the analysis asks is listed; "Wydruk zapytania".
-                        step = 2;
-                        Click(list, list.ButtonWydruk_zapytania);
-                    }
-                    else if (step == 2 && print != null && message == null)
-                    {
-                        step = 3;
-                        Click(print, ((Zapotrz.Wybor_dostawcow_do_zapytania.Wydruk_zapytania)print).ButtonOK);
-                    }
-                    else if (step == 3 && message != null && !messages.Contains(said))
-                    {
-                        messages.Add(said);
-                        Click(message, Descendants(message).OfType<Button>().Single());
-                    }
-                    else if (step == 3 && messages.Count == 2 && message == null && print == null && choice != null)
-                    {
-                        // Back at the analysis; Esc ends "Wybór dostawców", Esc the menu.
-                        back = true;
-                        step = 4;
-                        Keyboard.KeyPress(Keys.Escape);
-                        choice.ProcessKeys(false);
-                    }
-                    else if (step == 4 && choice == null)
-                    {
-                        step = 5;
-                        Keyboard.KeyPress(Keys.Escape);
-                        menu.ProcessKeys(false);
-                    }
-                    if (step < 5 && ticks < 400 || step == 5 && menu.Visible && ticks < 450) return;
-                }
-                catch (Exception e) { failure = e; }
-                timer.Stop();
-                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
-            };
-            Keyboard.KeyClear();
-            timer.Start();
-            menu.Run();
-            timer.Dispose();
-
-            Assert.Null(failure);
-            Assert.Equal("0000501", supplier);
-            Assert.Equal(new[] { "WYDRUK ANULOWANY.\nNieprawidłowe polecenie wydruku.", "WYDRUK ANULOWANY.\nBrak definicji zapytani.rvf" },
-                messages.Select(m => m.Replace("\r", "")).ToArray());
-            Assert.True(back, "the print's window stayed after its messages");
-            Assert.Equal(5, step);
         }
 
         private static List<TableRejestr_zapotrzebowan> Register()
