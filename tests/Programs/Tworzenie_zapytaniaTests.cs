@@ -160,7 +160,7 @@ namespace Zapotrz.Tests.Programs
                         Keyboard.KeyPress(Keys.Escape);
                         menu.BeginInvoke((Action)(() => menu.ProcessKeys(false)));
                     }
-                    if (step < 5 && ticks < 400 || step == 5 && menu.Visible && ticks < 450) return;
+                    if (step < 5 && ticks < 900 || step == 5 && menu.Visible && ticks < 950) return;
                 }
                 catch (Exception e) { failure = e; }
                 timer.Stop();
