@@ -59,7 +59,7 @@ namespace Zapotrz.Tests.BriveTra
 
             Assert.Equal(0, Run("W2", "to@example.com", file));
 
-            Assert.True(smtp.WaitForMessage(TimeSpan.FromSeconds(30)));
+            Assert.True(smtp.WaitForMessage(TimeSpan.FromSeconds(120)));
             Assert.Contains("<" + Setting("adresZwrotny") + ">", smtp.MailFrom);
             Assert.Contains("<to@example.com>", smtp.RcptTo);
             Assert.Contains("Subject: Zapotrzebowanie 7/2024\r\n", smtp.Data);

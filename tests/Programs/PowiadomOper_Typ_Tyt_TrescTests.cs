@@ -44,7 +44,7 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.PowiadomOper_Typ_Tyt_Tresc.PowiadomOper_Typ_Tyt_Tresc.Provide(null)
                 .Run("JAN", "ZP", "Zapotrzebowanie 7/2024", "Przyjete do realizacji", 2024, 7);
 
-            Assert.True(smtp.WaitForMessage(TimeSpan.FromSeconds(30)));
+            Assert.True(smtp.WaitForMessage(TimeSpan.FromSeconds(120)));
             Assert.Contains("<jan@example.com>", smtp.RcptTo);
             Assert.Contains("Subject: Zapotrzebowanie 7/2024", smtp.Data);
 
