@@ -100,6 +100,17 @@ namespace Zapotrz.Tests.Programs
             }
         }
 
+        private static Form Shown<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        private static void Click(Control form, Button button)
+        {
+            form.BeginInvoke((Action)(() => button.Focus()));
+            form.BeginInvoke((Action)button.PerformClick);
+        }
+
         /// <summary>The items of the lines that the list shows, top to bottom.</summary>
         private static string[] Items(Control list)
         {
@@ -204,6 +215,121 @@ namespace Zapotrz.Tests.Programs
             suppliers.ReadDostawca(asked.ReadRow(0));
             suppliers.ReadSymat(asked.ReadRow(0));
             Assert.Equal(new object[] { Year, 1, 501, "M1" }, new object[] { suppliers.RokAnalizy.Rok, suppliers.NrAnalizy, suppliers.Dostawca.Konto_anal_, suppliers.Symat.SY_asortymentu_Z.Trim() });
+        }
+
+        /// <summary>
+        /// "Wybór dostawców" opens on the specialist's analysis with the supplier it asks; "Wydruk zapytania", OK: the
+        /// inquiry's print (Wydruk_zap_ofertow_EDYT) refuses on a fresh database, which holds no print command
+        /// and no print definition, each with its message; back at the analysis, Esc, Esc end "Wybór dostawców"
+        /// and Esc the menu.
+        /// </summary>
+        [Fact]
+        public void TheInquirysPrintIsRefusedWithoutItsCommand()
+        {
+            var analysis = new TableAnalizy();
+            analysis.CreateTable();
+            analysis.RokAnal.Rok = Year;
+            analysis.NrAnalizy = 1;
+            analysis.LpAnaliz = 1;
+            analysis.SyMat = "M1";
+            analysis.Branza = 7;
+            analysis.Branzysta.Operator = "JKOWAL";
+            analysis.IloscZap = 3;
+            analysis.IloscOferta = 3;
+            analysis.Write();
+            var asked = new TableAnalizyDostawcy();
+            asked.CreateTable();
+            asked.RokAnalizy.Rok = Year;
+            asked.NrAnalizy = 1;
+            asked.Dostawca.Konto_anal_ = 501;
+            asked.Symat.SY_asortymentu_Z = "M1";
+            asked.Write();
+            // The item belongs to the analysis's branch (else, past the item's field, the form warns that it doesn't).
+            var assigned = new TableAsortyment_Branza();
+            assigned.CreateTable();
+            assigned.Branza = 7;
+            assigned.SyMat = "M1";
+            assigned.Write();
+
+            var menu = Zapotrz.ZP_Analizy.ZP_Analizy.Provide(null);
+            string supplier = null;
+            var messages = new List<string>();
+            bool back = false, menuBack = false;
+            int step = 0, ticks = 0, wait = 0;
+            Exception failure = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                try
+                {
+                    var choice = (Zapotrz.Wybor_dostawcow_do_zapytania.Warunki)Shown<Zapotrz.Wybor_dostawcow_do_zapytania.Warunki>();
+                    var list = choice == null ? null : Descendants(choice).OfType<Zapotrz.Wybor_dostawcow_do_zapytania.BROWSE>().FirstOrDefault(b => b.Visible);
+                    var print = Shown<Zapotrz.Wybor_dostawcow_do_zapytania.Wydruk_zapytania>();
+                    var message = Shown<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>();
+                    string said = message == null ? null : message.Controls.OfType<Label>().Single().Text;
+                    ++ticks;
+                    if (step == 0 && menu.Visible && ticks > 3)
+                    {
+                        step = 1;
+                        Click(menu, menu.ButtonWybor_dostawcow_do_zapytania);
+                    }
+                    else if (step == 1 && list != null && list.executionControl.IsActive && message == null
+                        && (supplier = Descendants(list).OfType<Zapotrz.Wybor_dostawcow_do_zapytania.BROWSETable_32Row>().Where(r => r.Visible)
+                            .Select(r => r.EdittableAnalizyDostawcy_Dostawca_Konto_anal_.Text.Trim()).FirstOrDefault(t => t.Trim('0').Length > 0)) != null)
+                    {
+                        // The supplier that the analysis asks is listed; "Wydruk zapytania".
+                        step = 2;
+                        Click(list, list.ButtonWydruk_zapytania);
+                    }
+                    else if (step == 2 && print != null && message == null)
+                    {
+                        step = 3;
+                        Click(print, ((Zapotrz.Wybor_dostawcow_do_zapytania.Wydruk_zapytania)print).ButtonOK);
+                    }
+                    else if (step == 3 && message != null && !messages.Contains(said))
+                    {
+                        messages.Add(said);
+                        Click(message, Descendants(message).OfType<Button>().Single());
+                    }
+                    else if (step == 3 && messages.Count == 2 && message == null && print == null && choice != null)
+                    {
+                        // Back at the analysis: Esc ends its list (the runtime leaves the ended list shown in
+                        // the window), Esc "Wybór dostawców".
+                        back = true;
+                        step = 4;
+                        choice.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); choice.ProcessKeys(false); }));
+                    }
+                    else if (step == 4 && choice != null && (list == null || !list.executionControl.IsActive) && ++wait > 5)
+                    {
+                        step = 5;
+                        choice.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); choice.ProcessKeys(false); }));
+                    }
+                    else if ((step == 4 || step == 5) && choice == null && Application.OpenForms.Cast<Form>().Count(f => f.Visible) == 1 && menu.Visible
+                        && !menu.executionControl.DisableKeys)
+                    {
+                        // The menu's step has ended (its keys are on again): Esc ends the menu.
+                        menuBack = true;
+                        step = 6;
+                        menu.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); menu.ProcessKeys(false); }));
+                    }
+                    if (step < 6 && ticks < 900 || step == 6 && menu.Visible && ticks < 950) return;
+                }
+                catch (Exception e) { failure = e; }
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            menu.Run();
+            timer.Dispose();
+
+            Assert.Null(failure);
+            Assert.Equal("0000501", supplier);
+            Assert.Equal(new[] { "WYDRUK ANULOWANY.\nNieprawidłowe polecenie wydruku.", "WYDRUK ANULOWANY.\nBrak definicji zapytani.rvf" },
+                messages.Select(m => m.Replace("\r", "")).ToArray());
+            Assert.True(back, "the print's window stayed after its messages");
+            Assert.True(menuBack, "Esc, Esc left Wybór dostawców in its step");
+            Assert.Equal(6, step);
         }
 
         private static List<TableRejestr_zapotrzebowan> Register()
