@@ -268,22 +268,23 @@ namespace Zapotrz.Roznice_w_slowniku_Z_i_AC
         }
         /// <summary>
         /// Finds the linked contractor in the same table type as the main loop, using keys cut from
-        /// the info row's SyInfo. vJestPowiazany records whether it was found. On a miss, the
+        /// the info row's Info1War. vJestPowiazany records whether it was found. On a miss, the
         /// fields get the same blanks and defaults as a new record, TypKth "1" among them.
         /// </summary>
         private void LoadTableRow35tableXSlKth()
         {
             if ((this.DataSource35tableXSlKth != null))
             {
-                // The linked contractor's key is built from the info row's SyInfo: "K" plus one
-                // character of SyInfo gives the dictionary code, and seven characters starting at
-                // position 2 give the contractor code. For example, if the single character taken
-                // is "A", the dictionary searched is "KA". This must run after the info row is
-                // loaded, because it reads tableXSlKthInfoLink26.SyInfo.
-                this.DataSource35tableXSlKth.AddQuery("SySlowMin", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 1, 1))));
-                this.DataSource35tableXSlKth.AddQuery("SySlowMax", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 1, 1))));
-                this.DataSource35tableXSlKth.AddQuery("SyKthMin", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 2, 7)));
-                this.DataSource35tableXSlKth.AddQuery("SyKthMax", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 2, 7)));
+                // The linked contractor's key is built from the info row's Info1War (the group and
+                // the account, as Sl_Anality_Lacznik_PR writes it): "K" plus one character of
+                // Info1War gives the dictionary code, and seven characters starting at position 2
+                // give the contractor code. For example, if the single character taken is "A", the
+                // dictionary searched is "KA". This must run after the info row is loaded, because
+                // it reads tableXSlKthInfoLink26.Info1War.
+                this.DataSource35tableXSlKth.AddQuery("SySlowMin", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 1, 1))));
+                this.DataSource35tableXSlKth.AddQuery("SySlowMax", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 1, 1))));
+                this.DataSource35tableXSlKth.AddQuery("SyKthMin", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 2, 7)));
+                this.DataSource35tableXSlKth.AddQuery("SyKthMax", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 2, 7)));
                 this.DataSource35tableXSlKth.ReinitSource();
             }
             if ((this.DataSource35tableXSlKth != null))
@@ -942,10 +943,10 @@ namespace Zapotrz.Roznice_w_slowniku_Z_i_AC
                 }
                 if ((this.DataSource35tableXSlKth != null))
                 {
-                    this.DataSource35tableXSlKth.AddQuery("SySlowMin", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 1, 1))));
-                    this.DataSource35tableXSlKth.AddQuery("SySlowMax", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 1, 1))));
-                    this.DataSource35tableXSlKth.AddQuery("SyKthMin", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 2, 7)));
-                    this.DataSource35tableXSlKth.AddQuery("SyKthMax", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 2, 7)));
+                    this.DataSource35tableXSlKth.AddQuery("SySlowMin", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 1, 1))));
+                    this.DataSource35tableXSlKth.AddQuery("SySlowMax", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 1, 1))));
+                    this.DataSource35tableXSlKth.AddQuery("SyKthMin", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 2, 7)));
+                    this.DataSource35tableXSlKth.AddQuery("SyKthMax", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 2, 7)));
                     this.DataSource35tableXSlKth.ReinitSource();
                 }
                 if ((this.DataSource35tableXSlKth != null))
@@ -1074,10 +1075,10 @@ namespace Zapotrz.Roznice_w_slowniku_Z_i_AC
                 }
                 if ((this.DataSource35tableXSlKth != null))
                 {
-                    this.DataSource35tableXSlKth.AddQuery("SySlowMin", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 1, 1))));
-                    this.DataSource35tableXSlKth.AddQuery("SySlowMax", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 1, 1))));
-                    this.DataSource35tableXSlKth.AddQuery("SyKthMin", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 2, 7)));
-                    this.DataSource35tableXSlKth.AddQuery("SyKthMax", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.SyInfo, 2, 7)));
+                    this.DataSource35tableXSlKth.AddQuery("SySlowMin", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 1, 1))));
+                    this.DataSource35tableXSlKth.AddQuery("SySlowMax", tableXSlKthLink35.PrepareSySlow(("K" + Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 1, 1))));
+                    this.DataSource35tableXSlKth.AddQuery("SyKthMin", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 2, 7)));
+                    this.DataSource35tableXSlKth.AddQuery("SyKthMax", tableXSlKthLink35.PrepareSyKth(Strings.SSubstring(tableXSlKthInfoLink26.Info1War, 2, 7)));
                     this.DataSource35tableXSlKth.ReinitSource();
                 }
                 if ((this.DataSource35tableXSlKth != null))

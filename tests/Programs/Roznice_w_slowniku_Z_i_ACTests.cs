@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Lang;
+using User_Group;
+using Zapotrz.Model;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// "Różnice w słowniku Z i AC" (Roznice_w_slowniku_Z_i_AC, run as the menu runs it, by an
+    /// operator who holds "ZP: Administrator INFRA"): after "Tak" to "Wykonać sprawdzenie?" it goes
+    /// through the contractors of dictionary KZ, finds each one's linked contractor through its info
+    /// row 901KluczObcy (the group letter and the account in Info1War, as "Łączenie kontrahentów"
+    /// writes it) and lists those whose data differ from the linked one's.
+    /// </summary>
+    [Collection("Database")]
+    public class Roznice_w_slowniku_Z_i_ACTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-roznice-" + Guid.NewGuid().ToString("N"));
+
+        public Roznice_w_slowniku_Z_i_ACTests()
+        {
+            Directory.CreateDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            var ds = new DSUsers.DSUsers();
+            foreach (string login in new[] { "JKOWAL", "ANOWAK" })
+            {
+                var u = ds.DTUsers.NewDTUsersRow();
+                u.Login = login; u.Password = ""; u.Name = login;
+                ds.DTUsers.AddDTUsersRow(u);
+            }
+            var right = ds.DTUserRights.NewDTUserRightsRow();
+            right.Login = "JKOWAL"; right.Right = Zapotrz.Const.AccessRights.ZP_ADMININ;
+            ds.DTUserRights.AddDTUserRightsRow(right);
+            UserData.ZapiszDoXML(ds, folder);
+            Login.UsersFolder = folder;
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "" }));
+            Assert.True(Users.HasRight("ZP: Administrator INFRA"));
+        }
+
+        public void Dispose()
+        {
+            // The next tests find an operator without rights, as before.
+            Login.PerformApplicationLogin(false, new[] { "ANOWAK", "" });
+            Login.UsersFolder = null;
+            Keyboard.KeyClear();
+        }
+
+        private static void Contractor(string dictionary, string code, string name, string linked)
+        {
+            var contractor = new TableXSlKth();
+            contractor.CreateTable();
+            contractor.SySlow = dictionary;
+            contractor.SyKth = code;
+            contractor.NaSkrKth = name;
+            contractor.NIP = "1234567890";
+            contractor.Write();
+            if (linked == null) return;
+            var info = new TableXSlKthInfo();
+            info.CreateTable();
+            info.SySlow = dictionary;
+            info.SyKth = code;
+            info.SyInfo = "901KluczObcy";
+            info.Tabela = "XSlKthInfo";
+            info.Info1War = linked;
+            info.Write();
+        }
+
+        [Fact]
+        public void AContractorThatDiffersFromItsLinkedOneIsListed()
+        {
+            Contractor("KA", "0000007", "Firma Alfa", null);
+            Contractor("KA", "0000008", "Firma Beta", null);
+            Contractor("KZ", "0000001", "Firma Alfa sp.", "A0000007");
+            Contractor("KZ", "0000002", "Firma Beta", "A0000008");
+
+            bool asked = false;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f =>
+                    f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (question != null)
+                {
+                    timer.Stop();
+                    asked = true;
+                    question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text == "Tak").PerformClick);
+                }
+                else if (++ticks > 600)
+                {
+                    timer.Stop();
+                }
+            };
+            timer.Start();
+            string[] listed = BrowseReader.Run<Zapotrz.Roznice_w_slowniku_Z_i_AC.Browse_rob>(
+                Zapotrz.Roznice_w_slowniku_Z_i_AC.Roznice_w_slowniku_Z_i_AC.Provide(null).Run);
+            timer.Dispose();
+
+            Assert.True(asked);
+            Assert.NotNull(listed);
+            Assert.Equal(new[] { "KZ|0000001||" }, listed.Where(l => l.Trim('|').Length > 0).ToArray());
+        }
+    }
+}
