@@ -31,7 +31,7 @@ namespace Zapotrz.Rozeslanie_E_Mail_PROC {
 		/*KMPProperty*/
 		public string field_v_ZMIANA = ""+Language.ZeroStr("", format_v_ZMIANA);
 		public string field_v_ZAKRES = ""+Language.ZeroStr("", format_v_ZAKRES);
-		private DataData data_v_PAM_Najstarsza_data = new DataData();
+		private DataData data_v_PAM_Najstarsza_data = new DataData { Data = new DateTime(2100, 1, 1) };
 
 		//#PURESCRIPT
 		public Rozeslanie_E_Mail_PROC() {
@@ -251,7 +251,7 @@ namespace Zapotrz.Rozeslanie_E_Mail_PROC {
 			ProgPowiadomOper_Typ_Tyt_Tresc.Run(Strings.SSubstring(tableROB_Ogolny_z_Typem.Kl_2_1, 1, 10), "", "Są wnioski oczekujące na podpis ("+Strings.STrim(tableTablicaProcesowUserLink11.Wykonawca)+")", "Ilość niepodpisanych zapotrzebowań = "+Strings.STrim(Language.Str(this.v_Licz_niepodpisane, "#####"))+", najstarsze niepodpisane zapotrzebowanie = "+Dates.DateToString(v_PAM_Najstarsza_data.Data, "DD/MM/YYYY"), 0, 0, 0, 0, Strings.SSubstring(tableROB_Ogolny_z_Typem.Kl_2_2, 1, 1));
 			// The year 2100 acts as a sentinel above any real date, so the next row's Data_1
 			// always replaces it in RowFinalize. The first group never passes through this reset;
-			// it relies on the field's initial value.
+			// the field starts at the same sentinel.
 			this.v_PAM_Najstarsza_data.Data = new DateTime(2100, 1, 1);
 			this.v_Licz_niepodpisane = (long)0;
 		}
