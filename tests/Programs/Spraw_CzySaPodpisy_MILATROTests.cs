@@ -120,6 +120,7 @@ namespace Zapotrz.Tests.Programs
             string[] listed = null;
             var shown = new List<string>();
             int step = 0, ticks = 0;
+            Form answered = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -139,10 +140,11 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (question != null)
+                else if (question != null && question != answered)
                 {
-                    // "Czy mam przerwać sprawdzanie ?": the operator lets the check go on.
-                    shown.Add(string.Join(" ", question.Controls.OfType<Label>().Select(l => l.Text.Trim())));
+                    answered = question;
+                    // "Czy mam przerwać sprawdzanie ?" (asked when the last key pressed, also in an
+                    // earlier window, was Esc): the operator lets the check go on.
                     question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text == "Nie").PerformClick);
                 }
                 else if (step == 0 && Operator.Loaded(start))
