@@ -215,8 +215,8 @@ namespace Zapotrz.Roznice_w_slowniku_Z_i_AC
         }
         
         /// <summary>
-        /// The linked contractor depends only on SyInfo, so only this info field triggers a reload;
-        /// the other info fields just rebind.
+        /// A change of SyInfo (an info row loaded or cleared) reloads the linked contractor, whose
+        /// key is cut from Info1War; the other info fields just rebind.
         /// </summary>
         private void Update_SyInfoTableXSlKthInfoLink26(object sender, EventArgs e)
         {
