@@ -198,7 +198,7 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2
 		/// <summary>The material dictionary, by symbol.</summary>
 		internal static DataEngine CreateLink20(TableFenteren link)
 		{
-			link.SetFields("SyMat,NaMat,Opis");
+			link.SetFields("SyMat,WyrCen,NaMat,Opis");
 			link.CreateTable();
 			link.SetWhereFilter("(SyMat = @SyMatMin)");
 			link.SetOrder(link.GetKey(2, true));
