@@ -67,7 +67,7 @@ namespace KMPRuntime.Lang
 
 		public static string Str(DateTime value, string format)
 		{
-			Picture p = Picture.Parse(format);
+			Picture p = Picture.Parse(DatePicture(format));
 			return p.IsTime ? p.FormatTime(value.TimeOfDay) : p.FormatDate(value.Date);
 		}
 
@@ -176,7 +176,13 @@ namespace KMPRuntime.Lang
 
 		public static DateTime DVal(string value, string format)
 		{
-			return Picture.Parse(format).ParseDate(value);
+			return Picture.Parse(DatePicture(format)).ParseDate(value);
+		}
+
+		/// <summary>A date through digit positions ('##/##/####', as many fields and prints give it) reads day, month, year.</summary>
+		private static string DatePicture(string format)
+		{
+			return format == "##/##/####" ? "DD/MM/YYYY" : format;
 		}
 
 		public static TimeSpan TVal(string value, string format)
