@@ -18,19 +18,15 @@ namespace Zapotrz.Tests.Programs
     [Collection("Database")]
     public class Wykaz_PZ_dla_indeksu_STARTTests : IDisposable
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-wykazpz-" + Guid.NewGuid().ToString("N"));
-
         public Wykaz_PZ_dla_indeksu_STARTTests()
         {
-            Directory.CreateDirectory(folder);
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-wykazpz-" + Guid.NewGuid().ToString("N"));
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_ZAMOWIE);
             Zapotrz.Const.EventMap.Initialize();
         }
 
         public void Dispose()
         {
-            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 
