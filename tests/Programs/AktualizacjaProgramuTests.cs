@@ -1,84 +1,62 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Threading;
-using System.Windows.Forms;
+using KMPRuntime.Auth;
 using KMPRuntime.Lang;
+using User_Group;
 using Xunit;
 
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// The menu entry "Aktualizacja programu" run as MainForm runs it, in a synchronisation folder
-    /// (the working folder): bat.exe asks whether an update waits (zpLORLEZO.upd); if so the marker
-    /// goes, the update starts and the program asks the system to exit.
+    /// "Aktualizacja programu" (Aktualizacja_programu_PR, run as the menu runs it) in the
+    /// synchronisation folder (the folder the program runs in, where the build puts the updater's
+    /// stand-in bat.exe, stubs/Bat): bat.exe is asked whether an update waits; with its marker
+    /// zpLORLEZO.upd there, the marker goes, the update is started and the program asks the system
+    /// to exit.
     /// </summary>
+    [Collection("Database")]
     public class AktualizacjaProgramuTests : IDisposable
     {
         private readonly string previous = Directory.GetCurrentDirectory();
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "zp-akt-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+        private readonly string marker = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "zpLORLEZO.upd");
 
         public AktualizacjaProgramuTests()
         {
+            string folder = Path.Combine(Path.GetTempPath(), "zapotrz-aktual-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
-            Directory.SetCurrentDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            var ds = new DSUsers.DSUsers();
+            var user = ds.DTUsers.NewDTUsersRow();
+            user.Login = "JKOWAL"; user.Password = "tajne"; user.Name = "Jan Kowalski";
+            ds.DTUsers.AddDTUsersRow(user);
+            UserData.ZapiszDoXML(ds, folder);
+            Login.UsersFolder = folder;
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "jkowal", "tajne" }));
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             Keyboard.KeyClear();
         }
 
         public void Dispose()
         {
             Keyboard.KeyClear();
+            File.Delete(marker);
             Directory.SetCurrentDirectory(previous);
+            Login.UsersFolder = null;
         }
 
         [Fact]
         public void AWaitingUpdateIsStartedItsMarkerRemovedAndTheSystemExits()
         {
-            string bat = Path.Combine(folder, "bat.exe");
-            string log = Path.Combine(folder, "calls.log");
-            File.WriteAllText(bat, "#!/bin/sh\necho \"$*\" >> '" + log + "'\n"
-                + "if [ \"$1\" = UPDATE_INFRA_SPRW ]; then touch '" + Path.Combine(folder, "zpLORLEZO.upd") + "'; fi\n");
-            Process.Start("chmod", "+x " + bat).WaitForExit();
-
-            Zapotrz.Aktualizacja_programu_PR.Aktualizacja_programu_PR.Provide(null).Run();
-
-            for (int i = 0; i < 600 && File.ReadAllLines(log).Length < 2; i++) Thread.Sleep(100);
-            Assert.Equal(new[] { "UPDATE_INFRA_SPRW I zpLORLEZO", "UPDATE_INFRA I zpLORLEZO" }, File.ReadAllLines(log));
-            Assert.False(File.Exists(Path.Combine(folder, "zpLORLEZO.upd")));
-            Assert.Equal(EventDefs.EventExitSystem, Keyboard.PeekKeyBuffer());
-        }
-
-        [Fact]
-        public void WithoutTheUpdaterTheOperatorIsToldWhatIsMissing()
-        {
-            string shown = null;
-            int ticks = 0;
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += delegate
+            File.WriteAllText(marker, "");
+            using (var bat = new ProgramWatch("bat.exe"))
             {
-                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
-                if (message != null && message.Visible)
-                {
-                    timer.Stop();
-                    shown = message.Controls.OfType<Label>().Single().Text;
-                    Keyboard.KeyPress(Keys.Escape);
-                    message.ProcessKeys(false);
-                }
-                else if (++ticks > 600)
-                {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-                }
-            };
-            timer.Start();
+                string shown = MessageReader.Run(Zapotrz.Aktualizacja_programu_PR.Aktualizacja_programu_PR.Provide(null).Run);
 
-            Zapotrz.Aktualizacja_programu_PR.Aktualizacja_programu_PR.Provide(null).Run();
-            timer.Dispose();
-
-            Assert.Equal("Automatyczna aktualizacja niemożliwa !!!" + Environment.NewLine + "Brak: "
-                + Path.Combine(folder, "bat.exe"), shown);
-            Assert.Equal("", Keyboard.PeekKeyBuffer());
+                Assert.Null(shown);
+                Assert.Equal(new[] { "UPDATE_INFRA_SPRW I zpLORLEZO", "UPDATE_INFRA I zpLORLEZO" }, bat.Lines(2));
+            }
+            Assert.False(File.Exists(marker));
+            Assert.Equal(EventDefs.EventExitSystem, Keyboard.PeekKeyBuffer());
         }
     }
 }

@@ -36,12 +36,28 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void TheStartUpProgramsEndAtTheLicenceCheckWhichClosesTheApplication()
         {
-            // No licence helper (LoginM.exe) stands beside the program: the start-up's licence check
-            // refuses, tells the operator, and closes the application without a new login.
+            // Started in the program's folder, the start places its window through the stand-in
+            // bat.exe there. No licence helper (LoginM.exe) stands beside the program: the start-up's
+            // licence check refuses, tells the operator, and closes the application without a new login.
             Users.PerformLogin = true;
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            string shown;
+            string[] bat;
+            try
+            {
+                using (var watch = new ProgramWatch("bat.exe"))
+                {
+                    shown = MessageReader.Run(() => Zapotrz.Main_Program.Main_Program.This.TaskInitialize());
+                    bat = watch.Lines(1);
+                }
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(previous);
+            }
 
-            string shown = MessageReader.Run(() => Zapotrz.Main_Program.Main_Program.This.TaskInitialize());
-
+            Assert.Equal(new[] { "OKNOS INFRA Zapotrzebowanie 1 1 Z Z" }, bat);
             Assert.NotNull(shown);
             Assert.Contains("LoginM.exe", shown);
             Assert.False(Users.PerformLogin);
