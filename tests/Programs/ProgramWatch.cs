@@ -39,7 +39,7 @@ namespace Zapotrz.Tests.Programs
                     try { args = File.ReadAllText("/proc/" + name + "/cmdline").Split('\0'); }
                     catch (IOException) { continue; }
                     catch (UnauthorizedAccessException) { continue; }
-                    int at = Array.FindIndex(args, a => Path.GetFileName(a.Replace('\\', '/')) == file);
+                    int at = Array.FindIndex(args, a => a == file || a.EndsWith("/" + file));
                     if (at < 0) continue;
                     seen.Add(name);
                     lock (lines) lines.Add(string.Join(" ", args.Skip(at + 1).Where(a => a.Length > 0)));
@@ -48,9 +48,10 @@ namespace Zapotrz.Tests.Programs
             }
         }
 
-        private static IEnumerable<string> Processes()
+        private static string[] Processes()
         {
-            return Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(n => char.IsDigit(n[0]));
+            try { return Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(n => char.IsDigit(n[0])).ToArray(); }
+            catch (IOException) { return new string[0]; }   // a process ended while /proc was read
         }
 
         /// <summary>The argument lines seen, once <paramref name="count"/> are seen or two minutes have passed.</summary>
