@@ -2,10 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using User_Group;
 using Zapotrz.Model;
 using Xunit;
 
@@ -28,26 +26,13 @@ namespace Zapotrz.Tests.Programs
             string folder = Path.Combine(Path.GetTempPath(), "zapotrz-blokada-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            var ds = new DSUsers.DSUsers();
-            var u = ds.DTUsers.NewDTUsersRow();
-            u.Login = "JKOWAL"; u.Password = "tajne"; u.Name = "Jan Kowalski";
-            ds.DTUsers.AddDTUsersRow(u);
-            var g = ds.DTAllGroups.NewDTAllGroupsRow();
-            g.Name = "PLANADM";
-            ds.DTAllGroups.AddDTAllGroupsRow(g);
-            ds.DTGroupRights.AddDTGroupRightsRow(g, Zapotrz.Const.AccessRights.ZP_PLANADM);
-            var ug = ds.DTUserGroups.NewDTUserGroupsRow();
-            ug.Login = "JKOWAL"; ug.Group = "PLANADM";
-            ds.DTUserGroups.AddDTUserGroupsRow(ug);
-            UserData.ZapiszDoXML(ds, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "tajne" }));
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_PLANADM);
             Zapotrz.Const.EventMap.Initialize();
         }
 
         public void Dispose()
         {
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using KMPRuntime.Auth;
-using User_Group;
 using Xunit;
 
 namespace Zapotrz.Tests.Programs
@@ -20,26 +18,13 @@ namespace Zapotrz.Tests.Programs
             string folder = Path.Combine(Path.GetTempPath(), "zapotrz-parametry-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            var ds = new DSUsers.DSUsers();
-            var u = ds.DTUsers.NewDTUsersRow();
-            u.Login = "JKOWAL"; u.Password = "tajne"; u.Name = "Jan Kowalski";
-            ds.DTUsers.AddDTUsersRow(u);
-            var g = ds.DTAllGroups.NewDTAllGroupsRow();
-            g.Name = "ADMIN";
-            ds.DTAllGroups.AddDTAllGroupsRow(g);
-            ds.DTGroupRights.AddDTGroupRightsRow(g, Zapotrz.Const.AccessRights.ZP_ADMINZP);
-            var ug = ds.DTUserGroups.NewDTUserGroupsRow();
-            ug.Login = "JKOWAL"; ug.Group = "ADMIN";
-            ds.DTUserGroups.AddDTUserGroupsRow(ug);
-            UserData.ZapiszDoXML(ds, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "tajne" }));
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_ADMINZP);
             Zapotrz.Const.EventMap.Initialize();
         }
 
         public void Dispose()
         {
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
         }
 
         /// <summary>Opens the screen twice: types the value into the field and OK, then reads the field and OK.</summary>

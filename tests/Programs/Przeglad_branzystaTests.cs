@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using User_Group;
 using Zapotrz.Model;
 using Xunit;
 
@@ -24,20 +22,7 @@ namespace Zapotrz.Tests.Programs
             string folder = Path.Combine(Path.GetTempPath(), "zapotrz-przeglad-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            var ds = new DSUsers.DSUsers();
-            var u = ds.DTUsers.NewDTUsersRow();
-            u.Login = "JKOWAL"; u.Password = "tajne"; u.Name = "Jan Kowalski";
-            ds.DTUsers.AddDTUsersRow(u);
-            var g = ds.DTAllGroups.NewDTAllGroupsRow();
-            g.Name = "GLOBAL";
-            ds.DTAllGroups.AddDTAllGroupsRow(g);
-            ds.DTGroupRights.AddDTGroupRightsRow(g, Zapotrz.Const.AccessRights.ZP_GLOBAL);
-            var ug = ds.DTUserGroups.NewDTUserGroupsRow();
-            ug.Login = "JKOWAL"; ug.Group = "GLOBAL";
-            ds.DTUserGroups.AddDTUserGroupsRow(ug);
-            UserData.ZapiszDoXML(ds, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "tajne" }));
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_GLOBAL);
             Zapotrz.Const.EventMap.Initialize();
             var material = new TableFenteren();
             material.CreateTable();
@@ -48,7 +33,7 @@ namespace Zapotrz.Tests.Programs
 
         public void Dispose()
         {
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 

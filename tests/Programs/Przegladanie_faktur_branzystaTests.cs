@@ -11,7 +11,7 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// "Przeglądanie faktur-branżysta" (run as the menu runs it): an operator without the ZP_GLOBAL
-    /// right gets no window (neither INIT nor Wybor runs); the entry's start and stop are recorded in
+    /// right (JKOWAL, holding another) gets no window (neither INIT nor Wybor runs); the entry's start and stop are recorded in
     /// INFO_roczne as for every menu entry.
     /// </summary>
     [Collection("Database")]
@@ -20,7 +20,9 @@ namespace Zapotrz.Tests.Programs
         public Przegladanie_faktur_branzystaTests()
         {
             string folder = Path.Combine(Path.GetTempPath(), "zapotrz-faktury-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_ADMINZP);
             Zapotrz.Const.EventMap.Initialize();
         }
 
@@ -47,6 +49,7 @@ namespace Zapotrz.Tests.Programs
             {
                 timer.Dispose();
                 FormStack.Stack.MainHandlers.SetInvokedMenuItem(null);
+                OperatorLogin.LogOut();
             }
 
             Assert.Null(program.TaskINIT);
