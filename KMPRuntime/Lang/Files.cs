@@ -10,10 +10,10 @@ namespace KMPRuntime.Lang
 	/// </summary>
 	public static class Files
 	{
-		/// <summary>True when the file is there.</summary>
+		/// <summary>True when the file or folder is there.</summary>
 		public static bool Exists(string fileName)
 		{
-			return File.Exists(Strings.RightTrim(fileName));
+			return File.Exists(Strings.RightTrim(fileName)) || Directory.Exists(Strings.RightTrim(fileName));
 		}
 
 		/// <summary>The size of the file in bytes; 0 when it is not there.</summary>
