@@ -61,8 +61,7 @@ namespace KMPRuntime.Lang
 
 		public static string Str(bool value, string format)
 		{
-			// A logical through a bare X stays one letter (T/F), as ValBool reads it.
-			return Picture.FormatAlpha(value ? "True" : "False", format == "X" ? "U" : format);
+			return Picture.FormatAlpha(value ? "True" : "False", format);
 		}
 
 		public static string Str(DateTime value, string format)

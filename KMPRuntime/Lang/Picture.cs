@@ -189,12 +189,11 @@ namespace KMPRuntime.Lang
 		/// <summary>
 		/// Text through an alpha picture: cut to the picture's length, 'U' positions upper-cased,
 		/// 'L' positions lower-cased. Text shorter than the picture stays as long as it is.
-		/// A bare 'X' gives no width (the fields write a known width as that many X's): it cuts nothing.
 		/// </summary>
 		public static string FormatAlpha(string value, string format)
 		{
 			if (value == null) value = "";
-			if (string.IsNullOrEmpty(format) || format == "X") return value;
+			if (string.IsNullOrEmpty(format)) return value;
 			string pos = format.Length > 1 && format[format.Length - 1] == 'A' ? format.Substring(0, format.Length - 1) : format;
 			int n = Math.Min(pos.Length, value.Length);
 			StringBuilder b = new StringBuilder(n);

@@ -25,14 +25,15 @@ namespace Zapotrz.Tests.Runtime
 		}
 
 		[Fact]
-		public void ABareXPictureGivesNoWidthAndCutsNothing()
+		public void ABareXPictureIsOneLetterAndTheContractorsTextKeepsItsWidth()
 		{
-			var contractor = new ViewMagicSlowKth();        // Konto, EMail, Nazwisko: "X"
+			var contractor = new ViewMagicSlowKth();        // Konto, EMail, Nazwisko: 50, 60, 20 X's
 			contractor.Konto = "12 1020 3000 4000";
 			contractor.EMail = "biuro@firma.pl";
 			contractor.Nazwisko = "Kowalski";
 			Assert.Equal("12 1020 3000 4000|biuro@firma.pl|Kowalski", contractor.Konto + "|" + contractor.EMail + "|" + contractor.Nazwisko);
-			Assert.Equal("Kowalski", Language.Str("Kowalski", "X"));
+			Assert.Equal("K", Language.Str("Kowalski", "X"));
+			Assert.Equal("T", Language.Str(true, "X"));
 			Assert.Equal("Ko", Language.Str("Kowalski", "XX"));
 		}
 

@@ -36,12 +36,12 @@ public class ViewMagicSlowKth : ISqlTable
 	private const string format_KodPocztowy = "XXXXXXXXXXXXXXXXX";
 	private const string format_Poczta = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 	private const string format_Ulica = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-	private const string format_Bank1 = "X";
-	private const string format_Bank2 = "X";
-	private const string format_Konto = "X";
-	private const string format_Regon = "X";
-	private const string format_TelefonC = "X";
-	private const string format_Telefon1 = "X";
+	private const string format_Bank1 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+	private const string format_Bank2 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+	private const string format_Konto = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+	private const string format_Regon = "XXXXXXXXXXXXXXX";
+	private const string format_TelefonC = "XXXXXXXXXX";
+	private const string format_Telefon1 = "XXXXXXXXXX";
 	private const string format_WystKompensaty = "XXXXX";
 	private const string format_DrukWezwDoZap = "XXXXX";
 	private const string format_TermZaplDni = "N#########";
@@ -51,14 +51,14 @@ public class ViewMagicSlowKth : ISqlTable
 	private const string format_WskNIP = "XXXXX";
 	private const string format_CzyZbiorczy = "XXXXX";
 	private const string format_DataOswiadczVAT = "N#########";
-	private const string format_Nazwisko = "X";
-	private const string format_Imie = "X";
+	private const string format_Nazwisko = "XXXXXXXXXXXXXXXXXXXX";
+	private const string format_Imie = "XXXXXXXXXX";
 	private const string format_KluczDod = "XXXXXXXXXXXXXXXXXXXX";
-	private const string format_EMail = "X";
-	private const string format_OsKont1Imie = "X";
-	private const string format_OsKont1Nazwisko = "X";
-	private const string format_OsKont2Imie = "X";
-	private const string format_OsKont2Nazwisko = "X";
+	private const string format_EMail = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+	private const string format_OsKont1Imie = "XXXXXXXXXX";
+	private const string format_OsKont1Nazwisko = "XXXXXXXXXXXXXXXXXXXX";
+	private const string format_OsKont2Imie = "XXXXXXXXXX";
+	private const string format_OsKont2Nazwisko = "XXXXXXXXXXXXXXXXXXXX";
 	private const string format_ByloLaczenie = "XXXXX";
 	private const string format_OsobaPrawnaFirma = "XXXXX";
 	private const string format_Pusty36 = "XXXXX";
@@ -72,9 +72,9 @@ public class ViewMagicSlowKth : ISqlTable
 	private const string format_Pusty44 = "X";
 	private const string format_Pusty45 = "X";
 	private const string format_Pusty46 = "X";
-	private const string format_RobPrzenumKas = "X";
-	private const string format_Pusty48 = "X";
-	private const string format_OpisKluczaDod = "X";
+	private const string format_RobPrzenumKas = "XXXXXXXXXXXXXXXXXXXX";
+	private const string format_Pusty48 = "XXXXXXXXXXXXXXXXXXXX";
+	private const string format_OpisKluczaDod = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 	private const string format_Pusty50 = "X";
 	private const string format_Panstwo = "XX";
 	private const string format_NipUE = "XXXXXXXXXXXXXXXXXXXX";
@@ -2490,12 +2490,12 @@ public class ViewMagicSlowKth : ISqlTable
 					new SqlColumn("KodPocztowy", "varchar(17) not null", "KodPocztowy"),
 					new SqlColumn("Poczta", "varchar(30) not null", "Poczta"),
 					new SqlColumn("Ulica", "varchar(71) not null", "Ulica"),
-					new SqlColumn("Bank1", "varchar(1) not null", "Bank1"),
-					new SqlColumn("Bank2", "varchar(1) not null", "Bank2"),
-					new SqlColumn("Konto", "varchar(1) not null", "Konto"),
-					new SqlColumn("Regon", "varchar(1) not null", "Regon"),
-					new SqlColumn("TelefonC", "varchar(1) not null", "TelefonC"),
-					new SqlColumn("Telefon1", "varchar(1) not null", "Telefon1"),
+					new SqlColumn("Bank1", "varchar(30) not null", "Bank1"),
+					new SqlColumn("Bank2", "varchar(30) not null", "Bank2"),
+					new SqlColumn("Konto", "varchar(50) not null", "Konto"),
+					new SqlColumn("Regon", "varchar(15) not null", "Regon"),
+					new SqlColumn("TelefonC", "varchar(10) not null", "TelefonC"),
+					new SqlColumn("Telefon1", "varchar(10) not null", "Telefon1"),
 					new SqlColumn("WystKompensaty", "bit not null", "WystKompensaty"),
 					new SqlColumn("DrukWezwDoZap", "bit not null", "DrukWezwDoZap"),
 					new SqlColumn("TermZaplDni", "int not null", "TermZaplDni"),
@@ -2505,14 +2505,14 @@ public class ViewMagicSlowKth : ISqlTable
 					new SqlColumn("WskNIP", "bit not null", "WskNIP"),
 					new SqlColumn("CzyZbiorczy", "bit not null", "CzyZbiorczy"),
 					new SqlColumn("DataOswiadczVAT", "int not null", "DataOswiadczVAT"),
-					new SqlColumn("Nazwisko", "varchar(1) not null", "Nazwisko"),
-					new SqlColumn("Imie", "varchar(1) not null", "Imie"),
+					new SqlColumn("Nazwisko", "varchar(20) not null", "Nazwisko"),
+					new SqlColumn("Imie", "varchar(10) not null", "Imie"),
 					new SqlColumn("KluczDod", "varchar(20) not null", "KluczDod"),
-					new SqlColumn("EMail", "varchar(1) not null", "EMail"),
-					new SqlColumn("OsKont1Imie", "varchar(1) not null", "OsKont1Imie"),
-					new SqlColumn("OsKont1Nazwisko", "varchar(1) not null", "OsKont1Nazwisko"),
-					new SqlColumn("OsKont2Imie", "varchar(1) not null", "OsKont2Imie"),
-					new SqlColumn("OsKont2Nazwisko", "varchar(1) not null", "OsKont2Nazwisko"),
+					new SqlColumn("EMail", "varchar(60) not null", "EMail"),
+					new SqlColumn("OsKont1Imie", "varchar(10) not null", "OsKont1Imie"),
+					new SqlColumn("OsKont1Nazwisko", "varchar(20) not null", "OsKont1Nazwisko"),
+					new SqlColumn("OsKont2Imie", "varchar(10) not null", "OsKont2Imie"),
+					new SqlColumn("OsKont2Nazwisko", "varchar(20) not null", "OsKont2Nazwisko"),
 					new SqlColumn("ByloLaczenie", "bit not null", "ByloLaczenie"),
 					new SqlColumn("OsobaPrawnaFirma", "bit not null", "OsobaPrawnaFirma"),
 					new SqlColumn("Pusty36", "bit not null", "Pusty36"),
@@ -2526,9 +2526,9 @@ public class ViewMagicSlowKth : ISqlTable
 					new SqlColumn("Pusty44", "varchar(1) not null", "Pusty44"),
 					new SqlColumn("Pusty45", "varchar(1) not null", "Pusty45"),
 					new SqlColumn("Pusty46", "varchar(1) not null", "Pusty46"),
-					new SqlColumn("RobPrzenumKas", "varchar(1) not null", "RobPrzenumKas"),
-					new SqlColumn("Pusty48", "varchar(1) not null", "Pusty48"),
-					new SqlColumn("OpisKluczaDod", "varchar(1) not null", "OpisKluczaDod"),
+					new SqlColumn("RobPrzenumKas", "varchar(20) not null", "RobPrzenumKas"),
+					new SqlColumn("Pusty48", "varchar(20) not null", "Pusty48"),
+					new SqlColumn("OpisKluczaDod", "varchar(50) not null", "OpisKluczaDod"),
 					new SqlColumn("Pusty50", "varchar(1) not null", "Pusty50"),
 					new SqlColumn("Panstwo", "varchar(2) not null", "Panstwo"),
 					new SqlColumn("NipUE", "varchar(20) not null", "NipUE"),
@@ -2753,7 +2753,7 @@ public class ViewMagicSlowKth : ISqlTable
 	{
 	  // The existence check compares TABLE_NAME with the plain source name passed as a parameter,
 	  // while CREATE TABLE uses the safe form. If the table already exists, nothing is changed.
-	  DataEngine query = new DataEngine(databaseName, "IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME=@TableName) CREATE TABLE " + SQLSafeSourceName + " (RdAnalityk varchar(3) not null, Anal int not null, NzSkr varchar(35) not null, Nz1 varchar(35) not null, Nz2 varchar(35) not null, Nz3 varchar(35) not null, Miasto varchar(30) not null, KodPocztowy varchar(17) not null, Poczta varchar(30) not null, Ulica varchar(71) not null, Bank1 varchar(1) not null, Bank2 varchar(1) not null, Konto varchar(1) not null, Regon varchar(1) not null, TelefonC varchar(1) not null, Telefon1 varchar(1) not null, WystKompensaty bit not null, DrukWezwDoZap bit not null, TermZaplDni int not null, CzyLiczycOdsetki bit not null, IndywProcOdsetek int not null, NIP varchar(20) not null, WskNIP bit not null, CzyZbiorczy bit not null, DataOswiadczVAT int not null, Nazwisko varchar(1) not null, Imie varchar(1) not null, KluczDod varchar(20) not null, EMail varchar(1) not null, OsKont1Imie varchar(1) not null, OsKont1Nazwisko varchar(1) not null, OsKont2Imie varchar(1) not null, OsKont2Nazwisko varchar(1) not null, ByloLaczenie bit not null, OsobaPrawnaFirma bit not null, Pusty36 bit not null, Pusty37 bit not null, Pusty38 bit not null, Pusty39 varchar(1) not null, Pusty40 varchar(1) not null, Pusty41 varchar(1) not null, Pusty42 varchar(1) not null, Pusty43 varchar(1) not null, Pusty44 varchar(1) not null, Pusty45 varchar(1) not null, Pusty46 varchar(1) not null, RobPrzenumKas varchar(1) not null, Pusty48 varchar(1) not null, OpisKluczaDod varchar(1) not null, Pusty50 varchar(1) not null, Panstwo varchar(2) not null, NipUE varchar(20) not null, KluczUniq bigint not null)");
+	  DataEngine query = new DataEngine(databaseName, "IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME=@TableName) CREATE TABLE " + SQLSafeSourceName + " (RdAnalityk varchar(3) not null, Anal int not null, NzSkr varchar(35) not null, Nz1 varchar(35) not null, Nz2 varchar(35) not null, Nz3 varchar(35) not null, Miasto varchar(30) not null, KodPocztowy varchar(17) not null, Poczta varchar(30) not null, Ulica varchar(71) not null, Bank1 varchar(30) not null, Bank2 varchar(30) not null, Konto varchar(50) not null, Regon varchar(15) not null, TelefonC varchar(10) not null, Telefon1 varchar(10) not null, WystKompensaty bit not null, DrukWezwDoZap bit not null, TermZaplDni int not null, CzyLiczycOdsetki bit not null, IndywProcOdsetek int not null, NIP varchar(20) not null, WskNIP bit not null, CzyZbiorczy bit not null, DataOswiadczVAT int not null, Nazwisko varchar(20) not null, Imie varchar(10) not null, KluczDod varchar(20) not null, EMail varchar(60) not null, OsKont1Imie varchar(10) not null, OsKont1Nazwisko varchar(20) not null, OsKont2Imie varchar(10) not null, OsKont2Nazwisko varchar(20) not null, ByloLaczenie bit not null, OsobaPrawnaFirma bit not null, Pusty36 bit not null, Pusty37 bit not null, Pusty38 bit not null, Pusty39 varchar(1) not null, Pusty40 varchar(1) not null, Pusty41 varchar(1) not null, Pusty42 varchar(1) not null, Pusty43 varchar(1) not null, Pusty44 varchar(1) not null, Pusty45 varchar(1) not null, Pusty46 varchar(1) not null, RobPrzenumKas varchar(20) not null, Pusty48 varchar(20) not null, OpisKluczaDod varchar(50) not null, Pusty50 varchar(1) not null, Panstwo varchar(2) not null, NipUE varchar(20) not null, KluczUniq bigint not null)");
 	  query.AddKnown("TableName", SourceName );
 	  query.Execute();
 	}
