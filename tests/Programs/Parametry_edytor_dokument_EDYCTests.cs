@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Lang;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// "Parametry edytora dokumentów" (Parametry_edytor_dokument_EDYC, run as the menu runs it, by an
+    /// operator who holds "ZP: Administrator zapotrzebow"): a folder that does not exist, typed into
+    /// "Katalog edytora wydruków" and left with Enter, is refused with "Nieprawidłowa nazwa ..."; then the
+    /// operator types existing folders for the editor, the DLLs, the prints and the shared attachments
+    /// (each ended with "\" by the program), the test folder and 30 days, and OK. Opened again, the
+    /// screen shows the four folders.
+    /// </summary>
+    [Collection("Database")]
+    public class Parametry_edytor_dokument_EDYCTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-edyc-" + Guid.NewGuid().ToString("N"));
+
+        public Parametry_edytor_dokument_EDYCTests()
+        {
+            Directory.CreateDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            Zapotrz.Const.EventMap.Initialize();
+            var users = new DSUsers.DSUsers();
+            var user = users.DTUsers.NewDTUsersRow();
+            user.Login = "JKOWAL"; user.Password = ""; user.Name = "Jan Kowalski";
+            users.DTUsers.AddDTUsersRow(user);
+            var held = users.DTUserRights.NewDTUserRightsRow();
+            held.Login = "JKOWAL"; held.Right = "ZP: Administrator zapotrzebow";
+            users.DTUserRights.AddDTUserRightsRow(held);
+            User_Group.UserData.ZapiszDoXML(users, folder);
+            Login.UsersFolder = folder;
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "" }));
+            foreach (string f in new[] { "ed", "dll", "wydr", "wsp" }) Directory.CreateDirectory(Path.Combine(folder, f));
+        }
+
+        public void Dispose()
+        {
+            // Later tests meet an operator without rights (Supervisor of an empty folder).
+            Login.UsersFolder = Path.Combine(folder, "none");
+            Login.PerformApplicationLogin(false, new[] { "Supervisor", "" });
+            Login.UsersFolder = null;
+            Keyboard.KeyClear();
+        }
+
+        private static readonly string[] Fields =
+        {
+            "Editv_lokalizacja_edytora_Pelny_plik", "Editv_lokalizacja_dll_Pelny_plik",
+            "Editv_lokalizacja_wydrukow_Pelny_plik", "Editv_FolderWspolny_Pelny_plik",
+        };
+
+        [Fact]
+        public void TheFourFoldersAreKeptAndAMissingOneIsRefused()
+        {
+            var messages = new List<string>();
+            string[] shown = null;
+            Func<Zapotrz.Parametry_edytor_dokument_EDYC.EKRAN> screen = () =>
+                Application.OpenForms.OfType<Zapotrz.Parametry_edytor_dokument_EDYC.EKRAN>().LastOrDefault(f => f.Visible);
+            Func<Zapotrz.Parametry_edytor_dokument_EDYC.EKRAN, string, TextBox> field = (f, name) =>
+                (TextBox)f.Controls.Find(name, true).Single();
+            // The operator's steps: each waits until the screen has loaded and no message is up.
+            var steps = new Queue<Action<Zapotrz.Parametry_edytor_dokument_EDYC.EKRAN>>();
+            Action<string, string> type = (name, text) => steps.Enqueue(f =>
+            {
+                var box = field(f, name);
+                box.Focus();
+                Operator.Click(box);
+                box.SelectAll();
+                Operator.Type(box, text);
+            });
+            // Enter takes the operator to the next field (the key map's NextField).
+            Action enter = () => steps.Enqueue(f => { Keyboard.KeyPress(Keys.Enter); f.ProcessKeys(false); });
+            type(Fields[0], Path.Combine(folder, "brak"));
+            enter();
+            type(Fields[0], Path.Combine(folder, "ed"));
+            enter();
+            type("Editv_lokalizacja_edyt_robocza_Pelny_plik", Path.Combine(folder, "rob") + "\\");
+            enter();
+            type(Fields[1], Path.Combine(folder, "dll"));
+            enter();
+            type(Fields[2], Path.Combine(folder, "wydr"));
+            enter();
+            type(Fields[3], Path.Combine(folder, "wsp"));
+            enter();
+            type("Editv_IloscDni", "30");
+            steps.Enqueue(f => f.ButtonOK.Focus());
+            steps.Enqueue(f => f.ButtonOK.PerformClick());
+
+            bool second = false, timedOut = false, busy = false;
+            int ticks = 0;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                var f0 = screen();
+                if (++ticks > 1500)
+                {
+                    timer.Stop();
+                    timedOut = true;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+                else if (message != null)
+                {
+                    if (Operator.Loaded(message) && message.Tag == null)
+                    {
+                        message.Tag = "answered";
+                        messages.Add(message.Controls.OfType<Label>().Single().Text);
+                        message.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); message.ProcessKeys(false); }));
+                    }
+                }
+                else if (busy || !Operator.Loaded(f0))
+                {
+                }
+                else if (!second && steps.Count > 0)
+                {
+                    // The next action waits for the last one (a field left runs the screen's checks).
+                    var act = steps.Dequeue();
+                    busy = true;
+                    f0.BeginInvoke((Action)(() => { try { act(f0); } finally { busy = false; } }));
+                }
+                else if (second && shown == null)
+                {
+                    shown = Fields.Select(n => field(f0, n).Text.Trim()).ToArray();
+                    f0.BeginInvoke((Action)f0.ButtonAnuluj.PerformClick);
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Parametry_edytor_dokument_EDYC.Parametry_edytor_dokument_EDYC.Provide(null).Run();
+            second = true;
+            if (!timedOut) Zapotrz.Parametry_edytor_dokument_EDYC.Parametry_edytor_dokument_EDYC.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.False(timedOut, steps.Count + " steps left; messages: " + string.Join(" | ", messages));
+            Assert.Equal("Nieprawidłowa nazwa " + Path.Combine(folder, "brak") + "\\", messages.First().Trim());
+            Assert.Equal(new[] { "ed", "dll", "wydr", "wsp" }.Select(n => Path.Combine(folder, n) + "\\"), shown);
+            Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+        }
+    }
+}
