@@ -412,12 +412,14 @@ namespace KMPRuntime.Flow
         /// start of the form) and <paramref name="to"/>: forward each position after the one
         /// left up to the one entered; backward each one from the one left down to the one
         /// entered. Stops at the first step that returns false and returns false then.
-        /// A terminating task runs no steps: closing its form validates every field under Mono,
-        /// and each field's Validated would run the flow again.
+        /// A terminating task runs no steps, nor does a form that closes: closing a form validates
+        /// every field under Mono (before its FormClosing; .NET none), and each field's Validated
+        /// would run the flow again (a refused field's message came back on each OK and the
+        /// window never closed); the close ends the task as Esc does.
         /// </summary>
         public bool ExecuteFlow(object task, Control from, Control to)
         {
-            if (Flow == null || to == null || flowRunning || IsTerminating)
+            if (Flow == null || to == null || flowRunning || IsTerminating || Closing())
             {
                 return true;
             }
@@ -453,6 +455,13 @@ namespace KMPRuntime.Flow
             {
                 flowRunning = false;
             }
+        }
+
+        /// <summary>True while a closing form validates its fields (Mono's Form.WmClose).</summary>
+        private static bool Closing()
+        {
+            return new System.Diagnostics.StackTrace(false).GetFrames().Select(f => f.GetMethod()?.Name)
+                .SkipWhile(n => n != "ValidateChildren").SkipWhile(n => n == "ValidateChildren").FirstOrDefault() == "WmClose";
         }
 
         // ----- keys -----

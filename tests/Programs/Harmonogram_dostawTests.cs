@@ -2,14 +2,17 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Lang;
 using Xunit;
 
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// "Harmonogram dostaw" (run as the menu runs it): leaving the "to" date when it lies before the
-    /// "from" date gives the message "Zła relacja dat" and keeps the focus there. The dates are set
-    /// and the field is left from the test's timer; the window is closed from the timer too.
+    /// "Harmonogram dostaw" (run as the menu runs it): the operator types a "to" date before the
+    /// "from" date and leaves the field: the message "Zła relacja dat" (answered with Esc) and the
+    /// window stays; then the operator closes the window (its close box): it closes without the
+    /// refused field's check coming back. Every window is closed, topmost first, if it takes
+    /// over ninety seconds.
     /// </summary>
     [Collection("Database")]
     public class Harmonogram_dostawTests
@@ -24,38 +27,62 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void ToDateBeforeFromDateIsRefused()
         {
-            bool? passed = null;
-            Exception failure = null;
+            var shown = new System.Collections.Generic.List<string>();
+            var answered = new System.Collections.Generic.HashSet<Form>();
+            bool busy = false, stayed = false;
+            int step = 0, ticks = 0;
             var timer = new Timer { Interval = 100 };
-            int ticks = 0;
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Harmonogram_dostaw.Harmonogram_dostaw>().FirstOrDefault(f => f.Visible);
-                if (form == null && ++ticks < 600) return;
-                timer.Stop();
-                try
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 900)
                 {
-                    if (form != null)
-                    {
-                        form.v_OkresOd.Data = new DateTime(2024, 3, 10);
-                        form.v_OkresDo.Data = new DateTime(2024, 3, 9);
-                        passed = form.PerformGUI(form.Editv_OkresDo_Data.TabIndex + 1, true, true);
-                    }
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
                 }
-                catch (Exception e) { failure = e; }
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                else if (message != null && Operator.Loaded(message) && answered.Add(message))
+                {
+                    // Each message is read and answered with Esc, as the operator answers it.
+                    shown.Add(message.Controls.OfType<Label>().Single().Text.Trim());
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (message == null && !busy && step < 5 && Operator.Loaded(form))
+                {
+                    // One action a tick, each once the last has run to its end (a field left runs
+                    // the form's checks, which let this timer in meanwhile).
+                    busy = true;
+                    var field = new Control[] { form.Editv_OkresOd_Data, form.Editv_OkresDo_Data, form.Editv_Zaklad_SY_zakladu_Z }[step / 2];
+                    string typed = step == 1 ? "10032024" : step == 3 ? "09032024" : null;
+                    step++;
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        if (typed == null) { field.Focus(); Operator.Click(field); }
+                        else Operator.Type(field, typed);
+                        busy = false;
+                    }));
+                }
+                else if (message == null && !busy && step == 5 && form != null)
+                {
+                    // Refused, the window stays; the operator closes it with its close box.
+                    step = 6;
+                    stayed = shown.Count > 0;
+                    form.BeginInvoke((Action)form.Close);
+                }
+                else if (step == 6 && form == null && message == null)
+                {
+                    timer.Stop();
+                }
             };
-
-            string message = MessageReader.Run(() =>
-            {
-                timer.Start();
-                Zapotrz.Harmonogram_dostaw.Harmonogram_dostaw.Provide(null).Run();
-            });
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Harmonogram_dostaw.Harmonogram_dostaw.Provide(null).Run();
             timer.Dispose();
 
-            Assert.Null(failure);
-            Assert.Equal("Zła relacja dat", message?.Trim());
-            Assert.False(passed);
+            Assert.True(step == 6, "step " + step + " ticks " + ticks + " " + string.Join(",", shown));
+            Assert.Equal(new[] { "Zła relacja dat" }, shown);
+            Assert.True(stayed);
         }
     }
 }
