@@ -12,7 +12,8 @@ namespace Zapotrz.Tests.Programs
     /// T shows its rows (or thirty seconds have passed with none), reads the lines it lists (each line its editors' texts, left to right, joined by
     /// "|"), then ends the browse with Esc through the runtime's keyboard, as the operator does; the
     /// program must close its window then (the test fails when it stays open). Closes every window
-    /// if none comes up within a minute.
+    /// if none comes up within a minute, and what the program leaves open a minute and a half after the
+    /// Esc.
     /// </summary>
     internal static class BrowseReader
     {
@@ -28,13 +29,17 @@ namespace Zapotrz.Tests.Programs
                 T browse = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (ended != null)
                 {
-                    if (!ended.Visible || ended.IsDisposed)
-                        timer.Stop();
-                    else if (++afterEsc > 300)
+                    // The browse still open half a minute after the Esc, or a window that the
+                    // program opened after it still open after a minute and a half, is closed
+                    // (topmost first, what comes next too) until the program ends.
+                    if (++afterEsc > 300 && ended.Visible && !ended.IsDisposed)
                     {
-                        timer.Stop();
                         leftOpen = true;
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                        Operator.CloseAll();
+                    }
+                    else if (afterEsc > 900)
+                    {
+                        Operator.CloseAll();
                     }
                 }
                 else if (browse != null && ++shown > 2 && (Lines(browse).Any(l => l.Trim('|').Length > 0) || shown > 300))
@@ -46,8 +51,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             Zapotrz.Const.EventMap.Initialize();   // the keys' events, as Program.Main binds them

@@ -38,8 +38,8 @@ namespace Zapotrz.Tests.Programs
                 var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 900)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+                    // What the program opens from now on is closed too, topmost first, until it ends.
+                    Operator.CloseAll();
                 }
                 else if (message != null && Operator.Loaded(message) && answered.Add(message))
                 {
@@ -70,17 +70,13 @@ namespace Zapotrz.Tests.Programs
                     stayed = shown.Count > 0;
                     form.BeginInvoke((Action)form.Close);
                 }
-                else if (step == 6 && form == null && message == null)
-                {
-                    timer.Stop();
-                }
             };
             Keyboard.KeyClear();
             timer.Start();
             Zapotrz.Harmonogram_dostaw.Harmonogram_dostaw.Provide(null).Run();
             timer.Dispose();
 
-            Assert.True(step == 6, "step " + step + " ticks " + ticks + " " + string.Join(",", shown));
+            Assert.True(step == 6, "step " + step + ": " + string.Join(", ", shown));
             Assert.Equal(new[] { "Zła relacja dat" }, shown);
             Assert.True(stayed);
         }

@@ -9,7 +9,8 @@ namespace Zapotrz.Tests.Programs
     /// Runs a program that shows an iKomunikat_Plus_zabezp_ message: reads the message and ends it with
     /// Esc (the test fails when its window stays open then), and closes every window if none comes
     /// up within ninety seconds (the start-up programs write 676 rows before their message, which
-    /// takes over ten seconds on a busy machine).
+    /// takes over ten seconds on a busy machine), and what the program leaves open a minute and a
+    /// half after the Esc.
     /// </summary>
     internal static class MessageReader
     {
@@ -25,13 +26,17 @@ namespace Zapotrz.Tests.Programs
                 var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
                 if (ended != null)
                 {
-                    if (!ended.Visible || ended.IsDisposed)
-                        timer.Stop();
-                    else if (++afterEsc > 300)
+                    // The message still open half a minute after the Esc, or a window that the
+                    // program opened after it still open after a minute and a half, is closed
+                    // (topmost first, what comes next too) until the program ends.
+                    if (++afterEsc > 300 && ended.Visible && !ended.IsDisposed)
                     {
-                        timer.Stop();
                         leftOpen = true;
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                        Operator.CloseAll();
+                    }
+                    else if (afterEsc > 900)
+                    {
+                        Operator.CloseAll();
                     }
                 }
                 else if (message != null && message.Visible)
@@ -43,8 +48,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (++ticks > 900)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             Zapotrz.Const.EventMap.Initialize();   // the keys' events, as Program.Main binds them

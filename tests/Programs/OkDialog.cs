@@ -10,7 +10,7 @@ namespace Zapotrz.Tests.Programs
     /// operator types (fill), moves to OK and clicks it; the dialog must close then (the test
     /// fails when it stays open). A print preview that comes up is closed as the operator
     /// closes it; returns whether one came showing its pages. Every window is closed if nothing
-    /// comes within a minute.
+    /// comes within a minute (and what it opens from then on, until it ends).
     /// </summary>
     internal static class OkDialog
     {
@@ -51,8 +51,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -39,6 +40,15 @@ namespace Zapotrz.Tests.Programs
         public static bool Loaded(Form form)
         {
             return form != null && form.Visible && (shownRaised == null || (bool)shownRaised.GetValue(form));
+        }
+
+        /// <summary>
+        /// Closes every open window, the last opened (topmost) first, so that a message is gone
+        /// before the window beneath it ends its task; a closing window runs no checks.
+        /// </summary>
+        public static void CloseAll()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
         }
 
         private static void Send(Control control, int message, IntPtr wParam, IntPtr lParam)

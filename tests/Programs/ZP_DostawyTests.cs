@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Lang;
 using Xunit;
 
 namespace Zapotrz.Tests.Programs
@@ -10,8 +12,9 @@ namespace Zapotrz.Tests.Programs
     /// "ZP Dostawy" (run as the menu runs it): "Zatwierdzanie faktur" opens the invoice approval;
     /// an own invoice number under which no delivery is registered is refused with
     /// "ZAREJESTRUJ DOSTAWĘ na podany nr faktury." and the list of its deliveries does not open.
-    /// The number is typed and the field left from the test's timer; the invoice window and then the menu window are
-    /// closed from the timers as the operator closes them.
+    /// The operator types the number and leaves the field, answers the message with Esc, then ends
+    /// the invoice window and the menu with Esc. Every window is closed, topmost first, if it
+    /// takes over ninety seconds.
     /// </summary>
     [Collection("Database")]
     public class ZP_DostawyTests
@@ -26,51 +29,82 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void AnInvoiceWithNoDeliveryIsRefused()
         {
-            bool? passed = null;
-            Exception failure = null;
-            int ticks = 0;
-            var click = new Timer { Interval = 100 };
-            var leave = new Timer { Interval = 100 };
-            click.Tick += delegate
+            var shown = new List<string>();
+            var answered = new HashSet<Form>();
+            bool busy = false, browsed = false, stayed = false;
+            int step = 0, ticks = 0, before = -1;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
             {
                 var menu = Application.OpenForms.OfType<Zapotrz.ZP_Dostawy.ZP_Dostawy>().FirstOrDefault(f => f.Visible);
-                if (menu == null) return;
-                click.Stop();
-                leave.Start();
-                menu.ButtonZatwierdzanie_faktur.Focus();
-                menu.ButtonZatwierdzanie_faktur.PerformClick();
-                menu.Close();
-            };
-            leave.Tick += delegate
-            {
                 var invoice = Application.OpenForms.OfType<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>().FirstOrDefault(f => f.Visible);
-                if (invoice == null && ++ticks < 600) return;
-                leave.Stop();
-                try
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                browsed |= Application.OpenForms.OfType<Zapotrz.Zatwierdzanie_faktury_2014.BROWSE>().Any();
+                if (++ticks > 900)
                 {
-                    if (invoice != null)
-                    {
-                        invoice.v_nr_faktury_wlasny = "77";
-                        passed = invoice.PerformGUI(invoice.Editv_nr_fakt_wlasn.TabIndex + 1, true, true);
-                    }
+                    // What the program opens from now on is closed too, topmost first, until it ends.
+                    Operator.CloseAll();
                 }
-                catch (Exception e) { failure = e; }
-                if (invoice != null) invoice.Close();
-                else foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                else if (message != null && Operator.Loaded(message) && answered.Add(message))
+                {
+                    // Each message is read and answered with Esc, as the operator answers it (the
+                    // window's first flow, on its empty number, gives the message too).
+                    shown.Add(message.Controls.OfType<Label>().Single().Text.Trim());
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (message != null || busy)
+                {
+                }
+                else if (step == 0 && invoice == null && Operator.Loaded(menu))
+                {
+                    step = 1;
+                    menu.BeginInvoke((Action)(() => { menu.ButtonZatwierdzanie_faktur.Focus(); menu.ButtonZatwierdzanie_faktur.PerformClick(); }));
+                }
+                else if (step >= 1 && step < 4 && Operator.Loaded(invoice))
+                {
+                    // The own number typed into its field, which the operator leaves with Enter (the
+                    // flow checks that the last key was not Esc); one action a
+                    // tick, each once the last has run to its end.
+                    busy = true;
+                    int now = step++;
+                    invoice.BeginInvoke((Action)(() =>
+                    {
+                        if (now == 1) { invoice.Editv_nr_fakt_wlasn.Focus(); Operator.Click(invoice.Editv_nr_fakt_wlasn); }
+                        if (now == 2) Operator.Type(invoice.Editv_nr_fakt_wlasn, "77");
+                        if (now == 3)
+                        {
+                            before = shown.Count;
+                            Keyboard.KeyPress(Keys.Enter);
+                            Keyboard.PoolKeyBuffer();
+                            invoice.SelectNextControl(invoice.Editv_nr_fakt_wlasn, true, true, true, true);
+                        }
+                        busy = false;
+                    }));
+                }
+                else if (step == 4 && invoice != null)
+                {
+                    // Refused, the window stays; the operator ends it with Esc.
+                    step = 5;
+                    stayed = shown.Count > before;
+                    invoice.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); invoice.ProcessKeys(false); }));
+                }
+                else if (step == 5 && invoice == null && Operator.Loaded(menu))
+                {
+                    // Back in the menu, the operator ends it with Esc too.
+                    step = 6;
+                    menu.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); menu.ProcessKeys(false); }));
+                }
             };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.ZP_Dostawy.ZP_Dostawy.Provide(null).Run();
+            timer.Dispose();
 
-            string message = MessageReader.Run(() =>
-            {
-                click.Start();
-                Zapotrz.ZP_Dostawy.ZP_Dostawy.Provide(null).Run();
-            });
-            click.Dispose();
-            leave.Dispose();
-
-            Assert.Null(failure);
-            Assert.Equal("ZAREJESTRUJ DOSTAWĘ na podany nr faktury.", message?.Trim());
-            Assert.False(passed);
-            Assert.Empty(Application.OpenForms.OfType<Zapotrz.Zatwierdzanie_faktury_2014.BROWSE>());
+            Assert.True(step == 6, "step " + step + ": " + string.Join(", ", shown));
+            Assert.Equal(new[] { "ZAREJESTRUJ DOSTAWĘ na podany nr faktury." }, shown.Skip(Math.Max(before, 0)));
+            Assert.True(stayed);
+            Assert.False(browsed);
         }
     }
 }
