@@ -39,7 +39,7 @@ namespace Zapotrz.Tests.Programs
             string log = Path.Combine(folder, "calls.log");
             File.WriteAllText(bat, "#!/bin/sh\necho \"$*\" >> '" + log + "'\n"
                 + "if [ \"$1\" = UPDATE_INFRA_SPRW ]; then touch '" + Path.Combine(folder, "zpLORLEZO.upd") + "'; fi\n");
-            Process.Start("chmod", "+x " + bat).WaitForExit();
+            Process.Start("chmod", "+x " + bat).WaitForExit(60000);
 
             Zapotrz.Aktualizacja_programu_PR.Aktualizacja_programu_PR.Provide(null).Run();
 
@@ -67,8 +67,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             timer.Start();

@@ -37,8 +37,7 @@ namespace Zapotrz.Tests.Programs
                     var form = Application.OpenForms.OfType<Zapotrz.BrareZa.BrareZa>().FirstOrDefault(f => f.Visible);
                     if (++ticks > 600)
                     {
-                        timer.Stop();
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                        Operator.CloseAll();
                     }
                     else if (form != null && shown == null)
                     {
@@ -67,9 +66,8 @@ namespace Zapotrz.Tests.Programs
                 }
                 catch (Exception e)
                 {
-                    failure = e;
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    failure = failure ?? e;
+                    Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

@@ -77,7 +77,7 @@ namespace Zapotrz.Tests.Programs
         {
             Analysis();
             Exception failure = null;
-            bool listed = false;
+            bool listed = false, priced = false;
             var prices = new Timer { Interval = 100 };
             int waited = 0;
             prices.Tick += delegate
@@ -86,12 +86,14 @@ namespace Zapotrz.Tests.Programs
                     .Select(f => f.TaskCSHARP_BROWSE).FirstOrDefault(b => b != null && b.Visible);
                 var row = browse == null ? null : Rows(browse).FirstOrDefault(r => r.Visible);
                 if (row == null && ++waited < 600) return;
-                prices.Stop();
-                if (row == null)
+                if (priced || row == null)
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    // What is open then, and what the program still opens, is closed (topmost
+                    // first) until it ends.
+                    Operator.CloseAll();
                     return;
                 }
+                priced = true;
                 try
                 {
                     listed = row.EdittableAnalizyDostawcy_Symat_SY_asortymentu_Z.Text.Trim() == "M1";
@@ -102,7 +104,7 @@ namespace Zapotrz.Tests.Programs
                     browse.ProcessKeys(false);
                 }
                 catch (Exception e) { failure = e; }
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                Operator.CloseAll();
             };
             var choice = new Timer { Interval = 100 };
             int ticks = 0;
@@ -129,7 +131,9 @@ namespace Zapotrz.Tests.Programs
                     }
                 }
                 catch (Exception e) { failure = failure ?? e; }
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                // The prices' timer closes what is open, until the program ends.
+                Operator.CloseAll();
+                prices.Start();
             };
             Keyboard.KeyClear();
             choice.Start();

@@ -55,8 +55,7 @@ namespace Zapotrz.Tests.Programs
                 quiet = list != null && search == null && shown == null && question == null && browse == null ? quiet + 1 : 0;
                 if (++ticks > 300)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (shown != null)
                 {

@@ -40,8 +40,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if ((shown != null && message == null && licence != null) || ++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (shown != null && message == null && licence == null)
                     timer.Stop();

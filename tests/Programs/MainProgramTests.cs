@@ -62,8 +62,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 if (opened || ++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

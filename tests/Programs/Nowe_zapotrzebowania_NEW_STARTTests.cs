@@ -177,10 +177,9 @@ namespace Zapotrz.Tests.Programs
             {
                 if (++ticks > 1500)
                 {
-                    timer.Stop();
                     timedOut = true;
-                    open = steps.Count + " steps left; " + string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name));
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    open = open ?? steps.Count + " steps left; " + string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name));
+                    Operator.CloseAll();
                 }
                 else if (steps.Count > 0 && !busy && steps.Peek().Item1())
                 {

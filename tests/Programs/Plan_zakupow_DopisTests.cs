@@ -123,10 +123,9 @@ namespace Zapotrz.Tests.Programs
                 var line = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Dopis_Poz_Szcze>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 450)
                 {
-                    timer.Stop();
                     timedOut = true;
-                    open = string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name)) + " keys " + Keyboard.PeekKeyBuffer();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    open = open ?? string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name)) + " keys " + Keyboard.PeekKeyBuffer();
+                    Operator.CloseAll();
                 }
                 else if (busy)
                 {

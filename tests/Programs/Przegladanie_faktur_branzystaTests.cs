@@ -34,8 +34,7 @@ namespace Zapotrz.Tests.Programs
             var timer = new Timer { Interval = 10000 };
             timer.Tick += delegate
             {
-                timer.Stop();
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                Operator.CloseAll();
             };
             timer.Start();
             var program = Zapotrz.Przegladanie_faktur_branzysta.Przegladanie_faktur_branzysta.Provide(null);

@@ -79,9 +79,8 @@ namespace Zapotrz.Tests.Programs
                 var browse = Application.OpenForms.OfType<Zapotrz.Zapytania_ofertowe_MILATRO.Brows>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 600)
                 {
-                    timer.Stop();
-                    open = string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().FullName)) + " at step " + step;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    open = open ?? string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().FullName)) + " at step " + step;
+                    Operator.CloseAll();
                 }
                 else if (step == 0 && list != null && BrowseReader.Lines(list).Any(l => l.Contains("M7")))
                 {

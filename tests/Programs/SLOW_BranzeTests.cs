@@ -62,7 +62,7 @@ namespace Zapotrz.Tests.Programs
                 if (++ticks > 600)
                 {
                     // What the program opens from now on is closed too, until it ends.
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (dialog != null && step < steps.Length)
                 {

@@ -94,9 +94,8 @@ namespace Zapotrz.Tests.Programs
                 tick();
                 if (++ticks > 400)
                 {
-                    timer.Stop();
-                    forced = true;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    forced |= true;
+                    Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

@@ -86,8 +86,7 @@ namespace Zapotrz.Tests.Programs
                     timer.Stop();
                 else if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

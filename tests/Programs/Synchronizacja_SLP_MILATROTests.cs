@@ -66,8 +66,7 @@ namespace Zapotrz.Tests.Programs
                 var form = Application.OpenForms.OfType<Zapotrz.Synchronizacja_SLP_MILATRO.Ekran>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (form != null && !screen)
                 {

@@ -58,9 +58,8 @@ namespace Zapotrz.Tests.Programs
                 }
                 if (++ticks > 600)
                 {
-                    timer.Stop();
-                    forced = Application.OpenForms.Count > 0;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    forced |= Application.OpenForms.Count > 0;
+                    Programs.Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

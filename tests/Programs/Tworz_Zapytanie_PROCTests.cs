@@ -49,12 +49,19 @@ namespace Zapotrz.Tests.Programs
             string[] listed = null;
             Exception failure = null;
             int ticks = 0;
+            bool acted = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Tworz_Zapytanie_PROC.Brows>().FirstOrDefault(f => f.Visible);
-                if ((form == null || !BrowseReader.Lines(form).Any(l => l.Trim('|').Length > 0)) && ++ticks < 100) return;
-                timer.Stop();
+                if ((form == null || !BrowseReader.Lines(form).Any(l => l.Trim('|').Length > 0)) && ++ticks < 600) return;
+                if (acted)
+                {
+                    // What the program still opens is closed too, topmost first, until it ends.
+                    Operator.CloseAll();
+                    return;
+                }
+                acted = true;
                 try
                 {
                     if (form != null)
@@ -66,7 +73,7 @@ namespace Zapotrz.Tests.Programs
                     }
                 }
                 catch (Exception e) { failure = e; }
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                Operator.CloseAll();
             };
             KMPRuntime.Lang.Keyboard.KeyClear();
             timer.Start();

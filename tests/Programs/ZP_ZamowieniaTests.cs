@@ -211,8 +211,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (ticks > 900)
                 {
-                    steps.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             timer.Tick += tick;

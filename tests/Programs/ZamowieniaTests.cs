@@ -215,12 +215,12 @@ namespace Zapotrz.Tests.Programs
                 {
                     if (step == steps.Count)
                     {
-                        if (Application.OpenForms.Cast<Form>().All(f => !f.Visible)) timer.Stop();
-                        else if (++after > 300)
+                        // Until the program ends (it may be between two windows): what it still
+                        // shows half a minute after the last step is closed.
+                        if (Application.OpenForms.Cast<Form>().Any(f => f.Visible) && ++after > 300)
                         {
-                            timer.Stop();
                             leftOpen = true;
-                            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                            Operator.CloseAll();
                         }
                     }
                     else if (++settle > 2 && steps[step]() is Action act)
@@ -232,10 +232,9 @@ namespace Zapotrz.Tests.Programs
                     }
                     else if (++ticks > 600)
                     {
-                        timer.Stop();
+                        seen = stuck ? seen : string.Join("; ", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name + ":" + f.Text + "[" + string.Join(",", BrowseReader.Lines(f)) + "]"));
                         stuck = true;
-                        seen = string.Join("; ", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name + ":" + f.Text + "[" + string.Join(",", BrowseReader.Lines(f)) + "]"));
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                        Operator.CloseAll();
                     }
                 };
                 Keyboard.KeyClear();

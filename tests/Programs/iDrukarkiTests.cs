@@ -49,17 +49,15 @@ namespace Zapotrz.Tests.Programs
                 try { Step(); }
                 catch (Exception e)
                 {
-                    failure = e;
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    failure = failure ?? e;
+                    Operator.CloseAll();
                 }
             };
             void Step()
             {
                 if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                     return;
                 }
                 var browse = Application.OpenForms.OfType<iDrukarki_PRF5.iDrukarki_PRF5>().FirstOrDefault(f => f.Visible);

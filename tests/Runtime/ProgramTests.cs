@@ -88,8 +88,7 @@ namespace Zapotrz.Tests.Runtime
                 }
                 else if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Programs.Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

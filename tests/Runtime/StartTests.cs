@@ -53,7 +53,7 @@ namespace Zapotrz.Tests.Runtime
             string other = null;
             var thread = new Thread(() => other = 0.5m.ToString());
             thread.Start();
-            thread.Join();
+            thread.Join(60000);
             Assert.Equal("0,5", other);
 
             // Each logical database of the config file was opened, and none that machine.config
