@@ -52,15 +52,19 @@ namespace Zapotrz.Tests.Auth
         public void WrongPasswordIsRefused()
         {
             string refusal = null;
+            int ticks = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 Form message = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Logowanie");
-                if (message != null && message.Visible)
+                if (message != null && message.Visible && refusal == null)
                 {
-                    timer.Stop();
                     refusal = message.Text;
                     message.Controls.OfType<Button>().Single().PerformClick();
+                }
+                else if (++ticks > 600)
+                {
+                    Programs.Operator.CloseAll();
                 }
             };
             timer.Start();

@@ -58,9 +58,8 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault();
-                if (message != null && message.Visible)
+                if (message != null && message.Visible && shown == null)
                 {
-                    timer.Stop();
                     shown = message.Controls.OfType<Label>().Single().Text;
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);

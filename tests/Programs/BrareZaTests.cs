@@ -55,13 +55,8 @@ namespace Zapotrz.Tests.Programs
                     else if (form != null && ++waited > 300)
                     {
                         // OK ends the dialog: it must have closed by now.
-                        timer.Stop();
                         leftOpen = true;
                         form.Close();
-                    }
-                    else if (form == null && clicked)
-                    {
-                        timer.Stop();
                     }
                 }
                 catch (Exception e)

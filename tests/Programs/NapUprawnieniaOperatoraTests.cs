@@ -27,13 +27,14 @@ namespace Zapotrz.Tests.Programs
         private static void Answer(string button)
         {
             int ticks = 0;
+            bool answered = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 var question = Application.OpenForms.OfType<Zapotrz.bradeRio_decyzja.Ilosc2>().FirstOrDefault();
-                if (question != null && question.Visible)
+                if (question != null && question.Visible && !answered)
                 {
-                    timer.Stop();
+                    answered = true;
                     question.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
                 }
                 else if (++ticks > 600)

@@ -195,10 +195,6 @@ namespace Zapotrz.Tests.Programs
                     step = 19;
                     plan.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); plan.ProcessKeys(false); }));
                 }
-                else if (step == 19 && start == null && plan == null)
-                {
-                    timer.Stop();
-                }
             };
             Zapotrz.Const.EventMap.Initialize();
             Keyboard.KeyClear();

@@ -47,9 +47,8 @@ namespace Zapotrz.Tests.Programs
             timer.Tick += delegate
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Powiadomienia_o_przyjeci_Start.Powiadomienia_o_przyjeci_Start>().FirstOrDefault(f => f.Visible);
-                if (Operator.Loaded(form))
+                if (Operator.Loaded(form) && shown == null)
                 {
-                    timer.Stop();
                     shown = form.Editv_Zaklad_SY_zakladu_Z.Text.Trim() + "|" + form.Editv_SyStan_Konto_anal_.Text.Trim()
                         + "|" + form.EdittableRalviNixzLink10_NaStan_nazwa.Text.Trim();
                     form.Close();

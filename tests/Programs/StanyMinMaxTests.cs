@@ -75,18 +75,20 @@ namespace Zapotrz.Tests.Programs
             field.Text = text;
         }
 
-        /// <summary>Runs <paramref name="run"/> with <paramref name="tick"/> called every 100 ms (until it returns true); closes every window after 60 s.</summary>
+        /// <summary>Runs <paramref name="run"/> with <paramref name="tick"/> called every 100 ms (it returns true at its last step); closes every window after 60 s, and what comes next, until the program ends.</summary>
         private static void Drive(Func<bool> tick, Action run)
         {
             int ticks = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                if (tick())
-                    timer.Stop();
-                else if (++ticks > 600)
+                if (++ticks > 600)
                 {
                     Operator.CloseAll();
+                }
+                else
+                {
+                    tick();
                 }
             };
             Keyboard.KeyClear();

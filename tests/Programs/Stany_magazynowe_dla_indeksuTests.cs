@@ -41,7 +41,6 @@ namespace Zapotrz.Tests.Programs
                 var form = Application.OpenForms.OfType<Zapotrz.Stany_magazynowe_dla_indeksu.Stany_magazynowe_dla_indeksu>().FirstOrDefault(f => f.Visible);
                 if (Operator.Loaded(form) && shown == null)
                 {
-                    timer.Stop();
                     form.v_SYMAT.SY_asortymentu_Z = "RUR-020";
                     shown = form.Editv_NAMAT.Text.Trim();
                     form.Close();

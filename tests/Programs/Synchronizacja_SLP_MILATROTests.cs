@@ -74,10 +74,6 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     form.ProcessKeys(false);
                 }
-                else if (screen && form == null)
-                {
-                    timer.Stop();
-                }
             };
             Keyboard.KeyClear();
             timer.Start();

@@ -54,7 +54,7 @@ namespace Zapotrz.Tests.Programs
 
             string[] listed = null;
             int ticks = 0, shown = 0;
-            bool dialogClosed = false;
+            bool dialogClosed = false, ended = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -72,9 +72,9 @@ namespace Zapotrz.Tests.Programs
                     listed = BrowseReader.Lines(browse).Where(l => l.Trim('|').Length > 0).ToArray();
                     browse.Close();
                 }
-                else if (dialog != null && listed != null)
+                else if (dialog != null && listed != null && !ended)
                 {
-                    timer.Stop();
+                    ended = true;
                     Keyboard.KeyPress(Keys.Escape);
                     dialog.ProcessKeys(false);
                 }

@@ -62,13 +62,14 @@ namespace Zapotrz.Tests.Programs
         private static void RunAnswering(string answer)
         {
             int ticks = 0;
+            bool answered = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 Form question = Application.OpenForms.OfType<Zapotrz.bradeRio_decyzja.Ilosc1>().FirstOrDefault();
-                if (question != null && question.Visible)
+                if (question != null && question.Visible && !answered)
                 {
-                    timer.Stop();
+                    answered = true;
                     question.Controls.OfType<Button>().Single(b => b.Text == answer).PerformClick();
                 }
                 else if (++ticks > 600)

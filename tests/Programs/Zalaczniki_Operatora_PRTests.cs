@@ -64,13 +64,14 @@ namespace Zapotrz.Tests.Programs
 
             var listed = new List<string>();
             int ticks = 0;
+            bool read = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
                 var browse = Application.OpenForms.OfType<Zapotrz.ZalacznikiRejZap_MILATRO.Brows>().FirstOrDefault(f => f.Visible);
-                if (browse != null)
+                if (browse != null && !read)
                 {
-                    timer.Stop();
+                    read = true;
                     var source = browse.DataSourcetableRejZapZalaczniki;
                     for (int row = 0; row < source.RowCount(); row++)
                         listed.Add(source.ReadRow(row)["FizycznaNazwaPlikuBezSciezki"].ToString().Trim());

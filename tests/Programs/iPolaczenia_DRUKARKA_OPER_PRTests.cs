@@ -54,7 +54,6 @@ namespace Zapotrz.Tests.Programs
                     grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[0].Value, "JANK")).Cells[0];
                     form.Controls.OfType<Button>().Single(b => b.Text == "Usuń").PerformClick();
                     form.Controls.OfType<Button>().Single(b => b.Text == "Zamknij").PerformClick();
-                    timer.Stop();
                 }
                 else if (++ticks > 600)
                 {

@@ -215,15 +215,21 @@ namespace Zapotrz.Tests.Runtime
                 task.AddSearchableValue(() => names[loaded]);
                 task.CurrentDataRow = 0;
 
+                int ticks = 0;
+                bool answered = false;
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += delegate
                 {
                     Form prompt = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Szukaj");
-                    if (prompt != null)
+                    if (prompt != null && !answered)
                     {
-                        timer.Stop();
+                        answered = true;
                         prompt.Controls.OfType<TextBox>().Single().Text = "KOWAL";
                         prompt.DialogResult = DialogResult.OK;
+                    }
+                    else if (++ticks > 600)
+                    {
+                        Programs.Operator.CloseAll();
                     }
                 };
                 timer.Start();
