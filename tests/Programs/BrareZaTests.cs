@@ -37,8 +37,7 @@ namespace Zapotrz.Tests.Programs
                     var form = Application.OpenForms.OfType<Zapotrz.BrareZa.BrareZa>().FirstOrDefault(f => f.Visible);
                     if (++ticks > 600)
                     {
-                        timer.Stop();
-                        foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                        Operator.CloseAll();
                     }
                     else if (form != null && shown == null)
                     {
@@ -56,20 +55,14 @@ namespace Zapotrz.Tests.Programs
                     else if (form != null && ++waited > 300)
                     {
                         // OK ends the dialog: it must have closed by now.
-                        timer.Stop();
                         leftOpen = true;
                         form.Close();
-                    }
-                    else if (form == null && clicked)
-                    {
-                        timer.Stop();
                     }
                 }
                 catch (Exception e)
                 {
-                    failure = e;
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    failure = failure ?? e;
+                    Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

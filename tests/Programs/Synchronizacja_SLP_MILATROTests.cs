@@ -66,18 +66,13 @@ namespace Zapotrz.Tests.Programs
                 var form = Application.OpenForms.OfType<Zapotrz.Synchronizacja_SLP_MILATRO.Ekran>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (form != null && !screen)
                 {
                     screen = true;
                     Keyboard.KeyPress(Keys.Escape);
                     form.ProcessKeys(false);
-                }
-                else if (screen && form == null)
-                {
-                    timer.Stop();
                 }
             };
             Keyboard.KeyClear();
