@@ -65,10 +65,11 @@ namespace KMPRuntime.Lang
 		/// <summary>
 		/// A program named without a folder (BriveTra) is the one beside the running program or
 		/// beside this library, with ".exe" where the name has no extension; else the name as given.
+		/// A path without an extension (the editor's folder + "edytorek") names its ".exe" where that exists.
 		/// </summary>
 		static string Beside(string file)
 		{
-			if (file.IndexOfAny(new[] { '/', '\\' }) >= 0) return file;
+			if (file.IndexOfAny(new[] { '/', '\\' }) >= 0) return Path.HasExtension(file) || !File.Exists(file + ".exe") ? file : file + ".exe";
 			string[] names = Path.HasExtension(file) ? new[] { file } : new[] { file + ".exe", file };
 			string[] folders = { AppDomain.CurrentDomain.BaseDirectory, Path.GetDirectoryName(typeof(External).Assembly.Location) };
 			foreach (string folder in folders)
