@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// "Katalog edytora wydruków" for a print test: edytorek.exe (stubs/Edytorek, from edytor/ beside the tests) and,
+    /// as the template that the print names, a named pipe. The editor reads its template to the end, so it waits on
+    /// the pipe while this reads the call that the program made (the editor's command line, from /proc) and the
+    /// markers file that the call names; then the pipe closes (a blank template) and the editor ends.
+    /// </summary>
+    internal sealed class EditorWatch : IDisposable
+    {
+        public readonly string Folder;
+        /// <summary>Each run of the editor: its arguments after edytorek.exe, and the markers file's lines then.</summary>
+        public readonly List<KeyValuePair<string[], string[]>> Runs = new List<KeyValuePair<string[], string[]>>();
+        private readonly string template;
+        private readonly Thread thread;
+        private readonly HashSet<int> seen = new HashSet<int>();
+        private volatile bool stop;
+
+        [DllImport("libc", SetLastError = true)] private static extern int mkfifo(string path, int mode);
+        [DllImport("libc", SetLastError = true)] private static extern int open(string path, int flags);
+        [DllImport("libc")] private static extern int close(int fd);
+
+        public EditorWatch(string root, string templateName)
+        {
+            Folder = Path.Combine(root, "edytor") + "/";
+            Directory.CreateDirectory(Folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "edytor", "edytorek.exe"), Folder + "edytorek.exe");
+            template = Folder + templateName;
+            if (mkfifo(template, 0x1B6) != 0) throw new IOException("mkfifo " + template + ": " + Marshal.GetLastWin32Error());
+            thread = new Thread(Watch) { IsBackground = true };
+            thread.Start();
+        }
+
+        private void Watch()
+        {
+            while (!stop)
+            {
+                int fd = open(template, 1 | 0x800);   // O_WRONLY | O_NONBLOCK: opens only once the editor reads the pipe
+                if (fd < 0) { Thread.Sleep(20); continue; }
+                try
+                {
+                    foreach (string dir in Directory.GetDirectories("/proc"))
+                    {
+                        int pid;
+                        if (!int.TryParse(Path.GetFileName(dir), out pid) || seen.Contains(pid)) continue;
+                        string[] line;
+                        try { line = File.ReadAllText(dir + "/cmdline").Split('\0'); } catch (Exception) { continue; }
+                        int exe = Array.IndexOf(line, Folder + "edytorek.exe");
+                        if (exe < 0) continue;
+                        seen.Add(pid);
+                        string[] args = line.Skip(exe + 1).Where(a => a.Length > 0).ToArray();
+                        string[] markers = args.Length > 1 && File.Exists(args[1]) ? File.ReadAllLines(args[1], Encoding.UTF8) : null;
+                        lock (Runs) Runs.Add(new KeyValuePair<string[], string[]>(args, markers));
+                    }
+                }
+                finally { close(fd); }
+                Thread.Sleep(20);
+            }
+        }
+
+        public void Dispose()
+        {
+            stop = true;
+            thread.Join(60000);
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Lang;
+using Zapotrz.Model;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// A requisition printed as the register's print runs it (Wydruk_zapotrzebowania.Run(year, number)), with
+    /// "Katalog edytora wydruków" and the prints' folder set in the parameters as "Parametry edytora dokumentów"
+    /// stores them: the markers file (stubs/Magic) holds the requisition's number, its mode and its lines, and the
+    /// editor is shown it with zapot.rvf; the markers file is gone afterwards.
+    /// </summary>
+    [Collection("Database")]
+    public class Wydruk_zapotrzebowaniaTests : IDisposable
+    {
+        private static readonly int Year = DateTime.Now.Year;
+        private readonly string folder;
+        private readonly EditorWatch editor;
+
+        public Wydruk_zapotrzebowaniaTests()
+        {
+            folder = Path.Combine(Path.GetTempPath(), "zapotrz-wydrzap-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            Zapotrz.Const.EventMap.Initialize();
+            var users = new DSUsers.DSUsers();
+            var user = users.DTUsers.NewDTUsersRow();
+            user.Login = "JKOWAL"; user.Password = "tajne"; user.Name = "Jan Kowalski";
+            users.DTUsers.AddDTUsersRow(user);
+            User_Group.UserData.ZapiszDoXML(users, folder);
+            Login.UsersFolder = folder;
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "jkowal", "tajne" }));
+
+            editor = new EditorWatch(folder, "zapot.rvf");
+            Parameter("LOKALIZACJA EDYTORA", editor.Folder);
+            Parameter("LOKALIZACJA WYDRUKOW", folder + "/");
+            // One line: the print writes a blank row into the signing authorisations for each line it finds
+            // none for (Selekcja's link Write), and the second such row breaks that table's key.
+            Line(1, "M1", 3);
+        }
+
+        public void Dispose()
+        {
+            editor.Dispose();
+            Login.UsersFolder = null;
+            Keyboard.KeyClear();
+        }
+
+        private static void Parameter(string symbol, string value)
+        {
+            var row = new TableParametry();
+            row.CreateTable();
+            row.Symbol = symbol;
+            row.String100 = value;
+            row.Write();
+        }
+
+        private static void Line(int lp, string item, decimal quantity)
+        {
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = Year;
+            line.NrZap = 5;
+            line.LpZap = lp;
+            line.SyMat = item;
+            line.Ilosc = quantity;
+            line.Jm = "szt";
+            line.Status_R = 1;
+            line.TrybObslu = "Z";
+            line.OperRej = "JKOWAL";
+            line.Write();
+        }
+
+        [Fact]
+        public void TheEditorShowsTheRequisitionsMarkers()
+        {
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                // Nothing waits for the operator here: whatever is still open after five minutes is closed.
+                if (++ticks < 3000) return;
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Wydruk_zapotrzebowania.Wydruk_zapotrzebowania.Provide(null).Run(Year, 5);
+            timer.Dispose();
+
+            var run = Assert.Single(editor.Runs);
+            Assert.Equal(new[] { "3", run.Key[1], editor.Folder + "zapot.rvf", "1", "BLOKADA" }, run.Key);
+            Assert.StartsWith(folder + "/r", run.Key[1]);
+            Assert.False(File.Exists(run.Key[1]), "the markers file stayed");
+            Assert.Contains("NrZapot=5", run.Value);
+            Assert.Contains("RokZapot=" + Year, run.Value);
+            Assert.Contains("TrybObsl=Zwykły", run.Value);
+            Assert.Equal(new[] { "SyMat=M1" }, run.Value.Where(l => l.StartsWith("SyMat=")).ToArray());
+            Assert.Equal(new[] { "IloZapot=3.000" }, run.Value.Where(l => l.StartsWith("IloZapot=")).ToArray());
+        }
+    }
+}
