@@ -13,6 +13,8 @@ namespace Zapotrz.Tests.Programs
     /// as the template that the print names, a named pipe. The editor reads its template to the end, so it waits on
     /// the pipe while this reads the call that the program made (the editor's command line, from /proc) and the
     /// markers file that the call names; then the pipe closes (a blank template) and the editor ends.
+    /// The editor's folder and the prints' folder (where the markers files go) are set in the parameters as
+    /// "Parametry edytora dokumentów" stores them.
     /// </summary>
     internal sealed class EditorWatch : IDisposable
     {
@@ -35,8 +37,19 @@ namespace Zapotrz.Tests.Programs
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "edytor", "edytorek.exe"), Folder + "edytorek.exe");
             template = Folder + templateName;
             if (mkfifo(template, 0x1B6) != 0) throw new IOException("mkfifo " + template + ": " + Marshal.GetLastWin32Error());
+            Parameter("LOKALIZACJA EDYTORA", Folder);
+            Parameter("LOKALIZACJA WYDRUKOW", root + "/");
             thread = new Thread(Watch) { IsBackground = true };
             thread.Start();
+        }
+
+        private static void Parameter(string symbol, string value)
+        {
+            var row = new Zapotrz.Model.TableParametry();
+            row.CreateTable();
+            row.Symbol = symbol;
+            row.String100 = value;
+            row.Write();
         }
 
         private void Watch()

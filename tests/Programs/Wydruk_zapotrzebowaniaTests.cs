@@ -37,8 +37,6 @@ namespace Zapotrz.Tests.Programs
             Assert.True(Login.PerformApplicationLogin(false, new[] { "jkowal", "tajne" }));
 
             editor = new EditorWatch(folder, "zapot.rvf");
-            Parameter("LOKALIZACJA EDYTORA", editor.Folder);
-            Parameter("LOKALIZACJA WYDRUKOW", folder + "/");
             // One line: the print writes a blank row into the signing authorisations for each line it finds
             // none for (Selekcja's link Write), and the second such row breaks that table's key.
             Line(1, "M1", 3);
@@ -49,15 +47,6 @@ namespace Zapotrz.Tests.Programs
             editor.Dispose();
             Login.UsersFolder = null;
             Keyboard.KeyClear();
-        }
-
-        private static void Parameter(string symbol, string value)
-        {
-            var row = new TableParametry();
-            row.CreateTable();
-            row.Symbol = symbol;
-            row.String100 = value;
-            row.Write();
         }
 
         private static void Line(int lp, string item, decimal quantity)
