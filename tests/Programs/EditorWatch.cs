@@ -9,8 +9,8 @@ using System.Threading;
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// "Katalog edytora wydruków" for a print test: edytorek.exe (stubs/Edytorek, from edytor/ beside the tests) and,
-    /// as the template that the print names, a named pipe. The editor reads its template to the end, so it waits on
+    /// "Katalog edytora wydruków" for a print test: edytorek.exe and the blank templates (stubs/Edytorek, from edytor/
+    /// beside the tests), but for the template that the print shows, a named pipe. The editor reads its template to the end, so it waits on
     /// the pipe while this reads the call that the program made (the editor's command line, from /proc) and the
     /// markers file that the call names; then the pipe closes (a blank template) and the editor ends.
     /// The editor's folder and the prints' folder (where the markers files go) are set in the parameters as
@@ -34,8 +34,9 @@ namespace Zapotrz.Tests.Programs
         {
             Folder = Path.Combine(root, "edytor") + "/";
             Directory.CreateDirectory(Folder);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "edytor", "edytorek.exe"), Folder + "edytorek.exe");
             template = Folder + templateName;
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "edytor")))
+                if (Folder + Path.GetFileName(file) != template) File.Copy(file, Folder + Path.GetFileName(file));
             if (mkfifo(template, 0x1B6) != 0) throw new IOException("mkfifo " + template + ": " + Marshal.GetLastWin32Error());
             Parameter("LOKALIZACJA EDYTORA", Folder);
             Parameter("LOKALIZACJA WYDRUKOW", root + "/");

@@ -1481,7 +1481,7 @@ namespace Zapotrz.ZamowienieDostawcy_Edycja_PROC
 				keyEvent = Keyboard.PoolKeyBuffer();
 
 				// Handle field level events
-				{ if (keyEvent == EventDefs.KeyF6) {
+				{ if (keyEvent == EventDefs.KeyF6 || keyEvent == EventDefs.EventUserAction6) {
 					EventCustomKeyF6();
 					keyEvent = null;
 				}}

@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Lang;
+using Zapotrz.Model;
+using Xunit;
+
+namespace Zapotrz.Tests.Programs
+{
+    /// <summary>
+    /// An order's print as the order's window ("Zamówienia ..." -> "Zamówienie", ZamowienieDostawcy_Edycja_PROC) runs
+    /// it on "Wydruk zamówienia" or F6: Wydruk_zamowienia_wielostronic.Run(year, number, supplier), with the editor's
+    /// folder set: the markers file holds the order's number, its supplier and its one line, and the editor shows it
+    /// with the one-page order's template zamowien.rvf and one copy.
+    /// </summary>
+    [Collection("Database")]
+    public class Wydruk_zamowienia_wielostronicTests : IDisposable
+    {
+        private static readonly int Year = DateTime.Now.Year;
+        private readonly string folder;
+        private readonly EditorWatch editor;
+
+        public Wydruk_zamowienia_wielostronicTests()
+        {
+            folder = Path.Combine(Path.GetTempPath(), "zapotrz-wydrzam-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            var users = new DSUsers.DSUsers();
+            var user = users.DTUsers.NewDTUsersRow();
+            user.Login = "JKOWAL"; user.Password = "tajne"; user.Name = "Jan Kowalski";
+            users.DTUsers.AddDTUsersRow(user);
+            User_Group.UserData.ZapiszDoXML(users, folder);
+            Login.UsersFolder = folder;
+            Assert.True(Login.PerformApplicationLogin(false, new[] { "jkowal", "tajne" }));
+            Zapotrz.Const.EventMap.Initialize();
+            editor = new EditorWatch(folder, "zamowien.rvf");
+
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = Year;
+            line.NrZap = 11;
+            line.LpZap = 1;
+            line.Status_R = 7;
+            line.Status_Z = 2;
+            line.OperBranz.Operator = "JKOWAL";
+            line.SyMat = "MAT1";
+            line.Ilosc = 5;
+            line.RokAnalizy.Rok = Year;
+            line.NrAnalizy = 4;
+            line.RokZamow.Rok = Year;
+            line.NrDokZam = 501;
+            line.Write();
+            var analysis = new TableAnalizy();
+            analysis.CreateTable();
+            analysis.RokAnal.Rok = Year;
+            analysis.NrAnalizy = 4;
+            analysis.LpAnaliz = 1;
+            analysis.SyMat = "MAT1";
+            analysis.IloscZap = 5;
+            analysis.RokZamow.Rok = Year;
+            analysis.NrZamow = 501;
+            analysis.StatusZamow = 1;
+            analysis.Dostawca.Konto_anal_ = 701;
+            analysis.Write();
+            // The print files' counter, which the program's other work files (iNazwa_ROB_losowy) start; the order's
+            // print only counts on (Nazwa_losowa_PLIKU_WYDRUKU gives no name before it is there).
+            var counter = new TableBAZA_NR_Losowych();
+            counter.CreateTable();
+            counter.Klucz = "A";
+            counter.Write();
+        }
+
+        public void Dispose()
+        {
+            editor.Dispose();
+            Login.UsersFolder = null;
+            Keyboard.KeyClear();
+        }
+
+        [Fact]
+        public void TheOrderGoesToTheEditor()
+        {
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                // Nothing waits for the operator here: whatever is still open after five minutes is closed.
+                if (++ticks < 3000) return;
+                timer.Stop();
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Wydruk_zamowienia_wielostronic.Wydruk_zamowienia_wielostronic.Provide(null).Run(Year, 501, 701);
+            timer.Dispose();
+
+            var run = Assert.Single(editor.Runs);
+            Assert.Equal(new[] { "3", run.Key[1], editor.Folder + "zamowien.rvf", "1" }, run.Key);
+            Assert.StartsWith(folder + "/r", run.Key[1]);
+            Assert.False(File.Exists(run.Key[1]), "the markers file stayed");
+            Assert.Contains("NrZam=501", run.Value);
+            Assert.Contains("RokZam=" + Year, run.Value);
+            Assert.Contains("NrDost=0000701", run.Value);
+            Assert.Contains("IlePoz=1", run.Value);
+            Assert.Equal(new[] { "ZamIndeksMat=MAT1" }, run.Value.Where(l => l.StartsWith("ZamIndeksMat=")).ToArray());
+        }
+    }
+}
