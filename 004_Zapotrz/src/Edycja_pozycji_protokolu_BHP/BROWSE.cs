@@ -55,7 +55,7 @@ namespace Zapotrz.Edycja_pozycji_protokolu_BHP
 		{
 			if (DataSource16tableFenteren == null)
 			{
-				tableFenterenLink16.SetFields("SyMat,NaMat,Opis");
+				tableFenterenLink16.SetFields("SyMat,WyrCen,NaMat,Opis");
 				tableFenterenLink16.CreateTable();
 				tableFenterenLink16.SetWhereFilter("(SyMat = @SyMatMin)");
 				tableFenterenLink16.SetOrder(tableFenterenLink16.GetKey(1, true));
