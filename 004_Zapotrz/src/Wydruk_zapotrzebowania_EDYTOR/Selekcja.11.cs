@@ -215,12 +215,12 @@ namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 					else
 					{
 						tableUpowaznieniDoPodpisuLink66.ResetIdentity();
-						tableUpowaznieniDoPodpisuLink66.Zakres = "";
-						tableUpowaznieniDoPodpisuLink66.RokPlanu.Rok = 0;
-						tableUpowaznieniDoPodpisuLink66.Zaklad.SY_zakladu_Z = 0;
-						tableUpowaznieniDoPodpisuLink66.Systan.Konto_anal_ = 0;
+						tableUpowaznieniDoPodpisuLink66.Zakres = "I";
+						tableUpowaznieniDoPodpisuLink66.RokPlanu.Rok = tableRejestr_zapotrzebowan.RokPlanu.Lp_dziennika;
+						tableUpowaznieniDoPodpisuLink66.Zaklad.SY_zakladu_Z = tableRejestr_zapotrzebowan.Zaklad.SY_zakladu_Z;
+						tableUpowaznieniDoPodpisuLink66.Systan.Konto_anal_ = tableRejestr_zapotrzebowan.RalviNixzt.Konto_anal_;
 						tableUpowaznieniDoPodpisuLink66.Operator.Operator = "";
-						tableUpowaznieniDoPodpisuLink66.NrPlanu.K_Kod_ze_slownika = "";
+						tableUpowaznieniDoPodpisuLink66.NrPlanu.K_Kod_ze_slownika = tableRejestr_zapotrzebowan.PlanFinansowy.K_Kod_ze_slownika;
 						tableUpowaznieniDoPodpisuLink66.OperatorUpowazniony.Operator = "";
 					}
 				}
