@@ -16,7 +16,8 @@ namespace Zapotrz.Tests.Programs
     /// operator who holds "ZP: Administrator INFRA"): contractor K/1 of the linked dictionary's group
     /// (parameter GRUPASLPOLACZONY) carries the foreign key A0000042 (Pusty48) of contractor A/42,
     /// whose name differs. The program finds A/42 through that key ("jest klucz obcy"; the key was cut
-    /// to "A" while its width was lost), its report comes up and ends with Esc; both contractors keep
+    /// to "A" while its width was lost), its report lists the difference (K/1 through its key, A/42's
+    /// short name and name, the address and NIP unchanged) and ends with Esc; both contractors keep
     /// their whole bank account, e-mail and names, read back through ViewMagicSlowKth.
     /// </summary>
     [Collection("Database")]
@@ -138,7 +139,7 @@ namespace Zapotrz.Tests.Programs
 
             Assert.False(timedOut, "messages: " + string.Join(" | ", messages));
             Assert.Equal(new[] { "jest klucz obcy" }, messages);
-            Assert.NotNull(listed);
+            Assert.Equal(new[] { "1A0000042|Firma Stara|Firma Stara||" }, listed);
             Assert.Equal(new[] { "A/42|" + Account + "|biuro@firma.pl|Kowalski|Jan", "K/1|" + Account + "|biuro@firma.pl|Kowalski|Jan" }, Kept().OrderBy(k => k));
             Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
         }

@@ -135,11 +135,12 @@ namespace Zapotrz.Synchron_SLP_raport_MILATRO {
 			// database
 			tableROB_OZT_NowyOgolnyZTypem.SetFields("id_num,Kl11,String1,String2,String3,String4");
 			tableROB_OZT_NowyOgolnyZTypem.CreateTable();
-			tableROB_OZT_NowyOgolnyZTypem.SetWhereFilter("");
+			tableROB_OZT_NowyOgolnyZTypem.SetWhereFilter("(TypObslugaPrzezProcedure = @TypObslugaPrzezProcedureMin)");
 			// A custom sort takes precedence; otherwise rows are ordered by the first key.
 			tableROB_OZT_NowyOgolnyZTypem.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_OZT_NowyOgolnyZTypem.GetKey(1, true));
 			// source
 			DataSourcetableROB_OZT_NowyOgolnyZTypem = tableROB_OZT_NowyOgolnyZTypem.GetSource();
+			DataSourcetableROB_OZT_NowyOgolnyZTypem?.AddQuery("TypObslugaPrzezProcedureMin", tableROB_OZT_NowyOgolnyZTypem.PrepareTyp_ObslugaPrzezProcedure(parent.v_typ_rob));
 			DataSourcetableROB_OZT_NowyOgolnyZTypem?.InitSource();
 		}
 		
