@@ -122,6 +122,81 @@ namespace Zapotrz.Tests.Programs
             return shown;
         }
 
+        private static string TrybObslu()
+        {
+            var line = new TableRejestr_zapotrzebowan();
+            line.SetFields("Rok,NrZap,LpZap,TrybObslu");
+            var source = line.GetSource();
+            source.InitSource();
+            line.ReadTrybObslu(source.ReadRow(0));
+            return line.TrybObslu;
+        }
+
+        /// <summary>
+        /// The requisition as Lista_procesy_do_akcep_PROC opens it for acceptance
+        /// (Akceptacja_zapotrz_PROC with its year and number): the operator chooses "Zwykły" in
+        /// "Tryb obsługi" and turns on the edit mode ("Włącz tryb edycji"); the line, marked
+        /// emergency before, takes the mode's letter "Z"; then Esc and "Koniec" end it.
+        /// </summary>
+        [Fact]
+        public void AnOrdinaryRequisitionTakesTheModesLetter()
+        {
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = 2026;
+            line.NrZap = 7;
+            line.LpZap = 1;
+            line.SyMat = "IND1";
+            line.Ilosc = 2;
+            line.Status_R = 1;
+            line.TrybObslu = "A";
+            line.Write();
+            int step = 0, ticks = 0;
+            bool timedOut = false;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Akceptacja_zapotrz_PROC.Zapotrzebowania>().FirstOrDefault(f => f.Visible);
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                {
+                    timer.Stop();
+                    timedOut = true;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+                else if (message != null && Operator.Loaded(message))
+                {
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (step == 0 && Operator.Loaded(form) && form.ComboBoxv_tryb_obslugi.Items.Count > 0)
+                {
+                    step = 1;
+                    form.ComboBoxv_tryb_obslugi.Focus();
+                    form.ComboBoxv_tryb_obslugi.SelectedIndex = form.ComboBoxv_tryb_obslugi.Items.IndexOf("Zwykły");
+                    form.BeginInvoke((Action)form.ButtonWlacz_tryb_edycji.PerformClick);
+                }
+                else if (step == 1 && form != null && TrybObslu() == "Z")
+                {
+                    step = 2;
+                    form.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); }));
+                }
+                else if (step == 2 && form != null && form.ButtonKoniec.Enabled)
+                {
+                    step = 3;
+                    form.BeginInvoke((Action)form.ButtonKoniec.PerformClick);
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Akceptacja_zapotrz_PROC.Akceptacja_zapotrz_PROC.Provide(null).Run(2026, 7, false);
+            timer.Dispose();
+
+            Assert.False(timedOut, "step " + step);
+            Assert.Equal("Z", TrybObslu());
+            Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+        }
+
         [Fact]
         public void AtTheEstimatedPriceThePurchaseIsPossible()
         {

@@ -299,6 +299,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public BROWSE(Zapotrzebowania parentControl)
 		{
 			InitializeComponent();
+			TableBROWSE.parentTask = this;
 			parent = parentControl;
 			RegisterFields();
 		}
