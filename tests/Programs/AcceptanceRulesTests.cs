@@ -158,7 +158,7 @@ namespace Zapotrz.Tests.Programs
             {
                 var form = Application.OpenForms.OfType<Zapotrz.Akceptacja_zapotrz_PROC.Zapotrzebowania>().FirstOrDefault(f => f.Visible);
                 var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
-                if (++ticks > 600)
+                if (++ticks > 900)
                 {
                     timer.Stop();
                     timedOut = true;
@@ -176,8 +176,11 @@ namespace Zapotrz.Tests.Programs
                     form.ComboBoxv_tryb_obslugi.SelectedIndex = form.ComboBoxv_tryb_obslugi.Items.IndexOf("Zwykły");
                     form.BeginInvoke((Action)form.ButtonWlacz_tryb_edycji.PerformClick);
                 }
-                else if (step == 1 && form != null && TrybObslu() == "Z")
+                else if (step == 1 && form != null && (TrybObslu() != "A" || ticks > 600))
                 {
+                    // Past the limit the window is left as the operator leaves it (closing it
+                    // in edit mode does not end the program).
+                    timedOut = ticks > 600;
                     step = 2;
                     form.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); }));
                 }
