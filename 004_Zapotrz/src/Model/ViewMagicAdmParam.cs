@@ -35,7 +35,7 @@ namespace Zapotrz.Model
 		/// </summary>
 		private static List<string> tempSourceName = new List<string>(); 
 
-		private const string format_KTemp = "X";
+		private const string format_KTemp = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_KWydruki = "X";
 		private const string format_KView = "X";
 		private const string format_KAdministrator = "X";
@@ -115,7 +115,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_KTemp;
 			}
 		} 
 
@@ -2701,7 +2701,7 @@ namespace Zapotrz.Model
 		{
 			return new List<SqlColumn>
 			{
-				new SqlColumn("KTemp", "varchar(1) not null", "KTemp"),
+				new SqlColumn("KTemp", "varchar(128) not null", "KTemp"),
 				new SqlColumn("KWydruki", "varchar(1) not null", "KWydruki"),
 				new SqlColumn("KView", "varchar(1) not null", "KView"),
 				new SqlColumn("KAdministrator", "varchar(1) not null", "KAdministrator"),
