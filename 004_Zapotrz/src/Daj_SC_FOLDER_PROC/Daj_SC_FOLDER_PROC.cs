@@ -15,7 +15,7 @@ namespace Zapotrz.Daj_SC_FOLDER_PROC {
 /// in a backslash, or an empty string when the file is missing.
 /// </summary>
 public class Daj_SC_FOLDER_PROC {
-private const string format_v_Plik_ze_sciezka = "XXXXXXXXXXXXXXXXXXXX";
+private const string format_v_Plik_ze_sciezka = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 private const string format_v_War_POM = "X";
 private Zapotrz.Model.DataPelny_plik data_RET_Folder_wspolny = new Zapotrz.Model.DataPelny_plik();
 private Zapotrz.Model.DataPelny_plik data_v_ScDoSynchro = new Zapotrz.Model.DataPelny_plik();
