@@ -64,7 +64,8 @@ namespace KMPRuntime.Lang
 
 		/// <summary>
 		/// A program named without a folder (BriveTra) is the one beside the running program or
-		/// beside this library, with ".exe" where the name has no extension; else the name as given.
+		/// beside this library, with ".exe" where the name has no extension, its letters in any case as Windows
+		/// finds it (zalacznik.exe is Zalacznik.exe); else the name as given.
 		/// A path without an extension (the editor's folder + "edytorek") names its ".exe" where that exists.
 		/// </summary>
 		static string Beside(string file)
@@ -76,8 +77,8 @@ namespace KMPRuntime.Lang
 				if (!string.IsNullOrEmpty(folder))
 					foreach (string name in names)
 					{
-						string path = Path.Combine(folder, name);
-						if (File.Exists(path)) return path;
+						string path = Directory.EnumerateFiles(folder).FirstOrDefault(f => string.Equals(Path.GetFileName(f), name, StringComparison.OrdinalIgnoreCase));
+						if (path != null) return path;
 					}
 			return file;
 		}

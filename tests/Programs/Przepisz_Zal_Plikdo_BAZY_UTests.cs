@@ -16,8 +16,8 @@ namespace Zapotrz.Tests.Programs
     /// operator who holds "ZP: Administrator INFRA"): without the shared folder (parameter
     /// FOLDER_PLIKI_WSPOLNE, which "Parametry edytora dokumentów" sets) it says "Uzupełnij parametry
     /// dla Folderu Wspólnego !!!"; with it, it asks whether to run zalacznik.exe 4 for every file of
-    /// table 167 (RejZapZalaczniki), "Tak" goes through the table's rows as a query and ends: the
-    /// attachment rows stay as they were.
+    /// table 167 (RejZapZalaczniki), "Tak" runs the attachment helper with mode 4, the row's file name and
+    /// its path in the shared folder, for each row, and ends: the attachment rows stay as they were.
     /// </summary>
     [Collection("Database")]
     public class Przepisz_Zal_Plikdo_BAZY_UTests : IDisposable
@@ -108,9 +108,16 @@ namespace Zapotrz.Tests.Programs
             shared.Write();
             File.WriteAllText(Path.Combine(folder, "oferta.pdf"), "oferta");
 
-            var asked = Run();
+            List<string> asked;
+            string[] started;
+            using (var zalacznik = new ProgramWatch("Zalacznik.exe"))
+            {
+                asked = Run();
+                started = zalacznik.Lines(1);
+            }
 
             Assert.Single(asked);
+            Assert.Equal(new[] { "4 oferta.pdf " + folder + "\\oferta.pdf" }, started);
             Assert.Contains("Czy mam wykonać?", asked[0]);
             var rows = new TableRejZapZalaczniki();
             rows.SetFields("Rok,NrZapOD,FizycznaNazwaPlikuBezSciezki");
