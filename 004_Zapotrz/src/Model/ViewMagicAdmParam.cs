@@ -36,26 +36,26 @@ namespace Zapotrz.Model
 		private static List<string> tempSourceName = new List<string>(); 
 
 		private const string format_KTemp = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-		private const string format_KWydruki = "X";
-		private const string format_KView = "X";
-		private const string format_KAdministrator = "X";
+		private const string format_KWydruki = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_KView = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_KAdministrator = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format__System = "X";
-		private const string format_Infra = "X";
+		private const string format_Infra = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_Firma1 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_Firma2 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_Firma3 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
-		private const string format_Miasto = "X";
-		private const string format_Poczta = "X";
-		private const string format_Ulica = "X";
-		private const string format_Infra1 = "X";
+		private const string format_Miasto = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_Poczta = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_Ulica = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_Infra1 = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_DlStrony = "N#########";
 		private const string format_CzyDrukNrStrNa1Str = "XXXXX";
 		private const string format_DomyslanaDruk = "X";
-		private const string format_KomendaDrukujaca = "X";
-		private const string format_Pica = "X";
-		private const string format_Elite = "X";
-		private const string format_CondensedPica = "X";
-		private const string format_CondensedElite = "X";
+		private const string format_KomendaDrukujaca = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_Pica = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_Elite = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_CondensedPica = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+		private const string format_CondensedElite = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
 		private const string format_DefSzerPica = "N#########";
 		private const string format_DefSzerElite = "N#########";
 		private const string format_DefSzerCPica = "N#########";
@@ -157,7 +157,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_KWydruki;
 			}
 		} 
 
@@ -191,7 +191,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_KView;
 			}
 		} 
 
@@ -225,7 +225,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_KAdministrator;
 			}
 		} 
 
@@ -293,7 +293,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_Infra;
 			}
 		} 
 
@@ -429,7 +429,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_Miasto;
 			}
 		} 
 
@@ -463,7 +463,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_Poczta;
 			}
 		} 
 
@@ -497,7 +497,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_Ulica;
 			}
 		} 
 
@@ -531,7 +531,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_Infra1;
 			}
 		} 
 
@@ -708,7 +708,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_KomendaDrukujaca;
 			}
 		} 
 
@@ -742,7 +742,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_Pica;
 			}
 		} 
 
@@ -776,7 +776,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_Elite;
 			}
 		} 
 
@@ -810,7 +810,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_CondensedPica;
 			}
 		} 
 
@@ -844,7 +844,7 @@ namespace Zapotrz.Model
 		{
 			get
 			{
-				return "X";
+				return format_CondensedElite;
 			}
 		} 
 
@@ -2702,26 +2702,26 @@ namespace Zapotrz.Model
 			return new List<SqlColumn>
 			{
 				new SqlColumn("KTemp", "varchar(128) not null", "KTemp"),
-				new SqlColumn("KWydruki", "varchar(1) not null", "KWydruki"),
-				new SqlColumn("KView", "varchar(1) not null", "KView"),
-				new SqlColumn("KAdministrator", "varchar(1) not null", "KAdministrator"),
+				new SqlColumn("KWydruki", "varchar(128) not null", "KWydruki"),
+				new SqlColumn("KView", "varchar(128) not null", "KView"),
+				new SqlColumn("KAdministrator", "varchar(128) not null", "KAdministrator"),
 				new SqlColumn("System", "varchar(1) not null", "System"),
-				new SqlColumn("Infra", "varchar(1) not null", "Infra"),
+				new SqlColumn("Infra", "varchar(50) not null", "Infra"),
 				new SqlColumn("Firma1", "varchar(35) not null", "Firma1"),
 				new SqlColumn("Firma2", "varchar(35) not null", "Firma2"),
 				new SqlColumn("Firma3", "varchar(35) not null", "Firma3"),
-				new SqlColumn("Miasto", "varchar(1) not null", "Miasto"),
-				new SqlColumn("Poczta", "varchar(1) not null", "Poczta"),
-				new SqlColumn("Ulica", "varchar(1) not null", "Ulica"),
-				new SqlColumn("Infra1", "varchar(1) not null", "Infra1"),
+				new SqlColumn("Miasto", "varchar(30) not null", "Miasto"),
+				new SqlColumn("Poczta", "varchar(30) not null", "Poczta"),
+				new SqlColumn("Ulica", "varchar(30) not null", "Ulica"),
+				new SqlColumn("Infra1", "varchar(30) not null", "Infra1"),
 				new SqlColumn("DlStrony", "int not null", "DlStrony"),
 				new SqlColumn("CzyDrukNrStrNa1Str", "bit not null", "CzyDrukNrStrNa1Str"),
 				new SqlColumn("DomyslanaDruk", "varchar(1) not null", "DomyslanaDruk"),
-				new SqlColumn("KomendaDrukujaca", "varchar(1) not null", "KomendaDrukujaca"),
-				new SqlColumn("Pica", "varchar(1) not null", "Pica"),
-				new SqlColumn("Elite", "varchar(1) not null", "Elite"),
-				new SqlColumn("CondensedPica", "varchar(1) not null", "CondensedPica"),
-				new SqlColumn("CondensedElite", "varchar(1) not null", "CondensedElite"),
+				new SqlColumn("KomendaDrukujaca", "varchar(128) not null", "KomendaDrukujaca"),
+				new SqlColumn("Pica", "varchar(100) not null", "Pica"),
+				new SqlColumn("Elite", "varchar(100) not null", "Elite"),
+				new SqlColumn("CondensedPica", "varchar(100) not null", "CondensedPica"),
+				new SqlColumn("CondensedElite", "varchar(100) not null", "CondensedElite"),
 				new SqlColumn("DefSzerPica", "int not null", "DefSzerPica"),
 				new SqlColumn("DefSzerElite", "int not null", "DefSzerElite"),
 				new SqlColumn("DefSzerCPica", "int not null", "DefSzerCPica"),
@@ -2932,7 +2932,7 @@ namespace Zapotrz.Model
 			databaseName,
 			(
 			"IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME=@TableName) " +
-			"CREATE TABLE " + SQLSafeSourceName + " (" + "KTemp varchar(1) not null, " + "KWydruki varchar(1) not null, " + "KView varchar(1) not null, " + "KAdministrator varchar(1) not null, " + "System varchar(1) not null, " + "Infra varchar(1) not null, " + "Firma1 varchar(35) not null, " + "Firma2 varchar(35) not null, " + "Firma3 varchar(35) not null, " + "Miasto varchar(1) not null, " + "Poczta varchar(1) not null, " + "Ulica varchar(1) not null, " + "Infra1 varchar(1) not null, " + "DlStrony int not null, " + "CzyDrukNrStrNa1Str bit not null, " + "DomyslanaDruk varchar(1) not null, " + "KomendaDrukujaca varchar(1) not null, " + "Pica varchar(1) not null, " + "Elite varchar(1) not null, " + "CondensedPica varchar(1) not null, " + "CondensedElite varchar(1) not null, " + "DefSzerPica int not null, " + "DefSzerElite int not null, " + "DefSzerCPica int not null, " + "DefSzerCElite int not null, " + "Program1 varchar(2) not null, " + "Program2 varchar(2) not null, " + "Program3 varchar(2) not null, " + "Program4 varchar(2) not null, " + "Program5 varchar(2) not null, " + "Program6 varchar(2) not null, " + "Program7 varchar(2) not null, " + "Program8 varchar(2) not null, " + "Program9 varchar(2) not null, " + "Program10 varchar(2) not null, " + "Program11 varchar(2) not null, " + "Program12 varchar(2) not null, " + "Program13 varchar(2) not null, " + "Program14 varchar(2) not null, " + "Program15 varchar(2) not null, " + "KluczUniq bigint not null" + ")"
+			"CREATE TABLE " + SQLSafeSourceName + " (" + "KTemp varchar(128) not null, " + "KWydruki varchar(128) not null, " + "KView varchar(128) not null, " + "KAdministrator varchar(128) not null, " + "System varchar(1) not null, " + "Infra varchar(50) not null, " + "Firma1 varchar(35) not null, " + "Firma2 varchar(35) not null, " + "Firma3 varchar(35) not null, " + "Miasto varchar(30) not null, " + "Poczta varchar(30) not null, " + "Ulica varchar(30) not null, " + "Infra1 varchar(30) not null, " + "DlStrony int not null, " + "CzyDrukNrStrNa1Str bit not null, " + "DomyslanaDruk varchar(1) not null, " + "KomendaDrukujaca varchar(128) not null, " + "Pica varchar(100) not null, " + "Elite varchar(100) not null, " + "CondensedPica varchar(100) not null, " + "CondensedElite varchar(100) not null, " + "DefSzerPica int not null, " + "DefSzerElite int not null, " + "DefSzerCPica int not null, " + "DefSzerCElite int not null, " + "Program1 varchar(2) not null, " + "Program2 varchar(2) not null, " + "Program3 varchar(2) not null, " + "Program4 varchar(2) not null, " + "Program5 varchar(2) not null, " + "Program6 varchar(2) not null, " + "Program7 varchar(2) not null, " + "Program8 varchar(2) not null, " + "Program9 varchar(2) not null, " + "Program10 varchar(2) not null, " + "Program11 varchar(2) not null, " + "Program12 varchar(2) not null, " + "Program13 varchar(2) not null, " + "Program14 varchar(2) not null, " + "Program15 varchar(2) not null, " + "KluczUniq bigint not null" + ")"
 			)
 			);
 			// The existence check compares the raw SourceName as a parameter value against the

@@ -2169,9 +2169,9 @@ namespace Zapotrz.Model
     }
 
     /// <summary>
-    /// The format has one character, matching the varchar(1) column.
+    /// The format has three characters, matching the varchar(3) column.
     /// </summary>
-    private const string format_SymbolGrupySald = @"X";
+    private const string format_SymbolGrupySald = @"XXX";
     public string field_SymbolGrupySald = Language.ZeroStr("", format_SymbolGrupySald);
     public bool isDirty_SymbolGrupySald = false;
 
@@ -4545,7 +4545,7 @@ namespace Zapotrz.Model
         new SqlColumn(@"SumaSWN", @"float not null", @"SumaSWN"),
         new SqlColumn(@"SumaSMA", @"float not null", @"SumaSMA"),
         new SqlColumn(@"CzyGrupaSald", @"bit not null", @"CzyGrupaSald"),
-        new SqlColumn(@"SymbolGrupySald", @"varchar(1) not null", @"SymbolGrupySald"),
+        new SqlColumn(@"SymbolGrupySald", @"varchar(3) not null", @"SymbolGrupySald"),
         new SqlColumn(@"Waluta", @"bit not null", @"Waluta"),
         new SqlColumn(@"Rok", @"int not null", @"Rok"),
         new SqlColumn(@"KluczUniq", @"bigint not null", @"KluczUniq")
@@ -4825,7 +4825,7 @@ namespace Zapotrz.Model
     {
       // The existence check matches on the table name only, in any schema. An existing table is
       // left unchanged, even if its columns differ from this list.
-      DataEngine dataEngine = new DataEngine(databaseName, @"IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME=@TableName) CREATE TABLE " + SQLSafeSourceName + @" (SlSynt int not null, SlSubs int not null, SlAnal int not null, TypKontaTPK char(1) not null, NzKonta varchar(35) not null, RdKonta varchar(2) not null, TpKonta varchar(2) not null, Rozrach bit not null, SlowAnal bit not null, RodzAnal varchar(3) not null, Czynne bit not null, RozwSald bit not null, BZBO varchar(1) not null, CzyDopisanaAnal bit not null, WN0 float not null, MA0 float not null, WN1 float not null, MA1 float not null, WN2 float not null, MA2 float not null, WN3 float not null, MA3 float not null, WN4 float not null, MA4 float not null, WN5 float not null, MA5 float not null, WN6 float not null, MA6 float not null, WN7 float not null, MA7 float not null, WN8 float not null, MA8 float not null, WN9 float not null, MA9 float not null, WN10 float not null, MA10 float not null, WN11 float not null, MA11 float not null, WN12 float not null, MA12 float not null, OgWN float not null, OgMA float not null, SumaSWN float not null, SumaSMA float not null, CzyGrupaSald bit not null, SymbolGrupySald varchar(1) not null, Waluta bit not null, Rok int not null, KluczUniq bigint not null)");
+      DataEngine dataEngine = new DataEngine(databaseName, @"IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME=@TableName) CREATE TABLE " + SQLSafeSourceName + @" (SlSynt int not null, SlSubs int not null, SlAnal int not null, TypKontaTPK char(1) not null, NzKonta varchar(35) not null, RdKonta varchar(2) not null, TpKonta varchar(2) not null, Rozrach bit not null, SlowAnal bit not null, RodzAnal varchar(3) not null, Czynne bit not null, RozwSald bit not null, BZBO varchar(1) not null, CzyDopisanaAnal bit not null, WN0 float not null, MA0 float not null, WN1 float not null, MA1 float not null, WN2 float not null, MA2 float not null, WN3 float not null, MA3 float not null, WN4 float not null, MA4 float not null, WN5 float not null, MA5 float not null, WN6 float not null, MA6 float not null, WN7 float not null, MA7 float not null, WN8 float not null, MA8 float not null, WN9 float not null, MA9 float not null, WN10 float not null, MA10 float not null, WN11 float not null, MA11 float not null, WN12 float not null, MA12 float not null, OgWN float not null, OgMA float not null, SumaSWN float not null, SumaSMA float not null, CzyGrupaSald bit not null, SymbolGrupySald varchar(3) not null, Waluta bit not null, Rok int not null, KluczUniq bigint not null)");
       // The bare SourceName is passed as the parameter, because it is compared to a stored name
       // rather than spliced into SQL.
       dataEngine.AddKnown(@"TableName", SourceName);
