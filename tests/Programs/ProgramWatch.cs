@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -7,51 +7,34 @@ using System.Threading;
 namespace Zapotrz.Tests.Programs
 {
     /// <summary>
-    /// Watches the machine's processes (/proc) for programs started from a file of the given name
-    /// (under Mono "mono /folder/pomocnik.exe ...") and keeps the arguments each was started with,
-    /// joined by spaces: a test sees which outside program a job started and with what, while the
-    /// stand-in itself writes nothing.
+    /// Sees the programs started from a file of the given name (under Mono "mono /folder/pomocnik.exe ...")
+    /// and the arguments each was started with, joined by spaces: a test sees which outside program a job
+    /// started and with what, while the stand-in itself writes nothing. The runtime starts a .NET program
+    /// as "mono program args" through PATH; for the watch's life PATH first names a folder whose "mono"
+    /// writes its arguments down and hands on to the real mono (the program itself runs as before).
+    /// Watching /proc instead missed a stand-in that ended before it was looked at.
     /// </summary>
     internal sealed class ProgramWatch : IDisposable
     {
+        private const char Separator = '\u001f';
         private readonly string file;
-        private readonly List<string> lines = new List<string>();
-        // The processes running before the watch, and those found, are not looked at again.
-        private readonly HashSet<string> seen = new HashSet<string>(Processes());
-        private readonly Thread thread;
-        private volatile bool stop;
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-watch-" + Guid.NewGuid().ToString("N"));
+        private readonly string log;
+        private readonly string path = Environment.GetEnvironmentVariable("PATH");
 
         public ProgramWatch(string file)
         {
             this.file = file;
-            thread = new Thread(Watch) { IsBackground = true };
-            thread.Start();
-        }
-
-        private void Watch()
-        {
-            while (!stop)
-            {
-                foreach (string name in Processes())
-                {
-                    if (seen.Contains(name)) continue;
-                    string[] args;
-                    try { args = File.ReadAllText("/proc/" + name + "/cmdline").Split('\0'); }
-                    catch (IOException) { continue; }
-                    catch (UnauthorizedAccessException) { continue; }
-                    int at = Array.FindIndex(args, a => a == file || a.EndsWith("/" + file));
-                    if (at < 0) continue;
-                    seen.Add(name);
-                    lock (lines) lines.Add(string.Join(" ", args.Skip(at + 1).Where(a => a.Length > 0)));
-                }
-                Thread.Sleep(2);
-            }
-        }
-
-        private static string[] Processes()
-        {
-            try { return Directory.GetDirectories("/proc").Select(Path.GetFileName).Where(n => char.IsDigit(n[0])).ToArray(); }
-            catch (IOException) { return new string[0]; }   // a process ended while /proc was read
+            Directory.CreateDirectory(folder);
+            log = Path.Combine(folder, "calls");
+            File.WriteAllText(log, "");
+            string mono = path.Split(':').Select(d => Path.Combine(d, "mono")).First(File.Exists);
+            string script = Path.Combine(folder, "mono");
+            File.WriteAllText(script, "#!/bin/sh\nline=\nfor a in \"$@\"; do line=\"$line$a$(printf '\\037')\"; done\n"
+                + "printf '%s\\n' \"$line\" >> '" + log + "'\nexec '" + mono + "' \"$@\"\n");
+            using (Process chmod = Process.Start("chmod", "+x '" + script + "'"))
+                chmod.WaitForExit(60000);
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + path);
         }
 
         /// <summary>The argument lines seen, once <paramref name="count"/> are seen or two minutes have passed.</summary>
@@ -63,13 +46,14 @@ namespace Zapotrz.Tests.Programs
 
         private string[] Seen()
         {
-            lock (lines) return lines.ToArray();
+            return File.ReadAllLines(log).Select(l => l.TrimEnd(Separator).Split(Separator))
+                .Where(args => args.Length > 0 && (args[0] == file || args[0].EndsWith("/" + file)))
+                .Select(args => string.Join(" ", args.Skip(1).Where(a => a.Length > 0))).ToArray();
         }
 
         public void Dispose()
         {
-            stop = true;
-            thread.Join();
+            Environment.SetEnvironmentVariable("PATH", path);
         }
     }
 }
