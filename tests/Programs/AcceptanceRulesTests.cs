@@ -121,6 +121,14 @@ namespace Zapotrz.Tests.Programs
             return shown;
         }
 
+        /// <summary>The requisition's browse is on screen with its line loaded and takes keys.</summary>
+        private static bool BrowseShown(Zapotrz.Akceptacja_zapotrz_PROC.Zapotrzebowania form)
+        {
+            var browse = form.TaskBROWSE;
+            return browse != null && browse.Visible && browse.executionControl != null && browse.executionControl.IsActive
+                && !browse.executionControl.DisableKeys && !browse.recordInitControl.Visible;
+        }
+
         private static string TrybObslu()
         {
             var line = new TableRejestr_zapotrzebowan();
@@ -173,20 +181,22 @@ namespace Zapotrz.Tests.Programs
                     step = 1;
                     form.ComboBoxv_tryb_obslugi.Focus();
                     form.ComboBoxv_tryb_obslugi.SelectedIndex = form.ComboBoxv_tryb_obslugi.Items.IndexOf("Zwykły");
-                    form.BeginInvoke((Action)form.ButtonWlacz_tryb_edycji.PerformClick);
+                    form.BeginInvoke((Action)(() => { if (form.Visible) form.ButtonWlacz_tryb_edycji.PerformClick(); }));
                 }
-                else if (step == 1 && form != null && (TrybObslu() != "A" || ticks > 600))
+                else if (step == 1 && form != null && ((TrybObslu() != "A" && BrowseShown(form)) || ticks > 600))
                 {
-                    // Past the limit the window is left as the operator leaves it (closing it
-                    // in edit mode does not end the program).
+                    // Esc once the browse shows its line, as the operator sees it (the mode is
+                    // written while it starts, and a key given then waits in the queue). Past the
+                    // limit the window is left as the operator leaves it (closing it in edit mode
+                    // does not end the program).
                     timedOut = ticks > 600;
                     step = 2;
-                    form.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); }));
+                    form.BeginInvoke((Action)(() => { if (form.Visible) { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); } }));
                 }
-                else if (step == 2 && form != null && form.ButtonKoniec.Enabled)
+                else if (step == 2 && form != null && form.ButtonKoniec.Enabled && !BrowseShown(form))
                 {
                     step = 3;
-                    form.BeginInvoke((Action)form.ButtonKoniec.PerformClick);
+                    form.BeginInvoke((Action)(() => { if (form.Visible) form.ButtonKoniec.PerformClick(); }));
                 }
             };
             Keyboard.KeyClear();
