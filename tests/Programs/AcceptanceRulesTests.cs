@@ -167,9 +167,12 @@ namespace Zapotrz.Tests.Programs
                 var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 900)
                 {
-                    timer.Stop();
+                    // Past the limit, on every tick until the program ends: the browse left by Esc,
+                    // Koniec, and every window closed (closing alone does not end it in edit mode).
                     timedOut = true;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    if (form != null && BrowseShown(form)) { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); }
+                    else if (form != null && form.ButtonKoniec.Enabled) form.ButtonKoniec.PerformClick();
+                    Operator.CloseAll();
                 }
                 else if (message != null && Operator.Loaded(message))
                 {
