@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Auth;
 using KMPRuntime.Lang;
 using Xunit;
 
@@ -27,25 +26,13 @@ namespace Zapotrz.Tests.Programs
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             Zapotrz.Const.EventMap.Initialize();
-            var users = new DSUsers.DSUsers();
-            var user = users.DTUsers.NewDTUsersRow();
-            user.Login = "JKOWAL"; user.Password = ""; user.Name = "Jan Kowalski";
-            users.DTUsers.AddDTUsersRow(user);
-            var held = users.DTUserRights.NewDTUserRightsRow();
-            held.Login = "JKOWAL"; held.Right = "ZP: Administrator zapotrzebow";
-            users.DTUserRights.AddDTUserRightsRow(held);
-            User_Group.UserData.ZapiszDoXML(users, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "" }));
+            OperatorLogin.LogIn(folder, "ZP: Administrator zapotrzebow");
             foreach (string f in new[] { "ed", "dll", "wydr", "wsp" }) Directory.CreateDirectory(Path.Combine(folder, f));
         }
 
         public void Dispose()
         {
-            // Later tests meet an operator without rights (Supervisor of an empty folder).
-            Login.UsersFolder = Path.Combine(folder, "none");
-            Login.PerformApplicationLogin(false, new[] { "Supervisor", "" });
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 

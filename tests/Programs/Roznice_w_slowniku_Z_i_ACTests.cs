@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using User_Group;
 using Zapotrz.Model;
 using Xunit;
 
@@ -26,27 +24,12 @@ namespace Zapotrz.Tests.Programs
         {
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            var ds = new DSUsers.DSUsers();
-            foreach (string login in new[] { "JKOWAL", "ANOWAK" })
-            {
-                var u = ds.DTUsers.NewDTUsersRow();
-                u.Login = login; u.Password = ""; u.Name = login;
-                ds.DTUsers.AddDTUsersRow(u);
-            }
-            var right = ds.DTUserRights.NewDTUserRightsRow();
-            right.Login = "JKOWAL"; right.Right = Zapotrz.Const.AccessRights.ZP_ADMININ;
-            ds.DTUserRights.AddDTUserRightsRow(right);
-            UserData.ZapiszDoXML(ds, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "" }));
-            Assert.True(Users.HasRight("ZP: Administrator INFRA"));
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_ADMININ);
         }
 
         public void Dispose()
         {
-            // The next tests find an operator without rights, as before.
-            Login.PerformApplicationLogin(false, new[] { "ANOWAK", "" });
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 

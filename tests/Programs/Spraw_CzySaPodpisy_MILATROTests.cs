@@ -4,9 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using User_Group;
 using Zapotrz.Model;
 using Zapotrz.Tests.BriveTra;
 using Xunit;
@@ -35,20 +33,7 @@ namespace Zapotrz.Tests.Programs
         {
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            var ds = new DSUsers.DSUsers();
-            foreach (string login in new[] { "JKOWAL", "ANOWAK" })
-            {
-                var u = ds.DTUsers.NewDTUsersRow();
-                u.Login = login; u.Password = ""; u.Name = login;
-                ds.DTUsers.AddDTUsersRow(u);
-            }
-            var right = ds.DTUserRights.NewDTUserRightsRow();
-            right.Login = "JKOWAL"; right.Right = Zapotrz.Const.AccessRights.ZPALERTLA;
-            ds.DTUserRights.AddDTUserRightsRow(right);
-            UserData.ZapiszDoXML(ds, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "" }));
-            Assert.True(Users.HasRight("ZP: Alert lista akceptacji"));
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZPALERTLA);
             Zapotrz.Const.EventMap.Initialize();
 
             shippedConfig = File.ReadAllText(configFile);
@@ -61,9 +46,7 @@ namespace Zapotrz.Tests.Programs
         {
             File.WriteAllText(configFile, shippedConfig);
             smtp.Dispose();
-            // The next tests find an operator without rights, as before.
-            Login.PerformApplicationLogin(false, new[] { "ANOWAK", "" });
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
@@ -31,23 +30,12 @@ namespace Zapotrz.Tests.Programs
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             Zapotrz.Const.EventMap.Initialize();
-            var users = new DSUsers.DSUsers();
-            var user = users.DTUsers.NewDTUsersRow();
-            user.Login = "JKOWAL"; user.Password = ""; user.Name = "Jan Kowalski";
-            users.DTUsers.AddDTUsersRow(user);
-            var held = users.DTUserRights.NewDTUserRightsRow();
-            held.Login = "JKOWAL"; held.Right = "ZP: Administrator INFRA";
-            users.DTUserRights.AddDTUserRightsRow(held);
-            User_Group.UserData.ZapiszDoXML(users, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "" }));
+            OperatorLogin.LogIn(folder, "ZP: Administrator INFRA");
         }
 
         public void Dispose()
         {
-            Login.UsersFolder = Path.Combine(folder, "none");
-            Login.PerformApplicationLogin(false, new[] { "Supervisor", "" });
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 

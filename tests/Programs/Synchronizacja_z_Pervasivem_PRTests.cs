@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Auth;
 using KMPRuntime.Lang;
-using User_Group;
 using Xunit;
 
 namespace Zapotrz.Tests.Programs
@@ -24,33 +22,19 @@ namespace Zapotrz.Tests.Programs
             string folder = Path.Combine(Path.GetTempPath(), "zapotrz-pervasiv-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            var ds = new DSUsers.DSUsers();
-            var user = ds.DTUsers.NewDTUsersRow();
-            user.Login = "JKOWAL"; user.Password = "tajne"; user.Name = "Jan Kowalski";
-            ds.DTUsers.AddDTUsersRow(user);
-            var group = ds.DTAllGroups.NewDTAllGroupsRow();
-            group.Name = "ADMIN";
-            ds.DTAllGroups.AddDTAllGroupsRow(group);
-            ds.DTGroupRights.AddDTGroupRightsRow(group, Zapotrz.Const.AccessRights.ZP_ADMINZP);
-            var member = ds.DTUserGroups.NewDTUserGroupsRow();
-            member.Login = "JKOWAL"; member.Group = "ADMIN";
-            ds.DTUserGroups.AddDTUserGroupsRow(member);
-            UserData.ZapiszDoXML(ds, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "tajne" }));
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_ADMINZP);
             Zapotrz.Const.EventMap.Initialize();
         }
 
         public void Dispose()
         {
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 
         [Fact]
         public void AfterYesTheHelperSynchronisesTheAnalyticDictionary()
         {
-            Assert.True(Users.HasRight(Zapotrz.Const.AccessRights.ZP_ADMINZP));
             string asked = null;
             bool clicked = false;
             int ticks = 0;

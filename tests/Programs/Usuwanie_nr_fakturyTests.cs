@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using KMPRuntime.Auth;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
-using User_Group;
 using Zapotrz.Model;
 using Xunit;
 
@@ -28,28 +26,13 @@ namespace Zapotrz.Tests.Programs
         {
             Directory.CreateDirectory(folder);
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            var ds = new DSUsers.DSUsers();
-            foreach (string login in new[] { "JKOWAL", "ANOWAK" })
-            {
-                var u = ds.DTUsers.NewDTUsersRow();
-                u.Login = login; u.Password = ""; u.Name = login;
-                ds.DTUsers.AddDTUsersRow(u);
-            }
-            var right = ds.DTUserRights.NewDTUserRightsRow();
-            right.Login = "JKOWAL"; right.Right = Zapotrz.Const.AccessRights.ZP_ADMINZP;
-            ds.DTUserRights.AddDTUserRightsRow(right);
-            UserData.ZapiszDoXML(ds, folder);
-            Login.UsersFolder = folder;
-            Assert.True(Login.PerformApplicationLogin(false, new[] { "JKOWAL", "" }));
-            Assert.True(Users.HasRight("ZP: Administrator zapotrzebow"));
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_ADMINZP);
             Zapotrz.Const.EventMap.Initialize();
         }
 
         public void Dispose()
         {
-            // The next tests find an operator without rights, as before.
-            Login.PerformApplicationLogin(false, new[] { "ANOWAK", "" });
-            Login.UsersFolder = null;
+            OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
 
