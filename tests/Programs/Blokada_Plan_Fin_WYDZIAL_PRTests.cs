@@ -56,8 +56,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (++ticks > 600)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             timer.Start();

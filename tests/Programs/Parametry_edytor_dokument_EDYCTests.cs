@@ -88,9 +88,8 @@ namespace Zapotrz.Tests.Programs
                 var f0 = screen();
                 if (++ticks > 1500)
                 {
-                    timer.Stop();
                     timedOut = true;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (message != null)
                 {

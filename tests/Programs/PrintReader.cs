@@ -47,8 +47,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 if (++ticks > 1200)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

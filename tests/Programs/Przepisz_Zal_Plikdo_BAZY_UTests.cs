@@ -50,9 +50,8 @@ namespace Zapotrz.Tests.Programs
                 var question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
                 if (++ticks > 600)
                 {
-                    timer.Stop();
                     timedOut = true;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (message != null && Operator.Loaded(message) && message.Tag == null)
                 {

@@ -114,8 +114,7 @@ namespace Zapotrz.Tests.Programs
                     f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
                 if (++ticks > 1800)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (message != null)
                 {

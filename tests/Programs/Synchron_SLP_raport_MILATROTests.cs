@@ -101,9 +101,8 @@ namespace Zapotrz.Tests.Programs
                 var report = Application.OpenForms.OfType<Zapotrz.Synchron_SLP_raport_MILATRO.Browse_ROB>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 600)
                 {
-                    timer.Stop();
                     timedOut = true;
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (message != null)
                 {

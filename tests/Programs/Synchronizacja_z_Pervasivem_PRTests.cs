@@ -60,8 +60,7 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (++ticks > 1200)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();

@@ -85,8 +85,7 @@ namespace Zapotrz.Tests.Programs
                     f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
                 if (++ticks > 900)
                 {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                    Operator.CloseAll();
                 }
                 else if (question != null && !answered)
                 {

@@ -88,8 +88,7 @@ namespace Zapotrz.Tests.Programs
             {
                 // Nothing waits for the operator here: whatever is still open after five minutes is closed.
                 if (++ticks < 3000) return;
-                timer.Stop();
-                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+                Operator.CloseAll();
             };
             Keyboard.KeyClear();
             timer.Start();

@@ -157,8 +157,7 @@ namespace Zapotrz.Tests.Programs
                     if (step < 6 && ticks < 900 || step == 6 && menu.Visible && ticks < 950) return;
                 }
                 catch (Exception e) { failure = e; }
-                timer.Stop();
-                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
+                Operator.CloseAll();
             };
             Keyboard.KeyClear();
             timer.Start();
