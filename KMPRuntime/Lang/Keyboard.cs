@@ -37,11 +37,14 @@ namespace KMPRuntime.Lang
 			}
 		}
 
-		/// <summary>True when the key is the event itself or a key bound to it.</summary>
+		/// <summary>True when the key is the event itself or a key bound to it; a screen refresh is a view refresh.</summary>
 		public static bool IsEventKey(string key, string eventName)
 		{
 			if (key == null || eventName == null) return false;
 			if (key == eventName) return true;
+			// The screen refresh that a confirmed delete queues reads the list again: the browses
+			// take it as their view refresh (they handle no screen refresh of their own).
+			if (key == EventDefs.EventScreenRefresh && eventName == EventDefs.EventViewRefresh) return true;
 			lock (eventKeys)
 			{
 				List<string> events;

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
 
@@ -50,6 +52,74 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "KG|Kilogram|21", "SZT|Sztuka|11" }, listed);
             Assert.Empty(Application.OpenForms.OfType<Zapotrz.Jednostki_miary_MENU.Browse>().Where(f => f.Visible));
+        }
+
+        /// <summary>
+        /// An administrator (ZP: Administrator zapotrzebow) clicks Usuń on KG and answers "Tak" to
+        /// "Czy usunąć jednostkę miary KG": the row leaves the table and, at once, the list (the
+        /// delete queues the screen refresh, which the list takes as its view refresh).
+        /// </summary>
+        [Fact]
+        public void ADeletedUnitLeavesTheListAtOnce()
+        {
+            string folder = (string)AppDomain.CurrentDomain.GetData("DataDirectory");
+            Directory.CreateDirectory(folder);
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_ADMINZP);
+            Period(2024);
+            Unit(2024, "KG", "Kilogram", 21);
+            Unit(2024, "SZT", "Sztuka", 11);
+            string asked = null;
+            string[] listed = null;
+            int ticks = 0, after = 0;
+            bool clicked = false, ended = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var browse = Application.OpenForms.OfType<Zapotrz.Jednostki_miary_MENU.Browse>().FirstOrDefault(f => f.Visible);
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (++ticks > 600)
+                {
+                    Operator.CloseAll();
+                }
+                else if (!clicked && Operator.Loaded(browse) && BrowseReader.Lines(browse).FirstOrDefault() == "KG|Kilogram|21")
+                {
+                    clicked = true;
+                    browse.BeginInvoke((Action)(() => Operator.Click(browse.ButtonUsun)));
+                }
+                else if (question != null && asked == null)
+                {
+                    asked = string.Join(" ", question.Controls.OfType<Label>().Select(l => l.Text.Trim()));
+                    question.BeginInvoke((Action)(() => Operator.Click(question.Controls.OfType<Button>().Single(b => b.Text == "Tak"))));
+                }
+                else if (asked != null && question == null && browse != null && !ended && ++after > 20)
+                {
+                    // Two seconds after the answer the operator reads the list and leaves it.
+                    ended = true;
+                    listed = BrowseReader.Lines(browse);
+                    browse.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); browse.ProcessKeys(false); }));
+                }
+            };
+            try
+            {
+                Zapotrz.Const.EventMap.Initialize();
+                Keyboard.KeyClear();
+                timer.Start();
+                Zapotrz.Jednostki_miary_MENU.Jednostki_miary_MENU.Provide(null).Run();
+                timer.Dispose();
+            }
+            finally
+            {
+                OperatorLogin.LogOut();
+            }
+
+            Assert.True(ticks <= 600, "the list did not end");
+            Assert.StartsWith("Czy usunąć jednostkę miary KG", asked);
+            Assert.Equal(new[] { "SZT|Sztuka|11" }, listed);
+            var table = new TableSTordevexBH();
+            table.SetFields("Okres,SyTordevex");
+            DataEngine units = table.GetSource();
+            units.InitSource();
+            Assert.Equal(1, units.RowCount());
         }
     }
 }
