@@ -7,7 +7,7 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// The operator's mouse and typing, handed to a control as the window system hands them on:
-    /// a left click (button down and up at a point of the control) and typed characters.
+    /// a left click (button down and up at a point of the control), typed characters and a key pressed.
     /// </summary>
     internal static class Operator
     {
@@ -26,6 +26,22 @@ namespace Zapotrz.Tests.Programs
             {
                 Send(control, 0x0102, (IntPtr)c, IntPtr.Zero);   // WM_CHAR
             }
+        }
+
+        /// <summary>
+        /// A key pressed where the window's focus is, as the message loop hands it on: the form sees
+        /// it first (PreProcessMessage: its ProcessCmdKey, then the dialog keys); a key none of them
+        /// took goes to the focused control (and, with KeyPreview, to its form's KeyDown).
+        /// </summary>
+        public static void Press(Form form, Keys key)
+        {
+            Control control = form;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+                control = ((ContainerControl)control).ActiveControl;
+            Message down = Message.Create(control.Handle, 0x0100, (IntPtr)key, IntPtr.Zero);   // WM_KEYDOWN
+            if (!control.PreProcessMessage(ref down))
+                wndProc.Invoke(control, new object[] { down });
+            Send(control, 0x0101, (IntPtr)key, IntPtr.Zero);   // WM_KEYUP
         }
 
         private static readonly FieldInfo shownRaised = typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance);

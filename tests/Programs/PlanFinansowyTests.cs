@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
 
@@ -66,6 +69,89 @@ namespace Zapotrz.Tests.Programs
             string[] lines = Listed<Zapotrz.Plan_finansowy_WYDZIAL_PRF5.Brows>(() => Zapotrz.Plan_finansowy_WYDZIAL_PRF5.Plan_finansowy_WYDZIAL_PRF5.Provide(null).Run(), "W1");
 
             Assert.Contains(lines, l => l.Split('|').Contains("P2"));
+        }
+
+        /// <summary>
+        /// "Plan finansowy - wydziały" with a plan listed: F4 pressed in the list opens one "Dopisz
+        /// plan"; the plan number typed and OK save the line, which the list shows, and no second
+        /// dialog opens by itself (the list took each key in ProcessCmdKey and again in its KeyDown).
+        /// </summary>
+        [Fact]
+        public void F4InTheDepartmentsListOpensOneDialog()
+        {
+            for (int number = 2; number <= 3; number++)
+            {
+                var plan = new TablePlanFinansowy();
+                plan.CreateTable();
+                plan.Rok.Rok = DateTime.Today.Year;
+                plan.NrPlanu = "P" + number;
+                plan.OpisPozycji = "Plan P" + number;
+                plan.LpZapisu = number;
+                plan.Write();
+            }
+            var split = new TablePlanFinWydzialyMC();
+            split.CreateTable();
+            split.RokPlanu.Rok = DateTime.Today.Year;
+            split.Wydzial.K_Kod_ze_slownika = "W1";
+            split.NrPlanu.K_Kod_ze_slownika = "P2";
+            split.Write();
+
+            var dialogs = new HashSet<Form>();
+            Form cancelled = null;
+            string[] listed = null;
+            int ticks = 0, after = 0;
+            bool pressed = false, typed = false, ended = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.Plan_finansowy_WYDZIAL_PRF5.Brows>().FirstOrDefault(f => f.Visible);
+                var edit = Application.OpenForms.OfType<Zapotrz.Plan_finansowy_WYDZIAL_PRF5.Edycja>().FirstOrDefault(f => f.Visible);
+                if (edit != null)
+                    dialogs.Add(edit);
+                if (++ticks > 900)
+                {
+                    Operator.CloseAll();
+                }
+                else if (!pressed && Operator.Loaded(list) && BrowseReader.Lines(list).Any(l => l.StartsWith("P2|")))
+                {
+                    pressed = true;
+                    list.BeginInvoke((Action)(() => Operator.Press(list, Keys.F4)));
+                }
+                else if (!typed && Operator.Loaded(edit))
+                {
+                    typed = true;
+                    edit.BeginInvoke((Action)(() =>
+                    {
+                        edit.Editv_NrPlanu.Focus();
+                        Operator.Type(edit.Editv_NrPlanu, "P3");
+                        edit.ButtonOK.Focus();
+                        Operator.Click(edit.ButtonOK);
+                    }));
+                }
+                else if (typed && dialogs.Count > 1 && edit != cancelled && Operator.Loaded(edit))
+                {
+                    // A second dialog that came by itself is left with Anuluj.
+                    cancelled = edit;
+                    edit.BeginInvoke((Action)(() => Operator.Click(edit.ButtonAnuluj)));
+                }
+                else if (typed && edit == null && list != null && !ended && ++after > 20)
+                {
+                    // Two seconds after OK the operator reads the list and leaves it.
+                    ended = true;
+                    listed = BrowseReader.Lines(list);
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                }
+            };
+            var year = YearDialog.AcceptOnce("W1");
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Plan_finansowy_WYDZIAL_PRF5.Plan_finansowy_WYDZIAL_PRF5.Provide(null).Run();
+            timer.Dispose();
+            year.Dispose();
+
+            Assert.True(ticks <= 900, "the windows did not end; dialogs opened: " + dialogs.Count);
+            Assert.Single(dialogs);
+            Assert.Contains(listed, l => l.StartsWith("P3|"));
         }
 
         /// <summary>"Ceny asortymentów do planu zakupów" (CenaDoPlanu_BROWS_PR): the prices of the year.</summary>

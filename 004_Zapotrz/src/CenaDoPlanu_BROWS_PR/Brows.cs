@@ -800,7 +800,6 @@ namespace Zapotrz.CenaDoPlanu_BROWS_PR
 			Text = "Ceny asortymentów do planu zakupów";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

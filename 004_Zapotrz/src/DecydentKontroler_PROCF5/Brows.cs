@@ -699,7 +699,6 @@ namespace Zapotrz.DecydentKontroler_PROCF5
 			StartPosition = FormStartPosition.Manual;
 			Text = "Decydenci / kontrolerzy";
 			Click += Brows_Click;
-			KeyDown += Brows_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -806,7 +806,6 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5
 			Text = "Cechy grup asortymentów do planu zakupów";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -626,7 +626,6 @@ namespace Zapotrz.PlanFStKoszBrows_F5
 			Text = "Plany finansowe stanowiska kosztów";
 			Activated += new EventHandler(PlanFStKoszBrows_MILATRO_Activated);
 			Click += new EventHandler(PlanFStKoszBrows_MILATRO_Click);
-			KeyDown += new KeyEventHandler(PlanFStKoszBrows_MILATRO_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

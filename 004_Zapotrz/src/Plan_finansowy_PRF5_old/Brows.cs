@@ -756,7 +756,6 @@ namespace Zapotrz.Plan_finansowy_PRF5_old
 			Text = "Plan finansowy - budżet";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

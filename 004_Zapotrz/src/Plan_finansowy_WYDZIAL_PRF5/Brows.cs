@@ -789,7 +789,6 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_PRF5
 			Text = "Plan finansowy wydziału";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -913,7 +913,6 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl
 			Text = "Plan finansowy wg wydziałów";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

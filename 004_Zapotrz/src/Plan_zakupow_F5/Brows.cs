@@ -601,7 +601,6 @@ namespace Zapotrz.Plan_zakupow_F5
 			Text = "Plan zakupów";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -618,7 +618,6 @@ namespace Zapotrz.Plan_zakupow_F5_PlanFin
 			Text = "Plan zakupów";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -603,7 +603,6 @@ namespace Zapotrz.Plan_zakupow_F5_PlanFinPozost
 			Text = "Pozycje \"Pozostałe indeksy\" planu";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

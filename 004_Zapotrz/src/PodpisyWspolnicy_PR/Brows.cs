@@ -762,7 +762,6 @@ namespace Zapotrz.PodpisyWspolnicy_PR
 			StartPosition = FormStartPosition.Manual;
 			Text = "Współudział w zakupie - akceptacja";
 			Click += Brows_Click;
-			KeyDown += Brows_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -749,7 +749,6 @@ namespace Zapotrz.Podpisy_z_upowaznienia_PR
 			StartPosition = FormStartPosition.Manual;
 			Text = "Podpisy z upoważnienia";
 			Click += Podpisy_z_upowaznienia_PR_Click;
-			KeyDown += Podpisy_z_upowaznienia_PR_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

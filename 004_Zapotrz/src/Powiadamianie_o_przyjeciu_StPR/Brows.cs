@@ -620,7 +620,6 @@ namespace Zapotrz.Powiadamianie_o_przyjeciu_StPR
 			StartPosition = FormStartPosition.Manual;
 			Text = "Powiadomienia o przyjęciu dostaw";
 			Click += Brows_Click;
-			KeyDown += Brows_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

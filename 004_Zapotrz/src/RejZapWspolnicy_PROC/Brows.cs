@@ -794,7 +794,6 @@ namespace Zapotrz.RejZapWspolnicy_PROC
 			StartPosition = FormStartPosition.Manual;
 			Text = "Współudział w zakupie";
 			Click += Brows_Click;
-			KeyDown += Brows_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

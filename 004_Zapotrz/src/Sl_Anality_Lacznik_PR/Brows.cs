@@ -566,7 +566,6 @@ namespace Zapotrz.Sl_Anality_Lacznik_PR
 			StartPosition = FormStartPosition.Manual;
 			Text = "Łączenie kontrahentów";
 			Click += Brows_Click;
-			KeyDown += Brows_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -767,7 +767,6 @@ namespace Zapotrz.Slownik_Kategorie_umowy_PRF5
 			Text = "Kategorie umowy";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

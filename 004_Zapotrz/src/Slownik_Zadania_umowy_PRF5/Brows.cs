@@ -767,7 +767,6 @@ namespace Zapotrz.Slownik_Zadania_umowy_PRF5
 			Text = "Zadania umowy";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

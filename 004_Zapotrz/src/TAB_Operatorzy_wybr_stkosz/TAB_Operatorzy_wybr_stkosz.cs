@@ -941,7 +941,6 @@ namespace Zapotrz.TAB_Operatorzy_wybr_stkosz
 			StartPosition = FormStartPosition.Manual;
 			Text = "Operatorzy stanowiska kosztów";
 			Click += TAB_Operatorzy_wybr_stkosz_Click;
-			KeyDown += TAB_Operatorzy_wybr_stkosz_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

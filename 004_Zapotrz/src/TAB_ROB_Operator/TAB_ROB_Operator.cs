@@ -771,7 +771,6 @@ namespace Zapotrz.TAB_ROB_Operator
 			StartPosition = FormStartPosition.Manual;
 			Text = "Wybór operatora";
 			Click += TAB_ROB_Operator_Click;
-			KeyDown += TAB_ROB_Operator_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -737,7 +737,6 @@ namespace Zapotrz.Tab_zamowienia_branzysty
 			StartPosition = FormStartPosition.Manual;
 			Text = "Zamówienia branżysty";
 			Click += Tab_zamowienia_branzysty_Click;
-			KeyDown += Tab_zamowienia_branzysty_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

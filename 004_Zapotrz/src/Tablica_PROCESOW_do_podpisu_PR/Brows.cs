@@ -644,7 +644,6 @@ namespace Zapotrz.Tablica_PROCESOW_do_podpisu_PR
 			StartPosition = FormStartPosition.Manual;
 			Text = "Procesy do podpisu";
 			Click += Brows_Click;
-			KeyDown += Brows_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}

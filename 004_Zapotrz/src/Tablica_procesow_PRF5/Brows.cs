@@ -703,7 +703,6 @@ namespace Zapotrz.Tablica_procesow_PRF5
 			Text = "Tablica procesów";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

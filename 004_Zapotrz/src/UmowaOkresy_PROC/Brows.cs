@@ -752,7 +752,6 @@ namespace Zapotrz.UmowaOkresy_PROC
 			Text = "Okresy umowy";
 			Activated += new EventHandler(Brows_Activated);
 			Click += new EventHandler(Brows_Click);
-			KeyDown += new KeyEventHandler(Brows_KeyDown);
 			ResumeLayout(false);
 			PerformLayout();
 		}

@@ -943,7 +943,6 @@ namespace Zapotrz.UpowaznieniDoPodpisu_PR
 			StartPosition = FormStartPosition.Manual;
 			Text = "Upoważnieni do podpisu";
 			Click += Brows_Click;
-			KeyDown += Brows_KeyDown;
 			ResumeLayout(false);
 			PerformLayout();
 		}
