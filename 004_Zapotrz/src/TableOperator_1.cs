@@ -11,6 +11,7 @@ namespace Zapotrz {
 		using KMPRuntime.Lang;
 		using KMPRuntime.Database;
 		
+		[KMPRuntime.Attribute.TableNumber(5)]
 		public class TableOperator_1 : KMPRuntime.Database.ISqlTable {
 			
 			/// <summary>

@@ -13,6 +13,7 @@ namespace Zapotrz
         /// changed the table. Each field tracks its own dirty flag, so Update can write only the
         /// changed columns and keep a bound grid row in step.
         /// </summary>
+        [KMPRuntime.Attribute.TableNumber(189)]
         public class TableROB_Dostawcy_Analizy : ISqlTable
         {
             /// <summary>

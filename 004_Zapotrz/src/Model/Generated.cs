@@ -3,6 +3,7 @@ namespace Zapotrz.Model {
 	/// One record of the logging settings table. Each column has its own dirty flag so Update
 	/// writes only the changed columns.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(25)]
 	public class TableINFO_Parametry : KMPRuntime.Database.ISqlTable {
 		
 		/// <summary>
@@ -508,6 +509,7 @@ namespace Zapotrz.Model {
 	/// Each column is held in its own field object, which carries the value and its dirty flag. The
 	/// table reads and clears those flags.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(26)]
 	public class TableGrupy_sald : KMPRuntime.Database.ISqlTable {
 		
 		private	DataSymb_GRZ		data_Symbol						= new DataSymb_GRZ();

@@ -377,6 +377,7 @@ namespace Zapotrz.Model
    /// Row object for the numbered print-line work table; it holds one row at a time, tracked by
    /// id_num.
    /// </summary>
+   [KMPRuntime.Attribute.TableNumber(50)]
    public class TableROB_Ed_AK: ISqlTable
    {
       /// <summary>

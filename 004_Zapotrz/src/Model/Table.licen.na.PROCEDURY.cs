@@ -1,4 +1,5 @@
 namespace Zapotrz.Model {
+	[KMPRuntime.Attribute.TableNumber(36)]
 	public	class	TableLicen_na_PROCEDURY : KMPRuntime.Database.ISqlTable			{		private	static	string							databaseName = @"INFRA";
 									private	static	string							origSourceName = @"lic_pro";
 									/// <summary>

@@ -8,6 +8,7 @@ using System.Text;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(6)]
 	public class TableADM_Operator_WYKAZ : ISqlTable
 	{
 		/// <summary>

@@ -13,6 +13,7 @@ namespace Zapotrz.Model
     /// and LpDow together identify a row. Their values at read or insert time are kept separately,
     /// so that the row can be found even after these fields are edited.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(76)]
     public class TableATran : ISqlTable
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     /// Row mapper for the archive register table; an identity of null means the instance is not yet
     /// stored, so Write inserts, otherwise it updates by the remembered key.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(124)]
     public class TableArchZp: ISqlTable
     {
         /// <summary>

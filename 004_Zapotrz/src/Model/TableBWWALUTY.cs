@@ -9,6 +9,7 @@ using KMPRuntime.Database;
 using System.Reflection;
 
 namespace Zapotrz.Model {
+[KMPRuntime.Attribute.TableNumber(155)]
 public class TableBWWALUTY: ISqlTable {
 
   private const string format_SyWal="UUU";

@@ -8,6 +8,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+  [KMPRuntime.Attribute.TableNumber(28)]
   public class TableDef_druktransl_AK : ISqlTable
   {
     /// <summary>

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     /// SyZak, SyMag, SyDok, NrDok) is remembered separately from the editable values, so Update and
     /// Delete can find the row even after the key fields have been changed in memory.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(77)]
     public class TableDokoper : ISqlTable
     {
         #region Private data

@@ -12,6 +12,7 @@ using KMPRuntime.Database;
 /// One row of the dostawy1 table. Fields held in wrapper objects keep their own value and dirty
 /// flag. The plain fields NrZam, Ilosc, Akceptacja, OdbiorBHP and Logical_25 to 27 keep them here.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(117)]
 public class TableDostawy_25_04 : ISqlTable 
 {
   private static string databaseName = @"ZAPOTRZEBOWANIE";

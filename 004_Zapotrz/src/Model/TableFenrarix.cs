@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 /// copied into the identity fields when a row is read or inserted, and Update and Delete locate the
 /// row by those copies.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(58)]
 public class TableFenrarix: ISqlTable {
     /// <summary>
     /// All instances share the database name and the source-name stack, so a SetSource call affects

@@ -11,6 +11,7 @@ namespace Zapotrz.Model
 	/// One catalogue row, with change tracking per column. A key made of SyMat and WyrCen decides
 	/// between insert and update, and Delete and Update locate the row by that key.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(61)]
 	public class TableFenteren : KMPRuntime.Database.ISqlTable
 	{
 		/// <summary>

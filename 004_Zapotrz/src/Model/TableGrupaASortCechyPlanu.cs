@@ -17,6 +17,7 @@ namespace Zapotrz.Model
 /// Row class for the planzapc table. Each instance holds one record, and changes to properties are
 /// tracked per field so that Update sends only the columns that changed.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(131)]
 public class TableGrupaASortCechyPlanu : ISqlTable
 	{
 

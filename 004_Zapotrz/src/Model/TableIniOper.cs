@@ -13,6 +13,7 @@ namespace Zapotrz.Model {
 /// line number and the text of the line, as Czytaj_INI_619 writes them and Pisz_INI_618 reads them back. Written
 /// after the other Model tables from its users (iExport_1_91 gives the widths: Operator 10, Nr linii 4, Linia 100).
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(53)]
 public class TableIniOper : ISqlTable {
 
 	private static string databaseName = "INFRA";

@@ -5,6 +5,7 @@ using System.Text;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 namespace Zapotrz.Model {
+    [KMPRuntime.Attribute.TableNumber(27)]
     public class TableKody_dtran_STER_AK:ISqlTable {
         public string field_Symbol=Language.ZeroStr("","XXXXXXXXXXXXXXXXXXXX");
         public string field_Typ=Language.ZeroStr("","U");

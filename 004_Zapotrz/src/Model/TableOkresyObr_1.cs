@@ -5,6 +5,7 @@ namespace Zapotrz.Model {
     /// <summary>
     /// Represents the SQL table style data source.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(80)]
     public class TableOkresyObr_1 : KMPRuntime.Database.ISqlTable {
         
         /// <summary>

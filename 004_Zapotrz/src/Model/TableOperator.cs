@@ -10,6 +10,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(100)]
 	public class TableOperator : ISqlTable
 	{
 		static string databaseName = "ZAPOTRZEBOWANIE";

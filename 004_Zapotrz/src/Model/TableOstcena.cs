@@ -11,6 +11,7 @@ namespace Zapotrz.Model
     /// Maps one row of the ostcena table in the EMATSQL database. Each column has a field object
     /// with its own dirty flag, so Update writes only the columns that changed.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(67)]
     public class TableOstcena: ISqlTable
     {
         private static string databaseName = "EMATSQL";

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 	/// Plain fields have their own dirty flag and change event; the rest live in wrapped value
 	/// objects that keep their own flags.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(51)]
 	public class TableParAmor_NOWY : KMPRuntime.Database.ISqlTable
 	{
 

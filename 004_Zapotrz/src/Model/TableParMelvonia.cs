@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 /// Record for one row of the yearly parameter table, keyed by Rok. Each field keeps a dirty flag so
 /// Update sends only changed columns.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(54)]
 public class TableParMelvonia : ISqlTable
 {
 public TableParMelvonia() { }

@@ -1,4 +1,5 @@
 namespace Zapotrz.Model {
+    [KMPRuntime.Attribute.TableNumber(101)]
     public class TableParametry : KMPRuntime.Database.ISqlTable {
         static string databaseName="ZAPOTRZEBOWANIE";
         static string origSourceName="param";

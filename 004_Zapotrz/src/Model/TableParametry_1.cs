@@ -7,6 +7,7 @@ namespace Zapotrz.Model
     /// <summary>
     /// Generated class representing the Parametry table.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(55)]
     public partial class TableParametry_1 : KMPRuntime.Database.ISqlTable
     {
         /// <summary>

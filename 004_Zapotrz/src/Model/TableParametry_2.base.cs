@@ -13,6 +13,7 @@ namespace Zapotrz.Model
   /// live in this class and in the DataRok, DataTak_Nie_P, DataS_Kwota and DataS_Opis holders, each
   /// with its own dirty flag.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(52)]
   public class TableParametry_2 : ISqlTable
   {
     private const string format_Program = "XXXXXXXXXX";

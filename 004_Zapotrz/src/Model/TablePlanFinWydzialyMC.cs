@@ -8,6 +8,7 @@ namespace Zapotrz.Model
     ///<summary>
     ///Tabela bazy danych służąca do przechowywania informacji o planach finansowych wydziałów dla działalności podstawowej MC. - Pojedynczy rekord.
     ///</summary>
+    [KMPRuntime.Attribute.TableNumber(141)]
     public partial class TablePlanFinWydzialyMC: ISqlTable
     {
         #region Metadata properties

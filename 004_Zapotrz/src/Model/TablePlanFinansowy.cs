@@ -13,6 +13,7 @@ namespace Zapotrz.Model {
   /// the key captured by ReadIdentity or Insert, and Update sends only the columns whose dirty flag
   /// is set.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(138)]
   public class TablePlanFinansowy : KMPRuntime.Database.ISqlTable {
 
     private DataRok data_Rok = new DataRok();

@@ -11,6 +11,7 @@ using KMPRuntime.Lang;
 /* This file was automatically generated. Do not edit it. */
 
 namespace Zapotrz.Model {
+	[KMPRuntime.Attribute.TableNumber(143)]
 	public class TablePopWer_Rejestr_zapotrzebowan : ISqlTable {
 
 		private static string databaseName = "ZAPOTRZEBOWANIE";

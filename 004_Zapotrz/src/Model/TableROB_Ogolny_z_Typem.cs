@@ -1,5 +1,6 @@
 namespace Zapotrz.Model {
     
+    [KMPRuntime.Attribute.TableNumber(174)]
     public partial class TableROB_Ogolny_z_Typem : KMPRuntime.Database.ISqlTable {
         
 		#region Typdla_wielu_ROB

@@ -7,6 +7,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(198)]
 	public class TableROB_OpisWyborUstaw :ISqlTable
 	{
 		#region Format

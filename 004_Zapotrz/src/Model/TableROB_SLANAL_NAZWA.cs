@@ -10,6 +10,7 @@ namespace Zapotrz.Model {
     /// Maps one supplier row of the supplier table to typed fields with per-field dirty tracking,
     /// and builds the insert, update, delete and create statements for it.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(197)]
     public class TableROB_SLANAL_NAZWA : KMPRuntime.Database.ISqlTable {
         private const string format_Nazwa_dostawcy = "UUUUUUUUUUUUUUUUUUUUUUUUUUUUUU";
         private string whereFilter;

@@ -1,6 +1,7 @@
 namespace Zapotrz.Model
 {
     
+    [KMPRuntime.Attribute.TableNumber(191)]
     public class TableROB_Tabela_dostawcow: KMPRuntime.Database.ISqlTable
     {
         static string databaseName = "INFRA_ROB";

@@ -8,6 +8,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(187)]
 	public class TableROB_Zapotrzeb_z_Mag_Kom : ISqlTable
 	{
 		private static string databaseName = @"INFRA_ROB";

@@ -12,6 +12,7 @@ namespace Zapotrz.Model
 	/// Maps one row of the ralvinixz table in database EMATSQL. The composite key is SyZak plus
 	/// SyStan. Each column tracks whether it has changed, so Update writes only modified columns.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(62)]
 	public class TableRalviNixz : ISqlTable
 	{
 		/// <summary>

@@ -21,6 +21,7 @@ namespace Zapotrz.Model
 	 * Table definition for RalviNixzMPK
 	 */
 
+	[KMPRuntime.Attribute.TableNumber(56)]
 	public class TableRalviNixzMPK : ISqlTable
 	{
 		// Data source database

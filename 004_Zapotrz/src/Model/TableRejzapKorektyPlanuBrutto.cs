@@ -3,6 +3,7 @@ namespace Zapotrz.Model {
   /// One row of the korplanb table in the ZAPOTRZEBOWANIE database, keyed by RokPlanu, Nrplanu,
   /// RokZap, NrZap, LpZap. It tracks a dirty flag per column so Update writes only changed columns.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(165)]
   public class TableRejzapKorektyPlanuBrutto: KMPRuntime.Database.ISqlTable {
     public virtual DataRok RokPlanu {
       get {

@@ -9,6 +9,7 @@ namespace Zapotrz.Model
 {
   // Main table object
 
+  [KMPRuntime.Attribute.TableNumber(66)]
   public class TableSDok : ISqlTable
   {
     // Properties

@@ -9,6 +9,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(72)]
 	public class TableSGrup :
 		ISqlTable
 	{

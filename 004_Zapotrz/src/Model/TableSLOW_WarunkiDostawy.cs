@@ -13,6 +13,7 @@ namespace Zapotrz.Model {
   /// One row of the delivery-terms list. The table has columns Kod varchar(7), Opis varchar(30) and
   /// Domyslny bit, all not null.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(105)]
   public class TableSLOW_WarunkiDostawy : ISqlTable {
     /// <summary>
     /// Kod

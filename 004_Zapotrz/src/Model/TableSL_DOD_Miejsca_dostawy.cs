@@ -7,6 +7,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+    [KMPRuntime.Attribute.TableNumber(128)]
     public class TableSL_DOD_Miejsca_dostawy : ISqlTable
     {
         /// <summary>

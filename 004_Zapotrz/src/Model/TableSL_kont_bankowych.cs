@@ -3,6 +3,7 @@ using KMPRuntime.Database;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(23)]
 	public class TableSL_kont_bankowych : KMPRuntime.Database.ISqlTable
 	{
 		public TableSL_kont_bankowych()

@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     /// below. The key read from the database is kept apart from the current key values, so a write
     /// can tell an insert from an update and can still find a row whose key was edited.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(57)]
     public class TableSMPK : ISqlTable
     {
         private String               whereFilter;

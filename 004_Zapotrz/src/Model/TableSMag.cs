@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 	/// held directly. Write inserts when the key is not known and otherwise updates only the
 	/// changed columns.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(63)]
 	public class TableSMag : ISqlTable
 	{
 		/// <summary>

@@ -6,6 +6,7 @@ using KMPRuntime.Lang;
 using System.Runtime.CompilerServices;
 
 namespace Zapotrz.Model {
+    [KMPRuntime.Attribute.TableNumber(71)]
     public partial class TableSRoAs : ISqlTable {
 
         /// <summary>

@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 namespace Zapotrz.Model
 {
 	// original source name: sjemi
+	[KMPRuntime.Attribute.TableNumber(60)]
 	public class TableSTordevex : ISqlTable
 	{
 		static private string databaseName = "EMATSQL";

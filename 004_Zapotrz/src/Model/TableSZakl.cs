@@ -10,6 +10,7 @@ namespace Zapotrz.Model
     /// Table: SZakl
     /// </summary>
     /// <remarks>Automatically generated - do not edit!</remarks>
+    [KMPRuntime.Attribute.TableNumber(59)]
     public partial class TableSZakl:ISqlTable
     {
             // Private format constants.

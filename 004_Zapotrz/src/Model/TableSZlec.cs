@@ -9,6 +9,7 @@ namespace Zapotrz.Model
     using KMPRuntime.Lang;
     using DataEngine=KMPRuntime.Database.DataEngine;
     
+    [KMPRuntime.Attribute.TableNumber(64)]
     public class TableSZlec : ISqlTable
     {
         

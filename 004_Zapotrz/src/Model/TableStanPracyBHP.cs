@@ -13,6 +13,7 @@ using Lng=KMPRuntime.Lang.Language;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(86)]
 	public class TableStanPracyBHP : ISqlTable
 	{
 		private static string databaseName="BHP";

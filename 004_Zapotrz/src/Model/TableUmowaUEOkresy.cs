@@ -15,6 +15,7 @@ namespace Zapotrz.Model
     /// live in field_/isDirty_ pairs here; the other columns sit in helper objects that carry their
     /// own value and dirty flag. The row key is NrPlanu + NrUmowy + NrOkresu.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(168)]
     public class TableUmowaUEOkresy : ISqlTable
     {
         /// <summary>

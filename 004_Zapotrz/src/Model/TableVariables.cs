@@ -13,6 +13,7 @@ namespace Zapotrz.Model
   /// Row wrapper for the debug table: holds one Variable_No and Watch pair, tracks which field
   /// changed, and writes only those changes back.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(1)]
   public class TableVariables : ISqlTable
   {
     private const string format_Variable_No = "####";

@@ -1,5 +1,6 @@
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(127)]
 	public class TableZamowieniaDostawcy : KMPRuntime.Database.ISqlTable
 	{
 		public virtual Zapotrz.Model.DataRok RokZam { get { return this.data_RokZam; } }

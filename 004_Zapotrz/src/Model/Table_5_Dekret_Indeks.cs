@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 	/// only the columns that changed, and an identity (id_num) that decides between insert and
 	/// update.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(14)]
 	public class Table_5_Dekret_Indeks : ISqlTable
 	{
 		private Model.DataDowod data_Nr_dowodu = new Model.DataDowod();

@@ -14,6 +14,7 @@ namespace Zapotrz.Model {
     /// AutoRK, Klucz_IDOKDOD, RkZr_NrKolejny and RkBl_NrKolejny. A new instance has identity 0, so
     /// its first Write inserts a row.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(16)]
     public class Table_5_Dekrety : ISqlTable {
 
         public Table_5_Dekrety ()

@@ -13,6 +13,7 @@ namespace Zapotrz.Model
 	/// and may raise a change event. Write inserts while identity is 0 and otherwise updates only
 	/// the dirty columns by id_num.
 	/// </summary>
+	[KMPRuntime.Attribute.TableNumber(18)]
 	public class Table_5_Kdek : ISqlTable
 	{
 		// # source

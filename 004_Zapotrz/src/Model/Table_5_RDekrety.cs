@@ -11,6 +11,7 @@ namespace Zapotrz.Model
 {
 
 	/* Generated Class from Table_5_RDekrety */
+	[KMPRuntime.Attribute.TableNumber(17)]
 	public class Table_5_RDekrety : KMPRuntime.Database.ISqlTable
 	{
 		/* Contents of the Record */

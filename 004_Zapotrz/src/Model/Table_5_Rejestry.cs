@@ -14,6 +14,7 @@ namespace Zapotrz.Model
 /// GetStructure, CreateTable, Insert and Update together, or that column will be silently left out
 /// of some path.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(15)]
 public class Table_5_Rejestry : ISqlTable
 {
 	#region Field SourceName

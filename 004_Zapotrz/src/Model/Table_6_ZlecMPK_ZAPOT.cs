@@ -14,6 +14,7 @@ namespace Zapotrz.Model
     /// objects or in masked string fields, each with its own dirty flag, and Update sends only the
     /// flagged columns.
     /// </summary>
+    [KMPRuntime.Attribute.TableNumber(79)]
     public class Table_6_ZlecMPK_ZAPOT : KMPRuntime.Database.ISqlTable
     {
         /// <summary>

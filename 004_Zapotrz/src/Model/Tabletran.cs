@@ -7,6 +7,7 @@ using KMPRuntime.Lang;
 
 namespace Zapotrz.Model
 {
+	[KMPRuntime.Attribute.TableNumber(65)]
 	public class Tabletran : ISqlTable
 	{
 		// Table Tabletran
