@@ -175,6 +175,31 @@ namespace Zapotrz.Tests.Programs
             Assert.Single(File.ReadAllLines(Path.Combine(folder, "UZYTKOWN.TXT")));
         }
 
+        /// <summary>
+        /// "Brows ZAPOTRZEBOWANIA" lists PlanFinansowy (138, found by its number) with its rows, and F8 on its marked line
+        /// writes them to its text file.
+        /// </summary>
+        [Fact]
+        public void BrowsZapotrzebowaniaListsPlanFinansowyAndF8ExportsItsRows()
+        {
+            var parametry = new ViewMagicAdmParam();
+            parametry.CreateTable();
+            parametry.KTemp = folder + Path.DirectorySeparatorChar;
+            parametry.Write();
+            var plan = new TablePlanFinansowy();
+            plan.CreateTable();
+            plan.Rok.Rok = DateTime.Today.Year;
+            plan.NrPlanu = "P1";
+            plan.OpisPozycji = "Remonty";
+            plan.Write();
+
+            var done = Operate(() => Zapotrz.iBrows_ALL_SQL_ZAPOTRZ_PR.iBrows_ALL_SQL_ZAPOTRZ_PR.Provide(null).Run(),
+                null, "PlanFinansowy", Keys.F5, Keys.F8, Keys.Escape);
+
+            Assert.Equal("138|" + plan.GetName() + "|1", Line(done.Item1[0], 138));
+            Assert.Contains("Remonty", File.ReadAllLines(Path.Combine(folder, "PLANFINA.TXT")).Single());
+        }
+
         [Fact]
         public void BrowsZapotrzebowaniaListsATablesRows()
         {
