@@ -137,6 +137,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public ExecutionControl executionControl;
 		private const string format_v_NumeryAkcji = "XXXXXXX";
 		private const string format_v_kl_ok = "XXXXXXXXXX";
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public BROWSE parent;
 		public CursorParkControl recordFinalizeControl;
 		public CursorParkControl recordInitControl;

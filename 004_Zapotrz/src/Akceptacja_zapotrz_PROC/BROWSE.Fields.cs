@@ -83,6 +83,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public virtual Datawartosc v_Wartosc { get { return data_v_Wartosc; } }
 		public ExecutionControl executionControl;
 		private const string format_v_termin_realizacji = "XXXXXXXXXX";
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Zapotrzebowania parent;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 		public KMPRuntime.UI.CursorParkControl recordInitControl;

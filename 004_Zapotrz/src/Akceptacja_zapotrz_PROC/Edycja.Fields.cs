@@ -188,6 +188,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		public bool isDirty_v_ok;
 		public bool isDirty_v_rejestr_ok;
 		public bool isDirty_v_zapis;
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public BROWSE parent;
 		public KMPRuntime.UI.CursorParkControl recordFinalizeControl;
 		public KMPRuntime.UI.CursorParkControl recordInitControl;

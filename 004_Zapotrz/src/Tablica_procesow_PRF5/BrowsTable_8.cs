@@ -12,6 +12,7 @@ namespace Zapotrz.Tablica_procesow_PRF5 {
     public class BrowsTable_8 : System.Windows.Forms.UserControl {
         public KMPRuntime.Lang.FieldStack reflect;
         private KMPRuntime.Database.DataFilter dataFilter;
+        [KMPRuntime.Attribute.ParentProgram(false, false)]
         public Zapotrz.Tablica_procesow_PRF5.Brows parentTask;
         private System.Windows.Forms.Panel DataPanel;
         private System.Windows.Forms.VScrollBar DataScroll;

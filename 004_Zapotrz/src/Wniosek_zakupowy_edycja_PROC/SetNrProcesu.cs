@@ -13,6 +13,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 	{
 		public ExecutionControl executionControl;
 
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Wniosek_zakupowy_edycja_PROC parent;
 
 		public SetNrProcesu(Wniosek_zakupowy_edycja_PROC parentControl)

@@ -14,6 +14,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 	{
 		public ExecutionControl executionControl;
 
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Wniosek_zakupowy_edycja_PROC parent;
 
 		public Suma_ogolem(Wniosek_zakupowy_edycja_PROC parentControl)

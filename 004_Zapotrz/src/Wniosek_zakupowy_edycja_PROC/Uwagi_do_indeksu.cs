@@ -14,6 +14,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 	{
 		public ExecutionControl executionControl;
 
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Wniosek_zakupowy_edycja_PROC parent;
 
 		public Zapotrz.Usun_CRLF.Usun_CRLF ProgUsun_CRLF;

@@ -11,6 +11,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 	{
 		public ExecutionControl executionControl;
 
+		[KMPRuntime.Attribute.ParentProgram(false, true)]
 		public Edytorek parent;
 
 		public Zapotrz.Usun_CRLF.Usun_CRLF ProgUsun_CRLF;

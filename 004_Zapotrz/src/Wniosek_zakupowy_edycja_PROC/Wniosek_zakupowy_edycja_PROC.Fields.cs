@@ -11,6 +11,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
     {
         public FieldStack reflect;
         private System.ComponentModel.IContainer components;
+        [KMPRuntime.Attribute.ParentProgram(true, true)]
         public object parent;
         public KMPRuntime.UI.WideLabel LabelWNIOSEK_ZAKUPOWY_nr;
         public KMPRuntime.UI.NumberEditor EditP_NrWniosku;

@@ -10,6 +10,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
     /// </summary>
     public partial class Wniosek_zakupowy_edycja_PROCTable : System.Windows.Forms.UserControl
     {
+        [KMPRuntime.Attribute.ParentProgram(false, false)]
         public Wniosek_zakupowy_edycja_PROC parentTask;
         public FieldStack reflect;
         private KMPRuntime.Database.DataFilter dataFilter;
