@@ -216,5 +216,120 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "1|1|M1|10|0", "1|2|M2|4|0" }, rows.OrderBy(r => r));
             Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
         }
+
+        /// <summary>The requisition's lines are on screen and the browse takes keys.</summary>
+        private static bool BrowseShown(Zapotrz.Akceptacja_zapotrz_PROC.Zapotrzebowania form)
+        {
+            var browse = form.TaskBROWSE;
+            return browse != null && browse.Visible && browse.executionControl != null && browse.executionControl.IsActive
+                && !browse.executionControl.DisableKeys && !browse.recordInitControl.Visible;
+        }
+
+        /// <summary>
+        /// A draft of two lines (status 0, registered by JKOWAL) on process 2, whose steps stand in
+        /// the table of processes (tabprocu): the register lists it; "Zmień" opens "Akceptacja
+        /// zapotrzebowania"; the operator leaves "Tryb obsługi" (Tab) and the lines show with the
+        /// process's steps in the signatures' slots; Esc, "Koniec" and Esc on the list end it.
+        /// </summary>
+        [Fact]
+        public void ADraftOpensAgainWithItsProcessStepsInTheSignatures()
+        {
+            foreach (var l in new[] { Tuple.Create(1, "M1", 10m), Tuple.Create(2, "M2", 4m) })
+            {
+                var row = new TableRejestr_zapotrzebowan();
+                row.CreateTable();
+                row.Rok = Users.LoggedUserDate.Year;
+                row.NrZap = 1;
+                row.LpZap = l.Item1;
+                row.SyMat = l.Item2;
+                row.Ilosc = l.Item3;
+                row.Status_R = 0;
+                row.OperRej = "JKOWAL";
+                row.NR_PROCESU.Lp_dziennika = 2;
+                row.Write();
+            }
+            foreach (var s in new[] { Tuple.Create(1, "Sporządzający", "E"), Tuple.Create(2, "Kierownik działu", "E"), Tuple.Create(3, "Decydent", "P") })
+            {
+                var step = new TableTablicaProcesowUser();
+                step.CreateTable();
+                step.TYPProcesu = 1;
+                step.NrProcesu = 2;
+                step.NrAkcjiUser = s.Item1;
+                step.NrAkcji = s.Item1;
+                step.Wykonawca = s.Item2;
+                step.Akcja_SposobWykonania = s.Item3;
+                step.Write();
+            }
+            string[] signatures = null, lines = null;
+            var messages = new List<string>();
+            int stage = 0, ticks = 0;
+            bool timedOut = false;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var list = Shown<Zapotrz.Nowe_zapotrzebowania_NEW_START.Wykaz_Status_0>();
+                var form = Shown<Zapotrz.Akceptacja_zapotrz_PROC.Zapotrzebowania>();
+                var message = Shown<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>();
+                if (++ticks > 900)
+                {
+                    // Past the limit, on every tick until the program ends: the browse left by Esc,
+                    // Koniec, and every window closed.
+                    timedOut = true;
+                    if (form != null && BrowseShown(form)) { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); }
+                    else if (form != null && form.ButtonKoniec.Enabled) form.ButtonKoniec.PerformClick();
+                    Operator.CloseAll();
+                }
+                else if (message != null && Operator.Loaded(message))
+                {
+                    messages.Add(message.Controls.OfType<Label>().Single().Text);
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (stage == 0 && form == null && Operator.Loaded(list))
+                {
+                    stage = 1;
+                    list.BeginInvoke((Action)(() => { if (list.Visible) Operator.Click(list.ButtonZmien); }));
+                }
+                else if (stage == 1 && Operator.Loaded(form) && form.ComboBoxv_tryb_obslugi.Items.Count > 0)
+                {
+                    // The operator clicks into "Tryb obsługi" and leaves it by Tab.
+                    stage = 2;
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        if (!form.Visible) return;
+                        form.ComboBoxv_tryb_obslugi.Focus();
+                        form.SelectNextControl(form.ComboBoxv_tryb_obslugi, true, true, true, true);
+                    }));
+                }
+                else if (stage == 2 && form != null && BrowseShown(form))
+                {
+                    stage = 3;
+                    var signing = form.TaskBROWSE.TaskAkceptacja_zapotrz;
+                    signatures = new[] { signing.Editv_1_Opis, signing.Editv_2_Opis, signing.Editv_3_Opis, signing.Editv_4_Opis }.Select(c => c.Text.Trim()).ToArray();
+                    lines = All(form.TaskBROWSE).OfType<TextBox>().Select(c => c.Text.Trim()).ToArray();
+                    form.BeginInvoke((Action)(() => { if (form.Visible) { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); } }));
+                }
+                else if (stage == 3 && form != null && form.ButtonKoniec.Enabled && !BrowseShown(form))
+                {
+                    stage = 4;
+                    form.BeginInvoke((Action)(() => { if (form.Visible) form.ButtonKoniec.PerformClick(); }));
+                }
+                else if (stage == 4 && form == null && Operator.Loaded(list))
+                {
+                    stage = 5;
+                    list.BeginInvoke((Action)(() => { if (list.Visible) { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); } }));
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.False(timedOut, "stage " + stage + "; " + string.Join(" | ", messages));
+            Assert.Equal(new[] { "Sporządzający", "Kierownik działu", "(P) Decydent", "" }, signatures);
+            Assert.Contains("M1", lines);
+            Assert.Contains("M2", lines);
+            Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+        }
     }
 }
