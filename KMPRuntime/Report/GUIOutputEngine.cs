@@ -134,7 +134,7 @@ namespace KMPRuntime.Report
         /// </summary>
         private bool DrawPage(Graphics graphics, RectangleF area, ref int next)
         {
-            using (var font = new Font(FontFamily.GenericMonospace, 9f))
+            using (var font = new Font(FontFamily.GenericMonospace, FontSize(graphics, area.Width, body)))
             {
                 int page = next / LinesPerPage + 1;
                 string pageHeader = pageHeaders.TryGetValue(page, out string h) ? h : header;
@@ -143,8 +143,11 @@ namespace KMPRuntime.Report
                 float y = area.Top;
                 if (pageHeader.Length > 0)
                 {
-                    graphics.DrawString(pageHeader, font, Brushes.Black, area.Left, y);
-                    y += 2 * lineHeight;
+                    using (var headerFont = new Font(FontFamily.GenericMonospace, FontSize(graphics, area.Width, new[] { pageHeader })))
+                    {
+                        graphics.DrawString(pageHeader, headerFont, Brushes.Black, area.Left, y);
+                        y += headerFont.GetHeight(graphics) + lineHeight;
+                    }
                 }
                 int end = Math.Min(body.Count, page * LinesPerPage);
                 while (next < end)
@@ -154,9 +157,26 @@ namespace KMPRuntime.Report
                 }
                 if (pageFooter.Length > 0)
                 {
-                    graphics.DrawString(pageFooter, font, Brushes.Black, area.Left, area.Bottom - lineHeight);
+                    using (var footerFont = new Font(FontFamily.GenericMonospace, FontSize(graphics, area.Width, new[] { pageFooter })))
+                    {
+                        graphics.DrawString(pageFooter, footerFont, Brushes.Black, area.Left, area.Bottom - footerFont.GetHeight(graphics));
+                    }
                 }
                 return next < body.Count;
+            }
+        }
+
+        /// <summary>
+        /// The size that <paramref name="lines"/> are drawn in: 9 pt, or smaller as a printer's condensed
+        /// print takes a wide report, so that the longest of them fits the page's <paramref name="width"/>.
+        /// </summary>
+        private static float FontSize(Graphics graphics, float width, IEnumerable<string> lines)
+        {
+            string longest = lines.Concat(new[] { "" }).OrderByDescending(l => l.Length).First();
+            using (var font = new Font(FontFamily.GenericMonospace, 9f))
+            {
+                float wide = graphics.MeasureString(longest, font).Width;
+                return wide > width ? 9f * width / wide : 9f;
             }
         }
 

@@ -244,7 +244,7 @@ namespace Zapotrz.Tests.Programs
             Stocks();
             var program = Zapotrz.Wydrukuj_dane_MinMax.Wydrukuj_dane_MinMax.Provide(null);
             string[] printed = null;
-            int step = 0;
+            int step = 0, pages = 0, inMargin = 0;
             Drive(() =>
             {
                 var dialog = Shown<Zapotrz.Wydrukuj_dane_MinMax.Uporzadkowanie>();
@@ -262,6 +262,15 @@ namespace Zapotrz.Tests.Programs
                     // The preview's pages: the lines that the print engine lays out.
                     var engine = program.TaskUporzadkowanie.TaskDrukuj.IOWydruk;
                     printed = ((List<string>)engine.GetType().GetField("body", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(engine)).ToArray();
+                    // Where no printer is installed the preview shows the pages that the engine drew (margins of 100 dots).
+                    foreach (PictureBox sheet in preview.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<PictureBox>()))
+                    {
+                        var page = (System.Drawing.Bitmap)sheet.Image;
+                        for (int x = page.Width - 100; x < page.Width; x++)
+                            for (int y = 0; y < page.Height; y++)
+                                if (page.GetPixel(x, y).GetBrightness() < 0.5f) inMargin++;
+                        pages++;
+                    }
                     // Mono's preview says "No printers are installed"; the operator acknowledges it and closes the preview.
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close();
                     preview.Close();
@@ -275,6 +284,9 @@ namespace Zapotrz.Tests.Programs
             string line = printed.Single(l => l.Contains("A1"));
             Assert.Contains("10", line);
             Assert.Contains("20", line);
+            // Every column of the line (the deviations and their %, the N/W flag, the cost centre, the item's name) is on the page: nothing is drawn in its right margin.
+            Assert.Equal(1, pages);
+            Assert.Equal(0, inMargin);
         }
     }
 }
