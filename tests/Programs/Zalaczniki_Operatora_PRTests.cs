@@ -12,7 +12,9 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// "Udostępnione załączniki do wniosków" (Zalaczniki_Operatora_PR, run as the menu runs it):
-    /// the attachments browse opens for the operator signed in and lists only his attachments.
+    /// the attachments browse opens for the operator signed in and lists only his attachments; an
+    /// attachment added there ("Nowy", "Wybierz plik", OK) has its file in the shared folder under its
+    /// entry's name, and "Usuń" removes it from there.
     /// </summary>
     [Collection("Database")]
     public class Zalaczniki_Operatora_PRTests : IDisposable
@@ -88,6 +90,94 @@ namespace Zapotrz.Tests.Programs
             timer.Dispose();
 
             Assert.Equal(new[] { "moj.pdf" }, listed);
+        }
+
+        /// <summary>
+        /// The operator's picking of <paramref name="file"/> in the helper's own window ("Open", Zalacznik.exe 1, a
+        /// program of its own): its name typed and Enter, through the window system; should the window still be
+        /// there a minute later, Esc leaves it.
+        /// </summary>
+        private static void Pick(string file)
+        {
+            const string window = "w=$(xdotool search --onlyvisible --name '^Open$' | head -1); ";
+            System.Diagnostics.Process.Start("sh", "-c \"xdotool search --sync --onlyvisible --name '^Open$' >/dev/null; sleep 1; " + window
+                + "xdotool windowfocus --sync $w; xdotool type --delay 20 '" + file + "'; xdotool key Return; sleep 60; " + window
+                + "[ -z $w ] || { xdotool windowfocus $w; xdotool key Escape; }\"").Dispose();
+        }
+
+        [Fact]
+        public void ANewAttachmentsFileIsInTheSharedFolderUnderItsEntrysNameAndUsunRemovesIt()
+        {
+            string wspolny = Path.Combine(folder, "wspolny") + "/";
+            Directory.CreateDirectory(wspolny);
+            var shared = new TableParametry();
+            shared.CreateTable();
+            shared.Symbol = "FOLDER_PLIKI_WSPOLNE";
+            shared.String100 = wspolny;
+            shared.Liczba.Obroty = 30;
+            shared.Write();
+            string chosen = Path.Combine(folder, "oferta test.pdf");
+            File.WriteAllText(chosen, "oferta");
+
+            string entry = null, copied = null;
+            string[] added = null, left = null;
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var browse = Application.OpenForms.OfType<Zapotrz.ZalacznikiRejZap_MILATRO.Brows>().FirstOrDefault(f => f.Visible);
+                var dialog = Application.OpenForms.OfType<Zapotrz.ZalacznikiRejZap_MILATRO.NowyZmien>().FirstOrDefault(f => f.Visible);
+                var question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (++ticks > 600)
+                {
+                    Operator.CloseAll();
+                }
+                else if (step == 0 && dialog == null && Operator.Loaded(browse))
+                {
+                    step = 1;
+                    browse.BeginInvoke((Action)browse.ButtonNowy.PerformClick);
+                }
+                else if (step == 1 && Operator.Loaded(dialog))
+                {
+                    step = 2;
+                    Pick(chosen);
+                    dialog.BeginInvoke((Action)dialog.ButtonPlik.PerformClick);
+                }
+                else if (step == 2 && dialog != null && dialog.Editv_Plik_Pelny_plik.Text.Trim().Length > 0)
+                {
+                    step = 3;
+                    dialog.BeginInvoke((Action)dialog.ButtonOK.PerformClick);
+                }
+                else if (step == 3 && dialog == null && Operator.Loaded(browse) && browse.DataSourcetableRejZapZalaczniki.RowCount() == 1)
+                {
+                    step = 4;
+                    entry = browse.DataSourcetableRejZapZalaczniki.ReadRow(0)["FizycznaNazwaPlikuBezSciezki"].ToString().Trim();
+                    added = Directory.GetFiles(wspolny).Select(Path.GetFileName).ToArray();
+                    copied = added.Length == 1 ? File.ReadAllText(Path.Combine(wspolny, added[0])) : null;
+                    browse.BeginInvoke((Action)browse.ButtonUsun.PerformClick);
+                }
+                else if (step == 4 && Operator.Loaded(question))
+                {
+                    step = 5;
+                    question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Tak").PerformClick);
+                }
+                else if (step == 5 && question == null && Operator.Loaded(browse) && browse.DataSourcetableRejZapZalaczniki.RowCount() == 0)
+                {
+                    step = 6;
+                    left = Directory.GetFiles(wspolny).Select(Path.GetFileName).ToArray();
+                    browse.BeginInvoke((Action)browse.ButtonKoniec.PerformClick);
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Zalaczniki_Operatora_PR.Zalaczniki_Operatora_PR.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.Equal(6, step);
+            Assert.EndsWith("_oferta test.pdf", entry);
+            Assert.Equal(new[] { entry }, added);
+            Assert.Equal("oferta", copied);
+            Assert.Empty(left);
         }
     }
 }

@@ -11,11 +11,11 @@ namespace Zapotrz.ZalacznikiRejZap_MILATRO
 {
 	/// <summary>
 	/// The attachment dialog of Brows. A new attachment (P_Czy_modyfikacja_ false) takes its file through
-	/// "Wybierz plik" (F5, the step F5_Nowy: the helper copies the chosen file to the shared folder under
-	/// the prefixed name v_NazwaDocelowaPliku); a changed one keeps its file. The description v_Nazwa and
-	/// the keeping date v_Data_DO are edited here; "OK" writes the entry (Link) and closes (OK), which sets
-	/// v_bylo_ok. (Written from its steps F5_Nowy, Link and OK and from Brows; the first commit holds no
-	/// file of this dialog.)
+	/// "Wybierz plik" (F5, the step F5_Nowy: the helper picks the file, the step makes the prefixed name
+	/// v_NazwaDocelowaPliku); a changed one keeps its file. The description v_Nazwa and the keeping date
+	/// v_Data_DO are edited here; "OK" copies a new attachment's file to the shared folder under that name,
+	/// writes the entry (Link) and closes (OK), which sets v_bylo_ok. (Written from its steps F5_Nowy, Link
+	/// and OK and from Brows; the first commit holds no file of this dialog.)
 	/// </summary>
 	public class NowyZmien : Form
 	{
@@ -167,7 +167,7 @@ namespace Zapotrz.ZalacznikiRejZap_MILATRO
 			v_Data_DO.Data = Editv_Data_DO_Data.Value;
 		}
 
-		/// <summary>"Wybierz plik" (F5): the helper picks and copies the file; its name becomes the description.</summary>
+		/// <summary>"Wybierz plik" (F5): the helper picks the file; its name becomes the description.</summary>
 		public virtual void EventCustomKeyF5()
 		{
 			if (P_Czy_modyfikacja_) return;
@@ -179,11 +179,12 @@ namespace Zapotrz.ZalacznikiRejZap_MILATRO
 			ProcessKeys(true);
 		}
 
-		/// <summary>"OK": the entry is written and the dialog closes.</summary>
+		/// <summary>"OK": a new attachment's file is copied to the shared folder under the entry's name, the entry is written and the dialog closes.</summary>
 		public virtual void EventCustomActivationUser_Action_1()
 		{
 			ReadControls();
 			if (!P_Czy_modyfikacja_ && Strings.StrEquals(Strings.STrim(v_Plik.Pelny_plik), "")) return;
+			if (!P_Czy_modyfikacja_) System.IO.File.Copy(Strings.STrim(v_Plik.Pelny_plik), Strings.STrim(parent.parent.v_FOLDER_WSPOLNY.Pelny_plik) + Strings.STrim(v_NazwaDocelowaPliku), true);
 			if (TaskLink != null) TaskLink.Terminate();
 			TaskLink = Link.Provide(this);
 			TaskLink.Run();
