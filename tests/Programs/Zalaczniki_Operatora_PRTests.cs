@@ -108,6 +108,7 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void ANewAttachmentsFileIsInTheSharedFolderUnderItsEntrysNameAndUsunRemovesIt()
         {
+            Assert.True(Environment.GetEnvironmentVariable("PATH").Split(':').Any(d => File.Exists(Path.Combine(d, "xdotool"))), "xdotool types into the helper's window");
             string wspolny = Path.Combine(folder, "wspolny") + "/";
             Directory.CreateDirectory(wspolny);
             var shared = new TableParametry();
