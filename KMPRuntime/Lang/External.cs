@@ -16,13 +16,13 @@ namespace KMPRuntime.Lang
 	public static class External
 	{
 		/// <summary>
-		/// Runs a command line (program, then its arguments); with <paramref name="wait"/> until it
-		/// ends, giving its exit code (Licencja_CSharp_PR reads LoginM.exe's answers so); 0 when not
-		/// waited for, -1 when the program cannot be started.
+		/// Runs a command line (program, then its arguments; a \ in it is the folder separator, Files.Native);
+		/// with <paramref name="wait"/> until it ends, giving its exit code (Licencja_CSharp_PR reads LoginM.exe's
+		/// answers so); 0 when not waited for, -1 when the program cannot be started.
 		/// </summary>
 		public static int ExternalProgramCall(string command, bool wait = false)
 		{
-			string line = (command ?? "").Trim();
+			string line = Files.Native((command ?? "").Trim());
 			if (line.Length == 0) return -1;
 			string file, arguments;
 			if (line[0] == '"')
@@ -138,7 +138,7 @@ namespace KMPRuntime.Lang
 				candidates = new[] { ".bmp", ".png", ".gif", ".ico", ".jpg" }.Select(ext => basePath + ext).ToArray();
 			}
 			else
-				candidates = new[] { text };
+				candidates = new[] { Files.Native(text) };
 			foreach (string file in candidates)
 				if (File.Exists(file))
 					using (Image image = Image.FromFile(file))

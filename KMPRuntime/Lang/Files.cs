@@ -5,28 +5,37 @@ namespace KMPRuntime.Lang
 {
 	/// <summary>
 	/// The file functions of the programs: whether a file is there, its size, deleting and moving
-	/// it (names as the programs build them, trailing blanks aside), and the end of a task's input.
-	/// A file that is not there gives false or 0, never an error.
+	/// it (names as the programs build them, trailing blanks aside, a \ the folder separator),
+	/// and the end of a task's input. A file that is not there gives false or 0, never an error.
 	/// </summary>
 	public static class Files
 	{
+		/// <summary>
+		/// The name or command line as this system takes it: the programs write Windows' \ between
+		/// folders, which is "/" where "/" is the separator (this Mono ignores MONO_IOMAP).
+		/// </summary>
+		public static string Native(string name)
+		{
+			return name == null || Path.DirectorySeparatorChar == '\\' ? name : name.Replace('\\', Path.DirectorySeparatorChar);
+		}
+
 		/// <summary>True when the file or folder is there.</summary>
 		public static bool Exists(string fileName)
 		{
-			return File.Exists(Strings.RightTrim(fileName)) || Directory.Exists(Strings.RightTrim(fileName));
+			return File.Exists(Native(Strings.RightTrim(fileName))) || Directory.Exists(Native(Strings.RightTrim(fileName)));
 		}
 
 		/// <summary>The size of the file in bytes; 0 when it is not there.</summary>
 		public static long Size(string fileName)
 		{
-			FileInfo file = new FileInfo(Strings.RightTrim(fileName));
+			FileInfo file = new FileInfo(Native(Strings.RightTrim(fileName)));
 			return file.Exists ? file.Length : 0;
 		}
 
 		/// <summary>Deletes the file; true when it was there and is gone.</summary>
 		public static bool Delete(string fileName)
 		{
-			string name = Strings.RightTrim(fileName);
+			string name = Native(Strings.RightTrim(fileName));
 			if (!File.Exists(name)) return false;
 			try { File.Delete(name); return true; }
 			catch (IOException) { return false; }
@@ -36,7 +45,7 @@ namespace KMPRuntime.Lang
 		/// <summary>Moves (renames) the file, over a file of the new name; true when it was moved.</summary>
 		public static bool Move(string fromName, string toName)
 		{
-			string from = Strings.RightTrim(fromName), to = Strings.RightTrim(toName);
+			string from = Native(Strings.RightTrim(fromName)), to = Native(Strings.RightTrim(toName));
 			if (!File.Exists(from)) return false;
 			try
 			{

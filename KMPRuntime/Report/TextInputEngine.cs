@@ -15,6 +15,7 @@ namespace KMPRuntime.Report
         /// <param name="path">The file read.</param>
         public TextInputEngine(object owner, string path)
         {
+            path = KMPRuntime.Lang.Files.Native(path);
             reader = File.Exists(path) ? new StreamReader(path, Encoding.Default) : null;
             TaskFiles.Register(owner, this);
         }

@@ -26,7 +26,7 @@ namespace KMPRuntime.Report
         public TextOutputEngine(object owner, string path, bool append, bool crlf)
         {
             this.owner = owner;
-            this.path = path;
+            this.path = KMPRuntime.Lang.Files.Native(path);
             this.append = append;
             this.crlf = crlf;
             registered = TaskFiles.Register(owner, this);

@@ -4,7 +4,8 @@
 // template with. Its form: UTF-8 text, one marker a line, "marker=value"; a line break inside a value
 // is written as the two characters \n. OtworzPlikEdytorek starts the file empty, PiszZnacznikEdytorek
 // adds one line, ZamknijPlikEdytorek ends it (the file is complete once it is ended).
-// Each gives back the markers file's name.
+// Each gives back the markers file's name. A \ in the name is the folder separator (the program writes
+// Windows' \; the editor's command line names the same file).
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -15,12 +16,17 @@ namespace Magic
 	{
 		static readonly Dictionary<string, StreamWriter> Otwarte = new Dictionary<string, StreamWriter>();
 
+		static string Sciezka(string plik)
+		{
+			return Path.GetFullPath(plik.Replace('\\', Path.DirectorySeparatorChar));
+		}
+
 		public static string OtworzPlikEdytorek(string plik)
 		{
 			lock (Otwarte)
 			{
 				ZamknijPlikEdytorek(plik);
-				Otwarte[Path.GetFullPath(plik)] = new StreamWriter(plik, false, new UTF8Encoding(false));
+				Otwarte[Sciezka(plik)] = new StreamWriter(Sciezka(plik), false, new UTF8Encoding(false));
 			}
 			return plik;
 		}
@@ -30,8 +36,8 @@ namespace Magic
 			lock (Otwarte)
 			{
 				StreamWriter pisarz;
-				if (!Otwarte.TryGetValue(Path.GetFullPath(plik), out pisarz))
-					Otwarte[Path.GetFullPath(plik)] = pisarz = new StreamWriter(plik, true, new UTF8Encoding(false));
+				if (!Otwarte.TryGetValue(Sciezka(plik), out pisarz))
+					Otwarte[Sciezka(plik)] = pisarz = new StreamWriter(Sciezka(plik), true, new UTF8Encoding(false));
 				pisarz.Write(znacznik + "=" + (wartosc ?? "").Replace("\r\n", "\\n").Replace("\n", "\\n") + "\r\n");
 			}
 			return plik;
@@ -42,10 +48,10 @@ namespace Magic
 			lock (Otwarte)
 			{
 				StreamWriter pisarz;
-				if (Otwarte.TryGetValue(Path.GetFullPath(plik), out pisarz))
+				if (Otwarte.TryGetValue(Sciezka(plik), out pisarz))
 				{
 					pisarz.Dispose();
-					Otwarte.Remove(Path.GetFullPath(plik));
+					Otwarte.Remove(Sciezka(plik));
 				}
 			}
 			return plik;
