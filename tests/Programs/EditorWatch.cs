@@ -14,7 +14,8 @@ namespace Zapotrz.Tests.Programs
     /// the pipe while this reads the call that the program made (the editor's command line, from /proc) and the
     /// markers file that the call names; then the pipe closes (a blank template) and the editor ends.
     /// The editor's folder and the prints' folder (where the markers files go) are set in the parameters as
-    /// "Parametry edytora dokumentów" stores them.
+    /// "Parametry edytora dokumentów" stores them: the folder typed, with the "\" that the screen adds. A folder
+    /// typed with its last "/" is stored ending in "/\", and the editor is run with a "//" there, seen as "/".
     /// </summary>
     internal sealed class EditorWatch : IDisposable
     {
@@ -38,8 +39,8 @@ namespace Zapotrz.Tests.Programs
             foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "edytor")))
                 if (Folder + Path.GetFileName(file) != template) File.Copy(file, Folder + Path.GetFileName(file));
             if (mkfifo(template, 0x1B6) != 0) throw new IOException("mkfifo " + template + ": " + Marshal.GetLastWin32Error());
-            Parameter("LOKALIZACJA EDYTORA", Folder);
-            Parameter("LOKALIZACJA WYDRUKOW", root + "/");
+            Parameter("LOKALIZACJA EDYTORA", Path.Combine(root, "edytor") + "\\");
+            Parameter("LOKALIZACJA WYDRUKOW", root + "\\");
             thread = new Thread(Watch) { IsBackground = true };
             thread.Start();
         }
@@ -66,7 +67,7 @@ namespace Zapotrz.Tests.Programs
                         int pid;
                         if (!int.TryParse(Path.GetFileName(dir), out pid) || seen.Contains(pid)) continue;
                         string[] line;
-                        try { line = File.ReadAllText(dir + "/cmdline").Split('\0'); } catch (Exception) { continue; }
+                        try { line = File.ReadAllText(dir + "/cmdline").Split('\0').Select(a => a.Replace("//", "/")).ToArray(); } catch (Exception) { continue; }
                         int exe = Array.IndexOf(line, Folder + "edytorek.exe");
                         if (exe < 0) continue;
                         seen.Add(pid);

@@ -12,14 +12,16 @@ namespace Zapotrz.Tests.Programs
     /// "Parametry edytora dokumentów" (Parametry_edytor_dokument_EDYC, run as the menu runs it, by an
     /// operator who holds "ZP: Administrator zapotrzebow"): a folder that does not exist, typed into
     /// "Katalog edytora wydruków" and left with Enter, is refused with "Nieprawidłowa nazwa ..."; then the
-    /// operator types existing folders for the editor, the DLLs, the prints and the shared attachments
-    /// (each ended with "\" by the program), the test folder and 30 days, and OK. Opened again, the
-    /// screen shows the four folders.
+    /// operator types existing folders for the editor (as the README gives it, with its last "/"), the DLLs,
+    /// the prints and the shared attachments (each ended with "\" by the program), the test folder ending with
+    /// "\" and 30 days, and OK. The editor is run with zapot.zlk and zapot.rvf of its folder, and no
+    /// "brak definicji" message comes. Opened again, the screen shows the four folders.
     /// </summary>
     [Collection("Database")]
     public class Parametry_edytor_dokument_EDYCTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-edyc-" + Guid.NewGuid().ToString("N"));
+        private readonly EditorWatch editor;
 
         public Parametry_edytor_dokument_EDYCTests()
         {
@@ -27,11 +29,14 @@ namespace Zapotrz.Tests.Programs
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             Zapotrz.Const.EventMap.Initialize();
             OperatorLogin.LogIn(folder, "ZP: Administrator zapotrzebow");
-            foreach (string f in new[] { "ed", "dll", "wydr", "wsp" }) Directory.CreateDirectory(Path.Combine(folder, f));
+            foreach (string f in new[] { "dll", "wydr", "wsp" }) Directory.CreateDirectory(Path.Combine(folder, f));
+            // A short folder: the screen holds the editor's command (its folder three times) in 200 characters.
+            editor = new EditorWatch(Path.Combine(Path.GetTempPath(), "ed" + Guid.NewGuid().ToString("N").Substring(0, 8)), "zapot.rvf");
         }
 
         public void Dispose()
         {
+            editor.Dispose();
             OperatorLogin.LogOut();
             Keyboard.KeyClear();
         }
@@ -65,7 +70,7 @@ namespace Zapotrz.Tests.Programs
             Action enter = () => steps.Enqueue(f => { Keyboard.KeyPress(Keys.Enter); f.ProcessKeys(false); });
             type(Fields[0], Path.Combine(folder, "brak"));
             enter();
-            type(Fields[0], Path.Combine(folder, "ed"));
+            type(Fields[0], editor.Folder);
             enter();
             type("Editv_lokalizacja_edyt_robocza_Pelny_plik", Path.Combine(folder, "rob") + "\\");
             enter();
@@ -122,10 +127,15 @@ namespace Zapotrz.Tests.Programs
             second = true;
             if (!timedOut) Zapotrz.Parametry_edytor_dokument_EDYC.Parametry_edytor_dokument_EDYC.Provide(null).Run();
             timer.Dispose();
+            // The program does not wait for the editor: the test waits for its call.
+            for (int i = 0; i < 600 && editor.Runs.Count == 0; i++) System.Threading.Thread.Sleep(100);
 
             Assert.False(timedOut, steps.Count + " steps left; messages: " + string.Join(" | ", messages));
             Assert.Equal("Nieprawidłowa nazwa " + Path.Combine(folder, "brak") + "\\", messages.First().Trim());
-            Assert.Equal(new[] { "ed", "dll", "wydr", "wsp" }.Select(n => Path.Combine(folder, n) + "\\"), shown);
+            Assert.Equal(new[] { editor.Folder }.Concat(new[] { "dll", "wydr", "wsp" }.Select(n => Path.Combine(folder, n))).Select(f => f + "\\"), shown);
+            Assert.DoesNotContain(messages, m => m.Contains("brak definicji"));
+            var run = Assert.Single(editor.Runs);
+            Assert.Equal(new[] { "2", editor.Folder + "zapot.zlk", editor.Folder + "zapot.rvf" }, run.Key);
             Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
         }
     }

@@ -16,7 +16,8 @@ namespace Zapotrz.Tests.Programs
     /// FOLDER_PLIKI_WSPOLNE, which "Parametry edytora dokumentów" sets) it says "Uzupełnij parametry
     /// dla Folderu Wspólnego !!!"; with it, it asks whether to run zalacznik.exe 4 for every file of
     /// table 167 (RejZapZalaczniki), "Tak" runs the attachment helper with mode 4, the row's file name and
-    /// its path in the shared folder, for each row, and ends: the attachment rows stay as they were.
+    /// its path in the shared folder (its \ given to the system as /), for each row, and ends: the attachment
+    /// rows stay as they were.
     /// </summary>
     [Collection("Database")]
     public class Przepisz_Zal_Plikdo_BAZY_UTests : IDisposable
@@ -104,7 +105,7 @@ namespace Zapotrz.Tests.Programs
             }
 
             Assert.Single(asked);
-            Assert.Equal(new[] { "4 oferta.pdf " + folder + "\\oferta.pdf" }, started);
+            Assert.Equal(new[] { "4 oferta.pdf " + folder + "/oferta.pdf" }, started);
             Assert.Contains("Czy mam wykonać?", asked[0]);
             var rows = new TableRejZapZalaczniki();
             rows.SetFields("Rok,NrZapOD,FizycznaNazwaPlikuBezSciezki");
