@@ -18,12 +18,12 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu
             // A fresh instance is provided for each call, and its results are copied back so the
             // marker value and the file path stay current for the next step.
             ProgZapisz_znacznik_wydruku_EDYTOR = Zapotrz.Zapisz_znacznik_wydruku_EDYTOR.Zapisz_znacznik_wydruku_EDYTOR.Provide(this);
-            ProgZapisz_znacznik_wydruku_EDYTOR.Run("Branzysta", v_branzysta, parent.v_LOKALIZ_DLL.Pelny_plik);
+            ProgZapisz_znacznik_wydruku_EDYTOR.Run("Branzysta", v_branzysta, parent.v_LOKALIZ_DLL.Pelny_plik, parent.v_NAZWA_PLIKU_WYDRUKU.Pelny_plik);
             v_branzysta = ProgZapisz_znacznik_wydruku_EDYTOR.v_P_Wartosc;
             parent.v_LOKALIZ_DLL.Pelny_plik = ProgZapisz_znacznik_wydruku_EDYTOR.v_R_LOKALIZACJA_DLL.Pelny_plik;
             
             ProgZapisz_znacznik_wydruku_EDYTOR = Zapotrz.Zapisz_znacznik_wydruku_EDYTOR.Zapisz_znacznik_wydruku_EDYTOR.Provide(this);
-            ProgZapisz_znacznik_wydruku_EDYTOR.Run("TelefonBran", v_telefon_branzysty, parent.v_LOKALIZ_DLL.Pelny_plik);
+            ProgZapisz_znacznik_wydruku_EDYTOR.Run("TelefonBran", v_telefon_branzysty, parent.v_LOKALIZ_DLL.Pelny_plik, parent.v_NAZWA_PLIKU_WYDRUKU.Pelny_plik);
             v_telefon_branzysty = ProgZapisz_znacznik_wydruku_EDYTOR.v_P_Wartosc;
             parent.v_LOKALIZ_DLL.Pelny_plik = ProgZapisz_znacznik_wydruku_EDYTOR.v_R_LOKALIZACJA_DLL.Pelny_plik;
             
