@@ -11,7 +11,9 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// "Wybor wzoru dokumentu" (Wybor_wzor_dokumentu, run as the menu runs it, with no group of
     /// documents): the templates of every group are offered in the list, in the order of their
-    /// groups (number, default "Nie"); closing the window ends the program.
+    /// groups (number, default "Nie"); closing the window ends the program. "Edytorek" on a template of group
+    /// Zapot, with the program run in a synchronisation folder that holds the editor (the program takes that
+    /// folder's editor after asking bat.exe there for an update), runs it with zapot.zlk and that template.
     /// </summary>
     [Collection("Database")]
     public class Wybor_wzor_dokumentuTests
@@ -43,6 +45,57 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "2|Nie", "1|Nie" }, listed);
             Assert.Empty(Application.OpenForms.OfType<wybierz>().Where(f => f.Visible));
+        }
+
+        [Fact]
+        public void ATemplateOfZapotOpensInTheEditorWithItsDefinitions()
+        {
+            Template("Zapot", 1, "zapot.rvf", "Zapotrzebowanie");
+            string previous = Directory.GetCurrentDirectory();
+            // The synchronisation folder (the folder the program runs in) holds the updater bat.exe and the editor with
+            // its definitions and templates; a short one, as the command (the folder three times) is held in 200 characters.
+            string sync = Path.Combine(Path.GetTempPath(), "sy" + Guid.NewGuid().ToString("N").Substring(0, 8)) + "/";
+            Directory.CreateDirectory(sync);
+            string program = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in Directory.GetFiles(Path.Combine(program, "edytor")).Concat(Directory.GetFiles(program, "bat.exe*")))
+                File.Copy(file, sync + Path.GetFileName(file));
+            string[] runs;
+            int step = 0, ticks = 0;
+            bool clicked = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<wybierz>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 1200) Operator.CloseAll();
+                else if (step == 0 && Operator.Loaded(list) && ticks > 5)
+                {
+                    // The operator opens the template shown in the editor, then closes the list.
+                    step = 1;
+                    list.BeginInvoke((Action)(() => { list.ButtonEdytorek.Focus(); list.ButtonEdytorek.PerformClick(); clicked = true; }));
+                }
+                else if (step >= 1 && clicked && list != null && Operator.Loaded(list) && step++ % 30 == 1)
+                {
+                    // The operator closes the list's window (again every three seconds while it stays open).
+                    list.BeginInvoke((Action)list.Close);
+                }
+            };
+            Directory.SetCurrentDirectory(sync);
+            using (var watch = new ProgramWatch("edytorek.exe"))
+                try
+                {
+                    KMPRuntime.Lang.Keyboard.KeyClear();
+                    timer.Start();
+                    Zapotrz.Wybor_wzor_dokumentu.Wybor_wzor_dokumentu.Provide(null).Run();
+                    runs = watch.Lines(1);
+                }
+                finally
+                {
+                    timer.Dispose();
+                    Directory.SetCurrentDirectory(previous);
+                }
+
+            Assert.True(ticks <= 1200, "the list did not end; the editor runs: " + string.Join(" | ", runs));
+            Assert.Equal(new[] { "2 " + sync + "zapot.zlk " + sync + "zapot.rvf" }, runs);
         }
     }
 }
