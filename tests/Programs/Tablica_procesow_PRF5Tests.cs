@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
+using Zapotrz.Model;
 using Zapotrz.Tablica_procesow_PRF5;
 using Xunit;
 
@@ -30,6 +33,108 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "1|Tworzenie zapotrzebowania wg planu budżetu|Tak", "2|Tworzenie zapotrzebowania poza budżetem|Nie" }, listed);
             Assert.Empty(Application.OpenForms.OfType<Brows>().Where(f => f.Visible));
+        }
+
+        /// <summary>
+        /// The operator clicks "Zmień F5" on process 1; "Zmiana procesu" shows its seven steps (Set
+        /// puts each row of tabprocu into its step's fields by number); he types another performer
+        /// for step 3 into "Kto wykonuje akcję" and clicks OK: LinkZapis writes every step back
+        /// from the fields by number, and each value lands in its own column; the list comes again
+        /// and Esc ends it.
+        /// </summary>
+        [Fact]
+        public void AProcessChangedByF5KeepsEachStepsValuesInTheirColumns()
+        {
+            int step = 0, ticks = 0;
+            bool timedOut = false, busy = false;
+            string open = null;
+            Action<Control, Action> act = (form, action) =>
+            {
+                busy = true;
+                form.BeginInvoke((Action)(() => { action(); busy = false; }));
+            };
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Brows>().FirstOrDefault(f => f.Visible);
+                var edit = Application.OpenForms.OfType<F4F5>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 450)
+                {
+                    timedOut = true;
+                    open = open ?? string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name));
+                    Operator.CloseAll();
+                }
+                else if (busy)
+                {
+                }
+                else if (step == 0 && TakesKeys(list) && BrowseReader.Lines(list).Length == 2)
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)list.ButtonZmien.PerformClick);
+                }
+                else if (step == 1 && Operator.Loaded(edit))
+                {
+                    step = 2;
+                    act(edit, () => { edit.Editv_3_Opis.Focus(); Operator.Click(edit.Editv_3_Opis); edit.Editv_3_Opis.SelectAll(); });
+                }
+                else if (step == 2)
+                {
+                    step = 3;
+                    act(edit, () => Operator.Type(edit.Editv_3_Opis, "Kierownik"));
+                }
+                else if (step == 3)
+                {
+                    step = 4;
+                    act(edit, () => edit.ButtonOK.Focus());
+                }
+                else if (step == 4)
+                {
+                    step = 5;
+                    edit.BeginInvoke((Action)edit.ButtonOK.PerformClick);
+                }
+                else if (step == 5 && edit == null && TakesKeys(list))
+                {
+                    // Saved, the program opens the list again at the process; the operator ends it.
+                    step = 6;
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Tablica_procesow_PRF5.Tablica_procesow_PRF5.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.False(timedOut, "step " + step + ": the windows did not end: " + open);
+            // Step: action, status in, status out, performer, mode, may print, may change the process.
+            Assert.Equal(new[]
+            {
+                "1|1|0|1|Rejestrator|D|True|True",
+                "2|2|1|1|Inicjator akceptujący|E|True|False",
+                "3|3|1|1|Kierownik|E|True|False",
+                "4|4|1|1|Kontroler|E|True|False",
+                "5|5|1|1|Osoba 1|A|True|False",
+                "6|6|1|1|Osoba 2|A|True|False",
+                "7|7|1|2|Organizator|E|True|False",
+            }, Steps(1));
+        }
+
+        /// <summary>The list has loaded its rows and hidden its record-start control: it takes keys.</summary>
+        private static bool TakesKeys(Brows list)
+        {
+            return Operator.Loaded(list) && !list.recordInitControl.Visible;
+        }
+
+        private static string[] Steps(int process)
+        {
+            var table = new TableTablicaProcesowUser();
+            table.SetFields("NrProcesu,NrAkcjiUser,NrAkcji,StatusWe,StatusWy,Wykonawca,Akcja_SposobWykonania,Akcja_CzyWolnoDrukowacDok,Akcja_DozwolonaZmianaProcesu");
+            table.SetOrder(table.GetKey(1, true));
+            DataEngine source = table.GetSource();
+            source.InitSource();
+            return Enumerable.Range(0, source.RowCount()).Select(i => source.ReadRow(i).Row.ItemArray)
+                .Where(r => Convert.ToInt32(r[0]) == process && Convert.ToInt32(r[1]) > 0)
+                .Select(r => string.Join("|", r.Skip(1).Select(v => Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture).Trim())))
+                .ToArray();
         }
     }
 }

@@ -28,6 +28,7 @@ namespace Zapotrz.Tablica_procesow_PRF5
 		public Tablica_procesow_PRF5 parent = null;
 		public TableTablicaProcesowUser tableTablicaProcesowUser = new TableTablicaProcesowUser();
 		public DataEngine DataSourcetableTablicaProcesowUser = null;
+		private DataTak_Nie_P data_v_Sa_rekordy = new DataTak_Nie_P();
 		public F4F5 TaskF4F5;
 		public F3_Usun TaskF3_Usun;
 		public Dokumenty TaskDokumenty;
@@ -81,6 +82,7 @@ namespace Zapotrz.Tablica_procesow_PRF5
 			tableTablicaProcesowUser.RegisterProces_CzyWgPlanu(reflect);
 			tableTablicaProcesowUser.RegisterWzor_Zapot(reflect);
 			tableTablicaProcesowUser.RegisterWzor_Wniosek(reflect);
+			data_v_Sa_rekordy.Register(reflect, "v Są rekordy");
 		}
 
 		private void ResetDirty()
