@@ -373,10 +373,18 @@ namespace KMPRuntime.Flow
             return (field?.GetValue(parent) as ExecutionControl)?.Form;
         }
 
-        /// <summary>Lets the form handle the events waiting for it.</summary>
+        /// <summary>
+        /// Lets the form handle the events waiting for it; not while a mouse button is down: a
+        /// click's flow runs before the clicked control takes the mouse, and the button's release
+        /// handled then left that control holding the mouse, so the operator's next click (OK)
+        /// went to it and did nothing.
+        /// </summary>
         public void ApplicationEvents()
         {
-            Application.DoEvents();
+            if (Control.MouseButtons == MouseButtons.None)
+            {
+                Application.DoEvents();
+            }
         }
 
         // ----- cursor -----

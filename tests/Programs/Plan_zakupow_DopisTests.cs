@@ -24,6 +24,7 @@ namespace Zapotrz.Tests.Programs
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-plandopis-" + Guid.NewGuid().ToString("N"));
         private readonly int year = DateTime.Today.Year;
+        private readonly TableGrupaASortCechyPlanu group = new TableGrupaASortCechyPlanu();
 
         public Plan_zakupow_DopisTests()
         {
@@ -61,7 +62,6 @@ namespace Zapotrz.Tests.Programs
             fin.Czy_plan_zakupow.Tak_Nie_P = true;
             fin.Wartosc.wartosc = 1000m;
             fin.Write();
-            var group = new TableGrupaASortCechyPlanu();
             group.CreateTable();
             group.Rok = year;
             group.Grupa_asortymentu.SY_GR_asortymentu_Z = "G1";
@@ -207,6 +207,99 @@ namespace Zapotrz.Tests.Programs
             var rows = Lines();
             Assert.Contains(rows, r => r == "1|W1|M1|PAPIER|1|10|20|P1");  // the line, 10 at 2.00 in January
             Assert.Contains(rows, r => r == "1|||Papiernicze|0|0|20|");     // its main position summed
+        }
+
+        /// <summary>
+        /// The same line typed into February, the operator's mouse and keys given through the
+        /// window system (xdotool): the index typed, a click straight into February's quantity
+        /// (its check runs the steps that pump the window's messages), 3, OK clicked: the line is
+        /// kept. The mouse's release passed during the click's checks left the quantity holding
+        /// the mouse, and the click on OK only freed it: the window stayed, nothing written.
+        /// </summary>
+        [Fact]
+        public void ALineTypedIntoFebruaryIsKept()
+        {
+            group.Aktywne_Miesiace = "XX          ";
+            group.Write();
+            int step = 0, ticks = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var start = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_START.Plan_zakupow_START>().FirstOrDefault(f => f.Visible);
+                var plan = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Plan>().FirstOrDefault(f => f.Visible);
+                var line = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Dopis_Poz_Szcze>().FirstOrDefault(f => f.Visible);
+                Action<Control, Action> act = (form, action) => { busy = true; form.BeginInvoke((Action)(() => { action(); busy = false; })); };
+                Action<string> xdo = args =>
+                {
+                    busy = true;
+                    var run = new System.Diagnostics.Process { StartInfo = new System.Diagnostics.ProcessStartInfo("xdotool", args) { UseShellExecute = false }, EnableRaisingEvents = true };
+                    run.Exited += delegate { System.Threading.Thread.Sleep(300); busy = false; };
+                    run.Start();
+                };
+                Func<Control, string> click = c => { var at = c.PointToScreen(new System.Drawing.Point(5, 5)); return "mousemove --sync " + at.X + " " + at.Y + " click 1"; };
+                if (++ticks > 450)
+                    Operator.CloseAll();
+                else if (busy)
+                {
+                }
+                else if (step == 0 && Operator.Loaded(start))
+                {
+                    step = 1;
+                    act(start, () => { start.Editv_Rok_Rok.Focus(); Operator.Type(start.Editv_Rok_Rok, year.ToString()); });
+                }
+                else if (step == 1)
+                {
+                    step = 2;
+                    act(start, () => { start.Editv_Wydzial.Focus(); Operator.Type(start.Editv_Wydzial, "W1"); });
+                }
+                else if (step == 2)
+                {
+                    step = 3;
+                    act(start, () => start.ButtonOK.Focus());
+                }
+                else if (step == 3)
+                {
+                    step = 4;
+                    start.BeginInvoke((Action)start.ButtonOK.PerformClick);
+                }
+                else if (step == 4 && plan != null && line == null && Operator.Loaded(plan))
+                {
+                    step = 5;
+                    plan.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.F4); plan.ProcessKeys(false); }));
+                }
+                else if (step == 5 && Operator.Loaded(line))
+                {
+                    step = 10;
+                }
+                else if (step >= 10 && step < 17)
+                {
+                    // The plan, the index, February's quantity clicked and typed into; OK clicked.
+                    var fields = new Tuple<Control, string>[]
+                    {
+                        Tuple.Create((Control)line.Editv_NrPlanuFin, "P1"),
+                        Tuple.Create((Control)line.Editv_Symat_SY_asortymentu_Z, "M1"),
+                        Tuple.Create((Control)line.Editv_2_Ilosc, "3"),
+                        Tuple.Create((Control)line.ButtonOK, (string)null),
+                    };
+                    var field = fields[(step - 10) / 2];
+                    xdo(step % 2 == 0 ? click(field.Item1) : "type --delay 100 " + field.Item2);
+                    step += field.Item2 == null ? 2 : 1;
+                }
+                else if (step == 18 && line == null && plan != null)
+                {
+                    step = 19;
+                    plan.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); plan.ProcessKeys(false); }));
+                }
+            };
+            Zapotrz.Const.EventMap.Initialize();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Plan_zakupow_START.Plan_zakupow_START.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(step == 19 && ticks <= 450, "step " + step);
+            Assert.Contains(Lines(), r => r == "1|W1|M1|PAPIER|2|3|6|P1");  // 3 at 2.00 in February
         }
 
         private static string[] Texts(Control control)
