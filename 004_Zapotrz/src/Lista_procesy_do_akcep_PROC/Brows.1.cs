@@ -485,12 +485,12 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 			tableRejestr_zapotrzebowanLink30.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin) AND (Status_R = @Status_RMin)");
 			tableRejestr_zapotrzebowanLink30.SetOrder(tableRejestr_zapotrzebowanLink30.GetKey(1, true));
 			DataSource30tableRejestr_zapotrzebowan = tableRejestr_zapotrzebowanLink30.GetSource();
-			tableRejestrWnioskiZakupoweLink53.SetFields("Rok,NrWniosku,NrZapotrzebowania,InneInformacje");
+			tableRejestrWnioskiZakupoweLink53.SetFields("Rok,NrWniosku,NrZapotrzebowania,InneInformacje,LpZapisu");
 			tableRejestrWnioskiZakupoweLink53.CreateTable();
 			tableRejestrWnioskiZakupoweLink53.SetWhereFilter("(Rok = @RokMin) AND (NrWniosku = @NrWnioskuMin)");
 			tableRejestrWnioskiZakupoweLink53.SetOrder(tableRejestrWnioskiZakupoweLink53.GetKey(1, true));
 			DataSource53tableRejestrWnioskiZakupowe = tableRejestrWnioskiZakupoweLink53.GetSource();
-			tablePlanFinansowyLink59.SetFields("Rok,NrPlanu,D1");
+			tablePlanFinansowyLink59.SetFields("Rok,NrPlanu,D1,LpZapisu");
 			tablePlanFinansowyLink59.CreateTable();
 			tablePlanFinansowyLink59.SetWhereFilter("(Rok = @RokMin) AND (NrPlanu = @NrPlanuMin)");
 			tablePlanFinansowyLink59.SetOrder(tablePlanFinansowyLink59.GetKey(1, true));

@@ -220,7 +220,7 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 				tableRejestr_zapotrzebowanLink30.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin) AND (Status_R = @Status_RMin)");
 				tableRejestr_zapotrzebowanLink30.SetOrder(tableRejestr_zapotrzebowanLink30.GetKey(1, true));
 				DataSource30tableRejestr_zapotrzebowan = tableRejestr_zapotrzebowanLink30.GetSource();
-				tableRejestrWnioskiZakupoweLink53.SetFields("Rok,NrWniosku,NrZapotrzebowania");
+				tableRejestrWnioskiZakupoweLink53.SetFields("Rok,NrWniosku,NrZapotrzebowania,LpZapisu");
 				tableRejestrWnioskiZakupoweLink53.SetWhereFilter("(Rok = @RokMin) AND (NrWniosku = @NrWnioskuMin)");
 				tableRejestrWnioskiZakupoweLink53.SetOrder(tableRejestrWnioskiZakupoweLink53.GetKey(1, true));
 				DataSource53tableRejestrWnioskiZakupowe = tableRejestrWnioskiZakupoweLink53.GetSource();
