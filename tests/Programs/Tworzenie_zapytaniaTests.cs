@@ -219,7 +219,7 @@ namespace Zapotrz.Tests.Programs
         /// <summary>
         /// "Wybór dostawców" opens on the specialist's analysis with the supplier it asks; "Wydruk zapytania", OK: the
         /// inquiry's print (Wydruk_zap_ofertow_EDYT) refuses on a fresh database, which holds no print command
-        /// and no print definition, each with its message; back at the analysis, Esc, Esc end "Wybór dostawców"
+        /// and no print definition, with the program started from a folder without the editor, each with its message; back at the analysis, Esc, Esc end "Wybór dostawców"
         /// and Esc the menu.
         /// </summary>
         [Fact]
@@ -316,9 +316,14 @@ namespace Zapotrz.Tests.Programs
                 catch (Exception e) { failure = e; }
                 Operator.CloseAll();
             };
+            // Started from a folder that holds no editor (from its own folder, where the build puts the editor, a print with
+            // no editor folder set finds it there, as on Windows, and prints).
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory((string)AppDomain.CurrentDomain.GetData("DataDirectory"));
             Keyboard.KeyClear();
             timer.Start();
-            menu.Run();
+            try { menu.Run(); }
+            finally { Directory.SetCurrentDirectory(previous); }
             timer.Dispose();
 
             Assert.Null(failure);

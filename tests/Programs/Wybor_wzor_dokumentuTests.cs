@@ -12,7 +12,7 @@ namespace Zapotrz.Tests.Programs
     /// "Wybor wzoru dokumentu" (Wybor_wzor_dokumentu, run as the menu runs it, with no group of
     /// documents): the templates of every group are offered in the list, in the order of their
     /// groups (number, default "Nie"); closing the window ends the program. "Edytorek" on a template of group
-    /// Zapot, with the program run in a synchronisation folder that holds the editor (the program takes that
+    /// Zapot, with the program started from its own folder, the synchronisation folder (the program takes that
     /// folder's editor after asking bat.exe there for an update), runs it with zapot.zlk and that template.
     /// </summary>
     [Collection("Database")]
@@ -52,13 +52,9 @@ namespace Zapotrz.Tests.Programs
         {
             Template("Zapot", 1, "zapot.rvf", "Zapotrzebowanie");
             string previous = Directory.GetCurrentDirectory();
-            // The synchronisation folder (the folder the program runs in) holds the updater bat.exe and the editor with
-            // its definitions and templates; a short one, as the command (the folder three times) is held in 200 characters.
-            string sync = Path.Combine(Path.GetTempPath(), "sy" + Guid.NewGuid().ToString("N").Substring(0, 8)) + "/";
-            Directory.CreateDirectory(sync);
-            string program = AppDomain.CurrentDomain.BaseDirectory;
-            foreach (string file in Directory.GetFiles(Path.Combine(program, "edytor")).Concat(Directory.GetFiles(program, "bat.exe*")))
-                File.Copy(file, sync + Path.GetFileName(file));
+            // The program is started from its own folder, the synchronisation folder, where the build puts the updater
+            // bat.exe and the editor with its definitions and templates.
+            string sync = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/";
             string[] runs;
             int step = 0, ticks = 0;
             bool clicked = false;

@@ -216,14 +216,18 @@ namespace Zapotrz.Tests.Programs
             };
             timer.Tick += tick;
             steps.Tick += tick;
+            // Started from a folder that holds no editor (from its own folder a print with no editor folder set finds it there).
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Directory.CreateDirectory((string)AppDomain.CurrentDomain.GetData("DataDirectory")).FullName);
             KMPRuntime.Lang.Keyboard.KeyClear();
             timer.Start();
-            Zapotrz.ZP_Zamowienia.ZP_Zamowienia.Provide(null).Run();
+            try { Zapotrz.ZP_Zamowienia.ZP_Zamowienia.Provide(null).Run(); }
+            finally { Directory.SetCurrentDirectory(previous); }
             timer.Dispose();
             steps.Dispose();
 
             Assert.True(step >= 6, string.Join(" / ", seen) + " | " + string.Join(" / ", messages) + " | left open: " + string.Join(", ", leftOpen));
-            // On a fresh database there is no order print: the print is cancelled with its reason.
+            // On a fresh database, started from a folder without the editor, there is no order print: it is cancelled with its reason.
             Assert.Equal(new[] { "WYDRUK ANULOWANY.\nNieprawidłowe polecenie wydruku.", "WYDRUK ANULOWANY.\nBrak definicji wydruku zamówień." }, messages.Select(m => m.Replace("\r", "")).ToArray());
             Assert.Equal(2, listed.Length);
             Assert.Contains("MAT1", listed[0]);
