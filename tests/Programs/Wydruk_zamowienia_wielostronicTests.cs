@@ -90,9 +90,14 @@ namespace Zapotrz.Tests.Programs
                 if (++ticks < 3000) return;
                 Operator.CloseAll();
             };
+            // Started from a folder without the editor: from its own folder, where the build puts the templates, the test
+            // editor folder (not set, so that folder) would hold the order's templates and be taken instead.
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(folder);
             Keyboard.KeyClear();
             timer.Start();
-            Zapotrz.Wydruk_zamowienia_wielostronic.Wydruk_zamowienia_wielostronic.Provide(null).Run(Year, 501, 701);
+            try { Zapotrz.Wydruk_zamowienia_wielostronic.Wydruk_zamowienia_wielostronic.Provide(null).Run(Year, 501, 701); }
+            finally { Directory.SetCurrentDirectory(previous); }
             timer.Dispose();
 
             var run = Assert.Single(editor.Runs);
