@@ -29,6 +29,7 @@ namespace KMPRuntime.Flow
         private readonly bool allowQuery;
         private Control lastReportedControl;
         private Control currentControl;
+        private Control held;
         private bool flowRunning;
         private bool isActive;
         private bool ownsForm;
@@ -101,7 +102,8 @@ namespace KMPRuntime.Flow
         /// <summary>
         /// The control the operator is in; each one entered (by key or click) is recorded as the
         /// control hit last (<see cref="KMPRuntime.Lang.Language.LastHitControl"/>: its number in
-        /// the form's order, the TabIndex the flow runs by).
+        /// the form's order, the TabIndex the flow runs by). A control entered past a field that
+        /// the flow refused gives the focus back to that field (see ExecuteFlow).
         /// </summary>
         public Control CurrentControl
         {
@@ -112,6 +114,23 @@ namespace KMPRuntime.Flow
                 if (value != null)
                 {
                     KMPRuntime.Lang.Language.LastHitControl = value.TabIndex;
+                }
+                Control hold = held;
+                held = null;
+                if (hold != null && value != null && value != hold && !hold.IsDisposed && hold.CanFocus)
+                {
+                    // The control entered is left again without a flow; the field stays the one left last.
+                    Control previous = PreviousControl;
+                    flowRunning = true;
+                    try
+                    {
+                        hold.Select();
+                    }
+                    finally
+                    {
+                        flowRunning = false;
+                    }
+                    PreviousControl = previous;
                 }
             }
         }
@@ -419,7 +438,12 @@ namespace KMPRuntime.Flow
         /// Runs the flow for the tab positions between <paramref name="from"/> (none: the
         /// start of the form) and <paramref name="to"/>: forward each position after the one
         /// left up to the one entered; backward each one from the one left down to the one
-        /// entered. Stops at the first step that returns false and returns false then.
+        /// entered. Stops at the first step that returns false and returns false then; moving
+        /// forward, the cursor stays in the field refused (the one the step put the focus on, else
+        /// the one left): a focus set back from inside the field's Validated is lost (the window
+        /// system goes on to the control entered), so that control gives it back as it is entered
+        /// (<see cref="CurrentControl"/>), before anything is typed into it or a click acts (OK
+        /// acts only from OK).
         /// A terminating task runs no steps, nor does a form that closes: closing a form validates
         /// every field under Mono (before its FormClosing; .NET none), and each field's Validated
         /// would run the flow again (a refused field's message came back on each OK and the
@@ -443,6 +467,12 @@ namespace KMPRuntime.Flow
                     {
                         if (!Flow(i, true, keyboard))
                         {
+                            held = from == null ? null : CurrentControl != to && CurrentControl != null ? CurrentControl : from;
+                            if (held != null && held.IsHandleCreated)
+                            {
+                                // Held only until the operator's move has ended.
+                                held.BeginInvoke((MethodInvoker)delegate { held = null; });
+                            }
                             return false;
                         }
                     }

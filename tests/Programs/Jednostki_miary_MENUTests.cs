@@ -121,5 +121,78 @@ namespace Zapotrz.Tests.Programs
             units.InitSource();
             Assert.Equal(1, units.RowCount());
         }
+
+        /// <summary>
+        /// Nowy, OK clicked with the symbol empty: refused, the window stays and the cursor in the
+        /// symbol; SZT (which exists) typed, OK clicked: refused the same; Anuluj ends it, and
+        /// nothing is written: SZT stays "Sztuka" and no unit without a symbol is added.
+        /// </summary>
+        [Fact]
+        public void AnEmptyOrExistingSymbolIsRefusedAndNothingSaved()
+        {
+            Period(2024);
+            Unit(2024, "SZT", "Sztuka", 11);
+            var seen = new System.Collections.Generic.List<string>();
+            int step = 0, ticks = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.Jednostki_miary_MENU.Browse>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<Zapotrz.Jednostki_miary_MENU.DopMod>().FirstOrDefault(f => f.Visible);
+                Action<Action> act = action => { busy = true; form.BeginInvoke((Action)(() => { action(); busy = false; })); };
+                Action look = () => seen.Add(KMPRuntime.Flow.FormStack.Stack.MainHandlers.StatusMessage + "|" + form.ActiveControl.Name);
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (busy)
+                {
+                }
+                else if (step == 0 && Operator.Loaded(list))
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)(() => Operator.Click(list.ButtonNowy)));
+                }
+                else if (step == 1 && Operator.Loaded(form))
+                {
+                    step = 2;
+                    act(() => Operator.Click(form.ButtonOK));
+                }
+                else if (step == 2 && form != null)
+                {
+                    step = 3;
+                    look();
+                    act(() => Operator.Type(form.Editv_Symbol_Tordevex_Jednostka_miary, "SZT"));
+                }
+                else if (step == 3)
+                {
+                    step = 4;
+                    act(() => Operator.Click(form.ButtonOK));
+                }
+                else if (step == 4 && form != null)
+                {
+                    step = 5;
+                    look();
+                    form.BeginInvoke((Action)(() => Operator.Click(form.ButtonAnuluj)));
+                }
+                else if (step == 5 && form == null && list != null)
+                {
+                    step = 6;
+                    list.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Jednostki_miary_MENU.Jednostki_miary_MENU.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.Equal(new[] { "Wprowadź symbol jednostki miary|Editv_Symbol_Tordevex_Jednostka_miary", "Symbol już występuje w słowniku|Editv_Symbol_Tordevex_Jednostka_miary" }, seen);
+            Assert.True(step == 6, "step " + step);
+            var table = new TableSTordevexBH();
+            table.SetFields("SyTordevex,NaTordevex");
+            DataEngine source = table.GetSource();
+            source.InitSource();
+            Assert.Equal(new[] { "SZT|Sztuka" }, Enumerable.Range(0, source.RowCount())
+                .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v).Trim()))));
+        }
     }
 }
