@@ -17,7 +17,8 @@ namespace Zapotrz.Tests.Programs
     /// serve cost centre 001/0000150: on a fresh database the entry starts; he chooses the process
     /// in "Tablica procesów" (OK Wybór); in "Nowe zapotrzebowanie" "Nowa pozycja" with the cost
     /// centre emptied is refused with its message; with it typed again he enters two lines in
-    /// "Edycja" (index, quantity, price, the term, register and user, OK), saves the requisition as
+    /// "Edycja" (index, quantity, price, the term, register and user, the second line keeping the user
+    /// the program gives it, the last one entered; OK), saves the requisition as
     /// a draft (Zapisz ROBOCZO) and ends (Koniec). Started again, the register lists it among the
     /// requisitions not sent for acceptance, and its table holds both lines with number 1, status 0.
     /// </summary>
@@ -149,7 +150,8 @@ namespace Zapotrz.Tests.Programs
             steps.Enqueue(Tuple.Create(idle, (Action)(() => { })));
             field(entering, "Editv_stan_kosztow_Konto_anal_", "150");
             field(entering, "Editv_data_Data", null);
-            foreach (var l in new[] { new[] { "M1", "10", "2.5" }, new[] { "M2", "4", "5" } })
+            // The second line comes with the user of the first (the last one entered): he leaves it.
+            foreach (var l in new[] { new[] { "M1", "10", "2.5", "JKOWAL" }, new[] { "M2", "4", "5", null } })
             {
                 step(idle, entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
                 steps.Enqueue(Tuple.Create((Func<bool>)(() => line() != null), (Action)(() => { })));
@@ -158,7 +160,7 @@ namespace Zapotrz.Tests.Programs
                 field(line, "Editv_cena_sugerowana_wartosc", l[2]);
                 field(line, "Editv_termin_realiz_Data", null);
                 field(line, "Editv_rejestr_K_Kod_ze_slownika", null);
-                field(line, "Editv_IDUzytkownika_Operator", "JKOWAL");
+                field(line, "Editv_IDUzytkownika_Operator", l[3]);
                 field(line, "Editv_uwaga_lp_zap", null);
                 step(() => (busy = line() != null), line, f => { try { Find(f, "ButtonOK").Focus(); } finally { busy = false; } });
                 step(() => true, line, f => ((Button)Find(f, "ButtonOK")).PerformClick());

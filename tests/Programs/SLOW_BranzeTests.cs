@@ -130,12 +130,13 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal("07", left.Trim());
         }
 
-        /// <summary>The control clicked is the one that a step asking for the control hit last sees (its number).</summary>
+        /// <summary>The control clicked is the one that a step asking for the control hit last sees (its number); a number is typed first, since an empty one is refused and keeps the cursor.</summary>
         [Fact]
         public void AStepSeesTheControlClicked()
         {
             int hit = -1;
             Entry(out bool _,
+                d => { Operator.Click(d.Editv_numer); Operator.Type(d.Editv_numer, "7"); },
                 d => Operator.Click(d.Editv_nazwa_Nazwa_1),
                 d => hit = Language.UnknownFunction(),
                 d => Operator.Click(d.ButtonAnuluj));
