@@ -123,7 +123,7 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
-        /// Nowy, OK clicked with the symbol empty: refused, the window stays and the cursor in the
+        /// Nowy: the window holds its fields and buttons without scroll bars; OK clicked with the symbol empty: refused, the window stays and the cursor in the
         /// symbol; SZT (which exists) typed, OK clicked: refused the same; Anuluj ends it, and
         /// nothing is written: SZT stays "Sztuka" and no unit without a symbol is added.
         /// </summary>
@@ -134,7 +134,7 @@ namespace Zapotrz.Tests.Programs
             Unit(2024, "SZT", "Sztuka", 11);
             var seen = new System.Collections.Generic.List<string>();
             int step = 0, ticks = 0;
-            bool busy = false;
+            bool busy = false, bars = true;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -155,6 +155,7 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 1 && Operator.Loaded(form))
                 {
                     step = 2;
+                    bars = form.HorizontalScroll.Visible || form.VerticalScroll.Visible;
                     act(() => Operator.Click(form.ButtonOK));
                 }
                 else if (step == 2 && form != null)
@@ -187,6 +188,7 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "Wprowadź symbol jednostki miary|Editv_Symbol_Tordevex_Jednostka_miary", "Symbol już występuje w słowniku|Editv_Symbol_Tordevex_Jednostka_miary" }, seen);
             Assert.True(step == 6, "step " + step);
+            Assert.False(bars, "the window opened with scroll bars");
             var table = new TableSTordevexBH();
             table.SetFields("SyTordevex,NaTordevex");
             DataEngine source = table.GetSource();

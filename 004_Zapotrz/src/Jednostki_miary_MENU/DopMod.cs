@@ -814,7 +814,7 @@ namespace Zapotrz.Jednostki_miary_MENU
 			recordFinalizeControl.TabIndex = 9;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
-			ClientSize = new System.Drawing.Size(368, 142);
+			ClientSize = new System.Drawing.Size(368, 144);
 			Controls.Add(Labelv_Symbol_Tordevex);
 			Controls.Add(Editv_Symbol_Tordevex_Jednostka_miary);
 			Controls.Add(Labelv_Nazwa);
