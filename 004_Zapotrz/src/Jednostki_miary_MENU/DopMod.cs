@@ -647,9 +647,9 @@ namespace Zapotrz.Jednostki_miary_MENU
 
 		private void ButtonOK_Click(Object sender, EventArgs e)
 		{
-			if (executionControl.PreviousControl != null)
-				Runtime.Focus(executionControl.PreviousControl);
-			executionControl.SetReentryToPreviousControl();
+			// As Zaklady_MENU's DopMod: a click counts only once OK is entered, so a refused field keeps it.
+			if (executionControl.CurrentControl != sender)
+				return;
 			Keyboard.KeyPut(EventDefs.EventUserAction1);
 			ProcessKeys(true);
 		}
@@ -814,7 +814,7 @@ namespace Zapotrz.Jednostki_miary_MENU
 			recordFinalizeControl.TabIndex = 9;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
-			ClientSize = new System.Drawing.Size(368, 142);
+			ClientSize = new System.Drawing.Size(368, 144);
 			Controls.Add(Labelv_Symbol_Tordevex);
 			Controls.Add(Editv_Symbol_Tordevex_Jednostka_miary);
 			Controls.Add(Labelv_Nazwa);
