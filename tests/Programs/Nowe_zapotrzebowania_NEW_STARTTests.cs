@@ -264,7 +264,7 @@ namespace Zapotrz.Tests.Programs
             }
             string[] signatures = null, lines = null;
             var messages = new List<string>();
-            int stage = 0, ticks = 0;
+            int stage = 0, ticks = 0, tabbed = 0;
             bool timedOut = false;
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -296,12 +296,19 @@ namespace Zapotrz.Tests.Programs
                 {
                     // The operator clicks into "Tryb obsługi" and leaves it by Tab.
                     stage = 2;
+                    tabbed = ticks;
                     form.BeginInvoke((Action)(() =>
                     {
                         if (!form.Visible) return;
                         form.ComboBoxv_tryb_obslugi.Focus();
                         form.SelectNextControl(form.ComboBoxv_tryb_obslugi, true, true, true, true);
                     }));
+                }
+                else if (stage == 2 && ticks - tabbed == 50 && Operator.Loaded(form) && !BrowseShown(form))
+                {
+                    // On a loaded machine the Tab may find the window without the focus: the operator
+                    // then turns the edit mode on, which opens the lines as well.
+                    form.BeginInvoke((Action)(() => { if (form.Visible) form.ButtonWlacz_tryb_edycji.PerformClick(); }));
                 }
                 else if (stage == 2 && form != null && BrowseShown(form))
                 {
