@@ -184,7 +184,7 @@ namespace Zapotrz.ZalacznikiRejZap_MILATRO
 		{
 			ReadControls();
 			if (!P_Czy_modyfikacja_ && Strings.StrEquals(Strings.STrim(v_Plik.Pelny_plik), "")) return;
-			if (!P_Czy_modyfikacja_) System.IO.File.Copy(Strings.STrim(v_Plik.Pelny_plik), Strings.STrim(parent.parent.v_FOLDER_WSPOLNY.Pelny_plik) + Strings.STrim(v_NazwaDocelowaPliku), true);
+			if (!P_Czy_modyfikacja_) System.IO.File.Copy(Files.Native(Strings.STrim(v_Plik.Pelny_plik)), Files.Native(Strings.STrim(parent.parent.v_FOLDER_WSPOLNY.Pelny_plik) + Strings.STrim(v_NazwaDocelowaPliku)), true);
 			if (TaskLink != null) TaskLink.Terminate();
 			TaskLink = Link.Provide(this);
 			TaskLink.Run();
