@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Database;
+using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
 
@@ -49,6 +51,70 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(2, contracts.Length);
             Assert.Contains(contracts, l => l.Contains("UM/1"));
             Assert.Contains(contracts, l => l.Contains("UM/2"));
+        }
+
+        /// <summary>
+        /// Supplier D/101 with contract UM/2025/07: Zmień opens it filled in; its last day typed as
+        /// 31/12/2026 and OK write it in place. Dopisz opens an empty form with today's dates;
+        /// UM/2026/01 of group G2 typed and OK add it beside the first.
+        /// </summary>
+        [Fact]
+        public void ZmienChangesTheContractInPlaceAndDopiszAddsOne()
+        {
+            Contract("D", 101, "UM/2025/07", "G1");
+            var seen = new System.Collections.Generic.List<string>();
+            int step = 0, ticks = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.DostawcaUmowa_PROC.UMOWY>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<Zapotrz.DostawcaUmowa_PROC.Dopisz_Modyf_>().FirstOrDefault(f => f.Visible);
+                Action<Form, Action> act = (on, action) => { busy = true; on.BeginInvoke((Action)(() => { action(); busy = false; })); };
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (busy)
+                {
+                }
+                else if ((step == 0 || step == 3) && form == null && Operator.Loaded(list) && BrowseReader.Lines(list).Count(l => l.Trim('|').Length > 0) == 1)
+                {
+                    Button button = step++ == 0 ? list.ButtonZmien : list.ButtonDopisz;
+                    list.BeginInvoke((Action)(() => Operator.Click(button)));
+                }
+                else if ((step == 1 || step == 4) && Operator.Loaded(form))
+                {
+                    step++;
+                    seen.Add(form.Editv_NR_Umowy.Text.Trim() + "|" + form.Editv_Gr_Asortymentow.Text.Trim() + "|" + form.Editv_Okres_OD_Data.Text + "|" + form.Editv_Okres_DO_Data.Text);
+                    if (step == 2)
+                        act(form, () => { form.Editv_Okres_DO_Data.Focus(); form.Editv_Okres_DO_Data.SelectAll(); Operator.Type(form.Editv_Okres_DO_Data, "31122026"); });
+                    else
+                        act(form, () => { Operator.Type(form.Editv_NR_Umowy, "UM/2026/01"); Operator.Type(form.Editv_Gr_Asortymentow, "G2"); });
+                }
+                else if ((step == 2 || step == 5) && form != null)
+                {
+                    step++;
+                    act(form, () => Operator.Click(form.ButtonOK));
+                }
+                else if (step == 6 && form == null && list != null && BrowseReader.Lines(list).Count(l => l.Trim('|').Length > 0) == 2)
+                {
+                    step = 7;
+                    act(list, () => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); });
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.DostawcaUmowa_PROC.DostawcaUmowa_PROC.Provide(null).Run();
+            timer.Dispose();
+
+            string today = DateTime.Today.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            Assert.True(step == 7, "step " + step + ": " + string.Join(", ", seen));
+            Assert.Equal(new[] { "UM/2025/07|G1|01/01/2024|31/12/2024", "||" + today + "|" + today }, seen);
+            var table = new TableUmowyDostawcy();
+            table.SetFields("NrUmowy,SyGrAsort,OkresUmowyOd,OkresUmowyDo");
+            DataEngine source = table.GetSource();
+            source.InitSource();
+            Assert.Equal(new[] { "UM/2025/07|G1|20240101|20261231", "UM/2026/01|G2|" + DateTime.Today.ToString("yyyyMMdd") + "|" + DateTime.Today.ToString("yyyyMMdd") },
+                Enumerable.Range(0, source.RowCount()).Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v).Trim()))).OrderBy(l => l));
         }
     }
 }

@@ -11,10 +11,10 @@ namespace Zapotrz.DostawcaUmowa_PROC
 {
 	/// <summary>
 	/// "Dopisz / modyfikuj" a standing contract of the supplier: its number, the assortment group
-	/// and the period it runs. Run(true) starts a new contract, Run() changes the one UMOWY stands
-	/// on. OK (step OK) confirms; the closing dialog then writes the contract (step Link, keyed by
-	/// the group of analytics, the supplier, the number and the assortment group) and has UMOWY read
-	/// its list again. (Written from its steps OK and Link and its caller UMOWY: the first commit
+	/// and the period it runs. Run() (Dopisz, F4) starts a new contract, Run(true) (Zmień, F5)
+	/// changes the one UMOWY stands on. OK (step OK) confirms; the closing dialog then writes the
+	/// contract (step Link, keyed by the group of analytics, the supplier, the number and the
+	/// assortment group) and has UMOWY read its list again. (Written from its steps OK and Link and its caller UMOWY: the first commit
 	/// holds no file of this form.)
 	/// </summary>
 	public class Dopisz_Modyf_ : Form
@@ -34,7 +34,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
 		public string field_v_NR_Umowy = Language.ZeroStr("", format_v_NR_Umowy);
 		public string field_v_Gr_Asortymentow = "";
 		public bool field_v_bylo_ok;
-		public bool field_v_Nowa;
+		public bool field_v_Zmiana;
 
 		private System.ComponentModel.IContainer components = null;
 		public WideLabel LabelNR_Umowy;
@@ -99,10 +99,10 @@ namespace Zapotrz.DostawcaUmowa_PROC
 			reflect.Register("v bylo ok", null, typeof(bool), delegate() { return v_bylo_ok; }, delegate(object val) { v_bylo_ok = (bool)val; }, delegate(object val) { field_v_bylo_ok = (bool)val; }, delegate() { return false; });
 		}
 
-		/// <summary>A new contract (true) or the one the list stands on.</summary>
-		public virtual void Run(bool? ParamNowa)
+		/// <summary>The contract the list stands on (true), as UMOWY's Zmień runs it.</summary>
+		public virtual void Run(bool? ParamZmiana)
 		{
-			field_v_Nowa = ParamNowa.HasValue && ParamNowa.Value;
+			field_v_Zmiana = ParamZmiana.HasValue && ParamZmiana.Value;
 			Run();
 		}
 
@@ -118,7 +118,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
 		/// <summary>A change starts from the contract the list stands on; a new one from today on.</summary>
 		private void InitializeForm()
 		{
-			if (field_v_Nowa)
+			if (!field_v_Zmiana)
 			{
 				v_NR_Umowy = "";
 				v_Gr_Asortymentow = "";

@@ -565,9 +565,16 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5
 			executionControl.ExecuteFlow(this, (Control)sender, ActiveControl);
 		}
 
-		/// <summary>OK: the values left in the controls are taken and the OK task closes the dialog.</summary>
+		/// <summary>
+		/// OK: the values left in the controls are taken and the OK task closes the dialog. As
+		/// Zaklady_MENU's DopMod, it counts only once OK is entered, so a refused group keeps it.
+		/// </summary>
 		private void ButtonOK_Click(object sender, EventArgs e)
 		{
+			if (executionControl.CurrentControl != sender)
+			{
+				return;
+			}
 			CheckBox_Validated(sender, e);
 			if (!P_Modyfikacja_ && Editv_Grupa.IsUserModified)
 			{
@@ -717,6 +724,7 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5
 			ButtonOK.Size = new System.Drawing.Size(85, 23);
 			ButtonOK.TabIndex = 20;
 			ButtonOK.Click += new EventHandler(ButtonOK_Click);
+			ButtonOK.Enter += new EventHandler(Control_Enter);
 			ButtonAnuluj = new KMPRuntime.UI.WideButton();
 			ButtonAnuluj.Name = "ButtonAnuluj";
 			ButtonAnuluj.Text = "&Anuluj";

@@ -196,8 +196,8 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5
 		}
 
 		/// <summary>
-		/// Loads the existing record for this year and group, or sets empty defaults when there is
-		/// none. It always returns true.
+		/// Loads the existing record for this year and group, or starts a new one for them when
+		/// there is none. It always returns true.
 		/// </summary>
 		private bool DataInitialize(int RowNumber)
 		{
@@ -230,11 +230,11 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5
 				}
 				else
 				{
-					// When no record is found, every field is zeroed or emptied. RowFinalize then
-					// fills them, except Rok and Grupa_asortymentu, which stay 0 and "".
+					// When no record is found, a new one takes the year and group it was looked up
+					// by; every other field is zeroed or emptied, and RowFinalize then fills them.
 					tableGrupaASortCechyPlanuLink0.ResetIdentity();
-					tableGrupaASortCechyPlanuLink0.Rok = 0;
-					tableGrupaASortCechyPlanuLink0.Grupa_asortymentu.SY_GR_asortymentu_Z = "";
+					tableGrupaASortCechyPlanuLink0.Rok = parent.parent.parent.v_Rok.Rok;
+					tableGrupaASortCechyPlanuLink0.Grupa_asortymentu.SY_GR_asortymentu_Z = parent.v_Grupa;
 					tableGrupaASortCechyPlanuLink0.CzyPlanIlosciowy.Tak_Nie_P = false;
 					tableGrupaASortCechyPlanuLink0.CzyPlanWartosciowy.Tak_Nie_P = false;
 					tableGrupaASortCechyPlanuLink0.CzyMiniMax.Tak_Nie_P = false;
