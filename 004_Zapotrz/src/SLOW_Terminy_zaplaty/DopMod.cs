@@ -398,7 +398,7 @@ namespace Zapotrz.SLOW_Terminy_zaplaty
 
 		private void InitDatabase()
 		{
-			tableSLOW_TerminyZaplatyLink1.SetFields("Kod_terminu");
+			tableSLOW_TerminyZaplatyLink1.SetFields("Kod_terminu,TerminZaplaty_Dni");
 			tableSLOW_TerminyZaplatyLink1.CreateTable();
 			tableSLOW_TerminyZaplatyLink1.SetWhereFilter("(Kod_terminu = @Kod_terminuMin)");
 			tableSLOW_TerminyZaplatyLink1.SetOrder(tableSLOW_TerminyZaplatyLink1.GetKey(1, true));
@@ -779,9 +779,9 @@ namespace Zapotrz.SLOW_Terminy_zaplaty
 
 		private void ButtonOK_Click(Object sender, EventArgs e)
 		{
-			if (executionControl.PreviousControl != null)
-				Runtime.Focus(executionControl.PreviousControl);
-			executionControl.SetReentryToPreviousControl();
+			// As Zaklady_MENU's DopMod: a click counts only once OK is entered, so a refused field keeps it.
+			if (executionControl.CurrentControl != sender)
+				return;
 			Keyboard.KeyPut(EventDefs.EventUserAction1);
 			ProcessKeys(true);
 		}
