@@ -25,6 +25,8 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 		[ParentProgram(false, true)]
 		public SLOW_Warunki_dostawy parent;
 
+		public DopMod TaskDopMod;
+		public Usun TaskUsun;
 
 		private const string format_v_sa_rekordy = "X";
 		public bool field_v_sa_rekordy;
@@ -48,6 +50,9 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 		private BrowseTable_13 TableBrowse;
 		public PictureBox ImageEmpty_Name;
 		public WideButton ButtonOK;
+		public WideButton ButtonNowy;
+		public WideButton ButtonZmien;
+		public WideButton ButtonUsun;
 		public CursorParkControl recordInitControl;
 		public CursorParkControl recordFinalizeControl;
 
@@ -166,6 +171,15 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 		{
 			if (!executionControl.IsActive)
 				return;
+			// With no entry at all the list opens the form of a new one on leaving, as Nowy does.
+			if (!v_sa_rekordy)
+			{
+				if (TaskDopMod != null)
+					TaskDopMod.Terminate();
+				TaskDopMod = DopMod.Provide(this);
+				TaskDopMod.Run();
+				ProcessKeys(true);
+			}
 			executionControl.IsActive = false;
 		}
 
@@ -194,6 +208,34 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 			// Picking an entry hands its code back to the caller and closes the list.
 			parent.RET_Numer = tableSLOW_WarunkiDostawy.Kod.K_Kod_ze_slownika;
 			Keyboard.KeyPut(EventDefs.EventClose);
+			ProcessKeys(true);
+		}
+
+		public virtual void EventCustomActivationUser_Action_4()
+		{
+			if (TaskDopMod != null)
+				TaskDopMod.Terminate();
+			TaskDopMod = DopMod.Provide(this);
+			TaskDopMod.Run();
+			ProcessKeys(true);
+			ProcessKeys(true);
+		}
+
+		public virtual void EventCustomActivationUser_Action_5()
+		{
+			if (TaskDopMod != null)
+				TaskDopMod.Terminate();
+			TaskDopMod = DopMod.Provide(this);
+			TaskDopMod.Run(true);
+			ProcessKeys(true);
+			ProcessKeys(true);
+		}
+
+		public virtual void EventCustomActivationUser_Action_3()
+		{
+			TaskUsun = Usun.Provide(this);
+			TaskUsun.Run(tableSLOW_WarunkiDostawy.Kod.K_Kod_ze_slownika);
+			ProcessKeys(true);
 			ProcessKeys(true);
 		}
 
@@ -231,6 +273,10 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 			if (executionControl.IsEditing && IsDirty())
 				RowFinalize();
 			TaskFinalize();
+			if (TaskDopMod != null)
+				TaskDopMod.Terminate();
+			if (TaskUsun != null)
+				TaskUsun.Terminate();
 			TableBrowse.UnregisterUpdateHandlers();
 			executionControl.IsActive = false;
 			UnregisterUpdateHandlers();
@@ -247,6 +293,10 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 
 		public virtual void CloseForm()
 		{
+			if (TaskDopMod != null)
+				TaskDopMod.CloseForm();
+			if (TaskUsun != null)
+				TaskUsun.CloseForm();
 			if (Visible && !executionControl.IsOnClosed)
 				Close();
 		}
@@ -318,6 +368,10 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 		{
 			try
 			{
+				if (TaskDopMod != null)
+					TaskDopMod.ProcessKeys(sendKeyBack);
+				if (TaskUsun != null)
+					TaskUsun.ProcessKeys(sendKeyBack);
 				if (!executionControl.CanAcceptKeys(this, recordInitControl))
 				{
 					Keyboard.KeyClear();
@@ -336,6 +390,21 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 				if (Keyboard.IsEventKey(nextKey, EventDefs.EventUserAction1))
 				{
 					EventCustomActivationUser_Action_1();
+					nextKey = null;
+				}
+				if (Keyboard.IsEventKey(nextKey, EventDefs.EventUserAction4))
+				{
+					EventCustomActivationUser_Action_4();
+					nextKey = null;
+				}
+				if (Keyboard.IsEventKey(nextKey, EventDefs.EventUserAction5))
+				{
+					EventCustomActivationUser_Action_5();
+					nextKey = null;
+				}
+				if (Keyboard.IsEventKey(nextKey, EventDefs.EventUserAction3))
+				{
+					EventCustomActivationUser_Action_3();
 					nextKey = null;
 				}
 				if (Main_Program.Main_Program.This.ProcessKeys(nextKey, this))
@@ -499,6 +568,54 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 			ProcessKeys(true);
 		}
 
+		private void ButtonNowy_Enter(Object sender, EventArgs e)
+		{
+			executionControl.CurrentControl = (Control)sender;
+			if (executionControl.HasControlChanged())
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		private void ButtonNowy_Click(Object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventUserAction4);
+			ProcessKeys(true);
+		}
+
+		private void ButtonZmien_Enter(Object sender, EventArgs e)
+		{
+			executionControl.CurrentControl = (Control)sender;
+			if (executionControl.HasControlChanged())
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		private void ButtonZmien_Click(Object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventUserAction5);
+			ProcessKeys(true);
+		}
+
+		private void ButtonUsun_Enter(Object sender, EventArgs e)
+		{
+			executionControl.CurrentControl = (Control)sender;
+			if (executionControl.HasControlChanged())
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+		}
+
+		private void ButtonUsun_Click(Object sender, EventArgs e)
+		{
+			if (executionControl.PreviousControl != null)
+				Runtime.Focus(executionControl.PreviousControl);
+			executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.EventUserAction3);
+			ProcessKeys(true);
+		}
+
 		private void recordInitControl_Validated(Object sender, EventArgs e)
 		{
 			if (executionControl.PreviousControl != sender)
@@ -531,6 +648,9 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 			TableBrowse = new BrowseTable_13();
 			ImageEmpty_Name = new PictureBox();
 			ButtonOK = new KMPRuntime.UI.WideButton();
+			ButtonNowy = new KMPRuntime.UI.WideButton();
+			ButtonZmien = new KMPRuntime.UI.WideButton();
+			ButtonUsun = new KMPRuntime.UI.WideButton();
 			recordInitControl = new KMPRuntime.UI.CursorParkControl();
 			recordFinalizeControl = new KMPRuntime.UI.CursorParkControl();
 			SuspendLayout();
@@ -547,7 +667,7 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 			ButtonOK.BackColor = System.Drawing.SystemColors.Control;
 			ButtonOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			ButtonOK.ForeColor = System.Drawing.SystemColors.ControlText;
-			ButtonOK.Location = new System.Drawing.Point(310, 375);
+			ButtonOK.Location = new System.Drawing.Point(55, 375);
 			ButtonOK.Name = "ButtonOK";
 			ButtonOK.Size = new System.Drawing.Size(80, 23);
 			ButtonOK.TabIndex = 2;
@@ -555,6 +675,39 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 			ButtonOK.Text = "&OK";
 			ButtonOK.Click += new System.EventHandler(ButtonOK_Click);
 			ButtonOK.Enter += new System.EventHandler(ButtonOK_Enter);
+			ButtonNowy.BackColor = System.Drawing.SystemColors.Control;
+			ButtonNowy.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			ButtonNowy.ForeColor = System.Drawing.SystemColors.ControlText;
+			ButtonNowy.Location = new System.Drawing.Point(140, 375);
+			ButtonNowy.Name = "ButtonNowy";
+			ButtonNowy.Size = new System.Drawing.Size(80, 23);
+			ButtonNowy.TabIndex = 3;
+			ButtonNowy.TabStop = false;
+			ButtonNowy.Text = "&Nowy";
+			ButtonNowy.Click += new System.EventHandler(ButtonNowy_Click);
+			ButtonNowy.Enter += new System.EventHandler(ButtonNowy_Enter);
+			ButtonZmien.BackColor = System.Drawing.SystemColors.Control;
+			ButtonZmien.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			ButtonZmien.ForeColor = System.Drawing.SystemColors.ControlText;
+			ButtonZmien.Location = new System.Drawing.Point(225, 375);
+			ButtonZmien.Name = "ButtonZmien";
+			ButtonZmien.Size = new System.Drawing.Size(80, 23);
+			ButtonZmien.TabIndex = 4;
+			ButtonZmien.TabStop = false;
+			ButtonZmien.Text = "&Zmień";
+			ButtonZmien.Click += new System.EventHandler(ButtonZmien_Click);
+			ButtonZmien.Enter += new System.EventHandler(ButtonZmien_Enter);
+			ButtonUsun.BackColor = System.Drawing.SystemColors.Control;
+			ButtonUsun.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			ButtonUsun.ForeColor = System.Drawing.SystemColors.ControlText;
+			ButtonUsun.Location = new System.Drawing.Point(310, 375);
+			ButtonUsun.Name = "ButtonUsun";
+			ButtonUsun.Size = new System.Drawing.Size(80, 23);
+			ButtonUsun.TabIndex = 5;
+			ButtonUsun.TabStop = false;
+			ButtonUsun.Text = "&Usuń";
+			ButtonUsun.Click += new System.EventHandler(ButtonUsun_Click);
+			ButtonUsun.Enter += new System.EventHandler(ButtonUsun_Enter);
 			recordInitControl.Location = new System.Drawing.Point(-500, -500);
 			recordInitControl.Name = "recordInitControl";
 			recordInitControl.Size = new System.Drawing.Size(10, 20);
@@ -563,13 +716,16 @@ namespace Zapotrz.SLOW_Warunki_dostawy
 			recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
 			recordFinalizeControl.Name = "recordFinalizeControl";
 			recordFinalizeControl.Size = new System.Drawing.Size(10, 20);
-			recordFinalizeControl.TabIndex = 3;
+			recordFinalizeControl.TabIndex = 6;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
 			ClientSize = new System.Drawing.Size(400, 410);
 			Controls.Add(TableBrowse);
 			Controls.Add(ImageEmpty_Name);
 			Controls.Add(ButtonOK);
+			Controls.Add(ButtonNowy);
+			Controls.Add(ButtonZmien);
+			Controls.Add(ButtonUsun);
 			Controls.Add(recordInitControl);
 			Controls.Add(recordFinalizeControl);
 			ForeColor = System.Drawing.SystemColors.WindowText;
