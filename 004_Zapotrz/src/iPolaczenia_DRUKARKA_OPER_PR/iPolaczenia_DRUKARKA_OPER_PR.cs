@@ -163,9 +163,10 @@ public class iPolaczenia_DRUKARKA_OPER_PR : Form
       return true;
    }
 
-   private void siatka_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
+   /// <summary>Mono's grid raises no RowValidating; RowLeave comes with the row's values taken.</summary>
+   private void siatka_RowLeave(object sender, DataGridViewCellEventArgs e)
    {
-      e.Cancel = !ZapiszWiersz(siatka.Rows[e.RowIndex]);
+      ZapiszWiersz(siatka.Rows[e.RowIndex]);
    }
 
    private void buttonUsun_Click(object sender, EventArgs e)
@@ -175,6 +176,8 @@ public class iPolaczenia_DRUKARKA_OPER_PR : Form
       {
          return;
       }
+      // Emptied first: the row left as it goes (RowLeave) is then not written again.
+      wiersz.Cells[0].Value = "";
       TableDrukarki polaczenie;
       if (polaczenia.TryGetValue(wiersz, out polaczenie))
       {
@@ -284,7 +287,7 @@ public class iPolaczenia_DRUKARKA_OPER_PR : Form
       siatka.Size = new System.Drawing.Size(376, 260);
       siatka.RowHeadersWidth = 24;
       siatka.AllowUserToDeleteRows = false;
-      siatka.RowValidating += new DataGridViewCellCancelEventHandler(siatka_RowValidating);
+      siatka.RowLeave += new DataGridViewCellEventHandler(siatka_RowLeave);
       buttonUsun.Text = "Usuń";
       buttonUsun.Location = new System.Drawing.Point(212, 282);
       buttonUsun.Click += new EventHandler(buttonUsun_Click);
