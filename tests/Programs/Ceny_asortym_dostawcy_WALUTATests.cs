@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Auth;
+using KMPRuntime.Database;
 using KMPRuntime.Lang;
+using Zapotrz.Model;
 using Xunit;
 
 namespace Zapotrz.Tests.Programs
@@ -88,6 +91,146 @@ namespace Zapotrz.Tests.Programs
             Assert.True(step == 6, "step " + step + ": " + string.Join(", ", shown));
             Assert.Equal(new[] { "Nieprawidłowy numer analizy." }, shown.Skip(Math.Max(before, 0)));
             Assert.True(stayed);
+        }
+            private static void Line(int year, string item, decimal quantity)
+        {
+            var line = new TableAnalizy();
+            line.CreateTable();
+            line.RokAnal.Rok = year;
+            line.NrAnalizy = 5;
+            line.SyMat = item;
+            line.Branza = 3;
+            line.IloscZap = quantity;
+            line.Write();
+            var offer = new TableAnalizyDostawcy();
+            offer.CreateTable();
+            offer.RokAnalizy.Rok = year;
+            offer.NrAnalizy = 5;
+            offer.Dostawca.Konto_anal_ = 100;
+            offer.Symat.SY_asortymentu_Z = item;
+            offer.Write();
+        }
+
+        private static void Currency(string symbol)
+        {
+            var currency = new TableBWWALUTY();
+            currency.CreateTable();
+            currency.SyWal = symbol;
+            currency.Aktywny = true;
+            currency.Write();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Zapotrz.Ceny_asortym_dostawcy_WALUTA.BROWSETable_17Row> Rows(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                if (child is Zapotrz.Ceny_asortym_dostawcy_WALUTA.BROWSETable_17Row row) yield return row;
+                foreach (var r in Rows(child)) yield return r;
+            }
+        }
+
+        /// <summary>
+        /// Analysis 5 of this year with M1 (10) and M2 (4) in branch 3, supplier 100 offering both,
+        /// currencies EUR and USD: the operator types 5, Tab, Tab, 100, Tab (the offer date is asked
+        /// for and left with Anuluj) and the price list comes up with M1 and M2. On M1 "Zmiana waluty":
+        /// XYZ typed and left is refused ("Niepoprawny symbol waluty"), EUR and 12.5 are taken with
+        /// OK; Esc ends the list and the window. M1's line holds 12.5 EUR, M2's is left as it was.
+        /// </summary>
+        [Fact]
+        public void TheLinesAreListedAndAPriceInAKnownCurrencyKept()
+        {
+            int year = DateTime.Today.Year;
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.CreateTable();
+            rights.Operator.Operator = Users.User(0).ToUpper();
+            rights.Branza = 3;
+            rights.Write();
+            Line(year, "M1", 10);
+            Line(year, "M2", 4);
+            Currency("EUR");
+            Currency("USD");
+            var seen = new List<string>();
+            string[] listed = null;
+            Form busy = null;
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+                var top = forms.LastOrDefault();
+                var form = Application.OpenForms.OfType<Zapotrz.Ceny_asortym_dostawcy_WALUTA.Wybor>().FirstOrDefault(f => f.Visible);
+                var offer = top as Zapotrz.Ceny_asortym_dostawcy_WALUTA.Dane_Oferty_1;
+                var currency = top as Zapotrz.Ceny_asortym_dostawcy_WALUTA.Waluta;
+                var browse = form == null ? null : form.TaskBROWSE;
+                var rows = browse == null ? new List<Zapotrz.Ceny_asortym_dostawcy_WALUTA.BROWSETable_17Row>() : Rows(browse).Where(r => r.Visible).ToList();
+                // One action a tick, each once the last has run to its end (or opened a window).
+                Action<Form, Action> act = (f, action) => { busy = f; f.BeginInvoke((Action)(() => { try { action(); } catch (Exception e) { System.Console.WriteLine(e); } if (busy == f) busy = null; })); };
+                Action look = () => seen.Add(KMPRuntime.Flow.FormStack.Stack.MainHandlers.StatusMessage + "|" + (currency.ActiveControl == null ? "" : currency.ActiveControl.Name));
+                if (++ticks > 900)
+                    Operator.CloseAll();
+                else if (top == null || top == busy || !Operator.Loaded(top))
+                {
+                }
+                else if (top == form && step < 6)
+                {
+                    // 5, Tab (to the year), Tab (to the supplier), 100, Tab.
+                    int now = step++;
+                    if (now == 0) act(form, () => { form.Editv_nr_analizy.Focus(); Operator.Click(form.Editv_nr_analizy); });
+                    if (now == 1) act(form, () => Operator.Type(form.Editv_nr_analizy, "5"));
+                    if (now == 2) act(form, () => Operator.Press(form, Keys.Tab));
+                    if (now == 3) act(form, () => Operator.Press(form, Keys.Tab));
+                    if (now == 4) act(form, () => Operator.Type(form.ActiveControl, "100"));
+                    if (now == 5) act(form, () => Operator.Press(form, Keys.Tab));
+                }
+                else if (offer != null && step == 6)
+                {
+                    // The offer's data are asked for: the operator leaves them with Anuluj.
+                    step = 7;
+                    act(offer, () => Operator.Click(offer.ButtonAnuluj));
+                }
+                else if (top == form && step == 7 && rows.Count > 0)
+                {
+                    step = 8;
+                    listed = rows.Select(r => r.EdittableAnalizyDostawcy_Symat_SY_asortymentu_Z.Text.Trim()).ToArray();
+                    act(form, () => Operator.Click(browse.ButtonZmiana_waluty));
+                }
+                else if (currency != null && step >= 8 && step < 14)
+                {
+                    // On M1's line: XYZ left with Tab (refused), then EUR, the price and OK.
+                    int now = step++;
+                    if (now == 8) act(currency, () => { currency.Editv_Waluta.Focus(); Operator.Click(currency.Editv_Waluta); Operator.Type(currency.Editv_Waluta, "XYZ"); });
+                    if (now == 9) act(currency, () => Operator.Press(currency, Keys.Tab));
+                    if (now == 10) { look(); act(currency, () => { currency.Editv_Waluta.SelectAll(); Operator.Type(currency.Editv_Waluta, "EUR"); }); }
+                    if (now == 11) act(currency, () => Operator.Press(currency, Keys.Tab));
+                    if (now == 12) { look(); act(currency, () => { currency.Editv_Cena_wartosc.Focus(); Operator.Click(currency.Editv_Cena_wartosc); Operator.Type(currency.Editv_Cena_wartosc, "12.5"); }); }
+                    if (now == 13) act(currency, () => Operator.Click(currency.ButtonEmpty_Name));
+                }
+                else if (top == form && step >= 14)
+                {
+                    // The operator ends the list and the window with Esc.
+                    step++;
+                    act(form, () => { Keyboard.KeyPress(Keys.Escape); form.ProcessKeys(false); });
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Ceny_asortym_dostawcy_WALUTA.Ceny_asortym_dostawcy_WALUTA.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(ticks <= 900, "step " + step + ": " + string.Join(", ", seen));
+            Assert.Equal(new[] { "M1", "M2" }, listed);
+            Assert.Equal(new[] { "Niepoprawny symbol waluty|Editv_Waluta", "|Editv_Cena_wartosc" }, seen);
+            var kept = new TableAnalizyDostawcy();
+            kept.SetFields("RokAnalizy,NrAnalizy,Dostawca,Symat,CenaDost,Waluta");
+            DataEngine source = kept.GetSource();
+            source.InitSource();
+            Assert.Equal(new[] { "M1|12.5|EUR", "M2|0|" }, Enumerable.Range(0, source.RowCount()).Select(i =>
+            {
+                kept.ReadSymat(source.ReadRow(i));
+                kept.ReadCenaDost(source.ReadRow(i));
+                kept.ReadWaluta(source.ReadRow(i));
+                return kept.Symat.SY_asortymentu_Z.Trim() + "|" + kept.CenaDost.wartosc.ToString(System.Globalization.CultureInfo.InvariantCulture) + "|" + kept.Waluta.K_Kod_ze_slownika.Trim();
+            }).OrderBy(v => v));
         }
     }
 }

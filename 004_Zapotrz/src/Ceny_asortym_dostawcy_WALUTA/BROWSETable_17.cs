@@ -438,7 +438,7 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
             tableAnalizyDostawcy.RegisterSymat(reflect);
             tableAnalizyDostawcy.RegisterCenaDost(reflect);
             tableAnalizyDostawcy.RegisterCenaDostPL(reflect);
-            tableAnalizyDostawcy.RegisterDataOfertyDostawcy(reflect);
+            tableAnalizyDostawcy.RegisterWaluta(reflect);
             data_v_cena.Register(reflect, "v cena");
             tableFenterenLink13.RegisterSyMat(reflect);
             tableFenterenLink13.RegisterNaMat(reflect);
@@ -506,7 +506,7 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
                 tableAnalizyDostawcy.ReadSymat(srcRow);
                 tableAnalizyDostawcy.ReadCenaDost(srcRow);
                 tableAnalizyDostawcy.ReadCenaDostPL(srcRow);
-                tableAnalizyDostawcy.ReadDataOfertyDostawcy(srcRow);
+                tableAnalizyDostawcy.ReadWaluta(srcRow);
                 // v_cena mirrors CenaDostPL here because the handler that normally keeps them in
                 // step is detached at this point.
                 v_cena.wartosc = tableAnalizyDostawcy.CenaDostPL.wartosc;
@@ -636,7 +636,7 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
                 tableAnalizyDostawcy.Symat.SY_asortymentu_Z = "";
                 tableAnalizyDostawcy.CenaDost.wartosc = 0;
                 tableAnalizyDostawcy.CenaDostPL.wartosc = 0;
-                tableAnalizyDostawcy.DataOfertyDostawcy.Data_string = "";
+                tableAnalizyDostawcy.Waluta.K_Kod_ze_slownika = "";
                 v_cena.wartosc = tableAnalizyDostawcy.CenaDostPL.wartosc;
                 if (DataSource13tableFenteren != null)
                 {
