@@ -205,9 +205,9 @@ namespace Zapotrz.Tests.Programs
                     if (now == 12) { look(); act(currency, () => { currency.Editv_Cena_wartosc.Focus(); Operator.Click(currency.Editv_Cena_wartosc); Operator.Type(currency.Editv_Cena_wartosc, "12.5"); }); }
                     if (now == 13) act(currency, () => Operator.Click(currency.ButtonEmpty_Name));
                 }
-                else if (top == form && step >= 14)
+                else if (top == form && (step > 14 || (step == 14 && rows.Count > 0 && rows[0].EdittableAnalizyDostawcy_Waluta_K_Kod_ze_slownika.Text.Trim() == "EUR")))
                 {
-                    // The operator ends the list and the window with Esc.
+                    // Once M1's line shows EUR, the operator ends the list and the window with Esc.
                     step++;
                     act(form, () => { Keyboard.KeyPress(Keys.Escape); form.ProcessKeys(false); });
                 }

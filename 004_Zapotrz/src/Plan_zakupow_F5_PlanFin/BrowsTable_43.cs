@@ -231,7 +231,6 @@ namespace Zapotrz.Plan_zakupow_F5_PlanFin
                 tablePlan_Zakupow.ReadOperBlokEC(dRow);
                 tablePlan_Zakupow.ReadDataBlokEC(dRow);
                 tablePlan_Zakupow.ReadNrPlanuFin(dRow);
-                tablePlan_Zakupow.ReadWygnerowano(dRow);
                 this.TableDataRow = RowNumber;
             }
             return true;
