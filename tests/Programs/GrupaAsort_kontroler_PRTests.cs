@@ -77,6 +77,70 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "KON1", "KON2" }, listed.OrderBy(s => s));
         }
 
+        /// <summary>
+        /// The controller ANOWAK is current, and with him BHP02, the first group; the operator clicks ELE01's
+        /// button: the link K|ANOWAK|ELE01 is written and the button shows X; clicked again, the link is deleted.
+        /// </summary>
+        [Fact]
+        public void TheClickedGroupIsToggled()
+        {
+            Person(1, "K", "ANOWAK");
+            foreach (string symbol in new[] { "BHP02", "ELE01", "PAP03" })
+            {
+                var group = new TableSGrup();
+                group.CreateTable();
+                group.SyGrup.SY_GR_asortymentu_Z = symbol;
+                group.NaGrup.nazwa = "Grupa " + symbol;
+                group.Write();
+            }
+            var seen = new List<string>();
+            int step = 0, ticks = 0, wait = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
+                AsortymentTableRow row = list == null ? null : Descendants(list).OfType<AsortymentTableRow>()
+                    .FirstOrDefault(r => r.Visible && Strings.STrim(r.EdittableSGrup_SyGrup_SY_GR_asortymentu_Z.Text) == "ELE01");
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (busy || ++wait < 10)
+                {
+                }
+                else if (step < 2 && Operator.Loaded(list) && row != null)
+                {
+                    step++;
+                    wait = 0;
+                    if (step == 2) seen.Add(Links() + "/" + row.Button_1.Text);
+                    busy = true;
+                    list.BeginInvoke((Action)(() => { Operator.Click(row.Button_1); busy = false; }));
+                }
+                else if (step >= 2 && list != null)
+                {
+                    if (step++ == 2) seen.Add(Links());
+                    Keyboard.KeyPress(Keys.Escape);
+                    list.ProcessKeys(false);
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.GrupaAsort_kontroler_PR.GrupaAsort_kontroler_PR.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(ticks <= 600, "the program did not end");
+            Assert.Equal(new[] { "K|ANOWAK|ELE01/X", "" }, seen);
+        }
+
+        private static string Links()
+        {
+            var table = new TableGrAsort_DecydKontr();
+            table.SetFields("TYP,IdDecKontr,SyGrupyAsort");
+            KMPRuntime.Database.DataEngine source = table.GetSource();
+            source.InitSource();
+            return string.Join(",", Enumerable.Range(0, source.RowCount())
+                .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v).Trim()))));
+        }
+
         private static IEnumerable<Control> Descendants(Control control)
         {
             foreach (Control child in control.Controls)

@@ -281,6 +281,11 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
 				DataScroll.Value = row + dataScrollPosition;
 				if (!SetupRowsPosition() && parentTask != null)
 					parentTask.Terminate();
+				// The field left last is the same field of the row now current, so a row's button
+				// (which gives the focus back to it) stays on its own row.
+				Control previous = parentTask.executionControl.PreviousControl;
+				if (previous != null && previous.Parent is AsortymentTableRow && previous.Parent != SelectedRow)
+					parentTask.executionControl.PreviousControl = SelectedRow.Controls[previous.Name];
 			}
 		}
 
