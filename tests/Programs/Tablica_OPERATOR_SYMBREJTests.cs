@@ -74,6 +74,65 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "ADAMN/Adam Nowak", "JANK/Jan Kowalski" }, listed.OrderBy(s => s));
         }
 
+        /// <summary>
+        /// The operator PWISNIEW, with no register yet, clicks "Dopisz wszystkie": he is given the three
+        /// registers of the dictionary, the screen stays and lists them as his; Esc ends the program.
+        /// </summary>
+        [Fact]
+        public void DopiszWszystkieListsTheNewRegisters()
+        {
+            Operator("PWISNIEW", "Piotr Wiśniewski");
+            foreach (string symbol in new[] { "ZAO", "INW", "REM" })
+            {
+                var register = new TableSLOW_Rejestr_temat();
+                register.CreateTable();
+                register.SymbRej.K_Kod_ze_slownika = symbol;
+                register.NazwRej = "Rejestr " + symbol;
+                register.Write();
+            }
+            List<string> listed = null;
+            int step = 0, ticks = 0, wait = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                    Programs.Operator.CloseAll();
+                else if (busy || ++wait < 10)
+                {
+                }
+                else if (step == 0 && Programs.Operator.Loaded(list))
+                {
+                    step = 1;
+                    wait = 0;
+                    busy = true;
+                    list.BeginInvoke((Action)(() => { Programs.Operator.Click(list.ButtonDopisz_ALL); busy = false; }));
+                }
+                else if (step >= 1 && list != null)
+                {
+                    if (step++ == 1)
+                        listed = Descendants(list).OfType<TAB_SYMBREJTableRow>().Where(r => r.Visible)
+                            .Select(r => Strings.STrim(r.EdittableUprawnienia_OPERATORA_SymbRej_K_Kod_ze_slowni.Text) + "/" + Strings.STrim(r.EdittableSLOW_Rejestr_tematLink6_NazwRej.Text)).ToList();
+                    Keyboard.KeyPress(Keys.Escape);
+                    list.ProcessKeys(false);
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Tablica_OPERATOR_SYMBREJ.Tablica_OPERATOR_SYMBREJ.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(ticks <= 600, "the program did not end");
+            Assert.Equal(new[] { "INW/Rejestr INW", "REM/Rejestr REM", "ZAO/Rejestr ZAO" }, listed);
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.SetFields("Operator,SymbRej");
+            KMPRuntime.Database.DataEngine source = rights.GetSource();
+            source.InitSource();
+            Assert.Equal(new[] { "PWISNIEW|INW", "PWISNIEW|REM", "PWISNIEW|ZAO" }, Enumerable.Range(0, source.RowCount())
+                .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v).Trim()))).OrderBy(v => v));
+        }
+
         private static IEnumerable<Control> Descendants(Control control)
         {
             foreach (Control child in control.Controls)

@@ -495,7 +495,9 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ {
         
         /// <summary>
         /// Grants the current operator every register of the dictionary (Dopisz_ALL), then shows
-        /// the operator's registers again.
+        /// the operator's registers again, in the list as Tab does: that list takes the refresh
+        /// Dopisz_ALL queues, and a list that only shows its first row would close once per load
+        /// (the second close ending this screen).
         /// </summary>
         public virtual void EventCustomActivationUser_Action_5() {
             this.TaskDopisz_ALL = Dopisz_ALL.Provide(this);
@@ -504,7 +506,7 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ {
                 this.TaskTAB_SYMBREJ.Terminate();
             }
             this.TaskTAB_SYMBREJ = TAB_SYMBREJ.Provide(this);
-            this.TaskTAB_SYMBREJ.Run();
+            this.TaskTAB_SYMBREJ.Run(new System.Nullable<bool>(true));
             this.ProcessKeys(true);
             this.ProcessKeys(true);
         }
