@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
 
@@ -43,6 +44,78 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "A01|Blachy|B|||Nie", "B01|Rury|I||Tak|Nie" }, listed);
             Assert.False(program.Visible);
+        }
+
+        /// <summary>
+        /// Nowy, GR01 (which exists) typed and Tab: refused with "Taki symbol grupy już istnieje !!!"
+        /// (answered with its OK), the cursor back in the symbol; Anuluj ends it, and GR01 keeps its name.
+        /// </summary>
+        [Fact]
+        public void AnExistingSymbolIsRefusedAndItsGroupKept()
+        {
+            Group("GR01", "Materialy biurowe", "", false);
+            var seen = new System.Collections.Generic.List<string>();
+            var answered = new System.Collections.Generic.HashSet<Form>();
+            int step = 0, ticks = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.SLOW_Gr_asortymentow_MELVONIA.SLOW_Gr_asortymentow_MELVONIA>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<Zapotrz.SLOW_Gr_asortymentow_MELVONIA.DodajZmien>().FirstOrDefault(f => f.Visible);
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                Action<Action> act = action => { busy = true; form.BeginInvoke((Action)(() => { action(); busy = false; })); };
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (message != null && Operator.Loaded(message) && answered.Add(message))
+                {
+                    seen.Add(message.Controls.OfType<Label>().Single().Text.Trim());
+                    message.BeginInvoke((Action)(() => Operator.Click(message.Controls.OfType<Button>().Single())));
+                }
+                else if (busy || message != null)
+                {
+                }
+                else if (step == 0 && Operator.Loaded(list))
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)(() => Operator.Click(list.ButtonNowy)));
+                }
+                else if (step == 1 && Operator.Loaded(form))
+                {
+                    step = 2;
+                    act(() => Operator.Type(form.Editv_Symbol_grupy_SY_GR_asortymentu_Z, "GR01"));
+                }
+                else if (step == 2)
+                {
+                    step = 3;
+                    act(() => Operator.Press(form, Keys.Tab));
+                }
+                else if (step == 3 && form != null)
+                {
+                    step = 4;
+                    seen.Add(form.ActiveControl.Name);
+                    form.BeginInvoke((Action)(() => Operator.Click(form.ButtonAnuluj)));
+                }
+                else if (step == 4 && form == null && list != null)
+                {
+                    step = 5;
+                    list.Close();
+                }
+            };
+            Zapotrz.Const.EventMap.Initialize();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.SLOW_Gr_asortymentow_MELVONIA.SLOW_Gr_asortymentow_MELVONIA.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(step == 5, "step " + step);
+            Assert.Equal(new[] { "Taki symbol grupy już istnieje !!!", "Editv_Symbol_grupy_SY_GR_asortymentu_Z" }, seen);
+            var table = new TableSGrup();
+            table.SetFields("SyGrup,NaGrup");
+            KMPRuntime.Database.DataEngine source = table.GetSource();
+            source.InitSource();
+            Assert.Equal(new[] { "GR01|Materialy biurowe" }, Enumerable.Range(0, source.RowCount())
+                .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v).Trim()))));
         }
     }
 }

@@ -627,7 +627,7 @@ namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA {
         /// <summary>
         /// The lookup runs before the rebind, so the controls show the reloaded row.
         /// </summary>
-        private void Update_P_SymbolGrupy(object sender, System.EventArgs e) {
+        private void Update_v_Symbol_grupy(object sender, System.EventArgs e) {
             this.LoadTableRow6tableSGrup();
             this.BindControls();
         }
@@ -638,16 +638,17 @@ namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA {
         }
         
         /// <summary>
-        /// Repeats the group lookup after P_SymbolGrupy changes, and v_Jest_GRUPA records whether a
-        /// row with that symbol exists. This method and DataInitialize use the same query and the
-        /// same field reads, so a change to one must be made to the other.
+        /// Repeats the group lookup after the symbol typed (v_Symbol_grupy) changes, and
+        /// v_Jest_GRUPA records whether a row with that symbol exists. This method and
+        /// DataInitialize use the same query and the same field reads, so a change to one must be
+        /// made to the other.
         /// </summary>
         private void LoadTableRow6tableSGrup() {
             // Returns without querying while the source is null, that is, before InitDatabase and
             // after Terminate.
             if ((this.DataSource6tableSGrup != null)) {
-                this.DataSource6tableSGrup.AddQuery("SyGrupMin", this.tableSGrupLink6.PrepareSyGrup(this.P_SymbolGrupy));
-                this.DataSource6tableSGrup.AddQuery("SyGrupMax", this.tableSGrupLink6.PrepareSyGrup(this.P_SymbolGrupy));
+                this.DataSource6tableSGrup.AddQuery("SyGrupMin", this.tableSGrupLink6.PrepareSyGrup(this.v_Symbol_grupy.SY_GR_asortymentu_Z));
+                this.DataSource6tableSGrup.AddQuery("SyGrupMax", this.tableSGrupLink6.PrepareSyGrup(this.v_Symbol_grupy.SY_GR_asortymentu_Z));
                 this.DataSource6tableSGrup.ReinitSource();
             }
             if ((this.DataSource6tableSGrup != null)) {
@@ -713,13 +714,13 @@ namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA {
             this.eventUpdate_P_Modyfikacja_ += new System.EventHandler(this.BindControls);
             
             // Handler for P_SymbolGrupy
-            this.eventUpdate_P_SymbolGrupy += new System.EventHandler(this.Update_P_SymbolGrupy);
+            this.eventUpdate_P_SymbolGrupy += new System.EventHandler(this.BindControls);
             
             // Handler for v_Czy_zbiorcza_
             this.eventUpdate_v_Czy_zbiorcza_ += new System.EventHandler(this.BindControls);
             
             // Handler for v_Symbol_grupy
-            this.v_Symbol_grupy.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(this.BindControls);
+            this.v_Symbol_grupy.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(this.Update_v_Symbol_grupy);
             
             // Handler for TableSGrup.SyGrup
             this.tableSGrupLink6.SyGrup.eventUpdate_SY_GR_asortymentu_Z += new System.EventHandler(this.BindControls);
@@ -781,13 +782,13 @@ namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA {
             this.eventUpdate_P_Modyfikacja_ -= new System.EventHandler(this.BindControls);
             
             // Handler for P_SymbolGrupy
-            this.eventUpdate_P_SymbolGrupy -= new System.EventHandler(this.Update_P_SymbolGrupy);
+            this.eventUpdate_P_SymbolGrupy -= new System.EventHandler(this.BindControls);
             
             // Handler for v_Czy_zbiorcza_
             this.eventUpdate_v_Czy_zbiorcza_ -= new System.EventHandler(this.BindControls);
             
             // Handler for v_Symbol_grupy
-            this.v_Symbol_grupy.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(this.BindControls);
+            this.v_Symbol_grupy.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(this.Update_v_Symbol_grupy);
             
             // Handler for TableSGrup.SyGrup
             this.tableSGrupLink6.SyGrup.eventUpdate_SY_GR_asortymentu_Z -= new System.EventHandler(this.BindControls);
@@ -1413,9 +1414,9 @@ namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA {
             if ((this.DataSource6tableSGrup != null)) {
                 // Min and Max are both set to the same symbol. The filter set in InitDatabase
                 // compares SyGrup with SyGrupMin only, so this is an exact-match lookup by
-                // P_SymbolGrupy.
-                this.DataSource6tableSGrup.AddQuery("SyGrupMin", this.tableSGrupLink6.PrepareSyGrup(this.P_SymbolGrupy));
-                this.DataSource6tableSGrup.AddQuery("SyGrupMax", this.tableSGrupLink6.PrepareSyGrup(this.P_SymbolGrupy));
+                // v_Symbol_grupy (in edit mode TaskInitialize has set it to P_SymbolGrupy).
+                this.DataSource6tableSGrup.AddQuery("SyGrupMin", this.tableSGrupLink6.PrepareSyGrup(this.v_Symbol_grupy.SY_GR_asortymentu_Z));
+                this.DataSource6tableSGrup.AddQuery("SyGrupMax", this.tableSGrupLink6.PrepareSyGrup(this.v_Symbol_grupy.SY_GR_asortymentu_Z));
                 this.DataSource6tableSGrup.ReinitSource();
             }
             if ((this.DataSource6tableSGrup != null)) {
@@ -1668,7 +1669,7 @@ namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA {
             if ((tabIndex == (Editv_Symbol_grupy_SY_GR_asortymentu_Z.TabIndex + 1))) {
                 // The duplicate-symbol check applies only when adding (P_Modyfikacja_ false).
                 // v_Jest_GRUPA holds the result of the last group lookup, made in
-                // LoadTableRow6tableSGrup or DataInitialize. Both of those query by P_SymbolGrupy.
+                // LoadTableRow6tableSGrup or DataInitialize. Both of those query by the symbol typed.
                 if (((Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc) == false) 
                             && (this.v_Jest_GRUPA && (this.P_Modyfikacja_ == false)))) {
                     // Only forward movement is checked. Leaving the field with Shift+Tab passes
