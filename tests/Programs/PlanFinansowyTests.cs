@@ -49,6 +49,66 @@ namespace Zapotrz.Tests.Programs
             Assert.Contains(lines, l => l.Split('|').Contains("P1") && l.Contains("Remonty"));
         }
 
+        /// <summary>
+        /// "Plan finansowy - budżet" with a plan listed: "Wydziały F7" opens the plan's departments
+        /// (Plan_finansowy_WYDZIAL_Przegl), which list its department line (their grid reads
+        /// Blokada and WPlanOgolemRok of each line, which the list had not selected).
+        /// </summary>
+        [Fact]
+        public void TheBudgetsDepartmentsAreListed()
+        {
+            var plan = new TablePlanFinansowy();
+            plan.CreateTable();
+            plan.Rok.Rok = DateTime.Today.Year;
+            plan.NrPlanu = "P1";
+            plan.OpisPozycji = "Remonty";
+            plan.Write();
+            var split = new TablePlanFinWydzialyMC();
+            split.CreateTable();
+            split.RokPlanu.Rok = DateTime.Today.Year;
+            split.Wydzial.K_Kod_ze_slownika = "W1";
+            split.NrPlanu.K_Kod_ze_slownika = "P1";
+            split.Write();
+
+            string[] listed = null;
+            int ticks = 0;
+            bool clicked = false, left = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var budget = Application.OpenForms.OfType<Zapotrz.Plan_finansowy_PRF5_wer2.Brows>().FirstOrDefault(f => f.Visible);
+                var departments = Application.OpenForms.OfType<Zapotrz.Plan_finansowy_WYDZIAL_Przegl.Brows>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                {
+                    Operator.CloseAll();
+                }
+                else if (!clicked && Operator.Loaded(budget) && BrowseReader.Lines(budget).Any(l => l.Split('|').Contains("P1")))
+                {
+                    clicked = true;
+                    budget.BeginInvoke((Action)(() => Operator.Click(budget.ButtonWydzialy)));
+                }
+                else if (listed == null && Operator.Loaded(departments) && BrowseReader.Lines(departments).Any(l => l.Split('|').Contains("W1")))
+                {
+                    listed = BrowseReader.Lines(departments);
+                    departments.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); departments.ProcessKeys(false); }));
+                }
+                else if (listed != null && departments == null && !left && Operator.Loaded(budget))
+                {
+                    left = true;
+                    budget.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); budget.ProcessKeys(false); }));
+                }
+            };
+            var year = YearDialog.AcceptOnce();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Plan_finansowy_PRF5_wer2.Plan_finansowy_PRF5_wer2.Provide(null).Run();
+            timer.Dispose();
+            year.Dispose();
+
+            Assert.True(ticks <= 600, "the windows did not end");
+            Assert.NotNull(listed);
+        }
+
         /// <summary>"Plan finansowy - wydziały" (Plan_finansowy_WYDZIAL_PRF5): the department's plans of the year.</summary>
         [Fact]
         public void TheDepartmentsPlanListsItsPlans()

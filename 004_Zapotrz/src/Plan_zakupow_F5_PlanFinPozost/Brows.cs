@@ -169,7 +169,7 @@ namespace Zapotrz.Plan_zakupow_F5_PlanFinPozost
 		/// <summary>The positions of the material in the plan of the year (and department, when given).</summary>
 		private void InitDatabase()
 		{
-			tablePlan_Zakupow.SetFields("Rok,LpZapisu,LpPozycjiGl,GrAsort,WYDZIAL,SyMat,Nazwa,Miesiac,Jm,Ilosc,WartoLc,KorektaWartosc,WykonanieWartoLc,NrPlanuFin,Zaklad");
+			tablePlan_Zakupow.SetFields("Rok,LpZapisu,LpPozycjiGl,GrAsort,WYDZIAL,SyMat,Nazwa,Miesiac,Jm,Ilosc,Cena,DataCeny,WartoLc,KorektaWartosc,WykonanieWartoLc,DataWprowadzenia,BlokadaEC,OperBlokEC,DataBlokEC,NrPlanuFin,Zaklad,Wygnerowano");
 			tablePlan_Zakupow.CreateTable();
 			tablePlan_Zakupow.SetWhereFilter("(Rok = @RokMin) AND (NrPlanuFin = @NrPlanuFinMin) AND (SyMat = @SyMatMin) AND ((@WYDZIALMinOption = 1) OR ((WYDZIAL = @WYDZIALMin)))");
 			tablePlan_Zakupow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePlan_Zakupow.GetKey(2, true));

@@ -222,7 +222,7 @@ namespace Zapotrz.Plan_zakupow_F5_Wydzialy
 		/// <summary>The department lines (no material) of the group in the year's plan of the plant.</summary>
 		private void InitDatabase()
 		{
-			tablePlan_Zakupow.SetFields("Rok,LpPozycjiGl,GrAsort,WYDZIAL,Zaklad,SyMat,LpZapisu");
+			tablePlan_Zakupow.SetFields("Rok,LpPozycjiGl,GrAsort,WYDZIAL,Zaklad,SyMat,LpZapisu,Nazwa,Miesiac,Jm,Ilosc,Cena,DataCeny,WartoLc,WykonanieWartoLc,DataWprowadzenia,KorektaWartosc,BlokadaEC,OperBlokEC,DataBlokEC,NrPlanuFin,Wygnerowano");
 			tablePlan_Zakupow.CreateTable();
 			tablePlan_Zakupow.SetWhereFilter("(Rok = @RokMin) AND (GrAsort = @GrAsortMin) AND (Zaklad = @ZakladMin) AND (SyMat = @SyMatMin)");
 			tablePlan_Zakupow.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tablePlan_Zakupow.GetKey(2, true));
