@@ -131,6 +131,9 @@ namespace KMPRuntime.Flow
                         flowRunning = false;
                     }
                     PreviousControl = previous;
+                    // The field is current again, also when it had the focus already (the step put it
+                    // there, so no Enter came): a button entered by a click does not act (OK saved).
+                    CurrentControl = hold;
                 }
             }
         }

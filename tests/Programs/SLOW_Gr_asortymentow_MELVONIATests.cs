@@ -48,7 +48,8 @@ namespace Zapotrz.Tests.Programs
 
         /// <summary>
         /// Nowy, GR01 (which exists) typed and Tab: refused with "Taki symbol grupy już istnieje !!!"
-        /// (answered with its OK), the cursor back in the symbol; Anuluj ends it, and GR01 keeps its name.
+        /// (answered with its OK), the cursor back in the symbol; OK clicked brings the message again and
+        /// saves nothing; Anuluj ends it, and GR01 keeps its name.
         /// </summary>
         [Fact]
         public void AnExistingSymbolIsRefusedAndItsGroupKept()
@@ -94,11 +95,16 @@ namespace Zapotrz.Tests.Programs
                 {
                     step = 4;
                     seen.Add(form.ActiveControl.Name);
-                    form.BeginInvoke((Action)(() => Operator.Click(form.ButtonAnuluj)));
+                    act(() => Operator.Click(form.ButtonOK));
                 }
-                else if (step == 4 && form == null && list != null)
+                else if (step == 4 && form != null)
                 {
                     step = 5;
+                    form.BeginInvoke((Action)(() => Operator.Click(form.ButtonAnuluj)));
+                }
+                else if (step == 5 && form == null && list != null)
+                {
+                    step = 6;
                     list.Close();
                 }
             };
@@ -108,8 +114,8 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.SLOW_Gr_asortymentow_MELVONIA.SLOW_Gr_asortymentow_MELVONIA.Provide(null).Run();
             timer.Dispose();
 
-            Assert.True(step == 5, "step " + step);
-            Assert.Equal(new[] { "Taki symbol grupy już istnieje !!!", "Editv_Symbol_grupy_SY_GR_asortymentu_Z" }, seen);
+            Assert.True(step == 6, "step " + step);
+            Assert.Equal(new[] { "Taki symbol grupy już istnieje !!!", "Editv_Symbol_grupy_SY_GR_asortymentu_Z", "Taki symbol grupy już istnieje !!!" }, seen);
             var table = new TableSGrup();
             table.SetFields("SyGrup,NaGrup");
             KMPRuntime.Database.DataEngine source = table.GetSource();
