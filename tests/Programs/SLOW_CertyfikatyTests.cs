@@ -53,7 +53,7 @@ namespace Zapotrz.Tests.Programs
             Certificate("CE", "Znak CE", true);
             var seen = new System.Collections.Generic.List<string>();
             int step = 0, ticks = 0;
-            bool busy = false;
+            bool busy = false, bars = true;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -74,6 +74,7 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 1 && Operator.Loaded(form))
                 {
                     step = 2;
+                    bars = form.HorizontalScroll.Visible || form.VerticalScroll.Visible;
                     act(() => { Operator.Type(form.Editv_Kod, "ISO"); Operator.Press(form, Keys.Tab); });
                 }
                 else if (step == 2 && form != null)
@@ -101,6 +102,7 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "Kod certyfikatu już występuje w słowniku|Editv_Kod", "Kod certyfikatu już występuje w słowniku|Editv_Kod" }, seen);
             Assert.True(step == 5, "step " + step);
+            Assert.False(bars, "the window opened with scroll bars");
             var table = new TableSLOW_Certyfikaty();
             table.SetFields("KodCertyfikatu,Nazwa_certyfikatu");
             table.SetOrder(table.GetKey(1, true));

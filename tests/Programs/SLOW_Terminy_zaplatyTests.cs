@@ -57,7 +57,7 @@ namespace Zapotrz.Tests.Programs
             Term("30", "G", "Gotowka 30 dni", 30, false);
             var seen = new System.Collections.Generic.List<string>();
             int step = 0, ticks = 0;
-            bool busy = false;
+            bool busy = false, bars = true;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -78,6 +78,7 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 1 && Operator.Loaded(form))
                 {
                     step = 2;
+                    bars = form.HorizontalScroll.Visible || form.VerticalScroll.Visible;
                     act(() => { form.Editv_nazwa_Nazwa_1.Focus(); form.Editv_nazwa_Nazwa_1.SelectAll(); Operator.Type(form.Editv_nazwa_Nazwa_1, "Gotowka od reki"); form.ButtonOK.Focus(); });
                 }
                 else if (step == 2 && form != null)
@@ -120,6 +121,7 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "Kod terminu już występuje w słowniku|Editv_Kod", "Kod terminu już występuje w słowniku|Editv_Kod" }, seen);
             Assert.True(step == 8, "step " + step);
+            Assert.False(bars, "the window opened with scroll bars");
             var table = new TableSLOW_TerminyZaplaty();
             table.SetFields("Kod_terminu,SposobZaplaty,Opis,TerminZaplaty_Dni");
             table.SetOrder(table.GetKey(1, true));

@@ -893,7 +893,7 @@ namespace Zapotrz.SLOW_Certyfikaty
 			recordFinalizeControl.TabIndex = 9;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
-			ClientSize = new System.Drawing.Size(438, 142);
+			ClientSize = new System.Drawing.Size(438, 144);
 			Controls.Add(Labelv_Kod);
 			Controls.Add(Editv_Kod);
 			Controls.Add(Labelv_nazwa);

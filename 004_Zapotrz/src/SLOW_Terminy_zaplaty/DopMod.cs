@@ -989,7 +989,7 @@ namespace Zapotrz.SLOW_Terminy_zaplaty
 			recordFinalizeControl.TabIndex = 13;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
-			ClientSize = new System.Drawing.Size(368, 194);
+			ClientSize = new System.Drawing.Size(368, 196);
 			Controls.Add(Labelv_Kod);
 			Controls.Add(Editv_Kod);
 			Controls.Add(Labelv_sposob);
