@@ -23,8 +23,9 @@ namespace Zapotrz.Tests.Programs
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
         }
 
-        /// <summary>Answers the question window with its button once it is shown.</summary>
-        private static void Answer(string button)
+        /// <summary>Answers the question window with its button once it is shown; the caller disposes
+        /// the timer when the program has ended, or it would go on closing later tests' windows.</summary>
+        private static Timer Answer(string button)
         {
             int ticks = 0;
             bool answered = false;
@@ -43,6 +44,7 @@ namespace Zapotrz.Tests.Programs
                 }
             };
             timer.Start();
+            return timer;
         }
 
         private static void Data()
@@ -95,9 +97,10 @@ namespace Zapotrz.Tests.Programs
         {
             Data();
             Keyboard.KeyClear();
-            Answer("Tak");
-
-            Zapotrz.Nap_Uprawnienia_OPERATORA_U.Nap_Uprawnienia_OPERATORA_U.Provide(null).Run();
+            using (Answer("Tak"))
+            {
+                Zapotrz.Nap_Uprawnienia_OPERATORA_U.Nap_Uprawnienia_OPERATORA_U.Provide(null).Run();
+            }
 
             Assert.Equal("Jan Kowalski", RightsName());
             Assert.Equal("Jan Kowalski", RequestName());
@@ -108,10 +111,11 @@ namespace Zapotrz.Tests.Programs
         {
             Data();
             Keyboard.KeyClear();
-            Answer("Nie");
-
             var program = Zapotrz.Nap_Uprawnienia_OPERATORA_U.Nap_Uprawnienia_OPERATORA_U.Provide(null);
-            program.Run();
+            using (Answer("Nie"))
+            {
+                program.Run();
+            }
 
             Assert.False(program.v_POM_Log);
             Assert.Null(program.TaskNapisz);
