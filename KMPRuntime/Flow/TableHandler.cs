@@ -56,7 +56,8 @@ namespace KMPRuntime.Flow
         internal int CurrentPosition => scroll.Value;
 
         /// <summary>
-        /// Sets the scroll bar over the rows of the view and, with <paramref name="findRow"/>,
+        /// Keeps in the filter only the rows inside the range (each loaded and asked), sets the
+        /// scroll bar over them and, with <paramref name="findRow"/>,
         /// moves to the first row inside the range that the locate test accepts (the last row
         /// when none does). Then the screen rows are filled; false when loading the selected row
         /// failed.
@@ -64,6 +65,7 @@ namespace KMPRuntime.Flow
         public bool InitializeView(bool findRow)
         {
             findCancelled = false;
+            filter.KeepRange(row => dataInitialize(row) && range());
             int size = filter.IndexSize();
             scroll.Minimum = 0;
             scroll.LargeChange = 1;

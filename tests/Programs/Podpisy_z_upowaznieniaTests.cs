@@ -16,12 +16,13 @@ namespace Zapotrz.Tests.Programs
     [Collection("Database")]
     public class Podpisy_z_upowaznieniaTests
     {
+        private readonly TableUpowaznieniDoPodpisu row = new TableUpowaznieniDoPodpisu();
+
         public Podpisy_z_upowaznieniaTests()
         {
             string folder = Path.Combine(Path.GetTempPath(), "zapotrz-podpisy-" + Guid.NewGuid().ToString("N"));
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             Zapotrz.Const.EventMap.Initialize();
-            var row = new TableUpowaznieniDoPodpisu();
             row.CreateTable();
             row.OperatorUpowazniony.Operator = Users.User(0).ToUpper();
             row.Operator.Operator = "KOWALSKI";
@@ -40,6 +41,30 @@ namespace Zapotrz.Tests.Programs
             string line = Assert.Single(listed.Where(l => l.Trim('|').Length > 0));
             Assert.StartsWith("KOWALSKI|DECYDENT|", line);
             Assert.Contains("|Poza planem|", line);
+        }
+
+        /// <summary>
+        /// ZIELINSKI's authority ended a month ago: the list leaves it out (its table's range is
+        /// today within DataOD..DataDO), and with it alone the program says what II PR says.
+        /// </summary>
+        [Fact]
+        public void PodpisyListsOnlyTheAuthorisationsValidToday()
+        {
+            var expired = new TableUpowaznieniDoPodpisu();
+            expired.OperatorUpowazniony.Operator = Users.User(0).ToUpper();
+            expired.Operator.Operator = "ZIELINSKI";
+            expired.Zakres = "D";
+            expired.DataOD.Data_string = Dates.DateToString(DateTime.Now.AddDays(-60), "YYYYMMDD");
+            expired.DataDO.Data_string = Dates.DateToString(DateTime.Now.AddDays(-30), "YYYYMMDD");
+            expired.Write();
+
+            string[] listed = BrowseReader.Run<Zapotrz.Podpisy_z_upowaznienia_PR.Podpisy_z_upowaznienia_PR>(
+                Zapotrz.Podpisy_z_upowaznienia_PR.Podpisy_z_upowaznienia_PR.Provide(null).Run);
+            Assert.Equal(new[] { "KOWALSKI" }, listed.Where(l => l.Trim('|').Length > 0).Select(l => l.Split('|')[0]));
+
+            row.Delete();
+            string shown = MessageReader.Run(Zapotrz.Podpisy_z_upowaznienia_PR.Podpisy_z_upowaznienia_PR.Provide(null).Run);
+            Assert.Equal("Operator nie ma aktualnie żadnych upoważnień", shown?.Trim());
         }
 
         [Fact]

@@ -137,9 +137,9 @@ namespace Zapotrz.Tests.Runtime
                     2, 0);
 
                 Assert.True(table.InitializeView(true));
-                Assert.Equal(3, scroll.Value);
-                Assert.Equal(4, scroll.Maximum);
-                Assert.Equal(2, table.dataScrollPosition);
+                Assert.Equal(2, scroll.Value);             // positions hold only the rows in range
+                Assert.Equal(3, scroll.Maximum);
+                Assert.Equal(1, table.dataScrollPosition);
                 Assert.Equal(3, shown[1]);
             }
         }
@@ -239,9 +239,9 @@ namespace Zapotrz.Tests.Runtime
                 Assert.Equal(0, scroll.Value);
 
                 Assert.True(task.SearchNextRecord());
-                Assert.Equal(4, scroll.Value);
+                Assert.Equal(3, scroll.Value);             // the fourth row in range, "Kowalczyk"
                 Assert.False(task.SearchNextRecord());
-                Assert.Equal(4, scroll.Value);
+                Assert.Equal(3, scroll.Value);
             }
         }
     }
