@@ -113,7 +113,7 @@ namespace KMPRuntime.Flow
                 currentControl = value;
                 if (value != null)
                 {
-                    KMPRuntime.Lang.Language.LastHitControl = value.TabIndex;
+                    KMPRuntime.Lang.Language.LastHitControl = Place(value);
                 }
                 Control hold = held;
                 held = null;
@@ -459,8 +459,8 @@ namespace KMPRuntime.Flow
                 return true;
             }
             bool keyboard = Control.MouseButtons == MouseButtons.None;
-            int start = from == null ? -1 : from.TabIndex;
-            int end = to.TabIndex;
+            int start = from == null ? -1 : Place(from);
+            int end = Place(to);
             flowRunning = true;
             try
             {
@@ -496,6 +496,12 @@ namespace KMPRuntime.Flow
             {
                 flowRunning = false;
             }
+        }
+
+        /// <summary>The control's place in the form's order: a button of a group stands at its group's.</summary>
+        private static int Place(Control control)
+        {
+            return control.Parent is MultiRadioButton group ? group.TabIndex : control.TabIndex;
         }
 
         /// <summary>True while a closing form validates its fields (Mono's Form.WmClose).</summary>

@@ -91,5 +91,94 @@ namespace Zapotrz.Tests.Programs
             Assert.False(program.v_Jest_Plan_);
             Assert.Null(program.ProgBudzet_ZADANIE_Brows_PROC);
         }
+
+        /// <summary>
+        /// Return leaves the plan field into the price-type group (its buttons stand inside the group,
+        /// which is 51 on the form): an unknown plan is refused, answered with Esc; UE1 typed over it,
+        /// Return shows its contract and OK lists the contract's task with its sums.
+        /// </summary>
+        [Fact]
+        public void APlanLeftWithReturnIsCheckedAndListsItsTasks()
+        {
+            int year = DateTime.Now.Year;
+            var plan = new Zapotrz.Model.TablePlanFinansowy();
+            plan.CreateTable();
+            plan.Rok.Rok = year;
+            plan.NrPlanu = "UE1";
+            plan.OpisPozycji = "Projekt UE";
+            plan.A30_1NrUmowyUE = "UM/UE/1";
+            plan.Write();
+            var task = new Zapotrz.Model.TableSlowZadaniaUmowy();
+            task.CreateTable();
+            task.NrUmowy = "UM/UE/1";
+            task.SymbolZadania = "Z1";
+            task.Write();
+            var done = new Zapotrz.Model.TableBudzetZadWykonanie();
+            done.CreateTable();
+            done.NrPlanu.K_Kod_ze_slownika = "UE1";
+            done.NrUmowyUE = "UM/UE/1";
+            done.Rok_Okres = year * 100;
+            done.Zadanie.K_Kod_ze_slownika = "Z1";
+            done.Opis_zadanie = "Zadanie pierwsze";
+            done.PlanBrutto.Obroty = 4920m;
+            done.WykOkresBrutto.Obroty = 123m;
+            done.WykNarastBrutto.Obroty = 369m;
+            done.Write();
+
+            var shown = new List<string>();
+            var answered = new HashSet<Form>();
+            string[] listed = null;
+            string contract = null;
+            bool busy = false;
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Budzet_zadaniowy_Pokaz_PR.Budzet_zadaniowy_Pokaz_PR>().FirstOrDefault(f => f.Visible);
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                var list = Application.OpenForms.OfType<Zapotrz.Budzet_ZADANIE_Brows_PROC.Budzet_ZADANIE_Brows_PROC>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 900)
+                {
+                    Operator.CloseAll();
+                }
+                else if (message != null && Operator.Loaded(message) && answered.Add(message))
+                {
+                    shown.Add(message.Controls.OfType<Label>().Single().Text.Trim());
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (list != null && listed == null && Operator.Loaded(list) && BrowseReader.Lines(list).Any(l => l.Trim('|').Length > 0))
+                {
+                    listed = BrowseReader.Lines(list).Where(l => l.Trim('|').Length > 0).ToArray();
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                }
+                else if (message == null && list == null && !busy && step < 5 && Operator.Loaded(form))
+                {
+                    // XX, Return (refused), UE1 typed over it, Return, OK: one action a tick, each
+                    // once the last has run to its end.
+                    busy = true;
+                    int now = step++;
+                    var field = form.Editv_Nr_Planu_K_Kod_ze_slownika;
+                    if (now == 4) contract = form.EdittablePlanFinansowyLink6_A30_1NrUmowyUE.Text.Trim();
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        if (now == 0) { field.Focus(); Operator.Click(field); Operator.Type(field, "XX"); }
+                        if (now == 1 || now == 3) Operator.Press(form, Keys.Return);
+                        if (now == 2) { field.SelectAll(); Operator.Type(field, "UE1"); }
+                        if (now == 4) Operator.Click(form.ButtonOK);
+                        busy = false;
+                    }));
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Budzet_zadaniowy_Pokaz_PR.Budzet_zadaniowy_Pokaz_PR.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(ticks <= 900, "step " + step + ": " + string.Join(", ", shown));
+            Assert.Equal(new[] { "Brak takiego planu !!!" }, shown);
+            Assert.Equal("UM/UE/1", contract);
+            Assert.Equal(new[] { "Zadanie pierwsze|" + year + "|4,920.00|123.00|369.00" }, listed);
+        }
     }
 }
