@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
@@ -61,6 +63,58 @@ namespace Zapotrz.Tests.Programs
             Assert.NotNull(lines);
             Assert.Contains(lines, l => l.Split('|').Contains("000007") && l.Contains("M7"));
             Assert.DoesNotContain(lines, l => l.Split('|').Contains("000008"));
+        }
+
+        /// <summary>
+        /// "Przeglad zapotrzeb-branżysta": each line's quantity and value stand under the table's heading
+        /// "Ilość / Wartość", inside the window, as 5.000 and 12.50 (M7 5 x 2.50), 2.000 and 240.00
+        /// (M8 2 x 120).
+        /// </summary>
+        [Fact]
+        public void TheQuantityAndValueStandUnderTheirHeading()
+        {
+            foreach (var item in new[] { Tuple.Create(1, "M7", 5m, 2.5m, 2), Tuple.Create(2, "M8", 2m, 120m, 4) })
+            {
+                var line = new TableRejestr_zapotrzebowan();
+                line.CreateTable();
+                line.Rok = year;
+                line.NrZap = 7;
+                line.LpZap = item.Item1;
+                line.SyMat = item.Item2;
+                line.Ilosc = item.Item3;
+                line.CenaSugerow.wartosc = item.Item4;
+                line.Status_R = item.Item5;
+                line.Branza = 3;
+                line.Write();
+            }
+
+            string[] under = null;
+            OkDialog.Run<Zapotrz.Przeglad_zapotrzeb_branzysta.Rok_RalviNixzt>(f => f.ButtonOK, null,
+                () => BrowseReader.Run<Zapotrz.Przeglad_zapotrzeb_branzysta.BROWSE_ZAPOT>(() =>
+                {
+                    // What stands under the heading is read while the list shows its lines.
+                    var timer = new Timer { Interval = 50 };
+                    timer.Tick += delegate
+                    {
+                        var browse = Application.OpenForms.OfType<Zapotrz.Przeglad_zapotrzeb_branzysta.BROWSE_ZAPOT>().FirstOrDefault(f => f.Visible);
+                        if (under == null && browse != null && BrowseReader.Lines(browse).Count(l => l.Trim('|').Length > 0) == 2)
+                        {
+                            var heading = browse.TableBROWSE_ZAPOT.LabelIlosc_Wartosc;
+                            Rectangle column = heading.Parent.RectangleToScreen(heading.Bounds), window = browse.RectangleToScreen(browse.ClientRectangle);
+                            under = browse.TableBROWSE_ZAPOT.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Zapotrz.Przeglad_zapotrzeb_branzysta.BROWSE_ZAPOTTableRow>())
+                                .Where(r => r.Visible).OrderBy(r => r.Top)
+                                .Select(r => string.Join("|", r.Controls.OfType<KMPRuntime.UI.TextEditor>().Select(e => Tuple.Create(e, r.RectangleToScreen(e.Bounds)))
+                                    .Where(e => e.Item2.Left + e.Item2.Width / 2 >= column.Left && e.Item2.Left + e.Item2.Width / 2 <= column.Right && window.Contains(e.Item2))
+                                    .OrderBy(e => e.Item2.Top).Select(e => e.Item1.Text.Trim())))
+                                .ToArray();
+                        }
+                    };
+                    timer.Start();
+                    Zapotrz.Przeglad_zapotrzeb_branzysta.Przeglad_zapotrzeb_branzysta.Provide(null).Run();
+                    timer.Dispose();
+                }));
+
+            Assert.Equal(new[] { "5.000|12.50", "2.000|240.00" }, under);
         }
 
         [Fact]

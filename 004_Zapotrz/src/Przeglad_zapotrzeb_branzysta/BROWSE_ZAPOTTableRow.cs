@@ -204,13 +204,13 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
 			return t;
 		}
 
-		private Label Border(string name, int y)
+		private Label Border(string name, int x, int y, int width, int height)
 		{
 			Label l = new Label();
 			l.Name = name;
 			l.Text = "";
-			l.Location = new Point(0, y);
-			l.Size = new Size(1020, 2);
+			l.Location = new Point(x, y);
+			l.Size = new Size(width, height);
 			l.BorderStyle = BorderStyle.Fixed3D;
 			Controls.Add(l);
 			return l;
@@ -219,30 +219,39 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
 		private void InitializeComponent()
 		{
 			SuspendLayout();
-			// First line: cost centre, issue date, material code and name, unit, quantity, value.
-			EdittableROB_DoBrowsa_RalviNixzt_Konto_anal_ = NumberCell("EdittableROB_DoBrowsa_RalviNixzt_Konto_anal_", 4, 3, 56, 1, 9999999);
-			EdittableRejestr_zapotrzebowanLink14_DatWysZap_Data_st = TextCell("EdittableRejestr_zapotrzebowanLink14_DatWysZap_Data_st", 64, 3, 70, 2);
-			EdittableROB_DoBrowsa_SyMat_SY_asortymentu_Z = TextCell("EdittableROB_DoBrowsa_SyMat_SY_asortymentu_Z", 138, 3, 110, 3);
-			EdittableROB_DoBrowsa_NaMat = TextCell("EdittableROB_DoBrowsa_NaMat", 252, 3, 380, 4);
-			EditEmpty_Name_1 = TextCell("EditEmpty_Name_1", 636, 3, 40, 5);
-			EditEmpty_Name_2 = NumberCell("EditEmpty_Name_2", 680, 3, 80, 6, 999999999);
+			// Each field stands under its heading of BROWSE_ZAPOTTable, whose column borders the row
+			// repeats. First line: requisition number, cost centre, issue date, material code, unit,
+			// quantity, register and trade; second: item, organisational cell, due date, material
+			// name, certificate, value, status and its description.
+			EdittableROB_DoBrowsa_RalviNixzt_Konto_anal_ = NumberCell("EdittableROB_DoBrowsa_RalviNixzt_Konto_anal_", 64, 6, 56, 1, 9999999);
+			EdittableRejestr_zapotrzebowanLink14_DatWysZap_Data_st = TextCell("EdittableRejestr_zapotrzebowanLink14_DatWysZap_Data_st", 128, 6, 77, 2);
+			EdittableROB_DoBrowsa_SyMat_SY_asortymentu_Z = TextCell("EdittableROB_DoBrowsa_SyMat_SY_asortymentu_Z", 213, 6, 135, 3);
+			EdittableROB_DoBrowsa_NaMat = TextCell("EdittableROB_DoBrowsa_NaMat", 213, 23, 217, 4);
+			EditEmpty_Name_1 = TextCell("EditEmpty_Name_1", 438, 6, 47, 5);
+			// Quantity and value as their pictures (N#######.###, N############.##C) show them: no
+			// leading zeros.
+			EditEmpty_Name_2 = NumberCell("EditEmpty_Name_2", 493, 6, 78, 6, 999999999);
 			EditEmpty_Name_2.DecimalPlaces = 3;
-			EditEmpty_Name_6 = NumberCell("EditEmpty_Name_6", 764, 3, 100, 7, 999999999);
+			EditEmpty_Name_2.HasPadding = false;
+			EditEmpty_Name_6 = NumberCell("EditEmpty_Name_6", 493, 23, 78, 7, 999999999);
 			EditEmpty_Name_6.DecimalPlaces = 2;
-			EditEmpty_Name_3 = TextCell("EditEmpty_Name_3", 868, 3, 130, 8);
-			// Second line: register, trade, number and item of the requisition, organisational cell,
-			// due date, status and its description.
-			EdittableROB_DoBrowsa_SymbRej_K_Kod_ze_slownika = TextCell("EdittableROB_DoBrowsa_SymbRej_K_Kod_ze_slownika", 4, 22, 56, 9);
-			EdittableROB_DoBrowsa_Branza = NumberCell("EdittableROB_DoBrowsa_Branza", 64, 22, 40, 10, 999);
-			EdittableROB_DoBrowsa_NrZap = NumberCell("EdittableROB_DoBrowsa_NrZap", 108, 22, 60, 11, 999999);
-			EditEmpty_Name_5 = NumberCell("EditEmpty_Name_5", 172, 22, 40, 12, 9999);
-			EdittableRalvinixzBHPLink78_SyKomKP_K_Kod_ze_slownika = TextCell("EdittableRalvinixzBHPLink78_SyKomKP_K_Kod_ze_slownika", 216, 22, 80, 13);
-			EdittableRejestr_zapotrzebowanLink14_TermReal_Data_str = TextCell("EdittableRejestr_zapotrzebowanLink14_TermReal_Data_str", 300, 22, 70, 14);
-			EdittableROB_DoBrowsa_StatusR = NumberCell("EdittableROB_DoBrowsa_StatusR", 374, 22, 30, 15, 99);
-			EditEmpty_Name_4 = TextCell("EditEmpty_Name_4", 408, 22, 300, 16);
-			borderLabelTop = Border("borderLabelTop", -1);
-			borderLabelBottom = Border("borderLabelBottom", 41);
-			Size = new Size(1020, 42);
+			EditEmpty_Name_6.HasPadding = false;
+			EditEmpty_Name_3 = TextCell("EditEmpty_Name_3", 438, 23, 47, 8);
+			EdittableROB_DoBrowsa_SymbRej_K_Kod_ze_slownika = TextCell("EdittableROB_DoBrowsa_SymbRej_K_Kod_ze_slownika", 579, 6, 58, 9);
+			EdittableROB_DoBrowsa_Branza = NumberCell("EdittableROB_DoBrowsa_Branza", 641, 6, 30, 10, 999);
+			EdittableROB_DoBrowsa_NrZap = NumberCell("EdittableROB_DoBrowsa_NrZap", 4, 6, 52, 11, 999999);
+			EditEmpty_Name_5 = NumberCell("EditEmpty_Name_5", 4, 23, 52, 12, 9999);
+			EdittableRalvinixzBHPLink78_SyKomKP_K_Kod_ze_slownika = TextCell("EdittableRalvinixzBHPLink78_SyKomKP_K_Kod_ze_slownika", 64, 23, 56, 13);
+			EdittableRejestr_zapotrzebowanLink14_TermReal_Data_str = TextCell("EdittableRejestr_zapotrzebowanLink14_TermReal_Data_str", 128, 23, 77, 14);
+			EdittableROB_DoBrowsa_StatusR = NumberCell("EdittableROB_DoBrowsa_StatusR", 579, 23, 22, 15, 99);
+			EditEmpty_Name_4 = TextCell("EditEmpty_Name_4", 605, 23, 119, 16);
+			borderLabelTop = Border("borderLabelTop", 0, -1, 748, 2);
+			borderLabelBottom = Border("borderLabelBottom", 0, 41, 748, 2);
+			foreach (int x in new[] { 0, 60, 124, 209, 434, 489, 575 })
+			{
+				Border("borderLabel" + x, x, 0, 2, 42);
+			}
+			Size = new Size(748, 42);
 			Enter += new EventHandler(Row_Enter);
 			ResumeLayout(false);
 			PerformLayout();
