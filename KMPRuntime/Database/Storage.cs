@@ -7,7 +7,7 @@ namespace KMPRuntime.Database
 	/// Conversions between the values of the model's fields and their form in the database.
 	/// Dates live in three forms: text "YYYYMMDD" (char(8) columns), an integer day number
 	/// (int columns; day 1 is 0001-01-01, so 693961 is 1901-01-01 as the SQL filters of the programs
-	/// count it) and datetime;
+	/// count it) and datetime (at midnight: a date field is a day, whatever clock time it holds);
 	/// the empty date (DateTime.MinValue) is "" / 0 / 1753-01-01, the lowest datetime SQL Server takes.
 	/// Times are seconds since midnight (bigint) or text "HHMMSS" (char(6)).
 	/// </summary>
@@ -100,7 +100,7 @@ namespace KMPRuntime.Database
 
 		public static object DateToDbDate(DateTime val)
 		{
-			return val <= LowestDbDate ? LowestDbDate : val;
+			return val <= LowestDbDate ? LowestDbDate : val.Date;
 		}
 
 		public static DateTime DbDateToDate(object val)

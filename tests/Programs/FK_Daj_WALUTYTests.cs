@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Lang;
 using Zapotrz.Model;
@@ -42,6 +45,99 @@ namespace Zapotrz.Tests.Programs
             }
             written.Sort();
             Assert.Equal(new[] { "CHF", "EUR", "GPB", "USD" }, written);
+        }
+
+        /// <summary>
+        /// EUR active, "Kursy bieżące walut": with no rate the form opens on today; 4.2512 typed, OK.
+        /// Dopisz, today left as it is, Tab: "Ta data już istnieje" (the rate saved for today is found
+        /// by today's date), the cursor stays in the date; Anuluj: EUR keeps its one rate, for today at midnight.
+        /// </summary>
+        [Fact]
+        public void ASecondRateForTodayIsRefused()
+        {
+            Zapotrz.Const.EventMap.Initialize();
+            var currency = new TableBWWALUTY();
+            currency.CreateTable();
+            currency.SyWal = "EUR";
+            currency.NaWal = "Euro";
+            currency.JednPrzel = 1;
+            currency.Aktywny = true;
+            currency.Write();
+            string seen = null;
+            int step = 0, ticks = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var currencies = Application.OpenForms.OfType<Zapotrz.FK_Daj_WALUTY.Browse_walut>().FirstOrDefault(f => f.Visible);
+                var rates = Application.OpenForms.OfType<Zapotrz.ZP_Kursy_walut.ZP_Kursy_walut>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<Zapotrz.ZP_Kursy_walut.DopiszModyfikuj>().FirstOrDefault(f => f.Visible);
+                Action<Control, Action> act = (on, action) => { busy = true; on.BeginInvoke((Action)(() => { action(); busy = false; })); };
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (busy)
+                {
+                }
+                else if (step == 0 && Operator.Loaded(currencies))
+                {
+                    step = 1;
+                    currencies.BeginInvoke((Action)(() => Operator.Click(currencies.ButtonKursy_biezace_walut)));
+                }
+                else if (step == 1 && Operator.Loaded(form))
+                {
+                    step = 2;
+                    act(form, () => { form.Editv_kurs.Focus(); Operator.Type(form.Editv_kurs, "4.2512"); form.ButtonOK.Focus(); });
+                }
+                else if (step == 2 && form != null)
+                {
+                    step = 3;
+                    act(form, () => Operator.Click(form.ButtonOK));
+                }
+                else if (step == 3 && form == null && Operator.Loaded(rates))
+                {
+                    step = 4;
+                    rates.BeginInvoke((Action)(() => Operator.Click(rates.ButtonDopisz)));
+                }
+                else if (step == 4 && Operator.Loaded(form))
+                {
+                    step = 5;
+                    act(form, () => { form.Editv_data_wyceny_Data.Focus(); Operator.Press(form, Keys.Tab); });
+                }
+                else if (step == 5 && form != null)
+                {
+                    step = 6;
+                    seen = KMPRuntime.Flow.FormStack.Stack.MainHandlers.StatusMessage + "|" + form.ActiveControl.Name;
+                    act(form, () => Operator.Click(form.ButtonAnuluj));
+                }
+                else if (step == 6 && form == null && rates != null)
+                {
+                    step = 7;
+                    rates.Close();
+                }
+                else if (step == 7 && rates == null && currencies != null)
+                {
+                    step = 8;
+                    currencies.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.FK_Daj_WALUTY.FK_Daj_WALUTY.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(step == 8, "step " + step + ": " + seen);
+            Assert.Equal("Ta data już istnieje|Editv_data_wyceny_Data", seen);
+            var table = new TableZP_Kursy_walut();
+            table.SetFields("Waluta,DataKursu,KursSredni");
+            DataEngine source = table.GetSource();
+            source.InitSource();
+            Assert.Equal(new[] { "EUR|" + DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + " 00:00:00|4.2512" }, Enumerable.Range(0, source.RowCount()).Select(i =>
+            {
+                table.ReadWaluta(source.ReadRow(i));
+                table.ReadDataKursu(source.ReadRow(i));
+                table.ReadKursSredni(source.ReadRow(i));
+                return Strings.STrim(table.Waluta) + "|" + table.DataKursu.Data.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "|" + table.KursSredni;
+            }));
         }
     }
 }
