@@ -33,7 +33,7 @@ namespace Zapotrz.Tests.Programs
             Keyboard.KeyClear();
         }
 
-        private static void Contractor(string dictionary, string code, string name, string linked)
+        private static TableXSlKth Contractor(string dictionary, string code, string name, string linked)
         {
             var contractor = new TableXSlKth();
             contractor.CreateTable();
@@ -42,7 +42,7 @@ namespace Zapotrz.Tests.Programs
             contractor.NaSkrKth = name;
             contractor.NIP = "1234567890";
             contractor.Write();
-            if (linked == null) return;
+            if (linked == null) return contractor;
             var info = new TableXSlKthInfo();
             info.CreateTable();
             info.SySlow = dictionary;
@@ -51,16 +51,32 @@ namespace Zapotrz.Tests.Programs
             info.Tabela = "XSlKthInfo";
             info.Info1War = linked;
             info.Write();
+            return contractor;
         }
 
+        /// <summary>
+        /// KZ 1 and KZ 3 differ from their linked KA 7 and KA 9 and are listed; KZ 1's name then put
+        /// right, run again: KZ 3 alone is listed (each run lists into a work table of its own).
+        /// </summary>
         [Fact]
-        public void AContractorThatDiffersFromItsLinkedOneIsListed()
+        public void AContractorThatDiffersIsListedAndNoLongerOncePutRight()
         {
             Contractor("KA", "0000007", "Firma Alfa", null);
             Contractor("KA", "0000008", "Firma Beta", null);
-            Contractor("KZ", "0000001", "Firma Alfa sp.", "A0000007");
+            Contractor("KA", "0000009", "Firma Gamma", null);
+            TableXSlKth kz1 = Contractor("KZ", "0000001", "Firma Alfa sp.", "A0000007");
             Contractor("KZ", "0000002", "Firma Beta", "A0000008");
+            Contractor("KZ", "0000003", "Firma Gama", "A0000009");
+            string[] first = Check();
+            kz1.NaSkrKth = "Firma Alfa";
+            kz1.Update();
 
+            Assert.Equal(new[] { "KZ|0000001||", "KZ|0000003||" }, first);
+            Assert.Equal(new[] { "KZ|0000003||" }, Check());
+        }
+
+        private static string[] Check()
+        {
             bool asked = false;
             int ticks = 0;
             var timer = new Timer { Interval = 100 };
@@ -86,7 +102,7 @@ namespace Zapotrz.Tests.Programs
 
             Assert.True(asked);
             Assert.NotNull(listed);
-            Assert.Equal(new[] { "KZ|0000001||" }, listed.Where(l => l.Trim('|').Length > 0).ToArray());
+            return listed.Where(l => l.Trim('|').Length > 0).ToArray();
         }
     }
 }

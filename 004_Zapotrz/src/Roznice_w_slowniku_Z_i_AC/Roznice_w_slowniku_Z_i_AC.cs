@@ -93,6 +93,10 @@ namespace Zapotrz.Roznice_w_slowniku_Z_i_AC
 			vOK = ProgiTN_decyzja.Odpowiedz;
 			if (vOK)
 			{
+				// Each run lists into a work table of a new name, as the other programs with work tables do.
+				Zapotrz.iNazwa_ROB_losowy.iNazwa_ROB_losowy nazwa = Zapotrz.iNazwa_ROB_losowy.iNazwa_ROB_losowy.Provide(this);
+				nazwa.Run();
+				Zapotrz.Model.TableROB_SlKth.SetSource(KMPRuntime.Lang.Strings.STrim(nazwa.RET_Plik_roboczy.Pelny_plik));
 				// Any earlier instance is terminated before being replaced, so only one Petla_po_Z
 				// exists at a time.
 				if (TaskPetla_po_Z != null) TaskPetla_po_Z.Terminate();
@@ -106,6 +110,7 @@ namespace Zapotrz.Roznice_w_slowniku_Z_i_AC
 					TaskBrowse_rob = Browse_rob.Provide(this);
 					TaskBrowse_rob.Run();
 				}
+				Zapotrz.Model.TableROB_SlKth.ResetSource();
 			}
 		}
 		public virtual void Run()
