@@ -244,10 +244,12 @@ namespace KMPRuntime.Flow
         /// <summary>
         /// Shows a task that is a control (a UserControl program) inside the form of
         /// <paramref name="parent"/> (a program or a control) or the main window, on top of what
-        /// is there; <see cref="FormInitMethod"/> then loads its rows. The task ends its show by
-        /// taking the control off that form again. Run from a step that has no window of its own
-        /// (a batch step), the control comes in a window of its own and the step waits, as for a
-        /// form task, until the task ends (its end closes the window).
+        /// is there; <see cref="FormInitMethod"/> then loads its rows. A control whose task has
+        /// ended stays shown (entering it may run it again) until the next run of the same subform
+        /// comes: that one takes the earlier off the form, so the one shown is the live one. Run
+        /// from a step that has no window of its own (a batch step), the control comes in a window
+        /// of its own and the step waits, as for a form task, until the task ends (its end closes
+        /// the window).
         /// </summary>
         public void ShowControl(Control control, object parent)
         {
@@ -269,6 +271,10 @@ namespace KMPRuntime.Flow
             IsOnClosed = false;
             if (host != null && control.Parent != host)
             {
+                foreach (Control earlier in host.Controls.Cast<Control>().Where(c => c.GetType() == control.GetType()).ToList())
+                {
+                    host.Controls.Remove(earlier);
+                }
                 host.Controls.Add(control);
             }
             control.Visible = true;

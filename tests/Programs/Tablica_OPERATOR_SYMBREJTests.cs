@@ -133,6 +133,53 @@ namespace Zapotrz.Tests.Programs
                 .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v).Trim()))).OrderBy(v => v));
         }
 
+        /// <summary>
+        /// The operator goes down from ANOWAK to PWISNIEW and back up: the window holds one registers list,
+        /// ANOWAK's (each change of operator left one more before).
+        /// </summary>
+        [Fact]
+        public void ChangingTheOperatorLeavesOneRegistersList()
+        {
+            Operator("ANOWAK", "Anna Nowak");
+            Operator("PWISNIEW", "Piotr Wiśniewski");
+            foreach (string pair in new[] { "ANOWAK|ZAO|1", "PWISNIEW|INW|2" })
+            {
+                var rights = new TableUprawnienia_OPERATORA();
+                rights.CreateTable();
+                rights.NrZapisu = long.Parse(pair.Split('|')[2]);
+                rights.Operator.Operator = pair.Split('|')[0];
+                rights.SymbRej.K_Kod_ze_slownika = pair.Split('|')[1];
+                rights.Write();
+            }
+            List<string> lists = null;
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                    Programs.Operator.CloseAll();
+                else if (!Programs.Operator.Loaded(list) || ++step % 10 != 0)
+                {
+                }
+                else
+                {
+                    if (step == 30)
+                        lists = Descendants(list).OfType<TAB_SYMBREJ>().Select(t => string.Join(",", Descendants(t).OfType<TAB_SYMBREJTableRow>()
+                            .Where(r => r.Visible).Select(r => Strings.STrim(r.EdittableUprawnienia_OPERATORA_SymbRej_K_Kod_ze_slowni.Text)))).ToList();
+                    Keyboard.KeyPress(step == 10 ? Keys.Down : step == 20 ? Keys.Up : Keys.Escape);
+                    list.ProcessKeys(false);
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Tablica_OPERATOR_SYMBREJ.Tablica_OPERATOR_SYMBREJ.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(ticks <= 600, "the program did not end");
+            Assert.Equal(new[] { "ZAO" }, lists);
+        }
+
         private static IEnumerable<Control> Descendants(Control control)
         {
             foreach (Control child in control.Controls)
