@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Database;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
 
@@ -65,6 +66,96 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal("MENU", info.Typ_operacji.TrimEnd());
             Assert.Equal("Globalne branżysty -> Przeglądanie faktur-branżysta", info.Stare_INFO.TrimEnd());
             Assert.Matches("^[0-9]{2}:[0-9]{2}:[0-9]{2}$", info.Nowe_INFO.TrimEnd());
+        }
+
+        private static void Line(int number, bool approved, string symbol, decimal quantity, decimal price)
+        {
+            var line = new TableDostawyBrutto();
+            line.CreateTable();
+            line.NrFakturyNasz = "ZM/" + DateTime.Today.Year + "/02/000" + number;
+            line.Akceptacja = approved;
+            line.RokZam.Rok = DateTime.Today.Year;
+            line.NrZam = number;
+            line.Dostawca.Konto_anal_ = 101;
+            line.NrFakturyDost.Nr_dokumentu = "FV/" + number;
+            line.NrPZ.NR_dokumentu_1 = number;
+            line.Symat.SY_asortymentu_Z = symbol;
+            line.Ilosc = quantity;
+            line.CenaNettoPLN.wartosc = price;
+            line.WartoscNettoPLN.wartosc = quantity * price;
+            line.Write();
+        }
+
+        /// <summary>
+        /// Invoices 12 (approved: M7 2 x 2.50, M8 2 x 118) and 13 (M7 4 x 2.40): "Wszystkie", Ok shows 13 (9.60);
+        /// "&lt;" shows 12 (241.00) and "&gt;" 13 again, in one invoice panel; 12 typed in "Nr faktury własny" and Tab
+        /// looks invoice 12 up (FV/12); 99 typed is refused ("Nie ma takiego numeru faktury").
+        /// </summary>
+        [Fact]
+        public void TheInvoiceTypedOrBeforeOrAfterIsShownAndAnUnknownOneRefused()
+        {
+            OperatorLogin.LogIn((string)AppDomain.CurrentDomain.GetData("DataDirectory"), Zapotrz.Const.AccessRights.ZP_GLOBAL);
+            Line(12, true, "M7", 2, 2.50m);
+            Line(12, true, "M8", 2, 118m);
+            Line(13, false, "M7", 4, 2.40m);
+            var sums = new System.Collections.Generic.List<string>();
+            string supplierNumber = null, message = null;
+            int step = 0, ticks = 0, wait = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (++ticks > 900)
+                    Operator.CloseAll();
+                if (!Operator.Loaded(top) || ++wait < 10)
+                    return;
+                wait = 0;
+                Action<Action> act = a => top.BeginInvoke(a);
+                var init = top as Zapotrz.Przegladanie_faktur_branzysta.INIT;
+                var form = top as Zapotrz.Przegladanie_faktur_branzysta.Wybor;
+                if (top is Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_)
+                {
+                    message = top.Controls.OfType<Label>().Single().Text;
+                    act(() => Operator.Press(top, Keys.Escape));
+                }
+                else if (init != null)
+                    act(() =>
+                    {
+                        Operator.Click(init.RadioPanelv_status_fak.Controls.OfType<RadioButton>().Single(r => r.Text == "Wszystkie"));
+                        Operator.Click(init.ButtonOk);
+                    });
+                else if (form != null)
+                {
+                    if (step < 3)
+                        sums.Add(string.Join(",", form.Controls.OfType<Zapotrz.Przegladanie_faktur_branzysta.BROWSE>().Select(b => b.Editparent_v_WARTOSC_FAKTURY_wartosc.Text.Trim())));
+                    if (step == 3)
+                        supplierNumber = form.Editv_nr_faktury_dostawcy_Nr_dokumentu.Text.Trim();
+                    Action<string> type = number => act(() => { Operator.Click(form.Editv_nr_fakt_wlasn); Operator.Type(form.Editv_nr_fakt_wlasn, number); Operator.Press(form, Keys.Tab); });
+                    switch (step++)
+                    {
+                        case 0: act(() => Operator.Click(form.ButtonEmpty_Name)); break;
+                        case 1: act(() => Operator.Click(form.ButtonEmpty_Name_1)); break;
+                        case 2: type("12"); break;
+                        case 3: type("99"); break;
+                        default: act(() => Operator.Click(form.ButtonKoniec)); break;
+                    }
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            try
+            {
+                Zapotrz.Przegladanie_faktur_branzysta.Przegladanie_faktur_branzysta.Provide(null).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                OperatorLogin.LogOut();
+            }
+            Assert.True(ticks <= 900, "the program did not end");
+            Assert.Equal(new[] { "9.60", "241.00", "9.60" }, sums);
+            Assert.Equal("FV/12", supplierNumber);
+            Assert.Equal("Nie ma takiego numeru faktury", message);
         }
     }
 }

@@ -26,6 +26,17 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 			this.BindControls();
 		}
 		
+		/// <summary>
+		/// The year, month or number typed, or set by "&lt;" and "&gt;" (PoprzNast_NrFaktury), builds our
+		/// invoice number from them in PoprzNast_NrFaktury's form ("ZM/2026/02/00012"), as the twin
+		/// Zatwierdzanie_faktury_2014 builds it; its change looks the invoice up again.
+		/// </summary>
+		private void Update_v_fakt_wlasn(object sender, EventArgs e)
+		{
+			v_nr_faktury_wlasny = "ZM/" + KMPRuntime.Lang.Language.Str(v_rok_fakt_wlasn.Rok, "4P0Z0") + "/" + KMPRuntime.Lang.Language.Str(v_mc_fakt_wlasn.Miesiac, "2P0Z0") + "/" + KMPRuntime.Lang.Language.Str(v_nr_fakt_wlasn, "5P0Z0");
+			this.BindControls();
+		}
+		
 		private void Update_v_dostawca(object sender, EventArgs e)
 		{
 			LoadTableRow38viewMagicSlowKth();
@@ -193,9 +204,9 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 			this.eventUpdate_v_czy_blokada_modyfikacji += this.BindControls;
 			this.eventUpdate_v_poprzedni_nr_fakt_wlasny += this.BindControls;
 			v_poprzedni_dostawca.eventUpdate_Konto_anal_ += this.BindControls;
-			v_rok_fakt_wlasn.eventUpdate_Rok += this.BindControls;
-			v_mc_fakt_wlasn.eventUpdate_Miesiac += this.BindControls;
-			this.eventUpdate_v_nr_fakt_wlasn += this.BindControls;
+			v_rok_fakt_wlasn.eventUpdate_Rok += this.Update_v_fakt_wlasn;
+			v_mc_fakt_wlasn.eventUpdate_Miesiac += this.Update_v_fakt_wlasn;
+			this.eventUpdate_v_nr_fakt_wlasn += this.Update_v_fakt_wlasn;
 			this.eventUpdate_v_nr_faktury_wlasny += this.Update_v_nr_faktury_wlasny;
 			v_nr_faktury_dostawcy.eventUpdate_Nr_dokumentu += this.BindControls;
 			v_dostawca.eventUpdate_Konto_anal_ += this.Update_v_dostawca;
@@ -238,9 +249,9 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 			this.eventUpdate_v_czy_blokada_modyfikacji -= this.BindControls;
 			this.eventUpdate_v_poprzedni_nr_fakt_wlasny -= this.BindControls;
 			v_poprzedni_dostawca.eventUpdate_Konto_anal_ -= this.BindControls;
-			v_rok_fakt_wlasn.eventUpdate_Rok -= this.BindControls;
-			v_mc_fakt_wlasn.eventUpdate_Miesiac -= this.BindControls;
-			this.eventUpdate_v_nr_fakt_wlasn -= this.BindControls;
+			v_rok_fakt_wlasn.eventUpdate_Rok -= this.Update_v_fakt_wlasn;
+			v_mc_fakt_wlasn.eventUpdate_Miesiac -= this.Update_v_fakt_wlasn;
+			this.eventUpdate_v_nr_fakt_wlasn -= this.Update_v_fakt_wlasn;
 			this.eventUpdate_v_nr_faktury_wlasny -= this.Update_v_nr_faktury_wlasny;
 			v_nr_faktury_dostawcy.eventUpdate_Nr_dokumentu -= this.BindControls;
 			v_dostawca.eventUpdate_Konto_anal_ -= this.Update_v_dostawca;
