@@ -159,16 +159,25 @@ namespace Zapotrz.Tests.Programs
                 var list = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
                 if (++ticks > 600)
                     Programs.Operator.CloseAll();
-                else if (!Programs.Operator.Loaded(list) || ++step % 10 != 0)
+                else if (!Programs.Operator.Loaded(list) || lists != null)
                 {
                 }
-                else
+                else if (++step == 10 || step == 20)
                 {
-                    if (step == 30)
-                        lists = Descendants(list).OfType<TAB_SYMBREJ>().Select(t => string.Join(",", Descendants(t).OfType<TAB_SYMBREJTableRow>()
-                            .Where(r => r.Visible).Select(r => Strings.STrim(r.EdittableUprawnienia_OPERATORA_SymbRej_K_Kod_ze_slowni.Text)))).ToList();
-                    Keyboard.KeyPress(step == 10 ? Keys.Down : step == 20 ? Keys.Up : Keys.Escape);
+                    Keyboard.KeyPress(step == 10 ? Keys.Down : Keys.Up);
                     list.ProcessKeys(false);
+                }
+                else if (step > 30)
+                {
+                    // Read once every list shows its registers (or after half a minute), then Esc.
+                    var shown = Descendants(list).OfType<TAB_SYMBREJ>().Select(t => string.Join(",", Descendants(t).OfType<TAB_SYMBREJTableRow>()
+                        .Where(r => r.Visible).Select(r => Strings.STrim(r.EdittableUprawnienia_OPERATORA_SymbRej_K_Kod_ze_slowni.Text)))).ToList();
+                    if (step > 300 || shown.All(l => l.Length > 0))
+                    {
+                        lists = shown;
+                        Keyboard.KeyPress(Keys.Escape);
+                        list.ProcessKeys(false);
+                    }
                 }
             };
             Keyboard.KeyClear();
