@@ -33,6 +33,15 @@ namespace Zapotrz.Tests.Programs
             row.Write();
         }
 
+        private static void Register(string symbol)
+        {
+            var register = new TableSLOW_Rejestr_temat();
+            register.CreateTable();
+            register.SymbRej.K_Kod_ze_slownika = symbol;
+            register.NazwRej = "Rejestr " + symbol;
+            register.Write();
+        }
+
         [Fact]
         public void TheOperatorsAreListed()
         {
@@ -83,13 +92,7 @@ namespace Zapotrz.Tests.Programs
         {
             Operator("PWISNIEW", "Piotr Wiśniewski");
             foreach (string symbol in new[] { "ZAO", "INW", "REM" })
-            {
-                var register = new TableSLOW_Rejestr_temat();
-                register.CreateTable();
-                register.SymbRej.K_Kod_ze_slownika = symbol;
-                register.NazwRej = "Rejestr " + symbol;
-                register.Write();
-            }
+                Register(symbol);
             List<string> listed = null;
             int step = 0, ticks = 0, wait = 0;
             bool busy = false;
@@ -150,6 +153,7 @@ namespace Zapotrz.Tests.Programs
                 rights.Operator.Operator = pair.Split('|')[0];
                 rights.SymbRej.K_Kod_ze_slownika = pair.Split('|')[1];
                 rights.Write();
+                Register(pair.Split('|')[1]);
             }
             List<string> lists = null;
             int step = 0, ticks = 0;
