@@ -102,7 +102,8 @@ namespace KMPRuntime.Flow
         /// <summary>
         /// The control the operator is in; each one entered (by key or click) is recorded as the
         /// control hit last (<see cref="KMPRuntime.Lang.Language.LastHitControl"/>: its number in
-        /// the form's order, the TabIndex the flow runs by). A control entered past a field that
+        /// the form's order, the TabIndex the flow runs by) and its field as the field with the input
+        /// (<see cref="KMPRuntime.Lang.FieldStack.Entered"/>). A control entered past a field that
         /// the flow refused gives the focus back to that field (see ExecuteFlow).
         /// </summary>
         public Control CurrentControl
@@ -114,6 +115,7 @@ namespace KMPRuntime.Flow
                 if (value != null)
                 {
                     KMPRuntime.Lang.Language.LastHitControl = Place(value);
+                    KMPRuntime.Lang.FieldStack.Entered(value);
                 }
                 Control hold = held;
                 held = null;

@@ -51,6 +51,33 @@ namespace KMPRuntime.Lang
 		/// </summary>
 		public int InputField { get; set; }
 
+		/// <summary>
+		/// The form or subform that holds <paramref name="control"/> (its FieldStack "reflect") takes the
+		/// field the control edits as the one with the input: the control is named "Edit", the field's
+		/// name ('_' for ' ' and '-') and maybe a member ("Editv_rok_fakt_wlasn_Rok"); 0 for any other.
+		/// </summary>
+		public static void Entered(System.Windows.Forms.Control control)
+		{
+			for (System.Windows.Forms.Control c = control; c != null; c = c.Parent)
+			{
+				FieldInfo f = c.GetType().GetField("reflect", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				FieldStack stack = f == null ? null : f.GetValue(c) as FieldStack;
+				if (stack == null) continue;
+				int before = stack.Count - stack.fields.Count, longest = 0;
+				stack.InputField = 0;
+				for (int i = 0; i < stack.fields.Count; i++)
+				{
+					string name = "Edit" + stack.fields[i].Name.Replace(' ', '_').Replace('-', '_');
+					if ((control.Name == name || control.Name.StartsWith(name + "_")) && name.Length > longest)
+					{
+						longest = name.Length;
+						stack.InputField = before + i + 1;
+					}
+				}
+				return;
+			}
+		}
+
 		public void Register(string label, string labelGroup, Type type, GetValue getValue, SetValue setValue, SetValue setValueNoCheck, IsDirty isDirty)
 		{
 			fields.Add(new Field { Name = label, Table = labelGroup, Type = type, Get = getValue, Set = setValue, SetRaw = setValueNoCheck, Dirty = isDirty });

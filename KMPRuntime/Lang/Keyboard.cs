@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -177,6 +178,14 @@ namespace KMPRuntime.Lang
 		public static void SendKeys(string key)
 		{
 			if (string.IsNullOrEmpty(key)) return;
+			// A program's Tab with its events queued behind it (PoprzNast_NrFaktury: Tab, then a user
+			// action) leaves the field at once, before they come; sent back, it would come after them.
+			Form form = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+			if (key == EventDefs.KeyTab && queue.Count > 0 && form != null && form.ActiveControl != null)
+			{
+				form.SelectNextControl(form.ActiveControl, true, true, true, true);
+				return;
+			}
 			StringBuilder send = new StringBuilder();
 			foreach (string token in Tokens(key))
 			{

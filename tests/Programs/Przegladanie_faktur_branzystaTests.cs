@@ -87,9 +87,9 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
-        /// Invoices 12 (approved: M7 2 x 2.50, M8 2 x 118) and 13 (M7 4 x 2.40): "Wszystkie", Ok shows 13 (9.60);
-        /// "&lt;" shows 12 (241.00) and "&gt;" 13 again, in one invoice panel; 12 typed in "Nr faktury własny" and Tab
-        /// looks invoice 12 up (FV/12); 99 typed is refused ("Nie ma takiego numeru faktury").
+        /// Invoices 12 (approved: M7 2 x 2.50, M8 2 x 118) and 13 (M7 4 x 2.40): "Wszystkie", Ok shows 13 (FV/13, 9.60);
+        /// "&lt;" and "&gt;" clicked with the cursor in "Nr faktury własny" show 12 (FV/12, 241.00) and 13 again, header
+        /// and panel; 12 and then 13 typed there and Tab look them up (FV/12, FV/13); 99 typed is refused.
         /// </summary>
         [Fact]
         public void TheInvoiceTypedOrBeforeOrAfterIsShownAndAnUnknownOneRefused()
@@ -99,7 +99,7 @@ namespace Zapotrz.Tests.Programs
             Line(12, true, "M8", 2, 118m);
             Line(13, false, "M7", 4, 2.40m);
             var sums = new System.Collections.Generic.List<string>();
-            string supplierNumber = null, message = null;
+            string message = null;
             int step = 0, ticks = 0, wait = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -126,17 +126,16 @@ namespace Zapotrz.Tests.Programs
                     });
                 else if (form != null)
                 {
-                    if (step < 3)
-                        sums.Add(string.Join(",", form.Controls.OfType<Zapotrz.Przegladanie_faktur_branzysta.BROWSE>().Select(b => b.Editparent_v_WARTOSC_FAKTURY_wartosc.Text.Trim())));
-                    if (step == 3)
-                        supplierNumber = form.Editv_nr_faktury_dostawcy_Nr_dokumentu.Text.Trim();
+                    if (step < 5)
+                        sums.Add(form.Editv_nr_faktury_dostawcy_Nr_dokumentu.Text.Trim() + (step < 3 ? " " + string.Join(",", form.Controls.OfType<Zapotrz.Przegladanie_faktur_branzysta.BROWSE>().Select(b => b.Editparent_v_WARTOSC_FAKTURY_wartosc.Text.Trim())) : ""));
                     Action<string> type = number => act(() => { Operator.Click(form.Editv_nr_fakt_wlasn); Operator.Type(form.Editv_nr_fakt_wlasn, number); Operator.Press(form, Keys.Tab); });
                     switch (step++)
                     {
-                        case 0: act(() => Operator.Click(form.ButtonEmpty_Name)); break;
-                        case 1: act(() => Operator.Click(form.ButtonEmpty_Name_1)); break;
+                        case 0: act(() => { Operator.Click(form.Editv_nr_fakt_wlasn); Operator.Click(form.ButtonEmpty_Name); }); break;
+                        case 1: act(() => { Operator.Click(form.Editv_nr_fakt_wlasn); Operator.Click(form.ButtonEmpty_Name_1); }); break;
                         case 2: type("12"); break;
-                        case 3: type("99"); break;
+                        case 3: type("13"); break;
+                        case 4: type("99"); break;
                         default: act(() => Operator.Click(form.ButtonKoniec)); break;
                     }
                 }
@@ -153,8 +152,7 @@ namespace Zapotrz.Tests.Programs
                 OperatorLogin.LogOut();
             }
             Assert.True(ticks <= 900, "the program did not end");
-            Assert.Equal(new[] { "9.60", "241.00", "9.60" }, sums);
-            Assert.Equal("FV/12", supplierNumber);
+            Assert.Equal(new[] { "FV/13 9.60", "FV/12 241.00", "FV/13 9.60", "FV/12", "FV/13" }, sums);
             Assert.Equal("Nie ma takiego numeru faktury", message);
         }
     }
