@@ -89,7 +89,7 @@ namespace Zapotrz.Tests.Programs
         /// <summary>
         /// Invoices 12 (approved: M7 2 x 2.50, M8 2 x 118) and 13 (M7 4 x 2.40): "Wszystkie", Ok shows 13 (FV/13, 9.60);
         /// "&lt;" and "&gt;" clicked with the cursor in "Nr faktury własny" show 12 (FV/12, 241.00) and 13 again, header
-        /// and panel; 12 and then 13 typed there and Tab look them up (FV/12, FV/13); 99 typed is refused.
+        /// and panel; 12 and then 13 typed there and Tab show them too; 99 typed is refused.
         /// </summary>
         [Fact]
         public void TheInvoiceTypedOrBeforeOrAfterIsShownAndAnUnknownOneRefused()
@@ -127,7 +127,7 @@ namespace Zapotrz.Tests.Programs
                 else if (form != null)
                 {
                     if (step < 5)
-                        sums.Add(form.Editv_nr_faktury_dostawcy_Nr_dokumentu.Text.Trim() + (step < 3 ? " " + string.Join(",", form.Controls.OfType<Zapotrz.Przegladanie_faktur_branzysta.BROWSE>().Select(b => b.Editparent_v_WARTOSC_FAKTURY_wartosc.Text.Trim())) : ""));
+                        sums.Add(form.Editv_nr_faktury_dostawcy_Nr_dokumentu.Text.Trim() + " " + string.Join(",", form.Controls.OfType<Zapotrz.Przegladanie_faktur_branzysta.BROWSE>().Select(b => b.Editparent_v_WARTOSC_FAKTURY_wartosc.Text.Trim())));
                     Action<string> type = number => act(() => { Operator.Click(form.Editv_nr_fakt_wlasn); Operator.Type(form.Editv_nr_fakt_wlasn, number); Operator.Press(form, Keys.Tab); });
                     switch (step++)
                     {
@@ -152,7 +152,7 @@ namespace Zapotrz.Tests.Programs
                 OperatorLogin.LogOut();
             }
             Assert.True(ticks <= 900, "the program did not end");
-            Assert.Equal(new[] { "FV/13 9.60", "FV/12 241.00", "FV/13 9.60", "FV/12", "FV/13" }, sums);
+            Assert.Equal(new[] { "FV/13 9.60", "FV/12 241.00", "FV/13 9.60", "FV/12 241.00", "FV/13 9.60" }, sums);
             Assert.Equal("Nie ma takiego numeru faktury", message);
         }
     }

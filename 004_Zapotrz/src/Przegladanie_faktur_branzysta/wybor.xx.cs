@@ -808,6 +808,8 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
                     }
                 }
                 this.ProcessKeys(true);
+                // The panel runs again for the invoice looked up, as the twin Zatwierdzanie_faktury_2014 ends this step.
+                this.EventCustomActivationUser_Action_20();
             }
             // Pressing Enter forward from the keyboard out of the warehouse field opens the browse
             // with Run(true).
