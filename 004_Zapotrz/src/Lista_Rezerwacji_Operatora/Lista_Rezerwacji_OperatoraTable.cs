@@ -10,7 +10,7 @@ namespace Zapotrz.Lista_Rezerwacji_Operatora
 {
 	/// <summary>
 	/// The grid of Lista_Rezerwacji_Operatora: each reservation of the form's
-	/// DataSourcetableFenrarixRezerwacja with the material name, the requisition price and the
+	/// DataSourcetableFenrarixRezerwacja that Range keeps, with the material name, the requisition price and the
 	/// names of the reserving and releasing operators, looked up for every shown row as the form
 	/// looks them up for its current row.
 	/// </summary>
@@ -37,6 +37,7 @@ namespace Zapotrz.Lista_Rezerwacji_Operatora
 		private DataFilter dataFilter = null;
 		private int dataScrollPosition = 0;
 		private Lista_Rezerwacji_OperatoraTableRow[] Rows;
+		private bool v_Czy_jest_zapotrz;
 
 		public KMPRuntime.UI.WideLabel LabelRezerwujacy;
 		public KMPRuntime.UI.WideLabel LabelStanowisko;
@@ -169,10 +170,12 @@ namespace Zapotrz.Lista_Rezerwacji_Operatora
 			{
 				tableRejestr_zapotrzebowanLink34.ReadIdentity(r34);
 				tableRejestr_zapotrzebowanLink34.ReadCena(r34);
+				v_Czy_jest_zapotrz = true;
 			}
 			else
 			{
 				tableRejestr_zapotrzebowanLink34.Cena.wartosc = 0;
+				v_Czy_jest_zapotrz = false;
 			}
 			LoadOperator(DataSource44tableOperator, tableOperatorLink44, f.OperatorRezerwuje.Operator);
 			LoadOperator(DataSource48tableOperator, tableOperatorLink48, f.OperatorZwalnia.Operator);
@@ -265,9 +268,16 @@ namespace Zapotrz.Lista_Rezerwacji_Operatora
 			return dataFilter.IndexSize() != 0;
 		}
 
+		/// <summary>
+		/// The values that the form's InitDatabase hands its source (P_Rok_Rok, v_Czy_jest_zapotrz,
+		/// Par_BezZwolnionych), as the print Lista_rezerwacji_WYDRUK_PROC keeps its rows: a
+		/// reservation made in the year, with its requisition line, and with Par_BezZwolnionych
+		/// not released.
+		/// </summary>
 		private bool Range()
 		{
-			return true;
+			return tableFenrarixRezerwacja.DataRezerwacji.Year == parentTask.P_Rok.Rok && v_Czy_jest_zapotrz
+				&& !(parentTask.Par_BezZwolnionych && !Strings.StrEquals(Strings.STrim(tableFenrarixRezerwacja.OperatorZwalnia.Operator), ""));
 		}
 
 		private bool Locate()
