@@ -668,6 +668,20 @@ namespace Zapotrz.Obsluga_OPERATOROW_PR
 			this.executionControl.ExecuteFlow(this, (Control)sender, this.ActiveControl);
 		}
 		/// <summary>
+		/// "Usuń" does what F3 does: the focus goes back to the previous control and the F3 key is
+		/// queued and processed, as the Usuń buttons of the other forms queue their action.
+		/// </summary>
+		private void ButtonEmpty_Name_Click(object sender, System.EventArgs e)
+		{
+			if (this.executionControl.PreviousControl != null)
+			{
+				Runtime.Focus(this.executionControl.PreviousControl);
+			}
+			this.executionControl.SetReentryToPreviousControl();
+			Keyboard.KeyPut(EventDefs.KeyF3);
+			this.ProcessKeys(true);
+		}
+		/// <summary>
 		/// Event handler for the <see cref="Validated"/> event
 		/// </summary>
 		/// <param name="sender">The <see cref="object"/> source of the event</param>
@@ -745,6 +759,7 @@ namespace Zapotrz.Obsluga_OPERATOROW_PR
 			this.ButtonEmpty_Name.Size = new System.Drawing.Size(72, 23);
 			this.ButtonEmpty_Name.TabIndex = 6;
 			this.ButtonEmpty_Name.Text = "XXXXXXXXX";
+			this.ButtonEmpty_Name.Click += new System.EventHandler(this.ButtonEmpty_Name_Click);
 			this.ButtonEmpty_Name.Enter += new System.EventHandler(this.ButtonEmpty_Name_Enter);
 			this.ButtonEmpty_Name.Validated += new System.EventHandler(this.ButtonEmpty_Name_Validated);
 			// 
