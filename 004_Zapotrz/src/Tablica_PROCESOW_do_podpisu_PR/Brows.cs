@@ -168,7 +168,11 @@ namespace Zapotrz.Tablica_PROCESOW_do_podpisu_PR
 
 			RegisterUpdateHandlers();
 
+			// The grid's range (v_Sa_do_podpisu_) and Podpisy read the work table that the list
+			// builder filled for this run, as its own browse does; reset once the window is closed.
+			TableROB_OZT_NowyOgolnyZTypem.SetSource(Strings.STrim(parent.v_Plik_ROB_OZT.Pelny_plik));
 			executionControl.ShowDialog(this);
+			TableROB_OZT_NowyOgolnyZTypem.ResetSource();
 		}
 
 		public virtual void Terminate()
