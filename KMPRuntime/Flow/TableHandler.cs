@@ -56,8 +56,9 @@ namespace KMPRuntime.Flow
         internal int CurrentPosition => scroll.Value;
 
         /// <summary>
-        /// Keeps in the filter only the rows inside the range (each loaded and asked), sets the
-        /// scroll bar over them and, with <paramref name="findRow"/>,
+        /// Keeps in the filter only the rows inside the range (each loaded and asked) and the row
+        /// being created (row 0 of a task in create mode, whatever the range says of its blank
+        /// fields, until it is written or left), sets the scroll bar over them and, with <paramref name="findRow"/>,
         /// moves to the first row inside the range that the locate test accepts (the last row
         /// when none does). Then the screen rows are filled; false when loading the selected row
         /// failed.
@@ -65,7 +66,7 @@ namespace KMPRuntime.Flow
         public bool InitializeView(bool findRow)
         {
             findCancelled = false;
-            filter.KeepRange(row => dataInitialize(row) && range());
+            filter.KeepRange(row => dataInitialize(row) && (range() || row == 0 && executionControl != null && executionControl.IsCreateMode));
             int size = filter.IndexSize();
             scroll.Minimum = 0;
             scroll.LargeChange = 1;

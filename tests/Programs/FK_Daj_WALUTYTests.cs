@@ -139,5 +139,105 @@ namespace Zapotrz.Tests.Programs
                 return Strings.STrim(table.Waluta) + "|" + table.DataKursu.Data.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "|" + table.KursSredni;
             }));
         }
+
+        /// <summary>
+        /// EUR active, no rate: "Kursy bieżące walut" opens the rate form by itself; Anuluj leaves the
+        /// "Kurs waluty" list open on its empty new row and writes nothing; F2 (Cancel) leaves it. Again:
+        /// the list is open on the empty row once more; today and 4.2512 typed in that row, Esc: the rate is saved.
+        /// </summary>
+        [Fact]
+        public void AnulujOnTheFirstRateLeavesTheListOnItsEmptyRow()
+        {
+            Zapotrz.Const.EventMap.Initialize();
+            var currency = new TableBWWALUTY();
+            currency.CreateTable();
+            currency.SyWal = "EUR";
+            currency.NaWal = "Euro";
+            currency.JednPrzel = 1;
+            currency.Aktywny = true;
+            currency.Write();
+            string today = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            var seen = new List<string>();
+            int step = 0, ticks = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var currencies = Application.OpenForms.OfType<Zapotrz.FK_Daj_WALUTY.Browse_walut>().FirstOrDefault(f => f.Visible);
+                var rates = Application.OpenForms.OfType<Zapotrz.ZP_Kursy_walut.ZP_Kursy_walut>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<Zapotrz.ZP_Kursy_walut.DopiszModyfikuj>().FirstOrDefault(f => f.Visible);
+                Action<Control, Action> act = (on, action) => { busy = true; on.BeginInvoke((Action)(() => { try { action(); } catch (Exception e) { seen.Add(e.Message); } busy = false; })); };
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (busy)
+                {
+                }
+                else if ((step == 0 || step == 4) && Operator.Loaded(currencies) && rates == null)
+                {
+                    step++;
+                    currencies.BeginInvoke((Action)(() => Operator.Click(currencies.ButtonKursy_biezace_walut)));
+                }
+                else if ((step == 1 || step == 5) && Operator.Loaded(form))
+                {
+                    step++;
+                    act(form, () => Operator.Click(form.ButtonAnuluj));
+                }
+                else if ((step == 2 || step == 6) && form == null && (rates == null || Operator.Loaded(rates)))
+                {
+                    step++;
+                    seen.Add((rates == null ? "closed" : rates.Text + ": " + string.Join(";", BrowseReader.Lines(rates))) + " / " + Rates().Length);
+                    if (rates == null)
+                        step = 8;
+                    else if (step++ == 3)
+                        act(rates, () => Operator.Press(rates, Keys.F2));
+                    else
+                        act(rates, () =>
+                        {
+                            var date = rates.Controls.Find("EdittableZP_Kursy_walut_DataKursu_Data", true)[0];
+                            var rate = rates.Controls.Find("EdittableZP_Kursy_walut_KursSredni", true)[0];
+                            date.Focus();
+                            Operator.Type(date, today.Replace("/", ""));
+                            rate.Focus();
+                            Operator.Type(rate, "4.2512");
+                            date.Focus();
+                            Operator.Press(rates, Keys.Escape);
+                        });
+                }
+                else if (step == 8 && rates == null && currencies != null)
+                {
+                    step = 9;
+                    currencies.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            try
+            {
+                Zapotrz.FK_Daj_WALUTY.FK_Daj_WALUTY.Provide(null).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+
+            string empty = "Kurs waluty do " + today + ": |0.0000 / 0";
+            Assert.Equal(new[] { empty, empty }, seen);
+            Assert.Equal(9, step);
+            Assert.Equal(new[] { today + "|4.2512" }, Rates());
+        }
+
+        private static string[] Rates()
+        {
+            var table = new TableZP_Kursy_walut();
+            table.SetFields("DataKursu,KursSredni");
+            DataEngine source = table.GetSource();
+            source.InitSource();
+            return Enumerable.Range(0, source.RowCount()).Select(i =>
+            {
+                table.ReadDataKursu(source.ReadRow(i));
+                table.ReadKursSredni(source.ReadRow(i));
+                return table.DataKursu.Data.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + "|" + table.KursSredni;
+            }).ToArray();
+        }
     }
 }
