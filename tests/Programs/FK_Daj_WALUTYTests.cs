@@ -142,7 +142,7 @@ namespace Zapotrz.Tests.Programs
 
         /// <summary>
         /// EUR active, no rate: "Kursy bieżące walut" opens the rate form by itself; Anuluj leaves the
-        /// "Kurs waluty" list open on its empty new row and writes nothing; F2 (Cancel) leaves it. Again:
+        /// "Kurs waluty" list open on its empty new row and writes nothing; Esc leaves it, writing nothing. Again:
         /// the list is open on the empty row once more; today and 4.2512 typed in that row, Esc: the rate is saved.
         /// </summary>
         [Fact]
@@ -189,7 +189,7 @@ namespace Zapotrz.Tests.Programs
                     if (rates == null)
                         step = 8;
                     else if (step++ == 3)
-                        act(rates, () => Operator.Press(rates, Keys.F2));
+                        act(rates, () => Operator.Press(rates, Keys.Escape));
                     else
                         act(rates, () =>
                         {

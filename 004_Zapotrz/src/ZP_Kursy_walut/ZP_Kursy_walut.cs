@@ -376,6 +376,8 @@ public class ZP_Kursy_walut : Form
         recordInitControl.Visible = false;
         // A row has just been loaded, so records exist.
         v_sa_rek = true;
+        // Saying so is no edit of the row: a new row left untouched is not written.
+        isDirty_v_sa_rek = false;
         ProcessKeys(true);
     }
 
