@@ -111,6 +111,13 @@ namespace KMPRuntime.Flow
             get { return currentControl; }
             set
             {
+                // Mono enters the control a Tab aimed at also when leaving the field disabled it and
+                // moved the focus on ("Gam" typed in a name turns the number off, OK is entered): no
+                // operator is in a disabled control; the one entered before it stays current.
+                if (value != null && !value.Enabled)
+                {
+                    return;
+                }
                 currentControl = value;
                 if (value != null)
                 {
