@@ -208,6 +208,7 @@ namespace Zapotrz.UpowaznieniDoPodpisu_PR
 			tableUpowaznieniDoPodpisu.RegisterOperatorUpowazniony(reflect);
 			tableUpowaznieniDoPodpisu.RegisterDataOD(reflect);
 			tableUpowaznieniDoPodpisu.RegisterDataDO(reflect);
+			tableUpowaznieniDoPodpisu.RegisterOpisFunkcji(reflect);
 			tableOperatorLink19.RegisterOperator(reflect);
 			tableOperatorLink19.RegisterNazwa(reflect);
 			reflect.Register("v WAR Upowazniony ", null, typeof(bool),
@@ -337,7 +338,7 @@ namespace Zapotrz.UpowaznieniDoPodpisu_PR
 		private void InitDatabase()
 		{
 			bool upowaznienia = parent.P_CzyTryb_UPOWAZNIENIA_;
-			tableUpowaznieniDoPodpisu.SetFields("Zakres,Operator,RokPlanu,NrPlanu,Zaklad,Systan,OperatorUpowazniony,DataOD,DataDO");
+			tableUpowaznieniDoPodpisu.SetFields("Zakres,Operator,RokPlanu,NrPlanu,Zaklad,Systan,OperatorUpowazniony,DataOD,DataDO,OpisFunkcji");
 			tableUpowaznieniDoPodpisu.CreateTable();
 			tableUpowaznieniDoPodpisu.SetWhereFilter("((@OperatorMinOption = 1) OR ((Operator = @OperatorMin))) AND ((@ZakresMinOption = 1) OR ((Zakres = @ZakresMin))) AND ((@RokPlanuMinOption = 1) OR ((RokPlanu = @RokPlanuMin))) AND ((@ZakladMinOption = 1) OR ((Zaklad = @ZakladMin))) AND ((@SystanMinOption = 1) OR ((Systan = @SystanMin)))");
 			tableUpowaznieniDoPodpisu.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableUpowaznieniDoPodpisu.GetKey(upowaznienia ? 1 : 3, true));
@@ -501,6 +502,7 @@ namespace Zapotrz.UpowaznieniDoPodpisu_PR
 			tableUpowaznieniDoPodpisu.ReadOperatorUpowazniony(row);
 			tableUpowaznieniDoPodpisu.ReadDataOD(row);
 			tableUpowaznieniDoPodpisu.ReadDataDO(row);
+			tableUpowaznieniDoPodpisu.ReadOpisFunkcji(row);
 			LoadTableRow14tablePlanFinansowy();
 			LoadTableRow19tableOperator();
 

@@ -330,6 +330,8 @@ namespace Zapotrz.UpowaznieniDoPodpisu_PR
                     tableUpowaznieniDoPodpisuLink0.Zaklad.SY_zakladu_Z = this.parent.parent.tableUpowaznieniDoPodpisu.Zaklad.SY_zakladu_Z;
                     tableUpowaznieniDoPodpisuLink0.Systan.Konto_anal_ = this.parent.parent.tableUpowaznieniDoPodpisu.Systan.Konto_anal_;
                     tableUpowaznieniDoPodpisuLink0.OperatorUpowazniony.Operator = this.parent.v_Upowazniony.Operator;
+                    // The function of the entitlement delegated goes with it (shown in the dialog).
+                    tableUpowaznieniDoPodpisuLink0.OpisFunkcji = this.parent.parent.tableUpowaznieniDoPodpisu.OpisFunkcji;
                     tableUpowaznieniDoPodpisuLink0.DataOD.Data_string = Dates.DateToString(this.parent.v_OD_Daty.Data, "YYYYMMDD");
                     tableUpowaznieniDoPodpisuLink0.DataDO.Data_string = Dates.DateToString(this.parent.v_DO_Daty.Data, "YYYYMMDD");
                     // User(0) is uppercased so the author field is stored in one consistent case.
