@@ -64,7 +64,9 @@ namespace Zapotrz.Pion_KP
 				Visible = true;
 				Runtime.Focus(this);
 			}
-			BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.None;
+			foreach (Control control in Controls)
+				if (control is Label)
+					((Label)control).BorderStyle = selected ? BorderStyle.FixedSingle : BorderStyle.Fixed3D;
 		}
 
 		private void Editor_Enter(object sender, EventArgs e)
@@ -91,6 +93,20 @@ namespace Zapotrz.Pion_KP
 			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, ActiveControl);
 		}
 
+		/// <summary>
+		/// A line of the row's frame (top, bottom, a column's left edge), as the first-commit rows' border labels:
+		/// SelectRow sets FixedSingle on the selected row, Fixed3D on the others. The row's own BorderStyle, which
+		/// Mono sets by making the row's window again, took the cursor out of the row, and the keys with it.
+		/// </summary>
+		private void AddBorder(int x, int y, int width, int height)
+		{
+			Label border = new Label();
+			border.BorderStyle = BorderStyle.Fixed3D;
+			border.Location = new Point(x, y);
+			border.Size = new Size(width, height);
+			Controls.Add(border);
+		}
+
 		private void AddEditor(TextEditor editor, string name, int column)
 		{
 			editor.Name = name;
@@ -103,6 +119,7 @@ namespace Zapotrz.Pion_KP
 			editor.Enter += new EventHandler(Editor_Enter);
 			editor.Validated += new EventHandler(Editor_Validated);
 			Controls.Add(editor);
+			AddBorder(column * 141, 0, 2, 20);
 		}
 
 		private void InitializeComponent()
@@ -114,6 +131,8 @@ namespace Zapotrz.Pion_KP
 			AddEditor(EdittableKP_SLOW_piony_NAZWA_Nazwa_1, "EdittableKP_SLOW_piony_NAZWA_Nazwa_1", 1);
 			Name = "BrowseTable_41Row";
 			Size = new Size(308, 20);
+			AddBorder(0, -1, Width, 2);
+			AddBorder(0, 19, Width, 2);
 			Enter += new EventHandler(Row_Enter);
 			ResumeLayout(false);
 		}
