@@ -36,18 +36,20 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
-        /// The operator clicks "Zmień F5" on process 1; "Zmiana procesu" shows its seven steps (Set
-        /// puts each row of tabprocu into its step's fields by number); he types another performer
-        /// for step 3 into "Kto wykonuje akcję" and clicks OK: LinkZapis writes every step back
-        /// from the fields by number, and each value lands in its own column; the list comes again
+        /// The operator goes down to process 2 and presses F5; "Zmiana procesu" shows its seven
+        /// steps (Set puts each row of tabprocu into its step's fields by number); he types another
+        /// performer for step 3 into "Kto wykonuje akcję" and clicks OK: LinkZapis writes every step
+        /// back from the fields by number, and each value lands in its own column; the list comes
+        /// again standing on process 2 (the Esc that F4F5 queues closed the list, not the program)
         /// and Esc ends it.
         /// </summary>
         [Fact]
         public void AProcessChangedByF5KeepsEachStepsValuesInTheirColumns()
         {
-            int step = 0, ticks = 0;
+            int step = 0, ticks = 0, again = 0;
             bool timedOut = false, busy = false;
             string open = null;
+            Brows first = null;
             Action<Control, Action> act = (form, action) =>
             {
                 busy = true;
@@ -70,32 +72,39 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 0 && TakesKeys(list) && BrowseReader.Lines(list).Length == 2)
                 {
                     step = 1;
-                    list.BeginInvoke((Action)list.ButtonZmien.PerformClick);
+                    first = list;
+                    act(list, () => Operator.Press(list, Keys.Down));
                 }
-                else if (step == 1 && Operator.Loaded(edit))
+                else if (step == 1 && TakesKeys(list) && list.tableTablicaProcesowUser.NrProcesu == 2)
                 {
                     step = 2;
-                    act(edit, () => { edit.Editv_3_Opis.Focus(); Operator.Click(edit.Editv_3_Opis); edit.Editv_3_Opis.SelectAll(); });
+                    list.BeginInvoke((Action)(() => Operator.Press(list, Keys.F5)));
                 }
-                else if (step == 2)
+                else if (step == 2 && Operator.Loaded(edit))
                 {
                     step = 3;
-                    act(edit, () => Operator.Type(edit.Editv_3_Opis, "Kierownik"));
+                    act(edit, () => { edit.Editv_3_Opis.Focus(); Operator.Click(edit.Editv_3_Opis); edit.Editv_3_Opis.SelectAll(); });
                 }
                 else if (step == 3)
                 {
                     step = 4;
-                    act(edit, () => edit.ButtonOK.Focus());
+                    act(edit, () => Operator.Type(edit.Editv_3_Opis, "Kierownik"));
                 }
                 else if (step == 4)
                 {
                     step = 5;
+                    act(edit, () => edit.ButtonOK.Focus());
+                }
+                else if (step == 5)
+                {
+                    step = 6;
                     edit.BeginInvoke((Action)edit.ButtonOK.PerformClick);
                 }
-                else if (step == 5 && edit == null && TakesKeys(list))
+                else if (step == 6 && edit == null && list != first && TakesKeys(list))
                 {
                     // Saved, the program opens the list again at the process; the operator ends it.
-                    step = 6;
+                    step = 7;
+                    again = list.tableTablicaProcesowUser.NrProcesu;
                     list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
                 }
             };
@@ -105,6 +114,8 @@ namespace Zapotrz.Tests.Programs
             timer.Dispose();
 
             Assert.False(timedOut, "step " + step + ": the windows did not end: " + open);
+            Assert.Equal(7, step);
+            Assert.Equal(2, again);
             // Step: action, status in, status out, performer, mode, may print, may change the process.
             Assert.Equal(new[]
             {
@@ -115,7 +126,7 @@ namespace Zapotrz.Tests.Programs
                 "5|5|1|1|Osoba 1|A|True|False",
                 "6|6|1|1|Osoba 2|A|True|False",
                 "7|7|1|2|Organizator|E|True|False",
-            }, Steps(1));
+            }, Steps(2));
         }
 
         /// <summary>The list has loaded its rows and hidden its record-start control: it takes keys.</summary>

@@ -14,8 +14,8 @@ namespace Zapotrz.Tablica_procesow_PRF5
 	/// The processes of the program's type (v_TYP_PROCESU), one line a process (its row with
 	/// NrAkcjiUser 0), on the grid BrowsTable_8. F4 adds a process and F5 changes the current one
 	/// (F4F5); F3 or the delete key removes it (F3_Usun); F6 sets its document templates
-	/// (Dokumenty). When F4F5 has saved a process (the program's v_Modyfikacja), the list closes so
-	/// that the program opens it again at that process. Chosen as a dictionary (P_Czy_slownik_), the
+	/// (Dokumenty). When F4F5 has saved a process (the program's v_Modyfikacja), the Esc it queues
+	/// closes the list, so that the program opens it again at that process. Chosen as a dictionary (P_Czy_slownik_), the
 	/// selected process number and its plan flag go back in PRET_Nr_procesu and RET_Czy_wg_planu.
 	/// Built like the Brows of Plan_finansowy_PRF5_wer2.
 	/// </summary>
@@ -149,7 +149,10 @@ namespace Zapotrz.Tablica_procesow_PRF5
 			ProcessKeys(true);
 		}
 
-		/// <summary>F4 adds a process, F5 changes the current one; a saved process reopens the list there.</summary>
+		/// <summary>
+		/// F4 adds a process, F5 changes the current one; a saved process is closed by the Esc that
+		/// F4F5 queues, which this list takes once the key is handled (the program's loop would end on it).
+		/// </summary>
 		private void RunF4F5(bool modyfikacja)
 		{
 			if (TaskF4F5 != null)
@@ -159,11 +162,6 @@ namespace Zapotrz.Tablica_procesow_PRF5
 			TaskF4F5 = F4F5.Provide(this);
 			TaskF4F5.Run(modyfikacja);
 			ProcessKeys(true);
-			if (parent.v_Modyfikacja)
-			{
-				Terminate();
-				CloseForm();
-			}
 		}
 
 		public virtual void EventCustomKeyF4()
