@@ -241,14 +241,17 @@ namespace KMPRuntime.Lang
 		}
 
 		/// <summary>
-		/// -1, 0 or 1 as a is below, equal to or above b: numbers by value, dates and times in time,
-		/// texts by character with trailing blanks aside, false below true; null below any value.
+		/// -1, 0 or 1 as a is below, equal to or above b: numbers by value, dates by day (a date field
+		/// is a day, also one set from the clock), times in time, texts by character with trailing
+		/// blanks aside, false below true; null below any value.
 		/// </summary>
 		public static int ObjCompare(object a, object b)
 		{
 			if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
 			if (IsNumber(a) && IsNumber(b))
 				return Math.Sign(Convert.ToDecimal(a, CultureInfo.InvariantCulture).CompareTo(Convert.ToDecimal(b, CultureInfo.InvariantCulture)));
+			if (a is DateTime && b is DateTime)
+				return Math.Sign(((DateTime)a).Date.CompareTo(((DateTime)b).Date));
 			if (a is string || b is string)
 				return Math.Sign(string.CompareOrdinal(Convert.ToString(a, CultureInfo.InvariantCulture).TrimEnd(' '), Convert.ToString(b, CultureInfo.InvariantCulture).TrimEnd(' ')));
 			IComparable ca = a as IComparable;

@@ -747,7 +747,7 @@ namespace Zapotrz.CenaDoPlanu_BROWS_PR
 			KMPRuntime.UI.WideButton button = new KMPRuntime.UI.WideButton();
 			button.Name = name;
 			button.Text = text;
-			button.Location = new System.Drawing.Point(x, 312);
+			button.Location = new System.Drawing.Point(x, TableBrows.Bottom + 8);
 			button.Size = new System.Drawing.Size(85, 23);
 			button.TabIndex = tabIndex;
 			button.Click += click;
@@ -783,7 +783,7 @@ namespace Zapotrz.CenaDoPlanu_BROWS_PR
 			recordFinalizeControl.TabIndex = 30;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
-			ClientSize = new System.Drawing.Size(TableBrows.Width + 16, 345);
+			ClientSize = new System.Drawing.Size(TableBrows.Width + 16, TableBrows.Bottom + 41);
 			Controls.Add(TableBrows);
 			Controls.Add(ButtonKoniec);
 			Controls.Add(ButtonDopisz);
