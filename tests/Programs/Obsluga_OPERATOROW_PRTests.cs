@@ -77,6 +77,9 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void UsunClickedAsksAndRemovesTheOperator()
         {
+            string folder = (string)AppDomain.CurrentDomain.GetData("DataDirectory");
+            Directory.CreateDirectory(folder);
+            OperatorLogin.LogIn(folder, Zapotrz.Const.AccessRights.ZP_ADMINZP);
             Operator("ZAPOTRZ", "ANOWAK");
             Operator("ZAPOTRZ", "JKOWAL");
             Operator("ZAPOTRZ", "BWISNIA");
@@ -116,8 +119,15 @@ namespace Zapotrz.Tests.Programs
             };
             Keyboard.KeyClear();
             timer.Start();
-            Zapotrz.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR.Provide(null).Run();
-            timer.Dispose();
+            try
+            {
+                Zapotrz.Obsluga_OPERATOROW_PR.Obsluga_OPERATOROW_PR.Provide(null).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                OperatorLogin.LogOut();
+            }
 
             Assert.Equal("Czy usunąć operatora ANOWAK ?", asked?.Trim());
             Assert.True(ticks <= 600);
