@@ -599,7 +599,7 @@ namespace Zapotrz.Plan_zakupow_F5_Wydzialy
 			KMPRuntime.UI.WideButton button = new KMPRuntime.UI.WideButton();
 			button.Name = name;
 			button.Text = text;
-			button.Location = new System.Drawing.Point(x, 312);
+			button.Location = new System.Drawing.Point(x, TableBrows.Bottom + 8);
 			button.Size = new System.Drawing.Size(85, 23);
 			button.TabIndex = tabIndex;
 			button.Click += click;
@@ -633,7 +633,7 @@ namespace Zapotrz.Plan_zakupow_F5_Wydzialy
 			recordFinalizeControl.TabIndex = 30;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
-			ClientSize = new System.Drawing.Size(Math.Max(TableBrows.Width + 16, 470), 345);
+			ClientSize = new System.Drawing.Size(Math.Max(TableBrows.Width + 16, 470), TableBrows.Bottom + 41);
 			Controls.Add(TableBrows);
 			Controls.Add(ButtonKoniec);
 			Controls.Add(ButtonWybor);

@@ -547,7 +547,7 @@ namespace Zapotrz.Rezerwacja_PROC
 			b.BackColor = SystemColors.Control;
 			b.Font = new Font("Microsoft Sans Serif", 8F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			b.ForeColor = SystemColors.ControlText;
-			b.Location = new Point(x, 315);
+			b.Location = new Point(x, TableRezerwacja_PROC.Bottom + 8);
 			b.Name = name;
 			b.Size = new Size(160, 23);
 			b.TabIndex = tabIndex;
@@ -589,7 +589,7 @@ namespace Zapotrz.Rezerwacja_PROC
 			recordInitControl.TabIndex = 0;
 			AutoScroll = true;
 			BackColor = SystemColors.ButtonFace;
-			ClientSize = new Size(761, 350);
+			ClientSize = new Size(761, TableRezerwacja_PROC.Bottom + 41);
 			Controls.Add(LabelOpis);
 			Controls.Add(TableRezerwacja_PROC);
 			Controls.Add(ButtonZwolnij);

@@ -708,7 +708,7 @@ namespace Zapotrz.Slownik_Kategorie_umowy_PRF5
 			KMPRuntime.UI.WideButton button = new KMPRuntime.UI.WideButton();
 			button.Name = name;
 			button.Text = text;
-			button.Location = new System.Drawing.Point(x, 312);
+			button.Location = new System.Drawing.Point(x, TableBrows.Bottom + 8);
 			button.Size = new System.Drawing.Size(85, 23);
 			button.TabIndex = tabIndex;
 			button.Click += click;
@@ -748,7 +748,7 @@ namespace Zapotrz.Slownik_Kategorie_umowy_PRF5
 			recordFinalizeControl.TabIndex = 30;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
-			ClientSize = new System.Drawing.Size(Math.Max(TableBrows.Width + 16, 600), 345);
+			ClientSize = new System.Drawing.Size(Math.Max(TableBrows.Width + 16, 600), TableBrows.Bottom + 41);
 			Controls.Add(TableBrows);
 			Controls.Add(ButtonKoniec);
 			Controls.Add(ButtonDopisz);
