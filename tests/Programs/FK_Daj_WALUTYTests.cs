@@ -56,13 +56,7 @@ namespace Zapotrz.Tests.Programs
         public void ASecondRateForTodayIsRefused()
         {
             Zapotrz.Const.EventMap.Initialize();
-            var currency = new TableBWWALUTY();
-            currency.CreateTable();
-            currency.SyWal = "EUR";
-            currency.NaWal = "Euro";
-            currency.JednPrzel = 1;
-            currency.Aktywny = true;
-            currency.Write();
+            ActiveEuro();
             string seen = null;
             int step = 0, ticks = 0;
             bool busy = false;
@@ -149,13 +143,7 @@ namespace Zapotrz.Tests.Programs
         public void AnulujOnTheFirstRateLeavesTheListOnItsEmptyRow()
         {
             Zapotrz.Const.EventMap.Initialize();
-            var currency = new TableBWWALUTY();
-            currency.CreateTable();
-            currency.SyWal = "EUR";
-            currency.NaWal = "Euro";
-            currency.JednPrzel = 1;
-            currency.Aktywny = true;
-            currency.Write();
+            ActiveEuro();
             string today = DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             var seen = new List<string>();
             int step = 0, ticks = 0;
@@ -224,6 +212,17 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { empty, empty }, seen);
             Assert.Equal(9, step);
             Assert.Equal(new[] { today + "|4.2512" }, Rates());
+        }
+
+        private static void ActiveEuro()
+        {
+            var currency = new TableBWWALUTY();
+            currency.CreateTable();
+            currency.SyWal = "EUR";
+            currency.NaWal = "Euro";
+            currency.JednPrzel = 1;
+            currency.Aktywny = true;
+            currency.Write();
         }
 
         private static string[] Rates()
