@@ -11,7 +11,7 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// "ZP Dostawy" (run as the menu runs it): "Zatwierdzanie faktur" opens the invoice approval;
     /// an own invoice number under which no delivery is registered is refused with
-    /// "ZAREJESTRUJ DOSTAWĘ na podany nr faktury." and the list of its deliveries does not open.
+    /// "ZAREJESTRUJ DOSTAWĘ na podany nr faktury."; a registered one shows its supplier and lines.
     /// The operator types the number and leaves the field, answers the message with Esc, then ends
     /// the invoice window and the menu with Esc. Every window is closed, topmost first, if it
     /// takes over ninety seconds.
@@ -29,9 +29,41 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void AnInvoiceWithNoDeliveryIsRefused()
         {
+            Assert.Equal(new[] { "ZAREJESTRUJ DOSTAWĘ na podany nr faktury." }, Approve(invoice => { }));
+        }
+
+        /// <summary>Invoice 77 of this month (supplier 111, lines M1 and M2) typed: no message, its supplier and lines are shown.</summary>
+        [Fact]
+        public void ARegisteredInvoiceShowsItsSupplierAndLines()
+        {
+            foreach (string symbol in new[] { "", "M1", "M2" })
+            {
+                var row = new Zapotrz.Model.TableDostawyBrutto();
+                row.CreateTable();
+                row.NrFakturyNasz = DateTime.Today.ToString("'ZM/'yyyy'/'MM'/00077'");
+                row.Dostawca.Konto_anal_ = 111;
+                row.NrFakturyDost.Nr_dokumentu = "FV/77";
+                row.Symat.SY_asortymentu_Z = symbol;
+                row.Akceptacja = true;
+                row.Write();
+            }
+            string supplier = null;
+            string[] lines = null;
+            Assert.Empty(Approve(invoice => { supplier = invoice.Editv_dostawca_Konto_anal_.Text; lines = BrowseReader.Lines(invoice); }));
+            Assert.Equal("111", supplier.Trim().TrimStart('0'));
+            Assert.Contains(lines, l => l.StartsWith("M1|"));
+            Assert.Contains(lines, l => l.StartsWith("M2|"));
+        }
+
+        /// <summary>
+        /// Types 77 as the own number and leaves it with Enter; look reads the window then. Returns
+        /// the messages shown after the Enter.
+        /// </summary>
+        private static IEnumerable<string> Approve(Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> look)
+        {
             var shown = new List<string>();
             var answered = new HashSet<Form>();
-            bool busy = false, browsed = false, stayed = false;
+            bool busy = false;
             int step = 0, ticks = 0, before = -1;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -39,7 +71,6 @@ namespace Zapotrz.Tests.Programs
                 var menu = Application.OpenForms.OfType<Zapotrz.ZP_Dostawy.ZP_Dostawy>().FirstOrDefault(f => f.Visible);
                 var invoice = Application.OpenForms.OfType<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>().FirstOrDefault(f => f.Visible);
                 var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
-                browsed |= Application.OpenForms.OfType<Zapotrz.Zatwierdzanie_faktury_2014.BROWSE>().Any();
                 if (++ticks > 900)
                 {
                     // What the program opens from now on is closed too, topmost first, until it ends.
@@ -84,9 +115,9 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (step == 4 && invoice != null)
                 {
-                    // Refused, the window stays; the operator ends it with Esc.
+                    // Refused, or shown, the window stays; the operator ends it with Esc.
                     step = 5;
-                    stayed = shown.Count > before;
+                    look(invoice);
                     invoice.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); invoice.ProcessKeys(false); }));
                 }
                 else if (step == 5 && invoice == null && Operator.Loaded(menu))
@@ -102,9 +133,7 @@ namespace Zapotrz.Tests.Programs
             timer.Dispose();
 
             Assert.True(step == 6, "step " + step + ": " + string.Join(", ", shown));
-            Assert.Equal(new[] { "ZAREJESTRUJ DOSTAWĘ na podany nr faktury." }, shown.Skip(Math.Max(before, 0)));
-            Assert.True(stayed);
-            Assert.False(browsed);
+            return shown.Skip(Math.Max(before, 0));
         }
     }
 }

@@ -5,8 +5,20 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 	public partial class Wybor : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Every field and link column rebinds the controls when it changes. The lookups of the
-		/// linked tables run in DataInitialize, which takes these handlers off while it loads.
+		/// A change of the register, year, month or number (typed, or set by "&lt;" and "&gt;"), or of
+		/// the supplier, plant or warehouse runs DataInitialize's lookups again: it builds the own
+		/// invoice number from them and finds its delivery, supplier and warehouse, as the twin
+		/// Przegladanie_faktur_branzysta's handlers reload their links.
+		/// </summary>
+		private void Update_Links(object sender, EventArgs e)
+		{
+			this.DataInitialize(this.executionControl.CurrentDataRow);
+			this.BindControls();
+		}
+
+		/// <summary>
+		/// Every other field and link column rebinds the controls when it changes. DataInitialize
+		/// takes these handlers off while it loads.
 		/// </summary>
 		private void RegisterUpdateHandlers()
 		{
@@ -15,20 +27,20 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 			this.eventUpdate_v_czy_blokada_modyfikacji += this.BindControls;
 			this.eventUpdate_v_poprzedni_nr_fakt_wlasny += this.BindControls;
 			v_poprzedni_dostawca.eventUpdate_Konto_anal_ += this.BindControls;
-			this.eventUpdate_v_rejestr_fak_wlas += this.BindControls;
-			v_rok_fakt_wlasn.eventUpdate_Rok += this.BindControls;
-			v_mc_fakt_wlasn.eventUpdate_Miesiac += this.BindControls;
-			this.eventUpdate_v_nr_fakt_wlasn += this.BindControls;
+			this.eventUpdate_v_rejestr_fak_wlas += this.Update_Links;
+			v_rok_fakt_wlasn.eventUpdate_Rok += this.Update_Links;
+			v_mc_fakt_wlasn.eventUpdate_Miesiac += this.Update_Links;
+			this.eventUpdate_v_nr_fakt_wlasn += this.Update_Links;
 			this.eventUpdate_v_nr_faktury_wlasny += this.BindControls;
 			v_nr_faktury_dostawcy.eventUpdate_Nr_dokumentu += this.BindControls;
-			v_dostawca.eventUpdate_Konto_anal_ += this.BindControls;
+			v_dostawca.eventUpdate_Konto_anal_ += this.Update_Links;
 			v_rok_PZ.eventUpdate_Rok += this.BindControls;
 			v_miesiac_PZ.eventUpdate_Miesiac += this.BindControls;
 			v_nr_PZ.eventUpdate_NR_dokumentu_1 += this.BindControls;
 			v_data_faktury.eventUpdate_Data += this.BindControls;
 			v_data_zaplaty.eventUpdate_Data += this.BindControls;
-			v_zaklad.eventUpdate_SY_zakladu_Z += this.BindControls;
-			v_magazyn.eventUpdate_SY_magazynu_Z += this.BindControls;
+			v_zaklad.eventUpdate_SY_zakladu_Z += this.Update_Links;
+			v_magazyn.eventUpdate_SY_magazynu_Z += this.Update_Links;
 			v_SUMA_ZAMOWIONA.eventUpdate_ilosc += this.BindControls;
 			v_SUMA_ZREALIZOWANA.eventUpdate_ilosc += this.BindControls;
 			v_WARTOSC_FAKTURY.eventUpdate_wartosc += this.BindControls;
@@ -61,20 +73,20 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 			this.eventUpdate_v_czy_blokada_modyfikacji -= this.BindControls;
 			this.eventUpdate_v_poprzedni_nr_fakt_wlasny -= this.BindControls;
 			v_poprzedni_dostawca.eventUpdate_Konto_anal_ -= this.BindControls;
-			this.eventUpdate_v_rejestr_fak_wlas -= this.BindControls;
-			v_rok_fakt_wlasn.eventUpdate_Rok -= this.BindControls;
-			v_mc_fakt_wlasn.eventUpdate_Miesiac -= this.BindControls;
-			this.eventUpdate_v_nr_fakt_wlasn -= this.BindControls;
+			this.eventUpdate_v_rejestr_fak_wlas -= this.Update_Links;
+			v_rok_fakt_wlasn.eventUpdate_Rok -= this.Update_Links;
+			v_mc_fakt_wlasn.eventUpdate_Miesiac -= this.Update_Links;
+			this.eventUpdate_v_nr_fakt_wlasn -= this.Update_Links;
 			this.eventUpdate_v_nr_faktury_wlasny -= this.BindControls;
 			v_nr_faktury_dostawcy.eventUpdate_Nr_dokumentu -= this.BindControls;
-			v_dostawca.eventUpdate_Konto_anal_ -= this.BindControls;
+			v_dostawca.eventUpdate_Konto_anal_ -= this.Update_Links;
 			v_rok_PZ.eventUpdate_Rok -= this.BindControls;
 			v_miesiac_PZ.eventUpdate_Miesiac -= this.BindControls;
 			v_nr_PZ.eventUpdate_NR_dokumentu_1 -= this.BindControls;
 			v_data_faktury.eventUpdate_Data -= this.BindControls;
 			v_data_zaplaty.eventUpdate_Data -= this.BindControls;
-			v_zaklad.eventUpdate_SY_zakladu_Z -= this.BindControls;
-			v_magazyn.eventUpdate_SY_magazynu_Z -= this.BindControls;
+			v_zaklad.eventUpdate_SY_zakladu_Z -= this.Update_Links;
+			v_magazyn.eventUpdate_SY_magazynu_Z -= this.Update_Links;
 			v_SUMA_ZAMOWIONA.eventUpdate_ilosc -= this.BindControls;
 			v_SUMA_ZREALIZOWANA.eventUpdate_ilosc -= this.BindControls;
 			v_WARTOSC_FAKTURY.eventUpdate_wartosc -= this.BindControls;
