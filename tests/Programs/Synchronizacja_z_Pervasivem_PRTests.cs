@@ -11,8 +11,8 @@ namespace Zapotrz.Tests.Programs
     /// "Synchronizacja Pervasiv-SQL" (Synchronizacja_z_Pervasivem_PR, run as the menu runs it, by an
     /// operator with "ZP: Administrator zapotrzebow"): "Wykonaj synchronizację", then "Tak" to
     /// "Czy mam wykonać teraz synchronizację danych ?": the database helper pomocnik (stubs/Pomocnik,
-    /// beside the program) is run to synchronise FKDIR2, with group "Ą" as the analytic dictionary
-    /// (table 3) of a fresh database has fewer than five rows; then the window is gone.
+    /// beside the program) is run to synchronise FKDIR2, with group "Ą" while the analytic dictionary
+    /// (table 3, MagicSlowKth) has fewer than five rows, "Z" with six; then the window is gone.
     /// </summary>
     [Collection("Database")]
     public class Synchronizacja_z_Pervasivem_PRTests : IDisposable
@@ -32,9 +32,19 @@ namespace Zapotrz.Tests.Programs
             Keyboard.KeyClear();
         }
 
-        [Fact]
-        public void AfterYesTheHelperSynchronisesTheAnalyticDictionary()
+        [Theory]
+        [InlineData(0, "Ą")]
+        [InlineData(6, "Z")]
+        public void AfterYesTheHelperSynchronisesTheAnalyticDictionary(int rows, string group)
         {
+            for (int anal = 1; anal <= rows; anal++)
+            {
+                var row = new Zapotrz.Model.ViewMagicSlowKth();
+                row.CreateTable();
+                row.RdAnalityk = "Z";
+                row.Anal = anal;
+                row.Write();
+            }
             string asked = null;
             bool clicked = false;
             int ticks = 0;
@@ -71,7 +81,7 @@ namespace Zapotrz.Tests.Programs
                 timer.Dispose();
 
                 Assert.Contains("Czy mam wykonać teraz synchronizację danych ?", asked);
-                Assert.Equal(new[] { "ZAPOTRZ PERVASIVE SYNCHRONIZUJ FKDIR2 Ą" }, pomocnik.Lines(1));
+                Assert.Equal(new[] { "ZAPOTRZ PERVASIVE SYNCHRONIZUJ FKDIR2 " + group }, pomocnik.Lines(1));
             }
             Assert.Empty(Application.OpenForms.OfType<Zapotrz.Synchronizacja_z_Pervasivem_PR.Synchronizacja_z_Pervasivem_PR>());
         }

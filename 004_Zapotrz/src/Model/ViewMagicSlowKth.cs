@@ -15,6 +15,7 @@ namespace Zapotrz.Model
 /// column and a change event per column, plus the key of the stored row. Write sends an INSERT of
 /// all columns or an UPDATE of only the dirty columns.
 /// </summary>
+[KMPRuntime.Attribute.TableNumber(3)]
 public class ViewMagicSlowKth : ISqlTable
 {
 

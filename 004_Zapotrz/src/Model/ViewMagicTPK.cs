@@ -14,6 +14,7 @@ namespace Zapotrz.Model
   /// row had when it was read or inserted, so an update can find the row even after key columns
   /// have been edited in memory.
   /// </summary>
+  [KMPRuntime.Attribute.TableNumber(9)]
   public class ViewMagicTPK : ISqlTable
   {
     /// <summary>
