@@ -406,7 +406,7 @@ namespace Zapotrz.Harmonogram_dostaw
             {
                 // The order year runs from the year before the logged user's working date up to
                 // that date's year. Example: a working date in year Y gives Y-1 through Y.
-                this.DataSourcetableAnalizy.AddQuery("RokZamowMin", tableAnalizy.PrepareRokZamow((decimal)KMPRuntime.Lang.Dates.Sub(KMPRuntime.Auth.Users.LoggedUserDate, 1).Year));
+                this.DataSourcetableAnalizy.AddQuery("RokZamowMin", tableAnalizy.PrepareRokZamow((decimal)(KMPRuntime.Auth.Users.LoggedUserDate.Year - 1)));
                 this.DataSourcetableAnalizy.AddQuery("RokZamowMax", tableAnalizy.PrepareRokZamow((decimal)KMPRuntime.Auth.Users.LoggedUserDate.Year));
                 // AddOption is used instead of AddQuery because these two dates control the
                 // @DataDostawy...Option flags in the filter.

@@ -277,9 +277,8 @@ namespace Zapotrz.Niezrealizowane_zamowienia
 
             if (DataSourcetableAnalizy != null)
             {
-                // Dates.Sub is applied to the logged user's date and only the Year of the result
-                // is kept, giving the lower bound of the two-year window.
-                DataSourcetableAnalizy.AddQuery("RokZamowMin", tableAnalizy.PrepareRokZamow(Dates.Sub(Users.LoggedUserDate, 1).Year));
+                // The year before the logged user's date is the lower bound of the two-year window.
+                DataSourcetableAnalizy.AddQuery("RokZamowMin", tableAnalizy.PrepareRokZamow(Users.LoggedUserDate.Year - 1));
                 DataSourcetableAnalizy.AddQuery("RokZamowMax", tableAnalizy.PrepareRokZamow(Users.LoggedUserDate.Year));
                 DataSourcetableAnalizy.AddQuery("StatusZamowMin", tableAnalizy.PrepareStatusZamow(2));
                 DataSourcetableAnalizy.AddQuery("StatusZamowMax", tableAnalizy.PrepareStatusZamow(3));
