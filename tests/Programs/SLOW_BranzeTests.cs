@@ -144,6 +144,21 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(3, hit);
         }
 
+        /// <summary>The number left empty, Tab: refused, the cursor stays in the number; OK clicked then: refused the same; Anuluj ends it and nothing is written.</summary>
+        [Fact]
+        public void OkWithNoNumberIsRefusedAndWritesNothing()
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            Action<Zapotrz.SLOW_Branze.DopMod> look = d => seen.Add(KMPRuntime.Flow.FormStack.Stack.MainHandlers.StatusMessage + "|" + d.ActiveControl.Name);
+            Entry(out bool _,
+                d => Operator.Press(d, Keys.Tab), look,
+                d => Operator.Click(d.ButtonOK), look,
+                d => Operator.Click(d.ButtonAnuluj));
+
+            Assert.Equal(new[] { "Wprowadź numer branży|Editv_numer", "Wprowadź numer branży|Editv_numer" }, seen);
+            Assert.Equal(0, Databases.TableRows(104));
+        }
+
         /// <summary>The captions of "Branża", one line high, show their text (some pixels drawn in the text's colour).</summary>
         [Fact]
         public void TheOneLineCaptionsShowTheirText()

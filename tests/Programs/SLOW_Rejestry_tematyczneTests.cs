@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using KMPRuntime.Lang;
 using Zapotrz.Model;
 using Xunit;
 
@@ -42,6 +43,61 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "BHP|Ochrona pracy|Tak", "INW|Inwestycje|" }, listed);
             Assert.Empty(Application.OpenForms.OfType<Zapotrz.SLOW_Rejestry_tematyczne.Browse>().Where(f => f.Visible));
+        }
+
+        /// <summary>
+        /// Nowy, then OK clicked with the symbol left empty, then after a Tab: refused, the cursor
+        /// stays in the symbol; Anuluj ends it and nothing is written.
+        /// </summary>
+        [Fact]
+        public void OkWithNoSymbolIsRefusedAndWritesNothing()
+        {
+            Register("INW", "Inwestycje", 0);
+            var seen = new System.Collections.Generic.List<string>();
+            int step = 0, ticks = 0;
+            bool busy = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.SLOW_Rejestry_tematyczne.Browse>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<Zapotrz.SLOW_Rejestry_tematyczne.DopMod>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (busy)
+                {
+                }
+                else if (step == 0 && Operator.Loaded(list))
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)(() => Operator.Click(list.ButtonNowy)));
+                }
+                else if (step > 0 && step < 4 && Operator.Loaded(form))
+                {
+                    // OK clicked; a tick later what it left is seen, then Tab and OK; then Anuluj.
+                    busy = true;
+                    int now = step++;
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        if (now > 1) seen.Add(KMPRuntime.Flow.FormStack.Stack.MainHandlers.StatusMessage + "|" + form.ActiveControl.Name);
+                        if (now == 2) Operator.Press(form, Keys.Tab);
+                        Operator.Click(now == 3 ? form.ButtonAnuluj : form.ButtonOK);
+                        busy = false;
+                    }));
+                }
+                else if (step == 4 && form == null && list != null)
+                {
+                    step = 5;
+                    list.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.SLOW_Rejestry_tematyczne.SLOW_Rejestry_tematyczne.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.Equal(new[] { "Wprowadź symbol rejestru|Editv_symbol_K_Kod_ze_slownika", "Wprowadź symbol rejestru|Editv_symbol_K_Kod_ze_slownika" }, seen);
+            Assert.True(step == 5, "step " + step);
+            Assert.Equal(1, Databases.TableRows(103));
         }
     }
 }

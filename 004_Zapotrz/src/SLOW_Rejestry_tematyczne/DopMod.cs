@@ -678,9 +678,9 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne
 
 		private void ButtonOK_Click(Object sender, EventArgs e)
 		{
-			if (executionControl.PreviousControl != null)
-				Runtime.Focus(executionControl.PreviousControl);
-			executionControl.SetReentryToPreviousControl();
+			// As Zaklady_MENU's DopMod: a click counts only once OK is entered, so a refused field keeps it.
+			if (executionControl.CurrentControl != sender)
+				return;
 			Keyboard.KeyPut(EventDefs.EventUserAction1);
 			ProcessKeys(true);
 		}
