@@ -116,5 +116,54 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "UM/2025/07|G1|20240101|20261231", "UM/2026/01|G2|" + DateTime.Today.ToString("yyyyMMdd") + "|" + DateTime.Today.ToString("yyyyMMdd") },
                 Enumerable.Range(0, source.RowCount()).Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v).Trim()))).OrderBy(l => l));
         }
+
+        /// <summary>
+        /// D/101 and D/102 hold contracts; the list opens on D/101. "Wybór dostawcy" lists the other
+        /// supplier with a contract, OK there takes D/102 and the contracts are listed again for it.
+        /// </summary>
+        [Fact]
+        public void WyborDostawcyListsTheOtherSupplierAndTakesTheOneChosen()
+        {
+            Contract("D", 101, "UM/101", "G1");
+            Contract("D", 102, "UM/102", "G1");
+            var seen = new System.Collections.Generic.List<string>();
+            Form first = null;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.DostawcaUmowa_PROC.UMOWY>().LastOrDefault(f => f.Visible);
+                var choice = Application.OpenForms.OfType<Zapotrz.DostawcaUmowa_PROC.Brows>().FirstOrDefault(f => f.Visible);
+                Form shown = (Form)choice ?? list;
+                string lines = shown == null ? "" : string.Join(",", BrowseReader.Lines(shown).Where(l => l.Trim('|').Length > 0));
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (seen.Count == 0 && first == null && choice == null && Operator.Loaded(list) && lines.Length > 0)
+                {
+                    first = list;
+                    list.BeginInvoke((Action)(() => Operator.Click(list.ButtonWybor_dostawcy)));
+                }
+                else if (seen.Count == 0 && Operator.Loaded(choice) && lines.Length > 0)
+                {
+                    seen.Add(lines);
+                    choice.BeginInvoke((Action)(() => Operator.Click(choice.ButtonOK)));
+                }
+                else if (seen.Count == 1 && choice == null && list != first && Operator.Loaded(list) && lines.Length > 0)
+                {
+                    seen.Add(lines);
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.DostawcaUmowa_PROC.DostawcaUmowa_PROC.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.Equal(2, seen.Count);
+            Assert.Contains("102", seen[0]);
+            Assert.DoesNotContain("101", seen[0]);
+            Assert.Contains("UM/102", seen[1]);
+            Assert.DoesNotContain("UM/101", seen[1]);
+        }
     }
 }

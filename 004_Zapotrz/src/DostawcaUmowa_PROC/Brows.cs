@@ -82,9 +82,9 @@ namespace Zapotrz.DostawcaUmowa_PROC
 		private void InitDatabase()
 		{
 			Zapotrz.Model.TableROB_OZT_NowyOgolnyZTypem.SetSource(Strings.STrim(parent.v_PLIK_Rob.Pelny_plik));
-			tableROB_OZT_NowyOgolnyZTypem.SetFields("Typ_ObslugaPrzezProcedure,Kl_1_1,Num_1,String_1,String_2,Data_1");
+			tableROB_OZT_NowyOgolnyZTypem.SetFields("id_num,TypObslugaPrzezProcedure,Kl11,Num1,String1,String2,Data1");
 			tableROB_OZT_NowyOgolnyZTypem.CreateTable();
-			tableROB_OZT_NowyOgolnyZTypem.SetWhereFilter("(Typ_ObslugaPrzezProcedure = @TypObslugaPrzezProcedureMin)");
+			tableROB_OZT_NowyOgolnyZTypem.SetWhereFilter("(TypObslugaPrzezProcedure = @TypObslugaPrzezProcedureMin)");
 			tableROB_OZT_NowyOgolnyZTypem.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableROB_OZT_NowyOgolnyZTypem.GetKey(1, true));
 			DataSourcetableROB_OZT_NowyOgolnyZTypem = tableROB_OZT_NowyOgolnyZTypem.GetSource();
 			if (DataSourcetableROB_OZT_NowyOgolnyZTypem != null)
