@@ -43,8 +43,8 @@ namespace Zapotrz.Tests.Programs
             Login.UsersFolder = null;
         }
 
-        /// <summary>Requisition <paramref name="requisition"/>'s line ordered as order <paramref name="order"/> from supplier 700+order.</summary>
-        private void Order(int requisition, int order, string oper, int status, int orderStatus)
+        /// <summary>Requisition <paramref name="requisition"/>'s line ordered as order <paramref name="order"/> from supplier 700+order (or the one given).</summary>
+        private void Order(int requisition, int order, string oper, int status, int orderStatus, int supplier = 0)
         {
             var line = new TableRejestr_zapotrzebowan();
             line.CreateTable();
@@ -69,7 +69,7 @@ namespace Zapotrz.Tests.Programs
             analysis.RokZamow.Rok = year;
             analysis.NrZamow = order;
             analysis.StatusZamow = orderStatus;
-            analysis.Dostawca.Konto_anal_ = 700 + order;
+            analysis.Dostawca.Konto_anal_ = supplier != 0 ? supplier : 700 + order;
             analysis.Write();
         }
 
@@ -161,6 +161,43 @@ namespace Zapotrz.Tests.Programs
             script.Run(Zapotrz.Zamowienia_MILATRO.Zamowienia_MILATRO.Provide(null).Run);
 
             Assert.Equal("Brak zamówień do łączenia !!!", message.Trim());
+        }
+
+        /// <summary>
+        /// Orders 501 and 505 of supplier 1201: "Łączenie" on one, the other typed and OK. The join closes the
+        /// list and the program builds it afresh, listing both requisitions under the order that stayed.
+        /// </summary>
+        [Fact]
+        public void AfterJoiningTheListIsBuiltAfreshUnderTheOrderThatStayed()
+        {
+            Order(11, 501, "JKOWAL", 7, 1, 1201);
+            Order(14, 505, "JKOWAL", 7, 1, 1201);
+            Form firstList = null;
+            string kept = null;
+            string[] again = null;
+            var script = new Script();
+            script.When<Zapotrz.Zamowienia_MILATRO.Brows>(b => BrowseReader.Lines(b).Count(l => l.Contains("/50")) == 2 && b.tableROB_OZT_NowyOgolnyZTypem.Kl_1_3.Trim().Length > 0, b =>
+            {
+                firstList = b;
+                kept = b.tableROB_OZT_NowyOgolnyZTypem.Kl_1_3.Trim().Substring(4).Trim().TrimStart('0');
+                b.ButtonLaczenie.PerformClick();
+            });
+            script.When<Zapotrz.Zamowienia_MILATRO.Laczenie>(d => true, d =>
+            {
+                d.EditPole.Focus();
+                d.EditPole.SelectAll();
+                Operator.Type(d.EditPole, kept == "501" ? "505" : "501");
+                d.ButtonOK.PerformClick();
+            });
+            script.When<Zapotrz.Zamowienia_MILATRO.Brows>(b => b != firstList && BrowseReader.Lines(b).Any(l => l.Trim('|').Length > 0), b =>
+            {
+                again = BrowseReader.Lines(b);
+                Key(b, Keys.Escape);
+            });
+            script.Run(Zapotrz.Zamowienia_MILATRO.Zamowienia_MILATRO.Provide(null).Run);
+
+            Assert.Equal(2, Orders(again).Count(l => l.Contains("/" + kept)));
+            Assert.DoesNotContain(Orders(again), l => l.Contains(kept == "501" ? "/505" : "/501"));
         }
 
         private int StatusOf(int order)

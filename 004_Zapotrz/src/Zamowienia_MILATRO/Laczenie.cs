@@ -9,7 +9,7 @@ using Zapotrz.Model;
 namespace Zapotrz.Zamowienia_MILATRO
 {
 	/// <summary>
-	/// "Łączenie": another order of the same year and supplier (v_Nr_Zamowienia_2, typed or chosen from the list Brows_F5 with F5 or "Wybierz") joins the current one (v_RokZAM / v_NrZAM): OK (its step OK_1) confirms, and on closing Lacz moves the joined order's lines and analysis lines onto the current order; the list is then read again. Esc or Anuluj joins nothing. (Written from its steps OK_1, Lacz, Brows_F5 and their callers; no file of the first commit holds it. Its twin in shape is Wczytanie_roku_PROC's dialog.)
+	/// "Łączenie": another order of the same year and supplier (v_Nr_Zamowienia_2, typed or chosen from the list Brows_F5 with F5 or "Wybierz") joins the current one (v_RokZAM / v_NrZAM): OK (its step OK_1) confirms, and on closing Lacz moves the joined order's lines and analysis lines onto the current order; the list is then built afresh, as after the other actions (Wywolania). Esc or Anuluj joins nothing. (Written from its steps OK_1, Lacz, Brows_F5 and their callers; no file of the first commit holds it. Its twin in shape is Wczytanie_roku_PROC's dialog.)
 	/// </summary>
 	public class Laczenie : Form
 	{
@@ -169,7 +169,10 @@ namespace Zapotrz.Zamowienia_MILATRO
 				{
 					TaskLacz = Lacz.Provide(this);
 					TaskLacz.Run();
-					Keyboard.KeyPut(EventDefs.EventViewRefresh);
+					// The list closes as after the other actions (Wywolania.TaskFinalize), and the program builds its work rows afresh (v_Generacja): the joined order's requisitions now stand under this order.
+					parent.parent.v_Generacja = true;
+					parent.parent.v_Modyfikacja = true;
+					Keyboard.KeyPut(EventDefs.KeyEsc);
 				}
 			}
 		}
