@@ -45,5 +45,32 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "Huta, ul. Główna 1|TAK", "Magazyn, ul. Polna 5|" }, listed);
             Assert.Empty(Application.OpenForms.OfType<Brows>().Where(f => f.Visible));
         }
+
+        /// <summary>"Domyślne" stands within the window and its grid: the default place's TAK is seen.</summary>
+        [Fact]
+        public void TheDefaultColumnIsSeenInTheWindow()
+        {
+            Place("M", 1, "Huta");
+            Place("M", 2, "Magazyn");
+            string seen = null;
+            BrowseReader.Run<Brows>(() =>
+            {
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += delegate
+                {
+                    var browse = Application.OpenForms.OfType<Brows>().FirstOrDefault(f => f.Visible);
+                    if (seen != null || browse == null || !BrowseReader.Lines(browse).Any(l => l.Trim('|').Length > 0)) return;
+                    var grid = browse.Controls.OfType<BrowsTable_7>().Single();
+                    var cell = grid.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<BrowsTable_7Row>()).OrderBy(r => r.Top).First().EditEmpty_Name;
+                    var at = cell.RectangleToScreen(cell.ClientRectangle);
+                    seen = browse.RectangleToScreen(browse.ClientRectangle).Contains(at) && grid.RectangleToScreen(grid.ClientRectangle).Contains(at) ? cell.Text.Trim() : "";
+                };
+                timer.Start();
+                Zapotrz.SL_Adres_dostawy_F5PR.SL_Adres_dostawy_F5PR.Provide(null).Run();
+                timer.Dispose();
+            });
+
+            Assert.Equal("TAK", seen);
+        }
     }
 }

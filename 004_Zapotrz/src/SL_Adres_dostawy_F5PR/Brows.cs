@@ -664,7 +664,7 @@ namespace Zapotrz.SL_Adres_dostawy_F5PR
 			TableBrowse.ForeColor = System.Drawing.SystemColors.WindowText;
 			TableBrowse.Location = new System.Drawing.Point(10, 13);
 			TableBrowse.Name = "TableBrowse";
-			TableBrowse.Size = new System.Drawing.Size(420, 350);
+			TableBrowse.Size = new System.Drawing.Size(791, 350);
 			TableBrowse.TabIndex = 1;
 			ImageEmpty_Name.Location = new System.Drawing.Point(10, 365);
 			ImageEmpty_Name.Name = "ImageEmpty_Name";
@@ -724,7 +724,7 @@ namespace Zapotrz.SL_Adres_dostawy_F5PR
 			recordFinalizeControl.TabIndex = 6;
 			AutoScroll = true;
 			BackColor = System.Drawing.SystemColors.ButtonFace;
-			ClientSize = new System.Drawing.Size(440, 410);
+			ClientSize = new System.Drawing.Size(811, 410);
 			Controls.Add(TableBrowse);
 			Controls.Add(ImageEmpty_Name);
 			Controls.Add(ButtonOK);

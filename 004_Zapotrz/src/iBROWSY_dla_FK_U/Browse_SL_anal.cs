@@ -1162,7 +1162,7 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 			this.TableBrowse_SL_anal.ForeColor = System.Drawing.SystemColors.WindowText;
 			this.TableBrowse_SL_anal.Location = new System.Drawing.Point(2, 28);
 			this.TableBrowse_SL_anal.Name = "TableBrowse_SL_anal";
-			this.TableBrowse_SL_anal.Size = new System.Drawing.Size(4092, 314);
+			this.TableBrowse_SL_anal.Size = new System.Drawing.Size(6448, 314);
 			// 
 			// recordFinalizeControl
 			// 

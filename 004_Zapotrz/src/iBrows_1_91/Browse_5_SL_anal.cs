@@ -1164,7 +1164,7 @@ namespace Zapotrz.iBrows_1_91
             this.TableBrowse_5_SL_anal.ForeColor = System.Drawing.SystemColors.ControlText;
             this.TableBrowse_5_SL_anal.Location = new System.Drawing.Point(5, 13);
             this.TableBrowse_5_SL_anal.Name = "TableBrowse_5_SL_anal";
-            this.TableBrowse_5_SL_anal.Size = new System.Drawing.Size(6206, 578);
+            this.TableBrowse_5_SL_anal.Size = new System.Drawing.Size(6871, 578);
             this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
             this.recordFinalizeControl.Name = "recordFinalizeControl";
             this.recordFinalizeControl.Size = new System.Drawing.Size(10, 20);

@@ -1453,7 +1453,7 @@ namespace Zapotrz.iBrows_1_91
             this.TableBrowse_6_MELVONIA_SRoAs.ForeColor = System.Drawing.SystemColors.ControlText;
             this.TableBrowse_6_MELVONIA_SRoAs.Location = new System.Drawing.Point(5, 13);
             this.TableBrowse_6_MELVONIA_SRoAs.Name = "TableBrowse_6_MELVONIA_SRoAs";
-            this.TableBrowse_6_MELVONIA_SRoAs.Size = new System.Drawing.Size(10440, 294);
+            this.TableBrowse_6_MELVONIA_SRoAs.Size = new System.Drawing.Size(10916, 294);
             
             this.recordFinalizeControl.Location = new System.Drawing.Point(-500, -500);
             this.recordFinalizeControl.Name = "recordFinalizeControl";
