@@ -59,16 +59,18 @@ namespace KMPRuntime.Lang
 			queue.AddRange(Tokens(keys));
 		}
 
-		/// <summary>Puts a key (a KeyDown's KeyData) at the end of the queue.</summary>
+		/// <summary>Puts a key (a KeyDown's KeyData) at the end of the queue; a modifier pressed alone is none.</summary>
 		public static void KeyPut(Keys keyData)
 		{
-			queue.Add(KeyName(keyData));
+			if (!IsModifier(keyData))
+				queue.Add(KeyName(keyData));
 		}
 
-		/// <summary>Puts a key the form received at the end of the queue.</summary>
+		/// <summary>Puts a key the form received at the end of the queue; a modifier pressed alone is none.</summary>
 		public static void KeyPress(Keys keyData)
 		{
-			queue.Add(KeyName(keyData));
+			if (!IsModifier(keyData))
+				queue.Add(KeyName(keyData));
 		}
 
 		/// <summary>Puts a key the form received, given by its name ("&lt;Left&gt;"), at the end of the queue.</summary>
@@ -263,6 +265,16 @@ namespace KMPRuntime.Lang
 			if ((keyData & Keys.Alt) != 0) name = "Alt+" + name;
 			if ((keyData & Keys.Control) != 0) name = "Ctrl+" + name;
 			return "<" + name + ">";
+		}
+
+		/// <summary>
+		/// Shift, Ctrl, Alt or Windows pressed alone (Shift+Tab, Ctrl+A, a capital begin with one): it
+		/// stands for no key, and sent back it was no key SendKeys knows ("+{SHIFTKEY}").
+		/// </summary>
+		static bool IsModifier(Keys keyData)
+		{
+			Keys code = keyData & Keys.KeyCode;
+			return code == Keys.ShiftKey || code == Keys.ControlKey || code == Keys.Menu || code == Keys.LWin || code == Keys.RWin;
 		}
 
 		static bool IsCharacterKey(string name)

@@ -45,5 +45,24 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "A|Odbiorcy|K|Regon", "B|Dostawcy|K|Nip" }, listed);
             Assert.Empty(Application.OpenForms.OfType<Grupy_analityk_obs>().Where(f => f.Visible));
         }
+
+        /// <summary>
+        /// A Shift pressed alone while the list loads (the form queues each key it gets, ProcessCmdKey,
+        /// and keeps it while its row is not yet there): the row's start hands the waiting keys back
+        /// (ProcessKeys(true)); "+{SHIFTKEY}" was no key SendKeys knows, and the job ended.
+        /// </summary>
+        [Fact]
+        public void AShiftPressedAloneWhileTheListLoadsEndsNothing()
+        {
+            Group("A", "Odbiorcy", "K", "R09");
+
+            string[] listed = BrowseReader.Run<Grupy_analityk_obs>(() =>
+            {
+                KMPRuntime.Lang.Keyboard.KeyPress(Keys.ShiftKey | Keys.Shift);
+                Zapotrz.Grupy_analityk_PRF5.Grupy_analityk_PRF5.Provide(null).Run();
+            });
+
+            Assert.Equal(new[] { "A|Odbiorcy|K|Regon" }, listed);
+        }
     }
 }
