@@ -476,6 +476,11 @@ namespace KMPRuntime.Flow
             bool keyboard = Control.MouseButtons == MouseButtons.None;
             int start = from == null ? -1 : Place(from);
             int end = Place(to);
+            Control clicked = to;
+            while (!keyboard && clicked is ContainerControl && ((ContainerControl)clicked).ActiveControl != null)
+            {
+                clicked = ((ContainerControl)clicked).ActiveControl;
+            }
             flowRunning = true;
             try
             {
@@ -510,6 +515,19 @@ namespace KMPRuntime.Flow
             finally
             {
                 flowRunning = false;
+                // A click's flow runs before the clicked control takes the mouse; a message that a
+                // step showed took the button's release, so the control kept the mouse and every
+                // later click came to it (OK, refused again). Released, once no button is down.
+                if (!keyboard && clicked.IsHandleCreated)
+                {
+                    clicked.BeginInvoke((MethodInvoker)delegate
+                    {
+                        if (Control.MouseButtons == MouseButtons.None && !clicked.IsDisposed)
+                        {
+                            clicked.Capture = false;
+                        }
+                    });
+                }
             }
         }
 

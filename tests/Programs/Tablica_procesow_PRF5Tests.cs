@@ -129,6 +129,83 @@ namespace Zapotrz.Tests.Programs
             }, Steps(2));
         }
 
+        /// <summary>
+        /// Process 2, F5, steps 2, 3, 4 and 7 set to "Automatycznie" (no one signs); OK clicked through
+        /// the window system (xdotool) is refused with its message, which the operator answers; a click
+        /// on Anuluj then leaves the window and nothing is written. OK pressed kept the mouse through
+        /// the message, so every later click went to OK and brought the message again.
+        /// </summary>
+        [Fact]
+        public void AfterOkIsRefusedAClickOnAnulujLeaves()
+        {
+            int step = 0, ticks = 0, messages = 0;
+            bool busy = false;
+            Action<Control> click = c =>
+            {
+                busy = true;
+                var at = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
+                var run = new System.Diagnostics.Process { StartInfo = new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1") { UseShellExecute = false }, EnableRaisingEvents = true };
+                run.Exited += delegate { System.Threading.Thread.Sleep(500); busy = false; };
+                run.Start();
+            };
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Brows>().FirstOrDefault(f => f.Visible);
+                var edit = Application.OpenForms.OfType<F4F5>().FirstOrDefault(f => f.Visible);
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 450 || messages > 2)
+                {
+                    Operator.CloseAll();
+                }
+                else if (message != null && Operator.Loaded(message))
+                {
+                    messages++;
+                    message.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Enter); message.ProcessKeys(false); }));
+                }
+                else if (busy)
+                {
+                }
+                else if (step == 0 && TakesKeys(list) && BrowseReader.Lines(list).Length == 2)
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)(() => { Operator.Press(list, Keys.Down); Operator.Press(list, Keys.F5); }));
+                }
+                else if (step == 1 && Operator.Loaded(edit))
+                {
+                    step = 2;
+                    edit.BeginInvoke((Action)(() =>
+                    {
+                        foreach (var c in new[] { edit.ComboBoxv_2_Sposob, edit.ComboBoxv_3_Sposob, edit.ComboBoxv_4_Sposob, edit.ComboBoxv_7_Sposob }) c.SelectedIndex = 0;
+                        edit.Editv_3_Opis.Focus();
+                    }));
+                }
+                else if (step == 2)
+                {
+                    step = 3;
+                    click(edit.ButtonOK);
+                }
+                else if (step == 3 && messages == 1 && edit != null)
+                {
+                    step = 4;
+                    click(edit.ButtonAnuluj);
+                }
+                else if (step == 4 && edit == null && TakesKeys(list))
+                {
+                    step = 5;
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Tablica_procesow_PRF5.Tablica_procesow_PRF5.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.Equal(1, messages);
+            Assert.Equal(5, step);
+            Assert.Equal(new[] { "E", "E", "E", "A", "A", "E" }, Steps(2).Skip(1).Select(r => r.Split('|')[5]));
+        }
+
         /// <summary>The list has loaded its rows and hidden its record-start control: it takes keys.</summary>
         private static bool TakesKeys(Brows list)
         {
