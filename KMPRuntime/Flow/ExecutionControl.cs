@@ -90,6 +90,7 @@ namespace KMPRuntime.Flow
                 if (!value && IsTerminating)
                 {
                     CloseFormAtEnd();
+                    HandKeysToHost();
                 }
             }
         }
@@ -373,6 +374,29 @@ namespace KMPRuntime.Flow
                     && form.GetType().GetField("executionControl")?.GetValue(form) == this)
                 {
                     form.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// A subform's task that ended leaves the keys it queued for the task beneath (Esc: that one
+        /// ends too, as "Zapisz do gotowych" queues) to the form that shows it, once the step that
+        /// ended it has run to its end, if they still wait then; nothing else would take them before
+        /// the operator's next key. Keys queued after its end are left to whoever queued them.
+        /// </summary>
+        private void HandKeysToHost()
+        {
+            Form host = Form;
+            string waiting = KMPRuntime.Lang.Keyboard.Head;
+            if (ownsForm || host == null || host.IsDisposed || !host.IsHandleCreated || waiting == "")
+            {
+                return;
+            }
+            host.BeginInvoke((MethodInvoker)delegate
+            {
+                if (!host.IsDisposed && host.Visible && KMPRuntime.Lang.Keyboard.PeekKeyBuffer() == waiting)
+                {
+                    host.GetType().GetMethod("ProcessKeys", new[] { typeof(bool) })?.Invoke(host, new object[] { true });
                 }
             });
         }

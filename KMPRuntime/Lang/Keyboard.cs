@@ -86,6 +86,12 @@ namespace KMPRuntime.Lang
 			return queue.Count > 0 ? queue[0] : "";
 		}
 
+		/// <summary>The queue's head, as PeekKeyBuffer, leaving the keys that a refusal keeps as they are.</summary>
+		internal static string Head
+		{
+			get { return queue.Count > 0 ? queue[0] : ""; }
+		}
+
 		/// <summary>Takes the queue's head (it becomes the last key); "" when the queue is empty.</summary>
 		public static string PoolKeyBuffer()
 		{

@@ -233,8 +233,8 @@ namespace Zapotrz.Tests.Programs
         /// zapotrzebowania"; the operator leaves "Tryb obsługi" (Tab) and the lines show with the
         /// process's steps in the signatures' slots; Esc, "Koniec" and Esc on the list end it.
         /// </summary>
-        [Fact]
-        public void ADraftOpensAgainWithItsProcessStepsInTheSignatures()
+        /// <summary>A draft of two lines, M1 10 and M2 4 (status 0, registered by JKOWAL), on process 2.</summary>
+        private static void Draft()
         {
             foreach (var l in new[] { Tuple.Create(1, "M1", 10m), Tuple.Create(2, "M2", 4m) })
             {
@@ -250,6 +250,12 @@ namespace Zapotrz.Tests.Programs
                 row.NR_PROCESU.Lp_dziennika = 2;
                 row.Write();
             }
+        }
+
+        [Fact]
+        public void ADraftOpensAgainWithItsProcessStepsInTheSignatures()
+        {
+            Draft();
             foreach (var s in new[] { Tuple.Create(1, "Sporządzający", "E"), Tuple.Create(2, "Kierownik działu", "E"), Tuple.Create(3, "Decydent", "P") })
             {
                 var step = new TableTablicaProcesowUser();
@@ -339,6 +345,63 @@ namespace Zapotrz.Tests.Programs
             Assert.Contains("M1", lines);
             Assert.Contains("M2", lines);
             Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+        }
+
+        /// <summary>
+        /// The draft opened by "Zmień" and "Zapisz do gotowych" clicked, within budget (no plan): the
+        /// lines get status 1 and today's date, and "Akceptacja zapotrzebowania" closes by itself
+        /// (the Esc queued by Zapisz_do_gotowych ends the lines, the one queued by BROWSE's end the window).
+        /// </summary>
+        [Fact]
+        public void ZapiszDoGotowychSavesAndClosesTheWindow()
+        {
+            Draft();
+            int stage = 0, ticks = 0, clicked = 0;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var list = Shown<Zapotrz.Nowe_zapotrzebowania_NEW_START.Wykaz_Status_0>();
+                var form = Shown<Zapotrz.Akceptacja_zapotrz_PROC.Zapotrzebowania>();
+                if (++ticks > 900 || (clicked > 0 && form != null && ticks - clicked > 100))
+                {
+                    stage = Math.Max(stage, 3);
+                    Operator.CloseAll();
+                }
+                else if (stage == 0 && form == null && Operator.Loaded(list))
+                {
+                    stage = 1;
+                    list.BeginInvoke((Action)(() => { if (list.Visible) Operator.Click(list.ButtonZmien); }));
+                }
+                else if (stage == 1 && Operator.Loaded(form) && form.ComboBoxv_tryb_obslugi.Items.Count > 0)
+                {
+                    // The operator turns the edit mode on, which opens the lines.
+                    stage = 2;
+                    form.BeginInvoke((Action)(() => { if (form.Visible) form.ButtonWlacz_tryb_edycji.PerformClick(); }));
+                }
+                else if (stage == 2 && clicked == 0 && form != null && BrowseShown(form))
+                {
+                    clicked = ticks;
+                    form.BeginInvoke((Action)(() => Operator.Click(form.TaskBROWSE.ButtonZapisz_do_gotowych)));
+                }
+                else if (clicked > 0 && stage == 2 && form == null && Operator.Loaded(list))
+                {
+                    stage = 4;
+                    list.BeginInvoke((Action)(() => { if (list.Visible) { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); } }));
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.Equal(4, stage);
+            var table = new TableRejestr_zapotrzebowan();
+            table.SetFields("Status_R,DatWysZap");
+            DataEngine source = table.GetSource();
+            source.InitSource();
+            string today = DateTime.Now.ToString("yyyyMMdd");
+            Assert.Equal(new[] { "1|" + today, "1|" + today }, Enumerable.Range(0, source.RowCount())
+                .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(Convert.ToString))));
         }
     }
 }
