@@ -90,6 +90,7 @@ namespace KMPRuntime.Flow
                 if (!value && IsTerminating)
                 {
                     CloseFormAtEnd();
+                    HandKeysToHost();
                 }
             }
         }
@@ -377,6 +378,29 @@ namespace KMPRuntime.Flow
             });
         }
 
+        /// <summary>
+        /// A subform's task that ended leaves the keys it queued for the task beneath (Esc: that one
+        /// ends too, as "Zapisz do gotowych" queues) to the form that shows it, once the step that
+        /// ended it has run to its end, if they still wait then; nothing else would take them before
+        /// the operator's next key. Keys queued after its end are left to whoever queued them.
+        /// </summary>
+        private void HandKeysToHost()
+        {
+            Form host = Form;
+            string waiting = KMPRuntime.Lang.Keyboard.Head;
+            if (ownsForm || host == null || host.IsDisposed || !host.IsHandleCreated || waiting == "")
+            {
+                return;
+            }
+            host.BeginInvoke((MethodInvoker)delegate
+            {
+                if (!host.IsDisposed && host.Visible && KMPRuntime.Lang.Keyboard.PeekKeyBuffer() == waiting)
+                {
+                    host.GetType().GetMethod("ProcessKeys", new[] { typeof(bool) })?.Invoke(host, new object[] { true });
+                }
+            });
+        }
+
         private static Form OwnerOf(object parent)
         {
             if (parent is Control control)
@@ -476,6 +500,11 @@ namespace KMPRuntime.Flow
             bool keyboard = Control.MouseButtons == MouseButtons.None;
             int start = from == null ? -1 : Place(from);
             int end = Place(to);
+            Control clicked = to;
+            while (!keyboard && clicked is ContainerControl && ((ContainerControl)clicked).ActiveControl != null)
+            {
+                clicked = ((ContainerControl)clicked).ActiveControl;
+            }
             flowRunning = true;
             try
             {
@@ -510,6 +539,19 @@ namespace KMPRuntime.Flow
             finally
             {
                 flowRunning = false;
+                // A click's flow runs before the clicked control takes the mouse; a message that a
+                // step showed took the button's release, so the control kept the mouse and every
+                // later click came to it (OK, refused again). Released, once no button is down.
+                if (!keyboard && clicked.IsHandleCreated)
+                {
+                    clicked.BeginInvoke((MethodInvoker)delegate
+                    {
+                        if (Control.MouseButtons == MouseButtons.None && !clicked.IsDisposed)
+                        {
+                            clicked.Capture = false;
+                        }
+                    });
+                }
             }
         }
 
