@@ -349,6 +349,10 @@ namespace KMPRuntime.Flow
             shown = delegate
             {
                 form.Shown -= shown;
+                // Mono raises Shown before it gives the window the focus (.NET after), and the rows'
+                // SelectRow focuses the framed row only while the task holds the focus: the window
+                // takes it first, else the focus came to row 1 and a clicked button acted on it.
+                form.Focus();
                 FormInitMethod?.Invoke();
             };
             form.Shown += shown;

@@ -32,6 +32,25 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void APriceAddedByTheDopiszButtonIsStoodOn()
         {
+            Assert.Equal("HI-MAT3|15.75|" + DateTime.Today.ToString("yyyy-MM-dd") + " 00:00", AddHiMat3(false));
+        }
+
+        /// <summary>
+        /// The same, then the operator clicks "Zmień F5" (xdotool) in the list come again on HI-MAT3:
+        /// the change opens HI-MAT3 15.75, the row framed, not the first row (HI-MAT1 10.50).
+        /// </summary>
+        [Fact]
+        public void ZmienClickedInTheListComeAgainChangesTheFramedRow()
+        {
+            Assert.Equal("HI-MAT3|15.75", AddHiMat3(true));
+        }
+
+        /// <summary>
+        /// Adds HI-MAT3 15.75 through "Dopisz F4" and, in the list come again, gives what it stands on,
+        /// or with <paramref name="thenZmien"/> clicks "Zmień F5" and gives what the change opens.
+        /// </summary>
+        private static string AddHiMat3(bool thenZmien)
+        {
             int year = DateTime.Today.Year;
             foreach (var seed in new[] { Tuple.Create("HI-MAT1", 10.50m), Tuple.Create("HI-MAT2", 200.00m), Tuple.Create("HI-MAT3", 0m), Tuple.Create("HI-MAT4", 40.00m) })
             {
@@ -71,8 +90,7 @@ namespace Zapotrz.Tests.Programs
                 {
                     step = 1;
                     first = list;
-                    var at = list.ButtonDopisz.PointToScreen(new System.Drawing.Point(list.ButtonDopisz.Width / 2, list.ButtonDopisz.Height / 2));
-                    System.Diagnostics.Process.Start("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1").Dispose();
+                    Click(list.ButtonDopisz);
                 }
                 else if (step == 1 && Operator.Loaded(add))
                 {
@@ -96,11 +114,21 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (step == 5 && add == null && list != null && list != first && Operator.Loaded(list) && !list.recordInitControl.Visible)
                 {
-                    // Saved, the program opens the list again at the price; the operator ends it.
-                    step = 6;
-                    stoodOn = list.tableCenyDoPlanu.Symat.SY_asortymentu_Z.Trim() + "|" + list.tableCenyDoPlanu.Cena.Cena.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)
+                    // Saved, the program opens the list again at the price; the operator ends it (or changes it first).
+                    step = thenZmien ? 6 : 7;
+                    stoodOn = stoodOn ?? list.tableCenyDoPlanu.Symat.SY_asortymentu_Z.Trim() + "|" + list.tableCenyDoPlanu.Cena.Cena.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)
                         + "|" + list.tableCenyDoPlanu.DataObowiazujeOD_DataCeny.ToString("yyyy-MM-dd HH:mm");
-                    act(list, () => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); });
+                    if (thenZmien)
+                        Click(list.ButtonZmien);
+                    else
+                        act(list, () => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); });
+                }
+                else if (step == 6 && Operator.Loaded(add))
+                {
+                    step = 5;
+                    stoodOn = add.Editv_Symat_SY_asortymentu_Z.Text.Trim() + "|" + add.Editv_Cena_Cena.Value.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+                    thenZmien = false;
+                    add.Close();
                 }
             };
             var yearDialog = YearDialog.AcceptOnce();
@@ -110,8 +138,14 @@ namespace Zapotrz.Tests.Programs
             timer.Dispose();
             yearDialog.Dispose();
 
-            Assert.True(step == 6 && ticks <= 450, "step " + step + ": the windows did not end");
-            Assert.Equal("HI-MAT3|15.75|" + DateTime.Today.ToString("yyyy-MM-dd") + " 00:00", stoodOn);
+            Assert.True(step == 7 && ticks <= 450, "step " + step + ": the windows did not end");
+            return stoodOn;
+        }
+
+        private static void Click(Control button)
+        {
+            var at = button.PointToScreen(new System.Drawing.Point(button.Width / 2, button.Height / 2));
+            System.Diagnostics.Process.Start("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1").Dispose();
         }
     }
 }
