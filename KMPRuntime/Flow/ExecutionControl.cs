@@ -123,6 +123,7 @@ namespace KMPRuntime.Flow
                 {
                     KMPRuntime.Lang.Language.LastHitControl = Place(value);
                     KMPRuntime.Lang.FieldStack.Entered(value);
+                    Table?.Entered(value);
                 }
                 Control hold = held;
                 held = null;

@@ -128,6 +128,31 @@ namespace KMPRuntime.Flow
             return false;
         }
 
+        private static readonly System.Reflection.MethodInfo onEnter = typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>
+        /// Mono raises Enter before it moves the focus: a row clicked from outside its task (the
+        /// header's field) ran its Enter while the task did not hold the focus, so the first-commit
+        /// row, which becomes current only then, stayed as it was and what was typed into it went
+        /// to the row current before. Once the focus is in the control entered, its row (beside the
+        /// scroll bar) is entered again.
+        /// </summary>
+        internal void Entered(Control control)
+        {
+            Control row = control.Parent;
+            if (row == null || row.Parent != scroll.Parent || control.Focused || !control.IsHandleCreated)
+            {
+                return;
+            }
+            control.BeginInvoke((MethodInvoker)delegate
+            {
+                if (control.Focused)
+                {
+                    onEnter.Invoke(row, new object[] { EventArgs.Empty });
+                }
+            });
+        }
+
         private void ShowPosition(int position)
         {
             scroll.Value = Math.Min(Math.Max(position, scroll.Minimum), scroll.Maximum);

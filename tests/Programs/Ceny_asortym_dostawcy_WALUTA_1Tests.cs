@@ -27,29 +27,32 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.Const.EventMap.Initialize();
         }
 
-        private static void Analysis()
+        private static void Analysis(params string[] items)
         {
-            var line = new TableAnalizy();
-            line.CreateTable();
-            line.RokAnal.Rok = 2024;
-            line.NrAnalizy = 7;
-            line.SyMat = "M1";
-            line.Branza = 3;
-            line.IloscZap = 10;
-            line.Write();
+            foreach (string item in items)
+            {
+                var line = new TableAnalizy();
+                line.CreateTable();
+                line.RokAnal.Rok = 2024;
+                line.NrAnalizy = 7;
+                line.SyMat = item;
+                line.Branza = 3;
+                line.IloscZap = 10;
+                line.Write();
+                var offer = new TableAnalizyDostawcy();
+                offer.CreateTable();
+                offer.RokAnalizy.Rok = 2024;
+                offer.NrAnalizy = 7;
+                offer.Dostawca.Konto_anal_ = 5;
+                offer.Symat.SY_asortymentu_Z = item;
+                offer.Waluta.K_Kod_ze_slownika = "PLN";
+                offer.Write();
+            }
             var rights = new TableUprawnienia_OPERATORA();
             rights.CreateTable();
             rights.Operator.Operator = Users.User(0).ToUpper();
             rights.Branza = 3;
             rights.Write();
-            var offer = new TableAnalizyDostawcy();
-            offer.CreateTable();
-            offer.RokAnalizy.Rok = 2024;
-            offer.NrAnalizy = 7;
-            offer.Dostawca.Konto_anal_ = 5;
-            offer.Symat.SY_asortymentu_Z = "M1";
-            offer.Waluta.K_Kod_ze_slownika = "PLN";
-            offer.Write();
             var currency = new TableBWWALUTY();
             currency.CreateTable();
             currency.SyWal = "EUR";
@@ -72,39 +75,30 @@ namespace Zapotrz.Tests.Programs
             editor.Text = text;
         }
 
-        [Fact]
-        public void APriceEnteredInACurrencyIsKept()
+        /// <summary>
+        /// Runs the job as the menu does: analysis 2024/7 is given and supplier 5 left with Tab (the offer
+        /// date is hidden), which lists the prices and puts the focus back in the number; once it shows its rows, <paramref name="step"/> acts on it each tick until it returns true,
+        /// then what is open is closed. Returns the supplier's offer lines as written: item, price, currency.
+        /// </summary>
+        private static string[] Priced(Func<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSE, Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSETableRow[], bool> step)
         {
-            Analysis();
             Exception failure = null;
-            bool listed = false, priced = false;
+            bool priced = false;
             var prices = new Timer { Interval = 100 };
             int waited = 0;
             prices.Tick += delegate
             {
                 var browse = Application.OpenForms.OfType<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.Wybor>()
                     .Select(f => f.TaskCSHARP_BROWSE).FirstOrDefault(b => b != null && b.Visible);
-                var row = browse == null ? null : Rows(browse).FirstOrDefault(r => r.Visible);
-                if (row == null && ++waited < 600) return;
-                if (priced || row == null)
-                {
-                    // What is open then, and what the program still opens, is closed (topmost
-                    // first) until it ends.
-                    Operator.CloseAll();
-                    return;
-                }
-                priced = true;
+                var rows = browse == null ? new Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSETableRow[0] : Rows(browse).Where(r => r.Visible).OrderBy(r => r.Top).ToArray();
+                if (rows.Length == 0 && ++waited < 600) return;
                 try
                 {
-                    listed = row.EdittableAnalizyDostawcy_Symat_SY_asortymentu_Z.Text.Trim() == "M1";
-                    Type(row.Editv_cena_wartosc, "12.5");
-                    Type(row.Editv_waluta, "EUR");
-                    row.Editv_cena_wartosc.Focus();
-                    Keyboard.KeyPut(EventDefs.EventExit);
-                    browse.ProcessKeys(false);
+                    priced = priced || rows.Length == 0 || ++waited > 900 || step(browse, rows);
                 }
-                catch (Exception e) { failure = e; }
-                Operator.CloseAll();
+                catch (Exception e) { failure = e; priced = true; }
+                // What is open then, and what the program still opens, is closed (topmost first) until it ends.
+                if (priced) Operator.CloseAll();
             };
             var choice = new Timer { Interval = 100 };
             int ticks = 0;
@@ -113,6 +107,7 @@ namespace Zapotrz.Tests.Programs
                 var form = Application.OpenForms.OfType<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.Wybor>().FirstOrDefault(f => f.Visible);
                 if (form == null && ++ticks < 600) return;
                 choice.Stop();
+                prices.Start();
                 try
                 {
                     if (form != null)
@@ -123,17 +118,12 @@ namespace Zapotrz.Tests.Programs
                         form.v_rok_analizy.Rok = 2024;
                         form.v_nr_analizy = 7;
                         Assert.True(form.PerformGUI(form.Editv_rok_analizy_Rok.TabIndex + 1, true, true));
+                        form.Editv_dostawca_Konto_anal_.Focus();
                         form.v_dostawca.Konto_anal_ = 5;
-                        Assert.True(form.PerformGUI(form.Editv_dostawca_Konto_anal_.TabIndex + 1, true, true));
-                        form.PerformGUI(form.Editv_Data_oferty_dostawcy_Data.TabIndex + 1, true, true);
-                        prices.Start();
-                        return;
+                        Operator.Press(form, Keys.Tab);
                     }
                 }
-                catch (Exception e) { failure = failure ?? e; }
-                // The prices' timer closes what is open, until the program ends.
-                Operator.CloseAll();
-                prices.Start();
+                catch (Exception e) { failure = failure ?? e; priced = true; }
             };
             Keyboard.KeyClear();
             choice.Start();
@@ -142,15 +132,70 @@ namespace Zapotrz.Tests.Programs
             prices.Dispose();
 
             Assert.Null(failure);
-            Assert.True(listed);
             var kept = new TableAnalizyDostawcy();
             kept.SetFields("RokAnalizy,NrAnalizy,Dostawca,Symat,CenaDost,Waluta");
             DataEngine source = kept.GetSource();
             source.InitSource();
-            kept.ReadCenaDost(source.ReadRow(0));
-            kept.ReadWaluta(source.ReadRow(0));
-            Assert.Equal(12.5m, kept.CenaDost.wartosc);
-            Assert.Equal("EUR", kept.Waluta.K_Kod_ze_slownika.Trim());
+            return Enumerable.Range(0, source.RowCount()).Select(i =>
+            {
+                kept.ReadSymat(source.ReadRow(i));
+                kept.ReadCenaDost(source.ReadRow(i));
+                kept.ReadWaluta(source.ReadRow(i));
+                return kept.Symat.SY_asortymentu_Z.Trim() + " " + kept.CenaDost.wartosc.ToString(System.Globalization.CultureInfo.InvariantCulture) + " " + kept.Waluta.K_Kod_ze_slownika.Trim();
+            }).OrderBy(l => l).ToArray();
+        }
+
+        [Fact]
+        public void APriceEnteredInACurrencyIsKept()
+        {
+            Analysis("M1");
+            bool listed = false;
+            string[] kept = Priced((browse, rows) =>
+            {
+                var row = rows[0];
+                listed = row.EdittableAnalizyDostawcy_Symat_SY_asortymentu_Z.Text.Trim() == "M1";
+                Type(row.Editv_cena_wartosc, "12.5");
+                Type(row.Editv_waluta, "EUR");
+                row.Editv_cena_wartosc.Focus();
+                Keyboard.KeyPut(EventDefs.EventExit);
+                browse.ProcessKeys(false);
+                return true;
+            });
+
+            Assert.True(listed);
+            Assert.Equal(new[] { "M1 12.5 EUR" }, kept);
+        }
+
+        /// <summary>
+        /// Items M1 and M2 listed, the focus in the analysis number: the operator clicks M2's currency
+        /// (xdotool, a real pointer), types EUR and leaves the list: M2 is priced in EUR, M1 stays PLN.
+        /// </summary>
+        [Fact]
+        public void ACurrencyTypedIntoAClickedRowIsKeptOnThatRow()
+        {
+            Analysis("M1", "M2");
+            bool clicked = false;
+            string[] kept = Priced((browse, rows) =>
+            {
+                if (rows.Length < 2) return false;
+                var waluta = rows[1].Editv_waluta;
+                if (!clicked)
+                {
+                    clicked = true;
+                    var at = waluta.PointToScreen(new System.Drawing.Point(waluta.Width / 2, waluta.Height / 2));
+                    System.Diagnostics.Process.Start("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1").Dispose();
+                    return false;
+                }
+                if (!waluta.Focused) return false;
+                waluta.SelectAll();
+                Operator.Type(waluta, "EUR");
+                rows[1].Editv_cena_wartosc.Focus();
+                Keyboard.KeyPut(EventDefs.EventExit);
+                browse.ProcessKeys(false);
+                return true;
+            });
+
+            Assert.Equal(new[] { "M1 0 PLN", "M2 0 EUR" }, kept);
         }
     }
 }
