@@ -129,6 +129,21 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal("JAN|Jan Kowalski", string.Join("|", done.Item2.First().Split('|').Take(2)));
         }
 
+        /// <summary>Enter on table 71 (6 MELVONIA SRoAs) opens its browse with its row; its grid's rows were made with no editors.</summary>
+        [Fact]
+        public void BrowsInfraBrowsesTable71WithItsRow()
+        {
+            var row = new TableSRoAs();
+            row.CreateTable();
+            row.RoAs.SY_RD_asortymentu_Z = "ABC";
+            row.NaRoAs.Nazwa_1 = "Materiały";
+            row.Write();
+
+            var done = Operate(Infra, typeof(Zapotrz.iBrows_1_91.Browse_6_MELVONIA_SRoAs), "MELVONIA SRoAs", Keys.Enter, Keys.Escape);
+
+            Assert.Equal("ABC|Materiały", string.Join("|", done.Item2.First().Split('|').Take(2)));
+        }
+
         [Fact]
         public void ANameNoTableHasIsRefusedWithItsMessage()
         {

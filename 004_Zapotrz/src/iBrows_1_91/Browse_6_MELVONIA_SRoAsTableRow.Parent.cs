@@ -14,6 +14,10 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		public int RowNumber;
 		private Browse_6_MELVONIA_SRoAsTable parentTable;
+		public Browse_6_MELVONIA_SRoAsTableRow()
+		{
+			InitializeComponent();
+		}
 		public virtual Browse_6_MELVONIA_SRoAsTable Table
 		{
 			get { return parentTable; }
