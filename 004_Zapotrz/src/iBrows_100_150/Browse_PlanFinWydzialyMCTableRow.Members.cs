@@ -12,6 +12,10 @@ namespace Zapotrz.iBrows_100_150
 	{
 		public int RowNumber;
 		private Browse_PlanFinWydzialyMCTable parentTable;
+		public Browse_PlanFinWydzialyMCTableRow()
+		{
+			InitializeComponent();
+		}
 		private System.Windows.Forms.Label borderLabel253;
 		private System.Windows.Forms.Label borderLabel254;
 		private System.Windows.Forms.Label borderLabel255;

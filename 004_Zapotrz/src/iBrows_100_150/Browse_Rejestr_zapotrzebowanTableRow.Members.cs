@@ -12,6 +12,10 @@ namespace Zapotrz.iBrows_100_150
 	{
 		public int RowNumber;
 		private Browse_Rejestr_zapotrzebowanTable parentTable;
+		public Browse_Rejestr_zapotrzebowanTableRow()
+		{
+			InitializeComponent();
+		}
 		private System.Windows.Forms.Label borderLabelTop;
 		private System.Windows.Forms.Label borderLabelBottom;
 		private System.Windows.Forms.Label borderLabel167;

@@ -14,6 +14,10 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		public int RowNumber;
 		private Browse_6_EMATSZaklTable parentTable;
+		public Browse_6_EMATSZaklTableRow()
+		{
+			InitializeComponent();
+		}
 		public virtual Browse_6_EMATSZaklTable Table
 		{
 			get { return parentTable; }

@@ -14,6 +14,10 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		public int RowNumber;
 		private Browse_KP_SLOW_zakladyTable parentTable;
+		public Browse_KP_SLOW_zakladyTableRow()
+		{
+			InitializeComponent();
+		}
 		public virtual Browse_KP_SLOW_zakladyTable Table
 		{
 			get { return parentTable; }

@@ -29,6 +29,10 @@ namespace Zapotrz.iBrows_1_91
 		private Label borderLabel186;
 		private Label borderLabelBottom;
 		private Label borderLabelTop;
+		public Browse_MELVONIA_FenrarixTableRow()
+		{
+			InitializeComponent();
+		}
 
 		private void Browse_MELVONIA_FenrarixTableRow_Enter(object sender, EventArgs e)
 		{

@@ -14,6 +14,10 @@ namespace Zapotrz.iBrows_1_91
 		/// </summary>
 		public int RowNumber;
 		private Browse_MELVONIA_SMagTable parentTable;
+		public Browse_MELVONIA_SMagTableRow()
+		{
+			InitializeComponent();
+		}
 		public virtual Browse_MELVONIA_SMagTable Table
 		{
 			get { return parentTable; }
