@@ -90,7 +90,7 @@ namespace Zapotrz.Tests.Programs
                 {
                     step = 1;
                     first = list;
-                    Click(list.ButtonDopisz);
+                    Operator.PointerClick(list.ButtonDopisz);
                 }
                 else if (step == 1 && Operator.Loaded(add))
                 {
@@ -119,7 +119,7 @@ namespace Zapotrz.Tests.Programs
                     stoodOn = stoodOn ?? list.tableCenyDoPlanu.Symat.SY_asortymentu_Z.Trim() + "|" + list.tableCenyDoPlanu.Cena.Cena.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)
                         + "|" + list.tableCenyDoPlanu.DataObowiazujeOD_DataCeny.ToString("yyyy-MM-dd HH:mm");
                     if (thenZmien)
-                        Click(list.ButtonZmien);
+                        Operator.PointerClick(list.ButtonZmien);
                     else
                         act(list, () => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); });
                 }
@@ -140,12 +140,6 @@ namespace Zapotrz.Tests.Programs
 
             Assert.True(step == 7 && ticks <= 450, "step " + step + ": the windows did not end");
             return stoodOn;
-        }
-
-        private static void Click(Control button)
-        {
-            var at = button.PointToScreen(new System.Drawing.Point(button.Width / 2, button.Height / 2));
-            System.Diagnostics.Process.Start("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1").Dispose();
         }
     }
 }

@@ -182,8 +182,7 @@ namespace Zapotrz.Tests.Programs
                 if (!clicked)
                 {
                     clicked = true;
-                    var at = waluta.PointToScreen(new System.Drawing.Point(waluta.Width / 2, waluta.Height / 2));
-                    System.Diagnostics.Process.Start("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1").Dispose();
+                    Operator.PointerClick(waluta);
                     return false;
                 }
                 if (!waluta.Focused) return false;

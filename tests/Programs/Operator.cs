@@ -67,6 +67,18 @@ namespace Zapotrz.Tests.Programs
             foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Close();
         }
 
+        /// <summary>
+        /// A real left click in the middle of the control, through the window system's pointer (xdotool);
+        /// <paramref name="clicked"/> runs once xdotool has ended.
+        /// </summary>
+        public static void PointerClick(Control control, Action clicked = null)
+        {
+            var at = control.PointToScreen(new System.Drawing.Point(control.Width / 2, control.Height / 2));
+            var run = new System.Diagnostics.Process { StartInfo = new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1") { UseShellExecute = false }, EnableRaisingEvents = true };
+            run.Exited += delegate { run.Dispose(); clicked?.Invoke(); };
+            run.Start();
+        }
+
         private static void Send(Control control, int message, IntPtr wParam, IntPtr lParam)
         {
             wndProc.Invoke(control, new object[] { Message.Create(control.Handle, message, wParam, lParam) });

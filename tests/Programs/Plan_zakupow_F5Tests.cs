@@ -45,8 +45,7 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 0 && Operator.Loaded(list) && !list.recordInitControl.Visible)
                 {
                     step = 1;
-                    var at = list.ButtonKoniec.PointToScreen(new System.Drawing.Point(list.ButtonKoniec.Width / 2, list.ButtonKoniec.Height / 2));
-                    System.Diagnostics.Process.Start("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1").Dispose();
+                    Operator.PointerClick(list.ButtonKoniec);
                 }
             };
             Keyboard.KeyClear();

@@ -143,10 +143,7 @@ namespace Zapotrz.Tests.Programs
             Action<Control> click = c =>
             {
                 busy = true;
-                var at = c.PointToScreen(new System.Drawing.Point(c.Width / 2, c.Height / 2));
-                var run = new System.Diagnostics.Process { StartInfo = new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1") { UseShellExecute = false }, EnableRaisingEvents = true };
-                run.Exited += delegate { System.Threading.Thread.Sleep(500); busy = false; };
-                run.Start();
+                Operator.PointerClick(c, () => { System.Threading.Thread.Sleep(500); busy = false; });
             };
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
