@@ -24,6 +24,8 @@ namespace KMPRuntime.Lang
 		static List<string> queue { get { return keyQueue ?? (keyQueue = new List<string>()); } }
 		static List<Keys> sentBack { get { return keysSentBack ?? (keysSentBack = new List<Keys>()); } }
 		static readonly HashSet<string> eventNames = EventNames();
+		// Esc's name in the queue (EventDefs.KeyEsc), as the programs read it: not the Keys name.
+		const string EscName = "Esc";
 
 		/// <summary>Binds a key to an event; a key may serve several events, an event several keys.</summary>
 		public static void AddEventKey(string eventName, string key)
@@ -262,7 +264,7 @@ namespace KMPRuntime.Lang
 			switch (code)
 			{
 				case Keys.Return: name = "Enter"; break;
-				case Keys.Escape: name = "Escape"; break;
+				case Keys.Escape: name = EscName; break;
 				case Keys.PageDown: name = "PageDown"; break;
 				case Keys.PageUp: name = "PageUp"; break;
 				default: name = code.ToString(); break;
@@ -316,7 +318,7 @@ namespace KMPRuntime.Lang
 			switch (name)
 			{
 				case "Enter": text = "{ENTER}"; code = Keys.Return; break;
-				case "Escape": text = "{ESC}"; code = Keys.Escape; break;
+				case EscName: text = "{ESC}"; code = Keys.Escape; break;
 				case "Back": text = "{BACKSPACE}"; code = Keys.Back; break;
 				case "Delete": text = "{DELETE}"; code = Keys.Delete; break;
 				case "PageDown": text = "{PGDN}"; code = Keys.PageDown; break;

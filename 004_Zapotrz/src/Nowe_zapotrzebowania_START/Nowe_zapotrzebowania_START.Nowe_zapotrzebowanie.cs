@@ -212,9 +212,7 @@ namespace Zapotrz.Nowe_zapotrzebowania_START
             {
                 if (KMPRuntime.Lang.Strings.StrEquals(this.v_Sposob, "A"))
                 {
-                    // This compares the last key with the literal "<Esc>" instead of
-                    // EventDefs.KeyEsc. It also runs regardless of direction, so it blocks
-                    // backward movement too.
+                    // This runs regardless of direction, so it blocks backward movement too.
                     if (((KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), "<Esc>") != true) 
                                 && ((this.v_TylkoJedenWydzial == true) 
                                 && (this.vJestWydzialFiltr.Tak_Nie_P != true))))
