@@ -36,7 +36,7 @@ namespace KMPRuntime.Lang
 		public const string KeyDown = "<Down>";
 		public const string KeyEnd = "<End>";
 		public const string KeyEnter = "<Enter>";
-		public const string KeyEsc = "<Esc>";
+		public const string KeyEsc = "<" + Keyboard.EscName + ">";
 		public const string KeyF10 = "<F10>";
 		public const string KeyF2 = "<F2>";
 		public const string KeyF3 = "<F3>";

@@ -25,7 +25,7 @@ namespace KMPRuntime.Lang
 		static List<Keys> sentBack { get { return keysSentBack ?? (keysSentBack = new List<Keys>()); } }
 		static readonly HashSet<string> eventNames = EventNames();
 		// Esc's name in the queue (EventDefs.KeyEsc), as the programs read it: not the Keys name.
-		const string EscName = "Esc";
+		internal const string EscName = "Esc";
 
 		/// <summary>Binds a key to an event; a key may serve several events, an event several keys.</summary>
 		public static void AddEventKey(string eventName, string key)
