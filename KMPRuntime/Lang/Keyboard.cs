@@ -24,8 +24,8 @@ namespace KMPRuntime.Lang
 		static List<string> queue { get { return keyQueue ?? (keyQueue = new List<string>()); } }
 		static List<Keys> sentBack { get { return keysSentBack ?? (keysSentBack = new List<Keys>()); } }
 		static readonly HashSet<string> eventNames = EventNames();
-		// Esc's name in the queue (EventDefs.KeyEsc), as the programs read it: not the Keys name.
-		internal const string EscName = "Esc";
+		// The names in the queue (EventDefs) of the keys that the programs read otherwise than the Keys names.
+		internal const string EscName = "Esc", RghtName = "Rght", PgDnName = "PgDn", PgUpName = "PgUp";
 
 		/// <summary>Binds a key to an event; a key may serve several events, an event several keys.</summary>
 		public static void AddEventKey(string eventName, string key)
@@ -162,13 +162,13 @@ namespace KMPRuntime.Lang
 				control = ((ContainerControl)control).ActiveControl;
 			if (control == null || string.IsNullOrEmpty(key)) return false;
 			string name = key.Length > 2 && key[0] == '<' ? key.Substring(1, key.Length - 2) : key;
-			bool vertical = name == "Up" || name == "Down" || name == "PageUp" || name == "PageDown";
+			bool vertical = name == "Up" || name == "Down" || name == PgUpName || name == PgDnName;
 			TextBoxBase text = control as TextBoxBase;
 			if (text != null)
 			{
 				if (text.Multiline && (vertical || (name == "Enter" && (!(text is TextBox) || ((TextBox)text).AcceptsReturn))))
 					return true;
-				if (name == "Left" || name == "Right" || name == "Home" || name == "End" || name == "Shift+Left" || name == "Shift+Right")
+				if (name == "Left" || name == RghtName || name == "Home" || name == "End" || name == "Shift+Left" || name == "Shift+" + RghtName)
 					return true;
 				if (!text.ReadOnly && (name == "Back" || name == "Delete" || key.Length == 1 || IsCharacterKey(name)))
 					return true;
@@ -176,7 +176,7 @@ namespace KMPRuntime.Lang
 			}
 			ComboBox combo = control as ComboBox;
 			if (combo != null)
-				return vertical || (combo.DroppedDown && name == "Enter") || (combo.DropDownStyle != ComboBoxStyle.DropDownList && (name == "Left" || name == "Right" || key.Length == 1));
+				return vertical || (combo.DroppedDown && name == "Enter") || (combo.DropDownStyle != ComboBoxStyle.DropDownList && (name == "Left" || name == RghtName || key.Length == 1));
 			if (control is ListBox || control is ListView || control is TreeView || control is DataGridView)
 				return vertical || name == "Home" || name == "End";
 			if (control is ButtonBase)
@@ -265,8 +265,9 @@ namespace KMPRuntime.Lang
 			{
 				case Keys.Return: name = "Enter"; break;
 				case Keys.Escape: name = EscName; break;
-				case Keys.PageDown: name = "PageDown"; break;
-				case Keys.PageUp: name = "PageUp"; break;
+				case Keys.PageDown: name = PgDnName; break;
+				case Keys.PageUp: name = PgUpName; break;
+				case Keys.Right: name = RghtName; break;
 				default: name = code.ToString(); break;
 			}
 			if ((keyData & Keys.Shift) != 0) name = "Shift+" + name;
@@ -321,8 +322,9 @@ namespace KMPRuntime.Lang
 				case EscName: text = "{ESC}"; code = Keys.Escape; break;
 				case "Back": text = "{BACKSPACE}"; code = Keys.Back; break;
 				case "Delete": text = "{DELETE}"; code = Keys.Delete; break;
-				case "PageDown": text = "{PGDN}"; code = Keys.PageDown; break;
-				case "PageUp": text = "{PGUP}"; code = Keys.PageUp; break;
+				case PgDnName: text = "{PGDN}"; code = Keys.PageDown; break;
+				case PgUpName: text = "{PGUP}"; code = Keys.PageUp; break;
+				case RghtName: text = "{RIGHT}"; code = Keys.Right; break;
 				case "Space": text = " "; code = Keys.Space; break;
 				default:
 					if (!Enum.TryParse(name, out code) || code == Keys.None)
