@@ -348,7 +348,7 @@ namespace Zapotrz.DalriDor
 		}
 
 		private const string format_v_Czy_pierwszy_raz = "X";
-		public bool field_v_Czy_pierwszy_raz = false;
+		public bool field_v_Czy_pierwszy_raz = true;
 		public bool isDirty_v_Czy_pierwszy_raz;
 		public event EventHandler eventUpdate_v_Czy_pierwszy_raz;
 
@@ -573,7 +573,7 @@ namespace Zapotrz.DalriDor
 
 		private void InitDatabase()
 		{
-			tableVariables.SetFields("id_num,Variable_No,Watch");
+			tableVariables.SetFields("Variable_No,Watch");
 			tableVariables.CreateTable();
 
 			tableVariables.SetWhereFilter("");
