@@ -58,7 +58,7 @@ namespace Zapotrz.Reset_Debugger
 		private void InitDatabase()
 		{
 			executionControl.RestoreCurrentMode();
-			tableVariables.SetFields("id_num,Variable_No");
+			tableVariables.SetFields("Variable_No");
 			tableVariables.CreateTable();
 			tableVariables.SetWhereFilter("");
 			// Highest number first: the first row holds the range.
