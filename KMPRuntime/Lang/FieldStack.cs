@@ -89,8 +89,24 @@ namespace KMPRuntime.Lang
 			Register(label, labelGroup, type, getValue, setValue, setValue, isDirty);
 		}
 
-		/// <summary>The stack of the task above or of the caller (the owner's [ParentProgram] field), or null.</summary>
+		/// <summary>
+		/// The stack above, or null where the chain comes round to this stack again (the main program's
+		/// caller is the window that handed it a key, which may itself run under the main program).
+		/// </summary>
 		FieldStack Parent
+		{
+			get
+			{
+				FieldStack parent = Above;
+				var seen = new HashSet<FieldStack> { this };
+				for (FieldStack s = parent; s != null; s = s.Above)
+					if (!seen.Add(s)) return s == this ? null : parent;
+				return parent;
+			}
+		}
+
+		/// <summary>The stack of the task above or of the caller (the owner's [ParentProgram] field), or null.</summary>
+		FieldStack Above
 		{
 			get
 			{

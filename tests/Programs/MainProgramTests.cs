@@ -91,5 +91,56 @@ namespace Zapotrz.Tests.Programs
 
             Assert.True(opened);
         }
+
+        /// <summary>
+        /// Ctrl+I in a window's field (Stany magazynowe, opened by Shift+F2) copies its text to the
+        /// clipboard; Ctrl+V pastes the clipboard's text at the cursor.
+        /// </summary>
+        [Theory]
+        [InlineData(Keys.Control | Keys.I, "AB", "AB")]
+        [InlineData(Keys.Control | Keys.V, "ABCD", "CD")]
+        public void ClipboardKeysInAWindowsField(Keys key, string field, string clipboard)
+        {
+            string typed = null, copied = null;
+            Clipboard.SetText("CD");
+            Press(EventDefs.KeyShiftF2, () =>
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Stany_magazynowe_dla_indeksu.Stany_magazynowe_dla_indeksu>().FirstOrDefault();
+                if (!Operator.Loaded(form)) return false;
+                Operator.Type(form.Editv_SYMAT_SY_asortymentu_Z, "AB");
+                Operator.Press(form, key);
+                typed = form.Editv_SYMAT_SY_asortymentu_Z.Text.Trim();
+                copied = Clipboard.GetText();
+                return true;
+            });
+
+            Assert.Equal(field, typed);
+            Assert.Equal(clipboard, copied);
+        }
+
+        /// <summary>
+        /// Puts the key in the main window's queue and hands it to the main program, as MainForm's
+        /// KeyDown does; <paramref name="seen"/> runs every tick until it is true, then (or after a
+        /// minute) every window is closed.
+        /// </summary>
+        private static void Press(string key, Func<bool> seen)
+        {
+            int ticks = 0;
+            bool done = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                if (done || (done = seen()) || ++ticks > 600)
+                {
+                    Operator.CloseAll();
+                }
+            };
+            Keyboard.KeyClear();
+            Keyboard.KeyPut(key);
+            timer.Start();
+            Zapotrz.Main_Program.Main_Program.This.parent = null;
+            Zapotrz.Main_Program.Main_Program.This.ProcessKeys(false);
+            timer.Dispose();
+        }
     }
 }

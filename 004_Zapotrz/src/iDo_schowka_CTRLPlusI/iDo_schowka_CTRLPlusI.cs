@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -36,10 +37,10 @@ namespace Zapotrz.iDo_schowka_CTRLPlusI
 			return new iDo_schowka_CTRLPlusI (parentControl);
 		}
 
-		/// <summary>The text field holding the focus in the active window, through nested containers.</summary>
+		/// <summary>The text field holding the focus in the active window (the last shown when none is active), through nested containers.</summary>
 		private static TextBoxBase PoleZFokusem ()
 		{
-			Control kontrolka = Form.ActiveForm;
+			Control kontrolka = Form.ActiveForm ?? Application.OpenForms.Cast<Form> ().LastOrDefault (f => f.Visible);
 			while (kontrolka is ContainerControl kontener && kontener.ActiveControl != null)
 			{
 				kontrolka = kontener.ActiveControl;
