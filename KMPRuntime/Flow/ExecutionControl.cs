@@ -578,19 +578,15 @@ namespace KMPRuntime.Flow
         /// <summary>
         /// Keys are taken only while the task is active, not loading a row, not terminating,
         /// and its row is initialised (the record-init parking control is hidden again).
-        /// While the task is busy (a step running, a row loading) or ending, the keys that it
-        /// refuses wait in the queue for the step's end or the task beneath: the form's KeyClear
-        /// that follows the refusal keeps them (<see cref="KMPRuntime.Lang.Keyboard.KeepKeys"/>).
+        /// While the task is busy (a step running, a row loading), ending or ended, the keys that it
+        /// refuses wait in the queue for the step's end, the task beneath or the caller that still
+        /// hands it keys (Main_Program its ended programs): the form's KeyClear that follows the
+        /// refusal keeps them (<see cref="KMPRuntime.Lang.Keyboard.KeepKeys"/>).
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool CanAcceptKeys(Control form, Control recordInitControl)
         {
-            if (!IsActive && !IsTerminating || form == null || form.IsDisposed)
-            {
-                KMPRuntime.Lang.Keyboard.KeepKeys(-1);
-                return false;
-            }
-            if (!IsActive || DisableKeys || IsTerminating || (recordInitControl != null && recordInitControl.Visible))
+            if (!IsActive || DisableKeys || IsTerminating || form == null || form.IsDisposed || (recordInitControl != null && recordInitControl.Visible))
             {
                 KMPRuntime.Lang.Keyboard.KeepKeys(new System.Diagnostics.StackTrace(false).FrameCount);
                 return false;

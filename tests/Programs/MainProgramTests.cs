@@ -63,31 +63,22 @@ namespace Zapotrz.Tests.Programs
             Assert.False(Users.PerformLogin);
         }
 
-        [Fact]
-        public void ShiftF4InTheMainWindowOpensTheOperatorsReservations()
+        /// <summary>A key in the main window starts its program, which shows its first window.</summary>
+        [Theory]
+        [InlineData(EventDefs.KeyShiftF2, "ZP: Globalne branzysty", typeof(Zapotrz.Stany_magazynowe_dla_indeksu.Stany_magazynowe_dla_indeksu))]
+        [InlineData(EventDefs.KeyShiftF4, "ZP: Globalne branzysty", typeof(Zapotrz.Lista_Rezerwacji_Operatora.Lista_Rezerwacji_Operatora))]
+        [InlineData(EventDefs.KeyCtrlH, "ZP: Plan Administrator", typeof(Zapotrz.Plan_finans_inwes_realizacjaPR.Plan_finans_inwes_realizacjaPR))]
+        [InlineData(EventDefs.KeyCtrlG, "ZP: Plan Administrator", typeof(Zapotrz.Wczytanie_roku_PROC.Wczytanie_roku_PROC))]
+        [InlineData(EventDefs.KeyCtrlJ, "ZP: Globalne branzysty", typeof(Zapotrz.Przegladanie_faktur_branzysta.INIT))]
+        [InlineData(EventDefs.KeyCtrlE, "ZP: Globalne branzysty", typeof(Zapotrz.Przeglad_zamowien_branzysta2.Rok))]
+        [InlineData(EventDefs.KeyCtrlB, "ZP: Globalne branzysty", typeof(Zapotrz.Przeglad_zapotrzeb_branzysta.Rok_RalviNixzt))]
+        [InlineData(EventDefs.KeyCtrlP, "ZP: Globalne branzysty", typeof(Zapotrz.Tajne_AK_MENU.Opcje))]
+        public void AKeyInTheMainWindowOpensItsProgram(string key, string right, Type window)
         {
+            OperatorLogin.LogIn(folder, right);
             bool opened = false;
-            int ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                var list = Application.OpenForms.OfType<Zapotrz.Lista_Rezerwacji_Operatora.Lista_Rezerwacji_Operatora>().FirstOrDefault();
-                if (list != null && list.Visible)
-                {
-                    opened = true;
-                }
-                if (opened || ++ticks > 600)
-                {
-                    Operator.CloseAll();
-                }
-            };
-            Keyboard.KeyClear();
-            Keyboard.KeyPut(EventDefs.KeyShiftF4);
-            timer.Start();
-
-            Zapotrz.Main_Program.Main_Program.This.parent = null;
-            Zapotrz.Main_Program.Main_Program.This.ProcessKeys(false);
-            timer.Dispose();
+            Press(key, () => opened |= Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window && f.Visible));
+            OperatorLogin.LogOut();
 
             Assert.True(opened);
         }
@@ -116,6 +107,41 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(field, typed);
             Assert.Equal(clipboard, copied);
+        }
+
+        /// <summary>User actions 2-7, handed on by a window, press Esc, F3 ... F7 for it.</summary>
+        [Theory]
+        [InlineData(EventDefs.EventUserAction2, EventDefs.KeyEsc)]
+        [InlineData(EventDefs.EventUserAction3, EventDefs.KeyF3)]
+        [InlineData(EventDefs.EventUserAction4, EventDefs.KeyF4)]
+        [InlineData(EventDefs.EventUserAction5, EventDefs.KeyF5)]
+        [InlineData(EventDefs.EventUserAction6, EventDefs.KeyF6)]
+        [InlineData(EventDefs.EventUserAction7, EventDefs.KeyF7)]
+        public void AUserActionPressesItsKey(string action, string key)
+        {
+            Keyboard.KeyClear();
+            Assert.True(Zapotrz.Main_Program.Main_Program.This.ProcessKeys(action, null));
+            Assert.Equal(key, Keyboard.PoolKeyBuffer());
+        }
+
+        /// <summary>
+        /// Ctrl+P, X and Enter in "Opcje AK": the application closes for a new login (the event that
+        /// the ended Opcje queued reaches the main program).
+        /// </summary>
+        [Fact]
+        public void OptionXOfCtrlPClosesTheApplicationForANewLogin()
+        {
+            Users.PerformLogin = false;
+            Press(EventDefs.KeyCtrlP, () =>
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault();
+                if (!Operator.Loaded(form)) return false;
+                Operator.Type(form.Editv_O_POM_AK, "X");
+                Operator.Press(form, Keys.Enter);
+                return true;
+            });
+
+            Assert.True(Users.PerformLogin);
         }
 
         /// <summary>
