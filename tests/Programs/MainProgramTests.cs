@@ -145,6 +145,50 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
+        /// Ctrl+P, L and Enter in "Opcje AK" run the licence (Licencja_CSharp_PR), which without
+        /// LoginM.exe says that it is needed.
+        /// </summary>
+        [Fact]
+        public void OptionLOfCtrlPRunsTheLicence()
+        {
+            string shown = null;
+            Press(EventDefs.KeyCtrlP, () =>
+            {
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault();
+                if (message != null)
+                {
+                    shown = message.Controls.OfType<Label>().Single().Text;
+                    return true;
+                }
+                if (Operator.Loaded(form) && shown == null)
+                {
+                    shown = "";
+                    Operator.Type(form.Editv_O_POM_AK, "L");
+                    form.BeginInvoke((Action)(() => Operator.Press(form, Keys.Enter)));   // after the tick: the licence's message is modal
+                }
+                return false;
+            });
+
+            Assert.Contains("LoginM.exe", shown);
+        }
+
+        /// <summary>Ctrl+F8 reads the symbol of the program it calls from the parameter OBSLUGA CTRL+F8.</summary>
+        [Fact]
+        public void CtrlF8ReadsTheSymbolOfItsProgram()
+        {
+            var parameter = new Zapotrz.Model.TableParametry();
+            parameter.CreateTable();
+            parameter.Symbol = "OBSLUGA CTRL+F8";
+            parameter.String100 = "PROG8";
+            parameter.Write();
+
+            Press(EventDefs.KeyCtrlF8, () => true);
+
+            Assert.Equal("PROG8", Zapotrz.Main_Program.Main_Program.This.ProgWywolanie_CTRLPlusF8.v_wartosc_parametru.Trim());
+        }
+
+        /// <summary>
         /// Puts the key in the main window's queue and hands it to the main program, as MainForm's
         /// KeyDown does; <paramref name="seen"/> runs every tick until it is true, then (or after a
         /// minute) every window is closed.
