@@ -76,8 +76,7 @@ namespace Zapotrz.Tests.Programs
         public void AKeyInTheMainWindowOpensItsProgram(string key, string right, Type window)
         {
             OperatorLogin.LogIn(folder, right);
-            bool opened = false;
-            Press(key, () => opened |= Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window && f.Visible));
+            bool opened = Press(key, () => Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window && f.Visible));
             OperatorLogin.LogOut();
 
             Assert.True(opened);
@@ -145,32 +144,26 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
-        /// Ctrl+P, L and Enter in "Opcje AK" run the licence (Licencja_CSharp_PR), which without
-        /// LoginM.exe says that it is needed.
+        /// Ctrl+P, an option and Enter in "Opcje AK": 3 shows the FK browsers (iBROWSY_dla_FK_U), L runs
+        /// the licence (Licencja_CSharp_PR), whose message says that LoginM.exe is needed.
         /// </summary>
-        [Fact]
-        public void OptionLOfCtrlPRunsTheLicence()
+        [Theory]
+        [InlineData("3", typeof(Zapotrz.iBROWSY_dla_FK_U.iBROWSY_dla_FK_U))]
+        [InlineData("L", typeof(Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_))]
+        public void AnOptionOfCtrlPRunsItsProgram(string option, Type window)
         {
-            string shown = null;
-            Press(EventDefs.KeyCtrlP, () =>
+            bool typed = false;
+            Assert.True(Press(EventDefs.KeyCtrlP, () =>
             {
-                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
                 var form = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault();
-                if (message != null)
+                if (Operator.Loaded(form) && !typed)
                 {
-                    shown = message.Controls.OfType<Label>().Single().Text;
-                    return true;
+                    typed = true;
+                    Operator.Type(form.Editv_O_POM_AK, option);
+                    form.BeginInvoke((Action)(() => Operator.Press(form, Keys.Enter)));   // after the tick: the program's window may be modal
                 }
-                if (Operator.Loaded(form) && shown == null)
-                {
-                    shown = "";
-                    Operator.Type(form.Editv_O_POM_AK, "L");
-                    form.BeginInvoke((Action)(() => Operator.Press(form, Keys.Enter)));   // after the tick: the licence's message is modal
-                }
-                return false;
-            });
-
-            Assert.Contains("LoginM.exe", shown);
+                return Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window && f.Visible && (option != "L" || f.Controls.OfType<Label>().Single().Text.Contains("LoginM.exe")));
+            }));
         }
 
         /// <summary>Ctrl+F8 reads the symbol of the program it calls from the parameter OBSLUGA CTRL+F8.</summary>
@@ -191,9 +184,9 @@ namespace Zapotrz.Tests.Programs
         /// <summary>
         /// Puts the key in the main window's queue and hands it to the main program, as MainForm's
         /// KeyDown does; <paramref name="seen"/> runs every tick until it is true, then (or after a
-        /// minute) every window is closed.
+        /// minute) every window is closed; true when it was.
         /// </summary>
-        private static void Press(string key, Func<bool> seen)
+        private static bool Press(string key, Func<bool> seen)
         {
             int ticks = 0;
             bool done = false;
@@ -211,6 +204,7 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.Main_Program.Main_Program.This.parent = null;
             Zapotrz.Main_Program.Main_Program.This.ProcessKeys(false);
             timer.Dispose();
+            return done;
         }
     }
 }
