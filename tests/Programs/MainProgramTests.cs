@@ -63,33 +63,148 @@ namespace Zapotrz.Tests.Programs
             Assert.False(Users.PerformLogin);
         }
 
-        [Fact]
-        public void ShiftF4InTheMainWindowOpensTheOperatorsReservations()
+        /// <summary>A key in the main window starts its program, which shows its first window.</summary>
+        [Theory]
+        [InlineData(EventDefs.KeyShiftF2, "ZP: Globalne branzysty", typeof(Zapotrz.Stany_magazynowe_dla_indeksu.Stany_magazynowe_dla_indeksu))]
+        [InlineData(EventDefs.KeyShiftF4, "ZP: Globalne branzysty", typeof(Zapotrz.Lista_Rezerwacji_Operatora.Lista_Rezerwacji_Operatora))]
+        [InlineData(EventDefs.KeyCtrlH, "ZP: Plan Administrator", typeof(Zapotrz.Plan_finans_inwes_realizacjaPR.Plan_finans_inwes_realizacjaPR))]
+        [InlineData(EventDefs.KeyCtrlG, "ZP: Plan Administrator", typeof(Zapotrz.Wczytanie_roku_PROC.Wczytanie_roku_PROC))]
+        [InlineData(EventDefs.KeyCtrlJ, "ZP: Globalne branzysty", typeof(Zapotrz.Przegladanie_faktur_branzysta.INIT))]
+        [InlineData(EventDefs.KeyCtrlE, "ZP: Globalne branzysty", typeof(Zapotrz.Przeglad_zamowien_branzysta2.Rok))]
+        [InlineData(EventDefs.KeyCtrlB, "ZP: Globalne branzysty", typeof(Zapotrz.Przeglad_zapotrzeb_branzysta.Rok_RalviNixzt))]
+        [InlineData(EventDefs.KeyCtrlP, "ZP: Globalne branzysty", typeof(Zapotrz.Tajne_AK_MENU.Opcje))]
+        public void AKeyInTheMainWindowOpensItsProgram(string key, string right, Type window)
         {
-            bool opened = false;
+            OperatorLogin.LogIn(folder, right);
+            bool opened = Press(key, () => Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window && f.Visible));
+            OperatorLogin.LogOut();
+
+            Assert.True(opened);
+        }
+
+        /// <summary>
+        /// Ctrl+I in a window's field (Stany magazynowe, opened by Shift+F2) copies its text to the
+        /// clipboard; Ctrl+V pastes the clipboard's text at the cursor.
+        /// </summary>
+        [Theory]
+        [InlineData(Keys.Control | Keys.I, "AB", "AB")]
+        [InlineData(Keys.Control | Keys.V, "ABCD", "CD")]
+        public void ClipboardKeysInAWindowsField(Keys key, string field, string clipboard)
+        {
+            string typed = null, copied = null;
+            Clipboard.SetText("CD");
+            Press(EventDefs.KeyShiftF2, () =>
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Stany_magazynowe_dla_indeksu.Stany_magazynowe_dla_indeksu>().FirstOrDefault();
+                if (!Operator.Loaded(form)) return false;
+                Operator.Type(form.Editv_SYMAT_SY_asortymentu_Z, "AB");
+                Operator.Press(form, key);
+                typed = form.Editv_SYMAT_SY_asortymentu_Z.Text.Trim();
+                copied = Clipboard.GetText();
+                return true;
+            });
+
+            Assert.Equal(field, typed);
+            Assert.Equal(clipboard, copied);
+        }
+
+        /// <summary>User actions 2-7, handed on by a window, press Esc, F3 ... F7 for it.</summary>
+        [Theory]
+        [InlineData(EventDefs.EventUserAction2, EventDefs.KeyEsc)]
+        [InlineData(EventDefs.EventUserAction3, EventDefs.KeyF3)]
+        [InlineData(EventDefs.EventUserAction4, EventDefs.KeyF4)]
+        [InlineData(EventDefs.EventUserAction5, EventDefs.KeyF5)]
+        [InlineData(EventDefs.EventUserAction6, EventDefs.KeyF6)]
+        [InlineData(EventDefs.EventUserAction7, EventDefs.KeyF7)]
+        public void AUserActionPressesItsKey(string action, string key)
+        {
+            Keyboard.KeyClear();
+            Assert.True(Zapotrz.Main_Program.Main_Program.This.ProcessKeys(action, null));
+            Assert.Equal(key, Keyboard.PoolKeyBuffer());
+        }
+
+        /// <summary>
+        /// Ctrl+P, X and Enter in "Opcje AK": the application closes for a new login (the event that
+        /// the ended Opcje queued reaches the main program).
+        /// </summary>
+        [Fact]
+        public void OptionXOfCtrlPClosesTheApplicationForANewLogin()
+        {
+            Users.PerformLogin = false;
+            Press(EventDefs.KeyCtrlP, () =>
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault();
+                if (!Operator.Loaded(form)) return false;
+                Operator.Type(form.Editv_O_POM_AK, "X");
+                Operator.Press(form, Keys.Enter);
+                return true;
+            });
+
+            Assert.True(Users.PerformLogin);
+        }
+
+        /// <summary>
+        /// Ctrl+P, an option and Enter in "Opcje AK": 3 shows the FK browsers (iBROWSY_dla_FK_U), L runs
+        /// the licence (Licencja_CSharp_PR), whose message says that LoginM.exe is needed.
+        /// </summary>
+        [Theory]
+        [InlineData("3", typeof(Zapotrz.iBROWSY_dla_FK_U.iBROWSY_dla_FK_U))]
+        [InlineData("L", typeof(Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_))]
+        public void AnOptionOfCtrlPRunsItsProgram(string option, Type window)
+        {
+            bool typed = false;
+            Assert.True(Press(EventDefs.KeyCtrlP, () =>
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault();
+                if (Operator.Loaded(form) && !typed)
+                {
+                    typed = true;
+                    Operator.Type(form.Editv_O_POM_AK, option);
+                    form.BeginInvoke((Action)(() => Operator.Press(form, Keys.Enter)));   // after the tick: the program's window may be modal
+                }
+                return Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window && f.Visible && (option != "L" || f.Controls.OfType<Label>().Single().Text.Contains("LoginM.exe")));
+            }));
+        }
+
+        /// <summary>Ctrl+F8 reads the symbol of the program it calls from the parameter OBSLUGA CTRL+F8.</summary>
+        [Fact]
+        public void CtrlF8ReadsTheSymbolOfItsProgram()
+        {
+            var parameter = new Zapotrz.Model.TableParametry();
+            parameter.CreateTable();
+            parameter.Symbol = "OBSLUGA CTRL+F8";
+            parameter.String100 = "PROG8";
+            parameter.Write();
+
+            Press(EventDefs.KeyCtrlF8, () => true);
+
+            Assert.Equal("PROG8", Zapotrz.Main_Program.Main_Program.This.ProgWywolanie_CTRLPlusF8.v_wartosc_parametru.Trim());
+        }
+
+        /// <summary>
+        /// Puts the key in the main window's queue and hands it to the main program, as MainForm's
+        /// KeyDown does; <paramref name="seen"/> runs every tick until it is true, then (or after a
+        /// minute) every window is closed; true when it was.
+        /// </summary>
+        private static bool Press(string key, Func<bool> seen)
+        {
             int ticks = 0;
+            bool done = false;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                var list = Application.OpenForms.OfType<Zapotrz.Lista_Rezerwacji_Operatora.Lista_Rezerwacji_Operatora>().FirstOrDefault();
-                if (list != null && list.Visible)
-                {
-                    opened = true;
-                }
-                if (opened || ++ticks > 600)
+                if (done || (done = seen()) || ++ticks > 600)
                 {
                     Operator.CloseAll();
                 }
             };
             Keyboard.KeyClear();
-            Keyboard.KeyPut(EventDefs.KeyShiftF4);
+            Keyboard.KeyPut(key);
             timer.Start();
-
             Zapotrz.Main_Program.Main_Program.This.parent = null;
             Zapotrz.Main_Program.Main_Program.This.ProcessKeys(false);
             timer.Dispose();
-
-            Assert.True(opened);
+            return done;
         }
     }
 }
