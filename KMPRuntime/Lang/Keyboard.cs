@@ -188,10 +188,15 @@ namespace KMPRuntime.Lang
 			if (string.IsNullOrEmpty(key)) return;
 			// A program's Tab with its events queued behind it (PoprzNast_NrFaktury: Tab, then a user
 			// action) leaves the field at once, before they come; sent back, it would come after them.
+			// They wait until the move has run: a task that the move starts (the invoice's display
+			// lines, BROWSE) takes only its own keys, not the user action meant for the form.
 			Form form = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
 			if (key == EventDefs.KeyTab && queue.Count > 0 && form != null && form.ActiveControl != null)
 			{
+				List<string> behind = new List<string>(queue);
+				queue.Clear();
 				form.SelectNextControl(form.ActiveControl, true, true, true, true);
+				queue.InsertRange(0, behind);
 				return;
 			}
 			StringBuilder send = new StringBuilder();

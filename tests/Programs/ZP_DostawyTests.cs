@@ -11,8 +11,8 @@ namespace Zapotrz.Tests.Programs
     /// <summary>
     /// "ZP Dostawy" (run as the menu runs it): "Zatwierdzanie faktur" opens the invoice approval;
     /// an own invoice number under which no delivery is registered is refused with
-    /// "ZAREJESTRUJ DOSTAWĘ na podany nr faktury."; a registered one shows its supplier and lines.
-    /// The operator types the number and leaves the field, answers the message with Esc, then ends
+    /// "ZAREJESTRUJ DOSTAWĘ na podany nr faktury."; a registered one shows its supplier and lines;
+    /// "&lt;" and "&gt;" step between the unapproved ones. The operator types the number and leaves the field, answers the message with Esc, then ends
     /// the invoice window and the menu with Esc. Every window is closed, topmost first, if it
     /// takes over ninety seconds.
     /// </summary>
@@ -56,15 +56,78 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
+        /// "&lt;" and "&gt;" clicked (a real pointer) with the caret in the number field step to the
+        /// next and the previous unapproved invoice: 82 (supplier 302, FV/HC82, line HC-B1), then 81
+        /// (supplier 301, FV/HC81, lines HC-A1 and HC-A2), and the window stays open.
+        /// </summary>
+        [Fact]
+        public void NextAndPreviousFromTheNumberFieldStepAndTheWindowStays()
+        {
+            foreach (var line in new[] { "81|301|FV/HC81|", "81|301|FV/HC81|HC-A1", "81|301|FV/HC81|HC-A2", "82|302|FV/HC82|", "82|302|FV/HC82|HC-B1" })
+            {
+                string[] v = line.Split('|');
+                var row = new Zapotrz.Model.TableDostawyBrutto();
+                row.CreateTable();
+                row.NrFakturyNasz = DateTime.Today.ToString("'ZM/'yyyy'/'MM'/000'") + v[0];
+                row.Dostawca.Konto_anal_ = int.Parse(v[1]);
+                row.NrFakturyDost.Nr_dokumentu = v[2];
+                row.Symat.SY_asortymentu_Z = v[3];
+                row.Write();
+            }
+            var seen = new List<string>();
+            Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> look = invoice => seen.Add(invoice.Editv_dostawca_Konto_anal_.Text.Trim().TrimStart('0') + " "
+                + invoice.Editv_nr_faktury_dostawcy_Nr_dokumentu.Text.Trim() + " " + string.Join(",", BrowseReader.Lines(invoice).Select(l => l.Split('|')[0])));
+            Assert.Empty(Drive(
+                invoice => { invoice.Editv_nr_fakt_wlasn.Focus(); Operator.Click(invoice.Editv_nr_fakt_wlasn); },
+                invoice => PointerClick(invoice.ButtonEmpty_Name_1),
+                look,
+                invoice => PointerClick(invoice.ButtonEmpty_Name),
+                look));
+            Assert.Equal(new[] { "302 FV/HC82 HC-B1", "301 FV/HC81 HC-A1,HC-A2" }, seen);
+        }
+
+        /// <summary>
         /// Types 77 as the own number and leaves it with Enter; look reads the window then. Returns
-        /// the messages shown after the Enter.
+        /// the messages shown from the typing on.
         /// </summary>
         private static IEnumerable<string> Approve(Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> look)
+        {
+            return Drive(
+                invoice => { invoice.Editv_nr_fakt_wlasn.Focus(); Operator.Click(invoice.Editv_nr_fakt_wlasn); },
+                invoice => Operator.Type(invoice.Editv_nr_fakt_wlasn, "77"),
+                invoice =>
+                {
+                    // Left with Enter (the flow checks that the last key was not Esc).
+                    Keyboard.KeyPress(Keys.Enter);
+                    Keyboard.PoolKeyBuffer();
+                    invoice.SelectNextControl(invoice.Editv_nr_fakt_wlasn, true, true, true, true);
+                },
+                look);
+        }
+
+        private static bool pointing;
+
+        /// <summary>A real click (xdotool); the next step waits until it has ended and the lines are shown (1.5 s).</summary>
+        private static void PointerClick(Control button)
+        {
+            pointing = true;
+            Operator.PointerClick(button, () => { System.Threading.Thread.Sleep(1500); pointing = false; });
+        }
+
+        /// <summary>
+        /// Opens "Zatwierdzanie faktur" from the menu and does the operator's steps in the invoice
+        /// window, one a tick, each once the last has run to its end (a pointer click once xdotool
+        /// has ended and the window has settled); the last step reads the window. Then the operator
+        /// ends the window (if it is still open; closed, the steps left are not done) and the menu
+        /// with Esc. Returns the messages shown from the first step on.
+        /// </summary>
+        private static IEnumerable<string> Drive(params Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>[] steps)
         {
             var shown = new List<string>();
             var answered = new HashSet<Form>();
             bool busy = false;
             int step = 0, ticks = 0, before = -1;
+            Zapotrz.Zatwierdzanie_faktury_2014.Wybor window = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
@@ -84,7 +147,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (message != null || busy)
+                else if (message != null || busy || pointing)
                 {
                 }
                 else if (step == 0 && invoice == null && Operator.Loaded(menu))
@@ -92,38 +155,33 @@ namespace Zapotrz.Tests.Programs
                     step = 1;
                     menu.BeginInvoke((Action)(() => { menu.ButtonZatwierdzanie_faktur.Focus(); menu.ButtonZatwierdzanie_faktur.PerformClick(); }));
                 }
-                else if (step >= 1 && step < 4 && Operator.Loaded(invoice))
+                else if (step >= 1 && step <= steps.Length && window != null && invoice == null)
                 {
-                    // The own number typed into its field, which the operator leaves with Enter (the
-                    // flow checks that the last key was not Esc); one action a
-                    // tick, each once the last has run to its end.
+                    // The window closed under the operator's steps: the rest are not done.
+                    step = steps.Length + 2;
+                }
+                else if (step >= 1 && step <= steps.Length && (window = window ?? invoice) != null && Operator.Loaded(window))
+                {
                     busy = true;
                     int now = step++;
-                    invoice.BeginInvoke((Action)(() =>
+                    before = before < 0 ? shown.Count : before;
+                    window.BeginInvoke((Action)(() =>
                     {
-                        if (now == 1) { invoice.Editv_nr_fakt_wlasn.Focus(); Operator.Click(invoice.Editv_nr_fakt_wlasn); }
-                        if (now == 2) Operator.Type(invoice.Editv_nr_fakt_wlasn, "77");
-                        if (now == 3)
-                        {
-                            before = shown.Count;
-                            Keyboard.KeyPress(Keys.Enter);
-                            Keyboard.PoolKeyBuffer();
-                            invoice.SelectNextControl(invoice.Editv_nr_fakt_wlasn, true, true, true, true);
-                        }
+                        steps[now - 1](window);
                         busy = false;
                     }));
                 }
-                else if (step == 4 && invoice != null)
+                else if (step == steps.Length + 1)
                 {
-                    // Refused, or shown, the window stays; the operator ends it with Esc.
-                    step = 5;
-                    look(invoice);
-                    invoice.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); invoice.ProcessKeys(false); }));
+                    // Stepped, refused or shown, the operator ends the window with Esc.
+                    step++;
+                    if (invoice != null)
+                        invoice.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); invoice.ProcessKeys(false); }));
                 }
-                else if (step == 5 && invoice == null && Operator.Loaded(menu))
+                else if (step == steps.Length + 2 && invoice == null && Operator.Loaded(menu))
                 {
                     // Back in the menu, the operator ends it with Esc too.
-                    step = 6;
+                    step++;
                     menu.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); menu.ProcessKeys(false); }));
                 }
             };
@@ -132,7 +190,7 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.ZP_Dostawy.ZP_Dostawy.Provide(null).Run();
             timer.Dispose();
 
-            Assert.True(step == 6, "step " + step + ": " + string.Join(", ", shown));
+            Assert.True(step == steps.Length + 3, "step " + step + ": " + string.Join(", ", shown));
             return shown.Skip(Math.Max(before, 0));
         }
     }
