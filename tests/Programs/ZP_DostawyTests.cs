@@ -29,7 +29,7 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void AnInvoiceWithNoDeliveryIsRefused()
         {
-            Assert.Equal(new[] { "ZAREJESTRUJ DOSTAWĘ na podany nr faktury." }, Approve(invoice => { }));
+            Assert.Equal(new[] { "ZAREJESTRUJ DOSTAWĘ na podany nr faktury." }, Approve("77", invoice => { }));
         }
 
         /// <summary>Invoice 77 of this month (supplier 111, lines M1 and M2) typed: no message, its supplier and lines are shown.</summary>
@@ -49,7 +49,7 @@ namespace Zapotrz.Tests.Programs
             }
             string supplier = null;
             string[] lines = null;
-            Assert.Empty(Approve(invoice => { supplier = invoice.Editv_dostawca_Konto_anal_.Text; lines = BrowseReader.Lines(invoice); }));
+            Assert.Empty(Approve("77", invoice => { supplier = invoice.Editv_dostawca_Konto_anal_.Text; lines = BrowseReader.Lines(invoice); }));
             Assert.Equal("111", supplier.Trim().TrimStart('0'));
             Assert.Contains(lines, l => l.StartsWith("M1|"));
             Assert.Contains(lines, l => l.StartsWith("M2|"));
@@ -63,6 +63,36 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void NextAndPreviousFromTheNumberFieldStepAndTheWindowStays()
         {
+            var seen = new List<string>();
+            Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> look = TwoUnapprovedInvoices(seen);
+            Assert.Empty(Drive(
+                invoice => { invoice.Editv_nr_fakt_wlasn.Focus(); Operator.Click(invoice.Editv_nr_fakt_wlasn); },
+                invoice => PointerClick(invoice.ButtonEmpty_Name_1),
+                look,
+                invoice => PointerClick(invoice.ButtonEmpty_Name),
+                look));
+            Assert.Equal(new[] { "302 FV/HC82 HC-B1", "301 FV/HC81 HC-A1,HC-A2" }, seen);
+        }
+
+        /// <summary>
+        /// 81 typed and left with Enter (its supplier and lines shown, the caret goes on past the
+        /// number), then "&gt;" clicked (a real pointer): 82 with its supplier 302, FV/HC82 and line HC-B1.
+        /// </summary>
+        [Fact]
+        public void NextFromPastTheNumberShowsTheNextInvoicesSupplierAndLines()
+        {
+            var seen = new List<string>();
+            Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> look = TwoUnapprovedInvoices(seen);
+            Assert.Empty(Approve("81", invoice => PointerClick(invoice.ButtonEmpty_Name_1), look));
+            Assert.Equal(new[] { "302 FV/HC82 HC-B1" }, seen);
+        }
+
+        /// <summary>
+        /// Unapproved invoices 81 (supplier 301, FV/HC81, lines HC-A1 and HC-A2) and 82 (302, FV/HC82,
+        /// HC-B1); the look returned adds the window's supplier, supplier's invoice number and lines.
+        /// </summary>
+        private static Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> TwoUnapprovedInvoices(List<string> seen)
+        {
             foreach (var line in new[] { "81|301|FV/HC81|", "81|301|FV/HC81|HC-A1", "81|301|FV/HC81|HC-A2", "82|302|FV/HC82|", "82|302|FV/HC82|HC-B1" })
             {
                 string[] v = line.Split('|');
@@ -74,35 +104,26 @@ namespace Zapotrz.Tests.Programs
                 row.Symat.SY_asortymentu_Z = v[3];
                 row.Write();
             }
-            var seen = new List<string>();
-            Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> look = invoice => seen.Add(invoice.Editv_dostawca_Konto_anal_.Text.Trim().TrimStart('0') + " "
+            return invoice => seen.Add(invoice.Editv_dostawca_Konto_anal_.Text.Trim().TrimStart('0') + " "
                 + invoice.Editv_nr_faktury_dostawcy_Nr_dokumentu.Text.Trim() + " " + string.Join(",", BrowseReader.Lines(invoice).Select(l => l.Split('|')[0])));
-            Assert.Empty(Drive(
-                invoice => { invoice.Editv_nr_fakt_wlasn.Focus(); Operator.Click(invoice.Editv_nr_fakt_wlasn); },
-                invoice => PointerClick(invoice.ButtonEmpty_Name_1),
-                look,
-                invoice => PointerClick(invoice.ButtonEmpty_Name),
-                look));
-            Assert.Equal(new[] { "302 FV/HC82 HC-B1", "301 FV/HC81 HC-A1,HC-A2" }, seen);
         }
 
         /// <summary>
-        /// Types 77 as the own number and leaves it with Enter; look reads the window then. Returns
-        /// the messages shown from the typing on.
+        /// Types the own number and leaves it with Enter; the steps then follow (look reads the
+        /// window). Returns the messages shown from the typing on.
         /// </summary>
-        private static IEnumerable<string> Approve(Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> look)
+        private static IEnumerable<string> Approve(string number, params Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>[] then)
         {
-            return Drive(
+            return Drive(new Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>[] {
                 invoice => { invoice.Editv_nr_fakt_wlasn.Focus(); Operator.Click(invoice.Editv_nr_fakt_wlasn); },
-                invoice => Operator.Type(invoice.Editv_nr_fakt_wlasn, "77"),
+                invoice => { invoice.Editv_nr_fakt_wlasn.SelectAll(); Operator.Type(invoice.Editv_nr_fakt_wlasn, number); },
                 invoice =>
                 {
                     // Left with Enter (the flow checks that the last key was not Esc).
                     Keyboard.KeyPress(Keys.Enter);
                     Keyboard.PoolKeyBuffer();
                     invoice.SelectNextControl(invoice.Editv_nr_fakt_wlasn, true, true, true, true);
-                },
-                look);
+                } }.Concat(then).ToArray());
         }
 
         private static bool pointing;

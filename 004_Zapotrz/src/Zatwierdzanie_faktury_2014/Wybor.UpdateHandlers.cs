@@ -7,13 +7,22 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 		/// <summary>
 		/// A change of the register, year, month or number (typed, or set by "&lt;" and "&gt;"), or of
 		/// the supplier, plant or warehouse runs DataInitialize's lookups again: it builds the own
-		/// invoice number from them and finds its delivery, supplier and warehouse, as the twin
-		/// Przegladanie_faktur_branzysta's handlers reload their links.
+		/// invoice number from them and finds its delivery and the supplier's name, as the twin
+		/// Przegladanie_faktur_branzysta's handlers reload their links. The invoice's supplier, its
+		/// number and dates come only from leaving the number field (PerformGUI's
+		/// INIT_dane_faktury_dla_nr_wlasn, which first keeps the number left as
+		/// v_poprzedni_nr_fakt_wlasny): a registered number set with the caret already past that
+		/// field ("&lt;" and "&gt;" from the lines) is looked up so at once.
 		/// </summary>
 		private void Update_Links(object sender, EventArgs e)
 		{
 			this.DataInitialize(this.executionControl.CurrentDataRow);
 			this.BindControls();
+			if (this.v_faktura_juz_rejestrow && !KMPRuntime.Lang.Strings.StrEquals(this.v_poprzedni_nr_fakt_wlasny, this.v_nr_faktury_wlasny)
+				&& this.executionControl.CurrentControl != null && this.executionControl.CurrentControl.TabIndex > this.Editv_nr_fakt_wlasn.TabIndex)
+			{
+				this.PerformGUI(this.Editv_nr_fakt_wlasn.TabIndex + 1, true, true);
+			}
 		}
 
 		/// <summary>
