@@ -126,19 +126,43 @@ namespace Zapotrz.Tests.Programs
                 } }.Concat(then).ToArray());
         }
 
-        private static bool pointing;
+        private static string pointedFrom, shownLast;
+        private static object browseLast;
+        private static bool clicked;
+        private static int pointedTicks, steady;
 
-        /// <summary>A real click (xdotool); the next step waits until it has ended and the lines are shown (1.5 s).</summary>
+        /// <summary>A real click (xdotool); the next step waits until the window has stepped (<see cref="Pointing"/>).</summary>
         private static void PointerClick(Control button)
         {
-            pointing = true;
-            Operator.PointerClick(button, () => { System.Threading.Thread.Sleep(1500); pointing = false; });
+            pointedFrom = ((Zapotrz.Zatwierdzanie_faktury_2014.Wybor)button.FindForm()).Editv_nr_fakt_wlasn.Text;
+            clicked = false;
+            pointedTicks = 0;
+            Operator.PointerClick(button, () => clicked = true);
+        }
+
+        /// <summary>
+        /// True while a real click waits, a tick at a time: until xdotool has ended and the window has
+        /// closed or shows another number with its lines (a symbol listed), the same lines' browse
+        /// and the same texts for three ticks; ten seconds at most (then the window is read as it is).
+        /// </summary>
+        private static bool Pointing(Zapotrz.Zatwierdzanie_faktury_2014.Wybor invoice)
+        {
+            if (pointedFrom == null) return false;
+            string[] lines = invoice == null ? new string[0] : BrowseReader.Lines(invoice);
+            string shown = invoice == null ? null : invoice.Editv_nr_fakt_wlasn.Text + " " + invoice.Editv_dostawca_Konto_anal_.Text + " " + string.Join(",", lines);
+            steady = shown == shownLast && invoice?.TaskBROWSE == browseLast ? steady + 1 : 0;
+            shownLast = shown;
+            browseLast = invoice?.TaskBROWSE;
+            if (++pointedTicks > 100 || (clicked && (invoice == null
+                || (invoice.Editv_nr_fakt_wlasn.Text != pointedFrom && lines.Any(l => l.Split('|')[0].Length > 0) && steady >= 3))))
+                pointedFrom = null;
+            return pointedFrom != null;
         }
 
         /// <summary>
         /// Opens "Zatwierdzanie faktur" from the menu and does the operator's steps in the invoice
-        /// window, one a tick, each once the last has run to its end (a pointer click once xdotool
-        /// has ended and the window has settled); the last step reads the window. Then the operator
+        /// window, one a tick, each once the last has run to its end (a pointer click once the window
+        /// has stepped); the last step reads the window. Then the operator
         /// ends the window (if it is still open; closed, the steps left are not done) and the menu
         /// with Esc. Returns the messages shown from the first step on.
         /// </summary>
@@ -168,7 +192,7 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
-                else if (message != null || busy || pointing)
+                else if (message != null || busy || Pointing(invoice))
                 {
                 }
                 else if (step == 0 && invoice == null && Operator.Loaded(menu))
@@ -207,6 +231,7 @@ namespace Zapotrz.Tests.Programs
                 }
             };
             Keyboard.KeyClear();
+            pointedFrom = null;
             timer.Start();
             Zapotrz.ZP_Dostawy.ZP_Dostawy.Provide(null).Run();
             timer.Dispose();
