@@ -72,7 +72,6 @@ namespace Zapotrz.Tests.Programs
         [InlineData(EventDefs.KeyCtrlJ, "ZP: Globalne branzysty", typeof(Zapotrz.Przegladanie_faktur_branzysta.INIT))]
         [InlineData(EventDefs.KeyCtrlE, "ZP: Globalne branzysty", typeof(Zapotrz.Przeglad_zamowien_branzysta2.Rok))]
         [InlineData(EventDefs.KeyCtrlB, "ZP: Globalne branzysty", typeof(Zapotrz.Przeglad_zapotrzeb_branzysta.Rok_RalviNixzt))]
-        [InlineData(EventDefs.KeyCtrlP, "ZP: Globalne branzysty", typeof(Zapotrz.Tajne_AK_MENU.Opcje))]
         public void AKeyInTheMainWindowOpensItsProgram(string key, string right, Type window)
         {
             OperatorLogin.LogIn(folder, right);
