@@ -20,6 +20,7 @@ namespace Zapotrz.Tests.Programs
     public class Zalaczniki_Operatora_PRTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "zapotrz-zaloper-" + Guid.NewGuid().ToString("N"));
+        private readonly string home = Environment.GetEnvironmentVariable("HOME");
 
         public Zalaczniki_Operatora_PRTests()
         {
@@ -38,6 +39,7 @@ namespace Zapotrz.Tests.Programs
         public void Dispose()
         {
             Login.UsersFolder = null;
+            Environment.SetEnvironmentVariable("HOME", home);
         }
 
         private static void Attachment(int request, string file, string oper)
@@ -94,15 +96,15 @@ namespace Zapotrz.Tests.Programs
 
         /// <summary>
         /// The operator's picking of <paramref name="file"/> in the helper's own window ("Open", Zalacznik.exe 1, a
-        /// program of its own): its name typed and Enter, through the window system; should the window still be
-        /// there a minute later, Esc leaves it.
+        /// program of its own): its name typed and Enter, through the window system, once the window has come (a
+        /// minute at most); should the window still be there a minute later, the helper is closed (windowkill).
         /// </summary>
         private static void Pick(string file)
         {
             const string window = "w=$(xdotool search --onlyvisible --name '^Open$' | head -1); ";
-            System.Diagnostics.Process.Start("sh", "-c \"xdotool search --sync --onlyvisible --name '^Open$' >/dev/null; sleep 1; " + window
+            System.Diagnostics.Process.Start("sh", "-c \"timeout 60 xdotool search --sync --onlyvisible --name '^Open$' >/dev/null; sleep 1; " + window
                 + "xdotool windowfocus --sync $w; xdotool type --delay 20 '" + file + "'; xdotool key Return; sleep 60; " + window
-                + "[ -z $w ] || { xdotool windowfocus $w; xdotool key Escape; }\"").Dispose();
+                + "[ -z $w ] || xdotool windowkill $w\"").Dispose();
         }
 
         [Fact]
@@ -169,6 +171,7 @@ namespace Zapotrz.Tests.Programs
                     browse.BeginInvoke((Action)browse.ButtonKoniec.PerformClick);
                 }
             };
+            Environment.SetEnvironmentVariable("HOME", folder); // the helper's file dialog keeps its history in $HOME/.mono
             Keyboard.KeyClear();
             timer.Start();
             Zapotrz.Zalaczniki_Operatora_PR.Zalaczniki_Operatora_PR.Provide(null).Run();
