@@ -51,43 +51,6 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
-        /// Ctrl+P in the main window (as MainProgramTests presses Shift+F4); once "Opcje AK" has loaded,
-        /// the option is typed and Enter pressed; <paramref name="tick"/> runs on each later tick. True
-        /// when the options ended by themselves within a minute; else every window is closed.
-        /// </summary>
-        internal static bool Options(string option, Action tick)
-        {
-            bool chosen = false;
-            int ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                var options = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault(f => f.Visible);
-                if (++ticks > 600)
-                {
-                    Operator.CloseAll();
-                }
-                else if (!chosen && Operator.Loaded(options))
-                {
-                    chosen = true;
-                    options.BeginInvoke((Action)(() => { Operator.Type(options.Editv_O_POM_AK, option); Operator.Press(options, Keys.Enter); }));
-                }
-                else if (chosen)
-                {
-                    tick();
-                }
-            };
-            Zapotrz.Const.EventMap.Initialize();
-            Keyboard.KeyClear();
-            Keyboard.KeyPut(EventDefs.KeyCtrlP);
-            timer.Start();
-            Zapotrz.Main_Program.Main_Program.This.parent = null;
-            Zapotrz.Main_Program.Main_Program.This.ProcessKeys(false);
-            timer.Dispose();
-            return ticks <= 600;
-        }
-
-        /// <summary>
         /// Three watched rows; option 1: the list shows them and the count 3; "Clear all" leaves only
         /// the current (first) row watched, "Set all" all three, each back in the list (its window
         /// gone) with the count 3; Esc ends the list and the options.
@@ -99,7 +62,7 @@ namespace Zapotrz.Tests.Programs
             var seen = new List<string>();
             int waited = 0;
             bool acting = false;
-            bool ended = Options("1", delegate
+            bool ended = Tajne_AK_MENUTests.Options("1", delegate
             {
                 var list = Application.OpenForms.OfType<Zapotrz.DalriDor.Variable_List>().FirstOrDefault(f => f.Visible);
                 bool running = Application.OpenForms.OfType<Form>().Any(f => f.Visible && (f is Zapotrz.DalriDor.Clear_All || f is Zapotrz.DalriDor.Set_All));

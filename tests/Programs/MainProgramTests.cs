@@ -130,14 +130,7 @@ namespace Zapotrz.Tests.Programs
         public void OptionXOfCtrlPClosesTheApplicationForANewLogin()
         {
             Users.PerformLogin = false;
-            Press(EventDefs.KeyCtrlP, () =>
-            {
-                var form = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault();
-                if (!Operator.Loaded(form)) return false;
-                Operator.Type(form.Editv_O_POM_AK, "X");
-                Operator.Press(form, Keys.Enter);
-                return true;
-            });
+            Tajne_AK_MENUTests.Options("X", Operator.CloseAll);
 
             Assert.True(Users.PerformLogin);
         }
@@ -151,18 +144,14 @@ namespace Zapotrz.Tests.Programs
         [InlineData("L", typeof(Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_))]
         public void AnOptionOfCtrlPRunsItsProgram(string option, Type window)
         {
-            bool typed = false;
-            Assert.True(Press(EventDefs.KeyCtrlP, () =>
+            bool seen = false;
+            Assert.True(Tajne_AK_MENUTests.Options(option, delegate
             {
-                var form = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault();
-                if (Operator.Loaded(form) && !typed)
+                if (seen |= Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window && f.Visible && (option != "L" || f.Controls.OfType<Label>().Single().Text.Contains("LoginM.exe"))))
                 {
-                    typed = true;
-                    Operator.Type(form.Editv_O_POM_AK, option);
-                    form.BeginInvoke((Action)(() => Operator.Press(form, Keys.Enter)));   // after the tick: the program's window may be modal
+                    Operator.CloseAll();
                 }
-                return Application.OpenForms.Cast<Form>().Any(f => f.GetType() == window && f.Visible && (option != "L" || f.Controls.OfType<Label>().Single().Text.Contains("LoginM.exe")));
-            }));
+            }) && seen);
         }
 
         /// <summary>Ctrl+F8 reads the symbol of the program it calls from the parameter OBSLUGA CTRL+F8.</summary>

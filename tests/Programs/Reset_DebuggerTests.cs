@@ -23,7 +23,7 @@ namespace Zapotrz.Tests.Programs
         {
             DalriDorTests.Watched(1, 2, 3);
 
-            Assert.True(DalriDorTests.Options("2", delegate { }), "Reset Debugger did not end by itself");
+            Assert.True(Tajne_AK_MENUTests.Options("2", delegate { }), "Reset Debugger did not end by itself");
             Assert.Empty(DalriDorTests.WatchedNumbers());
         }
     }

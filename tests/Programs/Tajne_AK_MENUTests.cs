@@ -19,41 +19,59 @@ namespace Zapotrz.Tests.Programs
         public Tajne_AK_MENUTests()
         {
             AppDomain.CurrentDomain.SetData("DataDirectory", Path.Combine(Path.GetTempPath(), "zapotrz-opcje-" + Guid.NewGuid().ToString("N")));
+        }
+
+        /// <summary>
+        /// Ctrl+P in the main window, handed to Main_Program's ProcessKeys as MainForm does; once
+        /// "Opcje AK" has loaded, the option is typed and <paramref name="key"/> pressed;
+        /// <paramref name="tick"/> runs on each later tick. True when the option was chosen and all
+        /// ended within a minute; else every window is closed.
+        /// </summary>
+        internal static bool Options(string option, Action tick, Keys key = Keys.Enter)
+        {
+            bool chosen = false;
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var options = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                {
+                    Operator.CloseAll();
+                }
+                else if (!chosen && Operator.Loaded(options))
+                {
+                    chosen = true;
+                    options.BeginInvoke((Action)(() => { Operator.Type(options.Editv_O_POM_AK, option); Operator.Press(options, key); }));
+                }
+                else if (chosen)
+                {
+                    tick();
+                }
+            };
             EventMap.Initialize();
+            Keyboard.KeyClear();
+            Keyboard.KeyPut(EventDefs.KeyCtrlP);
+            timer.Start();
+            Zapotrz.Main_Program.Main_Program.This.parent = null;
+            Zapotrz.Main_Program.Main_Program.This.ProcessKeys(false);
+            timer.Dispose();
+            return chosen && ticks <= 600;
         }
 
         [Fact]
         public void EscOnTheDefaultChoiceRunsNoOption()
         {
             // Option 1, the default, is the Magic Debugger (DalriDor): its window "Variable List".
-            bool pressed = false, debugger = false;
-            int ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
+            bool debugger = false;
+            Assert.True(Options("", delegate
             {
-                var options = Application.OpenForms.OfType<Zapotrz.Tajne_AK_MENU.Opcje>().FirstOrDefault(f => f.Visible);
-                debugger |= Application.OpenForms.OfType<Zapotrz.DalriDor.Variable_List>().Any();
-                if (debugger || ++ticks > 600)
+                if (debugger |= Application.OpenForms.OfType<Zapotrz.DalriDor.Variable_List>().Any())
                 {
                     Operator.CloseAll();
                 }
-                else if (!pressed && Operator.Loaded(options))
-                {
-                    pressed = true;
-                    options.BeginInvoke((Action)(() => Operator.Press(options, Keys.Escape)));
-                }
-            };
-            Keyboard.KeyClear();
-            Keyboard.KeyPut(EventDefs.KeyCtrlP);
-            timer.Start();
-
-            Zapotrz.Main_Program.Main_Program.This.parent = null;
-            Zapotrz.Main_Program.Main_Program.This.ProcessKeys(false);
-            timer.Dispose();
-
-            Assert.True(pressed);
+            }, Keys.Escape), "Opcje did not open or stayed open");
             Assert.False(debugger);
-            Assert.True(ticks <= 600, "Opcje stayed open");
         }
     }
 }
