@@ -62,7 +62,9 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void EscOnTheDefaultChoiceRunsNoOption()
         {
-            // Option 1, the default, is the Magic Debugger (DalriDor): its window "Variable List".
+            // Option 1, the default, is the Magic Debugger (DalriDor): its window "Variable List",
+            // which stays while it has a row to list.
+            DalriDorTests.Watched(1);
             bool debugger = false;
             Assert.True(Options("", delegate
             {
