@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -192,7 +191,7 @@ namespace KMPRuntime.Lang
 			// action) leaves the field at once, before they come; sent back, it would come after them.
 			// They wait until the move has run: a task that the move starts (the invoice's display
 			// lines, BROWSE) takes only its own keys, not the user action meant for the form.
-			Form form = Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+			Form form = Runtime.ActiveForm;
 			if (key == EventDefs.KeyTab && queue.Count > 0 && form != null && form.ActiveControl != null)
 			{
 				List<string> behind = new List<string>(queue);

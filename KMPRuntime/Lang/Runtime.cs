@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -38,6 +39,12 @@ namespace KMPRuntime.Lang
 			Control active = form.ActiveControl;
 			if (active == null || !active.CanFocus || !active.Enabled)
 				form.SelectNextControl(active, true, true, true, true);
+		}
+
+		/// <summary>The active form; without a window manager none is active, and the last visible form shown stands for it.</summary>
+		public static Form ActiveForm
+		{
+			get { return Form.ActiveForm ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible); }
 		}
 
 		/// <summary>Lets the active form handle the queued keys (its ProcessKeys, unhandled keys sent back).</summary>

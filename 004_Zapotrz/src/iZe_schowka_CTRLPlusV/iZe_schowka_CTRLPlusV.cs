@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using KMPRuntime.Flow;
 using KMPRuntime.Lang;
@@ -40,7 +39,7 @@ namespace Zapotrz.iZe_schowka_CTRLPlusV
 		/// <summary>The text field holding the focus in the active window (the last shown when none is active), through nested containers.</summary>
 		private static TextBoxBase PoleZFokusem ()
 		{
-			Control kontrolka = Form.ActiveForm ?? Application.OpenForms.Cast<Form> ().LastOrDefault (f => f.Visible);
+			Control kontrolka = Runtime.ActiveForm;
 			while (kontrolka is ContainerControl kontener && kontener.ActiveControl != null)
 			{
 				kontrolka = kontener.ActiveControl;
