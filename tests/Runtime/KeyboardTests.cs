@@ -40,5 +40,14 @@ namespace Zapotrz.Tests.Runtime
 			Assert.False(Keyboard.PoolEscKey());
 			Assert.Equal("a", Keyboard.PoolKeyBuffer());
 		}
+
+		[Fact]
+		public void EscIsQueuedByTheNameTheProgramsRead()
+		{
+			Keyboard.KeyClear();
+			Keyboard.KeyPress(Keys.Escape);
+			Assert.Equal("<Esc>", Keyboard.PoolKeyBuffer());
+			Assert.Equal("<Esc>", Keyboard.GetLastKey());
+		}
 	}
 }
