@@ -73,7 +73,7 @@ namespace Zapotrz.Tests.Programs
                     string move = moves[step++];
                     // The wheel (button 5, down) turns where the first click left the pointer, over K01.
                     var at = rows[move == "click" ? 0 : 4].EdittableSLOW_WarunkiDostawy_Kod_K_Kod_ze_slownika.PointToScreen(new System.Drawing.Point(5, 5));
-                    string args = move == "wheel" ? "click 5" : move.StartsWith("click") ? "mousemove --sync " + at.X + " " + at.Y + " click 1" : "key " + move;
+                    string args = move == "wheel" ? "click 5" : move.StartsWith("click") ? "mousemove " + at.X + " " + at.Y + " click 1" : "key " + move;
                     busy = true;
                     var run = new System.Diagnostics.Process { StartInfo = new System.Diagnostics.ProcessStartInfo("xdotool", args) { UseShellExecute = false }, EnableRaisingEvents = true };
                     run.Exited += delegate { System.Threading.Thread.Sleep(400); busy = false; };

@@ -74,7 +74,7 @@ namespace Zapotrz.Tests.Programs
         public static void PointerClick(Control control, Action clicked = null)
         {
             var at = control.PointToScreen(new System.Drawing.Point(control.Width / 2, control.Height / 2));
-            var run = new System.Diagnostics.Process { StartInfo = new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove --sync " + at.X + " " + at.Y + " click 1") { UseShellExecute = false }, EnableRaisingEvents = true };
+            var run = new System.Diagnostics.Process { StartInfo = new System.Diagnostics.ProcessStartInfo("xdotool", "mousemove " + at.X + " " + at.Y + " click 1") { UseShellExecute = false }, EnableRaisingEvents = true };
             run.Exited += delegate { run.Dispose(); clicked?.Invoke(); };
             run.Start();
         }

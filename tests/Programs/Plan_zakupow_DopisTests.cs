@@ -237,7 +237,7 @@ namespace Zapotrz.Tests.Programs
                     run.Exited += delegate { System.Threading.Thread.Sleep(300); busy = false; };
                     run.Start();
                 };
-                Func<Control, string> click = c => { var at = c.PointToScreen(new System.Drawing.Point(5, 5)); return "mousemove --sync " + at.X + " " + at.Y + " click 1"; };
+                Func<Control, string> click = c => { var at = c.PointToScreen(new System.Drawing.Point(5, 5)); return "mousemove " + at.X + " " + at.Y + " click 1"; };
                 if (++ticks > 450)
                     Operator.CloseAll();
                 else if (busy)
