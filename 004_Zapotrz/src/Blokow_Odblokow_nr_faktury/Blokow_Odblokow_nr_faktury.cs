@@ -222,14 +222,15 @@ public class Blokow_Odblokow_nr_faktury
 	}
 	
 	/// <summary>
-	/// The operator is set, upper-cased, before either child task runs. Both tasks build the
-	/// OperBlok value from Operator followed by v_P_Funkcja_blokujaca. Unblocking only matches rows
+	/// The operator is set, upper-cased and blank-padded to its ten positions, before either child
+	/// task runs. Both tasks build the OperBlok value from Operator followed by v_P_Funkcja_blokujaca,
+	/// so the lock check reads the operator back from OperBlok's first ten characters. Unblocking only matches rows
 	/// whose stored text is exactly that concatenation, so the operator's case has to match between
 	/// blocking and unblocking.
 	/// </summary>
 	private void TaskFinalize()
 	{
-		v_OPERATOR.Operator = Auth.Users.User(0).ToUpper();
+		v_OPERATOR.Operator = Auth.Users.User(0).ToUpper().PadRight(v_OPERATOR.FormatOperator.Length);
 
 		// The flag is a plain Boolean, so exactly one of the two tasks runs on each call.
 		// Terminate and CloseForm null-check both task fields because the other one stays unset.

@@ -71,7 +71,7 @@ public class Blokowanie_faktury
 
 
 	/// <summary>
-	/// The stamp is operator plus function, for example "JKOWAL" + "ZAM01" gives "JKOWALZAM01".
+	/// The stamp is operator plus function, for example "JKOWAL    " + "ZAM01" gives "JKOWAL    ZAM01".
 	/// Unblocking searches for this exact text, so both sides must build it the same way.
 	/// </summary>
 	private void RowFinalize()
