@@ -88,6 +88,63 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
+        /// Issue 52: invoices 92 (supplier 292, lines M1 and M2) and 93 (293, M3) are left locked as
+        /// approvals opened and never ended (a workstation gone down): "Edycja" locks each under its
+        /// operator, JKOWAL (92) and ANOWAK (93), whose editing then ends under the other login, so
+        /// its release leaves the lock. JKOWAL (a login shorter than ten letters, with the menu's
+        /// "ZP: Administrator INFRA") approves 92: Enter on its number, "Edycja", "Akceptowanie
+        /// faktury", OK in "Zmiana danych faktury", "Tak": no message, its rows approved and unlocked;
+        /// "Edycja" on 93 names ANOWAK, whose lock stays as Blokowanie_faktury stamped it.
+        /// </summary>
+        [Fact]
+        public void AnOwnLockIsNotTakenForAnothersAndAnothersIsNamed()
+        {
+            string number = DateTime.Today.ToString("'ZM/'yyyy'/'MM'/000'");
+            foreach (var line in new[] { "92|", "92|M1", "92|M2", "93|M3" })
+            {
+                string[] v = line.Split('|');
+                var row = new Zapotrz.Model.TableDostawyBrutto();
+                row.CreateTable();
+                row.NrFakturyNasz = number + v[0];
+                row.Dostawca.Konto_anal_ = 200 + int.Parse(v[0]);
+                row.NrFakturyDost.Nr_dokumentu = "FV/" + v[0];
+                row.Symat.SY_asortymentu_Z = v[1];
+                row.Write();
+            }
+            Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor> edit = invoice => { invoice.ButtonEmpty_Name_2.Focus(); invoice.ButtonEmpty_Name_2.PerformClick(); };
+            Func<string, Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>> endAs = login => invoice =>
+            {
+                KMPRuntime.Auth.Login.PerformApplicationLogin(false, new[] { login, "" });
+                Keyboard.KeyPress(Keys.Escape);
+                invoice.ProcessKeys(false);
+            };
+            OperatorLogin.LogIn((string)AppDomain.CurrentDomain.GetData("DataDirectory"), Zapotrz.Const.AccessRights.ZP_ADMININ);
+            try
+            {
+                Approve("92", edit, endAs("ANOWAK"));
+                Approve("93", edit, endAs("JKOWAL"));
+                Assert.Empty(Approve("92", edit, invoice => { invoice.TaskBROWSE.ButtonAkceptowanie_faktury.Focus(); invoice.TaskBROWSE.ButtonAkceptowanie_faktury.PerformClick(); }));
+                Assert.Equal(new[] { "W tym momencie operator ANOWAK zatwierdza fakturę nr " + number + "93" },
+                    Approve("93", edit, endAs("JKOWAL")).Select(m => System.Text.RegularExpressions.Regex.Replace(m, @"\s+", " ")));
+            }
+            finally
+            {
+                OperatorLogin.LogOut();
+            }
+            var rows = new Zapotrz.Model.TableDostawyBrutto();
+            rows.SetFields("NrFakturyNasz,Symat,Akceptacja,Blokada,OperBlok,NrFakturyDost");
+            var source = rows.GetSource();
+            source.InitSource();
+            var seen = new List<string>();
+            for (int i = 0; source.HasRow(i); i++)
+            {
+                rows.ReadNrFakturyNasz(source.ReadRow(i)); rows.ReadAkceptacja(source.ReadRow(i)); rows.ReadBlokada(source.ReadRow(i)); rows.ReadOperBlok(source.ReadRow(i));
+                seen.Add(rows.NrFakturyNasz.Trim().Substring(number.Length) + " " + rows.Akceptacja + " " + rows.Blokada + " [" + rows.OperBlok.TrimEnd() + "]");
+            }
+            Assert.Equal(new[] { "92 True False []", "92 True False []", "92 True False []", "93 False True [ANOWAK    AKCFA]" }, seen);
+        }
+
+        /// <summary>
         /// Unapproved invoices 81 (supplier 301, FV/HC81, lines HC-A1 and HC-A2) and 82 (302, FV/HC82,
         /// HC-B1); the look returned adds the window's supplier, supplier's invoice number and lines.
         /// </summary>
@@ -162,7 +219,8 @@ namespace Zapotrz.Tests.Programs
         /// <summary>
         /// Opens "Zatwierdzanie faktur" from the menu and does the operator's steps in the invoice
         /// window, one a tick, each once the last has run to its end (a pointer click once the window
-        /// has stepped); the last step reads the window. Then the operator
+        /// has stepped); the last step reads the window. An approval's "Zmiana danych faktury" is
+        /// left with OK and its question answered "Tak". Then the operator
         /// ends the window (if it is still open; closed, the steps left are not done) and the menu
         /// with Esc. Returns the messages shown from the first step on.
         /// </summary>
@@ -179,6 +237,7 @@ namespace Zapotrz.Tests.Programs
                 var menu = Application.OpenForms.OfType<Zapotrz.ZP_Dostawy.ZP_Dostawy>().FirstOrDefault(f => f.Visible);
                 var invoice = Application.OpenForms.OfType<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>().FirstOrDefault(f => f.Visible);
                 var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is Zapotrz.Dane_Faktury_Daty_Sumy.Dane_Faktury_Daty_Sumy || f.GetType().Namespace == "Zapotrz.bradeRio_decyzja"));
                 if (++ticks > 900)
                 {
                     // What the program opens from now on is closed too, topmost first, until it ends.
@@ -191,6 +250,12 @@ namespace Zapotrz.Tests.Programs
                     shown.Add(message.Controls.OfType<Label>().Single().Text.Trim());
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
+                }
+                else if (dialog != null && Operator.Loaded(dialog) && answered.Add(dialog))
+                {
+                    // "Zmiana danych faktury" is left with OK, "Czy zatwierdzasz fakturę ?" answered "Tak".
+                    var ok = dialog is Zapotrz.Dane_Faktury_Daty_Sumy.Dane_Faktury_Daty_Sumy data ? data.ButtonOK : dialog.Controls.OfType<Button>().Single(b => b.Text == "Tak");
+                    dialog.BeginInvoke((Action)(() => { ok.Focus(); ok.PerformClick(); }));
                 }
                 else if (message != null || busy || Pointing(invoice))
                 {
