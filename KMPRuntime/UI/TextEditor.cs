@@ -156,6 +156,15 @@ namespace KMPRuntime.UI
         }
 
         /// <summary>
+        /// Ctrl+V is the program's paste (the form hands it to Main_Program's iZe_schowka_CTRLPlusV),
+        /// so the field does not paste it once more, nor type its character.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            return base.ProcessCmdKey(ref msg, keyData) || keyData == (Keys.Control | Keys.V);
+        }
+
+        /// <summary>
         /// A typed character is fitted to the picture at the cursor: literal characters of the
         /// picture are put in before it, a character the picture does not take is refused.
         /// </summary>

@@ -107,6 +107,33 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(clipboard, copied);
         }
 
+        /// <summary>
+        /// Ctrl+V pressed on the keyboard (xdotool, the pointer on the field) in Stany magazynowe's
+        /// field pastes the clipboard's text once.
+        /// </summary>
+        [Fact]
+        public void CtrlVOnTheKeyboardPastesOnce()
+        {
+            string typed = null;
+            int sent = 0;
+            Clipboard.SetText("CD");
+            Press(EventDefs.KeyShiftF2, () =>
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Stany_magazynowe_dla_indeksu.Stany_magazynowe_dla_indeksu>().FirstOrDefault();
+                if (!Operator.Loaded(form)) return false;
+                if (sent++ == 0)
+                {
+                    Operator.Type(form.Editv_SYMAT_SY_asortymentu_Z, "AB");
+                    Operator.PointerClick(form.Editv_SYMAT_SY_asortymentu_Z, () => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "key ctrl+v") { UseShellExecute = false }).WaitForExit());
+                }
+                if (sent < 30) return false;
+                typed = form.Editv_SYMAT_SY_asortymentu_Z.Text.Trim();
+                return true;
+            });
+
+            Assert.Equal("ABCD", typed);
+        }
+
         /// <summary>User actions 2-7, handed on by a window, press Esc, F3 ... F7 for it.</summary>
         [Theory]
         [InlineData(EventDefs.EventUserAction2, EventDefs.KeyEsc)]
