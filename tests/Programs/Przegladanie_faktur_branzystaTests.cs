@@ -155,5 +155,83 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "FV/13 9.60", "FV/12 241.00", "FV/13 9.60", "FV/12 241.00", "FV/13 9.60" }, sums);
             Assert.Equal("Nie ma takiego numeru faktury", message);
         }
+
+        /// <summary>
+        /// Unapproved invoices 91 (supplier 401, line HC-A1) and 92 (402, HC-B1 and HC-B2): 91 typed, a click into its
+        /// lines locks it ("JKOWAL    AKCFA"); 92 typed and Tab shows 92's lines; then "Koniec": no line of 91 or 92 is left locked.
+        /// </summary>
+        [Fact]
+        public void TheInvoiceLeftForAnotherIsUnlocked()
+        {
+            OperatorLogin.LogIn((string)AppDomain.CurrentDomain.GetData("DataDirectory"), Zapotrz.Const.AccessRights.ZP_GLOBAL);
+            foreach (var l in new[] { "91|401|HC-A1", "92|402|HC-B1", "92|402|HC-B2" })
+            {
+                var line = new TableDostawyBrutto();
+                line.CreateTable();
+                line.NrFakturyNasz = DateTime.Today.ToString("'ZM/'yyyy'/'MM'/000'") + l.Split('|')[0];
+                line.Dostawca.Konto_anal_ = int.Parse(l.Split('|')[1]);
+                line.Symat.SY_asortymentu_Z = l.Split('|')[2];
+                line.Write();
+            }
+            Func<string> locks = () =>
+            {
+                var line = new TableDostawyBrutto();
+                line.SetFields("NrFakturyNasz,Blokada,OperBlok");
+                DataEngine source = line.GetSource();
+                source.InitSource();
+                return string.Join(",", Enumerable.Range(0, source.RowCount()).Select(r =>
+                {
+                    line.ReadNrFakturyNasz(source.ReadRow(r)); line.ReadBlokada(source.ReadRow(r)); line.ReadOperBlok(source.ReadRow(r));
+                    return line.NrFakturyNasz.Trim().Substring(11) + " " + (line.Blokada ? 1 : 0) + " '" + line.OperBlok.TrimEnd() + "'";
+                }));
+            };
+            string clicked = null, lines = null;
+            int step = 0, ticks = 0, wait = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                if (++ticks > 900)
+                    Operator.CloseAll();
+                if (!Operator.Loaded(top) || ++wait < 10)
+                    return;
+                wait = 0;
+                Action<Action> act = a => top.BeginInvoke(a);
+                var form = top as Zapotrz.Przegladanie_faktur_branzysta.Wybor;
+                Action<string> type = number => act(() => { Operator.Click(form.Editv_nr_fakt_wlasn); Operator.Type(form.Editv_nr_fakt_wlasn, number); Operator.Press(form, Keys.Tab); });
+                if (top is Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_)
+                    act(() => Operator.Press(top, Keys.Escape));
+                else if (top is Zapotrz.Przegladanie_faktur_branzysta.INIT init)
+                    act(() => { Operator.Click(init.RadioPanelv_status_fak.Controls.OfType<RadioButton>().Single(r => r.Text == "Wszystkie")); Operator.Click(init.ButtonOk); });
+                else if (form != null && step == 0 && ++step > 0)
+                    type("91");
+                else if (form != null && step == 1 && ++step > 0)
+                    act(() => Operator.Click(form.TaskBROWSE.Controls.Find("EdittableDostawyBrutto_Symat_SY_asortymentu_Z", true).OrderBy(e => e.Parent.Top).First()));
+                else if (form != null && step == 2 && ++step > 0)
+                {
+                    clicked = locks();
+                    type("92");
+                }
+                else if (form != null && step == 3 && ++step > 0)
+                    lines = string.Join(",", BrowseReader.Lines(form).Select(l => l.Split('|')[0]));
+                else if (form != null)
+                    act(() => Operator.Click(form.ButtonKoniec));
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            try
+            {
+                Zapotrz.Przegladanie_faktur_branzysta.Przegladanie_faktur_branzysta.Provide(null).Run();
+            }
+            finally
+            {
+                timer.Dispose();
+                OperatorLogin.LogOut();
+            }
+            Assert.True(ticks <= 900, "the program did not end");
+            Assert.Equal("00091 1 'JKOWAL    AKCFA',00092 0 '',00092 0 ''", clicked);
+            Assert.Equal("HC-B1,HC-B2", lines);
+            Assert.Equal("00091 0 '',00092 0 '',00092 0 ''", locks());
+        }
     }
 }

@@ -1138,16 +1138,12 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 
 			
 			// In edit mode the unlock program runs with false as the third argument, and the lock
-			// value is zeroed afterwards.
+			// value is zeroed afterwards. It unlocks the invoice this browse was started for (and
+			// locked), which the parent may have left already for the number typed.
 			if (v_P_Tryb_edycjawyswietl)
 			{ProgBlokow_Odblokow_nr_faktury = Zapotrz.Blokow_Odblokow_nr_faktury.Blokow_Odblokow_nr_faktury.Provide(this);
 			
-			ProgBlokow_Odblokow_nr_faktury.Run(parent.v_nr_faktury_wlasny, parent.v_dostawca.Konto_anal_, false, parent.parent.v_FUNKCJA_BLOKUJACA);
-			
-			parent.v_nr_faktury_wlasny = ProgBlokow_Odblokow_nr_faktury.v_P_Nr_wlasny_fakt;
-			
-			
-			parent.v_dostawca.Konto_anal_ = ProgBlokow_Odblokow_nr_faktury.v_P_Dostawca.Konto_anal_;
+			ProgBlokow_Odblokow_nr_faktury.Run(ProgInformacje_o_fakturze_DOSTAS.v_P_Nr_faktury, ProgInformacje_o_fakturze_DOSTAS.v_P_Dostawca.Konto_anal_, false, parent.parent.v_FUNKCJA_BLOKUJACA);
 			
 			
 			parent.parent.v_FUNKCJA_BLOKUJACA = ProgBlokow_Odblokow_nr_faktury.v_P_Funkcja_blokujaca;
