@@ -157,22 +157,16 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
-        /// Unapproved invoices 91 (supplier 401, line HC-A1) and 92 (402, HC-B1 and HC-B2): 91 typed, a click into its
+        /// Unapproved invoices 91 (line HC-A1) and 92 (HC-B1 and HC-B2): 91 typed, a click into its
         /// lines locks it ("JKOWAL    AKCFA"); 92 typed and Tab shows 92's lines; then "Koniec": no line of 91 or 92 is left locked.
         /// </summary>
         [Fact]
         public void TheInvoiceLeftForAnotherIsUnlocked()
         {
             OperatorLogin.LogIn((string)AppDomain.CurrentDomain.GetData("DataDirectory"), Zapotrz.Const.AccessRights.ZP_GLOBAL);
-            foreach (var l in new[] { "91|401|HC-A1", "92|402|HC-B1", "92|402|HC-B2" })
-            {
-                var line = new TableDostawyBrutto();
-                line.CreateTable();
-                line.NrFakturyNasz = DateTime.Today.ToString("'ZM/'yyyy'/'MM'/000'") + l.Split('|')[0];
-                line.Dostawca.Konto_anal_ = int.Parse(l.Split('|')[1]);
-                line.Symat.SY_asortymentu_Z = l.Split('|')[2];
-                line.Write();
-            }
+            Line(91, false, "HC-A1", 1, 1m);
+            Line(92, false, "HC-B1", 1, 1m);
+            Line(92, false, "HC-B2", 1, 1m);
             Func<string> locks = () =>
             {
                 var line = new TableDostawyBrutto();
