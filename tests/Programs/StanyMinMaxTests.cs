@@ -84,7 +84,9 @@ namespace Zapotrz.Tests.Programs
             {
                 if (++ticks > 600)
                 {
-                    Operator.CloseAll();
+                    // Closed after the tick: a window that a close brings up (the stocks' question) has its
+                    // own loop, where this timer ticks again only once this tick has ended.
+                    System.Threading.SynchronizationContext.Current.Post(delegate { Operator.CloseAll(); }, null);
                 }
                 else
                 {
@@ -150,7 +152,6 @@ namespace Zapotrz.Tests.Programs
             Drive(() =>
             {
                 var entry = Shown<Zapotrz.Dodmod_stany_minimalne_maks.okno_edycji>();
-                var browse = Shown<Zapotrz.Stany_minimalne_maksymalne.Browse_WydzMiMa>();
                 Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
                 if (step == 0 && entry != null)
                 {
@@ -161,21 +162,16 @@ namespace Zapotrz.Tests.Programs
                     entry.ButtonOK.Focus();
                     entry.BeginInvoke((Action)entry.ButtonOK.PerformClick);
                 }
-                else if (step == 1 && entry == null && browse != null)
+                // After OK the program queues the Esc that closes the stocks itself: their question comes.
+                else if (step == 1 && question != null)
                 {
                     step = 2;
-                    Keyboard.KeyPress(Keys.Escape);
-                    browse.ProcessKeys(false);
-                }
-                else if (step == 2 && question != null)
-                {
-                    step = 3;
                     question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text == "Tak").PerformClick);
                 }
-                return step == 3;
+                return step == 2;
             }, Zapotrz.Stany_minimalne_maksymalne.Stany_minimalne_maksymalne.Provide(null).Run);
 
-            Assert.Equal(3, step);
+            Assert.Equal(2, step);
             var kept = new TableFENTERENMiMa();
             kept.SetFields("SyMat,Min,Max");
             var source = kept.GetSource();
