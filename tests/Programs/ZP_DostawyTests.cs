@@ -93,8 +93,9 @@ namespace Zapotrz.Tests.Programs
         /// operator, JKOWAL (92) and ANOWAK (93), whose editing then ends under the other login, so
         /// its release leaves the lock. JKOWAL (a login shorter than ten letters, with the menu's
         /// "ZP: Administrator INFRA") approves 92: Enter on its number, "Edycja", "Akceptowanie
-        /// faktury", OK in "Zmiana danych faktury", "Tak": no message, its rows approved and unlocked;
-        /// "Edycja" on 93 names ANOWAK, whose lock stays as Blokowanie_faktury stamped it.
+        /// faktury", OK in "Zmiana danych faktury", "Tak": no message, the window opens anew, its
+        /// rows approved and unlocked; "Edycja" on 93 names ANOWAK, whose lock stays as
+        /// Blokowanie_faktury stamped it.
         /// </summary>
         [Fact]
         public void AnOwnLockIsNotTakenForAnothersAndAnothersIsNamed()
@@ -183,6 +184,7 @@ namespace Zapotrz.Tests.Programs
                 } }.Concat(then).ToArray());
         }
 
+        private static Zapotrz.Zatwierdzanie_faktury_2014.Wybor acceptedIn;
         private static string pointedFrom, shownLast;
         private static object browseLast;
         private static bool clicked;
@@ -195,6 +197,18 @@ namespace Zapotrz.Tests.Programs
             clicked = false;
             pointedTicks = 0;
             Operator.PointerClick(button, () => clicked = true);
+        }
+
+        /// <summary>
+        /// True once "Tak" has approved the invoice shown in <see cref="acceptedIn"/>, until the
+        /// program, which then presses Esc itself (the editing ends), refreshes the window and presses
+        /// Esc again, has closed it and opened it anew for the next invoice, loaded.
+        /// </summary>
+        private static bool Accepting(Zapotrz.Zatwierdzanie_faktury_2014.Wybor invoice)
+        {
+            if (acceptedIn != null && invoice != null && invoice != acceptedIn && Operator.Loaded(invoice))
+                acceptedIn = null;
+            return acceptedIn != null;
         }
 
         /// <summary>
@@ -220,9 +234,9 @@ namespace Zapotrz.Tests.Programs
         /// Opens "Zatwierdzanie faktur" from the menu and does the operator's steps in the invoice
         /// window, one a tick, each once the last has run to its end (a pointer click once the window
         /// has stepped); the last step reads the window. An approval's "Zmiana danych faktury" is
-        /// left with OK and its question answered "Tak". Then the operator
-        /// ends the window (if it is still open; closed, the steps left are not done) and the menu
-        /// with Esc. Returns the messages shown from the first step on.
+        /// left with OK and its question answered "Tak" (the next step waits for the window opened
+        /// anew). Then the operator ends the window (if it is still open; closed, the steps left are
+        /// not done) and the menu with Esc. Returns the messages shown from the first step on.
         /// </summary>
         private static IEnumerable<string> Drive(params Action<Zapotrz.Zatwierdzanie_faktury_2014.Wybor>[] steps)
         {
@@ -255,9 +269,10 @@ namespace Zapotrz.Tests.Programs
                 {
                     // "Zmiana danych faktury" is left with OK, "Czy zatwierdzasz fakturę ?" answered "Tak".
                     var ok = dialog is Zapotrz.Dane_Faktury_Daty_Sumy.Dane_Faktury_Daty_Sumy data ? data.ButtonOK : dialog.Controls.OfType<Button>().Single(b => b.Text == "Tak");
+                    acceptedIn = ok.Text == "Tak" ? window : acceptedIn;
                     dialog.BeginInvoke((Action)(() => { ok.Focus(); ok.PerformClick(); }));
                 }
-                else if (message != null || busy || Pointing(invoice))
+                else if (message != null || busy || Pointing(invoice) || Accepting(invoice))
                 {
                 }
                 else if (step == 0 && invoice == null && Operator.Loaded(menu))
@@ -297,6 +312,7 @@ namespace Zapotrz.Tests.Programs
             };
             Keyboard.KeyClear();
             pointedFrom = null;
+            acceptedIn = null;
             timer.Start();
             Zapotrz.ZP_Dostawy.ZP_Dostawy.Provide(null).Run();
             timer.Dispose();
