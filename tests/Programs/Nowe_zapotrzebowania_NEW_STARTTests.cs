@@ -230,7 +230,8 @@ namespace Zapotrz.Tests.Programs
         /// <summary>
         /// A draft of two lines (status 0, registered by JKOWAL) on process 2, whose steps stand in
         /// the table of processes (tabprocu): the register lists it; "Zmień" opens "Akceptacja
-        /// zapotrzebowania"; the operator leaves "Tryb obsługi" (Tab) and the lines show with the
+        /// zapotrzebowania"; the operator leaves "Tryb obsługi" (Tab), which starts the header's record
+        /// over and shows the lines for viewing; he turns the edit mode on and the lines show with the
         /// process's steps in the signatures' slots; Esc, "Koniec" and Esc on the list end it.
         /// </summary>
         /// <summary>A draft of two lines, M1 10 and M2 4 (status 0, registered by JKOWAL), on process 2.</summary>
@@ -270,8 +271,8 @@ namespace Zapotrz.Tests.Programs
             }
             string[] signatures = null, lines = null;
             var messages = new List<string>();
-            int stage = 0, ticks = 0, tabbed = 0;
-            bool timedOut = false;
+            int stage = 0, ticks = 0;
+            bool timedOut = false, busy = false, switched = false;
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -293,6 +294,10 @@ namespace Zapotrz.Tests.Programs
                     Keyboard.KeyPress(Keys.Escape);
                     message.ProcessKeys(false);
                 }
+                else if (busy)
+                {
+                    // The flow of the operator's last step still runs (its steps let the timer in).
+                }
                 else if (stage == 0 && form == null && Operator.Loaded(list))
                 {
                     stage = 1;
@@ -300,21 +305,32 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if (stage == 1 && Operator.Loaded(form) && form.ComboBoxv_tryb_obslugi.Items.Count > 0)
                 {
-                    // The operator clicks into "Tryb obsługi" and leaves it by Tab.
+                    // The operator clicks into "Tryb obsługi" and leaves it by Tab; the next step waits
+                    // until the flow that the Tab runs has ended.
                     stage = 2;
-                    tabbed = ticks;
+                    busy = true;
                     form.BeginInvoke((Action)(() =>
                     {
-                        if (!form.Visible) return;
-                        form.ComboBoxv_tryb_obslugi.Focus();
-                        form.SelectNextControl(form.ComboBoxv_tryb_obslugi, true, true, true, true);
+                        try
+                        {
+                            if (!form.Visible) return;
+                            form.ComboBoxv_tryb_obslugi.Focus();
+                            form.SelectNextControl(form.ComboBoxv_tryb_obslugi, true, true, true, true);
+                        }
+                        finally { busy = false; }
                     }));
                 }
-                else if (stage == 2 && ticks - tabbed == 50 && Operator.Loaded(form) && !BrowseShown(form))
+                else if (stage == 2 && !switched && Operator.Loaded(form) && !BrowseShown(form))
                 {
-                    // On a loaded machine the Tab may find the window without the focus: the operator
-                    // then turns the edit mode on, which opens the lines as well.
-                    form.BeginInvoke((Action)(() => { if (form.Visible) form.ButtonWlacz_tryb_edycji.PerformClick(); }));
+                    // The lines that leaving the header opens end as its record starts over, which
+                    // shows them for viewing: the operator turns the edit mode on, which opens them.
+                    switched = true;
+                    busy = true;
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        try { if (form.Visible) form.ButtonWlacz_tryb_edycji.PerformClick(); }
+                        finally { busy = false; }
+                    }));
                 }
                 else if (stage == 2 && form != null && BrowseShown(form))
                 {
