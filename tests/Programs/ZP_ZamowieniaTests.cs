@@ -167,17 +167,20 @@ namespace Zapotrz.Tests.Programs
                 {
                     step = 2;
                     listed = BrowseReader.Lines(list).Where(l => l.Trim('|').Length > 0).ToArray();
-                    list.FindForm().Controls.OfType<Button>().Single(b => b.Name == "ButtonTryb_edycji").PerformClick();
+                    var edit = list.FindForm().Controls.OfType<Button>().Single(b => b.Name == "ButtonTryb_edycji");
+                    list.BeginInvoke((Action)edit.PerformClick);
                 }
                 else if (step == 2 && list != null && list.ButtonZapis.Enabled)
                 {
                     step = 3;
-                    list.ButtonZapis.PerformClick();
+                    // Clicked after the tick: the question that the save asks has its own loop, where this
+                    // timer ticks again only once this tick has ended.
+                    list.BeginInvoke((Action)list.ButtonZapis.PerformClick);
                 }
                 else if (step == 3 && yes != null)
                 {
                     step = 4;
-                    yes.PerformClick();
+                    yes.BeginInvoke((Action)yes.PerformClick);
                 }
                 else if (step == 4 && list != null && messages.Count == 2 && Application.OpenForms.Cast<Form>().Count(f => f.Visible) == 2)
                 {
