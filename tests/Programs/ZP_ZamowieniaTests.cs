@@ -144,8 +144,7 @@ namespace Zapotrz.Tests.Programs
                         // A message is read and ended with Esc, as the operator does.
                         answered = message;
                         messages.Add(message.Controls.OfType<Label>().Single().Text);
-                        KMPRuntime.Lang.Keyboard.KeyPress(Keys.Escape);
-                        message.ProcessKeys(false);
+                        message.BeginInvoke((Action)(() => { KMPRuntime.Lang.Keyboard.KeyPress(Keys.Escape); message.ProcessKeys(false); }));
                     }
                     return;
                 }
@@ -173,8 +172,8 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 2 && list != null && list.ButtonZapis.Enabled)
                 {
                     step = 3;
-                    // Clicked after the tick: the question that the save asks has its own loop, where this
-                    // timer ticks again only once this tick has ended.
+                    // Clicked after the tick, as every key and click here: a window that the program opens
+                    // then has its own loop, where this timer ticks again only once this tick has ended.
                     list.BeginInvoke((Action)list.ButtonZapis.PerformClick);
                 }
                 else if (step == 3 && yes != null)
@@ -193,8 +192,7 @@ namespace Zapotrz.Tests.Programs
                     // The program ended; the menu is left with Esc.
                     step = 6;
                     endedAt = ticks;
-                    KMPRuntime.Lang.Keyboard.KeyPress(Keys.Escape);
-                    menu.ProcessKeys(false);
+                    menu.BeginInvoke((Action)(() => { KMPRuntime.Lang.Keyboard.KeyPress(Keys.Escape); menu.ProcessKeys(false); }));
                 }
                 else if (step == 6 && menu == null)
                 {
