@@ -45,14 +45,14 @@ namespace SydaTia
             foreach (DataRow rowOst in ds.Tables["AMDokOper"].Rows)
             {
                 aMDokOper = AMDokOper.DataRow2AMDokOper(rowOst);
+                v_blad_KRST = false;
                 
                 /*czy jest w KASTRA*/
                 
                 AMNKaSTra amNKaSTra = AMNKaSTra.DajObiekt(parent.PAR_Rok, parent.PAR_M_c, aMDokOper.kRST, aMDokOper.nrInw);
 
-                // amNKaSTra may be null here, yet it is dereferenced later on the write path, so
-                // the write relies on the document's KRST and inventory number existing in KASTRA
-                // for this month.
+                // amNKaSTra may be null here; the KASTRA row is updated on the write path only
+                // when the document's KRST and inventory number exist in KASTRA for this month.
                 v_jest = amNKaSTra != null;
 
                 kaopis kaopis = kaopis.DajObiekt(parent.PAR_Rok_S, aMDokOper.kRST, aMDokOper.nrInw);
@@ -90,9 +90,8 @@ namespace SydaTia
                         raport cSzukanyMSButton = new raport("", "", "Brak w strukturze " + aMDokOper.partSyZak.Value.ToString("000") + "/" + aMDokOper.partSyStan.Value.ToString("0000000") + "/" + aMDokOper.partSyMod.Value.ToString("0000000"), 3);
                         cSzukanyMSButton.Dopisz();
 
-                        // The flag is never reset between documents in this loop, so after the
-                        // first error no later document passes the write condition below, unless
-                        // Test_MT runs and clears it.
+                        // The flag is reset at the start of each document, so an error here
+                        // blocks only the current document's write below.
                         v_blad_KRST = true;
                     }
 
@@ -125,11 +124,11 @@ namespace SydaTia
                         /*Nie istnieje Wiele pNrInw*/
                             aMDokOper.partNrInw != aMDokOper.nrInw) ||
                             /*Istnieje partnerski KRST i pNrinw*/
-                            !parent.aMParAmor.nrInwUniq.Value && v_jest_NrInw_NUQ &&
+                            (!parent.aMParAmor.nrInwUniq.Value && v_jest_NrInw_NUQ &&
                             /*Partnerski KRST nie jest równy aktualnie przerzuconemu dot.KRST*/
-                            aMDokOper.partKRST != aMDokOper.kRST ||
+                            (aMDokOper.partKRST != aMDokOper.kRST ||
                         /*aktualnie przerzucany NrInw nie jest taki sam jak w dokumencie*/
-                            aMDokOper.partNrInw != aMDokOper.nrInw)
+                            aMDokOper.partNrInw != aMDokOper.nrInw)))
                         {
                             raport cSzukanyMSButton = new raport("", "", "Niepoprawny KRST, nr inw lub DSP", 11);
                             cSzukanyMSButton.Dopisz();
@@ -152,8 +151,11 @@ namespace SydaTia
 
                         // Marks the KASTRA row as transferred so the records show the document was
                         // applied.
-                        amNKaSTra.wskPrzerzutu = true;
-                        amNKaSTra.Modyfikuj();
+                        if (amNKaSTra != null)
+                        {
+                            amNKaSTra.wskPrzerzutu = true;
+                            amNKaSTra.Modyfikuj();
+                        }
                     }
                 }
 
