@@ -511,8 +511,8 @@ namespace SydaTia
 
         /// <summary>
         /// Returns the highest invoice number in the given register, year and month, plus one. For
-        /// example, if the highest is 41 the result is 42. If there are no rows or the query fails,
-        /// the result falls back to 0 + 1 = 1.
+        /// example, if the highest is 41 the result is 42. If there are no rows, the result falls
+        /// back to 0 + 1 = 1. If the query fails, the exception is passed on to the caller.
         /// </summary>
         public static int DajNastNrFaktury(string pRej, int pRok, int pMies)
         {
@@ -526,9 +526,8 @@ namespace SydaTia
             }
             catch
             {
-                // Any exception is swallowed here and numbering starts again at 1, including when
-                // pRej is null and pRej.Length fails.
-                wynik = 0;
+                // Any exception is passed on, including when pRej is null and pRej.Length fails.
+                throw;
             }
             return wynik + 1;
         }
