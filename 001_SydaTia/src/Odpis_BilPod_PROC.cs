@@ -110,7 +110,7 @@ namespace SydaTia
                     // and S writes off the whole gross value at once.
                     RET_OdpisBil = PAR_LiczUmAm == "NN" ? 0 :
                         PAR_MetodaBil == "L" ? ((PAR_WPBrutto * PAR_WspPodwBil) * PAR_StopaBil) / (100 * PAR_Ile_czynny) :
-                        PAR_MetodaBil == "D" ? Math.Max(((PAR_WPBrutto - PAR_UmPrzych) * PAR_WspPodwBil) * PAR_StopaBil / (100 * PAR_Ile_czynny), (PAR_WPBrutto * PAR_StopaBil / (100 * PAR_Ile_czynny))) :
+                        (PAR_MetodaBil == "D" || PAR_MetodaBil == "P") ? Math.Max(((PAR_WPBrutto - PAR_UmPrzych) * PAR_WspPodwBil) * PAR_StopaBil / (100 * PAR_Ile_czynny), (PAR_WPBrutto * PAR_StopaBil / (100 * PAR_Ile_czynny))) :
                                             (PAR_MetodaBil == "LD" || PAR_MetodaBil == "LP") ? (PAR_WPBrutto * PAR_WspPodwBil) * PAR_StopaBil / (100 * PAR_Ile_czynny) :
                                             PAR_MetodaBil == "S" ? PAR_WPBrutto : 0;
 
@@ -119,17 +119,17 @@ namespace SydaTia
                     // subsidy equal to gross gives zero.
                     RET_OdpisPod = PAR_LiczUmAm == "NN" ? 0 :
                         PAR_MetodaPod == "L" ? ((PAR_WPBrutto - PAR_Dofinan_NKUP) * PAR_WspPodwPod) * PAR_StopaPod / (100 * PAR_Ile_czynny) :
-                        PAR_MetodaPod == "D" ? Math.Max(((PAR_WPBrutto - PAR_Dofinan_NKUP - PAR_UmPrzych) * PAR_WspPodwPod) * PAR_StopaPod / (100 * PAR_Ile_czynny), ((PAR_WPBrutto - PAR_Dofinan_NKUP) * PAR_StopaPod / (100 * PAR_Ile_czynny))) :
+                        (PAR_MetodaPod == "D" || PAR_MetodaPod == "P") ? Math.Max(((PAR_WPBrutto - PAR_Dofinan_NKUP - PAR_UmPrzych) * PAR_WspPodwPod) * PAR_StopaPod / (100 * PAR_Ile_czynny), ((PAR_WPBrutto - PAR_Dofinan_NKUP) * PAR_StopaPod / (100 * PAR_Ile_czynny))) :
                                         (PAR_MetodaPod == "LD" || PAR_MetodaPod == "LP") ? ((PAR_WPBrutto - PAR_Dofinan_NKUP) * PAR_WspPodwPod) * PAR_StopaPod / (100 * PAR_Ile_czynny) :
                                         PAR_MetodaPod == "S" ? (PAR_WPBrutto - PAR_Dofinan_NKUP) : 0;
 
                 }
-                // With KRST 0 the rate field holds a divisor, so 12000 / 60 = 200.00. This branch
-                // does not check for zero, unlike the year-end path.
+                // With KRST 0 the rate field holds a divisor, so 12000 / 60 = 200.00. A rate of
+                // zero gives 0, as in the year-end path.
                 if (PAR_KRST == 0)
                 {
-                    RET_OdpisBil = PAR_WPBrutto / PAR_StopaBil;
-                    RET_OdpisPod = (PAR_WPBrutto - PAR_Dofinan_NKUP) / PAR_StopaPod;
+                    RET_OdpisBil = PAR_StopaBil != 0 ? PAR_WPBrutto / PAR_StopaBil : 0;
+                    RET_OdpisPod = PAR_StopaPod != 0 ? (PAR_WPBrutto - PAR_Dofinan_NKUP) / PAR_StopaPod : 0;
                 }
 
                 // Metoda_K is used whenever either side is K, and it can replace both results.
@@ -216,7 +216,7 @@ namespace SydaTia
                 }
                 if (PAR_KRST == 0)
                 {
-                    // Unlike the in-month path, a rate of zero or less gives 0 instead of dividing
+                    // A rate of zero or less gives 0 instead of dividing
                     // by it.
                     if (PAR_StopaBil > 0)
                     {
