@@ -565,7 +565,7 @@ namespace SydaTia
 				while (i < dt.Rows.Count && (dt.Rows[i]["Synt"].ToString() != x.synt.ToString() || 
 					dt.Rows[i]["Subs"].ToString() != x.subs.ToString() || 
 					dt.Rows[i]["Anal"].ToString() != x.anal.ToString() || 
-					dt.Rows[i]["TpPolaTPK"].ToString() != x.tpPolaTPK.ToString()))
+					dt.Rows[i]["TpPolaTPK"].ToString() != (x.tpPolaTPK ?? "")))
 				{
 					i++;
 				}
