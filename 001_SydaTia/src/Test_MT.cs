@@ -21,15 +21,15 @@ namespace SydaTia
 
         public void Wykonaj()
         {
-            // The result is reassigned for every other document, so only the last row read decides
-            // v_blad_KRST, while v_blad_txt keeps the last clash found.
+            // The scan stops at the first other document that clashes; it sets v_blad_KRST
+            // and v_blad_txt.
             parent.v_blad_KRST = false;
 
             DataSet ds = new DataSet();
             // Excludes the current document by comparing year, group and number; a row differing
             // in any one of these is treated as another document.
             AMDokOper.baza.PolDajDS_DA("select * from AMDokOper where Rok = @0 AND Mies = @1 AND WskPrzerzutu = 1 AND  (RokS <> @2 OR GrpNum <> @3 OR NR_dokumentu <> @4)",
-               "AMDokOper",
+               "AMDokOper", ds,
                parent.parent.PAR_Rok, DbType.Int32, 32,
                parent.parent.PAR_M_c, DbType.Int32, 32,
                parent.parent.PAR_Rok_S, DbType.Int32, 32,
@@ -49,7 +49,10 @@ namespace SydaTia
                         parent.aMDokOper.partNrInw == InnyDokumentOper.partNrInw;
 
                 if (parent.v_blad_KRST == true)
+                {
                     parent.v_blad_txt = "Partnerski KRST/Nr inw. używany w dok. MT: " + InnyDokumentOper.syDok + "/" + InnyDokumentOper.nR_dokumentu.Value.ToString("000000");
+                    break;
+                }
             }
            
         }
