@@ -339,8 +339,8 @@ dataCzas, DbType.DateTime, 4
                 int nr = 0;
                 while (
                         (nr < dt.Rows.Count) &&
-                        dt.Rows[nr]["SySlow"].ToString() != x.sySlow.ToString() &&
-                        dt.Rows[nr]["SyKth"].ToString() != x.syKth.ToString()
+                        !(dt.Rows[nr]["SySlow"].ToString() == x.sySlow.ToString() &&
+                        dt.Rows[nr]["SyKth"].ToString() == x.syKth.ToString())
                         )
                 {
                     nr++;
@@ -803,7 +803,7 @@ syKth, DbType.AnsiString, syKth.Length
 
         public DataSet DajWszystkoOkresO(DataSet ds, string sySlow)
         {
-            baza.PolDajDS_DA("select sySlow, syKth, typKth, syKraj, naSkrKth, naKth1, naKth2, naKth3, naKth4, naKth5, naKth6, kodPoczt, idPocztaMiejsc, idMiejscowosc, ulica, nrDomu, nrLokalu, syFormyPraw, placiVAT, nIP, nIPKlucz, nIPUE, pesel, regon, operOtw, dataOtw, oper, dataCzas from XSlKth where SySlow=@1", "XSlKth", ds, sySlow, DbType.String, sySlow.Length);
+            baza.PolDajDS_DA("select sySlow, syKth, typKth, syKraj, naSkrKth, naKth1, naKth2, naKth3, naKth4, naKth5, naKth6, kodPoczt, idPocztaMiejsc, idMiejscowosc, ulica, nrDomu, nrLokalu, syFormyPraw, placiVAT, nIP, nIPKlucz, nIPUE, pesel, regon, operOtw, dataOtw, oper, dataCzas from XSlKth where SySlow=@0", "XSlKth", ds, sySlow, DbType.String, sySlow.Length);
             {
                 ds.Tables["XSlKth"].PrimaryKey = new DataColumn[] { 
                         ds.Tables["XSlKth"].Columns["SySlow"], 
