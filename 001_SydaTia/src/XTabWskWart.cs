@@ -209,7 +209,7 @@ namespace SydaTia
             if (x != null)
             {
                 int i = 0;
-                while (i < dt.Rows.Count && (dt.Rows[i]["OkresO"].ToString() != x.okresO.ToString() && dt.Rows[i]["SyTabWsk"].ToString() != x.syTabWsk.ToString() && dt.Rows[i]["ObowOd"].ToString() != x.obowOd.ToString() && dt.Rows[i]["LpWartWsk"].ToString() != x.lpWartWsk.ToString()))
+                while (i < dt.Rows.Count && (dt.Rows[i]["OkresO"].ToString() != x.okresO.ToString() || dt.Rows[i]["SyTabWsk"].ToString() != x.syTabWsk.ToString() || dt.Rows[i]["ObowOd"].ToString() != x.obowOd.ToString() || dt.Rows[i]["LpWartWsk"].ToString() != x.lpWartWsk.ToString()))
                     i++;
                 return (i == dt.Rows.Count ? -1 : i);
             }
