@@ -356,9 +356,9 @@ public string I_DajKlucz() { return ""; }
         /// </summary>
         public static System.Data.DataSet DajWszystkoRokMies(int pRok, int pMies, System.Data.DataSet ds)
         {
-            // Mies uses >=, so this returns the given month and every later month of that year,
-            // e.g. pRok 2023, pMies 4 gives months 4 to 12.
-            baza.PolDajDS_DA("select * from parpkodp where Rok=@0 and Mies>=@1 order by Rok, Mies, Przedmiot, StrKonta",
+            // Mies uses =, so this returns only the given month of that year,
+            // e.g. pRok 2023, pMies 4 gives month 4.
+            baza.PolDajDS_DA("select * from parpkodp where Rok=@0 and Mies=@1 order by Rok, Mies, Przedmiot, StrKonta",
                 "parpkodp", ds, pRok, DbType.Int32, 32, pMies, DbType.Int32, 32);
             ds.Tables["parpkodp"].PrimaryKey = new DataColumn[] { ds.Tables["parpkodp"].Columns["Rok"], ds.Tables["parpkodp"].Columns["Mies"], ds.Tables["parpkodp"].Columns["Przedmiot"], ds.Tables["parpkodp"].Columns["StrKonta"] };
             return ds;
