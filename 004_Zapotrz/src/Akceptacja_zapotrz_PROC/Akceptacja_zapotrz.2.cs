@@ -360,6 +360,9 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC {
                 if ((TaskSetRej != null)) {
                     TaskSetRej.ProcessKeys(sendKeyBack);
                 }
+                if ((TaskPlany != null)) {
+                    TaskPlany.ProcessKeys(sendKeyBack);
+                }
                 if ((TaskSprwWniosek != null)) {
                     TaskSprwWniosek.ProcessKeys(sendKeyBack);
                 }
