@@ -124,11 +124,11 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
     {
       executionControl.DisableKeys = true;
       bool DataValid;
-      // Starts as true, so the Escape poll has no effect and any pass with CurrentDataRow other
-      // than -1 returns false before reading data.
-      bool KeyQuitPressed = true;
+      // Starts as false, so a pass with CurrentDataRow other than -1 returns false before reading
+      // data only when Escape was pressed.
+      bool KeyQuitPressed = false;
       KeyQuitPressed = KeyQuitPressed || Keyboard.PoolEscKey();
-      // Only the very first pass, when CurrentDataRow is still -1, gets past this check and loads
+      // The very first pass, when CurrentDataRow is still -1, always gets past this check and loads
       // data.
       if (executionControl.CurrentDataRow != -1)
       {
