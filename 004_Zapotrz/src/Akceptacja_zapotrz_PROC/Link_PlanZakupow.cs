@@ -168,9 +168,9 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
             bool consolidate01;
             bool exitFunction =  true;
             // Once a row has been loaded, CurrentDataRow holds that row number rather than -1.
-            // Every later call therefore returns false without re-reading, and in InitializeForm
-            // the loop body runs at most once.
-            if (executionControl.CurrentDataRow != -1)
+            // Every later call for a row other than 0 therefore returns false without re-reading,
+            // and in InitializeForm the loop body runs at most once. Row 0 is read again.
+            if (executionControl.CurrentDataRow != -1 && RowNumber != 0)
             {
                 if (exitFunction)
                 {
