@@ -651,7 +651,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC
 		{
 			bool result;
 			executionControl.DisableKeys = true;
-			bool escdown = true;
+			bool escdown = false;
 			escdown = escdown || Keyboard.PoolEscKey();
 			if (executionControl.CurrentDataRow != -1)
 			{
