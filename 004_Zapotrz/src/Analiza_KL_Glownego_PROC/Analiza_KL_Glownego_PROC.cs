@@ -499,6 +499,8 @@ namespace Zapotrz.Analiza_KL_Glownego_PROC
             // v_DL is the number of characters in the trimmed key, and it is the stop bound for
             // RowLoadData.
             this.v_DL = Strings.SLength(Strings.RightTrim(this.v_POM_KLUCZ));
+            this.v_LICZNIK = 0;
+            this.v_AKT_NR = 0;
         }
 
         /// <summary>
