@@ -82,11 +82,10 @@ namespace Zapotrz.Auto_stany_minmax {
             ProgZapas_dla_Fenrarix_SyMat.Run(tableROB_Stany_min_maxLink0.Zapas.ilosc, tableROB_Stany_min_maxLink0.SyMat.SY_asortymentu_Z);
             tableROB_Stany_min_maxLink0.Zapas.ilosc = ProgZapas_dla_Fenrarix_SyMat.RET_Zapas.ilosc;
             tableROB_Stany_min_maxLink0.SyMat.SY_asortymentu_Z = ProgZapas_dla_Fenrarix_SyMat.PAR_SyMat.SY_asortymentu_Z;
-            // Takes the old stored deviation from Zapas, so the result depends on the row's
-            // earlier value. Example: Zapas 10 and stored OdchylMin 4 give 6; a new row (OdchylMin
-            // 0) gives 10.
-            tableROB_Stany_min_maxLink0.OdchylMin.ilosc = tableROB_Stany_min_maxLink0.Zapas.ilosc - tableROB_Stany_min_maxLink0.OdchylMin.ilosc;
-            tableROB_Stany_min_maxLink0.OdchylMax.ilosc = tableROB_Stany_min_maxLink0.Zapas.ilosc - tableROB_Stany_min_maxLink0.OdchylMax.ilosc;
+            // Takes the assigned Min and Max from Zapas, so the result does not depend on the row's
+            // earlier value. Example: Zapas 10 and Min 4 give an OdchylMin of 6.
+            tableROB_Stany_min_maxLink0.OdchylMin.ilosc = tableROB_Stany_min_maxLink0.Zapas.ilosc - tableROB_Stany_min_maxLink0.Min.ilosc;
+            tableROB_Stany_min_maxLink0.OdchylMax.ilosc = tableROB_Stany_min_maxLink0.Zapas.ilosc - tableROB_Stany_min_maxLink0.Max.ilosc;
             // Marks every written row as changed, whether it was new or already existed.
             tableROB_Stany_min_maxLink0.Zmiana.Tak_Nie_P = true;
         }
