@@ -231,9 +231,9 @@ namespace Zapotrz.Blokada_WRITE_SPlusD_PROC
             tableBlokadaLink3.SetFields("id_num,Symbolcoblokuje,Dane1,Operator");
 
             tableBlokadaLink3.CreateTable();
-            // Operator uses <= against the current user, so a row whose operator sorts before the
-            // user also matches. Only the first row in key order is used.
-            tableBlokadaLink3.SetWhereFilter("(Symbolcoblokuje = @SymbolcoblokujeMin) AND (Dane1 = @Dane1Min) AND (Operator <= @OperatorMax)");
+            // Operator must equal the current user, so only that user's own row matches. Only the
+            // first row in key order is used.
+            tableBlokadaLink3.SetWhereFilter("(Symbolcoblokuje = @SymbolcoblokujeMin) AND (Dane1 = @Dane1Min) AND (Operator = @OperatorMax)");
             tableBlokadaLink3.SetOrder(tableBlokadaLink3.GetKey(1, true));
             DataSource3tableBlokada = tableBlokadaLink3.GetSource();
         }
