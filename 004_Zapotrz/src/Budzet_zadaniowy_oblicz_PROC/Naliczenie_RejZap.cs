@@ -308,15 +308,12 @@ namespace Zapotrz.Budzet_zadaniowy_oblicz_PROC
       if (!Strings.StrEquals(Strings.STrim(parent.tableRejestr_ZapotrzUmowy.SyZadania), ""))
       {
         TaskLink_Wyliczenia = Zapotrz.Budzet_zadaniowy_oblicz_PROC.Link_Wyliczenia.Provide(this);
+        TaskLink_Wyliczenia.Run(v_Okres, parent.tableRejestr_ZapotrzUmowy.SyZadania);
+        v_Okres = TaskLink_Wyliczenia.P_Okres;
+        parent.tableRejestr_ZapotrzUmowy.SyZadania = TaskLink_Wyliczenia.P_Zadanie.K_Kod_ze_slownika;
+        TaskLink_Wyliczenia = Zapotrz.Budzet_zadaniowy_oblicz_PROC.Link_Wyliczenia.Provide(this);
         TaskLink_Wyliczenia.Run(parent.parent.P_Rok_planu.Rok * 100, parent.tableRejestr_ZapotrzUmowy.SyZadania);
         parent.tableRejestr_ZapotrzUmowy.SyZadania = TaskLink_Wyliczenia.P_Zadanie.K_Kod_ze_slownika;
-        if (!Strings.StrEquals(Strings.STrim(parent.tableRejestr_ZapotrzUmowy.SyPodzadania), ""))
-        {
-          TaskLink_Wyliczenia = Zapotrz.Budzet_zadaniowy_oblicz_PROC.Link_Wyliczenia.Provide(this);
-          TaskLink_Wyliczenia.Run(v_Okres, parent.tableRejestr_ZapotrzUmowy.SyZadania);
-          v_Okres = TaskLink_Wyliczenia.P_Okres;
-          parent.tableRejestr_ZapotrzUmowy.SyZadania = TaskLink_Wyliczenia.P_Zadanie.K_Kod_ze_slownika;
-        }
       }
       if (!Strings.StrEquals(Strings.STrim(parent.tableRejestr_ZapotrzUmowy.SyPodzadania), ""))
       {
