@@ -515,10 +515,13 @@ namespace Zapotrz.CenaDoPlanu_BROWS_PR
             tableCenyDoPlanu.Delete();
           }
         }
-        // Delete mode removes rows without checking the answer.
+        // Delete mode removes rows only if the user confirmed.
         if (executionControl.IsDeleteMode)
         {
-          tableCenyDoPlanu.Delete();
+          if (v_Kasowac_)
+          {
+            tableCenyDoPlanu.Delete();
+          }
         }
         executionControl.ApplicationEvents();
         RowNumber++;
