@@ -913,10 +913,12 @@ namespace Zapotrz.Ceny_asortym_dla_dostawcy
                 if (Keyboard.IsEventKey(currentKey, EventDefs.EventCancel)) {
                     // Cancel re-runs the queries and refreshes the grid, which discards unsaved
                     // display state. If the refresh fails, the task ends.
+                    InitDatabaseNames();
                     InitDatabase();
                     if (!TableBROWSE.ViewRefresh()) {
                         Terminate();
                     }
+                    TableROB_Tabela_dostawcow.ResetSource();
                     currentKey = null;
                 }
                 if (Keyboard.IsEventKey(currentKey, EventDefs.EventExit)) {
@@ -974,10 +976,12 @@ namespace Zapotrz.Ceny_asortym_dla_dostawcy
                     currentKey = null;
                 }
                 if (Keyboard.IsEventKey(currentKey, EventDefs.EventViewRefresh)) {
+                    InitDatabaseNames();
                     InitDatabase();
                     if (!TableBROWSE.ViewRefresh()) {
                         Terminate();
                     }
+                    TableROB_Tabela_dostawcow.ResetSource();
                     currentKey = null;
                 }
                 if (Keyboard.IsEventKey(currentKey, EventDefs.EventPreviousField)) {

@@ -1220,10 +1220,12 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
                 if( Keyboard.IsEventKey( key,EventDefs.EventCancel ) ) {
                     // Cancel reloads the view from the database in the same way as a refresh. If
                     // nothing can be shown, the screen terminates.
+                    InitDatabaseNames();
                     InitDatabase();
                     if (!TableBROWSE.ViewRefresh()) {
                         Terminate();
                     }
+                    TableROB_Tabela_dostawcow.ResetSource();
                     key = null;
                 }
 
@@ -1295,10 +1297,12 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
                     // InitDatabase is rebuilt before refreshing so the filters pick up the
                     // parent's current year, analysis number and supplier. If the refreshed view
                     // cannot show a row, the screen closes.
+                    InitDatabaseNames();
                     InitDatabase();
                     if ( !TableBROWSE.ViewRefresh() ) {
                         Terminate();
                     }
+                    TableROB_Tabela_dostawcow.ResetSource();
                     key = null;
                 }
 

@@ -1118,7 +1118,7 @@ public class BROWSE: UserControl
 			if(Keyboard.IsEventKey(key,EventDefs.EventClose)) { Terminate();  key=null; }
 			// Cancel rebuilds the queries and reloads exactly as a view refresh does, closing the
 			// screen when the refresh fails.
-			if(Keyboard.IsEventKey(key,EventDefs.EventCancel)) { InitDatabase();  if(!TableBROWSE.ViewRefresh()) { Terminate(); }  key=null; }
+			if(Keyboard.IsEventKey(key,EventDefs.EventCancel)) { InitDatabaseNames(); InitDatabase();  if(!TableBROWSE.ViewRefresh()) { Terminate(); }  TableROB_Tabela_dostawcow.ResetSource(); key=null; }
 			if(Keyboard.IsEventKey(key,EventDefs.EventExit)) { Terminate();  key=null; }
 			if(Keyboard.IsEventKey(key,EventDefs.EventNextRow)) { TableBROWSE.NextRow();  key=null; }
 			if(Keyboard.IsEventKey(key,EventDefs.EventNextScreen)) { TableBROWSE.NextScreen();  key=null; }
@@ -1156,7 +1156,7 @@ public class BROWSE: UserControl
 					}
 				key=null;
 				}
-			if(Keyboard.IsEventKey(key,EventDefs.EventViewRefresh)) { InitDatabase();  if(!TableBROWSE.ViewRefresh()) { Terminate(); }  key=null; }
+			if(Keyboard.IsEventKey(key,EventDefs.EventViewRefresh)) { InitDatabaseNames(); InitDatabase();  if(!TableBROWSE.ViewRefresh()) { Terminate(); }  TableROB_Tabela_dostawcow.ResetSource(); key=null; }
 			if(Keyboard.IsEventKey(key,EventDefs.EventPreviousField)) { if(!Keyboard.AcceptsKey(key,ActiveControl)) { Keyboard.SendShiftTabKey(); }  key=null; }
 			// When the active control does not take the key, the selection moves to the next row.
 			// Returning here skips the resend and the repeat call below.

@@ -1411,9 +1411,11 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA_1
                 {
                     // Cancel rebuilds the queries from the parent's current year, analysis number
                     // and supplier, then refreshes the grid. A failed refresh ends the task.
+                    InitDatabaseNames();
                     InitDatabase();
                     if (!TableCSHARP_BROWSE.ViewRefresh())
                         Terminate();
+                    TableROB_Tabela_dostawcow.ResetSource();
 
                     nextKey = null;
                 }
@@ -1501,9 +1503,11 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA_1
 
                 if (Keyboard.IsEventKey(nextKey, EventDefs.EventViewRefresh))
                 {
+                    InitDatabaseNames();
                     InitDatabase();
                     if (!TableCSHARP_BROWSE.ViewRefresh())
                         Terminate();
+                    TableROB_Tabela_dostawcow.ResetSource();
 
                     nextKey = null;
                 }
