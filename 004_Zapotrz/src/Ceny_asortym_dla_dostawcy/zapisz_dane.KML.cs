@@ -64,9 +64,9 @@ namespace Zapotrz.Ceny_asortym_dla_dostawcy
 			// The payment method code is stored in Alpha_20, not in SposobZaplaty, and delivery
 			// time in days goes into Alpha_21.
 			tableAnalizyDostawcy.Alpha_20=KMPRuntime.Lang.Strings.STrim(parent.v_SposobZaplaty.K_Kod_ze_slownika);
-			// These two assignments write each lookup field to itself and change nothing.
-			tableSLOW_TerminyZaplatyLink9.TerminZaplaty_Dni.Termin_zapl_dni=tableSLOW_TerminyZaplatyLink9.TerminZaplaty_Dni.Termin_zapl_dni;
-			tableSLOW_TerminyZaplatyLink9.SposobZaplaty=tableSLOW_TerminyZaplatyLink9.SposobZaplaty;
+			// These two assignments copy the payment term and method from the lookup into the offer.
+			tableAnalizyDostawcy.TerminZaplaty.Termin_zapl_dni=tableSLOW_TerminyZaplatyLink9.TerminZaplaty_Dni.Termin_zapl_dni;
+			tableAnalizyDostawcy.SposobZaplaty=tableSLOW_TerminyZaplatyLink9.SposobZaplaty;
 			tableAnalizyDostawcy.Alpha_21=parent.v_TerminDostawy_dni;
 			// Pushes the offer date up to the grandparent so it matches what was saved.
 			parent.parent.v_Data_oferty_dostawcy.Data=parent.v_DataOfertyDost.Data;
@@ -237,8 +237,8 @@ namespace Zapotrz.Ceny_asortym_dla_dostawcy
 			else
 			{
 				// In create mode every offer field starts empty or zero; RowInitialize then fills
-				// in the entered values. RokAnalizy, NrAnalizy, Dostawca and SposobZaplaty are not
-				// filled in there.
+				// in the entered values. RokAnalizy, NrAnalizy and Dostawca are not filled in
+				// there.
 				tableAnalizyDostawcy.ResetIdentity();
 				tableSLOW_TerminyZaplatyLink9.ResetIdentity();
 				tableAnalizyDostawcy.RokAnalizy.Rok=0;
