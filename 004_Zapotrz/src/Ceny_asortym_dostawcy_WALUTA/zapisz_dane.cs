@@ -81,8 +81,8 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
 			// record.
 			tableAnalizyDostawcy.SposobDostawy=Strings.STrim(parent.v_SosobDostawy.K_Kod_ze_slownika);
 			tableAnalizyDostawcy.Alpha_20=Strings.STrim(parent.v_SposobZaplaty.K_Kod_ze_slownika);
-			tableSLOW_TerminyZaplatyLink10.TerminZaplaty_Dni.Termin_zapl_dni=tableSLOW_TerminyZaplatyLink10.TerminZaplaty_Dni.Termin_zapl_dni;
-			tableSLOW_TerminyZaplatyLink10.SposobZaplaty=tableSLOW_TerminyZaplatyLink10.SposobZaplaty;
+			tableAnalizyDostawcy.TerminZaplaty.Termin_zapl_dni=tableSLOW_TerminyZaplatyLink10.TerminZaplaty_Dni.Termin_zapl_dni;
+			tableAnalizyDostawcy.SposobZaplaty=tableSLOW_TerminyZaplatyLink10.SposobZaplaty;
 			tableAnalizyDostawcy.Alpha_21=parent.v_TerminDostawy_dni;
 			tableAnalizyDostawcy.Wartosc.wartosc=parent.v_CenaCalkowitaPLN.wartosc;
 			// Copies the offer date up to the grandparent screen so it shows the date just saved.
