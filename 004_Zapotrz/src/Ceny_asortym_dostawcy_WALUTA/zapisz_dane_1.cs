@@ -96,9 +96,9 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA {
             // Payment-term days come from the parent's own term lookup, not from the row loaded
             // into this table in DataInitialize.
             this.tableSLOW_TerminyZaplatyLink18.TerminZaplaty_Dni.Termin_zapl_dni = parent.tableSLOW_TerminyZaplatyLink31.TerminZaplaty_Dni.Termin_zapl_dni;
-            // This assigns the field to itself, so SposobZaplaty keeps whatever DataInitialize
-            // loaded, or the empty string when no term row matched.
-            this.tableSLOW_TerminyZaplatyLink18.SposobZaplaty = this.tableSLOW_TerminyZaplatyLink18.SposobZaplaty;
+            // The record's SposobZaplaty takes whatever DataInitialize loaded from the term row,
+            // or the empty string when no term row matched.
+            this.tableAnalizyOfertyLink0.SposobZaplaty = this.tableSLOW_TerminyZaplatyLink18.SposobZaplaty;
             // The short supplier name is read from the grandparent's supplier view. It replaces
             // the empty value set for a new record.
             this.tableAnalizyOfertyLink0.NazwaSkrDostawcy = parent.parent.viewMagicSlowKthLink47.NzSkr;
