@@ -215,8 +215,8 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA_1
                 tableAnalizyDostawcy.SposobDostawy = Strings.STrim(parent.v_SosobDostawy.K_Kod_ze_slownika);
                 // The payment-method code is stored in Alpha_20.
                 tableAnalizyDostawcy.Alpha_20 = Strings.STrim(parent.v_SposobZaplaty.K_Kod_ze_slownika);
-                tableSLOW_TerminyZaplatyLink9.TerminZaplaty_Dni.Termin_zapl_dni = tableSLOW_TerminyZaplatyLink9.TerminZaplaty_Dni.Termin_zapl_dni;
-                tableSLOW_TerminyZaplatyLink9.SposobZaplaty = tableSLOW_TerminyZaplatyLink9.SposobZaplaty;
+                tableAnalizyDostawcy.TerminZaplaty.Termin_zapl_dni = tableSLOW_TerminyZaplatyLink9.TerminZaplaty_Dni.Termin_zapl_dni;
+                tableAnalizyDostawcy.SposobZaplaty = tableSLOW_TerminyZaplatyLink9.SposobZaplaty;
                 // The delivery days are written to Alpha_21 as they stand.
                 tableAnalizyDostawcy.Alpha_21 = parent.v_TerminDostawy_dni;
                 // The grandparent's offer date is kept in step with the value just stored, so the
