@@ -727,9 +727,9 @@ namespace Zapotrz.Czy_w_pelni_rozliczone_zamowie
 
 
 		/// <summary>
-		/// Loads delivery row RowNumber and the demand entry matching its Symat. Returns false only
-		/// when not in create mode and the delivery source is null or has no such row; otherwise
-		/// returns true. Handlers are unregistered first so the Read* calls and the field
+		/// Loads delivery row RowNumber and the demand entry matching its Symat. Returns false
+		/// when not in create mode and the delivery source is null or has no such row, or in create
+		/// mode for any row after the first; otherwise returns true. Handlers are unregistered first so the Read* calls and the field
 		/// assignments do not trigger LoadTableRow11tableRejestr_zapotrzebowan again. Every exit
 		/// path re-registers them.
 		/// </summary>
@@ -813,6 +813,11 @@ namespace Zapotrz.Czy_w_pelni_rozliczone_zamowie
 			}
 			else
 			{
+				if (RowNumber > 0)
+				{
+					RegisterUpdateHandlers();
+					return false;
+				}
 				tableDostawyBrutto.ResetIdentity();
 				tableRejestr_zapotrzebowanLink11.ResetIdentity();
 
