@@ -427,10 +427,11 @@ public class Daj_CeneDoPlanu_PROC
 			RET_Cena.Cena=tableCenyDoPlanuLink10.Cena.Cena;
 			RET_DataCeny.Data=tableCenyDoPlanuLink10.DataObowiazujeOD_DataCeny;
 			RET_CzyCenaZPlanu_=true;
-			// REt_CenaMin gets the planned price itself, and RET_CenaMax is left as it was on this
+			// REt_CenaMin and RET_CenaMax both get the planned price itself on this
 			// path.
 			RET_Stopa_Vat.wartosc=tableCenyDoPlanuLink10.N1.wartosc;
 			REt_CenaMin.Cena=tableCenyDoPlanuLink10.Cena.Cena;
+			RET_CenaMax.Cena=tableCenyDoPlanuLink10.Cena.Cena;
 		}
 		
 		// Fallback: the last purchase price is fetched with the item code and the current output
