@@ -622,7 +622,7 @@ namespace Zapotrz.DalriDor
 			// Builds the spreadsheet-style column letters from v_Variable_NO_Kol_2. Values below
 			// 27 give one letter, for example 1 gives "A" and 26 gives "Z". Higher values get a
 			// leading letter from the quotient by 26.
-			v_Kolumna_AK = (v_Variable_NO_Kol_2 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(v_Variable_NO_Kol_2 - 1, 26), 4, 0) + 65)) + Language.ToOldChar(((v_Variable_NO_Kol_2 - 1) % 26 + 65));
+			v_Kolumna_AK = (v_Variable_NO_Kol_2 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(v_Variable_NO_Kol_2 - 1, 26), 4, 0) + 64)) + Language.ToOldChar(((v_Variable_NO_Kol_2 - 1) % 26 + 65));
 		} /*.pr 245-Variable_List*/
 
 		// PosMax Variable Name /*.pr 245-Variable_List*/
@@ -743,7 +743,7 @@ namespace Zapotrz.DalriDor
 				v_Variable_NO_Kol_2 = tableVariables.Variable_No - parentTask.parent.v_Numer_MINUS;
 				// Must come after v_Variable_NO_Kol_2 is set, since the letters are derived from
 				// it.
-				v_Kolumna_AK = (v_Variable_NO_Kol_2 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(v_Variable_NO_Kol_2 - 1, 26), 4, 0) + 65)) + Language.ToOldChar(((v_Variable_NO_Kol_2 - 1) % 26 + 65));
+				v_Kolumna_AK = (v_Variable_NO_Kol_2 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(v_Variable_NO_Kol_2 - 1, 26), 4, 0) + 64)) + Language.ToOldChar(((v_Variable_NO_Kol_2 - 1) % 26 + 65));
 				Variable_Name = reflect.FieldName(tableVariables.Variable_No);
 				File_Name = Strings.LeftSubstring(Variable_Name, Strings.SIndexOf(Variable_Name, ".") - 1);
 				Field_Name = Strings.SSubstring(Variable_Name, Strings.SIndexOf(Variable_Name, ".") + 1, 20);
@@ -764,7 +764,7 @@ namespace Zapotrz.DalriDor
 				tableVariables.Watch = false;
 				v_Variable_NO_Kol_1 = parentTask.parent.P_AVar != 0 ? tableVariables.Variable_No - parentTask.parent.P_AVar + 1 : tableVariables.Variable_No;
 				v_Variable_NO_Kol_2 = tableVariables.Variable_No - parentTask.parent.v_Numer_MINUS;
-				v_Kolumna_AK = (v_Variable_NO_Kol_2 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(v_Variable_NO_Kol_2 - 1, 26), 4, 0) + 65)) + Language.ToOldChar(((v_Variable_NO_Kol_2 - 1) % 26 + 65));
+				v_Kolumna_AK = (v_Variable_NO_Kol_2 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(v_Variable_NO_Kol_2 - 1, 26), 4, 0) + 64)) + Language.ToOldChar(((v_Variable_NO_Kol_2 - 1) % 26 + 65));
 				Variable_Name = reflect.FieldName(tableVariables.Variable_No);
 				File_Name = Strings.LeftSubstring(Variable_Name, Strings.SIndexOf(Variable_Name, ".") - 1);
 				Field_Name = Strings.SSubstring(Variable_Name, Strings.SIndexOf(Variable_Name, ".") + 1, 20);
@@ -1101,7 +1101,7 @@ namespace Zapotrz.DalriDor
 				parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => tableVariables.Watch ? ">" : ""));
 				// Column letters here are computed on demand from v_Variable_NO_Kol_1, not read
 				// from v_Kolumna_AK.
-				parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => (v_Variable_NO_Kol_1 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(v_Variable_NO_Kol_1 - 1, 26), 4, 0) + 65)) + Language.ToOldChar(((v_Variable_NO_Kol_1 - 1) % 26 + 65))));
+				parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => (v_Variable_NO_Kol_1 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(v_Variable_NO_Kol_1 - 1, 26), 4, 0) + 64)) + Language.ToOldChar(((v_Variable_NO_Kol_1 - 1) % 26 + 65))));
 				parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => v_Kolumna_AK));
 				parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => File_Name));
 				parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchValue(() => Field_Name));
