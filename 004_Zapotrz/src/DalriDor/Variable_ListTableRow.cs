@@ -89,7 +89,7 @@ namespace Zapotrz.DalriDor
 				// to 26 only one letter is shown, so 1 gives "A" and 26 gives "Z". From 27 on a
 				// leading letter is taken from div(n - 1, 26), so 27 gives "AA" (div 1, then 0)
 				// and 53 gives "BA". Values of 0 or below fall outside this mapping.
-				EditEmpty_Name_2.SetTextIfDifferent((Table.v_Variable_NO_Kol_1 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(Table.v_Variable_NO_Kol_1 - 1, 26), 4, 0) + 65)) + Language.ToOldChar((Table.v_Variable_NO_Kol_1 - 1) % 26 + 65));
+				EditEmpty_Name_2.SetTextIfDifferent((Table.v_Variable_NO_Kol_1 < 27 ? "" : Language.ToOldChar((int)Language.NumberPart(Numbers.div(Table.v_Variable_NO_Kol_1 - 1, 26), 4, 0) + 64)) + Language.ToOldChar((Table.v_Variable_NO_Kol_1 - 1) % 26 + 65));
 				// The column code is shown only for variables numbered above the parent's
 				// v_Numer_MINUS. It starts hidden in InitializeComponent, so rows at or below that
 				// number never show it.
