@@ -506,9 +506,9 @@ namespace Zapotrz.Dane_Faktury_Daty_Sumy
            tableDostawyBruttoLink2.SyWaluty = parent.v_SyWaluty;
            tableDostawyBruttoLink2.WartoscBruttoWaluta.wartosc = parent.v_KwotaBryttoWaluty.wartosc;
            tableDostawyBruttoLink2.WartoscNettoWaluta.wartosc = parent.v_KwotaNettoWaluty.wartosc;
-           // The stored rate is foreign gross divided by PLN gross; for example, 1000 in the
-           // foreign currency against 4300 PLN gives about 0.2326.
-           tableDostawyBruttoLink2.KursWaluty = (decimal)Numbers.div(parent.v_KwotaBryttoWaluty.wartosc, parent.v_KwotaBrutto_PLN.wartosc);
+           // The stored rate is PLN gross divided by foreign gross; for example, 4300 PLN
+           // against 1000 in the foreign currency gives 4.3.
+           tableDostawyBruttoLink2.KursWaluty = (decimal)Numbers.div(parent.v_KwotaBrutto_PLN.wartosc, parent.v_KwotaBryttoWaluty.wartosc);
         }
 
         }

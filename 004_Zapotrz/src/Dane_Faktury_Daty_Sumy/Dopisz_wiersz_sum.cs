@@ -219,9 +219,9 @@ public class Dopisz_wiersz_sum
 	    tableDostawyBruttoLink11.SyWaluty = parent.parent.v_SyWaluty;
 	    tableDostawyBruttoLink11.WartoscBruttoWaluta.wartosc = parent.parent.v_KwotaBryttoWaluty.wartosc;
 	    tableDostawyBruttoLink11.WartoscNettoWaluta.wartosc = parent.parent.v_KwotaNettoWaluty.wartosc;
-	    // The stored rate is the currency gross divided by the PLN gross. For example, 250 / 1000
-	    // gives 0.25, so the value is currency units per PLN.
-	    tableDostawyBruttoLink11.KursWaluty = Numbers.div(parent.parent.v_KwotaBryttoWaluty.wartosc, parent.parent.v_KwotaBrutto_PLN.wartosc);
+	    // The stored rate is the PLN gross divided by the currency gross. For example, 1000 / 250
+	    // gives 4, so the value is PLN per currency unit.
+	    tableDostawyBruttoLink11.KursWaluty = Numbers.div(parent.parent.v_KwotaBrutto_PLN.wartosc, parent.parent.v_KwotaBryttoWaluty.wartosc);
 	    
 	}
 	void InitDatabase()
