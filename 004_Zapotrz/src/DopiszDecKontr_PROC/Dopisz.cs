@@ -103,7 +103,7 @@ namespace Zapotrz.DopiszDecKontr_PROC
 
 		/// <summary>
 		/// Runs after DataInitialize for the one processed row and overwrites every column except
-		/// LpZapisu, which comes from the lookup or stays 0 when nothing was found.
+		/// LpZapisu, which comes from the lookup or from the parent's number when nothing was found.
 		/// </summary>
 		private void RowFinalize()
 		{
@@ -268,9 +268,8 @@ namespace Zapotrz.DopiszDecKontr_PROC
 				else
 				{
 					tableDecydent_KontrolerLink0.ResetIdentity();
-					// Cleared defaults for a new row; LpZapisu stays 0 here rather than taking the
-					// parent's number.
-					tableDecydent_KontrolerLink0.LpZapisu = 0L; /*DEZ*/
+					// Cleared defaults for a new row; LpZapisu takes the parent's number.
+					tableDecydent_KontrolerLink0.LpZapisu = (long)parent.v_POM_LpZapisu; /*DEZ*/
 					tableDecydent_KontrolerLink0.TYP = "";
 					tableDecydent_KontrolerLink0.IdDecKontr.Operator = "";
 					tableDecydent_KontrolerLink0.Nazwisko_i_imie = "";
