@@ -1415,13 +1415,13 @@ public partial class Wczytaj_dostawce: Form
 	public virtual bool PerformGUI( int tabIndex, bool direction, bool keyboard )
 	{
 		// Applies when leaving the symbol field. A nonzero symbol that is missing from the
-		// dictionary and left with Esc shows a status message and returns false. Symbol 0 always
-		// passes, and with 0 the name field becomes editable.
+		// dictionary and left with any key other than Esc shows a status message and returns
+		// false. Symbol 0 always passes, and with 0 the name field becomes editable.
 		if ( tabIndex == Editv_SyKth_Konto_anal_.TabIndex + 1 )
 		{
 			if ( v_SyKth.Konto_anal_ > 0 && !vJestKTH.Tak_Nie_P )
 			{
-				if ( Strings.StrEquals( Keyboard.GetLastKey(), EventDefs.KeyEsc ) )
+				if ( !Strings.StrEquals( Keyboard.GetLastKey(), EventDefs.KeyEsc ) )
 				{
 					
 					FormStack.Stack.MainHandlers.SetStatusMessage( "Podany symbol nie występuje w słowniku dostawców" );
