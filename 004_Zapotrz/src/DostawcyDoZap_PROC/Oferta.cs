@@ -811,9 +811,10 @@ namespace Zapotrz.DostawcyDoZap_PROC
 
         private void RowInitialize()
         {
-            // Compared without trimming, so an empty or space-padded code also takes the
-            // conversion branch. Only the exact string "PLN" skips it.
-            if (!KMPRuntime.Lang.Strings.StrEquals(parent.v_SyWaluty, "PLN"))
+            // Compared on the trimmed code, as when saving, so an empty, space-padded or PLN
+            // code skips the conversion branch.
+            if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.v_SyWaluty), "") &&
+            !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(parent.v_SyWaluty), "PLN"))
             {
                 // Local net = foreign net × rate. For example, 250 × 4 = 1000.
                 parent.v_Calkowita_Netto.wartosc = parent.v_Netto_Waluta.wartosc * parent.v_Kurs;
