@@ -1492,9 +1492,9 @@ namespace Zapotrz.DostawcyDoZap_PROC
 
 			// The rate editor opens for currencies other than PLN and EUR. Those two get their
 			// rate in PerformGUI: 1 for PLN, the stored EUR parameter for EUR.
-			Editv_Kurs.Enabled = !Strings.StrEquals(v_SyWaluty, "PLN") && !Strings.StrEquals(v_SyWaluty, "EUR") || (Strings.StrEquals(v_SyWaluty, "eur") && v_Kurs_EUR_Param == 0);
-			Editv_Kurs.TabStop = !Strings.StrEquals(v_SyWaluty, "PLN") && !Strings.StrEquals(v_SyWaluty, "EUR") || (Strings.StrEquals(v_SyWaluty, "eur") && v_Kurs_EUR_Param == 0);
-			Editv_Kurs.EnabledLook = !Strings.StrEquals(v_SyWaluty, "PLN") && !Strings.StrEquals(v_SyWaluty, "EUR") || (Strings.StrEquals(v_SyWaluty, "eur") && v_Kurs_EUR_Param == 0);
+			Editv_Kurs.Enabled = !Strings.StrEquals(v_SyWaluty, "PLN") && !Strings.StrEquals(v_SyWaluty, "EUR") || (Strings.StrEquals(v_SyWaluty, "EUR") && v_Kurs_EUR_Param == 0);
+			Editv_Kurs.TabStop = !Strings.StrEquals(v_SyWaluty, "PLN") && !Strings.StrEquals(v_SyWaluty, "EUR") || (Strings.StrEquals(v_SyWaluty, "EUR") && v_Kurs_EUR_Param == 0);
+			Editv_Kurs.EnabledLook = !Strings.StrEquals(v_SyWaluty, "PLN") && !Strings.StrEquals(v_SyWaluty, "EUR") || (Strings.StrEquals(v_SyWaluty, "EUR") && v_Kurs_EUR_Param == 0);
 			Editv_Kurs.ReadOnly = executionControl.IsSelectMode;
 			decimal de27 = v_Kurs;
 			Editv_Kurs.SetValueIfDifferent(de27);
