@@ -1411,6 +1411,11 @@ namespace Zapotrz.Dostawy_MILATRO {
                 this.tableAnalizyLink34.SetWhereFilter("(RokZamow = @RokZamowMin) AND (NrZamow = @NrZamowMin)");
                 this.tableAnalizyLink34.SetOrder(this.tableAnalizyLink34.GetKey(6, true));
                 this.DataSource34tableAnalizy = this.tableAnalizyLink34.GetSource();
+                this.tableRejestr_zapotrzebowanLink40.SetFields("RokAnalizy,NrAnalizy,SyMat,Rok,NrZap,LpZap,NrWniosku");
+                this.tableRejestr_zapotrzebowanLink40.CreateTable();
+                this.tableRejestr_zapotrzebowanLink40.SetWhereFilter("(RokAnalizy = @RokAnalizyMin) AND (NrAnalizy = @NrAnalizyMin)");
+                this.tableRejestr_zapotrzebowanLink40.SetOrder(this.tableRejestr_zapotrzebowanLink40.GetKey(6, true));
+                this.DataSource40tableRejestr_zapotrzebowan = this.tableRejestr_zapotrzebowanLink40.GetSource();
                 this.viewMagicSlowKthLink49.SetFields("RdAnalityk,Anal,NzSkr");
                 this.viewMagicSlowKthLink49.CreateTable();
                 this.viewMagicSlowKthLink49.SetWhereFilter("(RdAnalityk = @RdAnalitykMin) AND (Anal = @AnalMin)");
