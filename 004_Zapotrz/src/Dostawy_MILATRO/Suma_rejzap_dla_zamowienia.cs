@@ -79,7 +79,7 @@ namespace Zapotrz.Dostawy_MILATRO
 		private void TaskInitialize()
 		{
 
-			parent.v_WartoscSzacNetPLN = parent.PNrZam/*Description=*/;
+			parent.v_WartoscSzacNetPLN = (decimal)0 /*Description=*/;
 		}
 
 		private void RowInitialize()
