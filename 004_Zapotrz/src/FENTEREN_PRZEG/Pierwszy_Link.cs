@@ -301,7 +301,7 @@ namespace Zapotrz.FENTEREN_PRZEG
 
         /// <summary>
         /// Later blocks overwrite earlier ones, so when several lookups hit, the order of
-        /// precedence is v_S, then v_SPlusW, then v_ostatnik. If none hit, the parent's three
+        /// precedence is v_SPlusW, then v_S, then v_ostatnik. If none hit, the parent's three
         /// fields are left untouched.
         /// </summary>
         private void RowInitialize()
@@ -320,9 +320,9 @@ namespace Zapotrz.FENTEREN_PRZEG
                 parent.v_WyrCen.wyroznik_ceny_Z = tableW_AsortymentyLink1.WyrCen.wyroznik_ceny_Z;
                 parent.v_Nazwa.NZ_asortymentu = tableW_AsortymentyLink1.NaSort.NZ_asortymentu;
             }
-            // The first-code-at-or-after lookup comes last and wins over the exact match. Moving
-            // these blocks changes which item the screen receives.
-            if(v_S == true)
+            // The first-code-at-or-after lookup comes last but applies only when the exact match
+            // missed. Moving these blocks changes which item the screen receives.
+            if(v_S == true && v_SPlusW == false)
             {
                 parent.v_SyMat.SY_asortymentu_Z = tableW_AsortymentyLink10.SyAsort.SY_asortymentu_Z;
                 parent.v_WyrCen.wyroznik_ceny_Z = tableW_AsortymentyLink10.WyrCen.wyroznik_ceny_Z;
