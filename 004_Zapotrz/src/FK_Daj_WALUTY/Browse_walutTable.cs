@@ -518,8 +518,7 @@ public class Browse_walutTable : System.Windows.Forms.UserControl
     }
     /// <summary>
     /// Rebuilds the country lookup and the link tables only once after dbInit is set, on first use
-    /// or after ResetData. The rate source is cleared here and is not recreated in this method, so
-    /// the rate lookups skip while it stays null.
+    /// or after ResetData. The rate lookup source is rebuilt here in the same way.
     /// </summary>
     void InitializeData()
     {
@@ -542,6 +541,11 @@ public class Browse_walutTable : System.Windows.Forms.UserControl
             tablePanstwaLink6.SetWhereFilter("(SyKraj = @SyKrajMin)");
             tablePanstwaLink6.SetOrder(tablePanstwaLink6.GetKey((int)1, true));
             DataSource6tablePanstwa = tablePanstwaLink6.GetSource();
+            tableZP_Kursy_walutLink10.SetFields("Waluta,Bank,DataKursu,KursSredni");
+            tableZP_Kursy_walutLink10.CreateTable();
+            tableZP_Kursy_walutLink10.SetWhereFilter("(Waluta = @WalutaMin) AND (Bank = @BankMin)");
+            tableZP_Kursy_walutLink10.SetOrder(tableZP_Kursy_walutLink10.GetKey((int)1, false));
+            DataSource10tableZP_Kursy_walut = tableZP_Kursy_walutLink10.GetSource();
             dbInit = false;
         }
         // The filter is sized from the current row count of the currency source. It depends on
