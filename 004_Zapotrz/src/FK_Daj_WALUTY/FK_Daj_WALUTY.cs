@@ -316,7 +316,7 @@ namespace Zapotrz.FK_Daj_WALUTY
     public virtual void Run(string ParamRET_Symbol_Waluty)
     {
       // The field is written directly, so no change event fires and no dirty flag is set.
-      // TaskInitialize clears the value to "" anyway before anything reads it.
+      // TaskInitialize keeps this value as the previous symbol and then clears the result to "".
       field_RET_Symbol_Waluty = Language.ZeroStr(ParamRET_Symbol_Waluty, FormatRET_Symbol_Waluty);
       Run();
     }
@@ -340,6 +340,7 @@ namespace Zapotrz.FK_Daj_WALUTY
     {
       // The result is cleared before the child tasks run. TaskFinalize then treats an empty symbol
       // as meaning that nothing was picked.
+      string passedSymbol = RET_Symbol_Waluty;
       RET_Symbol_Waluty = "";
       TaskSprwAktywne = SprwAktywne.Provide(this);
       TaskSprwAktywne.Run();
@@ -354,9 +355,8 @@ namespace Zapotrz.FK_Daj_WALUTY
       }
       if(v_Sa_aktywne_waluty)
       {
-        // The current result is kept before browsing. After the clearing above it is empty, unless
-        // SprwAktywne or dopisz_EUR_USD_CHF_ changed it through the parent.
-        v_Poprzednia_Waluta = RET_Symbol_Waluty;
+        // The symbol passed in is kept before browsing, so it can be restored if nothing is chosen.
+        v_Poprzednia_Waluta = passedSymbol;
         v_Czy_Range_na_aktywne.Tak_Nie_P = true;
         // Any earlier browse task is terminated before it is replaced, so two browse tasks never
         // stay attached at once.
