@@ -13,7 +13,7 @@ namespace Zapotrz.Tests.Programs
 {
     /// <summary>
     /// "Waluty i kursy walut" (FK_Daj_WALUTY, run as the menu runs it) on an empty data folder: with
-    /// no active currency it writes EUR, CHF, USD and GPB as active rows; the flag that opens the
+    /// no active currency it writes EUR, CHF, USD and GBP as active rows; the flag that opens the
     /// browse is read before they are written, so it says that every currency is inactive.
     /// </summary>
     [Collection("Database")]
@@ -44,7 +44,7 @@ namespace Zapotrz.Tests.Programs
                 written.Add(Strings.STrim(table.SyWal));
             }
             written.Sort();
-            Assert.Equal(new[] { "CHF", "EUR", "GPB", "USD" }, written);
+            Assert.Equal(new[] { "CHF", "EUR", "GBP", "USD" }, written);
         }
 
         /// <summary>

@@ -285,8 +285,8 @@ namespace Zapotrz.FK_Daj_WALUTY
          if (DataSource21tableBWWALUTY != null) {
             // Lookup through link 21 using the literal symbol given here; the default row below is
             // stored under this same string.
-            DataSource21tableBWWALUTY.AddQuery("SyWalMin", tableBWWALUTYLink21.PrepareSyWal("GPB"));
-            DataSource21tableBWWALUTY.AddQuery("SyWalMax", tableBWWALUTYLink21.PrepareSyWal("GPB"));
+            DataSource21tableBWWALUTY.AddQuery("SyWalMin", tableBWWALUTYLink21.PrepareSyWal("GBP"));
+            DataSource21tableBWWALUTY.AddQuery("SyWalMax", tableBWWALUTYLink21.PrepareSyWal("GBP"));
             DataSource21tableBWWALUTY.ReinitSource();
          }
 
@@ -303,7 +303,7 @@ namespace Zapotrz.FK_Daj_WALUTY
                // new record
                tableBWWALUTYLink21.ResetIdentity();
                // Defaults used only when no row with this SyWal was found.
-               tableBWWALUTYLink21.SyWal = "GPB";
+               tableBWWALUTYLink21.SyWal = "GBP";
                tableBWWALUTYLink21.NaWal = "funt brytyjski";
                tableBWWALUTYLink21.JednPrzel = 1;
                tableBWWALUTYLink21.Aktywny = true;
