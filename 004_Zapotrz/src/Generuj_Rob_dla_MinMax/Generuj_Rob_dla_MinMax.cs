@@ -1024,10 +1024,10 @@ namespace Zapotrz.Generuj_Rob_dla_MinMax
                 tableWydzMiMa.SyMat = this.ProgZapas_dla_Fenrarix_SyMat.PAR_SyMat.SY_asortymentu_Z;
 
 
-                // The quantity on order is only computed when stock on hand alone is below Min.
-                // Otherwise v_IloZam stays 0 from RowInitialize, so in mode 2 the Max test then
-                // uses stock on hand only.
-                if (v_IloMag.ilosc < tableFENTERENMiMaLink15.Min.ilosc)
+                // The quantity on order is only computed when stock on hand alone is below the
+                // limit of the chosen mode (Min in mode 1, Max otherwise). Otherwise v_IloZam
+                // stays 0 from RowInitialize, which cannot change the outcome of the tests below.
+                if (v_IloMag.ilosc < (v_P_Min_czy_Max == 1 ? tableFENTERENMiMaLink15.Min.ilosc : tableFENTERENMiMaLink15.Max.ilosc))
                 {
                     if (ProgObliczIloZam_IloDost_AF != null)
                     {
