@@ -264,13 +264,22 @@ tableRejestr_zapotrzebowanLink5.Write();
             if(DataSource0tableFenteren != null)
                  DataSource0tableFenteren.ReinitSource();
         
-            // Only the first tableFenteren row in key-2 order is used. With no row, the symbol is
-            // empty and the markup and VAT are 0.
+            // Only the tableFenteren row whose symbol matches the current item is used. With no
+            // such row, the symbol is empty and the markup and VAT are 0.
+            int rowF = 0;
             if (DataSource0tableFenteren != null)
-            if(DataSource0tableFenteren.HasRow(0))
+                while (DataSource0tableFenteren.HasRow(rowF))
+                {
+                    tableFenterenLink0.ReadSyMat(DataSource0tableFenteren.ReadRow(rowF));
+                    if (Strings.StrEquals(tableFenterenLink0.SyMat.SY_asortymentu_Z, parent.tableROB_Stany_min_max.SyMat.SY_asortymentu_Z))
+                        break;
+                    rowF++;
+                }
+            if (DataSource0tableFenteren != null)
+            if(DataSource0tableFenteren.HasRow(rowF))
             {
                 
-                DataRowView row0 = DataSource0tableFenteren.ReadRow(0);
+                DataRowView row0 = DataSource0tableFenteren.ReadRow(rowF);
                     
                 tableFenterenLink0.ReadIdentity(row0);
                 tableFenterenLink0.ReadSyMat(row0);
