@@ -70,7 +70,7 @@ namespace Zapotrz.Generuj_Rob_dla_MinMax
         /// </summary>
         private Zapotrz.Model.Datawartosc data_v_WartoscOgBrowse = new Zapotrz.Model.Datawartosc();
         /// <summary>
-        /// The current row's value as it was when the row was entered. PerformGUI subtracts it, so
+        /// The current row's value as last counted in the total. PerformGUI subtracts it, so
         /// each recalculation replaces that row's share of the total instead of adding to it.
         /// </summary>
         private Zapotrz.Model.Datawartosc data_v_wartoscOld = new Zapotrz.Model.Datawartosc();
@@ -948,6 +948,7 @@ namespace Zapotrz.Generuj_Rob_dla_MinMax
                     tableROB_Stany_min_max.OdchylMax.ilosc);
                     v_WartoscOgBrowse.wartosc = v_WartoscOgBrowse.wartosc + 
                     tableROB_Stany_min_max.wartosc.wartosc - v_wartoscOld.wartosc;
+                    v_wartoscOld.wartosc = tableROB_Stany_min_max.wartosc.wartosc;
                 }
 
                 ProcessKeys(true);
