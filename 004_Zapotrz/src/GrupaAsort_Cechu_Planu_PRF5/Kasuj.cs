@@ -188,9 +188,11 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5 {
     }
 
     private void RowInitialize() {
-      // The default answer for the delete prompt is the opposite of the plan check, so a group
-      // used by plan entries is offered as "keep".
-      v_Kasowac_ = !v_Jest_plan_dla_grupy;
+      // The default answer is the opposite of the plan check, so a group used by plan entries is
+      // kept; it applies only when no delete prompt has given an answer.
+      if (ProgiTN_decyzja == null) {
+        v_Kasowac_ = !v_Jest_plan_dla_grupy;
+      }
     }
 
     private void InitDatabase() {
