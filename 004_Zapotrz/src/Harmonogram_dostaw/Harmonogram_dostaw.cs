@@ -599,6 +599,8 @@ namespace Zapotrz.Harmonogram_dostaw {
 					TaskUtworz_ROB.ProcessKeys(sendKeyBack);
 				if (TaskDrukowanie != null)
 					TaskDrukowanie.ProcessKeys(sendKeyBack);
+				if (TaskF5 != null)
+					TaskF5.ProcessKeys(sendKeyBack);
 				if (Taskok != null)
 					Taskok.ProcessKeys(sendKeyBack);
 				if (ProgiNazwa_ROB_losowy != null)
