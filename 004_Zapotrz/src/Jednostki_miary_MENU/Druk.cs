@@ -149,9 +149,9 @@ namespace Zapotrz.Jednostki_miary_MENU {
 		public virtual Boolean RowLoadData(Int32 RowNumber) {
 			executionControl.DisableKeys = true;
 			Boolean res;
-			// CurrentDataRow starts at -1, so only the first call reads a row; every later call
-			// returns false and the loop in Run stops after a single pass.
-			if (executionControl.CurrentDataRow!=-1&&true) {
+			// CurrentDataRow starts at -1; in create mode only the first call reads a row and every
+			// later call returns false, so the loop in Run stops after a single pass.
+			if (executionControl.CurrentDataRow!=-1&&executionControl.IsCreateMode) {
 				executionControl.DisableKeys = false;
 				return false;
 			}
