@@ -180,14 +180,13 @@ namespace Zapotrz.Kasuj_ParOper_FAX_Email
 
 		public virtual bool RowLoadData(int RowNumber)
 		{
-			bool rv, ek = true;
+			bool rv, ek = false;
 			executionControl.DisableKeys = true; // task
 
 			// verify if already processed
 			ek = ek || Keyboard.PoolEscKey(); // ignore
-			// Unlike the parent, this check short-circuits on the first pass too: ek is true, so
-			// once row 0 has set CurrentDataRow, later rows end the loop, unless ExecutionControl
-			// changes CurrentDataRow.
+			// This check ends the loop only when the Esc key is pressed after a row has been
+			// processed.
 			if (executionControl.CurrentDataRow != -1 && ek)
 			{
 				executionControl.DisableKeys = false;
