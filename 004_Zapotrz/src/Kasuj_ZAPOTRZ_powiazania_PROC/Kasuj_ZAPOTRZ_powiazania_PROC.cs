@@ -234,8 +234,8 @@ namespace Zapotrz.Kasuj_ZAPOTRZ_powiazania_PROC
 
 
 	/// <summary>
-	/// Deletes reservation rows for the parent's year with NrZapotrzebowania between P_NrWniosku
-	/// and P_NrZapotrz and Rezerwacja set to true; unlike Kas_HistUwagi, Escape stops the loop.
+	/// Deletes reservation rows for the parent's year with NrZapotrzebowania equal to
+	/// P_NrZapotrz and Rezerwacja set to true; unlike Kas_HistUwagi, Escape stops the loop.
 	/// </summary>
 	public class Kas_rezerwacje 
 	{
@@ -291,7 +291,7 @@ namespace Zapotrz.Kasuj_ZAPOTRZ_powiazania_PROC
 	        tableFenrarixRezerwacja.SetFields("OperatorRezerwuje,RokZapotrzebowania,NrZapotrzebowania,LpZapotrzebowania,Rezerwacja,LpZapisu");
 	        tableFenrarixRezerwacja.CreateTable();
 	        // Rows are matched by exact year and reserved flag, and by an inclusive number range
-	        // whose ends come from two different parent fields.
+	        // whose ends both come from P_NrZapotrz.
 	        tableFenrarixRezerwacja.SetWhereFilter(
 			"(RokZapotrzebowania = @RokZapotrzebowaniaMin)" +
 			" AND (NrZapotrzebowania >= @NrZapotrzebowaniaMin)" +
@@ -306,9 +306,8 @@ namespace Zapotrz.Kasuj_ZAPOTRZ_powiazania_PROC
 	        {
 	        	DataSourcetableFenrarixRezerwacja.AddQuery("RokZapotrzebowaniaMin", tableFenrarixRezerwacja.PrepareRokZapotrzebowania(parent.P_Rok.Rok));
 	DataSourcetableFenrarixRezerwacja.AddQuery("RokZapotrzebowaniaMax", tableFenrarixRezerwacja.PrepareRokZapotrzebowania(parent.P_Rok.Rok));
-	// The lower bound uses P_NrWniosku while the upper uses P_NrZapotrz; if the lower exceeds the
-	// upper the range is empty and nothing is deleted.
-	DataSourcetableFenrarixRezerwacja.AddQuery("NrZapotrzebowaniaMin", tableFenrarixRezerwacja.PrepareNrZapotrzebowania(parent.P_NrWniosku));
+	// Both bounds use P_NrZapotrz, so only the reservations of this requisition are matched.
+	DataSourcetableFenrarixRezerwacja.AddQuery("NrZapotrzebowaniaMin", tableFenrarixRezerwacja.PrepareNrZapotrzebowania(parent.P_NrZapotrz));
 	DataSourcetableFenrarixRezerwacja.AddQuery("NrZapotrzebowaniaMax", tableFenrarixRezerwacja.PrepareNrZapotrzebowania(parent.P_NrZapotrz));
 	// Only rows still flagged as reserved are picked; the Max entries are not referenced by the
 	// filter.
