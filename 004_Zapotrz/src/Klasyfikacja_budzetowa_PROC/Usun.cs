@@ -157,9 +157,9 @@ namespace Zapotrz.Klasyfikacja_budzetowa_PROC
 			executionControl.DisableKeys = true;
 
 			bool GetRowDataResult;
-			// cancel_load is always true, so the loop stops after row 0 even if more rows match
-			// the year and number.
-			bool cancel_load = true;
+			// cancel_load is true only in create mode, where DataInitialize reads nothing, so that
+			// mode stops after row 0; other modes visit every row matching the year and number.
+			bool cancel_load = executionControl.IsCreateMode;
 			
 			// Get escape key
 			cancel_load = cancel_load || Keyboard.PoolEscKey();
@@ -203,7 +203,7 @@ namespace Zapotrz.Klasyfikacja_budzetowa_PROC
 				{
 					return false;
 				}
-				// Reads by RowNumber, not a fixed 0, but the loop above never gets past row 0.
+				// Reads by RowNumber, not a fixed 0, so each matching row is read in turn.
 				if (!DataSourcetableRejestr_ZapotrzUmowy.HasRow(RowNumber))
 				{
 					return false;
