@@ -228,14 +228,15 @@ namespace Zapotrz.Kontrola_CEN_PROC {
 				tableRejestr_zapotrzebowan.ReadPlanFinansowy(row);
 				tableRejestr_zapotrzebowan.ReadNrWniosku(row);
 				tableRejestr_zapotrzebowan.ReadLpPozGlPlan(row);
-				// The working table is re-queried for every row, and only its first row (index 0)
-				// is read.
+				// The working table is re-queried for every row, and only the row linked to the
+				// current register item (year, number and item) is read.
 				if (DataSource13tableROB_Zapotrzebowania != null) {
 					DataSource13tableROB_Zapotrzebowania.ReinitSource();
 				}
 				if (DataSource13tableROB_Zapotrzebowania != null) {
-					if (DataSource13tableROB_Zapotrzebowania.HasRow(0)) {
-						DataRowView row13 = DataSource13tableROB_Zapotrzebowania.ReadRow(0);
+					int link13 = FindLinkedRow13();
+					if (link13 >= 0) {
+						DataRowView row13 = DataSource13tableROB_Zapotrzebowania.ReadRow(link13);
 						tableROB_ZapotrzebowaniaLink13.ReadIdentity(row13);
 						tableROB_ZapotrzebowaniaLink13.ReadRokZapotrz(row13);
 						tableROB_ZapotrzebowaniaLink13.ReadNrZapotrz(row13);
@@ -328,6 +329,23 @@ namespace Zapotrz.Kontrola_CEN_PROC {
 				}
 			}
 			return true;
+		}
+		
+		private int FindLinkedRow13() {
+			int i = 0;
+			while (DataSource13tableROB_Zapotrzebowania.HasRow(i)) {
+				DataRowView candidate = DataSource13tableROB_Zapotrzebowania.ReadRow(i);
+				tableROB_ZapotrzebowaniaLink13.ReadRokZapotrz(candidate);
+				tableROB_ZapotrzebowaniaLink13.ReadNrZapotrz(candidate);
+				tableROB_ZapotrzebowaniaLink13.ReadLpZapotrz(candidate);
+				if (object.Equals(tableROB_ZapotrzebowaniaLink13.RokZapotrz.Rok, tableRejestr_zapotrzebowan.Rok)
+					&& object.Equals(tableROB_ZapotrzebowaniaLink13.NrZapotrz, tableRejestr_zapotrzebowan.NrZap)
+					&& object.Equals(tableROB_ZapotrzebowaniaLink13.LpZapotrz, tableRejestr_zapotrzebowan.LpZap)) {
+					return i;
+				}
+				i++;
+			}
+			return -1;
 		}
 		
 		/// <summary>
