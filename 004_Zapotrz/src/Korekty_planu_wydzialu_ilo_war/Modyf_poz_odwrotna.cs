@@ -70,12 +70,12 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
 
       ProgLink_PlanFinWYDZIALSUMY_PR.Run(
         parent.parent.parent.P_Rok.Rok,
-        parent.parent.v_NrPlanu,
+        tablePlan_ZakupowLink0.NrPlanuFin.K_Kod_ze_slownika,
         tablePlan_ZakupowLink0.WYDZIAL.K_Kod_ze_slownika,
         tablePlan_ZakupowLink0.Miesiac,
         -parent.parent.v_wartosc.wartosc);
       parent.parent.parent.P_Rok.Rok = ProgLink_PlanFinWYDZIALSUMY_PR.P_Rok.Rok;
-      parent.parent.v_NrPlanu = ProgLink_PlanFinWYDZIALSUMY_PR.P_NrPlanuFin.K_Kod_ze_slownika;
+      tablePlan_ZakupowLink0.NrPlanuFin.K_Kod_ze_slownika = ProgLink_PlanFinWYDZIALSUMY_PR.P_NrPlanuFin.K_Kod_ze_slownika;
       tablePlan_ZakupowLink0.WYDZIAL.K_Kod_ze_slownika = ProgLink_PlanFinWYDZIALSUMY_PR.P_Wydzial.K_Kod_ze_slownika;
       tablePlan_ZakupowLink0.Miesiac = ProgLink_PlanFinWYDZIALSUMY_PR.P_Miesiac;
     }
@@ -189,6 +189,7 @@ namespace Zapotrz.Korekty_planu_wydzialu_ilo_war {
           tablePlan_ZakupowLink0.Miesiac = 0;
           tablePlan_ZakupowLink0.WartoLc.wartosc = 0;
           tablePlan_ZakupowLink0.NrPlanuFin.K_Kod_ze_slownika = "";
+          return false;
         }
       }
 
