@@ -408,9 +408,9 @@ namespace Zapotrz.Link_PlanZakWYDZIALSUMY_PR
 		}
 		
 		/// <summary>
-		/// Adds the planned amount to the department summary (link13) and the plant-wide summary
-		/// (link23). For example, a stored 1500.00 plus 250.00 becomes 1750.00, and a newly seeded
-		/// row becomes 250.00.
+		/// Adds the planned amount to the department summary (link13), the plant-wide summary
+		/// (link23) and the item-level row (link33). For example, a stored 1500.00 plus 250.00
+		/// becomes 1750.00, and a newly seeded row becomes 250.00.
 		/// </summary>
 		private void RowInitialize()
 		{
@@ -419,6 +419,8 @@ namespace Zapotrz.Link_PlanZakWYDZIALSUMY_PR
 			tablePlan_ZakupowLink13.WartoLc.wartosc = tablePlan_ZakupowLink13.WartoLc.wartosc + P_Kwota_do_planu.wartosc;
 			
 			tablePlan_ZakupowLink23.WartoLc.wartosc = tablePlan_ZakupowLink23.WartoLc.wartosc + P_Kwota_do_planu.wartosc;
+			
+			tablePlan_ZakupowLink33.WartoLc.wartosc = tablePlan_ZakupowLink33.WartoLc.wartosc + P_Kwota_do_planu.wartosc;
 		}
 		
 		/// <summary>
