@@ -113,6 +113,7 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC {
 		private void RowFinalize() 
 		{ 
 			// #UserDataValidation: start 
+			var statusRPrzed = tableRejestr_zapotrzebowan.Status_R; 
 			if(parent.parent.v_BLAD_StatusuOrganizator == false)
 			{
 				tableRejestr_zapotrzebowan.Osoba_Akceptuje = ""; 
@@ -129,9 +130,8 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC {
 				tableRejestr_zapotrzebowan.DataDecydent.Data_string = ""; 
 				tableRejestr_zapotrzebowan.DataKontroler.Data_string = ""; 
 				tableRejestr_zapotrzebowan.DataWydr.Data_string = ""; 
-				// Zeroing Status_R here happens before the check below. So in this branch the
-				// Status_R < 99 test always passes, and the reversal then depends only on the
-				// operator action number.
+				// Zeroing Status_R here happens before the check below, so the check uses the
+				// Status_R value as it was read from the record.
 				tableRejestr_zapotrzebowan.Status_R = 0; 
 				// Marks the record as withdrawn with "odw " plus the trimmed, upper-cased current
 				// user name. For user "jkowal" the status becomes "odw JKOWAL".
@@ -146,7 +146,7 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC {
 			}
 			// The cost is reversed only for records still below status 99 and only when the
 			// operator action number is above 3. Otherwise the plan is left untouched.
-			if(tableRejestr_zapotrzebowan.Status_R < 99 &&  parent.parent.parent.v_NR_Akcji_P_Jaki_Operator > 3)
+			if(statusRPrzed < 99 &&  parent.parent.parent.v_NR_Akcji_P_Jaki_Operator > 3)
 			{
 				// A new instance is created for every qualifying row, so ProgZapisz_Wykonanie_PFW
 				// holds the one from the last reversal. It stays null if no row qualified.

@@ -118,6 +118,7 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
       /// </summary>
       private void RowFinalize()
       {
+         int statusRPrzed = tableRejestr_zapotrzebowan.Status_R;
          if (parent.parent.parent.v_BLAD_StatusuOrganizator==false)         
          {
             // Full withdrawal: all signatures, operators and dates are blanked and Status_R goes
@@ -149,10 +150,8 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
             tableRejestr_zapotrzebowan.Osoba_Organizator = "";
             tableRejestr_zapotrzebowan.DataOrganizator.Data_string = "";
          }
-         // This test runs after the clearing above. After a full withdrawal Status_R is already 0,
-         // so only the operator action number decides. After an organiser-only withdrawal the
-         // stored Status_R is tested as it is.
-         if ((tableRejestr_zapotrzebowan.Status_R < 99) && (parent.parent.parent.parent.v_NR_Akcji_P_Jaki_Operator > 3))         
+         // This test uses Status_R as it was read, before the clearing above.
+         if ((statusRPrzed < 99) && (parent.parent.parent.parent.v_NR_Akcji_P_Jaki_Operator > 3))         
          {
             // A new instance is provided for each qualifying row. Only the last one stays in the
             // field for Terminate, CloseForm and ProcessKeys.
