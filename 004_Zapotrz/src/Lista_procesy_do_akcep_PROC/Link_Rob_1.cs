@@ -9,7 +9,7 @@ using System.Data;
 namespace Zapotrz.Lista_procesy_do_akcep_PROC
 {
 	/// <summary>
-	/// Writes 99 into Num_3.Obroty on ROB records whose Kl11 and Kl12 equal the grandparent's
+	/// Writes 99 (or 1 when P_Zatrzymanie_ is false) into Num_3.Obroty on ROB records whose Kl11 and Kl12 equal the grandparent's
 	/// record and whose Kl13 lies between the parent's v_Od_Nr and v_Do_Nr.
 	/// </summary>
 	public class Link_Rob_1
@@ -147,7 +147,7 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 			if ((P_Zatrzymanie_ == false))
 			{
 				/* @see Design: 1#CONSEQUENCE12 */
-				tableROB_Ogolny_z_Typem.Num_3.Obroty = 99;
+				tableROB_Ogolny_z_Typem.Num_3.Obroty = 1;
 			}
 		}
 		
