@@ -1548,10 +1548,9 @@ namespace Zapotrz
 					// the previous step is signed, and the operator's own step is still unsigned.
 					if (v_WarRange && v_WarPoprzedniPodpis && v_WarAktualnyPodpis)
 					{
-						// The ternary binds looser than &&. So print-only runs test only the
-						// organiser condition, and other runs need both the print and the
-						// paper-signature conditions.
-						if (parent.parent.P_CzyTylkoWydruk ? v_WarPodpisOrganizator : v_WarPWydrukPapier && v_WarPodpisPapierowy)
+						// In print-only runs no organiser may have signed and no print date may be
+						// set; other runs need both the print and the paper-signature conditions.
+						if (parent.parent.P_CzyTylkoWydruk ? v_WarPodpisOrganizator && v_WarPWydrukPapier : v_WarPWydrukPapier && v_WarPodpisPapierowy)
 						{
 							// Marks on the grandparent that at least one requisition was passed
 							// on. This happens before the write task runs, so it is set even if

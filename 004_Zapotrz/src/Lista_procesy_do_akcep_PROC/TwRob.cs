@@ -1177,9 +1177,9 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 				// and the current step is still unsigned.
 				if(v_WarRange&&v_WarPoprzedniPodpis&&v_WarAktualnyPodpis)
 					{
-					// In print-only mode the only extra test is that no organiser has signed;
+					// In print-only mode no organiser may have signed and no print date may be set;
 					// otherwise the paper-print and paper-signature conditions must both hold.
-					if(parent.parent.P_CzyTylkoWydruk?v_WarPodpisOrganizator:v_WarPWydrukPapier&&v_WarPodpisPapierowy)
+					if(parent.parent.P_CzyTylkoWydruk?v_WarPodpisOrganizator&&v_WarPWydrukPapier:v_WarPWydrukPapier&&v_WarPodpisPapierowy)
 						{
 						// Raised for the parent so it knows at least one record was written; it is
 						// never reset here.
