@@ -232,6 +232,7 @@ public class ZatrzymanieWniosku
         }
       if (v_POM_Log == true)
         {
+        bool czyZatrzymanie = v_POM_Zatrzymanie_;
         // Any earlier instance is terminated before being replaced, so two live copies never stay
         // on the form stack.
         if (ProgiCentr != null)
@@ -264,8 +265,8 @@ public class ZatrzymanieWniosku
           // 12, NrWniosku 0, NrZap 345 gives "Wniosek nr 12/345".
           ProgPowiadomOper_Typ_Tyt_Tresc.Run(parent.tableRejestr_zapotrzebowanLink30.OperAkcept.Operator, 
              "99", 
-             "Wniosek nr " + Language.Str(parent.tableROB_Ogolny_z_Typem.N1.Obroty, "####") + "/" + Language.Str(parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.tableRejestr_zapotrzebowanLink30.NrZap, "#####") + " zatrzymał " + parent.tableTablicaProcesowUserLink69.Wykonawca, 
-             "Wniosek nie będzie realizowany", 
+             "Wniosek nr " + Language.Str(parent.tableROB_Ogolny_z_Typem.N1.Obroty, "####") + "/" + Language.Str(parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.tableRejestr_zapotrzebowanLink30.NrZap, "#####") + (czyZatrzymanie ? " zatrzymał " : " wznowił ") + parent.tableTablicaProcesowUserLink69.Wykonawca, 
+             czyZatrzymanie ? "Wniosek nie będzie realizowany" : "Wniosek będzie realizowany", 
              (int) parent.tableROB_Ogolny_z_Typem.N1.Obroty, parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.tableRejestr_zapotrzebowanLink30.NrZap);
           }
         // The registering operator is always notified after a confirmed change, whatever the
@@ -275,8 +276,8 @@ public class ZatrzymanieWniosku
         // reachable for Terminate and ProcessKeys.
         ProgPowiadomOper_Typ_Tyt_Tresc.Run(parent.tableRejestr_zapotrzebowanLink30.OperRej,
            "99", 
-           "Wniosek nr " + Language.Str(parent.tableROB_Ogolny_z_Typem.N1.Obroty, "####") + "/" + Language.Str(parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.tableRejestr_zapotrzebowanLink30.NrZap, "#####") + " zatrzymał " + parent.tableTablicaProcesowUserLink69.Wykonawca, 
-           "Wniosek nie będzie realizowany",
+           "Wniosek nr " + Language.Str(parent.tableROB_Ogolny_z_Typem.N1.Obroty, "####") + "/" + Language.Str(parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.tableRejestr_zapotrzebowanLink30.NrZap, "#####") + (czyZatrzymanie ? " zatrzymał " : " wznowił ") + parent.tableTablicaProcesowUserLink69.Wykonawca, 
+           czyZatrzymanie ? "Wniosek nie będzie realizowany" : "Wniosek będzie realizowany",
            (int) parent.tableROB_Ogolny_z_Typem.N1.Obroty, parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.tableRejestr_zapotrzebowanLink30.NrZap);
         }
       }
