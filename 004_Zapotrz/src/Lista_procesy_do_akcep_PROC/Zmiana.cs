@@ -29,6 +29,7 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 //--Common Fields
 		public Zapotrz.PowiadomOper_Typ_Tyt_Tresc.PowiadomOper_Typ_Tyt_Tresc ProgPowiadomOper_Typ_Tyt_Tresc;
 		public TableRejestr_zapotrzebowan tableRejestr_zapotrzebowan = new TableRejestr_zapotrzebowan();
+		private string v_OperAkceptPrzed = "";
 
 		// Constructor
 		public Zmiana()
@@ -101,14 +102,14 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 			// The approver is notified only when they differ from the registering operator
 			// (compared after trimming) and the operator type is not "I"; otherwise the single
 			// notice below is enough.
-			if (!(Strings.StrEquals(Strings.STrim(tableRejestr_zapotrzebowan.OperAkcept.Operator), Strings.STrim(tableRejestr_zapotrzebowan.OperRej)) || Strings.StrEquals(this.parent.parent.parent.P_Jaki_Operator, "I")))
+			if (!(Strings.StrEquals(Strings.STrim(v_OperAkceptPrzed), Strings.STrim(tableRejestr_zapotrzebowan.OperRej)) || Strings.StrEquals(this.parent.parent.parent.P_Jaki_Operator, "I")))
 			{
 				ProgPowiadomOper_Typ_Tyt_Tresc = Zapotrz.PowiadomOper_Typ_Tyt_Tresc.PowiadomOper_Typ_Tyt_Tresc.Provide(this);
 				// The title shows the year with four digits and the request number with five,
 				// using NrWniosku when it is positive and NrZap otherwise; for example year 2024
 				// and NrWniosku 0 with NrZap 17 give "Wniosek nr 2024/17" as formatted by those
 				// masks.
-				ProgPowiadomOper_Typ_Tyt_Tresc.Run(tableRejestr_zapotrzebowan.OperAkcept.Operator, "98", "Wniosek nr " + Language.Str(parent.parent.tableROB_Ogolny_z_Typem.N1.Obroty, "####") + "/" + Language.Str(parent.parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.parent.tableRejestr_zapotrzebowanLink30.NrZap, "#####") + " przekierował na inną ścieżkę akceptacji" + parent.parent.tableTablicaProcesowUserLink79.Wykonawca, "Należy zapoznać się z uwagami, uzupełnić wniosek i ponownie podpisać", (int?)parent.parent.tableROB_Ogolny_z_Typem.N1.Obroty, parent.parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.parent.tableRejestr_zapotrzebowanLink30.NrZap);
+				ProgPowiadomOper_Typ_Tyt_Tresc.Run(v_OperAkceptPrzed, "98", "Wniosek nr " + Language.Str(parent.parent.tableROB_Ogolny_z_Typem.N1.Obroty, "####") + "/" + Language.Str(parent.parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.parent.tableRejestr_zapotrzebowanLink30.NrZap, "#####") + " przekierował na inną ścieżkę akceptacji" + parent.parent.tableTablicaProcesowUserLink79.Wykonawca, "Należy zapoznać się z uwagami, uzupełnić wniosek i ponownie podpisać", (int?)parent.parent.tableROB_Ogolny_z_Typem.N1.Obroty, parent.parent.tableRejestr_zapotrzebowanLink30.NrWniosku > 0 ? parent.parent.tableRejestr_zapotrzebowanLink30.NrWniosku : parent.parent.tableRejestr_zapotrzebowanLink30.NrZap);
 			}
 			// The registering operator is always notified, even if no row was changed, because
 			// this runs after the loop regardless of how many rows were read.
@@ -129,6 +130,7 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 			// Assigns the new process number before clearing, so each row in the range is
 			// rewritten with the target path and no leftover signatures.
 			tableRejestr_zapotrzebowan.NR_PROCESU.Lp_dziennika = this.parent.v_NowyProces;
+			v_OperAkceptPrzed = tableRejestr_zapotrzebowan.OperAkcept.Operator;
 			// Every person, operator, date and acceptance flag of the old path is blanked so the
 			// request must be signed again from scratch.
 			tableRejestr_zapotrzebowan.Osoba_Akceptuje = "";
