@@ -96,12 +96,14 @@ namespace Zapotrz.MELTETEC {
           tableFenterenLink8.ReadSWW(Data1);
           tableFenterenLink8.ReadOperator(Data1);
           tableFenterenLink8.ReadDzOtw(Data1);
-        v_Rabat = tableFenterenLink8.Rabat.Tak_Nie_P ? "Tak" : "Nie";          tableFenterenLink8.ReadProcOdch(Data1);
+          tableFenterenLink8.ReadProcOdch(Data1);
           tableFenterenLink8.ReadNorma(Data1);
           tableFenterenLink8.ReadGatunek(Data1);
-        v_Byla_Oper = tableFenterenLink8.Bylaoper.Tak_Nie_P ? "Tak" : "Nie";          tableFenterenLink8.ReadSyBranz(Data1);
+          tableFenterenLink8.ReadSyBranz(Data1);
           tableFenterenLink8.ReadRabat(Data1);
           tableFenterenLink8.ReadBylaoper(Data1);
+        v_Rabat = tableFenterenLink8.Rabat.Tak_Nie_P ? "Tak" : "Nie";
+        v_Byla_Oper = tableFenterenLink8.Bylaoper.Tak_Nie_P ? "Tak" : "Nie";
           tableFenterenLink8.ReadOpis1(Data1);
         }
         else {
@@ -140,12 +142,14 @@ namespace Zapotrz.MELTETEC {
           tableFenterenLink8.SWW.SWW = "";
           tableFenterenLink8.Operator.Operator = "";
           tableFenterenLink8.DzOtw = Dates.InitialDate;
-        v_Rabat = tableFenterenLink8.Rabat.Tak_Nie_P ? "Tak" : "Nie";          tableFenterenLink8.ProcOdch.marza_upust_VAT = 0;
+          tableFenterenLink8.ProcOdch.marza_upust_VAT = 0;
           tableFenterenLink8.Norma.NR_katalog_asortym = "";
           tableFenterenLink8.Gatunek.NR_katalog_asortym = "";
-        v_Byla_Oper = tableFenterenLink8.Bylaoper.Tak_Nie_P ? "Tak" : "Nie";          tableFenterenLink8.SyBranz.Konto_anal_ = 0;
+          tableFenterenLink8.SyBranz.Konto_anal_ = 0;
           tableFenterenLink8.Rabat.Tak_Nie_P = false;
           tableFenterenLink8.Bylaoper.Tak_Nie_P = false;
+        v_Rabat = tableFenterenLink8.Rabat.Tak_Nie_P ? "Tak" : "Nie";
+        v_Byla_Oper = tableFenterenLink8.Bylaoper.Tak_Nie_P ? "Tak" : "Nie";
           tableFenterenLink8.Opis1 = "";
         }
         }//end FromLoader
@@ -274,12 +278,14 @@ namespace Zapotrz.MELTETEC {
           tableFenterenLink8.ReadSWW(Data5);
           tableFenterenLink8.ReadOperator(Data5);
           tableFenterenLink8.ReadDzOtw(Data5);
-        v_Rabat = tableFenterenLink8.Rabat.Tak_Nie_P ? "Tak" : "Nie";          tableFenterenLink8.ReadProcOdch(Data5);
+          tableFenterenLink8.ReadProcOdch(Data5);
           tableFenterenLink8.ReadNorma(Data5);
           tableFenterenLink8.ReadGatunek(Data5);
-        v_Byla_Oper = tableFenterenLink8.Bylaoper.Tak_Nie_P ? "Tak" : "Nie";          tableFenterenLink8.ReadSyBranz(Data5);
+          tableFenterenLink8.ReadSyBranz(Data5);
           tableFenterenLink8.ReadRabat(Data5);
           tableFenterenLink8.ReadBylaoper(Data5);
+        v_Rabat = tableFenterenLink8.Rabat.Tak_Nie_P ? "Tak" : "Nie";
+        v_Byla_Oper = tableFenterenLink8.Bylaoper.Tak_Nie_P ? "Tak" : "Nie";
           tableFenterenLink8.ReadOpis1(Data5);
         }
         else {
@@ -314,12 +320,14 @@ namespace Zapotrz.MELTETEC {
           tableFenterenLink8.SWW.SWW = "";
           tableFenterenLink8.Operator.Operator = "";
           tableFenterenLink8.DzOtw = Dates.InitialDate;
-        v_Rabat = tableFenterenLink8.Rabat.Tak_Nie_P ? "Tak" : "Nie";          tableFenterenLink8.ProcOdch.marza_upust_VAT = 0;
+          tableFenterenLink8.ProcOdch.marza_upust_VAT = 0;
           tableFenterenLink8.Norma.NR_katalog_asortym = "";
           tableFenterenLink8.Gatunek.NR_katalog_asortym = "";
-        v_Byla_Oper = tableFenterenLink8.Bylaoper.Tak_Nie_P ? "Tak" : "Nie";          tableFenterenLink8.SyBranz.Konto_anal_ = 0;
+          tableFenterenLink8.SyBranz.Konto_anal_ = 0;
           tableFenterenLink8.Rabat.Tak_Nie_P = false;
           tableFenterenLink8.Bylaoper.Tak_Nie_P = false;
+        v_Rabat = tableFenterenLink8.Rabat.Tak_Nie_P ? "Tak" : "Nie";
+        v_Byla_Oper = tableFenterenLink8.Bylaoper.Tak_Nie_P ? "Tak" : "Nie";
           tableFenterenLink8.Opis1 = "";
         }
         }//end New
