@@ -219,8 +219,8 @@ namespace Zapotrz.MELTETEC {
         /// <summary>
         /// Runs once per loaded row and copies one match back to the parent form. The three blocks
         /// can run in turn, and each one overwrites the parent fields set by the one before. So
-        /// when several flags are true, the last true flag wins: v_S beats v_SPlusW, and v_SPlusW
-        /// beats v_ostatnik. Reordering these blocks changes which match the caller receives.
+        /// when several flags are true, v_SPlusW beats v_S, and both beat v_ostatnik. Reordering
+        /// these blocks changes which match the caller receives.
         /// </summary>
         private void RowInitialize() { // Start RowInitialize
             // This is the fallback: the highest-keyed entry for the operator and number. It
@@ -239,7 +239,7 @@ namespace Zapotrz.MELTETEC {
             }
             // Set when any row has an item code at or above the parent's R_Asort code. A row that
             // satisfies v_SPlusW also satisfies this filter, so the two can both be true at once.
-            if (v_S) {
+            if (v_S && !v_SPlusW) {
                 parent.v_SyMat.SY_asortymentu_Z = tableW_AsortymentyLink10.SyAsort.SY_asortymentu_Z;
                 parent.v_WyrCen.wyroznik_ceny_Z = tableW_AsortymentyLink10.WyrCen.wyroznik_ceny_Z;
                 parent.v_Nazwa.NZ_asortymentu = tableW_AsortymentyLink10.NaSort.NZ_asortymentu;
