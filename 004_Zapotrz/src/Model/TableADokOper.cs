@@ -2705,10 +2705,11 @@ namespace Zapotrz.Model
 				// Cast to long to match the bigint NrDok column.
 				query.AddKnown("KeyNrDok", (long)identityNrDok.Value);
 				// The WHERE clause uses the old key snapshot, so a changed key column moves the
-				// row. The snapshot is not refreshed here.
+				// row. The snapshot is refreshed after the statement runs.
 				query.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updstr + " WHERE " +
 					"Rok=@KeyRok AND Mies=@KeyMies AND SyZak=@KeySyZak AND SyMag=@KeySyMag AND SyDok=@KeySyDok AND NrDok=@KeyNrDok");
 				query.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>
