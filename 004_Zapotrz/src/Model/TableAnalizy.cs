@@ -1619,6 +1619,7 @@ public virtual void Update() {
 		// or the same columns are sent again next time.
 		engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE RokAnal=@KeyRokAnal AND NrAnalizy=@KeyNrAnalizy AND SyMat=@KeySyMat");
 		engine.Execute();
+		UpdateIdentity();
 	}
 }
 
