@@ -528,8 +528,8 @@ namespace Zapotrz.Model
 		}
 
 		/// <summary>
-		/// Copies the backing fields of the four key columns after an insert, so the row just
-		/// written becomes the one that Update and Delete address.
+		/// Copies the backing fields of the four key columns after an insert or update, so the row
+		/// just written becomes the one that Update and Delete address.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -1882,12 +1882,13 @@ namespace Zapotrz.Model
 				data.AddKnown("KeySymat", identitySymat.StringToDbString());
 				data.AddKnown("KeyDostawca", (long)identityDostawca.Value);
 				
-				// The WHERE uses the identity values, meaning the key as last read or inserted,
+				// The WHERE uses the identity values, meaning the key as last read or written,
 				// not the current fields. This is what lets a key column be changed in SET: the
-				// row is still found by its old key. Dirty flags are left set here; callers clear
-				// them with ResetDirty.
+				// row is still found by its old key, and the identity then takes the new key.
+				// Dirty flags are left set here; callers clear them with ResetDirty.
 				data.SetSQL(@"UPDATE " + SQLSafeSourceName + " SET " + update + " WHERE " + @"RokAnalizy=@KeyRokAnalizy" + @" AND " + @"NrAnalizy=@KeyNrAnalizy" + @" AND " + @"Symat=@KeySymat" + @" AND " + @"Dostawca=@KeyDostawca");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 
