@@ -1970,14 +1970,16 @@ namespace Zapotrz.Model
 			if (fields.Length > 0)
 			{
 				// The WHERE clause uses the identity taken on read, not the current key fields.
-				// This lets a key column itself be changed. The identity is not refreshed here, so
-				// after a key change a second Update would still look for the old key.
+				// This lets a key column itself be changed. The identity is refreshed after the
+				// statement runs, so a later Update or Delete looks for the new key.
 				cmd.AddKnown("KeyRokAnal", identityRokAnal.Value);
 				cmd.AddKnown("KeyNrAnalizy", identityNrAnalizy.Value);
 				cmd.AddKnown("KeySyMat", Storage.StringToDbString(identitySyMat));
 				cmd.AddKnown("KeyLpAnalizy", identityLpAnalizy.Value);
 				cmd.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE RokAnal=@KeyRokAnal AND NrAnalizy=@KeyNrAnalizy AND SyMat=@KeySyMat AND LpAnalizy=@KeyLpAnalizy");
 				cmd.Execute();
+				
+				UpdateIdentity();
 			}
 		}
 		
