@@ -400,6 +400,7 @@ namespace Zapotrz.Model
                 engine.AddKnown("KeyLp_archiwum",(Int64)identityLp_archiwum.Value);
                 engine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+setLine+" WHERE Lp_archiwum=@KeyLp_archiwum");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
         
