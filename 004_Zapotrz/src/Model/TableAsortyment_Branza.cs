@@ -621,6 +621,7 @@ namespace Zapotrz.Model
                 de.AddKnown( "KeyNrZapisu", (Int64) identityNrZapisu );
                 de.SetSQL( "UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE NrZapisu=@KeyNrZapisu" );
                 de.Execute();
+                UpdateIdentity();
             }
         }
 
