@@ -481,6 +481,7 @@ public class TableAsortyment_Dostawca: ISqlTable {
       data.AddKnown("KeyNrZapisu", identityNrZapisu.Value);
       data.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + updateFields + @" WHERE NrZapisu=@KeyNrZapisu");
       data.Execute();
+      UpdateIdentity();
     }
   }
 
