@@ -2185,7 +2185,7 @@ namespace Zapotrz.Model
         /// <summary>
         /// Writes only the columns whose dirty flag is set, so a row read and left unchanged sends
         /// no statement at all. The WHERE clause uses identitySymbol, the key the row had when it
-        /// was read or last inserted, not the current Symbol. That lets a changed Symbol be saved
+        /// was read or last saved, not the current Symbol. That lets a changed Symbol be saved
         /// in the same UPDATE that finds the row under its old key.
         /// </summary>
         public virtual void Update()
@@ -2574,6 +2574,7 @@ namespace Zapotrz.Model
                 de.AddKnown("KeySymbol", Storage.StringToDbString(identitySymbol));
                 de.SetSQL("UPDATE "+ SQLSafeSourceName+ " SET " + sql + " WHERE Symbol=@KeySymbol");
                 de.Execute(); 
+                UpdateIdentity();
             }
         }
 
