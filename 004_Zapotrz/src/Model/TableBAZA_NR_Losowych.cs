@@ -303,10 +303,11 @@ namespace Zapotrz.Model
       if(sql.Length > 0)
       {
         // The WHERE uses the key as it was read, not the current Klucz, so a changed key still
-        // finds its old row; after the update identityKlucz is not refreshed.
+        // finds its old row; after the update identityKlucz is refreshed to the current key.
         engine.AddKnown("KeyKlucz", Storage.StringToDbString(identityKlucz));
         engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Klucz=@KeyKlucz");
         engine.Execute();
+        UpdateIdentity();
       }
       
     }
