@@ -607,13 +607,14 @@ public class TableBWWALUTY: ISqlTable {
       }
     }
     if(update.Length>0) {
-      // The WHERE clause uses the key captured at read or insert time, not the current SyWal. That
+      // The WHERE clause uses the key captured at read, insert or last update time, not the current SyWal. That
       // lets a dirty SyWal rename the row: if "EUR" was read and then set to "EUX", the statement
       // is "SET SyWal=@SyWal WHERE SyWal='EUR'".
       data.AddKnown("KeySyWal", Storage.StringToDbString(identitySyWal));
       // Only dirty columns appear in SET. If none are dirty, no SQL runs.
       data.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+update+" WHERE SyWal=@KeySyWal");
       data.Execute();
+      UpdateIdentity();
     }
   }
 
