@@ -1222,6 +1222,7 @@ namespace Zapotrz.Model
 				source.AddKnown("KeyOperator", Storage.StringToDbString(identityOperator));
 				source.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updates+" WHERE Okres=@KeyOkres AND Brazysta=@KeyBrazysta AND Operator=@KeyOperator");
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 
