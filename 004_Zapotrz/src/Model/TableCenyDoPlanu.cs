@@ -2289,14 +2289,14 @@ namespace Zapotrz.Model
             // resends the same columns unless ResetDirty() is called.
             if (updsql.Length > 0)
             {
-                // The identity fields are not refreshed after the update. If a key column was
-                // changed, a second Update or a Delete would look for the old key and match no
-                // row.
+                // The identity fields are refreshed after the update, so a second Update or a
+                // Delete matches the row by its current key.
                 de.AddKnown("KeyRok", identityRok.Value);
                 de.AddKnown("KeySymat", Storage.StringToDbString(identitySymat));
                 de.AddKnown("KeyDataObowiazujeOD_DataCeny", Storage.DateToDbString(identityDataObowiazujeOD_DataCeny.Value, format_DataObowiazujeOD_DataCeny));
                 de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updsql + " WHERE Rok=@KeyRok AND Symat=@KeySymat AND DataObowiazujeOD_DataCeny=@KeyDataObowiazujeOD_DataCeny");
                 de.Execute();
+                UpdateIdentity();
             }
         
         }
