@@ -53,7 +53,7 @@ public class TableDecydent_Kontroler : ISqlTable
     private DataRowView dataRowView;
     /// <summary>
     /// Null means no database row is known for this object. A value is the key the row had when
-    /// read or inserted, and it is used in the WHERE clauses of Update and Delete.
+    /// read, inserted or last updated, and it is used in the WHERE clauses of Update and Delete.
     /// </summary>
     private Int64? identityLpZapisu;
 
@@ -963,7 +963,7 @@ public class TableDecydent_Kontroler : ISqlTable
     private void UpdateIdentity()
     {
         // The key is copied from the current LpZapisu, so later Updates address the row just
-        // inserted under that value.
+        // inserted or updated under that value.
         identityLpZapisu = field_LpZapisu;
     }
 
@@ -3043,6 +3043,7 @@ public class TableDecydent_Kontroler : ISqlTable
             // here. All values go through @ parameters.
             source.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + set + " WHERE LpZapisu=@KeyLpZapisu");
             source.Execute();
+            UpdateIdentity();
         }
     }
 
