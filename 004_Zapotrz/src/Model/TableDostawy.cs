@@ -2507,11 +2507,12 @@ namespace Zapotrz.Model
                 update.AddKnown("KeySymat", Storage.StringToDbString(identitySymat));
                 update.AddKnown("KeyNrFakturyDost", Storage.StringToDbString(identityNrFakturyDost));
                 // Only the dirty columns appear in SET; for example, a single changed Ilosc gives
-                // "SET Ilosc=@Ilosc". Dirty flags and the captured key are not reset here. If the
-                // key columns changed, a later Update or Delete still looks for the old key until
-                // ReadIdentity or Insert refreshes it.
+                // "SET Ilosc=@Ilosc". Dirty flags are not reset here. The captured key is refreshed
+                // after the update, so a later Update or Delete looks for the row under its
+                // current key.
                 update.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateFields + " WHERE (RokZam=@KeyRokZam) AND (NrZam=@KeyNrZam) AND (Symat=@KeySymat) AND (NrFakturyDost=@KeyNrFakturyDost)");
                 update.Execute();
+                UpdateIdentity();
             }
         }
 
