@@ -3992,8 +3992,8 @@ namespace Zapotrz.Model
         }
       }
       // A dirty key column is set here, while the WHERE clause still uses the old identity. The
-      // row therefore moves to its new key, but the identity is not refreshed, so a second Update
-      // looks for the old key.
+      // row therefore moves to its new key, and the identity is refreshed after the statement
+      // runs, so a second Update looks for the new key.
       if (RokZam.isDirty_Rok)
       {
         object val = RokZam.Rok;
@@ -4997,6 +4997,7 @@ namespace Zapotrz.Model
         dataEngine.AddKnown("KeyNrFakturyDost", Storage.StringToDbString(identityNrFakturyDost));
         dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateFields + " WHERE RokZam=@KeyRokZam AND NrZam=@KeyNrZam AND Symat=@KeySymat AND NrFakturyDost=@KeyNrFakturyDost");
         dataEngine.Execute();
+        UpdateIdentity();
       }
     }
 
