@@ -854,12 +854,13 @@ namespace Zapotrz.Model {
             if (sets.Length > 0) {
                 // The WHERE clause uses the key as it was when read or inserted, not the current
                 // fields. That way a changed LpWzorDok or GrupaDok still updates the original row.
-                // The stored key is not refreshed here, so a later Update after a key change
-                // targets the old values again.
+                // The stored key is refreshed afterwards, so a later Update after a key change
+                // targets the new values.
                 engine.AddKnown( "KeyLpWzorDok", identityLpWzorDok.Value );
                 engine.AddKnown( "KeyGrupaDok", Storage.StringToDbString( identityGrupaDok ) );
                 engine.SetSQL( "UPDATE " + SQLSafeSourceName + " SET " + sets + " WHERE LpWzorDok=@KeyLpWzorDok AND GrupaDok=@KeyGrupaDok" );
                 engine.Execute();
+                UpdateIdentity();
             }
         }
 
