@@ -2682,9 +2682,10 @@ namespace Zapotrz.Model
 			dataSource.AddKnown("KeyRecId", identityRecId.Value);
 			// Only dirty columns appear in the SET list. For example, if only Wartosc and
 			// DataFaktury changed, the clause is "Wartosc=@Wartosc, DataFaktury=@DataFaktury". The
-			// key snapshot is not refreshed and the dirty flags are not cleared here.
+			// key snapshot is refreshed afterwards, and the dirty flags are not cleared here.
 			dataSource.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + list + " WHERE NrZap=@KeyNrZap AND Wydzial=@KeyWydzial AND Indeks=@KeyIndeks AND TerminRealizacji=@KeyTerminRealizacji AND NrZamowienia=@KeyNrZamowienia AND RecId=@KeyRecId");
 			dataSource.Execute();
+			UpdateIdentity();
 		}
 
 		public virtual void Delete()
