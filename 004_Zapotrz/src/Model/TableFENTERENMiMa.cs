@@ -20,7 +20,7 @@ namespace Zapotrz.Model {
     private string order;
     private DataRowView dataRowView;
     /// <summary>
-    /// This holds the SyMat value the stored row had when it was read or inserted. It is null for a
+    /// This holds the SyMat value the stored row had when it was read, inserted or last updated. It is null for a
     /// record that does not exist in the table yet.
     /// </summary>
     private string identitySyMat; // do _Write
@@ -562,6 +562,7 @@ namespace Zapotrz.Model {
         updater.AddKnown("KeySyMat", Storage.StringToDbString(identitySyMat));
         updater.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + str + " WHERE SyMat=@KeySyMat");
         updater.Execute();
+        UpdateIdentity();
       }
     }
     public virtual void Delete() {
