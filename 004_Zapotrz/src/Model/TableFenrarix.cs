@@ -123,7 +123,7 @@ public class TableFenrarix: ISqlTable {
     /// </summary>
     private DataRowView dataRowView;
     /// <summary>
-    /// These hold the key as it was when read or inserted. They stay unchanged when the key
+    /// These hold the key as it was when read, inserted or last updated. They stay unchanged when the key
     /// properties are edited, so Update's WHERE still finds the stored row.
     /// </summary>
     private int? identitySyZak;
@@ -4998,7 +4998,7 @@ public class TableFenrarix: ISqlTable {
         // If nothing is dirty, no statement is run and the database is not contacted.
         if (updateSet.Length > 0)
         {
-            // The WHERE uses the identity captured at read or insert, not the current key
+            // The WHERE uses the identity captured at read, insert or the last update, not the current key
             // properties.
             data.AddKnown("KeySyZak", identitySyZak.Value);
             data.AddKnown("KeySyMag", identitySyMag.Value);
@@ -5006,6 +5006,7 @@ public class TableFenrarix: ISqlTable {
             data.AddKnown("KeyWyrCen", identityWyrCen.Value);
             data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateSet + " WHERE SyZak=@KeySyZak AND SyMag=@KeySyMag AND SyMat=@KeySyMat AND WyrCen=@KeyWyrCen");
             data.Execute();
+            UpdateIdentity();
         }
     }
     
