@@ -1884,12 +1884,13 @@ namespace Zapotrz.Model
             // When no flag is dirty no statement runs at all. Update leaves the dirty flags set,
             // so the caller clears them with ResetDirty once the write has succeeded.
             if (sqlfields.Length > 0) {
-                // The WHERE clause uses the key captured at read or insert time, not the current
-                // LpZapisu. Changing LpZapisu therefore rewrites the key column of the row found
-                // by its old key.
+                // The WHERE clause uses the key captured at read, insert or the previous update,
+                // not the current LpZapisu. Changing LpZapisu therefore rewrites the key column of
+                // the row found by its old key.
                 engine.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlfields + " WHERE LpZapisu=@KeyLpZapisu");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete() {
