@@ -665,7 +665,7 @@ namespace Zapotrz.Model
 		/// </summary>
 		System.Data.DataRowView dataRowView = null;
 		/// <summary>
-		/// The key as last read or inserted. It can differ from SyMat's current value after an
+		/// The key as last read, inserted or updated. It can differ from SyMat's current value after an
 		/// edit.
 		/// </summary>
 		string identitySyMat = null;
@@ -2605,7 +2605,7 @@ namespace Zapotrz.Model
 			}
 			
 			// Runs only when at least one column was flagged dirty, so an unchanged record sends
-			// no statement. The WHERE clause uses the key captured at read or insert time. A
+			// no statement. The WHERE clause uses the key captured at read, insert or last update. A
 			// changed SyMat or WyrCen is therefore written into the row still found by its old key
 			// values.
 			if (setList.Length > 0)
@@ -2618,6 +2618,7 @@ namespace Zapotrz.Model
 				// strings above, never from input.
 				tempEng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setList + " WHERE SyMat=@KeySyMat AND WyrCen=@KeyWyrCen");
 				tempEng.Execute();
+				UpdateIdentity();
 			}
 		}
 
