@@ -2587,12 +2587,13 @@ new SqlColumn("Empty_Name_22", "varchar(50) not null", null)
                 // The key parameter is added only when at least one column is dirty, so a record
                 // with no changes sends no statement to the database.
                 updateSource.AddKnown("KeySymb_GRZ", Storage.StringToDbString(identitySymb_GRZ));
-                // The row is found by the code captured at read or insert time (identitySymb_GRZ),
+                // The row is found by the code captured at read, insert or last update (identitySymb_GRZ),
                 // not by the current Symb_GRZ value. This lets a changed code be renamed in place:
                 // SET SymbGRZ=@SymbGRZ carries the new code while WHERE SymbGRZ=@KeySymb_GRZ still
                 // matches the old one.
                 updateSource.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setClause + " WHERE SymbGRZ=@KeySymb_GRZ");
                 updateSource.Execute();
+                UpdateIdentity();
             }
 
         }
