@@ -574,7 +574,7 @@ namespace Zapotrz.Model
 		}
 
 		/// <summary>
-		/// Only Insert calls this, so the key then matches the number the row was written with.
+		/// Insert and Update call this, so the key then matches the number the row was written with.
 		/// </summary>
 		void UpdateIdentity()
 		{
@@ -1945,7 +1945,8 @@ namespace Zapotrz.Model
 		/// identityLpZapisu, not by the current LpZapisu value. Because of that, changing LpZapisu
 		/// on a loaded record moves that row to the new number. Each changed value is also written
 		/// back into the bound dataRowView, when there is one, so a grid showing it stays in step
-		/// without a reload. Neither the dirty flags nor the stored key are changed here.
+		/// without a reload. The dirty flags are not changed here; the stored key follows a changed
+		/// LpZapisu once the row has been written.
 		/// </summary>
 		public virtual void Update()
 		{
@@ -2263,6 +2264,7 @@ namespace Zapotrz.Model
 				source.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + Fields + " WHERE LpZapisu=@KeyLpZapisu");
 				source.Execute();
+				if(isDirty_LpZapisu) UpdateIdentity();
 			}
 		}
 
