@@ -2007,8 +2007,8 @@ new SqlColumn("A50","varchar(50) not null","A50")};
 			if (isDirty_LpZapisu)
 			{
 				// Changing LpZapisu writes the new number into the row, while the WHERE clause
-				// still matches the captured old key. The captured key is not advanced afterwards,
-				// so a second update of the same record looks for the old number.
+				// still matches the captured old key. The captured key is advanced after the
+				// statement runs, so a second update of the same record looks for the new number.
 				Object val = LpZapisu;
 				d.AddKnown("LpZapisu",val);
 				if (updateSql.Length > 0) { updateSql.Append(", "); }
@@ -2333,6 +2333,7 @@ new SqlColumn("A50","varchar(50) not null","A50")};
 				d.AddKnown("KeyLpZapisu", (long)identityLpZapisu);
 				d.SetSQL("UPDATE "+   SQLSafeSourceName   +" SET "+ updateSql +" WHERE LpZapisu=@KeyLpZapisu");
 				d.Execute();
+				if (isDirty_LpZapisu) { UpdateIdentity(); }
 			}
 		}
 		public virtual void Delete()
