@@ -2507,12 +2507,15 @@ namespace Zapotrz.Model {
 			}
 			// If no field is dirty, no SQL is executed. The WHERE clause uses the key the row was
 			// loaded or inserted under, so a changed LpZapisu is written over the old one. The
-			// known key is not updated afterwards, so later Updates and Delete still look for the
-			// old LpZapisu.
+			// known key then follows the changed LpZapisu, so later Updates and Delete find the
+			// row under its new LpZapisu.
 			if (setList.Length > 0) {
 				engine.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setList + " WHERE LpZapisu=@KeyLpZapisu");
 				engine.Execute();
+				if (isDirty_LpZapisu) {
+					UpdateIdentity();
+				}
 			}
 		}
 
