@@ -670,6 +670,9 @@ namespace Zapotrz.Model {
                                 + (SQLSafeSourceName + (" SET " 
                                 + (setClause + " WHERE Okres=@KeyOkres")))));
                 dataEngine.Execute();
+                if (Okres.isDirty_Rok) {
+                    identityOkres = Okres.Rok;
+                }
             }
         }
         
