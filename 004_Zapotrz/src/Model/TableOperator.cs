@@ -567,6 +567,8 @@ namespace Zapotrz.Model
 					engine.AddKnown("KeyOperator", Storage.StringToDbString(identityOperator));
 					engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setFields + " WHERE Operator=@KeyOperator");
 					engine.Execute();
+					if (Operator.isDirty_Operator)
+						UpdateIdentity();
 				}
 
 			}
