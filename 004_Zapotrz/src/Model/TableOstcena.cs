@@ -648,8 +648,8 @@ namespace Zapotrz.Model
             StringBuilder fields = new StringBuilder();
 
             // SyMat can change while the row is still found by its old value through @KeySyMat.
-            // identitySyMat is not moved to the new code here, so a second Update would look for
-            // the old code.
+            // identitySyMat moves to the new code once the update has run, so a second Update
+            // finds the row by it.
             if (SyMat.isDirty_SY_asortymentu_Z)
             {
                 object tempobj;
@@ -792,6 +792,7 @@ namespace Zapotrz.Model
                 // is updated, not only the one that was read.
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE SyMat=@KeySyMat");
                 engine.Execute();
+                if (SyMat.isDirty_SY_asortymentu_Z) UpdateIdentity();
             }
         }
 
