@@ -406,6 +406,7 @@ namespace Zapotrz.Model {
 				update.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateItems + " WHERE "
 					+ "SyKraj=@KeySyKraj");
 				update.Execute();
+				UpdateIdentity();
 			}
 		}
 
