@@ -2264,6 +2264,9 @@ namespace Zapotrz.Model
 				dataEngine.AddKnown("KeyOkres_obrot_", (int)identityOkres_obrot_);
 				dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+set+" WHERE Okresobrot=@KeyOkres_obrot_");
 				dataEngine.Execute();
+				if (Okres_obrot_.isDirty_Rok) {
+					UpdateIdentity();
+				}
 			}
 		}
 
