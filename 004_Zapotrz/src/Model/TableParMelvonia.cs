@@ -2429,8 +2429,8 @@ public virtual void Insert()
 /// <summary>
 /// Sends only the columns whose dirty flag is set, keyed by the year held in identityRok, not by
 /// the current Rok. If Rok itself changed, the row is found under its old year and moved to the new
-/// one. identityRok is not refreshed here, so a second Update after a Rok change still looks under
-/// the old year unless ReadIdentity or Insert runs in between.
+/// one. After the statement runs, identityRok takes the current Rok, so a later Update looks under
+/// the new year.
 /// </summary>
 public virtual void Update()
 {
@@ -2906,6 +2906,7 @@ public virtual void Update()
         de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates +
             " WHERE Rok=@KeyRok");
         de.Execute();
+        UpdateIdentity();
     }
 }
 /// <summary>
