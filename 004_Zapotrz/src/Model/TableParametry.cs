@@ -772,11 +772,11 @@ namespace Zapotrz.Model {
                 // KeySTAN and KeySymbol, keep these apart from the @STAN and @Symbol used in SET.
                 data.AddKnown("KeySTAN", KMPRuntime.Database.Storage.StringToDbString(identitySTAN));
                 data.AddKnown("KeySymbol", KMPRuntime.Database.Storage.StringToDbString(identitySymbol));
-                // The identity is not refreshed after this statement. If STAN or Symbol was
-                // changed, a second Update or a Delete on the same object still targets the old
-                // key values.
+                // The identity is refreshed after this statement. If STAN or Symbol was changed,
+                // a second Update or a Delete on the same object targets the new key values.
                 data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE STAN=@KeySTAN AND Symbol=@KeySymbol");
                 data.Execute();
+                UpdateIdentity();
             }
         }
         /// <summary>
