@@ -1040,6 +1040,7 @@ new KMPRuntime.Database.SqlColumn("Picture","varchar(60) not null","PICTURE")
                 source.AddKnown("KeyParametr", KMPRuntime.Database.Storage.StringToDbString(identityParametr));
                 source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlUpdate + " WHERE Program=@KeyProgram AND Rok_S=@KeyRok_S AND Parametr=@KeyParametr");
                 source.Execute();
+                UpdateIdentity();
             }
         }
 
