@@ -863,7 +863,7 @@ namespace Zapotrz.Model
 
         /// <summary>
         /// Copies the key from the current backing fields, not from the row. This is the only place
-        /// outside ReadIdentity that sets the stored key, and Insert is its only caller.
+        /// outside ReadIdentity that sets the stored key, and Insert and Update are its callers.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -5069,9 +5069,9 @@ namespace Zapotrz.Model
             {
                 // The WHERE clause uses the key captured at read or insert time, not the current
                 // property values. This lets a key column such as Rok or LpDow be changed and
-                // saved, because the row is still found under its old key. The stored key is not
-                // refreshed here after the update, so a second Update after a key change still
-                // targets the old key values.
+                // saved, because the row is still found under its old key. The stored key is
+                // refreshed after the update, so a second Update after a key change targets the
+                // new key values.
                 sql.AddKnown("KeyRok", (object)identityRok.Value);
                 // Mies from the stored key is sent as int, matching its int column.
                 sql.AddKnown("KeyMies", (object)identityMies.Value);
@@ -5088,6 +5088,7 @@ namespace Zapotrz.Model
                 // as parameters.
                 sql.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND SyZak=@KeySyZak AND SyMag=@KeySyMag AND SyDok=@KeySyDok AND NrDok=@KeyNrDok AND LpDow=@KeyLpDow");
                 sql.Execute();
+                UpdateIdentity();
             }
         }
              

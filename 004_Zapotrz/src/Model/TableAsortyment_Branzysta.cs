@@ -538,6 +538,7 @@ public class TableAsortyment_Branzysta : ISqlTable
          source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + dataUpdate +" WHERE NrZapisu=@KeyNrZapisu");
          
          source.Execute();
+         UpdateIdentity();
       }
    }
    

@@ -592,7 +592,7 @@ namespace Zapotrz.Model
           identityZadanie = Zadanie.field_K_Kod_ze_slownika;
           identityPodZadanie = PodZadanie.field_K_Kod_ze_slownika;
           // The raw field is copied here. Later edits to Rok_Okres therefore change the column
-          // value but not the key used in WHERE clauses until the next insert or ReadIdentity.
+          // value but not the key used in WHERE clauses until the next insert, update or ReadIdentity.
           identityRok_Okres = field_Rok_Okres;
           identityKategoria = Kategoria.field_K_Kod_ze_slownika;
           identityPodKategoria = PodKategoria.field_K_Kod_ze_slownika;
@@ -3031,6 +3031,7 @@ DataCzas datetime not null)");
             // affected and no error is raised here.
             de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+ts.ToString()+" WHERE NrPlanu=@KeyNrPlanu AND NrUmowyUE=@KeyNrUmowyUE AND Zakres_komorka=@KeyZakres_komorka AND Zadanie=@KeyZadanie AND PodZadanie=@KeyPodZadanie AND Rok_Okres=@KeyRok_Okres AND Kategoria=@KeyKategoria AND PodKategoria=@KeyPodKategoria");
             de.Execute();
+            UpdateIdentity();
           }
         }
         /// <summary>

@@ -2723,7 +2723,7 @@ namespace Zapotrz.Model
                 if (dataRowView != null) dataRowView["SyBranż"] = add;
             }
             // Rok and Mies are key columns. Setting them here changes the row's key in the
-            // database, but the remembered key keeps the old values.
+            // database.
             if (Rok.isDirty_Rok) {
                 object add = Rok.Rok;
                 source.AddKnown("Rok", add);
@@ -2837,8 +2837,8 @@ namespace Zapotrz.Model
             if (columns.Length > 0) {
                 // The WHERE clause uses the remembered key, not the current values. If SyZak, Rok
                 // or another key field was edited, the row found under its old key gets the new
-                // values. The remembered key is not moved to the new values here, so a second
-                // Update after a key change looks for the old key again.
+                // values. The remembered key is then moved to the new values, so a second
+                // Update after a key change looks for the new key.
                 source.AddKnown("KeyRok", identityRok.Value);
                 source.AddKnown("KeyMies", identityMies.Value);
                 source.AddKnown("KeySyZak", identitySyZak.Value);
@@ -2856,6 +2856,7 @@ namespace Zapotrz.Model
                     + " SET " + columns 
                     + " WHERE Rok=@KeyRok AND Mies=@KeyMies AND SyZak=@KeySyZak AND SyMag=@KeySyMag AND SyDok=@KeySyDok AND NrDok=@KeyNrDok");
                 source.Execute();
+                UpdateIdentity();
             }
         }
         /// <summary>

@@ -1217,6 +1217,7 @@ namespace Zapotrz.Model
 				// find the existing row.
 				data.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + sets + " WHERE SyZak=@KeySyZak AND SyMag=@KeySyMag AND SyMat=@KeySyMat");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -426,6 +426,7 @@ namespace Zapotrz.Model
                 // key.
                 engine.SetSQL(@"UPDATE " + SQLSafeSourceName + " SET " + updateArgs + " WHERE Operator=@KeyOperator AND Stan=@KeyStan AND Symbol=@KeySymbol");
                 engine.Execute();     
+                UpdateIdentity();
             }
         }
         /// <summary>Wykonaj akcję DELETE.</summary>

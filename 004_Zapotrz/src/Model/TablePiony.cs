@@ -666,6 +666,7 @@ namespace Zapotrz.Model
 				// becomes "NaPion=@NaPion, Log2=@Log2".
 				qc.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fieldList + " WHERE Okres=@KeyOkres AND SyPion=@KeySyPion");
 				qc.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete()

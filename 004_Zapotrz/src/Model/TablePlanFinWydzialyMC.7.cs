@@ -1297,6 +1297,7 @@ namespace Zapotrz.Model
 						+	" WHERE RokPlanu=@KeyRokPlanu AND Wydzial=@KeyWydzial AND NrPlanu=@KeyNrPlanu");
 
 				dbe.Execute();
+				UpdateIdentity();
 			}
 		}
 	}

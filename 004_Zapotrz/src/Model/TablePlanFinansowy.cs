@@ -1599,6 +1599,7 @@ namespace Zapotrz.Model {
         data_engine.AddKnown("KeyLpZapisu", identityLpZapisu.Value);
         data_engine.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + sb_set + @" WHERE LpZapisu=@KeyLpZapisu");
         data_engine.Execute();
+        UpdateIdentity();
       }
    }
     /// <summary>

@@ -4823,13 +4823,14 @@ namespace Zapotrz.Model
             if (data.Length > 0)
             {
                 // The WHERE clause uses the captured key, so a row whose key columns were just
-                // edited is still found by its old key. The captured key is not refreshed
-                // afterwards, so a later Update on the same object still looks for the old key.
+                // edited is still found by its old key. The captured key is refreshed
+                // afterwards, so a later Update on the same object looks for the new key.
                 source.AddKnown("KeyRokPlanu", identityRokPlanu.Value);
                 source.AddKnown("KeyNrPlanu", Storage.StringToDbString(identityNrPlanu));
                 source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + data + " WHERE RokPlanu=@KeyRokPlanu AND NrPlanu=@KeyNrPlanu");
                 // Dirty flags are left set, so calling Update again resends the same columns.
                 source.Execute();
+                UpdateIdentity();
             }
         }
 

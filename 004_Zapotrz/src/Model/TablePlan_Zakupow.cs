@@ -1947,8 +1947,8 @@ namespace Zapotrz.Model {
 			// between pairs, e.g. Rok and Miesiac dirty gives "Rok=@Rok, Miesiac=@Miesiac".
 			StringBuilder query = new StringBuilder();
 			// LpZapisu can itself be changed. The WHERE clause still uses the key held from
-			// ReadIdentity or Insert, and that held key is not moved to the new value, so a second
-			// Update after a key change matches no row.
+			// ReadIdentity or Insert, and that held key is moved to the new value afterwards, so a
+			// second Update after a key change finds the row.
 			if (isDirty_LpZapisu) {
 				var dbVal = LpZapisu;
 				engine.AddKnown("LpZapisu", dbVal);
@@ -2440,6 +2440,7 @@ namespace Zapotrz.Model {
 				// Dirty flags stay set after this, so calling Update again resends the same
 				// columns unless ResetDirty is called in between.
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -4426,6 +4426,7 @@ namespace Zapotrz.Model {
 				dataEngine.AddKnown("KeyLpZap", (long)this.identityLpZap.Value);
 				dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+valueList+" WHERE Rok=@KeyRok AND NrZap=@KeyNrZap AND LpZap=@KeyLpZap");
 				dataEngine.Execute();
+				UpdateIdentity();
 			}
 		}
 		

@@ -266,9 +266,10 @@ namespace Zapotrz.Model
             {
                 engine.AddKnown("KeySymat", Storage.StringToDbString(identitySymat));
                 // The WHERE uses the old key, so changing Symat renames the row; identitySymat is
-                // not updated here, so a second Update in a row still targets the old code.
+                // updated afterwards, so a second Update in a row targets the new code.
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE Symat=@KeySymat");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete()

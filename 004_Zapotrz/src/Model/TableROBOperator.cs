@@ -600,6 +600,7 @@ namespace Zapotrz.Model
 				// joined by ", ".
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + result + " WHERE Operator=@KeyOperator");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 		

@@ -1444,7 +1444,7 @@ namespace Zapotrz.Model
          if (updates.Length > 0)
          {
             // The WHERE clause uses the old key values held in the identity fields, since the Rok
-            // or Lp parameters may carry new values that change the key. The identity is not
+            // or Lp parameters may carry new values that change the key. The identity is
             // refreshed after this update.
             de.AddKnown("KeyRok", identityRok.Value);
             de.AddKnown("KeyNrZapot", identityNrZapot.Value);
@@ -1452,6 +1452,7 @@ namespace Zapotrz.Model
             de.AddKnown("KeyLpUwagi", identityLpUwagi.Value);
             de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updates + " WHERE Rok=@KeyRok AND NrZapot=@KeyNrZapot AND LpZapot=@KeyLpZapot AND LpUwagi=@KeyLpUwagi");
             de.Execute();
+            UpdateIdentity();
          }
       }
       /// <summary>

@@ -998,6 +998,7 @@ ssc.AddKnown("KeyLpZap", identityLpZap.Value);
         // gives "SET IloscZap=@IloscZap".
         ssc.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sscCritStr + " WHERE RokAnal=@KeyRokAnal AND NrAnalizy=@KeyNrAnalizy AND SyMat=@KeySyMat AND RokZap=@KeyRokZap AND NrZap=@KeyNrZap AND LpZap=@KeyLpZap");
         ssc.Execute();
+        UpdateIdentity();
       }
     }
     public virtual void Delete()

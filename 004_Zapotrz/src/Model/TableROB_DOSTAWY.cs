@@ -561,6 +561,7 @@ namespace Zapotrz.Model
                 // by its old key to the new key values.
                 data.SetSQL ("UPDATE " + SQLSafeSourceName + " SET " + sqlSet + " WHERE ROKZAM=@KeyROK_ZAM AND NRZAM=@KeyNR_ZAM AND DOSTAWCA=@KeyDOSTAWCA AND SYMAT=@KeySYMAT");
                 data.Execute ();
+                UpdateIdentity();
             }
         }
 

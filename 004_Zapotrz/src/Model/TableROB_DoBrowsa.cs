@@ -1034,6 +1034,7 @@ namespace Zapotrz.Model {
 					" WHERE NrZap=@KeyNrZap AND LpZap=@KeyLpZap"
 				);
 				dataEngine.Execute();
+				UpdateIdentity();
 				// zapis wykonany
 			}
 		}

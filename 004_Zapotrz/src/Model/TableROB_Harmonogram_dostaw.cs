@@ -742,6 +742,7 @@ namespace Zapotrz.Model
 				data.AddKnown ("KeySymat", Storage.StringToDbString (identitySymat));
                 data.SetSQL ("UPDATE "+SQLSafeSourceName+" SET "+buf+" WHERE DataDostawy=@KeyDataDostawy AND ZaklDostawy=@KeyZaklDostawy AND MagDostawy=@KeyMagDostawy AND Dostawca=@KeyDostawca AND RokZamow=@KeyRokZamow AND NrZamow=@KeyNrZamow AND Symat=@KeySymat");
 				data.Execute ();
+				UpdateIdentity();
 			}
 		}
 

@@ -29,8 +29,8 @@ namespace Zapotrz.Model {
             // final decision to execute.
             System.Text.StringBuilder setclause = new System.Text.StringBuilder();
             // Rok is one of the three key columns. Changing it here rewrites the key of the
-            // matched row, while the WHERE clause still uses identityRok. This method does not
-            // update identityRok afterwards.
+            // matched row, while the WHERE clause still uses identityRok. This method updates
+            // identityRok afterwards.
             if (isDirty_Rok) {
                 object parm_1123 = Rok;
                        engine.AddKnown("Rok", parm_1123);
@@ -1008,6 +1008,7 @@ namespace Zapotrz.Model {
                 // Execute is reached only when at least one column is in the SET clause and all
                 // three Key parameters have been added.
                 engine.Execute();
+                UpdateIdentity();
             }
         }
     }

@@ -342,6 +342,7 @@ namespace Zapotrz.Model {
                 ss.AddKnown("KeyDostawca", identityDostawca.Value);
                 ss.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sqlUpdate + " WHERE Dostawca=@KeyDostawca");
                 ss.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete() {

@@ -2010,7 +2010,7 @@ isDirty_DataCzas = false;
 			// simply discarded.
 			if (sblUpdate.Length>0) {
 			engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sblUpdate + " WHERE SySlow=@KeySySlow AND SyKth=@KeySyKth");
-			engine.Execute(); }
+			engine.Execute(); UpdateIdentity(); }
 		}
 		
 		/// <summary>

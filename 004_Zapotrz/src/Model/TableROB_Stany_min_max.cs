@@ -1576,6 +1576,7 @@ namespace Zapotrz.Model
                     // be changed and still find the original row.
                     updateEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + values + " WHERE SyZak=@KeySyZak AND SyWydz=@KeySyWydz AND SyMat=@KeySyMat");
                     updateEngine.Execute();
+                    UpdateIdentity();
                 }
             }
 

@@ -541,6 +541,7 @@ namespace Zapotrz.Model {
 				// previous key.
 				dbeng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + valueSQL + " WHERE Symbol=@KeySymbol");
 				dbeng.Execute();
+				UpdateIdentity();
 			} // if
 		}
 		public virtual void Delete() {

@@ -890,6 +890,7 @@ public class TableROB_Waluty : ISqlTable
 			// key column updates the original row.
 			dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updatePart + " WHERE Waluta=@KeyWaluta AND Bank=@KeyBank AND DataKursu=@KeyDataKursu");
 			dataEngine.Execute();
+			UpdateIdentity();
 		}
 	}
 

@@ -674,10 +674,10 @@ public class TableROB_Wydruk_StanMiMa : ISqlTable {
             dataEngine.AddKnown("KeyKlucz", Storage.StringToDbString(identityKlucz));
             dataEngine.AddKnown("KeySyMat", Storage.StringToDbString(identitySyMat));
             dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sbValues + " WHERE " + "SyZak=@KeySyZak AND " + "SyWydz=@KeySyWydz AND " + "Klucz=@KeyKlucz AND " + "SyMat=@KeySyMat");
-            // The stored identity is not refreshed after a key change. A second Update after
-            // changing a key column would still look for the old key values, and dirty flags are
+            // The stored identity is refreshed after the statement runs, and dirty flags are
             // left set for the caller to clear with ResetDirty.
             dataEngine.Execute();
+            UpdateIdentity();
         }
     }
 

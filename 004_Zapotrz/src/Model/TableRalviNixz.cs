@@ -989,7 +989,7 @@ namespace Zapotrz.Model
 		}
 
 		/// <summary>
-		/// Copies the raw key fields, bypassing any setter logic. It is called only after Insert.
+		/// Copies the raw key fields, bypassing any setter logic. It is called after Insert and Update.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -3499,6 +3499,7 @@ namespace Zapotrz.Model
 				engine.AddKnown("KeySyStan", (long)this.identitySyStan.Value);
 				engine.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + sql + " WHERE SyZak=@KeySyZak AND SyStan=@KeySyStan");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 

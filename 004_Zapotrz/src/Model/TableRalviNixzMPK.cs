@@ -2600,6 +2600,7 @@ namespace Zapotrz.Model
 				// the same column, for example @SyZak against @KeySyZak.
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateFields + " WHERE SyZak=@KeySyZak AND SyStan=@KeySyStan AND MPK1=@KeyMPK1 AND MPK2=@KeyMPK2 AND MPK3=@KeyMPK3 AND GRZ_MPK=@KeyGRZ_MPK AND Zdarz_MPK=@KeyZdarz_MPK");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 

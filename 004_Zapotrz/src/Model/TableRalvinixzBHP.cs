@@ -1484,9 +1484,10 @@ public class TableRalvinixzBHP: ISqlTable {
       src.AddKnown("KeySyRalviNixz", (long)identitySyRalviNixz.Value);
       // The WHERE clause uses the key captured at read or insert time, not the current field
       // values. A row whose Okres, SyZak or SyRalviNixz was just changed is still found by its old
-      // key. The identity fields are left as they were after this statement.
+      // key. The identity fields take the new key after this statement.
       src.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + cols + " WHERE Okres=@KeyOkres AND SyZak=@KeySyZak AND SyRalviNixz=@KeySyRalviNixz");
       src.Execute();
+      UpdateIdentity();
     }
   }
 

@@ -804,6 +804,7 @@ namespace Zapotrz.Model
 				// The grid row was already given the new values above. If this call throws, the
 				// row shows values the database does not hold.
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -3034,6 +3034,7 @@ if(this.DataCzas.isDirty_Data)
     updateTable.AddKnown("KeyLpZapisu", this.identityLpZapisu.Value);
     updateTable.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + fieldList + " WHERE LpZapisu=@KeyLpZapisu");
     updateTable.Execute();
+    UpdateIdentity();
    }
   }
 

@@ -2792,6 +2792,7 @@ namespace Zapotrz.Model
 				// passed as a parameter.
 				eng.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Rok=@KeyRok AND NrZapOD=@KeyNrZapOD AND NrZapDO=@KeyNrZapDO AND FizycznaNazwaPlikuBezSciezki=@KeyFizycznaNazwaPlikuBezSciezki");
 				eng.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -665,6 +665,7 @@ namespace Zapotrz.Model {
         // The statement only runs once all parameters and the SQL text are set. Its outcome is not
         // checked, so a key that matches no row still returns normally.
         engine.Execute();
+        UpdateIdentity();
     }
 
     /// <summary>

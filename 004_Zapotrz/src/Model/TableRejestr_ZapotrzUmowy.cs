@@ -678,7 +678,7 @@ namespace Zapotrz.Model
 		}
 
 		/// <summary>
-		/// Copies the current key into the identity. It is called only after a successful Insert.
+		/// Copies the current key into the identity. It is called after a successful Insert or Update.
 		/// </summary>
 		private void UpdateIdentity()
 		{
@@ -2151,6 +2151,7 @@ namespace Zapotrz.Model
 				stm.AddKnown("KeyLpZap", identityLpZap.Value);
 				stm.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + values.ToString() + @" WHERE Rok=@KeyRok AND Nrzap=@KeyNrzap AND LpZap=@KeyLpZap");
 				stm.Execute();
+				UpdateIdentity();
 			}
 		}
 

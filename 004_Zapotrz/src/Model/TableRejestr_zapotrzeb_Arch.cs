@@ -2850,8 +2850,8 @@ namespace Zapotrz.Model
 			// The UPDATE runs only when at least one field is dirty, so a clean object causes no
 			// round trip. The WHERE clause uses the key captured at read or insert time, not the
 			// current Rok, NrZap and LpZap. A changed key part is therefore written through SET,
-			// and the row stays findable by its old key. The stored key is not refreshed here,
-			// though, so a second Update after a key change still targets the old key.
+			// and the row stays findable by its old key. The stored key is refreshed afterwards,
+			// so a second Update after a key change targets the new key.
 			if (fs.Length>0) {
 				qr.AddKnown("KeyRok",identityRok.Value);
 				qr.AddKnown("KeyNrZap",identityNrZap.Value);
@@ -2862,6 +2862,7 @@ namespace Zapotrz.Model
 				qr.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+fs.ToString()+" WHERE Rok=@KeyRok AND NrZap=@KeyNrZap AND LpZap=@KeyLpZap");
 
 				qr.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -828,6 +828,7 @@ public partial class TableRejestr_zapotrzebowan : ISqlTable
                 // Dirty flags are not cleared here. Calling Update again sends the same columns
                 // once more unless they are reset elsewhere.
                 q.Execute();
+                UpdateIdentity();
             }
         }
     }

@@ -3101,6 +3101,7 @@ namespace Zapotrz.Model
                 // the SET list and the WHERE clause.
                 de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updString + " WHERE DataRej=@KeyDataRej AND CzasRej=@KeyCzasRej AND OperRej=@KeyOperRej AND NrFakturyNasz=@KeyNrFakturyNasz AND NrFakturyDost=@KeyNrFakturyDost AND Symat=@KeySymat AND RokZam=@KeyRokZam AND NrZam=@KeyNrZam");
                 de.Execute();
+                UpdateIdentity();
             }
         }
         #endregion // Write

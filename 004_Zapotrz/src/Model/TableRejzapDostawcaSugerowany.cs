@@ -583,7 +583,7 @@ namespace Zapotrz.Model
 			if (isDirty_A30_1) { object temp = Storage.StringToDbString(A30_1); table.AddKnown("A30_1", temp); if (updateValues.Length > 0) updateValues.Append(", "); updateValues.Append("A30_1=@A30_1"); if (dataRowView != null) dataRowView["A30_1"] = temp; }
 			if (isDirty_A30_2) { object temp = Storage.StringToDbString(A30_2); table.AddKnown("A30_2", temp); if (updateValues.Length > 0) updateValues.Append(", "); updateValues.Append("A30_2=@A30_2"); if (dataRowView != null) dataRowView["A30_2"] = temp; }
 			if (isDirty_A50) { object temp = Storage.StringToDbString(A50); table.AddKnown("A50", temp); if (updateValues.Length > 0) updateValues.Append(", "); updateValues.Append("A50=@A50"); if (dataRowView != null) dataRowView["A50"] = temp; }
-			if (updateValues.Length > 0) { table.AddKnown("KeyNrZapisu", identityNrZapisu.Value); table.SetSQL("UPDATE " + (SQLSafeSourceName) + " SET " + (updateValues) + " WHERE NrZapisu=@KeyNrZapisu"); table.Execute(); }
+			if (updateValues.Length > 0) { table.AddKnown("KeyNrZapisu", identityNrZapisu.Value); table.SetSQL("UPDATE " + (SQLSafeSourceName) + " SET " + (updateValues) + " WHERE NrZapisu=@KeyNrZapisu"); table.Execute(); UpdateIdentity(); }
 		}
 
 		public virtual void Delete()

@@ -2780,6 +2780,7 @@ namespace Zapotrz.Model {
         engine_.AddKnown("KeyLpZap", ((int) identityLpZap));
         engine_.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sets_ + " WHERE RokPlanu=@KeyRokPlanu AND Nrplanu=@KeyNrplanu AND RokZap=@KeyRokZap AND NrZap=@KeyNrZap AND LpZap=@KeyLpZap");
         engine_.Execute();
+        UpdateIdentity();
       }
     }
 

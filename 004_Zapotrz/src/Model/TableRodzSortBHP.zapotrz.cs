@@ -1070,6 +1070,7 @@ public class TableRodzSortBHP  :  ISqlTable {
 			source.AddKnown("KeySyRodzBHP", (object)Storage.StringToDbString(identitySyRodzBHP));
 			source.SetSQL(@"UPDATE " + SQLSafeSourceName + " SET " + updateList.ToString() + @" WHERE Okres=@KeyOkres AND SyRodzBHP=@KeySyRodzBHP");
 			source.Execute();
+			UpdateIdentity();
 		} 
 	} 
 

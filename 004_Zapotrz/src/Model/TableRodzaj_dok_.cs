@@ -535,9 +535,10 @@ namespace Zapotrz.Model
                 // the WHERE clause still matches the old one.
                 dataEngine.AddKnown("KeyRD_Dokumentu", Storage.StringToDbString(this.identityRD_Dokumentu));
                 dataEngine.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + sbUpdate + @" WHERE RDDokumentu=@KeyRD_Dokumentu");
-                // The in-memory key is not refreshed after a change to RDDokumentu; a second
-                // update would still search for the old code.
+                // The in-memory key is refreshed after a change to RDDokumentu; a second
+                // update searches for the new code.
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
           //===============

@@ -861,6 +861,7 @@ namespace Zapotrz.Model {
 				db.SetSQL("UPDATE "+this.SQLSafeSourceName+" SET "+fieldSet+" WHERE "+					"Okres=@KeyOkres AND "+					"SyRodzBHP=@KeySyRodzBHP AND "+					"SyRozm=@KeySyRozm"
 				);
 				db.Execute();
+				UpdateIdentity();
 
 			}
 		}

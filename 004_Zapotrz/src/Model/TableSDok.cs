@@ -1483,6 +1483,7 @@ namespace Zapotrz.Model
         data.AddKnown("KeySyDok", Storage.StringToDbString(identitySyDok));
         data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setSql + " WHERE SyDok=@KeySyDok");
         data.Execute();
+        UpdateIdentity();
       }
     }
 

@@ -1948,6 +1948,7 @@ namespace Zapotrz.Model
 				engine.AddKnown( "KeySyGrup", Storage.StringToDbString( identitySyGrup ) );
 				engine.SetSQL( "UPDATE " + SQLSafeSourceName + " SET " + setPart.ToString() + " WHERE SyGrup=@KeySyGrup" );
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}		
 		

@@ -276,6 +276,7 @@ namespace Zapotrz.Model
 				engine.AddKnown("KeyNrBranzy", identityNrBranzy.Value);
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE NrBranzy=@KeyNrBranzy");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete()

@@ -823,6 +823,7 @@ namespace Zapotrz.Model {
                 data.AddKnown("KeyKodCertyfikatu", Storage.StringToDbString(identityKodCertyfikatu));
                 data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateKeys + " WHERE KodCertyfikatu=@KeyKodCertyfikatu");
                 data.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -558,6 +558,7 @@ namespace Zapotrz.Model
                 de.AddKnown( "KeyMiejsceDostawy", Storage.StringToDbString( identityMiejsceDostawy ) );
                 de.SetSQL( "UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE SyMag=@KeySyMag AND MiejsceDostawy=@KeyMiejsceDostawy" );
                 de.Execute();
+                UpdateIdentity();
             }
         }
 

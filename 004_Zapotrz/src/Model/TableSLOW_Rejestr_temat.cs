@@ -484,6 +484,7 @@ namespace Zapotrz.Model
                 // otherwise the next Update sends the same columns again.
                 de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb + " WHERE SymbRej=@KeySymbRej");
                 de.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -241,7 +241,7 @@ public class TableSLOW_TerminyZaplaty : ISqlTable {
 			// The WHERE clause uses the key values captured at read or insert time, not the
 			// current ones, so a changed Kod_terminu or TerminZaplaty_Dni still finds the old row.
 			// If no field is dirty, no statement is sent at all.
-			if (buffer.Length > 0) { query.AddKnown("KeyTerminZaplaty_Dni", identityTerminZaplaty_Dni.Value); query.AddKnown("KeyKod_terminu", Storage.StringToDbString(identityKod_terminu)); query.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + buffer + " WHERE TerminZaplaty_Dni=@KeyTerminZaplaty_Dni AND Kod_terminu=@KeyKod_terminu"); query.Execute(); }
+			if (buffer.Length > 0) { query.AddKnown("KeyTerminZaplaty_Dni", identityTerminZaplaty_Dni.Value); query.AddKnown("KeyKod_terminu", Storage.StringToDbString(identityKod_terminu)); query.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + buffer + " WHERE TerminZaplaty_Dni=@KeyTerminZaplaty_Dni AND Kod_terminu=@KeyKod_terminu"); query.Execute(); UpdateIdentity(); }
 		}
 	}
 	public virtual void Delete() {

@@ -968,6 +968,7 @@ public class TableSLOW_TrybObslugi : ISqlTable {
 			source.AddKnown("KeyTrybObslugi", Storage.StringToDbString(identityTrybObslugi));
 			source.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sql+" WHERE TrybObslugi=@KeyTrybObslugi");
 			source.Execute();
+			UpdateIdentity();
 		}
 	}
 	/// <summary>

@@ -137,7 +137,7 @@ namespace Zapotrz.Model {
     
     private void UpdateIdentity() {
       // Kod is copied from the raw field, so any later edit to Kod changes the SET part but not
-      // the WHERE key until the next Insert or ReadIdentity.
+      // the WHERE key until the next Insert, Update or ReadIdentity.
       this.identityKod = this.Kod.field_K_Kod_ze_slownika;
     }
 
@@ -451,6 +451,7 @@ namespace Zapotrz.Model {
         acc.AddKnown("KeyKod", Storage.StringToDbString(identityKod));
         acc.SetSQL(@"UPDATE " + this.SQLSafeSourceName + @" SET " + sqlQuery + @" WHERE Kod=@KeyKod");
         acc.Execute();
+        UpdateIdentity();
       }
       
     }

@@ -729,6 +729,7 @@ namespace Zapotrz.Model
 
                 sqlEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + @fieldName + " WHERE Nrzapisu=@KeyNrzapisu");
                 sqlEngine.Execute();
+                UpdateIdentity();
             }
         }
         /// <summary>

@@ -420,6 +420,7 @@ new SqlColumn("Bank", "varchar(30) not null", "Bank")});
 				cmd.AddKnown("KeyKonto", KMPRuntime.Database.Storage.StringToDbString(identityKonto));
 				cmd.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + equallist + " WHERE Konto=@KeyKonto");
 				cmd.Execute();
+				UpdateIdentity();
 			}
 		}
 		

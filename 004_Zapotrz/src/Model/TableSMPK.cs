@@ -1774,9 +1774,8 @@ namespace Zapotrz.Model
 
         /// <summary>
         /// Sends only the columns whose dirty flag is set. Dirty flags are left set afterwards;
-        /// callers clear them with ResetDirty. The stored key is not refreshed here either, so
-        /// after a key change the object still points at the old key until ReadIdentity is called
-        /// again.
+        /// callers clear them with ResetDirty. The stored key is refreshed afterwards, so
+        /// after a key change the object points at the new key.
         /// </summary>
         public virtual void Update()
         {
@@ -2221,6 +2220,7 @@ namespace Zapotrz.Model
                 // that same row.
                 db.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + update_fields + " WHERE MPK1=@KeyMPK1 AND MPK2=@KeyMPK2 AND MPK3=@KeyMPK3");
                 db.Execute();
+                UpdateIdentity();
             }
         }
 

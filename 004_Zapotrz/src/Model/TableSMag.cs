@@ -3326,7 +3326,7 @@ namespace Zapotrz.Model
 			
 			// A dirty key column goes into SET like any other field. The WHERE clause still uses
 			// the key captured when the row was read, so the row moves to the new key.
-			// identitySyZak and identitySyMag are not refreshed here.
+			// identitySyZak and identitySyMag are refreshed after the statement runs.
 			if (SyZak.isDirty_SY_zakladu_Z)
 			{
 				object val = SyZak.SY_zakladu_Z;
@@ -4096,6 +4096,7 @@ namespace Zapotrz.Model
 				// list is ever sent.
 				de.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+list+" WHERE SyZak=@KeySyZak AND SyMag=@KeySyMag");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 		

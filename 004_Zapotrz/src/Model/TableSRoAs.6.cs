@@ -1147,6 +1147,7 @@ namespace Zapotrz.Model
 				// Any error from Execute passes up to the caller. The dirty flags are not cleared
 				// here, so a repeated call sends the same columns again.
 				de.Execute();
+				UpdateIdentity();
 				}
 			}
 		

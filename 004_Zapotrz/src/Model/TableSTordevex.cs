@@ -562,7 +562,7 @@ namespace Zapotrz.Model
 			this.identitySyTordevex = Storage.DbStringToString(dataRowView["SyTordevex"]);
 		}
 		/// <summary>
-		/// Called only after an insert, so that later updates and deletes target the row that was
+		/// Called after an insert or update, so that later updates and deletes target the row that was
 		/// just written.
 		/// </summary>
 		private void UpdateIdentity()
@@ -1954,11 +1954,12 @@ namespace Zapotrz.Model
 				{
 					// The WHERE clause uses the key captured at read or insert time, not the
 					// current SyTordevex. This lets an update that changes SyTordevex itself find the old
-					// row. The captured key is not refreshed afterwards, so a second update in the
-					// same session would still look for the old code.
+					// row. The captured key is refreshed afterwards, so a second update in the
+					// same session looks for the new code.
 					dataEngine.AddKnown("KeySyTordevex", Storage.StringToDbString(identitySyTordevex));
 					dataEngine.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + stringBuilder + " WHERE SyTordevex=@KeySyTordevex");
 					dataEngine.Execute();
+					UpdateIdentity();
 				}
 			}
 		}

@@ -1995,6 +1995,7 @@ namespace Zapotrz.Model
 				// Dirty flags are not cleared here. Calling Update again without resetting them
 				// writes the same columns again.
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 	}

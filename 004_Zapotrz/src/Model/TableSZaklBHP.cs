@@ -1021,6 +1021,7 @@ namespace Zapotrz.Model
 				en.AddKnown("KeySyZak", identitySyZak.Value);
 				en.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE Okres=@KeyOkres AND SyZak=@KeySyZak");
 				en.Execute();
+				UpdateIdentity();
 			}
 		}
 

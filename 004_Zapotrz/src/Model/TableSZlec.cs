@@ -3158,6 +3158,7 @@ namespace Zapotrz.Model
                     // existing row's key instead of failing to find the row.
                     sqlEngine.SetSQL(("UPDATE " + (SQLSafeSourceName + (" SET " + (fieldsString + " WHERE SyZak=@KeySyZak AND SyZlec=@KeySyZlec")))));
                     sqlEngine.Execute();
+                    UpdateIdentity();
                 }
             }
         }

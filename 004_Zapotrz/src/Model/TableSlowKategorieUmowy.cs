@@ -444,9 +444,8 @@ namespace Zapotrz.Model
 		}
 		
 		/// <summary>
-		/// Called only after Insert(). Update() does not refresh the identity, so after changing a
-		/// key part, Update() moves the row to the new key but the object keeps targeting the old
-		/// one.
+		/// Called after Insert() and Update(), so after changing a key part, Update() moves the row
+		/// to the new key and the object targets the new one.
 		/// </summary>
 		private void UpdateIdentity() {
 			identityNrUmowy = field_NrUmowy;
@@ -1603,6 +1602,7 @@ namespace Zapotrz.Model
 				source.AddKnown("KeySymbolPodkategorii", Storage.StringToDbString(identitySymbolPodkategorii));
 				source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE NrUmowy=@KeyNrUmowy AND SymbolKategorii=@KeySymbolKategorii AND SymbolPodkategorii=@KeySymbolPodkategorii");
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 		

@@ -2110,10 +2110,11 @@ namespace Zapotrz.Model
 				source.AddKnown("KeyNrUmowy", Storage.StringToDbString(identityNrUmowy));
 				source.AddKnown("KeySymbolZadania", Storage.StringToDbString(identitySymbolZadania));
 				source.AddKnown("KeySymbolPodzadania", Storage.StringToDbString(identitySymbolPodzadania));
-				// After this update, the stored identity still holds the old key, because only
-				// Insert calls UpdateIdentity.
+				// After this update, the stored identity takes the new key, because
+				// UpdateIdentity is called.
 				source.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+ b +" WHERE NrUmowy=@KeyNrUmowy AND SymbolZadania=@KeySymbolZadania AND SymbolPodzadania=@KeySymbolPodzadania");
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 		/// <summary>

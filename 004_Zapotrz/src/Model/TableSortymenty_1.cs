@@ -744,6 +744,7 @@ namespace Zapotrz.Model
                 // HasIdentity checks.
                 engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setter + " WHERE Okres=@KeyOkres AND SyRoBHP=@KeySyRoBHP AND SyMat=@KeySyMat AND WyrCen=@KeyWyrCen");
                 engine.Execute();
+                UpdateIdentity();
             }
 
         }

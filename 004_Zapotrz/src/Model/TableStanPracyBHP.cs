@@ -723,6 +723,7 @@ namespace Zapotrz.Model
 				engine.AddKnown("KeySyStanPr",St.StringToDbString(identitySyStanPr));
 				engine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updates+" WHERE Okres=@KeyOkres AND SyStanPr=@KeySyStanPr");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete()

@@ -1678,6 +1678,7 @@ namespace Zapotrz.Model
                 // moves the existing row instead of creating a new one.
                 statement.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + str + " WHERE Okres=@KeyOkres AND Zaklad=@KeyZaklad AND Pion=@KeyPion AND RalviNixz=@KeyRalviNixz AND StanPrac=@KeyStanPrac");
                 statement.Execute();
+                UpdateIdentity();
             }
         }
 

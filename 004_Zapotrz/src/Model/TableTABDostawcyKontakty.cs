@@ -429,6 +429,7 @@ public class TableTABDostawcyKontakty : ISqlTable
     d.AddKnown("KeyKontakt", Storage.StringToDbString(identityKontakt));
     d.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+updateFieldList+" WHERE GrKTH=@KeyGrKTH AND SlAnal=@KeySlAnal AND TYP=@KeyTYP AND Kontakt=@KeyKontakt");
     d.Execute();
+    UpdateIdentity();
   }
   /// <summary>
   /// Deletes the row matched by the stored key. The field values are not used.

@@ -328,6 +328,7 @@ namespace Zapotrz.Model
                 dataEngine.AddKnown("KeyWartosc_VAT", this.identityWartosc_VAT.Value);
                 dataEngine.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + sbUpdate + @" WHERE WartoscVAT=@KeyWartosc_VAT");
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
           //===============

@@ -558,7 +558,7 @@ namespace Zapotrz.Model
         }
         /// <summary>
         /// Takes the key from the current field values. It is only called after a successful
-        /// insert.
+        /// insert or update.
         /// </summary>
         void UpdateIdentity()
         {
@@ -1238,7 +1238,7 @@ namespace Zapotrz.Model
             StringBuilder sUpdate = new StringBuilder();
             // When a key column is itself dirty, the SET writes the new value while the WHERE
             // clause still matches the old cached identity. That is how a row's key is changed in
-            // place. The cached identities are not refreshed afterwards, and the dirty flags are
+            // place. The cached identities are refreshed afterwards, and the dirty flags are
             // left set.
             if(isDirty_TYPProcesu) { object val = (long)TYPProcesu; de.AddKnown("TYPProcesu", val); if(sUpdate.Length > 0) sUpdate.Append(", "); sUpdate.Append("TYPProcesu=@TYPProcesu"); if(dataRowView != null) dataRowView["TYPProcesu"] = val; }
             if(isDirty_NrProcesu) { object val = (long)NrProcesu; de.AddKnown("NrProcesu", val); if(sUpdate.Length > 0) sUpdate.Append(", "); sUpdate.Append("NrProcesu=@NrProcesu"); if(dataRowView != null) dataRowView["NrProcesu"] = val; }
@@ -1308,6 +1308,7 @@ namespace Zapotrz.Model
                 // No row count is checked, so an update whose key no longer matches any row
                 // finishes silently without changing anything.
                 de.Execute();
+                UpdateIdentity();
             }
         }
         // Delete the current record from the table

@@ -521,9 +521,9 @@ namespace Zapotrz.Model {
 			}
 			// An UPDATE is built only if at least one column is dirty. The WHERE clause uses the
 			// stored key from the last read or insert. If a key column was changed, the stored key
-			// is not refreshed here, so a second Update looks for the old key and matches nothing.
+			// is refreshed afterwards, so a second Update looks for the new key.
 			// Dirty flags are also not cleared, so the same columns are written again next time.
-			if (changes.Length > 0) { modifier.AddKnown("KeyRokMelvonia", identityRokMelvonia.Value); modifier.AddKnown("KeyMiesMelvonia", identityMiesMelvonia.Value); modifier.AddKnown("KeySyZak", identitySyZak.Value); modifier.AddKnown("KeySyMag", identitySyMag.Value); modifier.AddKnown("KeySydok", Storage.StringToDbString(identitySydok)); modifier.AddKnown("KeyNrDok", (long)identityNrDok.Value); modifier.AddKnown("KeyLpDow", identityLpDow.Value); modifier.AddKnown("KeyNrKol", Storage.StringToDbString(identityNrKol)); modifier.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + changes + " WHERE RokMelvonia=@KeyRokMelvonia AND MiesMelvonia=@KeyMiesMelvonia AND SyZak=@KeySyZak AND SyMag=@KeySyMag AND Sydok=@KeySydok AND NrDok=@KeyNrDok AND LpDow=@KeyLpDow AND NrKol=@KeyNrKol"); modifier.Execute(); } }
+			if (changes.Length > 0) { modifier.AddKnown("KeyRokMelvonia", identityRokMelvonia.Value); modifier.AddKnown("KeyMiesMelvonia", identityMiesMelvonia.Value); modifier.AddKnown("KeySyZak", identitySyZak.Value); modifier.AddKnown("KeySyMag", identitySyMag.Value); modifier.AddKnown("KeySydok", Storage.StringToDbString(identitySydok)); modifier.AddKnown("KeyNrDok", (long)identityNrDok.Value); modifier.AddKnown("KeyLpDow", identityLpDow.Value); modifier.AddKnown("KeyNrKol", Storage.StringToDbString(identityNrKol)); modifier.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + changes + " WHERE RokMelvonia=@KeyRokMelvonia AND MiesMelvonia=@KeyMiesMelvonia AND SyZak=@KeySyZak AND SyMag=@KeySyMag AND Sydok=@KeySydok AND NrDok=@KeyNrDok AND LpDow=@KeyLpDow AND NrKol=@KeyNrKol"); modifier.Execute(); UpdateIdentity(); } }
 		/// <summary>
 		/// Deletes by the stored key. If the row was never read or inserted, .Value throws
 		/// InvalidOperationException before any SQL runs. The stored key is not cleared afterwards.

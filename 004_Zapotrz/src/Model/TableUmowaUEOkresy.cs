@@ -3467,6 +3467,7 @@ namespace Zapotrz.Model
 
                 sql.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + updateList + @" WHERE NrPlanu=@KeyNrPlanu AND NrUmowy=@KeyNrUmowy AND NrOkresu=@KeyNrOkresu");
                 sql.Execute();
+                UpdateIdentity();
             }
         }
 

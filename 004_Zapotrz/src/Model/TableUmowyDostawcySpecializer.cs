@@ -1391,10 +1391,11 @@ public partial class TableUmowyDostawcy : ISqlTable
       engine.AddKnown("KeyDostawca", this.identityDostawca.Value);
       engine.AddKnown("KeyNrUmowy", Storage.StringToDbString(this.identityNrUmowy));
       engine.AddKnown("KeySyGrAsort", Storage.StringToDbString(this.identitySyGrAsort));
-      // The remembered identity is not refreshed afterwards; after a key change, a second Update
-      // or Delete still looks for the old key.
+      // The remembered identity is refreshed afterwards; after a key change, a second Update
+      // or Delete looks for the new key.
       engine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+setString+" WHERE GrAnalityk=@KeyGrAnalityk AND Dostawca=@KeyDostawca AND NrUmowy=@KeyNrUmowy AND SyGrAsort=@KeySyGrAsort");
       engine.Execute();
+      UpdateIdentity();
     }
   }
 

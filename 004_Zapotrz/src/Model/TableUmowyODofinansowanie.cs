@@ -349,10 +349,11 @@ namespace Zapotrz.Model {
       // With no dirty field, no SQL is sent.
       if(setBuilder.Length > 0) {
         // The WHERE clause uses the stored key, so renaming NrUmowy updates the old row; the
-        // stored key is not refreshed here, so a second Update after a rename uses the old key.
+        // stored key is refreshed afterwards, so a second Update after a rename uses the new key.
         dataEngine.AddKnown("KeyNrUmowy", Storage.StringToDbString(identityNrUmowy));
         dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setBuilder + " WHERE NrUmowy=@KeyNrUmowy");
         dataEngine.Execute();
+        UpdateIdentity();
       }
     }
 

@@ -2192,6 +2192,7 @@ dataEngine.AddKnown("NrUmowy",Storage.StringToDbString(NrUmowy));
                 dataEngine.AddKnown ("KeyNrUmowy",Storage.StringToDbString(identityNrUmowy));
                 dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+stringBuilder+" WHERE NrUmowy=@KeyNrUmowy");
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
         public virtual void Delete()

@@ -3167,6 +3167,7 @@ namespace Zapotrz.Model
 						"DataOD=@KeyDataOD"
 				);
 				sql.Execute();
+				UpdateIdentity();
 			}
 		}
 		public virtual void Delete()

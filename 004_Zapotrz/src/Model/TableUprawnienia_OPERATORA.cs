@@ -287,7 +287,7 @@ namespace Zapotrz.Model
 			// The row is found by the key stored at load or insert, not by the current NrZapisu.
 			// Changing NrZapisu therefore moves the row to a new key. When nothing is dirty, no
 			// statement is sent.
-			if (updateValues.Length > 0) { table.AddKnown("KeyNrZapisu", identityNrZapisu.Value); table.SetSQL("UPDATE " + (SQLSafeSourceName) + " SET " + (updateValues) + " WHERE NrZapisu=@KeyNrZapisu"); table.Execute(); }
+			if (updateValues.Length > 0) { table.AddKnown("KeyNrZapisu", identityNrZapisu.Value); table.SetSQL("UPDATE " + (SQLSafeSourceName) + " SET " + (updateValues) + " WHERE NrZapisu=@KeyNrZapisu"); table.Execute(); UpdateIdentity(); }
 		}
 
 		public virtual void Delete()

@@ -975,7 +975,7 @@ namespace Zapotrz.Model
                 source.AddKnown("KeyNrZapot", (long)identityNrZapot.Value);
                 source.AddKnown("KeyLpZapot", (long)identityLpZapot.Value);
                 source.AddKnown("KeyLpUwagi", identityLpUwagi.Value);
-                source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateValues + " WHERE Rok=@KeyRok AND NrZapot=@KeyNrZapot AND LpZapot=@KeyLpZapot AND LpUwagi=@KeyLpUwagi"); source.Execute();
+                source.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateValues + " WHERE Rok=@KeyRok AND NrZapot=@KeyNrZapot AND LpZapot=@KeyLpZapot AND LpUwagi=@KeyLpUwagi"); source.Execute(); UpdateIdentity();
             }
         }
 

@@ -985,6 +985,7 @@ namespace Zapotrz.Model
             dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + setText +
                " WHERE IDUzytkownika=@KeyIDUzytkownika AND Rok=@KeyRok AND Wydzial=@KeyWydzial");
             dataEngine.Execute();
+            UpdateIdentity();
          }
       }
 

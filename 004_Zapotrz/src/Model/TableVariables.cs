@@ -492,6 +492,7 @@ namespace Zapotrz.Model
         de.AddKnown("KeyVariable_No", identityVariable_No.Value);
         de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + set + " WHERE Variable_No=@KeyVariable_No");
         de.Execute();
+        UpdateIdentity();
       }
     }
 

@@ -557,6 +557,7 @@ namespace Zapotrz.Model {
 				// finds the old row.
 				data.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + SqlUpdate + " WHERE Operator=@KeyOperator AND Numer=@KeyNumer AND SyGrp=@KeySyGrp AND SyAsort=@KeySyAsort AND WyrCen=@KeyWyrCen");
 				data.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -599,12 +599,13 @@ namespace Zapotrz.Model
       if (bld.Length > 0)
       {
         // The WHERE clause uses the stored key, not the edited values, so changing a key field
-        // still finds the original row. The stored key is not refreshed afterwards.
+        // still finds the original row. The stored key is refreshed afterwards.
         dataEngine.AddKnown("KeyOperator", Storage.StringToDbString((String)identityOperator));
         dataEngine.AddKnown("KeyNumerRodzic", (Int64)identityNumerRodzic.Value);
         dataEngine.AddKnown("KeySlowo", Storage.StringToDbString((String)identitySlowo));
         dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + bld + " WHERE Operator=@KeyOperator AND NumerRodzic=@KeyNumerRodzic AND Slowo=@KeySlowo");
         dataEngine.Execute();
+        UpdateIdentity();
       }
     }
 

@@ -1916,6 +1916,7 @@ namespace Zapotrz.Model
                 // identifier cannot be a parameter.
                 de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fld + " WHERE SySlow=@KeySySlow AND SyKth=@KeySyKth");
                 de.Execute();
+                UpdateIdentity();
             }
         }
 

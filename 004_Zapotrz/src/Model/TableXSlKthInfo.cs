@@ -1105,6 +1105,7 @@ namespace Zapotrz.Model {
                 // parameter, so only the source name is spliced into the statement.
                 cmd.SetSQL("UPDATE " + this.SQLSafeSourceName + " SET " + set + " WHERE SySlow=@KeySySlow AND SyKth=@KeySyKth AND SyInfo=@KeySyInfo");
                 cmd.Execute();
+                UpdateIdentity();
             }
         }
 

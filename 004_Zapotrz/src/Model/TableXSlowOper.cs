@@ -1662,6 +1662,7 @@ namespace Zapotrz.Model
         // which binds to the parameter added when Operator is dirty.
         data.SetSQL(SQLUpdate.Replace("@Operator", SQLSafeSourceName) + SQLProps + SQLWhere);
         data.Execute();
+        UpdateIdentity();
       }
     }
 

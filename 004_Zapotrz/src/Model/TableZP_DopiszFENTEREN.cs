@@ -2003,7 +2003,7 @@ namespace Zapotrz.Model {
                 if (fieldList.Length > 0) fieldList.Append(", ");
                 // Changing LpZapisu rewrites the key column. The WHERE clause still uses the
                 // identity captured earlier, so the row that had the old key is the one changed.
-                // identityLpZapisu is not refreshed by this method.
+                // identityLpZapisu is refreshed after the statement runs.
                 fieldList.Append(@"LpZapisu=@LpZapisu");
                 // The bound DataRowView gets the same converted value, so a grid showing the row
                 // matches the database without being reloaded.
@@ -2361,6 +2361,7 @@ namespace Zapotrz.Model {
                 engine.AddKnown("KeyLpZapisu", (long)identityLpZapisu);
                 engine.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + fieldList.ToString() + @" WHERE LpZapisu=@KeyLpZapisu");
                 engine.Execute();
+                UpdateIdentity();
             }
         }
 

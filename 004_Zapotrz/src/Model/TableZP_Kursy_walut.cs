@@ -963,7 +963,7 @@ namespace Zapotrz.Model
 			{
 				// The WHERE clause uses the key as it was read, not the current fields. This lets
 				// Waluta, Bank or DataKursu themselves be changed, which moves the row to a new
-				// key. The stored key is not refreshed here afterwards.
+				// key. The stored key is refreshed afterwards.
 				de.AddKnown("KeyWaluta", (Object)Storage.StringToDbString(identityWaluta));
 				de.AddKnown("KeyBank", (Object)Storage.StringToDbString(identityBank));
 				// The cast cannot fail because the guard at the top of Update returned when
@@ -971,6 +971,7 @@ namespace Zapotrz.Model
 				de.AddKnown("KeyDataKursu", (Object)Storage.DateToDbDate((DateTime)identityDataKursu));
 				de.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + updateList + " WHERE Waluta=@KeyWaluta AND Bank=@KeyBank AND DataKursu=@KeyDataKursu");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -3237,6 +3237,7 @@ namespace Zapotrz.Model
 				// Column names in the SET list are fixed text. Values travel only as parameters.
 				ds.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sb.ToString() + " WHERE LpZapisu=@KeyLpZapisu");
 				ds.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -494,6 +494,7 @@ namespace Zapotrz.Model
 				// new one.
 				engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sbUpdate + " WHERE RokAnal=@KeyRokAnal AND NrAnal=@KeyNrAnal AND DataZmiany=@KeyDataZmiany");
 				engine.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -702,6 +702,7 @@ public class TableZP_Stos_Nrklucz : ISqlTable
           + setSQL + " WHERE " 
           + "TypDok=@KeyTypDok AND Rok=@KeyRok AND Klucz=@KeyKlucz AND NrKlucz=@KeyNrKlucz");
         dataEngine.Execute();
+        UpdateIdentity();
       }
     }
   }

@@ -5002,10 +5002,11 @@ public class Table_5_Rejestry : ISqlTable
 	    if (names.Length > 0) {
 	        engine.AddKnown("KeyRejestr", Storage.StringToDbString(identityRejestr));
 	        // The WHERE clause uses the key recorded at read or insert time. If Rejestr itself is
-	        // dirty, the row's key changes in the database, but identityRejestr keeps the old
+	        // dirty, the row's key changes in the database, and identityRejestr takes the new
 	        // value.
 	        engine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + names + " WHERE Rejestr=@KeyRejestr");
 	        engine.Execute();
+	        UpdateIdentity();
 	    }
 	}
 

@@ -81,7 +81,7 @@ namespace Zapotrz.Model
 
         /// <summary>
         /// Takes the key from the field_ members of the data objects, not from their public
-        /// properties. It runs only after a successful insert, so a later Write updates that row
+        /// properties. It runs after a successful insert or update, so a later Write updates that row
         /// instead of inserting it again.
         /// </summary>
         private void  UpdateIdentity()
@@ -449,6 +449,7 @@ namespace Zapotrz.Model
 
                 dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sql+" WHERE Okres=@KeyOkres AND SyZak=@KeySyZak AND SyPion=@KeySyPion AND SyStan=@KeySyStan AND StanPrac=@KeyStanPrac");
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
 
@@ -522,7 +523,7 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Runs only after a successful insert and takes the key from the field_ members. A later
+        /// Runs after a successful insert or update and takes the key from the field_ members. A later
         /// Write then updates the same row.
         /// </summary>
         private void  UpdateIdentity()
@@ -811,6 +812,7 @@ namespace Zapotrz.Model
 
                 dataEngine.SetSQL("UPDATE "+SQLSafeSourceName+" SET "+sql+" WHERE Okres=@KeyOkres AND SyTordevex=@KeySyTordevex");
                 dataEngine.Execute();
+                UpdateIdentity();
             }
         }
 

@@ -3616,7 +3616,7 @@ namespace Zapotrz.Model
 		/// Sends only the dirty columns, and finds the row by the key stored at read or insert
 		/// time, not by the current values. If a key column such as Mies is changed from 3 to 4,
 		/// the WHERE clause still matches Mies=3, so the existing row moves instead of a new one
-		/// appearing. The stored key itself is not refreshed here.
+		/// appearing. The stored key itself is refreshed afterwards.
 		/// </summary>
 		public virtual void Update()
 		{
@@ -4232,6 +4232,7 @@ namespace Zapotrz.Model
 				               "WHERE " + "Rok=@KeyRok" + " AND " + "Mies=@KeyMies" + " AND " + "SyZak=@KeySyZak" + " AND " + "SyMag=@KeySyMag" + " AND " + "SyDok=@KeySyDok" + " AND " + "NrDok=@KeyNrDok" + " AND " + "LpDow=@KeyLpDow"
 				             );
 				source.Execute();
+				UpdateIdentity();
 			}
 		}
 
