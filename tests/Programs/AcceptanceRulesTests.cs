@@ -212,6 +212,112 @@ namespace Zapotrz.Tests.Programs
             Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
         }
 
+        private static int Rows(KMPRuntime.Database.DataEngine source)
+        {
+            source.InitSource();
+            return source.RowCount();
+        }
+
+        /// <summary>
+        /// A requisition not yet accepted, with two suggested suppliers and two purchase requests,
+        /// withdrawn as the operator does it in Akceptacja_zapotrz_PROC: edit mode on, "Wycofaj
+        /// zapotrzebowanie", "Tak" to the question; then Esc and "Koniec". Every suggested supplier
+        /// and every request of the requisition is gone, not just the first of each.
+        /// </summary>
+        [Fact]
+        public void AWithdrawnRequisitionLosesAllItsSuggestedSuppliersAndRequests()
+        {
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = 2026;
+            line.NrZap = 7;
+            line.LpZap = 1;
+            line.SyMat = "IND1";
+            line.Ilosc = 2;
+            line.Status_R = 1;
+            line.TrybObslu = "Z";
+            line.Write();
+            for (int i = 1; i <= 2; i++)
+            {
+                var supplier = new TableRejzapDostawcaSugerowany();
+                supplier.CreateTable();
+                supplier.NrZapisu = i;
+                supplier.Rok = 2026;
+                supplier.NrZap = 7;
+                supplier.LpZap = 1;
+                supplier.SyMat.SY_asortymentu_Z = "IND1";
+                supplier.Dostawca.Konto_anal_ = i;
+                supplier.Write();
+                var request = new TableRejestrWnioskiZakupowe();
+                request.CreateTable();
+                request.LpZapisu = i;
+                request.Rok = 2026;
+                request.NrZapotrzebowania = 7;
+                request.Write();
+            }
+            int step = 0, ticks = 0;
+            bool timedOut = false;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Akceptacja_zapotrz_PROC.Zapotrzebowania>().FirstOrDefault(f => f.Visible);
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                var question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (++ticks > 900)
+                {
+                    timedOut = true;
+                    if (form != null && BrowseShown(form)) { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); }
+                    else if (form != null && form.ButtonKoniec.Enabled) form.ButtonKoniec.PerformClick();
+                    Operator.CloseAll();
+                }
+                else if (message != null && Operator.Loaded(message))
+                {
+                    Keyboard.KeyPress(Keys.Escape);
+                    message.ProcessKeys(false);
+                }
+                else if (question != null && step == 2)
+                {
+                    step = 3;
+                    question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Tak").PerformClick);
+                }
+                else if (step == 0 && Operator.Loaded(form) && form.ComboBoxv_tryb_obslugi.Items.Count > 0)
+                {
+                    step = 1;
+                    form.ComboBoxv_tryb_obslugi.Focus();
+                    form.ComboBoxv_tryb_obslugi.SelectedIndex = form.ComboBoxv_tryb_obslugi.Items.IndexOf("Zwykły");
+                    form.BeginInvoke((Action)(() => { if (form.Visible) form.ButtonWlacz_tryb_edycji.PerformClick(); }));
+                }
+                else if (step == 1 && form != null && BrowseShown(form) && form.TaskBROWSE.ButtonWycofaj_zapotrzebowanie.Enabled)
+                {
+                    step = 2;
+                    var button = form.TaskBROWSE.ButtonWycofaj_zapotrzebowanie;
+                    form.BeginInvoke((Action)(() => { if (button.Visible) button.PerformClick(); }));
+                }
+                else if (step == 3 && question == null && form != null && BrowseShown(form))
+                {
+                    step = 4;
+                    form.BeginInvoke((Action)(() => { if (form.Visible) { Keyboard.KeyPress(Keys.Escape); form.TaskBROWSE.ProcessKeys(false); } }));
+                }
+                else if ((step == 3 || step == 4) && question == null && form != null && form.ButtonKoniec.Enabled && !BrowseShown(form))
+                {
+                    step = 5;
+                    form.BeginInvoke((Action)(() => { if (form.Visible) form.ButtonKoniec.PerformClick(); }));
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Akceptacja_zapotrz_PROC.Akceptacja_zapotrz_PROC.Provide(null).Run(2026, 7, false);
+            timer.Dispose();
+
+            var suppliers = new TableRejzapDostawcaSugerowany();
+            suppliers.SetFields("NrZapisu,Rok,NrZap");
+            var requests = new TableRejestrWnioskiZakupowe();
+            requests.SetFields("LpZapisu,Rok,NrZapotrzebowania");
+            Assert.False(timedOut, "step " + step);
+            Assert.Equal(0, Rows(suppliers.GetSource()));
+            Assert.Equal(0, Rows(requests.GetSource()));
+        }
+
         [Fact]
         public void AtTheEstimatedPriceThePurchaseIsPossible()
         {
