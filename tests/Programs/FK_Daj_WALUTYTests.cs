@@ -48,6 +48,39 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
+        /// EUR active; run with the caller's currency EUR, the currency list is left with Esc: the
+        /// program hands EUR back, not an empty currency.
+        /// </summary>
+        [Fact]
+        public void EscOnTheListHandsBackTheCurrencyPassedIn()
+        {
+            Zapotrz.Const.EventMap.Initialize();
+            ActiveEuro();
+            int ticks = 0;
+            bool left = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var currencies = Application.OpenForms.OfType<Zapotrz.FK_Daj_WALUTY.Browse_walut>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (!left && Operator.Loaded(currencies))
+                {
+                    left = true;
+                    currencies.BeginInvoke((Action)(() => Operator.Press(currencies, Keys.Escape)));
+                }
+            };
+            var program = Zapotrz.FK_Daj_WALUTY.FK_Daj_WALUTY.Provide(null);
+            Keyboard.KeyClear();
+            timer.Start();
+            program.Run("EUR");
+            timer.Dispose();
+
+            Assert.True(left && ticks <= 600, "the list did not end");
+            Assert.Equal("EUR", Strings.STrim(program.RET_Symbol_Waluty));
+        }
+
+        /// <summary>
         /// EUR active, "Kursy bieżące walut": with no rate the form opens on today; 4.2512 typed, OK.
         /// Dopisz, today left as it is, Tab: "Ta data już istnieje" (the rate saved for today is found
         /// by today's date), the cursor stays in the date; Anuluj: EUR keeps its one rate, for today at midnight.
