@@ -41,6 +41,61 @@ namespace Zapotrz.Tests.Programs
             Assert.Contains(lines, l => l.Split('|').Contains("G1"));
         }
 
+        /// <summary>
+        /// G1 (not in the purchase plan) listed for the year; Usuń, "Czy mam usunąć tą grupę ?"
+        /// answered "Nie": G1 stays in the table.
+        /// </summary>
+        [Fact]
+        public void NieToTheDeleteQuestionKeepsTheGroup()
+        {
+            var group = new TableGrupaASortCechyPlanu();
+            group.CreateTable();
+            group.Rok = DateTime.Today.Year;
+            group.Grupa_asortymentu.SY_GR_asortymentu_Z = "G1";
+            group.Write();
+            string asked = null;
+            var left = new System.Collections.Generic.HashSet<Form>();
+            int ticks = 0, after = 0;
+            bool clicked = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.GrupaAsort_Cechu_Planu_PRF5.Brows>().FirstOrDefault(f => f.Visible);
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (++ticks > 600)
+                {
+                    Operator.CloseAll();
+                }
+                else if (question != null)
+                {
+                    if (asked == null)
+                    {
+                        asked = string.Join(" ", question.Controls.OfType<Label>().Select(l => l.Text.Trim()));
+                        question.BeginInvoke((Action)(() => Operator.Click(question.Controls.OfType<Button>().Single(b => b.Text == "Nie"))));
+                    }
+                }
+                else if (!clicked && Operator.Loaded(list) && BrowseReader.Lines(list).Any(l => l.Split('|').Contains("G1")))
+                {
+                    clicked = true;
+                    list.BeginInvoke((Action)(() => Operator.Click(list.ButtonUsun)));
+                }
+                else if (asked != null && Operator.Loaded(list) && ++after > 10 && left.Add(list))
+                {
+                    list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                }
+            };
+            var year = YearDialog.AcceptOnce();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.GrupaAsort_Cechu_Planu_PRF5.GrupaAsort_Cechu_Planu_PRF5.Provide(null).Run();
+            timer.Dispose();
+            year.Dispose();
+
+            Assert.True(ticks <= 600, "the list did not end");
+            Assert.StartsWith("Czy mam usunąć tą grupę", asked);
+            Assert.Equal(new[] { DateTime.Today.Year + "|G1" }, Rows(new TableGrupaASortCechyPlanu(), "Rok,Grupa_asortymentu"));
+        }
+
         private static string[] Rows(ISqlTable table, string fields)
         {
             table.SetFields(fields);
