@@ -55,6 +55,56 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
+        /// Drukuj on the list of KG and SZT: the print shows a line for each unit, not only the first.
+        /// </summary>
+        [Fact]
+        public void ThePrintHasALineForEachUnit()
+        {
+            Period(2024);
+            Unit(2024, "KG", "Kilogram", 21);
+            Unit(2024, "SZT", "Sztuka", 11);
+            string[] printed = null;
+            int ticks = 0;
+            bool clicked = false, ended = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var browse = Application.OpenForms.OfType<Zapotrz.Jednostki_miary_MENU.Browse>().FirstOrDefault(f => f.Visible);
+                var preview = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                {
+                    Operator.CloseAll();
+                }
+                else if (preview != null)
+                {
+                    if (printed == null && browse != null && browse.TaskDruk != null && browse.TaskDruk.IOwjemi != null)
+                        printed = ((System.Collections.Generic.List<string>)typeof(KMPRuntime.Report.GUIOutputEngine).GetField("body", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(browse.TaskDruk.IOwjemi)).ToArray();
+                    preview.Close();
+                }
+                else if (!clicked && Operator.Loaded(browse))
+                {
+                    clicked = true;
+                    browse.BeginInvoke((Action)(() => Operator.Click(browse.ButtonDrukuj)));
+                }
+                else if (printed != null && browse != null && !ended)
+                {
+                    ended = true;
+                    browse.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); browse.ProcessKeys(false); }));
+                }
+            };
+            Zapotrz.Const.EventMap.Initialize();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Jednostki_miary_MENU.Jednostki_miary_MENU.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(ticks <= 600, "the list did not end");
+            Assert.NotNull(printed);
+            Assert.Contains(printed, l => l.Contains("KG") && l.Contains("Kilogram"));
+            Assert.Contains(printed, l => l.Contains("SZT") && l.Contains("Sztuka"));
+        }
+
+        /// <summary>
         /// An administrator (ZP: Administrator zapotrzebow) clicks Usuń on KG and answers "Tak" to
         /// "Czy usunąć jednostkę miary KG": the row leaves the table and, at once, the list (the
         /// delete queues the screen refresh, which the list takes as its view refresh).
