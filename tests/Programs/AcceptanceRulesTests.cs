@@ -333,6 +333,32 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(20m, check.R_WartoscRynkowa.wartosc);
         }
 
+        /// <summary>
+        /// A requisition of two lines (2 and 3 at 10): the check weighs both, 50.00 at market and
+        /// estimated price.
+        /// </summary>
+        [Fact]
+        public void EveryLineOfTheRequisitionIsWeighed()
+        {
+            Requisition();
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = 2026;
+            line.NrZap = 7;
+            line.LpZap = 2;
+            line.SyMat = "IND2";
+            line.Ilosc = 3;
+            line.Cena.wartosc = 10;
+            line.CenaSugerow.wartosc = 10;
+            line.Write();
+            var check = Zapotrz.Kontrola_CEN_PROC.Kontrola_CEN_PROC.Provide(null);
+
+            List<string> shown = Check(check, null);
+
+            Assert.Equal("Ctrl+P Dysp=0.00 Rynk=50.00 Orient=50.00", shown.First().Replace(',', '.'));
+            Assert.Equal(50m, check.R_WartoscRynkowa.wartosc);
+        }
+
         [Fact]
         public void AMarketPriceAboveTheEstimateWithNothingFreeIsRefused()
         {
