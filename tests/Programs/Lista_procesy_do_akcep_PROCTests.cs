@@ -81,6 +81,79 @@ namespace Zapotrz.Tests.Programs
             Keyboard.KeyClear();
         }
 
+        /// <summary>
+        /// The requisition is the application 5's (its line carries NrWniosku 5, the application
+        /// covers requisitions 5 to 7): "Rezygnacja z wniosku", "Tak"; the button offers
+        /// "Odwołanie rezygnacji wniosku"; clicked, "Tak": the hold is released and the button
+        /// offers "Rezygnacja z wniosku" again.
+        /// </summary>
+        [Fact]
+        public void AReleasedHoldCanBeHeldAgain()
+        {
+            var line = new TableRejestr_zapotrzebowan();
+            line.SetFields("Rok,NrZap,LpZap,NrWniosku");
+            var lines = line.GetSource();
+            lines.InitSource();
+            line.ReadIdentity(lines.ReadRow(0));
+            line.NrWniosku = 5;
+            line.Update();
+            var application = new TableRejestrWnioskiZakupowe();
+            application.CreateTable();
+            application.Rok = Year;
+            application.NrWniosku = 5;
+            application.NrZapotrzebowania = 7;
+            application.LpZapisu = 2;
+            application.Write();
+            var offered = new List<string>();
+            var messages = new List<string>();
+            int ticks = 0, step = 0, after = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.Lista_procesy_do_akcep_PROC.Brows>().FirstOrDefault(f => f.Visible);
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                var message = Application.OpenForms.OfType<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 1500)
+                    Operator.CloseAll();
+                else if (message != null)
+                {
+                    if (Operator.Loaded(message) && message.Tag == null)
+                    {
+                        message.Tag = "answered";
+                        messages.Add(string.Join(" ", message.Controls.OfType<Label>().Select(l => l.Text)));
+                        message.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); message.ProcessKeys(false); }));
+                    }
+                }
+                else if (question != null)
+                {
+                    if (Operator.Loaded(question) && question.Tag == null)
+                    {
+                        question.Tag = "answered";
+                        question.BeginInvoke((Action)(() => Operator.Click(question.Controls.OfType<Button>().Single(b => b.Text == "Tak"))));
+                    }
+                }
+                else if (step < 3 && Operator.Loaded(list) && list.Button_40_1.Visible && ++after > 10)
+                {
+                    // The operator reads the button once the list has settled, clicks it twice and
+                    // leaves the list with Esc.
+                    after = 0;
+                    offered.Add(list.Button_40_1.Text);
+                    step++;
+                    if (step < 3)
+                        list.BeginInvoke((Action)(() => { list.Button_40_1.Focus(); list.Button_40_1.PerformClick(); }));
+                    else
+                        list.BeginInvoke((Action)(() => Operator.Press(list, Keys.Escape)));
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Lista_procesy_do_akcep_PROC.Lista_procesy_do_akcep_PROC.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(ticks <= 1500, "the list did not end; step " + step + ", offered: " + string.Join(" | ", offered) + ", messages: " + string.Join(" | ", messages));
+            Assert.Equal(new[] { "&Rezygnacja z wniosku", "&Odwołanie rezygnacji wniosku", "&Rezygnacja z wniosku" }, offered);
+        }
+
         [Fact]
         public void DrukowanieRunsTheEditorWithTheApplication()
         {
