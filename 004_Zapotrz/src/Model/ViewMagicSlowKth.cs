@@ -3284,10 +3284,11 @@ public class ViewMagicSlowKth : ISqlTable
 			// still found by its old key.
 			query.AddKnown("KeyRdAnalityk", StringToDbString(identityRdAnalityk) );
 			query.AddKnown("KeyAnal", (int)identityAnal);
-			// The stored key is not refreshed here. After a key change, a second Update without
-			// ReadIdentity or Insert would still target the old key.
+			// The stored key is refreshed after the statement runs, so a later Update targets the
+			// row by its current key.
 			query.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sql + " WHERE RdAnalityk=@KeyRdAnalityk AND Anal=@KeyAnal");
 			query.Execute();
+			UpdateIdentity();
 		}
 	}
 
