@@ -2452,7 +2452,7 @@ namespace Zapotrz.Model
     }
 
     /// <summary>
-    /// After an insert, this copies the current in-memory key values into the identity fields so
+    /// After an insert or update, this copies the current in-memory key values into the identity fields so
     /// the next Write becomes an Update. It reads the fields directly.
     /// </summary>
     private void UpdateIdentity()
@@ -4930,7 +4930,8 @@ namespace Zapotrz.Model
     /// <summary>
     /// Builds an UPDATE that sets only the dirty columns, and locates the row by the stored key
     /// rather than the current values. A key column edited in memory is therefore written to the
-    /// row found by its old key. Dirty flags and identity are not refreshed here.
+    /// row found by its old key. Dirty flags are not refreshed here; the stored key is refreshed
+    /// after the statement runs.
     /// </summary>
     public virtual void Update()
     {
@@ -5796,6 +5797,7 @@ namespace Zapotrz.Model
         // travels as a parameter.
         dataEngine.SetSQL(@"UPDATE " + SQLSafeSourceName + @" SET " + dynamicValues + @" WHERE SlSynt=@KeySlSynt AND SlSubs=@KeySlSubs AND SlAnal=@KeySlAnal AND TypKontaTPK=@KeyTypKontaTPK AND Waluta=@KeyWaluta");
         dataEngine.Execute();
+        UpdateIdentity();
       }
     }
 
