@@ -1557,6 +1557,7 @@ namespace Zapotrz.Model
 					dataEngine.AddKnown("KeySyMat", Storage.StringToDbString(identitySyMat));
 					dataEngine.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + fields + " WHERE SyZak=@KeySyZak AND SyStan=@KeySyStan AND SyMat=@KeySyMat");
 					dataEngine.Execute();
+					UpdateIdentity();
 				}
 			}
 		}
