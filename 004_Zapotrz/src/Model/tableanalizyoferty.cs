@@ -2244,7 +2244,7 @@ namespace Zapotrz.Model
 			// the bound row would matter, and none of them were touched.
 			if(fields.Length > 0)
 			{
-				// The WHERE clause uses the key captured when the row was read or inserted, not
+				// The WHERE clause uses the key captured when the row was read, inserted or last updated, not
 				// the current field values. That lets an edit that changes RokAnalizy, NrAnalizy
 				// or Dostawca still find the original row.
 				de.AddKnown("KeyRokAnalizy", identityRokAnalizy);
@@ -2254,6 +2254,7 @@ namespace Zapotrz.Model
 				// and Oper give "N3=@N3, Oper=@Oper".
 				de.SetSQL("UPDATE "+SQLSafeSourceName+" SET " + fields + " WHERE RokAnalizy=@KeyRokAnalizy AND NrAnalizy=@KeyNrAnalizy AND Dostawca=@KeyDostawca");
 				de.Execute();
+				UpdateIdentity();
 			}
 		}
 		//Usuwa rekord
