@@ -259,8 +259,8 @@ namespace Zapotrz.Naprawa_Indeksowanie_SQL_PROC
 				// with ".POM", so a table "KLIENCI" ends up as "klienci.POM" under that folder.
 				this.v_Nazwa_pliku_TXT_POMOCNIKA.Pelny_plik = (Strings.STrim(parent.v_temp.Pelny_plik) + (Strings.STrim(v_Tabela).ToLower() + ".POM"));
 				// Export runs only when the table holds at least one row; an empty table leaves no
-				// fresh file, so any earlier file of the same name is left in place.
-				if ((parent.v_Czy_EXPORT && (Databases.TableRows(v_Nr_Tabeli, "") > 0)))
+				// fresh file, and any earlier file of the same name is removed either way.
+				if (parent.v_Czy_EXPORT)
 				{
 					// The old file is removed first so that a failed export cannot leave stale
 					// data that the import step below would then load back.
@@ -271,7 +271,10 @@ namespace Zapotrz.Naprawa_Indeksowanie_SQL_PROC
 					// The call passes true, and the import step relies on the file being complete
 					// before the table is dropped, so the helper has to finish before the code
 					// goes on.
-					External.ExternalProgramCall((("pomocnik.exe " + (Strings.STrim(parent.P_Program) + (" " + (Strings.STrim(v_DBNAME) + (" EXPORT " + (Strings.STrim(v_Tabela) + (" " + Strings.STrim(v_Nazwa_pliku_TXT_POMOCNIKA.Pelny_plik))))))))), true);
+					if ((Databases.TableRows(v_Nr_Tabeli, "") > 0))
+					{
+						External.ExternalProgramCall((("pomocnik.exe " + (Strings.STrim(parent.P_Program) + (" " + (Strings.STrim(v_DBNAME) + (" EXPORT " + (Strings.STrim(v_Tabela) + (" " + Strings.STrim(v_Nazwa_pliku_TXT_POMOCNIKA.Pelny_plik))))))))), true);
+					}
 				}
 				// Dropping happens after export; swapping these two steps would export nothing and
 				// lose the data.
