@@ -176,6 +176,8 @@ namespace Zapotrz.Nastepne_RalviNixztow
 			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			v_R_Zaklad.SY_zakladu_Z = 0;
+			v_R_Stanow_Kosztow.Konto_anal_ = 0;
 			
 			// RowLoadData allows only one row per run, so this loop body runs at most once. The
 			// result is therefore the first matching row in sort order.

@@ -122,6 +122,8 @@ namespace Zapotrz.Poprzednie_RalviNixztow
             executionControl = new ExecutionControl('M',true,true,true,true);
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            v_R_Zaklad.SY_zakladu_Z = 0;
+            v_R_Stanow_Kosztow.Konto_anal_ = 0;
             for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
             {
                 RowFinalize();
