@@ -536,7 +536,7 @@ namespace Zapotrz.Nastepny_Indeks_Asort_w_ANALIZ {
     }
 
     private void TaskFinalize() {
-      // The last accepted code is the default result, and it is empty when no row was accepted.
+      // The accepted code is the default result, and it is empty when no row was accepted.
       v_R_Symat_nastepny.SY_asortymentu_Z=v_nowy_symat.SY_asortymentu_Z;
       // If no entry passed the filter but the analysis itself exists, the given code is returned
       // unchanged. If the analysis is missing, the result stays empty.
@@ -674,8 +674,9 @@ namespace Zapotrz.Nastepny_Indeks_Asort_w_ANALIZ {
     public virtual bool RowLoadData(int RowNumber) {
       // Keys are disabled while a row loads and enabled again on every exit path.
       executionControl.DisableKeys = true;
-      // Once a row number has been recorded, the next call ends the loop in Run.
-      if (executionControl.CurrentDataRow!=-1) {
+      // Once a loaded row has passed Range (in create mode, once any row number has been
+      // recorded), the next call ends the loop in Run, so the first accepted code is the result.
+      if (executionControl.CurrentDataRow!=-1 && (executionControl.IsCreateMode || Range())) {
         executionControl.DisableKeys = false;
         return false;
       }

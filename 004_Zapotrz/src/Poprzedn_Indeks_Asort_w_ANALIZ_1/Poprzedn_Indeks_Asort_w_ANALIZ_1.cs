@@ -515,8 +515,8 @@ namespace Zapotrz.Poprzedn_Indeks_Asort_w_ANALIZ_1
 			tableAnalizy.SetFields("RokAnal,NrAnalizy,SyMat");
 			tableAnalizy.CreateTable();
 			tableAnalizy.SetWhereFilter("(RokAnal = @RokAnalMin) AND (NrAnalizy = @NrAnalizyMin)");
-			// A custom sort replaces the key order. Because only the first row is processed, this
-			// choice decides which record becomes the result.
+			// A custom sort replaces the key order. Because only the first row that passes Range
+			// is taken, this choice decides which record becomes the result.
 			tableAnalizy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableAnalizy.GetKey(1, false));
 			DataSourcetableAnalizy = tableAnalizy.GetSource();
 			if (DataSourcetableAnalizy != null)
@@ -566,7 +566,7 @@ namespace Zapotrz.Poprzedn_Indeks_Asort_w_ANALIZ_1
 			InitDatabase();
 			
 			// The loop ends when RowLoadData returns false. That happens when there is no source
-			// or row, or on the second pass.
+			// or row, or after the first row that passed Range.
 			for (int counter = 0; RowLoadData(counter); counter++)
 			{
 				if (Range())
@@ -657,8 +657,8 @@ namespace Zapotrz.Poprzedn_Indeks_Asort_w_ANALIZ_1
 			executionControl.DisableKeys = true;
 			bool result;
 			
-			// A row has already been loaded
-			if (executionControl.CurrentDataRow != -1)
+			// A loaded row has already passed Range (in create mode: a row has been loaded)
+			if (executionControl.CurrentDataRow != -1 && (executionControl.IsCreateMode || Range()))
 			{
 				executionControl.DisableKeys = false;
 				return false;
@@ -667,7 +667,7 @@ namespace Zapotrz.Poprzedn_Indeks_Asort_w_ANALIZ_1
 			// Load group data (DataInitialize)
 			result = DataInitialize(RowNumber);
 			// This must be set after DataInitialize so the next RowLoadData call sees that a row
-			// is loaded and ends the loop.
+			// is loaded and ends the loop once that row passed Range.
 			executionControl.CurrentDataRow = RowNumber;
 			
 			// Dirty flags are cleared after loading, so only changes made while processing the row
