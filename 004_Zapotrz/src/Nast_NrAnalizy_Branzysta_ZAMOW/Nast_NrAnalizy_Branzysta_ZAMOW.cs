@@ -490,9 +490,9 @@ namespace Zapotrz.Nast_NrAnalizy_Branzysta_ZAMOW {
             
             bool firstVisit;
             bool stopProcess = true;
-            // Once CurrentDataRow holds a row index, later calls return false without loading,
-            // which ends the loop in Run.
-            if (executionControl.CurrentDataRow != -1) {
+            // Once CurrentDataRow holds a row index and that row passed Range, later calls return
+            // false without loading, which ends the loop in Run.
+            if (executionControl.CurrentDataRow != -1 && (executionControl.IsCreateMode || Range())) {
                 // Leave when a data row was already loaded.
                 if (stopProcess) {
                     executionControl.DisableKeys = false;

@@ -325,8 +325,8 @@ namespace Zapotrz.Nastepny_NrAnalizy_Branzysty
 			tableAnalizy.SetFields("RokAnal,NrAnalizy,Branza,Zatwierdz,SyMat");
 			tableAnalizy.CreateTable();
 			tableAnalizy.SetWhereFilter("(RokAnal = @RokAnalMin) AND (NrAnalizy >= @NrAnalizyMin) AND (Zatwierdz = @ZatwierdzMin)");
-			// Unless a custom sort is set, rows come in order of key 1. With the single-row limit
-			// in the loop, that order decides which analysis counts as "next".
+			// Unless a custom sort is set, rows come in order of key 1. With the loop stopping at
+			// the first accepted row, that order decides which analysis counts as "next".
 			tableAnalizy.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : this.tableAnalizy.GetKey(1, true));
 			DataSourcetableAnalizy = tableAnalizy.GetSource();
 			if (DataSourcetableAnalizy != null)
@@ -359,9 +359,9 @@ namespace Zapotrz.Nastepny_NrAnalizy_Branzysty
 			FormStack.Stack.Add(this.executionControl);
 			this.TaskInitialize();
 			this.InitDatabase();
-			// Rows are read until RowLoadData reports none left. Once the first row is loaded,
-			// CurrentDataRow is no longer -1, so the loop sees at most one analysis, the first in
-			// key order after the starting number.
+			// Rows are read until RowLoadData reports none left. Once a row passes Range, the
+			// loop ends, so the result is the first permitted analysis in key order after the
+			// starting number.
 			for (int i=0; this.RowLoadData(i); i++)
 			{
 				if (this.Range())
@@ -437,10 +437,10 @@ namespace Zapotrz.Nastepny_NrAnalizy_Branzysty
 		{
 			this.executionControl.DisableKeys = true;
 			bool result;
-			// CurrentDataRow other than -1 means a row has already been taken in this run, and any
-			// later call ends the loop. Keys stay disabled while a row loads and are enabled again
-			// on every exit path.
-			if (executionControl.CurrentDataRow != -1)
+			// CurrentDataRow other than -1 means a row has already been loaded in this run; once a
+			// loaded row has passed Range, any later call ends the loop. Keys stay disabled while a
+			// row loads and are enabled again on every exit path.
+			if (executionControl.CurrentDataRow != -1 && (this.v_zn_branza_operatora || executionControl.IsCreateMode))
 			{
 				this.executionControl.DisableKeys = false;
 				return false;

@@ -171,10 +171,9 @@ namespace Zapotrz.Nastepny_NrAnalizy_Branzysty_1 {
             this.executionControl.DisableKeys = true;
             bool retval;
             bool exit = true;
-            // Once CurrentDataRow differs from -1, the method stops without reading. Because
-            // CurrentDataRow is set after every read, a second call returns false, and at most the
-            // first row in sort order is examined.
-            if ((this.executionControl.CurrentDataRow != -1)) {
+            // Once CurrentDataRow differs from -1 and the row read has passed Range, the method
+            // stops without reading, so the first accepted row in sort order is the result.
+            if ((this.executionControl.CurrentDataRow != -1) && (this.executionControl.IsCreateMode || this.Range())) {
                     if (exit) {
                         this.executionControl.DisableKeys = false;
                         return false;

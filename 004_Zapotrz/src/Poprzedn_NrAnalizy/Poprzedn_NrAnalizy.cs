@@ -206,8 +206,8 @@ namespace Zapotrz.Poprzedn_NrAnalizy
       executionControl = new ExecutionControl('M', true, true, true, true);
       FormStack.Stack.Add(executionControl);
       InitDatabase();
-      // Once a row has been loaded, CurrentDataRow is no longer -1 and the next RowLoadData call
-      // returns false. So, given a starting value of -1, at most the first row is examined.
+      // Once a loaded row has passed Range, the next RowLoadData call returns false, so the
+      // first accepted row in sort order is the result.
       for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
       {
         if (Range())
@@ -270,8 +270,8 @@ namespace Zapotrz.Poprzedn_NrAnalizy
       executionControl.DisableKeys = true;
       bool loaded;
       bool leading = true;
-      // Only the first load in a run reaches DataInitialize, because any later call stops here.
-      if (executionControl.CurrentDataRow != -1)
+      // Once a loaded row has passed Range, any later call stops here.
+      if (executionControl.CurrentDataRow != -1 && (executionControl.IsCreateMode || Range()))
       {
         if (leading == true)
         {

@@ -544,10 +544,9 @@ namespace Zapotrz.Poprzedni_NrAnalizy_Branzysty
 			executionControl.DisableKeys = true;
 			bool dataFound;
 			bool finishedProcessingKeys = true;
-			// Once CurrentDataRow holds a row index other than -1, the next call stops the loop.
-			// With finishedProcessingKeys fixed at true, this always happens after one row has
-			// been loaded.
-			if (executionControl.CurrentDataRow != -1)
+			// Once CurrentDataRow holds a row index other than -1 and that row passed Range, the
+			// next call stops the loop.
+			if (executionControl.CurrentDataRow != -1 && (executionControl.IsCreateMode || Range()))
 			{
 				if (finishedProcessingKeys)
 				{
