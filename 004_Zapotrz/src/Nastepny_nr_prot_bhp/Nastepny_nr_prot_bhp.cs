@@ -479,8 +479,8 @@ namespace Zapotrz.Nastepny_nr_prot_bhp
         /// <summary>Post-processing of data before store</summary>
         private void RowFinalize()
         {
-            // Runs only for rows that passed Range, so the result ends as the NrProtBHP of the
-            // last qualifying delivery in the sort order, not necessarily the largest one.
+            // Runs only for the row that passed Range, so the result is the NrProtBHP of the
+            // first qualifying delivery in the sort order.
             this.v_R_Nr_protokolu_BHP = this.tableDostawyBrutto.NrProtBHP;
         }
 
@@ -496,7 +496,7 @@ namespace Zapotrz.Nastepny_nr_prot_bhp
             this.tableDostawyBrutto.SetFields("NrProtBHP,Dostawca,RokZam,NrZam,Symat,NrFakturyDost");
             this.tableDostawyBrutto.CreateTable();
             this.tableDostawyBrutto.SetWhereFilter("(NrProtBHP >= @NrProtBHPMin)");
-            // A custom sort replaces the key order. Because RowFinalize keeps the last qualifying
+            // A custom sort replaces the key order. Because the loop ends at the first qualifying
             // row, the sort decides which protocol number is returned.
             this.tableDostawyBrutto.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort :
                 tableDostawyBrutto.GetKey(5, true));
@@ -620,9 +620,9 @@ namespace Zapotrz.Nastepny_nr_prot_bhp
         {
             executionControl.DisableKeys = true;
             bool dataLoaded;
-            bool outOfRange = true;
-            // outOfRange is always true, so once any row has been loaded (CurrentDataRow is no
-            // longer -1) every later call returns false at once.
+            bool outOfRange = executionControl.IsCreateMode || Range();
+            // Once the loaded row has passed Range (in create mode, once any row has been loaded),
+            // every later call returns false at once, so the first qualifying delivery decides.
             if ((this.executionControl.CurrentDataRow != -1))
             {
                 if ((outOfRange == true))

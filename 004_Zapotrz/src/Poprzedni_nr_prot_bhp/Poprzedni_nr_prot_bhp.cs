@@ -252,9 +252,9 @@ namespace Zapotrz.Poprzedni_nr_prot_bhp {
 			}
 		}
 		private void RowFinalize() {
-			// Runs only for rows that passed Range. Each matching row overwrites the result, so
-			// after the loop it holds the protocol number of the last matching row in the scan
-			// order set in InitDatabase. Changing that order can change the result.
+			// Runs only for the row that passed Range; the loop then ends, so the result is the
+			// protocol number of the first matching row in the scan order set in InitDatabase.
+			// Changing that order can change the result.
 			v_R_Nr_protokolu_BHP = tableDostawyBrutto.NrProtBHP;
 		}
 		private void InitDatabase() {
@@ -262,7 +262,7 @@ namespace Zapotrz.Poprzedni_nr_prot_bhp {
 			tableDostawyBrutto.SetFields(@"NrProtBHP,Dostawca,RokZam,NrZam,Symat,NrFakturyDost");
 			tableDostawyBrutto.CreateTable();
 			tableDostawyBrutto.SetWhereFilter(@"(NrProtBHP <= @NrProtBHPMax)");
-			// A custom sort from the execution control replaces the default key. Because the last
+			// A custom sort from the execution control replaces the default key. Because the first
 			// matching row wins, this also changes which protocol number is returned.
 			tableDostawyBrutto.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableDostawyBrutto.GetKey(5, false));
 			this.DataSourcetableDostawyBrutto = tableDostawyBrutto.GetSource();
@@ -363,7 +363,7 @@ namespace Zapotrz.Poprzedni_nr_prot_bhp {
 			// Keys stay disabled while a row loads and are re-enabled on every return path.
 			executionControl.DisableKeys = true;
 			RowLoadData = RowLoadDataOperation = !( ( executionControl.CurrentDataRow != -1 ) && ( RowNumber == -1 ) );
-			if( executionControl.CurrentDataRow != -1 ) {
+			if( executionControl.CurrentDataRow != -1 && ( executionControl.IsCreateMode || Range() ) ) {
  				if( RowLoadData == RowLoadDataOperation ) {
  					executionControl.DisableKeys = false;
  					return false;
