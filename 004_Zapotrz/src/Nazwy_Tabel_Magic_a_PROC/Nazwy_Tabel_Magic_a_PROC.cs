@@ -1288,7 +1288,7 @@ namespace Zapotrz.Nazwy_Tabel_Magic_a_PROC
             }
 
             // Usuwanie dostępu do ROBów z plomby **************************
-            if (!KMPRuntime.Auth.Users.HasRight())
+            if (!KMPRuntime.Auth.Users.HasRight() && RET_DBname == KMPRuntime.Lang.Language.ZeroStr("INFRA_ROB", format_RET_DBname))
             {
                 RET_DBname = "";
             }
