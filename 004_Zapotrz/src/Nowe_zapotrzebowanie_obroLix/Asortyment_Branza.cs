@@ -92,10 +92,14 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
       this.executionControl.FinalizeRecord = false;
       // The new link number is one more than the number Link0 read: if that row holds 41, the link
       // gets 42. If the table is empty, Link0 holds 0, so the first link gets 1.
-      this.tableAsortyment_BranzaLink3.NrZapisu = this.tableAsortyment_BranzaLink0.NrZapisu + 1;
+      if (this.DataSource3tableAsortyment_Branza == null || !this.DataSource3tableAsortyment_Branza.HasRow(0)) {
+        this.tableAsortyment_BranzaLink3.NrZapisu = this.tableAsortyment_BranzaLink0.NrZapisu + 1;
+      }
       this.recordInitControl.Visible = false;
       // Same rule for the specialist links: Link8's number plus one, or 1 on an empty table.
-      this.tableAsortyment_BranzystaLink11.NrZapisu = this.tableAsortyment_BranzystaLink8.NrZapisu + 1;
+      if (this.DataSource11tableAsortyment_Branzysta == null || !this.DataSource11tableAsortyment_Branzysta.HasRow(0)) {
+        this.tableAsortyment_BranzystaLink11.NrZapisu = this.tableAsortyment_BranzystaLink8.NrZapisu + 1;
+      }
       this.ProcessKeys(true);
     }
     public virtual void RowContent() {

@@ -95,14 +95,16 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
 
     public virtual void RowInitialize() {
       executionControl.FinalizeRecord = false;
-      // The new link number is one past the number read from Link0's first row. If Link0 has no
+      // A new link's number is one past the number read from Link0's first row. If Link0 has no
       // rows it is 0, so the first link gets 1. If the last stored number is 41, the new link gets
-      // 42.
-      tableAsortyment_BranzaLink3.NrZapisu = tableAsortyment_BranzaLink0.NrZapisu + 1;
+      // 42. An existing link keeps its number.
+      if (DataSource3tableAsortyment_Branza == null || !DataSource3tableAsortyment_Branza.HasRow(0))
+        tableAsortyment_BranzaLink3.NrZapisu = tableAsortyment_BranzaLink0.NrZapisu + 1;
       recordInitControl.Visible = false;
       // Same rule for the specialist table, using Link8. Both assignments depend on DataInitialize
       // having read Link0 and Link8 first.
-      tableAsortyment_BranzystaLink11.NrZapisu = tableAsortyment_BranzystaLink8.NrZapisu + 1;
+      if (DataSource11tableAsortyment_Branzysta == null || !DataSource11tableAsortyment_Branzysta.HasRow(0))
+        tableAsortyment_BranzystaLink11.NrZapisu = tableAsortyment_BranzystaLink8.NrZapisu + 1;
       ProcessKeys(true);
     }
 

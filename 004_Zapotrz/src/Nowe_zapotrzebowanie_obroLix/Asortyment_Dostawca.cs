@@ -69,9 +69,10 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
 
 		private void RowInitialize()
         {
-            // Example: if the top NrZapisu is 41, the pair row gets 42, whether it already existed
-            // or is new.
-            tableAsortyment_DostawcaLink3.NrZapisu = tableAsortyment_DostawcaLink0.NrZapisu + 1;
+            // Example: if the top NrZapisu is 41, a new pair row gets 42; an existing one keeps
+            // its number.
+            if (DataSource3tableAsortyment_Dostawca == null || !DataSource3tableAsortyment_Dostawca.HasRow(0))
+                tableAsortyment_DostawcaLink3.NrZapisu = tableAsortyment_DostawcaLink0.NrZapisu + 1;
 		}
 
 		private void InitDatabase()
