@@ -260,7 +260,10 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
 		{
 			// Called once per loaded row, after DataInitialize. When the operator has no
 			// permission row, the plant becomes 0, because the empty-row branch zeroes Zaklad.
-			parent.v_ZAKLAD.SY_zakladu_Z = tableUprawnienia_OPERATORALink0.Zaklad.SY_zakladu_Z;
+			if (parent.PAR_Wybor_wg_Planu.Tak_Nie_P == false || parent.PAR_Zaklad.SY_zakladu_Z == 0)
+			{
+				parent.v_ZAKLAD.SY_zakladu_Z = tableUprawnienia_OPERATORALink0.Zaklad.SY_zakladu_Z;
+			}
 		
 			// The operator's own cost centre is used only when planning selection is off and no
 			// plan parameter was given. Otherwise the value set in TaskInitialize stays.
