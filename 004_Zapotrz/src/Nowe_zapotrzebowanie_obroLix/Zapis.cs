@@ -392,17 +392,16 @@ public class Zapis
         if(parent.v_sugerujDostawce)
         {
             ProgDostawcaSugerowany_F5PR = Zapotrz.DostawcaSugerowany_F5PR.DostawcaSugerowany_F5PR.Provide(this);
-            // Link0.LP is passed after the new number was computed above, so the supplier
+            // Link5.LP is passed after the new number was computed above, so the supplier
             // suggestion refers to the line being saved. Moving the numbering below this call
             // would send the previous LP.
-            ProgDostawcaSugerowany_F5PR.Run(new System.Nullable<int>(parent.parent.parent.parent.parent.v_P_Rok.Rok), new System.Nullable<int>(0), new System.Nullable<int>(tableROB_ZapotrzebowaniaLink0.LP), parent.v_Symbol_indeksu.SY_asortymentu_Z, new System.Nullable<bool>(true), parent.v_DostFenterenGrAnal.RD_analityk_P, new System.Nullable<int>(parent.v_DostFenterenSyAnal.Konto_anal_), parent.v_DostNazwa1, parent.v_Dostwww, parent.v_DostFax, new System.Nullable<bool>(false), parent.v_NrKatalogowy, parent.v_NrUmowyDostawcy);
+            ProgDostawcaSugerowany_F5PR.Run(new System.Nullable<int>(parent.parent.parent.parent.parent.v_P_Rok.Rok), new System.Nullable<int>(0), new System.Nullable<int>(tableROB_ZapotrzebowaniaLink5.LP), parent.v_Symbol_indeksu.SY_asortymentu_Z, new System.Nullable<bool>(true), parent.v_DostFenterenGrAnal.RD_analityk_P, new System.Nullable<int>(parent.v_DostFenterenSyAnal.Konto_anal_), parent.v_DostNazwa1, parent.v_Dostwww, parent.v_DostFax, new System.Nullable<bool>(false), parent.v_NrKatalogowy, parent.v_NrUmowyDostawcy);
             // The supplier program returns its arguments. Year, LP, symbol and supplier data are
             // copied back to the screens and into the line, so its edits win over what was
             // entered.
             parent.parent.parent.parent.parent.v_P_Rok.Rok = ProgDostawcaSugerowany_F5PR.P_RokZap;
-            // This overwrites Link0.LP, and Link0 is written back by Update in create, update and
-            // delete modes.
-            tableROB_ZapotrzebowaniaLink0.LP = ProgDostawcaSugerowany_F5PR.P_Lpzap;
+            // The returned LP goes to the line being saved (Link5), which is written in every mode.
+            tableROB_ZapotrzebowaniaLink5.LP = ProgDostawcaSugerowany_F5PR.P_Lpzap;
             parent.v_Symbol_indeksu.SY_asortymentu_Z = ProgDostawcaSugerowany_F5PR.P_Symat.SY_asortymentu_Z;
             parent.v_DostFenterenGrAnal.RD_analityk_P = ProgDostawcaSugerowany_F5PR.Ret_GrKth;
             parent.v_DostFenterenSyAnal.Konto_anal_ = ProgDostawcaSugerowany_F5PR.Ret_SyKth.Konto_anal_;
