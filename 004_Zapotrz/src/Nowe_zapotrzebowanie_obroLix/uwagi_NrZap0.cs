@@ -48,6 +48,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
                 DataSource10tableUwagi_do_zapotrzeb_.AddQuery("NrZapotMax", tableUwagi_do_zapotrzeb_Link10.PrepareNrZapot((decimal)parent.v_nast_nr_zapotrzebow));
                 DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpZapotMin", tableUwagi_do_zapotrzeb_Link10.PrepareLpZapot((decimal)tableROBUWAGI.LpZapot));
                 DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpZapotMax", tableUwagi_do_zapotrzeb_Link10.PrepareLpZapot((decimal)tableROBUWAGI.LpZapot));
+                DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpUwagiMin", tableUwagi_do_zapotrzeb_Link10.PrepareLpUwagi((decimal)tableROBUWAGI.LpUwagi));
                 DataSource10tableUwagi_do_zapotrzeb_.ReinitSource();
             }
             Data.DataRowView Row10tableUwagi_do_zapotrzeb_;
@@ -168,7 +169,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
             }
             tableUwagi_do_zapotrzeb_Link10.SetFields("Rok,NrZapot,LpZapot,LpUwagi,SyMat,Tresc,Operator,DataZapisu,DrukujNaDokum,Anulowana");
             tableUwagi_do_zapotrzeb_Link10.CreateTable();
-            tableUwagi_do_zapotrzeb_Link10.SetWhereFilter("(Rok = @RokMin) AND (NrZapot = @NrZapotMin) AND (LpZapot = @LpZapotMin)");
+            tableUwagi_do_zapotrzeb_Link10.SetWhereFilter("(Rok = @RokMin) AND (NrZapot = @NrZapotMin) AND (LpZapot = @LpZapotMin) AND (LpUwagi = @LpUwagiMin)");
             tableUwagi_do_zapotrzeb_Link10.SetOrder(tableUwagi_do_zapotrzeb_Link10.GetKey(1, true));
             // The permanent source is only created here. It gets its parameters and is opened per
             // row, in DataInitialize or the LpZapot handler.
@@ -286,7 +287,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
                 tableROBUWAGI.ReadDrukujNaDokum(RowtableROBUWAGI);
                 tableROBUWAGI.ReadAnulowana(RowtableROBUWAGI);
                 tableROBUWAGI.ReadLpUwagi(RowtableROBUWAGI);
-                // The permanent table is queried with the requisition's year, number and line.
+                // The permanent table is queried with the requisition's year, number, line and remark number.
                 // Only the Min parameters appear in the where filter; the Max values are supplied
                 // alongside them. ReinitSource must follow the parameter changes, or row 0 would
                 // come from the previous line's query.
@@ -297,12 +298,13 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
                     DataSource10tableUwagi_do_zapotrzeb_.AddQuery("NrZapotMax", tableUwagi_do_zapotrzeb_Link10.PrepareNrZapot((decimal)parent.v_nast_nr_zapotrzebow));
                     DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpZapotMin", tableUwagi_do_zapotrzeb_Link10.PrepareLpZapot((decimal)tableROBUWAGI.LpZapot));
                     DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpZapotMax", tableUwagi_do_zapotrzeb_Link10.PrepareLpZapot((decimal)tableROBUWAGI.LpZapot));
+                    DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpUwagiMin", tableUwagi_do_zapotrzeb_Link10.PrepareLpUwagi((decimal)tableROBUWAGI.LpUwagi));
                     DataSource10tableUwagi_do_zapotrzeb_.ReinitSource();
                 }
                 Data.DataRowView Row10tableUwagi_do_zapotrzeb_;
                 if (DataSource10tableUwagi_do_zapotrzeb_ != null) {
-                    // At most the first matching row is used. Several remarks on one line
-                    // (different LpUwagi) all map to whichever comes first in key order.
+                    // At most the first matching row is used. Remarks on one line with different
+                    // LpUwagi each map to their own permanent row.
                     if (DataSource10tableUwagi_do_zapotrzeb_.HasRow(0)) {
                         Row10tableUwagi_do_zapotrzeb_ = (Data.DataRowView)DataSource10tableUwagi_do_zapotrzeb_.ReadRow(0);
                         tableUwagi_do_zapotrzeb_Link10.ReadIdentity(Row10tableUwagi_do_zapotrzeb_);
@@ -354,6 +356,7 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix {
                     DataSource10tableUwagi_do_zapotrzeb_.AddQuery("NrZapotMax", tableUwagi_do_zapotrzeb_Link10.PrepareNrZapot((decimal)parent.v_nast_nr_zapotrzebow));
                     DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpZapotMin", tableUwagi_do_zapotrzeb_Link10.PrepareLpZapot((decimal)tableROBUWAGI.LpZapot));
                     DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpZapotMax", tableUwagi_do_zapotrzeb_Link10.PrepareLpZapot((decimal)tableROBUWAGI.LpZapot));
+                    DataSource10tableUwagi_do_zapotrzeb_.AddQuery("LpUwagiMin", tableUwagi_do_zapotrzeb_Link10.PrepareLpUwagi((decimal)tableROBUWAGI.LpUwagi));
                     DataSource10tableUwagi_do_zapotrzeb_.ReinitSource();
                 }
                 Data.DataRowView Row10tableUwagi_do_zapotrzeb_;
