@@ -471,7 +471,8 @@ namespace Zapotrz.OgolemWykonanie_PROC {
         
         /// <summary>
         /// Update handlers are detached for the whole read. Filling a dozen fields one by one would
-        /// otherwise rebind the controls after each field. Every return path re-attaches them.
+        /// otherwise rebind the controls after each field. Every return path re-attaches them,
+        /// except a read from an empty source after termination has begun.
         /// </summary>
         private bool DataInitialize(int RowNumber) {
             UnregisterUpdateHandlers();
@@ -481,7 +482,9 @@ namespace Zapotrz.OgolemWykonanie_PROC {
                 tableRejestr_zapotrzebowan.ResetIdentity();
                 if ((DataSourcetableRejestr_zapotrzebowan == null)) {
                     //| Reading from empty dataset is forbidden.
-                    RegisterUpdateHandlers();
+                    if ((!executionControl.IsTerminating)) {
+                        RegisterUpdateHandlers();
+                    }
                     return false;
                 }
                 if ((!DataSourcetableRejestr_zapotrzebowan.HasRow(RowNumber))) {
