@@ -200,9 +200,9 @@ namespace Zapotrz.Ostat_cena_zakupu
             parent.RET_Stopa_VAT.marza_upust_VAT = tabletran.StoVat.marza_upust_VAT;
             // The window compares calendar years, not a rolling 365 days. A run in year Y accepts
             // any issue date from the first day of Y-1 onwards.
-            if (parent.RET_CenaMin.Cena < parent.v_R_Ostatnia_cena_zakupu.wartosc && tabletran.DzWyst.Year >= DateTime.Now.Year - 1)
+            if (parent.RET_CenaMin.Cena > parent.v_R_Ostatnia_cena_zakupu.wartosc && tabletran.DzWyst.Year >= DateTime.Now.Year - 1)
                parent.RET_CenaMin.Cena = parent.v_R_Ostatnia_cena_zakupu.wartosc;
-            if (parent.RET_CenaMax.Cena > parent.v_R_Ostatnia_cena_zakupu.wartosc && tabletran.DzWyst.Year >= DateTime.Now.Year - 1)
+            if (parent.RET_CenaMax.Cena < parent.v_R_Ostatnia_cena_zakupu.wartosc && tabletran.DzWyst.Year >= DateTime.Now.Year - 1)
                parent.RET_CenaMax.Cena = parent.v_R_Ostatnia_cena_zakupu.wartosc;
          }
 
