@@ -616,6 +616,11 @@ namespace Zapotrz.PlanFOperat_Brows_MILATRO
             tableRalviNixzLink14.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
             tableRalviNixzLink14.SetOrder(tableRalviNixzLink14.GetKey(1, true));
             DataSource14tableRalviNixz = tableRalviNixzLink14.GetSource();
+            tableOperatorLink19.SetFields("Operator,Nazwa");
+            tableOperatorLink19.CreateTable();
+            tableOperatorLink19.SetWhereFilter("(Operator = @OperatorMin)");
+            tableOperatorLink19.SetOrder(tableOperatorLink19.GetKey(1, true));
+            DataSource19tableOperator = tableOperatorLink19.GetSource();
             tablePlanFinWydzialyMCLink24.SetFields("RokPlanu,Wydzial,NrPlanu");
             tablePlanFinWydzialyMCLink24.CreateTable();
             tablePlanFinWydzialyMCLink24.SetWhereFilter("(RokPlanu = @RokPlanuMin) AND (Wydzial = @WydzialMin) AND (NrPlanu = @NrPlanuMin)");
