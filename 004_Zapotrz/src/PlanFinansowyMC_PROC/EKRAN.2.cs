@@ -378,7 +378,7 @@ namespace Zapotrz.PlanFinansowyMC_PROC
 			// The amount left to assign is the item amount plus its correction minus all twelve
 			// monthly values, e.g. 1000 + 200 - (12 × 50) = 600. It goes negative when the months
 			// add up to more than amount plus correction.
-			this.v_Pozostalo.Obroty = this.tablePlanFinansowyLink0.Wartosc.wartosc + this.tablePlanFinansowyLink0.WartoscKorekty.wartosc - this.v_Wart_M1.wartosc - this.v_Wart_M2.wartosc - this.v_Wart_M3.wartosc - this.v_Wart_M4.wartosc - this.v_Wart_M5.wartosc - this.v_Wart_M6.wartosc - this.v_Wart_M7.wartosc - this.v_Wart_M8.wartosc - this.v_Wart_M9.wartosc - this.v_Wart_M10.wartosc - this.v_Wart_M11.wartosc - this.v_Wart_M12.wartosc;
+			this.v_Pozostalo.Obroty = this.tablePlanFinansowyLink0.Wartosc.wartosc + this.tablePlanFinansowyLink0.WartoscKorekty.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_1.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_2.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_3.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_4.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_5.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_6.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_7.wartosc - this.tablePlanFinansowyMCLink7.Watosc_8.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_9.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_10.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_11.wartosc - this.tablePlanFinansowyMCLink7.Wartosc_12.wartosc;
 			this.RegisterUpdateHandlers();
 			return true;
 		}
