@@ -230,9 +230,9 @@ public class Dodaj_Pozostale
     tableROB_Ogolny_z_TypemLink8.ReadNum_2( dr );
    } else {
     tableROB_Ogolny_z_TypemLink8.ResetIdentity();
-    tableROB_Ogolny_z_TypemLink8.Typdla_wielu_ROB = "";
-    tableROB_Ogolny_z_TypemLink8.Kl_1_1 = "";
-    tableROB_Ogolny_z_TypemLink8.Kl_1_2 = "";
+    tableROB_Ogolny_z_TypemLink8.Typdla_wielu_ROB = "A";
+    tableROB_Ogolny_z_TypemLink8.Kl_1_1 = Language.Str( parent.parent.parent.vRok.Rok, "####" );
+    tableROB_Ogolny_z_TypemLink8.Kl_1_2 = parent.v_NrPlanuInw.K_Kod_ze_slownika;
     tableROB_Ogolny_z_TypemLink8.Num_2.Obroty = 0;
    }
   }
