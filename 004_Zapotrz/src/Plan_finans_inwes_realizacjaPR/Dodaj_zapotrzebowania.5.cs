@@ -86,6 +86,7 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
             executionControl.FinalizeRecord = false;
             var glowny = parent.parent.parent;
             TableRejestr_zapotrzebowan rejestr = tableRejestr_zapotrzebowan;
+            pomWart.wartosc = 0m;
             
             if (rejestr.RokPlanu.Lp_dziennika > 0 && v_SPR_Jest_planFin)
             {
@@ -303,14 +304,14 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
             }
             
             decimal miesiac = Language.Val(vMcReal, "##");
-            // The sum skips WPlan_6, so a plan that has values only in that month still counts as
-            // missing.
+            // A plan counts as missing when it is absent or all twelve monthly values are zero.
             bool brakPlanuWydzMc = !v_jest_PlanFinWydzMc
                 || tablePlanFinWydzialyMCLink51.WPlan_1.wartosc
                  + tablePlanFinWydzialyMCLink51.WPlan_2.wartosc
                  + tablePlanFinWydzialyMCLink51.WPlan_3.wartosc
                  + tablePlanFinWydzialyMCLink51.WPlan_4.wartosc
                  + tablePlanFinWydzialyMCLink51.WPlan_5.wartosc
+                 + tablePlanFinWydzialyMCLink51.WPlan_6.wartosc
                  + tablePlanFinWydzialyMCLink51.WPlan_7.wartosc
                  + tablePlanFinWydzialyMCLink51.WPlan_8.wartosc
                  + tablePlanFinWydzialyMCLink51.WPlan_9.wartosc
