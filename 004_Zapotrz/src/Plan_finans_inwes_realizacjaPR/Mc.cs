@@ -9,7 +9,7 @@ using Zapotrz.Model;
 namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 {	
 	/// <summary>
-	/// Writes one month's value into the general register row of type "B" keyed by the year text
+	/// Writes one month's value into the general register row of type "B" keyed by the plan number
 	/// and the two-digit month, creating the row when none matches.
 	/// </summary>
 	public class Mc
@@ -90,14 +90,14 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 		{
 			if (DataSource2tableROB_Ogolny_z_Typem != null)
 			{
-				var rokText = Language.Str(parent.parent.parent.parent.vRok.Rok, "####");
+				var nrPlanu = parent.parent.tablePlanFinansowy.NrPlanu;
 				// Month text uses the "##" format, so month 3 becomes the text "3" padded as that
 				// format gives, and it must match Kl12 exactly.
 				var mcText = Language.Str(P_Mc, format_P_Mc);
 				DataSource2tableROB_Ogolny_z_Typem.AddQuery("TypdlawieluROBMin", tableROB_Ogolny_z_TypemLink2.PrepareTypdla_wielu_ROB("B"));
 				DataSource2tableROB_Ogolny_z_Typem.AddQuery("TypdlawieluROBMax", tableROB_Ogolny_z_TypemLink2.PrepareTypdla_wielu_ROB("B"));
-				DataSource2tableROB_Ogolny_z_Typem.AddQuery("Kl11Min", tableROB_Ogolny_z_TypemLink2.PrepareKl_1_1(rokText));
-				DataSource2tableROB_Ogolny_z_Typem.AddQuery("Kl11Max", tableROB_Ogolny_z_TypemLink2.PrepareKl_1_1(rokText));
+				DataSource2tableROB_Ogolny_z_Typem.AddQuery("Kl11Min", tableROB_Ogolny_z_TypemLink2.PrepareKl_1_1(nrPlanu));
+				DataSource2tableROB_Ogolny_z_Typem.AddQuery("Kl11Max", tableROB_Ogolny_z_TypemLink2.PrepareKl_1_1(nrPlanu));
 				DataSource2tableROB_Ogolny_z_Typem.AddQuery("Kl12Min", tableROB_Ogolny_z_TypemLink2.PrepareKl_1_2(mcText));
 				DataSource2tableROB_Ogolny_z_Typem.AddQuery("Kl12Max", tableROB_Ogolny_z_TypemLink2.PrepareKl_1_2(mcText));
 				DataSource2tableROB_Ogolny_z_Typem.ReinitSource();
@@ -118,10 +118,9 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 				{
 					tableROB_Ogolny_z_TypemLink2.ResetIdentity();
 					tableROB_Ogolny_z_TypemLink2.Typdla_wielu_ROB = "B";
-					// A new row takes Kl_1_1 from the plan number, while the lookup above matched
-					// on the year text, so a created row is found again only when the two are
-					// equal.
-					tableROB_Ogolny_z_TypemLink2.Kl_1_1 = parent.parent.tablePlanFinansowy.NrPlanu;
+					// A new row takes Kl_1_1 from the plan number, the same key the lookup above
+					// matched on, so a created row is found again on later runs.
+					tableROB_Ogolny_z_TypemLink2.Kl_1_1 = nrPlanu;
 					tableROB_Ogolny_z_TypemLink2.Kl_1_2 = mcText;
 					tableROB_Ogolny_z_TypemLink2.String_1 = parent.parent.tablePlanFinansowy.OpisPozycji;
 					tableROB_Ogolny_z_TypemLink2.Num_4.Obroty = 0;
