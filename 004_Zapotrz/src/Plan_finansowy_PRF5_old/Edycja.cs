@@ -1310,13 +1310,13 @@ namespace Zapotrz.Plan_finansowy_PRF5_old
 
 			string item = "Koszty stałe, Koszty zmienne, Zakupy inwestycyjne, BHP świadczenia";
 
-			// Split keeps the space after each comma, giving "Koszty stałe", " Koszty zmienne", "
-			// Zakupy inwestycyjne" and " BHP świadczenia".
+			// Split keeps the space after each comma, so each part is trimmed before it is
+			// added, giving "Koszty stałe", "Koszty zmienne", "Zakupy inwestycyjne" and "BHP świadczenia".
 			string[] items = item.Split(',');
 
 			for (int i = 0; i < items.Length; i++)
 			{
-				ComboBoxv_Opis.Items.Add(items[i]);
+				ComboBoxv_Opis.Items.Add(items[i].Trim());
 			}
 
 			// The loop doesn't stop at a match, so the last item whose text starts with v_Opis is

@@ -2018,7 +2018,7 @@ namespace Zapotrz.Plan_finansowy_PRF5_wer2
       string cmbval = "Koszty stałe, Koszty zmienne, Zakupy inwestycyjne, BHP świadczenia";
       string[] cmbvals = cmbval.Split(',');
       for(int i=0; i<cmbvals.Length; i++)
-        ComboBoxv_Opis.Items.Add(cmbvals[i]);
+        ComboBoxv_Opis.Items.Add(cmbvals[i].Trim());
       for (int i=0; i<ComboBoxv_Opis.Items.Count; i++)
       {
         if (ComboBoxv_Opis.Items[i].ToString().StartsWith(v_Opis))
