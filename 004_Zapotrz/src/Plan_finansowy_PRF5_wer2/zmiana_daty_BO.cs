@@ -39,7 +39,9 @@ namespace Zapotrz.Plan_finansowy_PRF5_wer2 {
       v_Kontynuuj = ProgiTN_decyzja.Odpowiedz;
       this.ProcessKeys(true);
       
-      Keyboard.KeyPut( EventDefs.EventClose);
+      if ((!v_Kontynuuj)) {
+        Keyboard.KeyPut( EventDefs.EventClose);
+      }
       executionControl.BindControls = true;
     }
     
