@@ -512,6 +512,9 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_PRF5
 			this.tablePlanFinansowyLink30.SetWhereFilter("(Rok = @RokMin) AND (NrPlanu = @NrPlanuMin)");
 			this.tablePlanFinansowyLink30.SetOrder(this.tablePlanFinansowyLink30.GetKey(2, true));
 			DataSource30tablePlanFinansowy = tablePlanFinansowyLink30.GetSource();
+			this.tableKP_SLOW_komorek_organizLink37.CreateTable();
+			this.tableKP_SLOW_komorek_organizLink37.SetWhereFilter("(KOD = @KODMin)");
+			DataSource37tableKP_SLOW_komorek_organiz = tableKP_SLOW_komorek_organizLink37.GetSource();
 			dbInit = false;
 			}
 			if (dataFilter == null)
