@@ -459,8 +459,9 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_PRF5 {
             // Both a positive year and a nonblank department are needed. Otherwise v_Modyfikacja
             // stays false and RowLoadData ends the loop after the first row without opening the
             // browser.
-            if (((v_Rok.Rok > ((int)(0))) 
-                        && !Strings.StrEquals(Strings.STrim(v_Wydzial.K_Kod_ze_slownika), ""))) {
+            if ((((v_Rok.Rok > ((int)(0))) || (P_Rok > ((int)(0)))) 
+                        && (!Strings.StrEquals(Strings.STrim(v_Wydzial.K_Kod_ze_slownika), "") 
+                            || !Strings.StrEquals(Strings.STrim(P_Wydzial.K_Kod_ze_slownika), "")))) {
                 // Caller-supplied year and department win over the loaded ones only when they are
                 // set. A zero year or a blank department keeps the loaded value.
                 if ((P_Rok > 0)) {
