@@ -543,6 +543,11 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl {
     DataSource38tableKP_SLOW_komorek_organiz = null;
     DataSource43tablePlan_Zakupow = null;
     DataSourcetablePlanFinWydzialyMC = parentTask.DataSourcetablePlanFinWydzialyMC;
+    tablePlanFinansowyLink31.SetFields ("Rok,NrPlanu,OpisPozycji,RodzajPlanu,Czy_plan_zakupow,LpZapisu");
+    tablePlanFinansowyLink31.CreateTable();
+    tablePlanFinansowyLink31.SetWhereFilter ("(Rok = @RokMin) AND (NrPlanu = @NrPlanuMin)");
+    tablePlanFinansowyLink31.SetOrder (tablePlanFinansowyLink31.GetKey (1, true));
+    DataSource31tablePlanFinansowy = tablePlanFinansowyLink31.GetSource();
     tableKP_SLOW_komorek_organizLink38.SetFields ("id_num,KOD,NAZWA");
     tableKP_SLOW_komorek_organizLink38.CreateTable();
     tableKP_SLOW_komorek_organizLink38.SetWhereFilter ("(KOD = @KODMin)");
