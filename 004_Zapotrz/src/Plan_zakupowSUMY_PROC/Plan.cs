@@ -683,6 +683,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
                 this.Terminate();
             };
 
+            this.UnregisterUpdateHandlers();
             this.RegisterUpdateHandlers();
             this.executionControl.ShowDialog(this);
         }

@@ -587,6 +587,7 @@ namespace Zapotrz.Plan_zakupow_PROC
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowDialog(this);
         }
