@@ -195,7 +195,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         {
             #region Version 7.50: New Execution Control
             
-            executionControl = new ExecutionControl('M', true, true, true, true);
+            executionControl = new ExecutionControl('D', true, true, true, true);
             FormStack.Stack.Add(executionControl);
 
             // Calling Function for INIT Section
