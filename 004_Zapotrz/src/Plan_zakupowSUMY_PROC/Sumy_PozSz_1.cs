@@ -65,6 +65,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
       tablePlan_ZakupowLink6.RegisterKorektaWartosc(this.reflect);
       tablePlan_ZakupowLink14.RegisterRok(this.reflect);
       tablePlan_ZakupowLink14.RegisterLpPozycjiGl(this.reflect);
+      tablePlan_ZakupowLink14.RegisterZaklad(this.reflect);
       tablePlan_ZakupowLink14.RegisterKorektaWartosc(this.reflect);
       tablePlan_ZakupowLink19.RegisterRok(this.reflect);
       tablePlan_ZakupowLink19.RegisterZaklad(this.reflect);
@@ -114,11 +115,11 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
       tablePlan_ZakupowLink6.SetWhereFilter("(Rok = @RokMin) AND (Zaklad = @ZakladMin) AND (SyMat = @SyMatMin) AND (LpPozycjiGl = @LpPozycjiGlMin)");
       tablePlan_ZakupowLink6.SetOrder(tablePlan_ZakupowLink6.GetKey(5, true));
       DataSource6tablePlan_Zakupow = tablePlan_ZakupowLink6.GetSource();
-      tablePlan_ZakupowLink14.SetFields("Rok,LpPozycjiGl,KorektaWartosc,LpZapisu");
+      tablePlan_ZakupowLink14.SetFields("Rok,LpPozycjiGl,Zaklad,KorektaWartosc,LpZapisu");
       tablePlan_ZakupowLink14.CreateTable();
-      // Link14 filters only on year and head position, not plant. Unlike Link0, it can therefore
-      // match a row from any plant.
-      tablePlan_ZakupowLink14.SetWhereFilter("(Rok = @RokMin) AND (LpPozycjiGl = @LpPozycjiGlMin)");
+      // Link14 filters on year, head position and plant. Like Link0, it therefore matches a row
+      // of the current plant only.
+      tablePlan_ZakupowLink14.SetWhereFilter("(Rok = @RokMin) AND (LpPozycjiGl = @LpPozycjiGlMin) AND (Zaklad = @ZakladMin)");
       tablePlan_ZakupowLink14.SetOrder(tablePlan_ZakupowLink14.GetKey(2, true));
       DataSource14tablePlan_Zakupow = tablePlan_ZakupowLink14.GetSource();
       tablePlan_ZakupowLink19.SetFields("Rok,Zaklad,SyMat,LpPozycjiGl,KorektaWartosc,LpZapisu");
@@ -307,6 +308,8 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         // grandparent's current plan row.
         DataSource14tablePlan_Zakupow.AddQuery("LpPozycjiGlMin", tablePlan_ZakupowLink14.PrepareLpPozycjiGl(parent.v_K_PozycjaGL));
         DataSource14tablePlan_Zakupow.AddQuery("LpPozycjiGlMax", tablePlan_ZakupowLink14.PrepareLpPozycjiGl(parent.v_K_PozycjaGL));
+        DataSource14tablePlan_Zakupow.AddQuery("ZakladMin", tablePlan_ZakupowLink14.PrepareZaklad(parent.parent.parent.v_Zaklad_ukryty));
+        DataSource14tablePlan_Zakupow.AddQuery("ZakladMax", tablePlan_ZakupowLink14.PrepareZaklad(parent.parent.parent.v_Zaklad_ukryty));
         DataSource14tablePlan_Zakupow.ReinitSource();
       }
       if (DataSource14tablePlan_Zakupow != null)
@@ -316,6 +319,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         tablePlan_ZakupowLink14.ReadIdentity(tablePlan_ZakupowKeyData);
       tablePlan_ZakupowLink14.ReadRok(tablePlan_ZakupowKeyData);
       tablePlan_ZakupowLink14.ReadLpPozycjiGl(tablePlan_ZakupowKeyData);
+      tablePlan_ZakupowLink14.ReadZaklad(tablePlan_ZakupowKeyData);
       tablePlan_ZakupowLink14.ReadKorektaWartosc(tablePlan_ZakupowKeyData);
       }
 
@@ -324,6 +328,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         tablePlan_ZakupowLink14.ResetIdentity();
         tablePlan_ZakupowLink14.Rok = 0;
         tablePlan_ZakupowLink14.LpPozycjiGl = 0;
+        tablePlan_ZakupowLink14.Zaklad.SY_zakladu_Z = 0;
         tablePlan_ZakupowLink14.KorektaWartosc.wartosc = 0m;
       }
 

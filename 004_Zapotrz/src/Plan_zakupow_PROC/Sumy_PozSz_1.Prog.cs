@@ -35,6 +35,7 @@ namespace Zapotrz.Plan_zakupow_PROC
             this.tablePlan_ZakupowLink6.RegisterKorektaWartosc(this.reflect);
             this.tablePlan_ZakupowLink14.RegisterRok(this.reflect);
             this.tablePlan_ZakupowLink14.RegisterLpPozycjiGl(this.reflect);
+            this.tablePlan_ZakupowLink14.RegisterZaklad(this.reflect);
             this.tablePlan_ZakupowLink14.RegisterKorektaWartosc(this.reflect);
             this.tablePlan_ZakupowLink19.RegisterRok(this.reflect);
             this.tablePlan_ZakupowLink19.RegisterZaklad(this.reflect);
@@ -149,11 +150,10 @@ namespace Zapotrz.Plan_zakupow_PROC
                     " @LpPozycjiGlMin)");
             this.tablePlan_ZakupowLink6.SetOrder(this.tablePlan_ZakupowLink6.GetKey(5, true));
             this.DataSource6tablePlan_Zakupow = this.tablePlan_ZakupowLink6.GetSource();
-            this.tablePlan_ZakupowLink14.SetFields("Rok,LpPozycjiGl,KorektaWartosc,LpZapisu");
+            this.tablePlan_ZakupowLink14.SetFields("Rok,LpPozycjiGl,Zaklad,KorektaWartosc,LpZapisu");
             this.tablePlan_ZakupowLink14.CreateTable();
-            // Link 14: the row for the new main position, filtered by year only, with no plant
-            // filter.
-            this.tablePlan_ZakupowLink14.SetWhereFilter("(Rok = @RokMin) AND (LpPozycjiGl = @LpPozycjiGlMin)");
+            // Link 14: like link 0, but for the new main position.
+            this.tablePlan_ZakupowLink14.SetWhereFilter("(Rok = @RokMin) AND (LpPozycjiGl = @LpPozycjiGlMin) AND (Zaklad = @ZakladMin)");
             this.tablePlan_ZakupowLink14.SetOrder(this.tablePlan_ZakupowLink14.GetKey(2, true));
             this.DataSource14tablePlan_Zakupow = this.tablePlan_ZakupowLink14.GetSource();
             this.tablePlan_ZakupowLink19.SetFields("Rok,Zaklad,SyMat,LpPozycjiGl,KorektaWartosc,LpZapisu");
@@ -384,9 +384,11 @@ namespace Zapotrz.Plan_zakupow_PROC
             {
                 this.DataSource14tablePlan_Zakupow.AddQuery("RokMin", this.tablePlan_ZakupowLink14.PrepareRok(this.parent.parent.parent.P_Rok.Rok));
                 this.DataSource14tablePlan_Zakupow.AddQuery("RokMax", this.tablePlan_ZakupowLink14.PrepareRok(this.parent.parent.parent.P_Rok.Rok));
-                // Link 14 looks up the new position and ignores the plant.
+                // Link 14 looks up the new position in the same plant.
                 this.DataSource14tablePlan_Zakupow.AddQuery("LpPozycjiGlMin", this.tablePlan_ZakupowLink14.PrepareLpPozycjiGl(this.parent.v_K_PozycjaGL));
                 this.DataSource14tablePlan_Zakupow.AddQuery("LpPozycjiGlMax", this.tablePlan_ZakupowLink14.PrepareLpPozycjiGl(this.parent.v_K_PozycjaGL));
+                this.DataSource14tablePlan_Zakupow.AddQuery("ZakladMin", this.tablePlan_ZakupowLink14.PrepareZaklad(this.parent.parent.parent.v_Zaklad_ukryty));
+                this.DataSource14tablePlan_Zakupow.AddQuery("ZakladMax", this.tablePlan_ZakupowLink14.PrepareZaklad(this.parent.parent.parent.v_Zaklad_ukryty));
                 this.DataSource14tablePlan_Zakupow.ReinitSource();
             }
             if ((this.DataSource14tablePlan_Zakupow != null))
@@ -397,6 +399,7 @@ namespace Zapotrz.Plan_zakupow_PROC
                     this.tablePlan_ZakupowLink14.ReadIdentity(TableRow);
                     this.tablePlan_ZakupowLink14.ReadRok(TableRow);
                     this.tablePlan_ZakupowLink14.ReadLpPozycjiGl(TableRow);
+                    this.tablePlan_ZakupowLink14.ReadZaklad(TableRow);
                     this.tablePlan_ZakupowLink14.ReadKorektaWartosc(TableRow);
                 }
                 else
@@ -404,6 +407,7 @@ namespace Zapotrz.Plan_zakupow_PROC
                     this.tablePlan_ZakupowLink14.ResetIdentity();
                     this.tablePlan_ZakupowLink14.Rok = 0;
                     this.tablePlan_ZakupowLink14.LpPozycjiGl = 0L;
+                    this.tablePlan_ZakupowLink14.Zaklad.SY_zakladu_Z = 0;
                     this.tablePlan_ZakupowLink14.KorektaWartosc.wartosc = 0;
                 }
             }
