@@ -32,6 +32,8 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 
     public Zapotrz.Model.TablePlan_Zakupow tablePlan_ZakupowLink9 = new Zapotrz.Model.TablePlan_Zakupow();
 
+    private bool sameRow;
+
     public Zapisz()
     {
       this.RegisterFields();
@@ -69,6 +71,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
 
     private void RowFinalize()
     {
+      if (sameRow) return;
       {
         // Worked example: with Link0 at 500, Link9 at 120 and an amount of 80, Link0 becomes 420
         // and Link9 becomes 200. A negative amount moves value the other way.
@@ -213,6 +216,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
       tablePlan_ZakupowLink0.ReadLpPozycjiGl(tablePlan_ZakupowKeyData);
       tablePlan_ZakupowLink0.ReadSyMat(tablePlan_ZakupowKeyData);
       tablePlan_ZakupowLink0.ReadKorektaWartosc(tablePlan_ZakupowKeyData);
+      tablePlan_ZakupowLink0.ReadLpZapisu(tablePlan_ZakupowKeyData);
       }
 
       else
@@ -243,6 +247,7 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
         tablePlan_ZakupowLink9.ReadIdentity(tablePlan_ZakupowKeyData);
       tablePlan_ZakupowLink9.ReadLpZapisu(tablePlan_ZakupowKeyData);
       tablePlan_ZakupowLink9.ReadKorektaWartosc(tablePlan_ZakupowKeyData);
+      sameRow = DataSource0tablePlan_Zakupow != null && DataSource0tablePlan_Zakupow.HasRow(0) && tablePlan_ZakupowLink0.LpZapisu == tablePlan_ZakupowLink9.LpZapisu;
       }
 
       else

@@ -24,6 +24,7 @@ namespace Zapotrz.Plan_zakupow_PROC
     private DataEngine DataSource10tablePlan_Zakupow;
     public TablePlan_Zakupow tablePlan_ZakupowLink0 = new TablePlan_Zakupow();
     public TablePlan_Zakupow tablePlan_ZakupowLink10 = new TablePlan_Zakupow();
+    private bool sameRow;
     public Zapisz() {
       RegisterFields();
     }
@@ -61,6 +62,7 @@ namespace Zapotrz.Plan_zakupow_PROC
       // The same amount leaves link 0 and enters link 10, so the sum of KorektaWartosc over both
       // rows is unchanged. For example, with 500 and 200 and an amount of 50, the results are 450
       // and 250.
+      if (sameRow) return;
       tablePlan_ZakupowLink0.KorektaWartosc.wartosc=tablePlan_ZakupowLink0.KorektaWartosc.wartosc - parent.v_K_Kwota.wartosc;
       tablePlan_ZakupowLink10.KorektaWartosc.wartosc=tablePlan_ZakupowLink10.KorektaWartosc.wartosc + parent.v_K_Kwota.wartosc;
     }
@@ -169,6 +171,7 @@ namespace Zapotrz.Plan_zakupow_PROC
     {
       // Identities are cleared first so that a key from an earlier pass cannot carry over when no
       // row matches.
+      sameRow = false;
       tablePlan_ZakupowLink0.ResetIdentity();
       tablePlan_ZakupowLink10.ResetIdentity();
       if(DataSource0tablePlan_Zakupow != null)
@@ -205,6 +208,7 @@ namespace Zapotrz.Plan_zakupow_PROC
           tablePlan_ZakupowLink0.ReadSyMat(dataRowView);
           tablePlan_ZakupowLink0.ReadMiesiac(dataRowView);
           tablePlan_ZakupowLink0.ReadKorektaWartosc(dataRowView);
+          tablePlan_ZakupowLink0.ReadLpZapisu(dataRowView);
         }
         else
         {
@@ -234,6 +238,7 @@ namespace Zapotrz.Plan_zakupow_PROC
           tablePlan_ZakupowLink10.ReadIdentity(dataRowView);
           tablePlan_ZakupowLink10.ReadLpZapisu(dataRowView);
           tablePlan_ZakupowLink10.ReadKorektaWartosc(dataRowView);
+          sameRow = DataSource0tablePlan_Zakupow != null && DataSource0tablePlan_Zakupow.HasRow(0) && tablePlan_ZakupowLink0.LpZapisu == tablePlan_ZakupowLink10.LpZapisu;
         }
         else
         {
