@@ -3464,10 +3464,11 @@ namespace Zapotrz.Model
 				// The key parameter is named KeyKluczUniq so it cannot clash with @KluczUniq when
 				// the key column itself is in the SET list.
 				v.AddKnown("KeyKluczUniq", (long)identityKluczUniq);
-				// The identity is not refreshed here. After the key column changes,
-				// identityKluczUniq still holds the old value until it is read again.
+				// After the statement runs the identity is refreshed, so a changed KluczUniq is
+				// the key of a later Update or Delete.
 				v.SetSQL("UPDATE " + SQLSafeSourceName + " SET " + sw + " WHERE " + "KluczUniq=@KeyKluczUniq");
 				v.Execute();
+				UpdateIdentity();
 			}
 		}
 

@@ -1944,12 +1944,12 @@ namespace Zapotrz.Model {
 			// With no dirty columns, no statement is sent at all, so a clean object costs no round
 			// trip.
 			if (update.Length > 0) {
-				// If RdAnalityk itself was changed, this statement moves the row to the new code.
-				// The stored key is not refreshed here, so until it is re-read it still holds the
-				// old code. The dirty flags are also left set.
+				// If RdAnalityk itself was changed, this statement moves the row to the new code,
+				// and the stored key then takes the new code. The dirty flags are left set.
 				data.AddKnown("KeyRdAnalityk", Storage.StringToDbString(this.identityRdAnalityk));
 				data.SetSQL("UPDATE "+this.SQLSafeSourceName+" SET "+update+" WHERE RdAnalityk=@KeyRdAnalityk");
 				data.Execute();
+				this.UpdateIdentity();
 			}
 		}
 		
