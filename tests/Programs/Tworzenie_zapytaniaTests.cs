@@ -335,6 +335,71 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(6, step);
         }
 
+        /// <summary>
+        /// "Wybór dostawców" with no analysis chosen opens on the specialist's first open analysis of his branch (number 2:
+        /// number 1 is of a branch he has no right to) and on that analysis's first item (M1 of M1, M2).
+        /// </summary>
+        [Fact]
+        public void WyborDostawcowOpensOnTheFirstAnalysisAndItemOfHisBranch()
+        {
+            foreach (var item in new[] { Tuple.Create(1, 1, "M1", 8), Tuple.Create(2, 1, "M1", 7), Tuple.Create(2, 2, "M2", 7) })
+            {
+                var analysis = new TableAnalizy();
+                analysis.CreateTable();
+                analysis.RokAnal.Rok = Year;
+                analysis.NrAnalizy = item.Item1;
+                analysis.LpAnaliz = item.Item2;
+                analysis.SyMat = item.Item3;
+                analysis.Branza = item.Item4;
+                analysis.Branzysta.Operator = item.Item4 == 7 ? "JKOWAL" : "ANOWAK";
+                analysis.IloscZap = 3;
+                analysis.Write();
+            }
+            var assigned = new TableAsortyment_Branza();
+            assigned.CreateTable();
+            assigned.Branza = 7;
+            assigned.SyMat = "M1";
+            assigned.Write();
+
+            var menu = Zapotrz.ZP_Analizy.ZP_Analizy.Provide(null);
+            string number = null, symbol = null;
+            int step = 0, ticks = 0, wait = 0;
+            Exception failure = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                try
+                {
+                    var choice = (Zapotrz.Wybor_dostawcow_do_zapytania.Warunki)Shown<Zapotrz.Wybor_dostawcow_do_zapytania.Warunki>();
+                    var list = choice == null ? null : Descendants(choice).OfType<Zapotrz.Wybor_dostawcow_do_zapytania.BROWSE>().FirstOrDefault(b => b.Visible);
+                    ++ticks;
+                    if (step == 0 && menu.Visible && ticks > 3)
+                    {
+                        step = 1;
+                        Click(menu, menu.ButtonWybor_dostawcow_do_zapytania);
+                    }
+                    else if (step == 1 && list != null && ++wait > 10)
+                    {
+                        number = choice.Editv_nr_analizy.Text.Trim();
+                        symbol = choice.Editv_symbol_asortym.Text.Trim();
+                        step = 2;
+                    }
+                    if (step < 2 && ticks < 300) return;
+                }
+                catch (Exception e) { failure = e; }
+                timer.Stop();
+                Operator.CloseAll();
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            menu.Run();
+            timer.Dispose();
+
+            Assert.Null(failure);
+            Assert.Equal("2", number);
+            Assert.Equal("M1", symbol);
+        }
+
         private static List<TableRejestr_zapotrzebowan> Register()
         {
             var lines = new List<TableRejestr_zapotrzebowan>();
