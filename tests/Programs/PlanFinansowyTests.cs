@@ -109,6 +109,66 @@ namespace Zapotrz.Tests.Programs
             Assert.NotNull(listed);
         }
 
+        /// <summary>
+        /// "Plan finansowy - budżet" with a plan listed: "Data BO F9" asks whether to go on; after
+        /// "Tak" the date dialog stays open for the new date (it had closed by itself at once).
+        /// </summary>
+        [Fact]
+        public void TheOpeningBalanceDateDialogStaysOpenAfterYes()
+        {
+            var plan = new TablePlanFinansowy();
+            plan.CreateTable();
+            plan.Rok.Rok = DateTime.Today.Year;
+            plan.NrPlanu = "P1";
+            plan.OpisPozycji = "Remonty";
+            plan.Write();
+
+            int ticks = 0, shown = 0;
+            bool clicked = false, answered = false, stayed = false, left = false, ended = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var budget = Application.OpenForms.OfType<Zapotrz.Plan_finansowy_PRF5_wer2.Brows>().FirstOrDefault(f => f.Visible);
+                var date = Application.OpenForms.OfType<Zapotrz.Plan_finansowy_PRF5_wer2.Zmiana_daty_BO>().FirstOrDefault(f => f.Visible);
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (++ticks > 600)
+                {
+                    Operator.CloseAll();
+                }
+                else if (!clicked && Operator.Loaded(budget) && BrowseReader.Lines(budget).Any(l => l.Split('|').Contains("P1")))
+                {
+                    clicked = true;
+                    budget.BeginInvoke((Action)(() => Operator.Click(budget.ButtonZmiana_daty_BO)));
+                }
+                else if (clicked && !answered && question != null)
+                {
+                    answered = true;
+                    question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text == "Tak").PerformClick);
+                }
+                else if (answered && !left && question == null && Operator.Loaded(date) && ++shown > 10)
+                {
+                    // A second after "Tak" the dialog is still there; the operator leaves it with Anuluj.
+                    stayed = left = true;
+                    date.BeginInvoke((Action)(() => Operator.Click(date.ButtonAnuluj)));
+                }
+                else if (answered && !ended && date == null && question == null && Operator.Loaded(budget) && (left || ++shown > 30))
+                {
+                    ended = true;
+                    budget.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); budget.ProcessKeys(false); }));
+                }
+            };
+            var year = YearDialog.AcceptOnce();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Plan_finansowy_PRF5_wer2.Plan_finansowy_PRF5_wer2.Provide(null).Run();
+            timer.Dispose();
+            year.Dispose();
+
+            Assert.True(ticks <= 600, "the windows did not end");
+            Assert.True(answered, "no question came");
+            Assert.True(stayed, "the date dialog closed by itself after Tak");
+        }
+
         /// <summary>"Plan finansowy - wydziały" (Plan_finansowy_WYDZIAL_PRF5): the department's plans of the year.</summary>
         [Fact]
         public void TheDepartmentsPlanListsItsPlans()
