@@ -169,6 +169,75 @@ namespace Zapotrz.Tests.Programs
             Assert.True(stayed, "the date dialog closed by itself after Tak");
         }
 
+        /// <summary>
+        /// "Plan finansowy - budżet" with a plan listed: F4, the plan number typed, "Zakupy inwestycyjne"
+        /// chosen and OK save the new plan with that description, without the space that followed the
+        /// comma in the list's text.
+        /// </summary>
+        [Fact]
+        public void ANewBudgetPlanKeepsTheChosenDescription()
+        {
+            var plan = new TablePlanFinansowy();
+            plan.CreateTable();
+            plan.Rok.Rok = DateTime.Today.Year;
+            plan.NrPlanu = "P1";
+            plan.OpisPozycji = "Remonty";
+            plan.LpZapisu = 1;
+            plan.Write();
+
+            int ticks = 0, after = 0;
+            bool pressed = false, typed = false, ended = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var budget = Application.OpenForms.OfType<Zapotrz.Plan_finansowy_PRF5_wer2.Brows>().FirstOrDefault(f => f.Visible);
+                var edit = Application.OpenForms.OfType<Zapotrz.Plan_finansowy_PRF5_wer2.Edycja>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 900)
+                {
+                    Operator.CloseAll();
+                }
+                else if (!pressed && Operator.Loaded(budget) && BrowseReader.Lines(budget).Any(l => l.Split('|').Contains("P1")))
+                {
+                    pressed = true;
+                    budget.BeginInvoke((Action)(() => Operator.Press(budget, Keys.F4)));
+                }
+                else if (pressed && !typed && Operator.Loaded(edit))
+                {
+                    typed = true;
+                    edit.BeginInvoke((Action)(() =>
+                    {
+                        edit.Editv_NrPlanu.Focus();
+                        Operator.Type(edit.Editv_NrPlanu, "P2");
+                        edit.ComboBoxv_Opis.Focus();
+                        edit.ComboBoxv_Opis.SelectedIndex = edit.ComboBoxv_Opis.Items.Cast<object>().ToList().FindIndex(i => i.ToString().Trim() == "Zakupy inwestycyjne");
+                        edit.ButtonOK.Focus();
+                        Operator.Click(edit.ButtonOK);
+                    }));
+                }
+                else if (typed && edit == null && budget != null && !ended && ++after > 20)
+                {
+                    ended = true;
+                    budget.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); budget.ProcessKeys(false); }));
+                }
+            };
+            var year = YearDialog.AcceptOnce();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Plan_finansowy_PRF5_wer2.Plan_finansowy_PRF5_wer2.Provide(null).Run();
+            timer.Dispose();
+            year.Dispose();
+
+            Assert.True(ticks <= 900, "the windows did not end");
+            var saved = new TablePlanFinansowy();
+            saved.SetFields("NrPlanu,OpisPozycji");
+            var source = saved.GetSource();
+            source.InitSource();
+            string[] descriptions = Enumerable.Range(0, source.RowCount()).Select(i => source.ReadRow(i))
+                .Where(r => ((string)r["NrPlanu"]).Trim() == "P2").Select(r => (string)r["OpisPozycji"]).ToArray();
+            Assert.Single(descriptions);
+            Assert.Equal("Zakupy inwestycyjne", descriptions[0]);
+        }
+
         /// <summary>"Plan finansowy - wydziały" (Plan_finansowy_WYDZIAL_PRF5): the department's plans of the year.</summary>
         [Fact]
         public void TheDepartmentsPlanListsItsPlans()
