@@ -579,6 +579,7 @@ namespace Zapotrz
 			this.executionControl.Flow=new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod=new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod=new ExecutionControl.NonparametricMethod(this.Terminate);
+			this.UnregisterUpdateHandlers();
 			this.RegisterUpdateHandlers();
 			
 			this.executionControl.ShowControl(this, this.parent);

@@ -693,6 +693,7 @@ namespace Zapotrz
 				executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 				executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 
+				UnregisterUpdateHandlers();
 				RegisterUpdateHandlers();
 
 				executionControl.ShowControl(this, parent);

@@ -248,6 +248,7 @@ namespace Zapotrz {
                 this.executionControl.Flow = this.PerformGUI;
                 this.executionControl.FormInitMethod = this.InitializeForm;
                 this.executionControl.TerminateMethod = this.Terminate;
+                this.UnregisterUpdateHandlers();
                 this.RegisterUpdateHandlers();
                 this.executionControl.ShowDialog(this);
             }

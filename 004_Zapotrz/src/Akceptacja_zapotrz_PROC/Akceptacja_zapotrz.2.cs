@@ -209,6 +209,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC {
             executionControl.Flow = new global::KMPRuntime.Flow.GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new global::KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new global::KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowControl(this, parent);
         }

@@ -447,6 +447,7 @@ namespace Zapotrz.Akceptacja_zapotrz_PROC {
 			executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

@@ -328,6 +328,7 @@ namespace Zapotrz.CenaDoPlanu_BROWS_PR
 			executionControl.Flow = (tabIndex, direction, keyboard) => PerformGUI(tabIndex, direction, keyboard);
 			executionControl.FormInitMethod = () => InitializeForm();
 			executionControl.TerminateMethod = () => Terminate();
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

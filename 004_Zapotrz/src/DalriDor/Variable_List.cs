@@ -595,6 +595,7 @@ namespace Zapotrz.DalriDor
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
 
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 
 			executionControl.ShowDialog(this);

@@ -414,6 +414,7 @@ namespace Zapotrz.DostawcaUmowa_PROC
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
             // Handlers are attached before the dialog opens. The data itself is loaded later
             // through InitializeForm.
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
 
             executionControl.ShowDialog(this);

@@ -109,6 +109,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

@@ -327,6 +327,7 @@ namespace Zapotrz.Edycja_pozycji_protokolu_BHP
     executionControl.Flow = PerformGUI;
     executionControl.FormInitMethod = InitializeForm;
     executionControl.TerminateMethod = Terminate;
+    UnregisterUpdateHandlers();
     RegisterUpdateHandlers();
 
     executionControl.ShowDialog(this);

@@ -419,6 +419,7 @@ public partial class Bowse : System.Windows.Forms.Form {
     executionControl.Flow = PerformGUI;
     executionControl.FormInitMethod = InitializeForm;
     executionControl.TerminateMethod = Terminate;
+    UnregisterUpdateHandlers();
     RegisterUpdateHandlers();
     executionControl.ShowDialog(this);
   }

@@ -327,6 +327,7 @@ namespace Zapotrz.GrupAsort_DecKontrol_PROC
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;
 
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
 
             executionControl.ShowControl(this, parent);

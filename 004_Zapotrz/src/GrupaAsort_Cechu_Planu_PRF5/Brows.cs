@@ -322,6 +322,7 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5
 			executionControl.Flow = (tabIndex, direction, keyboard) => PerformGUI(tabIndex, direction, keyboard);
 			executionControl.FormInitMethod = () => InitializeForm();
 			executionControl.TerminateMethod = () => Terminate();
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

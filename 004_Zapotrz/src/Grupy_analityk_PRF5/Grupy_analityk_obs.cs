@@ -423,6 +423,7 @@ namespace Zapotrz.Grupy_analityk_PRF5
             this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);
+            this.UnregisterUpdateHandlers();
             this.RegisterUpdateHandlers();
             this.executionControl.ShowDialog(this);
         }

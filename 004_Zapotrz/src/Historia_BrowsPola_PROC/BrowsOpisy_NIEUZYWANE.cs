@@ -410,6 +410,7 @@ namespace Zapotrz.Historia_BrowsPola_PROC
       this.executionControl.TerminateMethod = Terminate;
       // Handlers are attached here on a first run. ResetData attaches them again when the window
       // is reused.
+      this.UnregisterUpdateHandlers();
       this.RegisterUpdateHandlers();
       this.executionControl.ShowDialog(this);
     }

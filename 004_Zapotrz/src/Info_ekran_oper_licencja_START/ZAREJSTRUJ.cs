@@ -165,6 +165,7 @@ namespace Zapotrz.Info_ekran_oper_licencja_START
 			executionControl.TerminateMethod = new NonparametricMethod( Terminate );
 			// Handlers are attached before ShowDialog so parent updates refresh the editor while
 			// the dialog is open.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog( this );
 		}

@@ -442,6 +442,7 @@ public class Browse
         executionControl.Flow = PerformGUI;
         executionControl.FormInitMethod = InitializeForm;
         executionControl.TerminateMethod = Terminate;
+        UnregisterUpdateHandlers();
         RegisterUpdateHandlers();
         this.executionControl.ShowDialog(this);
     }

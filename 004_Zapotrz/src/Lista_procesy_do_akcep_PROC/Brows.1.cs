@@ -529,6 +529,7 @@ namespace Zapotrz.Lista_procesy_do_akcep_PROC
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
 			InitDatabaseNames();
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

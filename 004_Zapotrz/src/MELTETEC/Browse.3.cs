@@ -143,6 +143,7 @@ namespace Zapotrz.MELTETEC
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = this.Terminate;
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 
 			executionControl.ShowDialog(this);

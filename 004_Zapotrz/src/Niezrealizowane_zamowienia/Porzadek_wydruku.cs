@@ -309,6 +309,7 @@ namespace  Zapotrz.Niezrealizowane_zamowienia
 				executionControl.FormInitMethod=new ExecutionControl.NonparametricMethod(InitializeForm);
 				executionControl.TerminateMethod=new ExecutionControl.NonparametricMethod( Terminate );
  
+				 UnregisterUpdateHandlers();
 				 RegisterUpdateHandlers();
 	
 				executionControl.ShowDialog(this);

@@ -244,6 +244,7 @@ namespace Zapotrz.Obsluga_OPERATOROW_PR
 			this.executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
+			this.UnregisterUpdateHandlers();
 			this.RegisterUpdateHandlers();
 			this.executionControl.ShowDialog(this);
 		}

@@ -580,6 +580,7 @@ namespace Zapotrz.Piony_MENU
             executionControl.TerminateMethod = this.Terminate;
             // Handlers are registered before the dialog opens because InitializeForm binds the
             // controls straight away.
+            this.UnregisterUpdateHandlers();
             this.RegisterUpdateHandlers();
             executionControl.ShowDialog(this);
         }

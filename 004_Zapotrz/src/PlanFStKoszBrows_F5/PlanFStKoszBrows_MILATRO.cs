@@ -237,6 +237,7 @@ namespace Zapotrz.PlanFStKoszBrows_F5
 			executionControl.Flow = (tabIndex, direction, keyboard) => PerformGUI(tabIndex, direction, keyboard);
 			executionControl.FormInitMethod = () => InitializeForm();
 			executionControl.TerminateMethod = () => Terminate();
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 			TableROB_OZT_NowyOgolnyZTypem.ResetSource();

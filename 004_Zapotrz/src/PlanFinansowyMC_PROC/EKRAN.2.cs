@@ -206,6 +206,7 @@ namespace Zapotrz.PlanFinansowyMC_PROC
 			this.executionControl.Flow = new GUIFlowControl(PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
+			this.UnregisterUpdateHandlers();
 			this.RegisterUpdateHandlers();
 			this.executionControl.ShowDialog(this);
 		}

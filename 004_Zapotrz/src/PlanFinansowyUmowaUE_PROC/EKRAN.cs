@@ -956,6 +956,7 @@ namespace Zapotrz.PlanFinansowyUmowaUE_PROC
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowDialog(this);
         }

@@ -262,6 +262,7 @@ namespace Zapotrz.Plan_finansowy_PRF5_old
 			executionControl.Flow = (tabIndex, direction, keyboard) => PerformGUI(tabIndex, direction, keyboard);
 			executionControl.FormInitMethod = () => InitializeForm();
 			executionControl.TerminateMethod = () => Terminate();
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

@@ -311,6 +311,7 @@ namespace Zapotrz.Plan_finansowy_PRF5_wer2
 			executionControl.Flow = (tabIndex, direction, keyboard) => PerformGUI(tabIndex, direction, keyboard);
 			executionControl.FormInitMethod = () => InitializeForm();
 			executionControl.TerminateMethod = () => Terminate();
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

@@ -397,6 +397,7 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2 {
       executionControl.Flow = PerformGUI;
       executionControl.FormInitMethod = InitializeForm;
       executionControl.TerminateMethod = Terminate;
+      UnregisterUpdateHandlers();
       RegisterUpdateHandlers();
       executionControl.ShowDialog(this);
     }

@@ -458,6 +458,7 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 			// Handlers are attached before the dialog is shown; ResetData and Terminate are the
 			// places that detach them.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

@@ -420,6 +420,7 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
             executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowDialog(this);
         }

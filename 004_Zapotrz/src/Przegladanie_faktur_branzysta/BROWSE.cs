@@ -1372,6 +1372,7 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 		    executionControl.TerminateMethod = Terminate;
 
 			// Handlers are attached before the control is shown.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			
 	        executionControl.ShowControl(this, parent);

@@ -275,6 +275,7 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
+            this.UnregisterUpdateHandlers();
             this.RegisterUpdateHandlers();
             this.executionControl.ShowDialog(this);
         }

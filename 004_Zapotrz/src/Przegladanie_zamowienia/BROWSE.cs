@@ -1100,6 +1100,7 @@ namespace Zapotrz.Przegladanie_zamowienia {
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 			// Handlers must be attached before ShowControl, because form initialisation reads rows
 			// and binds them.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowControl(this, parent);
 		}

@@ -882,6 +882,7 @@ namespace Zapotrz.Przegladanie_zapotrzebowan
 		    executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
 		    executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
 		    executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);
+		   	UnregisterUpdateHandlers();
 		   	RegisterUpdateHandlers();
 		    executionControl.ShowControl(this, parent);
 		    

@@ -608,6 +608,7 @@ namespace Zapotrz.Przegladanie_zapotrzebowan
 			this.executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);
 
+			this.UnregisterUpdateHandlers();
 			this.RegisterUpdateHandlers();
 
 			this.executionControl.ShowDialog(this);

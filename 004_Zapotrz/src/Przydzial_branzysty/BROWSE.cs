@@ -1203,6 +1203,7 @@ isDirty = isDirty || tableAsortyment_BranzaLink57.IsDirty();
 
 			// Handlers are attached before the dialog opens, so the first load already refreshes
 			// the form.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 // The source is reset at class level, so any other open instance that uses this table is affected

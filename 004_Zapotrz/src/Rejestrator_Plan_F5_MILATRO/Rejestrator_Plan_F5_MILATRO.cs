@@ -554,6 +554,7 @@ namespace Zapotrz.Rejestrator_Plan_F5_MILATRO {
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
+            this.UnregisterUpdateHandlers();
             this.RegisterUpdateHandlers();
             this.executionControl.ShowDialog(this);
         }

@@ -1034,6 +1034,7 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
         executionControl.FormInitMethod = InitializeForm;
         executionControl.TerminateMethod = Terminate;
 
+        UnregisterUpdateHandlers();
         RegisterUpdateHandlers();
         executionControl.ShowControl(this, parent);
 

@@ -273,6 +273,7 @@ namespace Zapotrz.SLOW_Certyfikaty {
 		    executionControl.Flow = this.PerformGUI;
 		    executionControl.FormInitMethod = this.InitializeForm;
 		    executionControl.TerminateMethod = this.Terminate;
+		    UnregisterUpdateHandlers();
 		    RegisterUpdateHandlers();
 		    executionControl.ShowDialog(this);
 		}

@@ -346,6 +346,7 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne
 	executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod (InitializeForm);
 	executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod (Terminate);
 	
+	UnregisterUpdateHandlers ();
 	RegisterUpdateHandlers ();
 	
 	executionControl.ShowDialog (this);

@@ -484,6 +484,7 @@ namespace Zapotrz.Slownik_analityk_PR
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowDialog(this);
         }

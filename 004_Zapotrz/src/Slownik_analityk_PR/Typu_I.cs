@@ -588,6 +588,7 @@ namespace Zapotrz.Slownik_analityk_PR
             this.executionControl.Flow                       = PerformGUI;
             this.executionControl.FormInitMethod             = InitializeForm;
             this.executionControl.TerminateMethod            = Terminate;
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
 
             // Show conversation form.

@@ -672,6 +672,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			executionControl.TerminateMethod = Terminate;
 			// Handlers go on before the dialog opens, because InitializeForm runs inside
 			// ShowDialog and already relies on them.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

@@ -277,6 +277,7 @@ namespace Zapotrz.Spraw_CzySaPodpisy_MILATRO
 
 			InitDatabaseNames();
 
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 
 			executionControl.ShowDialog(this);

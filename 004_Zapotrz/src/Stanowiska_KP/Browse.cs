@@ -286,6 +286,7 @@ namespace Zapotrz.Stanowiska_KP
 			executionControl.TerminateMethod = Terminate;
 			// The constructors do not attach these handlers, so Run must do it before the modal
 			// loop starts.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			executionControl.ShowDialog(this);
 		}

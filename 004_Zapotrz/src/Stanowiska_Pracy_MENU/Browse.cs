@@ -388,6 +388,7 @@ public class Browse : Form
     executionControl.FormInitMethod = InitializeForm;
     executionControl.TerminateMethod = Terminate;
 
+    UnregisterUpdateHandlers();
     RegisterUpdateHandlers();
 
     executionControl.ShowDialog(this);

@@ -458,6 +458,7 @@ namespace Zapotrz.Stanowiska_kosztow_BHP_MENU {
             this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
             this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
+            this.UnregisterUpdateHandlers();
             this.RegisterUpdateHandlers();
             // Handle the main form
             this.executionControl.ShowDialog(this);

@@ -338,6 +338,7 @@ namespace Zapotrz.Stanowiska_kosztow_MELVONIA
 			// Handlers must be attached before ShowDialog, because the form init loads data and
 			// binds controls. This dereferences parent, so the parameterless constructor is usable
 			// only once parent is assigned.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 
 			executionControl.ShowDialog(this);

@@ -958,6 +958,7 @@ namespace Zapotrz.Stany_minimalne_maksymalne
             executionControl.TerminateMethod = Terminate;
             // Handlers are attached before the dialog opens, so the first field updates during
             // form init already rebind the window.
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowDialog(this);
             // ShowDialog blocks until the window closes. Only then is the type-level source reset.

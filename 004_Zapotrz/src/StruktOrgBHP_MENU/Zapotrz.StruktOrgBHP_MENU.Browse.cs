@@ -1362,6 +1362,7 @@ namespace Zapotrz.StruktOrgBHP_MENU
             this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
             // Handlers must be attached before ShowDialog, since InitializeForm loads rows that
             // rely on them to rebind.
+            this.UnregisterUpdateHandlers();
             this.RegisterUpdateHandlers();
             this.executionControl.ShowDialog(this);
         }

@@ -170,6 +170,7 @@ namespace Zapotrz.Synchron_SLP_raport_MILATRO
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
 			
 			//$IGNORE TCILD{tag=EVF} Deklaracja procedur zdarzeniowych. 
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			//$POP 
 			

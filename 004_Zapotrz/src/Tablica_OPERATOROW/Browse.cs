@@ -561,6 +561,7 @@ namespace Zapotrz.Tablica_OPERATOROW
 			executionControl.FormInitMethod = InitializeForm;
 			executionControl.TerminateMethod = Terminate;
 			
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			
 			executionControl.ShowDialog(this);

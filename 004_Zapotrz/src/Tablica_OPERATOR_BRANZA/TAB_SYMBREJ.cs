@@ -382,6 +382,7 @@ namespace Zapotrz.Tablica_OPERATOR_BRANZA
 
             // Handlers are attached before the control is shown, so the first load already
             // triggers rebinding.
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
 
             executionControl.ShowControl(this, parent);

@@ -312,6 +312,7 @@ namespace Zapotrz.Zaklady_MELVONIA
 
             // Handlers are attached before the dialog opens, so field changes made during form
             // start-up already reach BindControls.
+            this.UnregisterUpdateHandlers();
             this.RegisterUpdateHandlers();
 
             this.executionControl.ShowDialog(this);

@@ -399,6 +399,7 @@ namespace Zapotrz.Zaklady_MENU
 			executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
+			this.UnregisterUpdateHandlers();
 			this.RegisterUpdateHandlers();
 			this.executionControl.ShowDialog(this);
 		}

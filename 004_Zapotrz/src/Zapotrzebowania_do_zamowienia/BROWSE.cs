@@ -389,6 +389,7 @@ using KMPRuntime.UI;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod =  this.InitializeForm;
             executionControl.TerminateMethod = this.Terminate;
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowControl(this , parent);
             // The static table source is reset once ShowControl returns.

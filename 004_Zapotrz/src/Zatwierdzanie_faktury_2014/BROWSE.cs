@@ -1475,6 +1475,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 		    executionControl.TerminateMethod = Terminate;
 
 			// Handlers are attached before the control is shown.
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 			
 	        executionControl.ShowControl(this, parent);

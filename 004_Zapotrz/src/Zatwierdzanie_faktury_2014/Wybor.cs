@@ -474,6 +474,7 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
             executionControl.Flow = new KMPRuntime.Flow.GUIFlowControl(this.PerformGUI);
             executionControl.FormInitMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.InitializeForm);
             executionControl.TerminateMethod = new KMPRuntime.Flow.ExecutionControl.NonparametricMethod(this.Terminate);
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             executionControl.ShowDialog(this);
         }

@@ -213,6 +213,7 @@ namespace Zapotrz.iArchiwum_obs_STARTOWY_PROC
 
 			InitDatabaseNames();
 
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 
 			executionControl.ShowDialog(this);

@@ -970,6 +970,7 @@ namespace Zapotrz.iBrows_STER_SQL_PROC
                         
             /// Register table event handlers
             
+            UnregisterUpdateHandlers();
             RegisterUpdateHandlers();
             
             

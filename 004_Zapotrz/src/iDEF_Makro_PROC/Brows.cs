@@ -194,6 +194,7 @@ namespace Zapotrz.iDEF_Makro_PROC
 			executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
 
+			UnregisterUpdateHandlers();
 			RegisterUpdateHandlers();
 
 			executionControl.ShowDialog(this);

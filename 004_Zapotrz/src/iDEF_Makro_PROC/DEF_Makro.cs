@@ -552,6 +552,7 @@ public class DEF_Makro: Form
 		executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 		executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
 		
+		UnregisterUpdateHandlers();
 		RegisterUpdateHandlers();
 		
 		executionControl.ShowDialog(this);

@@ -173,6 +173,7 @@ public class iPostep : System.Windows.Forms.Form
       executionControl.TerminateMethod = new
                  KMPRuntime.Flow.ExecutionControl.NonparametricMethod(Terminate);
 
+      UnregisterUpdateHandlers();
       RegisterUpdateHandlers();
 
       // Only Run creates executionControl. BindControls checks it for null because handlers can
