@@ -620,16 +620,12 @@ namespace Zapotrz.Nastepny_nr_prot_bhp
         {
             executionControl.DisableKeys = true;
             bool dataLoaded;
-            bool outOfRange = executionControl.IsCreateMode || Range();
             // Once the loaded row has passed Range (in create mode, once any row has been loaded),
             // every later call returns false at once, so the first qualifying delivery decides.
-            if ((this.executionControl.CurrentDataRow != -1))
+            if ((this.executionControl.CurrentDataRow != -1) && (executionControl.IsCreateMode || Range()))
             {
-                if ((outOfRange == true))
-                {
-                    executionControl.DisableKeys = false;
-                    return false;
-                }
+                executionControl.DisableKeys = false;
+                return false;
             }
             dataLoaded = DataInitialize(RowNumber);
             // Setting CurrentDataRow here is what makes the check above stop the loop on the next
