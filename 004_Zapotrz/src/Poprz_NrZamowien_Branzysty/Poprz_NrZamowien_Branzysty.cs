@@ -474,8 +474,7 @@ namespace Zapotrz.Poprz_NrZamowien_Branzysty
         }
 
         /// <summary>
-        /// Overwritten for every row that passes Range, so after the loop it holds the values of
-        /// the last such row only.
+        /// Runs for the first row that passes Range; the loop then ends.
         /// </summary>
         private void RowInitialize()
         {
@@ -489,9 +488,8 @@ namespace Zapotrz.Poprz_NrZamowien_Branzysty
             tableAnalizy.SetFields("RokZamow,NrZamow,Branza,StatusZamow,RokAnal,NrAnalizy,SyMat");
             tableAnalizy.CreateTable();
             tableAnalizy.SetWhereFilter("(RokZamow = @RokZamowMin) AND (NrZamow <= @NrZamowMax) AND (StatusZamow >= @StatusZamowMin) AND (StatusZamow <= @StatusZamowMax)");
-            // Unless a custom sort is active, rows are read in the order of key 6. The number that
-            // survives is the one RowInitialize copied from the last row that passed Range, so the
-            // last row in this order wins.
+            // Unless a custom sort is active, rows are read in the order of key 6, descending. The
+            // loop ends at the first row that passes Range, so the latest earlier order wins.
             tableAnalizy.SetOrder((executionControl.IsCustomSort ? executionControl.CustomSort : tableAnalizy.GetKey(6, false)));
             DataSourcetableAnalizy = tableAnalizy.GetSource();
             if (DataSourcetableAnalizy != null)
@@ -621,9 +619,9 @@ namespace Zapotrz.Poprz_NrZamowien_Branzysty
         {
             executionControl.DisableKeys = true;
             bool proceed;
-            // A non-negative CurrentDataRow means a row was already loaded in an earlier pass, and
-            // in that case the loop ends here.
-            if ((executionControl.CurrentDataRow != -1))
+            // Once a loaded row has passed Range, the loop ends here, so the first permitted order
+            // in sort order is the result.
+            if ((executionControl.CurrentDataRow != -1) && (executionControl.IsCreateMode || Range()))
             {
                 if (true)
                 {
