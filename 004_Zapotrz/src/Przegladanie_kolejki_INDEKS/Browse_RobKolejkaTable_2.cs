@@ -1228,7 +1228,6 @@ namespace Zapotrz.Przegladanie_kolejki_INDEKS {
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_RobKolejkaTable_2_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }
