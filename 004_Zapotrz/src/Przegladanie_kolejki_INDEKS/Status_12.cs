@@ -134,9 +134,9 @@ namespace Zapotrz.Przegladanie_kolejki_INDEKS {
         /// are removed.
         /// </summary>
         void TaskFinalize() {
-            if (v_odp) {
+            if (v_odp && !parent.v_czy_zablokowany) {
                 // The queue entry is removed first, then the working-row entry. Both happen
-                // whenever the answer was yes.
+                // when the answer was yes and the item was not already locked.
                 Taskusun_z_kolejki = usun_z_kolejki.Provide(this);
                 Taskusun_z_kolejki.Run();
                 Taskusun_z_rob = usun_z_rob.Provide(this);
@@ -186,8 +186,9 @@ namespace Zapotrz.Przegladanie_kolejki_INDEKS {
             // called from Procedure: TaskInitialize
             TaskInitialize();
             InitDatabase();
-            // DataInitialize always returns true, so RowLoadData alone ends this loop.
-            for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
+            // Rows are processed only on yes with the item not already locked. DataInitialize
+            // always returns true, so RowLoadData then ends this loop.
+            for (int RowNumber = 0; v_odp && !parent.v_czy_zablokowany && RowLoadData(RowNumber); RowNumber++) {
                 // called from Procedure: RowInitialize
                 RowInitialize();
                 if (executionControl.IsCreateMode) {
