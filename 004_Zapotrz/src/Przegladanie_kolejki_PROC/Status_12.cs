@@ -111,11 +111,12 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
 					parent.v_BLOKADA = ProgCzy_jest_blokada_SPlusDPlusRPROC.P_Symbolco_blokuje;
 					parent.tableROBKOLEJKA_II.SyMat.SY_asortymentu_Z = ProgCzy_jest_blokada_SPlusDPlusRPROC.P_Dane;
 					parent.v_czy_zablokowany = ProgCzy_jest_blokada_SPlusDPlusRPROC.RET_Czy_jest_blokada;
-					// If the item is already locked, Esc is queued so the step ends, but v_odp
-					// stays true and TaskFinalize still removes the entries.
+					// If the item is already locked, Esc is queued so the step ends, and v_odp
+					// is cleared so TaskFinalize leaves the entries in place.
 					if (parent.v_czy_zablokowany)
 					{
 						Keyboard.KeyPut(EventDefs.KeyEsc);
+						v_odp = false;
 					}
 					if (!parent.v_czy_zablokowany)
 					{
@@ -189,8 +190,8 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
 				TaskInitialize();
 				InitDatabase();
 				// As in the sibling task, RowLoadData lets only the first row through, so one
-				// request record is written.
-				for (int i = 0; RowLoadData(i); i = i + 1)
+				// request record is written, and only on yes with the item not already locked.
+				for (int i = 0; v_odp && RowLoadData(i); i = i + 1)
 				{
 					RowInitialize();
 					// All modes call Update, so a missing request record is created with only
