@@ -1253,7 +1253,7 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
             Editv_Tekst_szuk.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 177);
             Editv_Tekst_szuk.ForeColor = SystemColors.WindowText;
             Editv_Tekst_szuk.Location = new Point(115, 78);
-            Editv_Tekst_szuk.Mask = format_v_NazwaMat_szuk;
+            Editv_Tekst_szuk.Mask = format_v_Tekst_szuk;
             Editv_Tekst_szuk.Name = "Editv_Tekst_szuk";
             Editv_Tekst_szuk.Size = new Size(430, 16);
             Editv_Tekst_szuk.TabIndex = 4;
