@@ -125,7 +125,7 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
         InitDatabase();
 
         // The loop ends as soon as RowLoadData returns false, either because no row exists at that
-        // index or because the stop check succeeds after the first row.
+        // index or because Esc was pressed.
         for ( int RowNumber = 0; RowLoadData( RowNumber ); RowNumber++ )
         {
           if (executionControl.IsCreateMode)
@@ -167,7 +167,7 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
         executionControl.DisableKeys = true;
 
         bool Result;
-        bool Continue = true;
+        bool Continue = false;
 
         Continue = Continue || Keyboard.PoolEscKey();
 
