@@ -1497,7 +1497,6 @@ namespace Zapotrz.Przegladanie_zapotrzebowan {
 			
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }
