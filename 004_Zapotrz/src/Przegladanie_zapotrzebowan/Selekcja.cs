@@ -1529,7 +1529,7 @@ namespace Zapotrz.Przegladanie_zapotrzebowan
 				DataSource47tableUzytkownicy_material.AddQuery("RokMin", tableUzytkownicy_materialLink47.PrepareRok(parent.parent.v_rok.Rok));
 				DataSource47tableUzytkownicy_material.AddQuery("RokMax", tableUzytkownicy_materialLink47.PrepareRok(parent.parent.v_rok.Rok));
 				DataSource47tableUzytkownicy_material.AddQuery("Stanowisko_kosztowMin", tableUzytkownicy_materialLink47.PrepareStanowisko_kosztow(parent.parent.v_stan_kosztow.Konto_anal_));
-				DataSource47tableUzytkownicy_material.AddQuery("Stanowisko_kosztowMax", tableUzytkownicy_materialLink47.PrepareStanowisko_kosztow(parent.parent.v_rok.Rok));
+				DataSource47tableUzytkownicy_material.AddQuery("Stanowisko_kosztowMax", tableUzytkownicy_materialLink47.PrepareStanowisko_kosztow(parent.parent.v_stan_kosztow.Konto_anal_));
 				DataSource47tableUzytkownicy_material.ReinitSource();
 			}
 			if(DataSource47tableUzytkownicy_material != null)
