@@ -309,6 +309,7 @@ namespace Zapotrz.Przegladanie_zapotrzebowan_1 {
 		/// </summary>
 		public virtual bool ProcessKeys(bool sendKeyBack) {
 			if (TaskINIT != null) TaskINIT.ProcessKeys(sendKeyBack);
+			if (TaskZapotrzebowania != null) TaskZapotrzebowania.ProcessKeys(sendKeyBack);
 			if (ProgiNazwa_ROB_losowy != null) ProgiNazwa_ROB_losowy.ProcessKeys(sendKeyBack);
 			if (ProgiKasuj_ROB != null) ProgiKasuj_ROB.ProcessKeys(sendKeyBack);
 			return false;
