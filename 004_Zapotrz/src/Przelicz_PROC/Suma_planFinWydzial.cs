@@ -234,12 +234,12 @@ namespace Zapotrz.Przelicz_PROC
                 else
                 {
 						// A new plan row starts with every month at zero so the sum in
-						// RowInitialize starts from nothing, and the key fields are left empty
-						// here.
+						// RowInitialize starts from nothing, and the key fields take the values
+						// that were looked up.
 						tablePlanFinWydzialyMCLink0.ResetIdentity();
-						tablePlanFinWydzialyMCLink0.RokPlanu.Rok = 0;
-						tablePlanFinWydzialyMCLink0.Wydzial.K_Kod_ze_slownika = "";
-						tablePlanFinWydzialyMCLink0.NrPlanu.K_Kod_ze_slownika = "";
+						tablePlanFinWydzialyMCLink0.RokPlanu.Rok = parent.PARRok.Rok;
+						tablePlanFinWydzialyMCLink0.Wydzial.K_Kod_ze_slownika = parent.tablePlan_Zakupow.WYDZIAL.K_Kod_ze_slownika;
+						tablePlanFinWydzialyMCLink0.NrPlanu.K_Kod_ze_slownika = parent.tablePlan_Zakupow.NrPlanuFin.K_Kod_ze_slownika;
 						tablePlanFinWydzialyMCLink0.WPlan_1.wartosc = 0;
 						tablePlanFinWydzialyMCLink0.WPlan_2.wartosc = 0;
 						tablePlanFinWydzialyMCLink0.WPlan_3.wartosc = 0;
