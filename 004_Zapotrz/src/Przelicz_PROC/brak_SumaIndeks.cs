@@ -200,10 +200,10 @@ namespace Zapotrz.Przelicz_PROC
                 }
                 else
                 {
-						// No existing summary row: every field is zeroed so nothing from an
-						// earlier run leaks into the new record.
+						// No existing summary row: the record number comes from the parent and every
+						// other field is zeroed so nothing from an earlier run leaks into the new record.
 						tablePlan_ZakupowLink0.ResetIdentity();
-						tablePlan_ZakupowLink0.LpZapisu = 0;
+						tablePlan_ZakupowLink0.LpZapisu = parent.v_LpZapisuSumaIndeks;
 						tablePlan_ZakupowLink0.Rok = 0;
 						tablePlan_ZakupowLink0.LpPozycjiGl = 0;
 						tablePlan_ZakupowLink0.GrAsort.SY_GR_asortymentu_Z = "";
