@@ -184,10 +184,10 @@ namespace Zapotrz.Przelicz_PROC
                 }
                 else
                 {
-						// With no stored row all fields are reset to zero or empty before
-						// RowFinalize fills them.
+						// With no stored row the record number is taken from the parent and all
+						// other fields are reset to zero or empty before RowFinalize fills them.
 						tablePlan_ZakupowLink0.ResetIdentity();
-						tablePlan_ZakupowLink0.LpZapisu = 0;
+						tablePlan_ZakupowLink0.LpZapisu = parent.vLpZapSumaWydz;
 						tablePlan_ZakupowLink0.Rok = 0;
 						tablePlan_ZakupowLink0.LpPozycjiGl = 0;
 						tablePlan_ZakupowLink0.GrAsort.SY_GR_asortymentu_Z = "";
