@@ -200,7 +200,7 @@ namespace Zapotrz.Przeniesienie_Stanowisk_K_U {
 					tableUzytkownicy_materialLink0.CzasZapisu = Dates.Time();
 					// The operator is the signed-in user from Users.User(0), stored upper-case.
 					tableUzytkownicy_materialLink0.Operator.Operator = Users.User(0).ToUpper();
-					tableUzytkownicy_materialLink0.Czy_kierownik = tableUzytkownicy_materialLink0.Czy_kierownik;
+					tableUzytkownicy_materialLink0.Czy_kierownik = parent.tableUzytkownicy_material.Czy_kierownik;
 				}
 			}
 			return true;
