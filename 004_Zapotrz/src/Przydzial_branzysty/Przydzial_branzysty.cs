@@ -539,6 +539,8 @@ namespace Zapotrz.Przydzial_branzysty
 			// Their results are ignored and this method always reports false.
 			if(TaskINIT != null)
 				TaskINIT.ProcessKeys(sendKeyBack);
+			if(TaskBROWSE != null)
+				TaskBROWSE.ProcessKeys(sendKeyBack);
 			if(ProgiZapisz_START_pozycja_menu_PR != null)
 				ProgiZapisz_START_pozycja_menu_PR.ProcessKeys(sendKeyBack);
 			if(ProgiNazwa_ROB_losowy != null)
