@@ -132,7 +132,7 @@ namespace Zapotrz.Przyj_do_realizacji_PROCPR {
           // this second instance.
           ProgPowiadomOper_Typ_Tyt_Tresc =
             Zapotrz.PowiadomOper_Typ_Tyt_Tresc.PowiadomOper_Typ_Tyt_Tresc.Provide(this);
-          // The last two arguments are NrZap and LpZap, while the first call passes Rok and NrZap.
+          // The last two arguments are Rok and NrZap, as in the first call.
           ProgPowiadomOper_Typ_Tyt_Tresc.Run(
             parent.tableRejestr_zapotrzebowan.OperAkcept.Operator,
             "99",
@@ -144,16 +144,16 @@ namespace Zapotrz.Przyj_do_realizacji_PROCPR {
             parent.tableRejestr_zapotrzebowan.SyMat) +
            ")",
             "Konieczny kontakt z :" + Strings.STrim(Users.User(1).ToUpper()),
-            parent.tableRejestr_zapotrzebowan.NrZap,
-            parent.tableRejestr_zapotrzebowan.LpZap
+            parent.tableRejestr_zapotrzebowan.Rok,
+            parent.tableRejestr_zapotrzebowan.NrZap
           );
           parent.tableRejestr_zapotrzebowan.OperAkcept.Operator = 
             ProgPowiadomOper_Typ_Tyt_Tresc.P_Operator.Operator;
-          // This stores P_RokZap.Rok into NrZap and P_NrZap into LpZap. This matches the argument
+          // This stores P_RokZap.Rok into Rok and P_NrZap into NrZap. This matches the argument
           // order of the call above.
-          parent.tableRejestr_zapotrzebowan.NrZap = 
+          parent.tableRejestr_zapotrzebowan.Rok = 
             ProgPowiadomOper_Typ_Tyt_Tresc.P_RokZap.Rok;
-          parent.tableRejestr_zapotrzebowan.LpZap = 
+          parent.tableRejestr_zapotrzebowan.NrZap = 
             ProgPowiadomOper_Typ_Tyt_Tresc.P_NrZap;
         }
 
