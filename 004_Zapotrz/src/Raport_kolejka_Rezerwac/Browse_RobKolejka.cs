@@ -1576,7 +1576,7 @@ public class Browse_RobKolejka: Form
             }
             // Handle keys.
             keys = Keyboard.PoolKeyBuffer();
-            if( keys == EventDefs.KeyF6 )
+            if( keys == EventDefs.KeyF6 || Keyboard.IsEventKey( keys, EventDefs.EventUserAction6 ) )
             {
                 EventCustomKeyF6();
                 // Setting keys to null after a key is handled makes every later IsEventKey test
