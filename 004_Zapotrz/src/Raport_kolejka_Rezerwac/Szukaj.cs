@@ -1209,7 +1209,7 @@ namespace Zapotrz.Raport_kolejka_Rezerwac
             this.Editv_Tekst_szuk.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.Editv_Tekst_szuk.ForeColor = System.Drawing.SystemColors.WindowText;
             this.Editv_Tekst_szuk.Location = new System.Drawing.Point(115, 78);
-            this.Editv_Tekst_szuk.Mask = format_v_NazwaMat_szuk;
+            this.Editv_Tekst_szuk.Mask = format_v_Tekst_szuk;
             this.Editv_Tekst_szuk.Name = "Editv_Tekst_szuk";
             this.Editv_Tekst_szuk.Size = new System.Drawing.Size(430, 16);
             this.Editv_Tekst_szuk.TabIndex = 4;
