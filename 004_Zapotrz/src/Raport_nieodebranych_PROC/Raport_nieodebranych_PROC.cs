@@ -511,12 +511,12 @@ namespace Zapotrz.Raport_nieodebranych_PROC
 			// finished, so it must stay below both if blocks to act on a file they may still use.
 			ProgiKasuj_ROB = Zapotrz.iKasuj_ROB.iKasuj_ROB.Provide(this);
 
-			ProgiKasuj_ROB.Run(v_NAZWA_PLIKU_WYDRUKU.Pelny_plik);
+			ProgiKasuj_ROB.Run(v_NAZWA_PLIKU_ROBOCZEGO.Pelny_plik);
 			
-			// The value read back from P_Plik_roboczy replaces the print file name, so after this
-			// step v_NAZWA_PLIKU_WYDRUKU holds whatever that program left there rather than the
+			// The value read back from P_Plik_roboczy replaces the working file name, so after this
+			// step v_NAZWA_PLIKU_ROBOCZEGO holds whatever that program left there rather than the
 			// name chosen at the start.
-			v_NAZWA_PLIKU_WYDRUKU.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
+			v_NAZWA_PLIKU_ROBOCZEGO.Pelny_plik = ProgiKasuj_ROB.P_Plik_roboczy;
 		}
 		
 		public virtual void Run()
