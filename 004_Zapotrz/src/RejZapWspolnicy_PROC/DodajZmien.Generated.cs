@@ -221,6 +221,8 @@ namespace Zapotrz.RejZapWspolnicy_PROC
         this.ProgDaj_SYKOMKP_dla_Ralvinixz.ProcessKeys(sendKeyBack);
       if (this.ProgLiczWykonaniePlanFinPozostale != null)
         this.ProgLiczWykonaniePlanFinPozostale.ProcessKeys(sendKeyBack);
+      if (this.ProgOsUpowaz_OPERATORPlan_F5 != null)
+        this.ProgOsUpowaz_OPERATORPlan_F5.ProcessKeys(sendKeyBack);
       if (this.ProgiNacisnij_klawisz != null)
         this.ProgiNacisnij_klawisz.ProcessKeys(sendKeyBack);
       // When the dialog cannot accept keys, the whole buffer is discarded rather than left for
