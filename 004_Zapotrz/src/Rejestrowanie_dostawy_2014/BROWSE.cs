@@ -881,7 +881,7 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
 
             // Create task Blokow_Odblokow_nr_faktury
             ProgBlokow_Odblokow_nr_faktury = Zapotrz.Blokow_Odblokow_nr_faktury.Blokow_Odblokow_nr_faktury.Provide(this);
-            ProgBlokow_Odblokow_nr_faktury.Run(parent.v_nr_faktury_wlasny, parent.v_dostawca.Konto_anal_, true,
+            ProgBlokow_Odblokow_nr_faktury.Run(parent.v_nr_faktury_wlasny, parent.v_dostawca.Konto_anal_, false,
                 parent.parent.v_FUNKCJA_BLOKUJACA);
 
             parent.v_nr_faktury_wlasny = ProgBlokow_Odblokow_nr_faktury.v_P_Nr_wlasny_fakt;
