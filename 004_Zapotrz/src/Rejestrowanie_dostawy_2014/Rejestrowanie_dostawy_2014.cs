@@ -608,6 +608,9 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
 			if (TaskINIT != null) {
 				TaskINIT.ProcessKeys(sendKeyBack);
 			}
+			if (TaskWybor != null) {
+				TaskWybor.ProcessKeys(sendKeyBack);
+			}
 			if (ProgiZapisz_START_pozycja_menu_PR != null) {
 				ProgiZapisz_START_pozycja_menu_PR.ProcessKeys(sendKeyBack);
 			}
