@@ -411,7 +411,8 @@ namespace Zapotrz.Rezerwacja_PROC
         object sender, 
         System.Windows.Forms.MouseEventArgs e)
     {
-      if (this.parentTask.executionControl == null || 
+      if (this.parentTask == null ||
+          this.parentTask.executionControl == null || 
           this.parentTask.executionControl.TableWheelLock ||
           this.parentTask.executionControl.DisableKeys)
       {
@@ -956,8 +957,6 @@ namespace Zapotrz.Rezerwacja_PROC
 
       this.ResumeLayout(false);
       this.PerformLayout();
-
-      this.SuspendLayout();
     }
     #endregion
   }
