@@ -227,11 +227,11 @@ namespace Zapotrz.Rezerwacja_PROC
 			// the values just read.
 			if (v_odp)
 			{
-				parent.tableFenrarixRezerwacja.Rezerwacja = false;
+				tableFenrarixRezerwacja.Rezerwacja = false;
 				// The operator name is stored upper-case in both tables, so later comparisons do
 				// not depend on login case.
-				parent.tableFenrarixRezerwacja.OperatorZwalnia.Operator = Users.User(0).ToUpper();
-				parent.tableFenrarixRezerwacja.DataZwolnieniaRezerwacji = Users.LoggedUserDate;
+				tableFenrarixRezerwacja.OperatorZwalnia.Operator = Users.User(0).ToUpper();
+				tableFenrarixRezerwacja.DataZwolnieniaRezerwacji = Users.LoggedUserDate;
 				// Status 99 marks the requisition line as blocked. This is written together with
 				// the date and operator stamp below.
 				tableRejestr_zapotrzebowanLink8.Status_R = 99;
