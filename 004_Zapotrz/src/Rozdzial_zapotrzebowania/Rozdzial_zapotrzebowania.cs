@@ -874,8 +874,8 @@ namespace Zapotrz.Rozdzial_zapotrzebowania {
         /// is loaded. It removes the control again only after Terminate.
         /// </summary>
         public virtual void Run() {
-            // The control is created with every mode flag passed as true. The mode checks below
-            // are independent ifs, so one row can be saved more than once in a single pass.
+            // The control is created with every mode flag passed as true. The control is in one
+            // mode at a time, so only one of the mode checks below saves the row in a pass.
             this.executionControl = new ExecutionControl('M', true, true, true, true);
 
             RegisterUpdateHandlers();
