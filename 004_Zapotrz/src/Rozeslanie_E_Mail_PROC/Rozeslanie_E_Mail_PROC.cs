@@ -344,6 +344,7 @@ namespace Zapotrz.Rozeslanie_E_Mail_PROC {
 			// index of the failed read, so it is 0 only when the file gave no rows, and then
 			// nothing is sent. An Esc break on a later row still reports the partial group.
 			if(executionControl.CurrentDataRow > 0) {
+				reflect.UndoRecordData();
 				ChangeFinalize_field_v_ZMIANASUFIX();
 			}
 			Terminate();
