@@ -309,7 +309,7 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne {
             TaskInitialize();
             InitDatabase();
             // The loop ends when RowLoadData returns false: either past the last operator, or when
-            // Esc is pressed after the first row.
+            // Esc is pending.
             for (int CurrentRow = 0; RowLoadData(CurrentRow); CurrentRow++) {
                 RowInitialize();
                 if (executionControl.IsCreateMode) {
@@ -363,10 +363,9 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne {
             bool RowAvailable;
             bool control = false;
             control = (control || Keyboard.PoolEscKey());
-            // Esc is honoured only after a row has been loaded (CurrentDataRow != -1). Before the
-            // first row the check is skipped, and DataInitialize still runs for row 0 even if Esc
-            // is pending.
-            if ((executionControl.CurrentDataRow != -1)) {
+            // Esc is honoured for every row, including row 0, so a pending Esc stops the task
+            // before DataInitialize runs.
+            if ((executionControl.CurrentDataRow != -1) || control) {
                 if (control) {
                     executionControl.DisableKeys = false;
                     return false;
