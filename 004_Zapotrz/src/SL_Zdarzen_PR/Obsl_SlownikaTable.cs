@@ -449,6 +449,11 @@ namespace Zapotrz.SL_Zdarzen_PR
 				DataSource3tableGR_zdarzen = null ;
 
 				DataSourcetableSL_zdarzen = parentTask.DataSourcetableSL_zdarzen ;
+				tableGR_zdarzenLink3.SetFields( "SymbGRZ,NZGRZ" ) ;
+				tableGR_zdarzenLink3.CreateTable() ;
+				tableGR_zdarzenLink3.SetWhereFilter( "(SymbGRZ = @SymbGRZMin)" ) ;
+				tableGR_zdarzenLink3.SetOrder( tableGR_zdarzenLink3.GetKey( 1, true ) ) ;
+				DataSource3tableGR_zdarzen = tableGR_zdarzenLink3.GetSource() ;
 
 			    dbInit = false ;
 
