@@ -199,7 +199,7 @@ namespace Zapotrz.Sciezki_dla_ZP
 			// Both values come from the runtime configuration. The "[MAGIC_LOGICAL_NAMES]" prefix
 			// selects the logical-names section, matching the key that ConfigPut writes for ScDir.
 			v_program = InitData.ConfigGet("PROGRAM=");
-			v_sciezka.Pelny_plik = InitData.ConfigGet("[MAGIC_LOGICAL_NAMES]KpDir");
+			v_sciezka.Pelny_plik = InitData.ConfigGet("[MAGIC_LOGICAL_NAMES]ZpDir");
 			ProgiUstaw_sciezki_NAZWA_LOGPROC = Zapotrz.iUstaw_sciezki_NAZWA_LOGPROC.iUstaw_sciezki_NAZWA_LOGPROC.Provide(this);
 			// Each logical name gets a freshly provided instance, so the field ends up holding
 			// only the last one, ZpDir. Terminate, CloseForm and ProcessKeys therefore reach only
