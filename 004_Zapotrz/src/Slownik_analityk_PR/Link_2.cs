@@ -139,8 +139,8 @@ namespace Zapotrz.Slownik_analityk_PR {
           viewMagicSlowKthLink0.ReadOpisKluczaDod(dataRow);
         } else {
           viewMagicSlowKthLink0.ResetIdentity();
-          viewMagicSlowKthLink0.RdAnalityk = "";
-          viewMagicSlowKthLink0.Anal = 0L;
+          viewMagicSlowKthLink0.RdAnalityk = parent.parent.parent.POCZ_RD_anal.RD_analityk_P;
+          viewMagicSlowKthLink0.Anal = parent.parent.viewMagicSlowKth.Anal;
           viewMagicSlowKthLink0.KluczDod = "";
           viewMagicSlowKthLink0.OpisKluczaDod = "";
         }
