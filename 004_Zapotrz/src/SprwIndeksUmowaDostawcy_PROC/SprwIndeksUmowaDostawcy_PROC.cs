@@ -502,7 +502,7 @@ namespace Zapotrz.SprwIndeksUmowaDostawcy_PROC {
         public virtual bool RowLoadData(int RowNumber) {
             executionControl.DisableKeys = true;
             bool ret;
-            bool Escape = true;
+            bool Escape = false;
             Escape = Escape || KMPRuntime.Lang.Keyboard.PoolEscKey();
             // The escape check applies only once a row has already been loaded. The first call
             // always attempts a load.
