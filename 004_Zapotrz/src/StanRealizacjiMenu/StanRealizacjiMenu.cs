@@ -856,9 +856,9 @@ namespace Zapotrz.StanRealizacjiMenu {
 					if (ProgPlanFOperat_Brows_MILATRO != null) ProgPlanFOperat_Brows_MILATRO.Terminate();
 					ProgPlanFOperat_Brows_MILATRO = Zapotrz.PlanFOperat_Brows_MILATRO.PlanFOperat_Brows_MILATRO.Provide(this);
 					// The scope is the first held role in the order O, 2, 1, K, D, I. The browser
-					// receives the clock's year from DateTime.Now, while the authorization lookups
-					// use the logged-in user's year.
-					ProgPlanFOperat_Brows_MILATRO.Run(v_CzyJestOrganizatorem ? "O" : v_czyOsoba2 ? "2" : v_Czy_Osoba1 ? "1" : v_Czy_jest_Kontrolerem ? "K" : v_Czy_jest_Decydentem ? "D" : v_Czy_jest_Inicjatorem ? "I" : "" ,DateTime.Now.Year,v_NrPlanu);
+					// receives the logged-in user's year, the same year the authorization lookups
+					// use.
+					ProgPlanFOperat_Brows_MILATRO.Run(v_CzyJestOrganizatorem ? "O" : v_czyOsoba2 ? "2" : v_Czy_Osoba1 ? "1" : v_Czy_jest_Kontrolerem ? "K" : v_Czy_jest_Decydentem ? "D" : v_Czy_jest_Inicjatorem ? "I" : "" ,Users.LoggedUserDate.Year,v_NrPlanu);
 					// Takes the plan number the browser returns. It is normalized by the v_NrPlanu
 					// setter.
 					v_NrPlanu = ProgPlanFOperat_Brows_MILATRO.RET_NrPlanu.K_Kod_ze_slownika;
