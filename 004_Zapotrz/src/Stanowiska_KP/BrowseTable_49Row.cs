@@ -14,6 +14,7 @@ namespace Zapotrz.Stanowiska_KP {
     System.Windows.Forms.Label borderLabel9;
     System.Windows.Forms.Label borderLabel10;
     System.Windows.Forms.Label borderLabel11;
+    bool loadingData;
     public BrowseTable_49Row() {
       InitializeComponent();
     }
@@ -56,11 +57,17 @@ namespace Zapotrz.Stanowiska_KP {
         // The combo holds "Robotnicze" and "Nierobotnicze"; a stored kind matches by prefix. The
         // loop does not break, so when several items match, the last one wins. If none match, the
         // previous selection stays.
-        for (int i = 0; (i < this.ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska.Items.Count); i = (i + 1)) {
-          if ((this.ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska.Items[i].ToString()
-              .StartsWith(Table.tableKP_SLOW_stanowiska_sluzb.Rodzaj_stanowiska))) {
-            this.ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska.SelectedIndex = i;
+        loadingData = true;
+        try {
+          for (int i = 0; (i < this.ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska.Items.Count); i = (i + 1)) {
+            if ((this.ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska.Items[i].ToString()
+                .StartsWith(Table.tableKP_SLOW_stanowiska_sluzb.Rodzaj_stanowiska))) {
+              this.ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska.SelectedIndex = i;
+            }
           }
+        }
+        finally {
+          loadingData = false;
         }
         this.Visible = true;
       }
@@ -160,7 +167,9 @@ namespace Zapotrz.Stanowiska_KP {
     /// "Nierobotnicze", which the prefix match in InitializeData finds again.
     /// </summary>
     void ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska_SelectedValueChanged(object sender, System.EventArgs e) {
-      parentTask.tableKP_SLOW_stanowiska_sluzb.Rodzaj_stanowiska = this.ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska.Text;
+      if (!loadingData) {
+        parentTask.tableKP_SLOW_stanowiska_sluzb.Rodzaj_stanowiska = this.ComboBoxtableKP_SLOW_stanowiska_sluzb_Rodzaj_stanowiska.Text;
+      }
     }
     void InitializeComponent() {
       this.EdittableKP_SLOW_stanowiska_sluzb_KOD_K_Kod_ze_slownik = new KMPRuntime.UI.TextEditor();
