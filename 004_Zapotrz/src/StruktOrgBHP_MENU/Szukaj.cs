@@ -1149,14 +1149,14 @@ namespace Zapotrz.StruktOrgBHP_MENU
 
         // The work-position-only lookup acts as a fallback. It applies only when the plant is 0,
         // the division is blank after trimming, or the cost centre is 0, and only if a work
-        // position was typed. When it applies it overwrites whatever the blocks above copied with
+        // position was typed and found for the year. When it applies it overwrites whatever the blocks above copied with
         // the values held in tableStuOrgBHPLink45. For example, plant 0 with a filled-in work
         // position takes this path even if the division lookup matched.
         if (((v_zaklad.SY_zakladu_Z == 0))
           || (Strings.StrEquals(Strings.STrim(v_pion.K_Kod_ze_slownika), ""))
           || ((v_ralvinixz.Konto_anal_ == 0)))
         {
-          if (!(Strings.StrEquals(Strings.STrim(v_stanprac.K_Kod_ze_slownika), "")))
+          if (!(Strings.StrEquals(Strings.STrim(v_stanprac.K_Kod_ze_slownika), "")) && v_jest_stanprac_1)
           {
             parent.parent.v_loc_Zaklad.SY_zakladu_Z = tableStuOrgBHPLink45.Zaklad.SY_zakladu_Z;
             parent.parent.v_loc_Pion.K_Kod_ze_slownika = tableStuOrgBHPLink45.Pion.K_Kod_ze_slownika;
