@@ -2080,6 +2080,9 @@ namespace Zapotrz.StruktOrgBHP_MENU
                     }
                 }
             }
+            // Link57 has been re-queried in both branches, so the first-row flag is set again
+            // from its new values.
+            this.v_pierwszy_rekord = this.tableStuOrgBHP.Okres.Rok == this.tableStuOrgBHPLink57.Okres.Rok && this.tableStuOrgBHP.Zaklad.SY_zakladu_Z == this.tableStuOrgBHPLink57.Zaklad.SY_zakladu_Z && Strings.StrEquals(this.tableStuOrgBHP.Pion.K_Kod_ze_slownika, this.tableStuOrgBHPLink57.Pion.K_Kod_ze_slownika) && this.tableStuOrgBHP.RalviNixz.Konto_anal_ == this.tableStuOrgBHPLink57.RalviNixz.Konto_anal_ && Strings.StrEquals(this.tableStuOrgBHP.StanPrac.K_Kod_ze_slownika, this.tableStuOrgBHPLink57.StanPrac.K_Kod_ze_slownika);
             // Returns true even when none of the lookups matched. Only a missing source or a
             // missing main row counts as failure.
             this.RegisterUpdateHandlers();
