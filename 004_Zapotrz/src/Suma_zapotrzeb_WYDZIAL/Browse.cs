@@ -274,7 +274,7 @@ namespace Zapotrz.Suma_zapotrzeb_WYDZIAL
 			tableUzytkownicy_materialLink9.CreateTable();
 			// Year and cost centre come from the parent and the operator from the current row.
 			// ReinitSource reruns this query for every row, and only row 0 of the result is used.
-			tableUzytkownicy_materialLink9.SetWhereFilter("(Rok = @RokMin) AND (Stanowisko_kosztow = @Stanowisko_kosztowMin) AND (IDUzytkownika >= @IDUzytkownikaMin)");
+			tableUzytkownicy_materialLink9.SetWhereFilter("(Rok = @RokMin) AND (Stanowisko_kosztow = @Stanowisko_kosztowMin) AND (IDUzytkownika = @IDUzytkownikaMin)");
 			tableUzytkownicy_materialLink9.SetOrder(tableUzytkownicy_materialLink9.GetKey(4, true));
 			DataSource9tableUzytkownicy_material = tableUzytkownicy_materialLink9.GetSource();
 		}
