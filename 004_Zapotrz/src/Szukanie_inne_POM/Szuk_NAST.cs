@@ -144,9 +144,9 @@ namespace Zapotrz.Szukanie_inne_POM
 			// Unlike the name, the 30th character is put back unchanged. The bound therefore
 			// equals the current value and includes the current record.
 			DataSourceviewMagicSlowKth.AddOption("UlicaMin", viewMagicSlowKth.PrepareUlica(parent.P_klucz == 3 ? (Strings.SSubstring(parent.P_Ulica.Ulica, 1, 29) + Language.ToOldChar(Strings.Ascii(Strings.SSubstring(parent.P_Ulica.Ulica, 30, 1)))) : ""));
-			// The NIP bound is read from this view's own NIP field, not from the parent's P_Nip.
+			// The NIP bound is read from the parent's P_Nip, the current record's NIP.
 			// At this point the view has not read any row yet.
-			DataSourceviewMagicSlowKth.AddOption("NIPMin", viewMagicSlowKth.PrepareNIP(parent.P_klucz == 4 ? (Strings.SSubstring(viewMagicSlowKth.NIP, 1, 12) + Language.ToOldChar(Strings.Ascii(Strings.SSubstring(viewMagicSlowKth.NIP, 13, 1)))) : ""));
+			DataSourceviewMagicSlowKth.AddOption("NIPMin", viewMagicSlowKth.PrepareNIP(parent.P_klucz == 4 ? (Strings.SSubstring(parent.P_Nip.Nip, 1, 12) + Language.ToOldChar(Strings.Ascii(Strings.SSubstring(parent.P_Nip.Nip, 13, 1)))) : ""));
 			DataSourceviewMagicSlowKth.AddOption("KontoMin", viewMagicSlowKth.PrepareKonto(parent.P_klucz == 5 ? (Strings.SSubstring(parent.P_Konto.Konto, 1, 29) + Language.ToOldChar(Strings.Ascii(Strings.SSubstring(parent.P_Konto.Konto, 30, 1)))) : ""));
 			// For key 6 the extra-key bound is built from the parent's main key, not from
 			// P_KL_Glowny.
