@@ -294,8 +294,8 @@ namespace Zapotrz.TAB_Dostawcy_asortymentu
             if ((v_nowy_dostawca.Konto_anal_ > 0))
             {
                 v_zapis = true;
-                // Read from Link3, so this is 0 when no link existed yet.
-                parent.parent.v_Dostawca_LOCATE.Konto_anal_ = tableAsortyment_DostawcaLink3.Dostawca.Konto_anal_;
+                // Taken from the picked supplier, so it also locates a link written afterwards.
+                parent.parent.v_Dostawca_LOCATE.Konto_anal_ = v_nowy_dostawca.Konto_anal_;
             }
         }
 
