@@ -637,6 +637,12 @@ public class TAB_Operatorzy_wybr_branzyTable : UserControl
             // does not create it.
             DataSourcetableUprawnienia_OPERATORA = parentTask.DataSourcetableUprawnienia_OPERATORA;
 
+            tableSLOW_BranzeLink6.SetFields("NrBranzy,Nazwa");
+            tableSLOW_BranzeLink6.CreateTable();
+            tableSLOW_BranzeLink6.SetWhereFilter("(NrBranzy = @NrBranzyMin)");
+            tableSLOW_BranzeLink6.SetOrder(tableSLOW_BranzeLink6.GetKey(1, true));
+            DataSource6tableSLOW_Branze = tableSLOW_BranzeLink6.GetSource();
+
             tableOperatorLink12.SetFields("Operator,Nazwa");
             tableOperatorLink12.CreateTable();
             tableOperatorLink12.SetWhereFilter("(Operator = @OperatorMin)");
