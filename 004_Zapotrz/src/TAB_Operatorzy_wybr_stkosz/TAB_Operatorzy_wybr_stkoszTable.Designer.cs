@@ -467,6 +467,11 @@ namespace Zapotrz.TAB_Operatorzy_wybr_stkosz
 				DataSource15tableOperator = null;
 
 				DataSourcetableUprawnienia_OPERATORA = parentTask.DataSourcetableUprawnienia_OPERATORA;
+				tableRalviNixzLink10.SetFields("SyZak,SyStan,NaStan");
+				tableRalviNixzLink10.CreateTable();
+				tableRalviNixzLink10.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
+				tableRalviNixzLink10.SetOrder(tableRalviNixzLink10.GetKey(1, true));
+				DataSource10tableRalviNixz = tableRalviNixzLink10.GetSource();
 				tableOperatorLink15.SetFields("Operator,Nazwa,Kontakt");
 				tableOperatorLink15.CreateTable();
 				tableOperatorLink15.SetWhereFilter("(Operator = @OperatorMin)");
