@@ -91,10 +91,9 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC
 			if (tableRejestr_zapotrzebowan.Status_R == 99M)
 			{
 				parent.v_Jest_ze_statusem_99 = true;
-				// Only the last line with status 99 survives here, because each match overwrites
-				// the text rather than appending to it; the result is the trimmed date string, a
-				// space, and the line number, e.g. a date followed by " 7".
-				parent.v_pozycje_ze_statusem_99 = (parent.parent.tableUpowaznieniDoPodpisuLink37.DataOD.Data_string.Trim()+" "+Language.Str(tableRejestr_zapotrzebowan.LpZap,"######").Trim()).Trim();
+				// Each line with status 99 appends its line number to the text, separated by a
+				// space, e.g. "3 7".
+				parent.v_pozycje_ze_statusem_99 = (parent.v_pozycje_ze_statusem_99.Trim()+" "+Language.Str(tableRejestr_zapotrzebowan.LpZap,"######").Trim()).Trim();
 			}
 		}
 		#endregion
