@@ -18,6 +18,7 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC
         /// </summary>
         public virtual bool ProcessKeys(bool sendKeyBack)
         {
+            bool keysDisabledHere = false;
             try
             {
                 if (TaskUzpelnij_Status_1 != null)
@@ -48,6 +49,7 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC
                 // Keys stay blocked while this runs, and the finally block always clears the flag,
                 // even after an early return.
                 executionControl.DisableKeys = true;
+                keysDisabledHere = true;
                 // Peek before pooling so that an empty buffer returns without taking a key.
                 string key = KMPRuntime.Lang.Keyboard.PeekKeyBuffer();
                 if (string.IsNullOrEmpty(key))
@@ -124,7 +126,10 @@ namespace Zapotrz.TW_ListaDoAkceptacji_PROC
             }
             finally
             {
-                executionControl.DisableKeys = false;
+                if (keysDisabledHere)
+                {
+                    executionControl.DisableKeys = false;
+                }
             }
             // Each call consumes one buffered key, so this recursion drains the buffer. It stops
             // when the buffer is empty, when keys are not accepted, or when next-field returns
