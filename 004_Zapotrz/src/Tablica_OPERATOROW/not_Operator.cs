@@ -84,10 +84,12 @@ namespace Zapotrz.Tablica_OPERATOROW
 		{
 			executionControl = new ExecutionControl('M', true, true, true, true);
 			FormStack.Stack.Add(executionControl);
+			InitDatabaseNames();
+			try
+			{
 			
 			// === START OF INIT CODE
 
-			InitDatabaseNames();
 			InitDatabase();
 
 			// A single pass: the fixed exit condition stops the loop after the first row.
@@ -104,11 +106,14 @@ namespace Zapotrz.Tablica_OPERATOROW
 			// === START OF TERMINATE CODE
 
 			Terminate();
-			
+			}
+			finally
+			{
 			FormStack.Stack.Remove(executionControl);
-			// The source is reset only after the stack entry is removed; an exception earlier in
-			// Run leaves the file source in place.
+			// The source is reset after the stack entry is removed, also when Run ends with an
+			// exception.
 			TableROBOperator.ResetSource();
+			}
 		}
 		
 		public virtual void Terminate()
