@@ -368,9 +368,9 @@ RegisterUpdateHandlers();
 			tableUprawnienia_OPERATORA.ReadIdentity(row);
 tableUprawnienia_OPERATORA.ReadOperator(row);
 tableUprawnienia_OPERATORA.ReadSymbRej(row);
-// The flag is set true here, but ResetDirty and step 6 still decide whether the operator name is
-// printed.
-vdrukuj_z_opertaorem.Tak_Nie_P = true;
+// The flag is raised here only for the first row; step 6 raises it again when the operator
+// changes.
+vdrukuj_z_opertaorem.Tak_Nie_P = RowNumber == 0;
 if(DataSource6tableSLOW_Rejestr_temat != null)
 		{	
 			DataSource6tableSLOW_Rejestr_temat.AddQuery("SymbRejMin", tableSLOW_Rejestr_tematLink6.PrepareSymbRej(tableUprawnienia_OPERATORA.SymbRej.K_Kod_ze_slownika)); 
