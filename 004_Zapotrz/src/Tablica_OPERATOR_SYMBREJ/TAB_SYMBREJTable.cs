@@ -540,7 +540,6 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.TAB_SYMBREJTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }
