@@ -160,8 +160,8 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ
                         tableUprawnienia_OPERATORA.Delete();
                     }
                 }
-                // Delete mode removes the row without checking v_odp.
-                if (executionControl.IsDeleteMode)
+                // Delete mode removes the row only when the user confirmed.
+                if (executionControl.IsDeleteMode && v_odp)
                 {
                     tableUprawnienia_OPERATORA.Delete();
                 }
