@@ -65,12 +65,12 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ
 
         private void InitDatabase()
         {
-            // Link0 reads the whole table with no filter, ordered by key 1, so row 0 is the record
-            // that sets the next number.
+            // Link0 reads the whole table with no filter, ordered by key 1 descending, so row 0 is
+            // the highest number, which sets the next one.
             tableUprawnienia_OPERATORALink0.SetFields("NrZapisu");
             tableUprawnienia_OPERATORALink0.CreateTable();
             tableUprawnienia_OPERATORALink0.SetWhereFilter("");
-            tableUprawnienia_OPERATORALink0.SetOrder(tableUprawnienia_OPERATORALink0.GetKey(1));
+            tableUprawnienia_OPERATORALink0.SetOrder(tableUprawnienia_OPERATORALink0.GetKey(1, false));
             DataSource0tableUprawnienia_OPERATORA = tableUprawnienia_OPERATORALink0.GetSource();
 
             tableUprawnienia_OPERATORALink4.SetFields("Operator,SymbRej,NrZapisu");
