@@ -655,6 +655,10 @@ namespace Zapotrz.Tablica_Uzytkownikow_mat
             {
                 // Child tasks get the key buffer first. Only after that does this screen check
                 // whether it may accept keys.
+                if (TaskDopMod != null)
+                {
+                    TaskDopMod.ProcessKeys(sendKeyBack);
+                }
                 if (TaskUsun != null)
                 {
                     TaskUsun.ProcessKeys(sendKeyBack);
