@@ -1053,7 +1053,9 @@ namespace Zapotrz.Tablica_Uzytkownikow_mat
 					this.v_juz_jest_rokPlusstkosz = false;
 				}
 			}
-			v_aktywny = true;
+			if (!PAR_Modyfikacja) {
+				v_aktywny = true;
+			}
 
 			RegisterUpdateHandlers();
 			return true;
