@@ -173,7 +173,7 @@ public class NEW_Analizy
 	{
 		// The cast to Int32 drops any fractional part of Obroty. The supplier and status are set
 		// after loading so they win over both a loaded row and the defaults.
-		tableAnalizyLink5.Dostawca.Konto_anal_ = (Int32)parent.parent.parent.tableROB_OZT_NowyOgolnyZTypem.Num_4.Obroty;
+		tableAnalizyLink5.Dostawca.Konto_anal_ = (Int32)parent.tableROB_OZT_NowyOgolnyZTypem.Num_4.Obroty;
 		tableAnalizyLink5.StatusZamow = 1;
 
 	}
