@@ -704,7 +704,7 @@ namespace Zapotrz.Tworzenie_zamowienia_rozdzial {
             this.data_v_sposob_dostawy.Register(this.reflect, "v sposob dostawy");
             // The raw setter writes the backing field directly: it skips normalisation, the dirty
             // flag and the update event.
-            this.reflect.Register("v-miejsce dostawy", null, typeof(String), () => {
+            this.reflect.Register("v miejsce dostawy", null, typeof(String), () => {
                     return this.v_miejsce_dostawy;
                 }, (Object val) => {
                     this.v_miejsce_dostawy = (String)val;
