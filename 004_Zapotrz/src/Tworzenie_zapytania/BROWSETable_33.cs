@@ -1213,8 +1213,19 @@ namespace Zapotrz.Tworzenie_zapytania {
 
 				// The main requisition source belongs to the parent task and is not created here.
 				DataSourcetableROB_Zapotrzebowania = parentTask.DataSourcetableROB_Zapotrzebowania;
-				// Links 39 and 47 get no fields, filter or source in this method, so their data
-				// sources stay null and their Load methods skip all of their work.
+				// Links 39 and 47 are exact key matches, so only their first row is read.
+				tableSLOW_Rejestr_tematLink39.SetFields("SymbRej,NazwRej");
+				tableSLOW_Rejestr_tematLink39.CreateTable();
+				tableSLOW_Rejestr_tematLink39.SetWhereFilter("(SymbRej = @SymbRejMin)");
+				tableSLOW_Rejestr_tematLink39.SetOrder(tableSLOW_Rejestr_tematLink39.GetKey(1, true));
+				DataSource39tableSLOW_Rejestr_temat = tableSLOW_Rejestr_tematLink39.GetSource();
+
+				tableRejzapDostawcaSugerowanyLink47.SetFields("Rok,NrZap,LpZap,SyMat,Nazwa1,NrZapisu");
+				tableRejzapDostawcaSugerowanyLink47.CreateTable();
+				tableRejzapDostawcaSugerowanyLink47.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin) AND (LpZap = @LpZapMin)");
+				tableRejzapDostawcaSugerowanyLink47.SetOrder(tableRejzapDostawcaSugerowanyLink47.GetKey(4, true));
+				DataSource47tableRejzapDostawcaSugerowany = tableRejzapDostawcaSugerowanyLink47.GetSource();
+
 				tableROB_AnalizyLink26.SetFields("RokAnal,NrAnalizy,SyMat,RokZap,NrZap,LpZap");
 				tableROB_AnalizyLink26.CreateTable();
 				tableROB_AnalizyLink26.SetWhereFilter("(RokAnal >= @RokAnalMin)");
