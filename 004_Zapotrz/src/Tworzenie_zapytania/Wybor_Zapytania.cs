@@ -240,8 +240,9 @@ public class Wybor_Zapytania
             tableROB_AnalizyLink24.LpZap = 0;
             tableROB_AnalizyLink24.Branza = tableROB_Zapotrzebowania.Branza;
             tableROB_AnalizyLink24.ZnakB = tableROB_Zapotrzebowania.KodCertyfikatu;
-            // The quantity is added, not assigned, so a new summary record starts from whatever
-            // IloscZap holds after ResetIdentity, and then takes this line's quantity on top.
+            // A new summary record starts from zero (ResetIdentity keeps the previous material's
+            // total) and takes this line's quantity.
+            tableROB_AnalizyLink24.IloscZap = 0;
             tableROB_AnalizyLink24.IloscZap += tableROB_Zapotrzebowania.Ilosc;                // !!! dodaj
             tableROB_AnalizyLink24.Grupa.SY_GR_asortymentu_Z = tableROB_Zapotrzebowania.SyGrAsort.SY_GR_asortymentu_Z;
          }
@@ -704,9 +705,9 @@ public class Wybor_Zapytania
                tableROB_AnalizyLink24.LpZap = 0;
                tableROB_AnalizyLink24.Branza = tableROB_Zapotrzebowania.Branza;
                tableROB_AnalizyLink24.ZnakB = tableROB_Zapotrzebowania.KodCertyfikatu;
-               // Adds this line's quantity to the per-material total. For example, lines of 10 and
-               // 5 for the same material end with 15 when the summary record already exists in the
-               // same run. Changing += to = would keep only the last line.
+               // A new per-material summary record starts from zero (ResetIdentity keeps the
+               // previous material's total) and takes this line's quantity.
+               tableROB_AnalizyLink24.IloscZap = 0;
                tableROB_AnalizyLink24.IloscZap += tableROB_Zapotrzebowania.Ilosc;                // !!! dodaj
                tableROB_AnalizyLink24.Grupa.SY_GR_asortymentu_Z = tableROB_Zapotrzebowania.SyGrAsort.SY_GR_asortymentu_Z;
             }
@@ -834,6 +835,7 @@ public class Wybor_Zapytania
                tableROB_AnalizyLink24.LpZap = 0;
                tableROB_AnalizyLink24.Branza = tableROB_Zapotrzebowania.Branza;
                tableROB_AnalizyLink24.ZnakB = tableROB_Zapotrzebowania.KodCertyfikatu;
+               tableROB_AnalizyLink24.IloscZap = 0;
                tableROB_AnalizyLink24.IloscZap += tableROB_Zapotrzebowania.Ilosc;                // !!! dodaj
                tableROB_AnalizyLink24.Grupa.SY_GR_asortymentu_Z = tableROB_Zapotrzebowania.SyGrAsort.SY_GR_asortymentu_Z;
             }
