@@ -67,8 +67,7 @@ public virtual void Run()
 executionControl = new ExecutionControl('Q', true, true, true, true);
 FormStack.Stack.Add(executionControl);
 InitDatabase();
-// DataInitialize always returns true here, so the loop ends only when Escape is polled after the
-// first row.
+// DataInitialize always returns true here; RowLoadData ends the loop after the first row.
 for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
 {
 RowInitialize();
@@ -108,8 +107,8 @@ public virtual bool RowLoadData(int RowNumber)
 {
 executionControl.DisableKeys = true;
 bool dataLoaded;
-// Unlike the parent, the flag starts false here, so PoolEscKey is actually polled.
-bool escPressed = false;
+// As in the parent, the flag starts true, so the second call ends the loop after one row.
+bool escPressed = true;
 escPressed = escPressed || Keyboard.PoolEscKey();
 if (executionControl.CurrentDataRow != -1)
 {
@@ -165,13 +164,13 @@ tableAnalizyDostawcyLink0.Readlog3(dataRow);
 }
 else
 {
-// With no existing row, the fields are cleared. Only Waluta and log3 are then set by
-// RowInitialize; the key fields stay at zero or empty for the write.
+// With no existing row, the key fields are taken from the parent and the rest cleared. Waluta and
+// log3 are then set by RowInitialize.
 tableAnalizyDostawcyLink0.ResetIdentity();
-tableAnalizyDostawcyLink0.RokAnalizy.Rok = 0;
-tableAnalizyDostawcyLink0.NrAnalizy = 0;
-tableAnalizyDostawcyLink0.Symat.SY_asortymentu_Z = "";
-tableAnalizyDostawcyLink0.Dostawca.Konto_anal_ = 0;
+tableAnalizyDostawcyLink0.RokAnalizy.Rok = parent.parent.parent.parent.parent.parent.v_rok_analizy.Rok;
+tableAnalizyDostawcyLink0.NrAnalizy = parent.parent.v_nr_analizy;
+tableAnalizyDostawcyLink0.Symat.SY_asortymentu_Z = parent.parent.tableRejestr_zapotrzebowanLink14.SyMat;
+tableAnalizyDostawcyLink0.Dostawca.Konto_anal_ = parent.tableRejzapDostawcaSugerowanyLink0.Dostawca.Konto_anal_;
 tableAnalizyDostawcyLink0.Waluta.K_Kod_ze_slownika = "";
 tableAnalizyDostawcyLink0.log3 = false;
 }
