@@ -457,14 +457,18 @@ namespace Zapotrz.UmowaOkresy_PROC
                 DataSourcetableUmowaUEOkresy = null;
                 DataSource8tableUmowaUEOkresy = null;
                 DataSource17tablePlanFinansowy = null;
-                // The main source is owned by the parent task. Only the linked period source is
-                // built here.
+                // The main source is owned by the parent task. Only the linked period and plan
+                // sources are built here.
                 DataSourcetableUmowaUEOkresy = parentTask.DataSourcetableUmowaUEOkresy;
                 tableUmowaUEOkresyLink8.SetFields("NrPlanu,NrUmowy,NrOkresu");
                 tableUmowaUEOkresyLink8.CreateTable();
                 tableUmowaUEOkresyLink8.SetWhereFilter("(NrPlanu = @NrPlanuMin) AND (NrUmowy = @NrUmowyMin)");
                 tableUmowaUEOkresyLink8.SetOrder(tableUmowaUEOkresyLink8.GetKey(1, false));
                 DataSource8tableUmowaUEOkresy = tableUmowaUEOkresyLink8.GetSource();
+                tablePlanFinansowyLink17.SetFields("Rok,NrPlanu,OpisPozycji,LpZapisu");
+                tablePlanFinansowyLink17.CreateTable();
+                tablePlanFinansowyLink17.SetWhereFilter("(Rok = @RokMin) AND (NrPlanu = @NrPlanuMin)");
+                DataSource17tablePlanFinansowy = tablePlanFinansowyLink17.GetSource();
                 dbInit = false;
             }
             // The filter is sized from the row count at creation time. ResetData sets it to null
