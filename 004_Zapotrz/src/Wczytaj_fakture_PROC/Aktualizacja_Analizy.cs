@@ -618,6 +618,10 @@ public  class Aktualizacja_Analizy
     }
     else
     {
+    if (RowNumber > 0) {
+    RegisterUpdateHandlers();
+    return false;
+    }
     // resettable targets
     tableAnalizy.ResetIdentity();
     tableRejestr_zapotrzebowanLink19.ResetIdentity();
