@@ -54,9 +54,10 @@ namespace Zapotrz.Wczytaj_fakture_PROC
 
         private void HandleInitTask0(System.EventArgs e)
         {
-            // Gross total starts from zero so repeated runs do not add on top of an earlier
+            // Gross and net totals start from zero so repeated runs do not add on top of an earlier
             // import.
             parent.v_WartoscWnioskuBrutto.Obroty = 0.0M;
+            parent.v_WartoscWnioskuNetto.Obroty = 0.0M;
         }
 
         private void RegisterFields()
