@@ -766,9 +766,14 @@ namespace Zapotrz.Wniosek_START_PR
                 DataSource21tableUpowaznieniDoPodpisu = null;
                 DataSource32tableUpowaznieniDoPodpisu = null;
 
-                // The main source belongs to the parent task. Only the two authorization sources
-                // are built here.
+                // The main source belongs to the parent task. The requisition source and the two
+                // authorization sources are built here.
                 DataSourcetableROB_Ogolny_z_Typem = parentTask.DataSourcetableROB_Ogolny_z_Typem;
+                tableRejestr_zapotrzebowanLink11.SetFields("Rok,NrZap,OperAkcept,OperRej,Numeric_54,Operator_Organizator");
+                tableRejestr_zapotrzebowanLink11.CreateTable();
+                tableRejestr_zapotrzebowanLink11.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin)");
+                tableRejestr_zapotrzebowanLink11.SetOrder(tableRejestr_zapotrzebowanLink11.GetKey(1,true));
+                DataSource11tableRejestr_zapotrzebowan = tableRejestr_zapotrzebowanLink11.GetSource();
                 tableUpowaznieniDoPodpisuLink21.SetFields("Operator,Zakres,RokPlanu,NrPlanu,Zaklad,Systan,OperatorUpowazniony,DataOD");
                 tableUpowaznieniDoPodpisuLink21.CreateTable();
                 // The filter names only the Min parameters. The Max values added in the load
