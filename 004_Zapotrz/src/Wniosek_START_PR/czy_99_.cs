@@ -73,9 +73,9 @@ namespace Zapotrz.Wniosek_START_PR
 			{
 				DataSourcetableRejestr_zapotrzebowan.AddQuery("RokMin", tableRejestr_zapotrzebowan.PrepareRok(parent.tableRejestrWnioskiZakupowe.Rok));
 				DataSourcetableRejestr_zapotrzebowan.AddQuery("RokMax", tableRejestr_zapotrzebowan.PrepareRok(parent.tableRejestrWnioskiZakupowe.Rok));
-				// The lower number bound comes from the request's NrWniosku and the upper from
-				// NrZapotrzebowania, so if the first exceeds the second no rows match.
-				DataSourcetableRejestr_zapotrzebowan.AddQuery("NrZapMin", tableRejestr_zapotrzebowan.PrepareNrZap(parent.tableRejestrWnioskiZakupowe.NrWniosku));
+				// Both number bounds come from the request's NrZapotrzebowania, so only that
+				// demand number matches.
+				DataSourcetableRejestr_zapotrzebowan.AddQuery("NrZapMin", tableRejestr_zapotrzebowan.PrepareNrZap(parent.tableRejestrWnioskiZakupowe.NrZapotrzebowania));
 				DataSourcetableRejestr_zapotrzebowan.AddQuery("NrZapMax", tableRejestr_zapotrzebowan.PrepareNrZap(parent.tableRejestrWnioskiZakupowe.NrZapotrzebowania));
 				DataSourcetableRejestr_zapotrzebowan.InitSource();
 			}
