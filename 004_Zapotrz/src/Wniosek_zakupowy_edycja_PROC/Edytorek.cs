@@ -838,11 +838,10 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
             TaskZnacznik = Znacznik.Provide( this);
             TaskZnacznik.Run("Data_1", Dates.DateToString(parent.parent.v_Data_1.Data, "DD/MM/YYYY"));
             TaskZnacznik = Znacznik.Provide( this);
-            // Data_2 and Data_3 are written month-first, while the other Data_n markers are
-            // day-first.
-            TaskZnacznik.Run("Data_2", Dates.DateToString(parent.parent.v_Data_2.Data, "MM/DD/YYYY"));
+            // Data_2 and Data_3 are written day-first, like the other Data_n markers.
+            TaskZnacznik.Run("Data_2", Dates.DateToString(parent.parent.v_Data_2.Data, "DD/MM/YYYY"));
             TaskZnacznik = Znacznik.Provide( this);
-            TaskZnacznik.Run("Data_3", Dates.DateToString(parent.parent.v_Data_3.Data, "MM/DD/YYYY"));
+            TaskZnacznik.Run("Data_3", Dates.DateToString(parent.parent.v_Data_3.Data, "DD/MM/YYYY"));
             TaskZnacznik = Znacznik.Provide( this);
             TaskZnacznik.Run("Data_4", Dates.DateToString(parent.parent.v_Data_4.Data, "DD/MM/YYYY"));
             TaskZnacznik = Znacznik.Provide( this);
