@@ -234,7 +234,7 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
             // must not be renamed to match the C# identifiers.
             reflect = new KMPRuntime.Lang.FieldStack(this);
             reflect.Register(
-            "v_CzyWieleWzorowDok",
+            "v-CzyWieleWzorowDok",
             null,
             typeof (bool),
 
