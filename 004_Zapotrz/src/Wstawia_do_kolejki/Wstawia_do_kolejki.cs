@@ -497,7 +497,7 @@ namespace Zapotrz.Wstawia_do_kolejki {
 		tableKolejkaZapLink19.SyZak.SY_zakladu_Z = 0;
 		tableKolejkaZapLink19.SyStan.Konto_anal_ = 0;
 		tableKolejkaZapLink19.IdUzytkownika.Operator = "";
-		tableKolejkaZapLink19.SyStanKolejki.Konto_anal_ = v_P_Systan.Konto_anal_;
+		tableKolejkaZapLink19.SyStanKolejki.Konto_anal_ = v_P_SystanKolejki.Konto_anal_;
 		tableKolejkaZapLink19.IdUzytKolejki.Operator = v_p_IdUzytKolejki.Operator;
 		tableKolejkaZapLink19.DzWyst.Data_string = "";
 		tableKolejkaZapLink19.DZTermin.Data_string = "";
@@ -940,9 +940,9 @@ namespace Zapotrz.Wstawia_do_kolejki {
 		tableKolejkaZapLink19.SyZak.SY_zakladu_Z = 0;
 		tableKolejkaZapLink19.SyStan.Konto_anal_ = 0;
 		tableKolejkaZapLink19.IdUzytkownika.Operator = "";
-		// A new row takes its queue workstation from v_P_Systan, not v_P_SystanKolejki.
+		// A new row takes its queue workstation from v_P_SystanKolejki.
 		// RowInitialize does not overwrite SyStanKolejki, so this value is what gets written.
-		tableKolejkaZapLink19.SyStanKolejki.Konto_anal_ = v_P_Systan.Konto_anal_;
+		tableKolejkaZapLink19.SyStanKolejki.Konto_anal_ = v_P_SystanKolejki.Konto_anal_;
 		tableKolejkaZapLink19.IdUzytKolejki.Operator = v_p_IdUzytKolejki.Operator;
 		tableKolejkaZapLink19.DzWyst.Data_string = "";
 		tableKolejkaZapLink19.DZTermin.Data_string = "";
