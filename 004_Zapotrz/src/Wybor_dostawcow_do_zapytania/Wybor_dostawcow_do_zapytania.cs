@@ -800,13 +800,15 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
 			return true;
 		}
 		/// <summary>
-		/// Forwards the key to each created child except the Warunki task. Always reports false to
+		/// Forwards the key to each created child, including the Warunki task. Always reports false to
 		/// the caller.
 		/// </summary>
 		public virtual bool ProcessKeys(bool sendKeyBack)
 		{
 			if (TaskInit != null)
 				TaskInit.ProcessKeys(sendKeyBack);
+			if (TaskWarunki != null)
+				TaskWarunki.ProcessKeys(sendKeyBack);
 			if (ProgiZapisz_START_pozycja_menu_PR != null)
 				ProgiZapisz_START_pozycja_menu_PR.ProcessKeys(sendKeyBack);
 			if (ProgiNazwa_ROB_losowy != null)
