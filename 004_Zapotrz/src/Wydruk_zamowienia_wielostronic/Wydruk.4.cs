@@ -13,11 +13,11 @@ namespace Zapotrz.Wydruk_zamowienia_wielostronic
 			// Marks the last record of the order. Each branch below uses it to decide whether to
 			// print and stop, or print and start a new work file.
 			v_ostatni_rek_zamowienia = (v_Licznik == v_Il_Rekodrow);
-			// With a first-page limit of 0 the order is not paged at all, so this is true for
-			// every record. Otherwise it is true only on page 1, when the last record arrives
+			// With a first-page limit of 0 the order is not paged at all, so this is true only
+			// for the last record. Otherwise it is true only on page 1, when the last record arrives
 			// before the limit or the line count reaches it. Example: with a limit of 20, a
 			// 12-line order ends on line 12; a 30-line order flushes page 1 at line 20.
-			v_war_wydruk_1_strony = ((parent.parent.v_LICZBA_LINII_ZAM_1STRON == 0) || ((parent.parent.v_LICZBA_LINII_ZAM_1STRON > 0 &&
+			v_war_wydruk_1_strony = ((parent.parent.v_LICZBA_LINII_ZAM_1STRON == 0 && v_ostatni_rek_zamowienia) || ((parent.parent.v_LICZBA_LINII_ZAM_1STRON > 0 &&
 				v_nr_strony == 1) && ((v_nr_linii < parent.parent.v_LICZBA_LINII_ZAM_1STRON && v_ostatni_rek_zamowienia) || v_nr_linii == parent.parent.v_LICZBA_LINII_ZAM_1STRON)));
 			if (v_war_wydruk_1_strony)
 			{
