@@ -230,13 +230,13 @@ namespace Zapotrz.Wydruk_zamowienia_wielostronic
         	if (KMPRuntime.Lang.Strings.StrEquals( parent.v_WalutaZam, "PLN" )) {
         		v_wartosc_zam.wartosc = v_wartosc_zam.wartosc + tableAnalizy.IloscZamow * tableAnalizy.CenaZamow.wartosc;
         	} // if
-        	// The estimated gross value uses the register price for any row with a zero ordered
-        	// price.
-        	if (tableAnalizy.CenaZamow.wartosc == 0) {
+        	// The estimated gross value uses the register price for any PLN row with a zero
+        	// ordered price.
+        	if (tableAnalizy.CenaZamow.wartosc == 0 && KMPRuntime.Lang.Strings.StrEquals( parent.v_WalutaZam, "PLN" )) {
         		v_WartoscZamBrutto_Szac += tableRejestr_zapotrzebowanLink30.Cena.wartosc * tableAnalizy.IloscZamow;
         	} // if
-        	// Non-PLN orders also add the suggested price times quantity. A non-PLN row with a
-        	// zero ordered price is therefore added by both this block and the one above it.
+        	// Non-PLN orders add the suggested price times quantity instead, so each row is
+        	// added at most once.
         	if (! KMPRuntime.Lang.Strings.StrEquals( parent.v_WalutaZam, "PLN" )) {
         		v_WartoscZamBrutto_Szac += tableRejestr_zapotrzebowanLink30.CenaSugerow.wartosc * tableAnalizy.IloscZamow;
         	} // if
