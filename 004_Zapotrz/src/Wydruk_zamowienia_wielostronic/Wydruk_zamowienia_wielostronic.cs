@@ -1030,8 +1030,8 @@ namespace Zapotrz.Wydruk_zamowienia_wielostronic
 			}
 			// This condition decides whether the print actually runs. It needs a non-blank print
 			// command and an existing definition file. The two warnings above only show a message
-			// and do not stop execution, and the template check plays no part in this condition.
-			if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_POLECENIE_WYDRUKU.Pelny_plik), "") && KMPRuntime.Lang.Files.Exists(KMPRuntime.Lang.Strings.STrim(v_DEFINICJA_WYDRUKU.Pelny_plik)))
+			// and do not stop execution, so this condition also repeats the template check.
+			if (!KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_POLECENIE_WYDRUKU.Pelny_plik), "") && KMPRuntime.Lang.Files.Exists(KMPRuntime.Lang.Strings.STrim(v_DEFINICJA_WYDRUKU.Pelny_plik)) && KMPRuntime.Lang.Files.Exists(KMPRuntime.Lang.Strings.STrim(v_LOKALIZ_EDYTORA.Pelny_plik) + KMPRuntime.Lang.Strings.STrim(v_nazwa_wzoru_1_stronicowy)) && KMPRuntime.Lang.Files.Exists(KMPRuntime.Lang.Strings.STrim(v_LOKALIZ_EDYTORA.Pelny_plik) + KMPRuntime.Lang.Strings.STrim(v_Nazwa_wzoru_1_str_)) && KMPRuntime.Lang.Files.Exists(KMPRuntime.Lang.Strings.STrim(v_LOKALIZ_EDYTORA.Pelny_plik) + KMPRuntime.Lang.Strings.STrim(v_nazwa_wzoru_2x_str_)) && KMPRuntime.Lang.Files.Exists(KMPRuntime.Lang.Strings.STrim(v_LOKALIZ_EDYTORA.Pelny_plik) + KMPRuntime.Lang.Strings.STrim(v_nazwa_wzoru_xx_str_)))
 			{
 				// Any wait notice left from an earlier run is ended first, so only one notice is
 				// open while printing.
