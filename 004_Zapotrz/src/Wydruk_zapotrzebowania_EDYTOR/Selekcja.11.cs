@@ -295,8 +295,7 @@ namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 						tableAnalizyLink80.TermZaplaty.Termin_zapl_dni = 0;
 					}
 				}
-				// The supplier filter reads the Dostawca of this same link record, which was
-				// cleared by ResetIdentity at the top of the method.
+				// The supplier filter reads the Dostawca of the analysis record read just above.
 				if( DataSource90tableAnalizyDostawcy != null )
 				{
 					DataSource90tableAnalizyDostawcy.AddQuery( "RokAnalizyMin", tableAnalizyDostawcyLink90.PrepareRokAnalizy( ( decimal )tableRejestr_zapotrzebowan.RokAnalizy.Rok ) );
@@ -305,8 +304,8 @@ namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 					DataSource90tableAnalizyDostawcy.AddQuery( "NrAnalizyMax", tableAnalizyDostawcyLink90.PrepareNrAnalizy( ( decimal )tableRejestr_zapotrzebowan.NrAnalizy ) );
 					DataSource90tableAnalizyDostawcy.AddQuery( "SymatMin", tableAnalizyDostawcyLink90.PrepareSymat( tableRejestr_zapotrzebowan.SyMat ) );
 					DataSource90tableAnalizyDostawcy.AddQuery( "SymatMax", tableAnalizyDostawcyLink90.PrepareSymat( tableRejestr_zapotrzebowan.SyMat ) );
-					DataSource90tableAnalizyDostawcy.AddQuery( "DostawcaMin", tableAnalizyDostawcyLink90.PrepareDostawca( ( decimal )tableAnalizyDostawcyLink90.Dostawca.Konto_anal_ ) );
-					DataSource90tableAnalizyDostawcy.AddQuery( "DostawcaMax", tableAnalizyDostawcyLink90.PrepareDostawca( ( decimal )tableAnalizyDostawcyLink90.Dostawca.Konto_anal_ ) );
+					DataSource90tableAnalizyDostawcy.AddQuery( "DostawcaMin", tableAnalizyDostawcyLink90.PrepareDostawca( ( decimal )tableAnalizyLink80.Dostawca.Konto_anal_ ) );
+					DataSource90tableAnalizyDostawcy.AddQuery( "DostawcaMax", tableAnalizyDostawcyLink90.PrepareDostawca( ( decimal )tableAnalizyLink80.Dostawca.Konto_anal_ ) );
 					DataSource90tableAnalizyDostawcy.ReinitSource();
 				}
 				if( DataSource90tableAnalizyDostawcy != null ) 
@@ -969,8 +968,8 @@ namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
 					DataSource90tableAnalizyDostawcy.AddQuery( "NrAnalizyMax", tableAnalizyDostawcyLink90.PrepareNrAnalizy( ( decimal )tableRejestr_zapotrzebowan.NrAnalizy ) );
 					DataSource90tableAnalizyDostawcy.AddQuery( "SymatMin", tableAnalizyDostawcyLink90.PrepareSymat( tableRejestr_zapotrzebowan.SyMat ) );
 					DataSource90tableAnalizyDostawcy.AddQuery( "SymatMax", tableAnalizyDostawcyLink90.PrepareSymat( tableRejestr_zapotrzebowan.SyMat ) );
-					DataSource90tableAnalizyDostawcy.AddQuery( "DostawcaMin", tableAnalizyDostawcyLink90.PrepareDostawca( ( decimal )tableAnalizyDostawcyLink90.Dostawca.Konto_anal_ ) );
-					DataSource90tableAnalizyDostawcy.AddQuery( "DostawcaMax", tableAnalizyDostawcyLink90.PrepareDostawca( ( decimal )tableAnalizyDostawcyLink90.Dostawca.Konto_anal_ ) );
+					DataSource90tableAnalizyDostawcy.AddQuery( "DostawcaMin", tableAnalizyDostawcyLink90.PrepareDostawca( ( decimal )tableAnalizyLink80.Dostawca.Konto_anal_ ) );
+					DataSource90tableAnalizyDostawcy.AddQuery( "DostawcaMax", tableAnalizyDostawcyLink90.PrepareDostawca( ( decimal )tableAnalizyLink80.Dostawca.Konto_anal_ ) );
 					DataSource90tableAnalizyDostawcy.ReinitSource();
 				}
 				if( DataSource90tableAnalizyDostawcy != null ) 
