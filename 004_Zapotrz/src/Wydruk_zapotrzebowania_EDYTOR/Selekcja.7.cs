@@ -122,9 +122,8 @@ namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
             parent.v_NAZWA_PLIKU_WYDRUKU.Pelny_plik = ProgZapisz_znacznik_wydruku_EDYTOR.PAR_PlikZnacznikow.Pelny_plik;
 
             ProgZapisz_znacznik_wydruku_EDYTOR = Zapotrz.Zapisz_znacznik_wydruku_EDYTOR.Zapisz_znacznik_wydruku_EDYTOR.Provide(this);
-            // Here the status description is used both as the marker name and as the value written
-            // into it.
-            ProgZapisz_znacznik_wydruku_EDYTOR.Run(v_opis_status_Z, v_opis_status_Z, parent.v_LOKALIZ_DLL.Pelny_plik, parent.v_NAZWA_PLIKU_WYDRUKU.Pelny_plik);
+            // Here the status description is the value written into its marker.
+            ProgZapisz_znacznik_wydruku_EDYTOR.Run("OpStatusZ", v_opis_status_Z, parent.v_LOKALIZ_DLL.Pelny_plik, parent.v_NAZWA_PLIKU_WYDRUKU.Pelny_plik);
             parent.v_LOKALIZ_DLL.Pelny_plik = ProgZapisz_znacznik_wydruku_EDYTOR.v_R_LOKALIZACJA_DLL.Pelny_plik;
             parent.v_NAZWA_PLIKU_WYDRUKU.Pelny_plik = ProgZapisz_znacznik_wydruku_EDYTOR.PAR_PlikZnacznikow.Pelny_plik;
 
