@@ -366,9 +366,9 @@ public partial class Selekcja
 	}
 
 	/// <summary>
-	/// Loads the supplier offer for the line's analysis. The supplier bound is taken from this
-	/// table's own Dostawca field, which holds whatever the previous load or reset left there.
-	/// After a reset that value is 0.
+	/// Loads the supplier offer for the line's analysis. The supplier bound is taken from the
+	/// Dostawca field of the analysis row loaded by LoadTableRow80tableAnalizy.
+	/// When no analysis row was found that value is 0.
 	/// </summary>
 	void LoadTableRow90tableAnalizyDostawcy()
 	{
@@ -380,8 +380,8 @@ public partial class Selekcja
 			DataSource90tableAnalizyDostawcy.AddQuery("NrAnalizyMax",tableAnalizyDostawcyLink90.PrepareNrAnalizy((decimal)tableRejestr_zapotrzebowan.NrAnalizy));
 			DataSource90tableAnalizyDostawcy.AddQuery("SymatMin",tableAnalizyDostawcyLink90.PrepareSymat(tableRejestr_zapotrzebowan.SyMat));
 			DataSource90tableAnalizyDostawcy.AddQuery("SymatMax",tableAnalizyDostawcyLink90.PrepareSymat(tableRejestr_zapotrzebowan.SyMat));
-			DataSource90tableAnalizyDostawcy.AddQuery("DostawcaMin",tableAnalizyDostawcyLink90.PrepareDostawca((decimal)tableAnalizyDostawcyLink90.Dostawca.Konto_anal_));
-			DataSource90tableAnalizyDostawcy.AddQuery("DostawcaMax",tableAnalizyDostawcyLink90.PrepareDostawca((decimal)tableAnalizyDostawcyLink90.Dostawca.Konto_anal_));
+			DataSource90tableAnalizyDostawcy.AddQuery("DostawcaMin",tableAnalizyDostawcyLink90.PrepareDostawca((decimal)tableAnalizyLink80.Dostawca.Konto_anal_));
+			DataSource90tableAnalizyDostawcy.AddQuery("DostawcaMax",tableAnalizyDostawcyLink90.PrepareDostawca((decimal)tableAnalizyLink80.Dostawca.Konto_anal_));
 			DataSource90tableAnalizyDostawcy.ReinitSource();
 		}	
 		if(DataSource90tableAnalizyDostawcy != null)
