@@ -359,7 +359,7 @@ namespace Zapotrz.Wydruk_zapotrzebowania_EDYTOR
             // Only lines whose register Status_R is not 99 and whose reservation has an empty
             // OperatorZwalnia are used. Any other row leaves both parent remark fields as the
             // previous row left them.
-            if (parent.tableRejestr_zapotrzebowan.Status_R != 99 && Strings.StrEquals((string)tableFenrarixRezerwacjaLink17.OperatorZwalnia.Operator, ""))
+            if (tableRejestr_zapotrzebowanLink9.Status_R != 99 && Strings.StrEquals((string)tableFenrarixRezerwacjaLink17.OperatorZwalnia.Operator, ""))
             {
                 // LpZapot 0 marks the general remark of the whole requisition. Each such row
                 // overwrites v_uwagaZap, so with several general remarks the last one read is the
