@@ -362,9 +362,9 @@ namespace Zapotrz.Wydruk_zapytania_ofertow_EDYT
 				// Dates.Add with offsets 0, 0, 3.
 				parent.v_Termin_zloz_oferty.Data = Dates.Add(Language.DVal(tableRejestr_zapotrzebowanLink14.DataBranz.Data_string, "YYYYMMDD"), 0, 0, 3);
 			}
-			// Rok is formatted as four digits and NrZap as eight, then left-trimmed. For example,
-			// Rok 1234 and NrZap 57 give "1234/57".
-			parent.v_NrWniosku = Language.Str(tableRejestr_zapotrzebowanLink14.Rok, "####") + "/" + ((Strings.LeftTrim(tableRejestr_zapotrzebowanLink14.NrWniosku == 0 ? Language.Str(tableRejestr_zapotrzebowanLink14.NrZap, "########") : Language.Str(tableRejestr_zapotrzebowanLink14.NrZap, "########"))));
+			// Rok is formatted as four digits and NrWniosku (NrZap when NrWniosku is 0) as eight,
+			// then left-trimmed. For example, Rok 1234, NrWniosku 0 and NrZap 57 give "1234/57".
+			parent.v_NrWniosku = Language.Str(tableRejestr_zapotrzebowanLink14.Rok, "####") + "/" + ((Strings.LeftTrim(tableRejestr_zapotrzebowanLink14.NrWniosku == 0 ? Language.Str(tableRejestr_zapotrzebowanLink14.NrZap, "########") : Language.Str(tableRejestr_zapotrzebowanLink14.NrWniosku, "########"))));
 			parent.v_DataWniosku.Data_string = tableRejestr_zapotrzebowanLink14.DatWysZap.Data_string;
 			// With NrWniosku 0 no request applies and the order name stays empty.
 			parent.v_NazwaZamowienia = tableRejestr_zapotrzebowanLink14.NrWniosku == 0 ? "" : Strings.STrim(tableRejestrWnioskiZakupoweLink34.NazwaZamowienia);
