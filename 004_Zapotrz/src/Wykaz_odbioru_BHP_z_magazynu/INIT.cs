@@ -199,7 +199,7 @@ namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu {
          executionControl.DisableKeys = true;
          bool doInitialize = DataInitialize(RowNumber);
          executionControl.CurrentDataRow = RowNumber;
-         bool currentDataRowIsNullResult = true;
+         bool currentDataRowIsNullResult = DataSource0tableOperator == null || !DataSource0tableOperator.HasRow(RowNumber);
          if (doInitialize
                          && !currentDataRowIsNullResult) {
             ResetDirty();
