@@ -241,11 +241,10 @@ namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu
                     DataSource55tableAnalizyDostawcy.AddQuery("NrAnalizyMax", tableAnalizyDostawcyLink55.PrepareNrAnalizy((decimal)tableRejestr_zapotrzebowanLink17.NrAnalizy));
                     DataSource55tableAnalizyDostawcy.AddQuery("SymatMin", tableAnalizyDostawcyLink55.PrepareSymat(tableRejestr_zapotrzebowanLink17.SyMat));
                     DataSource55tableAnalizyDostawcy.AddQuery("SymatMax", tableAnalizyDostawcyLink55.PrepareSymat(tableRejestr_zapotrzebowanLink17.SyMat));
-                    // The supplier key is read from tableAnalizyDostawcyLink55 itself, as it
-                    // stands before this row's offer is read. It is not taken from the analysis
-                    // record loaded above.
-                    DataSource55tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink55.PrepareDostawca((decimal)tableAnalizyDostawcyLink55.Dostawca.Konto_anal_));
-                    DataSource55tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink55.PrepareDostawca((decimal)tableAnalizyDostawcyLink55.Dostawca.Konto_anal_));
+                    // The supplier key is taken from the analysis record loaded above, so the
+                    // offer matches this row's chosen supplier.
+                    DataSource55tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink55.PrepareDostawca((decimal)tableAnalizyLink45.Dostawca.Konto_anal_));
+                    DataSource55tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink55.PrepareDostawca((decimal)tableAnalizyLink45.Dostawca.Konto_anal_));
                     DataSource55tableAnalizyDostawcy.ReinitSource();
                 }
                 if (DataSource55tableAnalizyDostawcy != null)
@@ -733,8 +732,8 @@ namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu
                     DataSource55tableAnalizyDostawcy.AddQuery("NrAnalizyMax", tableAnalizyDostawcyLink55.PrepareNrAnalizy((decimal)tableRejestr_zapotrzebowanLink17.NrAnalizy));
                     DataSource55tableAnalizyDostawcy.AddQuery("SymatMin", tableAnalizyDostawcyLink55.PrepareSymat(tableRejestr_zapotrzebowanLink17.SyMat));
                     DataSource55tableAnalizyDostawcy.AddQuery("SymatMax", tableAnalizyDostawcyLink55.PrepareSymat(tableRejestr_zapotrzebowanLink17.SyMat));
-                    DataSource55tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink55.PrepareDostawca((decimal)tableAnalizyDostawcyLink55.Dostawca.Konto_anal_));
-                    DataSource55tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink55.PrepareDostawca((decimal)tableAnalizyDostawcyLink55.Dostawca.Konto_anal_));
+                    DataSource55tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink55.PrepareDostawca((decimal)tableAnalizyLink45.Dostawca.Konto_anal_));
+                    DataSource55tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink55.PrepareDostawca((decimal)tableAnalizyLink45.Dostawca.Konto_anal_));
                     DataSource55tableAnalizyDostawcy.ReinitSource();
                 }
                 if (DataSource55tableAnalizyDostawcy != null)
