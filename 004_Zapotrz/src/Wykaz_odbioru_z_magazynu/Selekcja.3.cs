@@ -302,8 +302,8 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu {
         }
 
         /// <summary>
-        /// Supplier offer for the same analysis and material. The supplier bound is taken from this
-        /// link's own Dostawca field, so its value at call time decides which offer row comes back.
+        /// Supplier offer for the same analysis and material. The supplier bound is taken from the
+        /// analysis record, so LoadTableRow50tableAnalizy must run before this.
         /// </summary>
         private void LoadTableRow60tableAnalizyDostawcy() {
             if ((DataSource60tableAnalizyDostawcy != null)) {
@@ -313,8 +313,8 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu {
                 DataSource60tableAnalizyDostawcy.AddQuery("NrAnalizyMax", tableAnalizyDostawcyLink60.PrepareNrAnalizy(tableRejestr_zapotrzebowanLink21.NrAnalizy));
                 DataSource60tableAnalizyDostawcy.AddQuery("SymatMin", tableAnalizyDostawcyLink60.PrepareSymat(tableRejestr_zapotrzebowanLink21.SyMat));
                 DataSource60tableAnalizyDostawcy.AddQuery("SymatMax", tableAnalizyDostawcyLink60.PrepareSymat(tableRejestr_zapotrzebowanLink21.SyMat));
-                DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyDostawcyLink60.Dostawca.Konto_anal_));
-                DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyDostawcyLink60.Dostawca.Konto_anal_));
+                DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyLink50.Dostawca.Konto_anal_));
+                DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyLink50.Dostawca.Konto_anal_));
                 DataSource60tableAnalizyDostawcy.ReinitSource();
             }
             if ((DataSource60tableAnalizyDostawcy != null)) {
