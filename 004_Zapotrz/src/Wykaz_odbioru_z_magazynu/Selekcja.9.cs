@@ -226,8 +226,8 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu
 						tableAnalizyLink50.TermZaplaty.Termin_zapl_dni = 0;
 					}
 				}
-				// Both the Min and Max supplier keys come from this link's own Dostawca field as
-				// it stands before the lookup runs.
+				// Both the Min and Max supplier keys come from the supplier of the analysis read
+				// in the step above.
 				if (DataSource60tableAnalizyDostawcy != null) {
 				DataSource60tableAnalizyDostawcy.AddQuery("RokAnalizyMin", tableAnalizyDostawcyLink60.PrepareRokAnalizy(tableRejestr_zapotrzebowanLink21.RokAnalizy.Rok));
 				DataSource60tableAnalizyDostawcy.AddQuery("RokAnalizyMax", tableAnalizyDostawcyLink60.PrepareRokAnalizy(tableRejestr_zapotrzebowanLink21.RokAnalizy.Rok));
@@ -235,8 +235,8 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu
 				DataSource60tableAnalizyDostawcy.AddQuery("NrAnalizyMax", tableAnalizyDostawcyLink60.PrepareNrAnalizy(tableRejestr_zapotrzebowanLink21.NrAnalizy));
 				DataSource60tableAnalizyDostawcy.AddQuery("SymatMin", tableAnalizyDostawcyLink60.PrepareSymat(tableRejestr_zapotrzebowanLink21.SyMat));
 				DataSource60tableAnalizyDostawcy.AddQuery("SymatMax", tableAnalizyDostawcyLink60.PrepareSymat(tableRejestr_zapotrzebowanLink21.SyMat));
-				DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyDostawcyLink60.Dostawca.Konto_anal_));
-				DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyDostawcyLink60.Dostawca.Konto_anal_));
+				DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyLink50.Dostawca.Konto_anal_));
+				DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyLink50.Dostawca.Konto_anal_));
 				DataSource60tableAnalizyDostawcy.ReinitSource();
 				}
 				if (DataSource60tableAnalizyDostawcy != null) {
@@ -668,8 +668,8 @@ namespace Zapotrz.Wykaz_odbioru_z_magazynu
 				DataSource60tableAnalizyDostawcy.AddQuery("NrAnalizyMax", tableAnalizyDostawcyLink60.PrepareNrAnalizy(tableRejestr_zapotrzebowanLink21.NrAnalizy));
 				DataSource60tableAnalizyDostawcy.AddQuery("SymatMin", tableAnalizyDostawcyLink60.PrepareSymat(tableRejestr_zapotrzebowanLink21.SyMat));
 				DataSource60tableAnalizyDostawcy.AddQuery("SymatMax", tableAnalizyDostawcyLink60.PrepareSymat(tableRejestr_zapotrzebowanLink21.SyMat));
-				DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyDostawcyLink60.Dostawca.Konto_anal_));
-				DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyDostawcyLink60.Dostawca.Konto_anal_));
+				DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMin", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyLink50.Dostawca.Konto_anal_));
+				DataSource60tableAnalizyDostawcy.AddQuery("DostawcaMax", tableAnalizyDostawcyLink60.PrepareDostawca(tableAnalizyLink50.Dostawca.Konto_anal_));
 				DataSource60tableAnalizyDostawcy.ReinitSource();
 				}
 				if (DataSource60tableAnalizyDostawcy != null) {
