@@ -80,13 +80,13 @@ namespace Zapotrz.Wylicz_Dostepna_ilosc_Symat
                 - tableKolejkaZap.Ilosc.ilosc
                 + tableKolejkaZap.IloscWydana.ilosc;
 
-            // This assigns rather than adds, so after the loop the queue amount holds only the
-            // last qualifying entry's outstanding amount, not a sum. With outstanding 4 then 5 it
-            // ends at 5.
+            // This adds each qualifying entry's outstanding amount, so after the loop the queue
+            // amount holds their sum. With outstanding 4 then 5 it ends at 9.
             if ( tableKolejkaZap.Ilosc.ilosc
                 > tableKolejkaZap.IloscWydana.ilosc )
                 parent.Ret_Suma_Kolejki.ilosc 
-                    =   tableKolejkaZap.Ilosc.ilosc
+                    =   parent.Ret_Suma_Kolejki.ilosc
+                    +   tableKolejkaZap.Ilosc.ilosc
                     -   tableKolejkaZap.IloscWydana.ilosc
                     ;
             }
@@ -103,8 +103,7 @@ namespace Zapotrz.Wylicz_Dostepna_ilosc_Symat
             // SyMatMinOption = 1 turns off the material match. Only SyMatMin is used as a
             // parameter, and SyMatMax is registered but not referenced in this filter.
             tableKolejkaZap.SetWhereFilter("((@SyMatMinOption = 1) OR ((SyMat = @SyMatMin))) AND (Status_R <= @Status_RMax)");
-            // The order decides which entry is processed last, and so which value the queue amount
-            // ends with.
+            // The order decides the sequence in which entries are processed.
             tableKolejkaZap.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableKolejkaZap.GetKey(2, true));
             DataSourcetableKolejkaZap = tableKolejkaZap.GetSource();
             if(DataSourcetableKolejkaZap != null)
