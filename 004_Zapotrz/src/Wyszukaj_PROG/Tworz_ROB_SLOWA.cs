@@ -221,6 +221,8 @@ namespace Zapotrz.Wyszukaj_PROG
 				
 				executionControl.ApplicationEvents();
 
+				if (v_esc) break;
+
 				RowNumber += 1;
 			}
 
