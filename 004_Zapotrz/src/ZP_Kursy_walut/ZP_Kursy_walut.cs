@@ -617,6 +617,7 @@ public class ZP_Kursy_walut : Form
         {
             // Child tasks drain their keys first. Keys they leave in the buffer are handled here.
             if (TaskUsun != null) TaskUsun.ProcessKeys(sendKeyBack);
+            if (TaskDopiszModyfikuj != null) TaskDopiszModyfikuj.ProcessKeys(sendKeyBack);
             if (TaskOK_RET != null) TaskOK_RET.ProcessKeys(sendKeyBack);
             if (Taskczy_sa_rek != null) Taskczy_sa_rek.ProcessKeys(sendKeyBack);
             // When keys cannot be accepted, the buffer is cleared, not kept, so keys pressed
