@@ -864,6 +864,11 @@ namespace Zapotrz.Zamowienia_MILATRO {
                 tableSLOW_Rejestr_tematLink33.SetWhereFilter("(SymbRej = @SymbRejMin)");
                 tableSLOW_Rejestr_tematLink33.SetOrder(tableSLOW_Rejestr_tematLink33.GetKey(1, true));
                 DataSource33tableSLOW_Rejestr_temat = tableSLOW_Rejestr_tematLink33.GetSource();
+                tableRejestr_zapotrzebowanLink44.SetFields("Rok,NrZap,LpZap,Status_R,Osoba_Akceptuje,Osoba_Decydent,Osoba_Kontroler,Wniosek_Osoba1,Wniosek_Osoba2,Osoba_Organizator,OperRej,OperAkcept");
+                tableRejestr_zapotrzebowanLink44.CreateTable();
+                tableRejestr_zapotrzebowanLink44.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin) AND (Status_R >= @Status_RMin)");
+                tableRejestr_zapotrzebowanLink44.SetOrder(tableRejestr_zapotrzebowanLink44.GetKey(1, true));
+                DataSource44tableRejestr_zapotrzebowan = tableRejestr_zapotrzebowanLink44.GetSource();
                 tableAnalizyLink37.SetFields("RokZamow,NrZamow,Dostawca,SyMat,StatusZamow,RokAnal,NrAnalizy");
                 tableAnalizyLink37.CreateTable();
                 tableAnalizyLink37.SetWhereFilter("(RokZamow = @RokZamowMin) AND (NrZamow = @NrZamowMin)");
