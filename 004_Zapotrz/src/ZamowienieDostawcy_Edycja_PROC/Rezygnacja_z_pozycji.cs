@@ -573,11 +573,11 @@ public virtual void CloseForm() {
 public virtual bool RowLoadData(int RowNumber) {
 
 var status = false;
-var error = true;
+var error = false;
 
 executionControl.DisableKeys = true;
-// Like the outer task, error starts true here, so only the first matching row is processed before
-// RowLoadData returns false.
+// Unlike the outer task, error starts false here, so every matching row is processed until HasRow
+// fails or Esc is pressed.
 if (executionControl.CurrentDataRow != -1) {
 error = error || Keyboard.PoolEscKey();
 if (error) {
