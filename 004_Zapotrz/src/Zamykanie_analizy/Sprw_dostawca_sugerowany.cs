@@ -97,18 +97,18 @@ namespace Zapotrz.Zamykanie_analizy
             // zero, and that account differs from the analysis supplier. A missing suggested row
             // leaves the account at 0, so it never counts as a mismatch.
             if ( tableRejestr_zapotrzebowan.CzyDostawcaSugerowany && v_jest_dostawca_suger && tableRejzapDostawcaSugerowanyLink9.Dostawca.Konto_anal_ > 0 && tableRejzapDostawcaSugerowanyLink9.Dostawca.Konto_anal_ != parent.tableAnalizy.Dostawca.Konto_anal_ ) {
-                // The line text is assigned, not appended, and it is stored on the parent, so its
-                // value carries over to the following rows.
+                // The line text is assigned, not appended, and it is stored on the parent; it is
+                // cleared once its notification has been sent.
                 parent.v_e_mail_txt = ( "pozycja " + Strings.STrim(parent.parent.parent.tableAnalizy.SyMat) + " " + Strings.STrim(parent.parent.parent.tableFenterenLink17.NaMat.NZ_asortymentu) + " " + Strings.STrim(parent.parent.parent.tableFenterenLink17.Opis) + ";" );
             }
-            // Any non-blank text, including text set for an earlier row, sends a notification for
-            // the current row.
+            // Any non-blank text sends a notification for the current row.
             if ( !Strings.StrEquals(Strings.STrim(parent.v_e_mail_txt), "") ) {
                 ProgPowiadomOper_Typ_Tyt_Tresc = PowiadomOper_Typ_Tyt_Tresc.PowiadomOper_Typ_Tyt_Tresc.Provide(this);
                 // Notifies the operator who accepts the requisition with type "05". The title pads
                 // the year to four places and the number to six, for example year 2023 and number
                 // 42 give "Wniosek nr 2023/42" in the "####"/"######" formats.
                 ProgPowiadomOper_Typ_Tyt_Tresc.Run(tableRejestr_zapotrzebowan.OperAkcept.Operator, "05", ( "Wniosek nr " + Language.Str(tableRejestr_zapotrzebowan.Rok,"####") + "/" + Language.Str(tableRejestr_zapotrzebowan.NrZap,"######") + " wybrany inny dostawca niż suger." ), parent.v_e_mail_txt, tableRejestr_zapotrzebowan.Rok, tableRejestr_zapotrzebowan.NrZap);
+                parent.v_e_mail_txt = "";
             }
         }
         /// <summary>This method intializes database tables and provide required resource management for them</summary>
