@@ -593,6 +593,9 @@ namespace Zapotrz.Zamykanie_analizy
       if(this.TaskINIT != null) {
       this.TaskINIT.ProcessKeys(sendKeyBack);
       }
+      if(this.TaskWybor != null) {
+      this.TaskWybor.ProcessKeys(sendKeyBack);
+      }
       if(this.ProgiZapisz_START_pozycja_menu_PR != null) {
       this.ProgiZapisz_START_pozycja_menu_PR.ProcessKeys(sendKeyBack);
       }
