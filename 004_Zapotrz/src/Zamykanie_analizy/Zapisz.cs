@@ -425,6 +425,7 @@ return v;
 }
 private void RowInitialize()
 {
+decimal wartoscPoprzednia = tableAnalizy.Wartosc.wartosc;
 tableAnalizy.Wartosc.wartosc = (tableAnalizy.IloscOferta * tableAnalizyDostawcyLink13.CenaDostPL.wartosc);
 // A zero account means no supplier has been chosen for this row yet, so the parent's supplier is
 // taken without asking.
@@ -441,7 +442,7 @@ TaskSprw_dostawca_sugerowany = Sprw_dostawca_sugerowany.Provide(this);
 TaskSprw_dostawca_sugerowany.Run();
 // The prompt appears only when the row already held a supplier other than the one chosen in the
 // parent. A zero supplier was filled in just above, so it never reaches this prompt. Answering no
-// keeps the earlier supplier, but the value and status computed above are still saved.
+// keeps the earlier supplier and its earlier value, but the status set above is still saved.
 if (tableAnalizy.Dostawca.Konto_anal_ > 0&& tableAnalizy.Dostawca.Konto_anal_ != parent.v_Dostawca.Konto_anal_)
 	{
 	// Cleared first so the dialog is always offered "no" as the starting answer, not the answer
@@ -455,6 +456,10 @@ if (tableAnalizy.Dostawca.Konto_anal_ > 0&& tableAnalizy.Dostawca.Konto_anal_ !=
 	if (v_Odp)
 		{
 		tableAnalizy.Dostawca.Konto_anal_ = parent.v_Dostawca.Konto_anal_;
+		}
+	else
+		{
+		tableAnalizy.Wartosc.wartosc = wartoscPoprzednia;
 		}
 	}
 }
