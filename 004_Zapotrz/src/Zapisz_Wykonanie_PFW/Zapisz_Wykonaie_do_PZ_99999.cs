@@ -395,7 +395,7 @@ private void RowInitialize() {
     // Fulfilment is checked after the quantity is added, so this purchase can be the one that
     // completes the entry. With 11 taken against 10 planned the flag is set, and nothing here ever
     // clears it. The check runs only when quantities are being counted.
-    if (tablePlan_ZakupowLink1.IloscPobrana.wartosc >= tablePlan_ZakupowLink1.Ilosc && parent.P_Czy_dodawac_ilosc.Tak_Nie_P) {
+    if (tablePlan_ZakupowLink1.IloscPobrana.wartosc >= tablePlan_ZakupowLink1.Ilosc && parent.P_Czy_dodawac_ilosc.Tak_Nie_P && parent.P_LpZapisu > 0) {
       tablePlan_ZakupowLink1.Wygnerowano.Tak_Nie_P = true;
     }
     // This is the case where there is no plan entry and no catch-all row. v_nowe_LpZapisu is still
