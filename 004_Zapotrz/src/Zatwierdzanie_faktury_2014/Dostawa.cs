@@ -1047,7 +1047,7 @@ v_ilosc.eventUpdate_ilosc -= new EventHandler(BindControls);
 				// part can be negative. The check is skipped when the grandparent program allows
 				// an invoice without a PZ, or when the last key was Esc, so cancelling is never
 				// blocked here.
-				if ((v_rok_pz.Rok * v_mc_pz.Miesiac * v_nr_pz.NR_dokumentu_1 < 1) && !parent.parent.parent.v_czy_faktura_bez_PZ
+				if (((long)v_rok_pz.Rok * v_mc_pz.Miesiac * v_nr_pz.NR_dokumentu_1 < 1) && !parent.parent.parent.v_czy_faktura_bez_PZ
 					&& !Strings.StrEquals(Keyboard.GetLastKey(), EventDefs.KeyEsc))
 				{
 					ProgiKomunikat_Plus_zabezp_ = iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
