@@ -109,6 +109,8 @@ private void RowInitialize() {
 					// quantity. For example (12.50 - 12.00) * 10 = 5.00. If no analysis row was
 					// found, CenaZamow is 0 and the full invoice price is booked.
 					v_korekta_wykonania_planu.wartosc = (parent.tableDostawyBrutto.CenaNettoPLN.wartosc - tableAnalizyLink23.CenaZamow.wartosc) * tableRejestr_zapotrzebowan.Ilosc;
+					} else {
+					v_korekta_wykonania_planu.wartosc = 0m;
 					}
 				// A zero correction writes nothing to the financial plan.
 				if(v_korekta_wykonania_planu.wartosc != 0m) {
