@@ -179,10 +179,11 @@ tablePlan_ZakupowLink0.Zaklad.SY_zakladu_Z = parent.PARZaklad.SY_zakladu_Z;
                 }
                 else
                 {
-                    // When no record matches, fields reset to defaults, with the date set to
-                    // Dates.InitialDate, and the pass still runs, because the method returns true.
+                    // When no record matches, the record number comes from the parent and the other
+                    // fields reset to defaults, with the date set to Dates.InitialDate, and the pass
+                    // still runs, because the method returns true.
                     tablePlan_ZakupowLink0.ResetIdentity();
-                    tablePlan_ZakupowLink0.LpZapisu = 0;
+                    tablePlan_ZakupowLink0.LpZapisu = parent.v_POM_LpZapisu;
                     tablePlan_ZakupowLink0.Rok = 0;
                     tablePlan_ZakupowLink0.LpPozycjiGl = 0;
                     tablePlan_ZakupowLink0.Zaklad.SY_zakladu_Z = 0;
