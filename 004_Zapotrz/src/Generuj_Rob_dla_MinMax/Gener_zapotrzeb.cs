@@ -448,6 +448,7 @@ namespace Zapotrz.Generuj_Rob_dla_MinMax
             // least one row was read; an empty list closes no group.
             if (executionControl.CurrentDataRow > 0)
             {
+                reflect.UndoRecordData();
                 ChangeFinalize_field_v_GRUPA_ASSUFIX();
             }
             TaskFinalize();

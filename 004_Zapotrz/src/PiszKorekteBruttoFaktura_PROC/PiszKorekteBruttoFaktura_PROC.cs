@@ -647,6 +647,7 @@ namespace Zapotrz.PiszKorekteBruttoFaktura_PROC
             // whenever at least one row was read, even if Range rejected every row. In that case
             // the finalize step still runs, with sums that were never filled.
             if (executionControl.CurrentDataRow > 0) {
+                reflect.UndoRecordData();
                 ChangeFinalize_field_NrZamSUFIX();
             }
 

@@ -762,6 +762,7 @@ namespace Zapotrz.Plan_zakupow_WYDRUK_2_PR {
             // the index of the failed read, so it is 0 only when the table is empty. In that case
             // no group was opened and nothing is added to the grand totals.
             if (executionControl.CurrentDataRow > 0) {
+                reflect.UndoRecordData();
                 ChangeFinalize_field_v_Zmiana_SYMATSUFIX();
             }
             // TaskFinalize prints the grand totals, which the parent holds in v_OG_Wartosc and

@@ -172,6 +172,7 @@ namespace Zapotrz.Slownik_analityk_PR
 			// nothing is counted.
 			if (executionControl.CurrentDataRow > 0)
 			{
+				reflect.UndoRecordData();
 				ChangeFinalize_field_Anal_SUFIX();
 			}
 			Terminate();

@@ -656,6 +656,7 @@ namespace Zapotrz.Spraw_CzySaPodpisy_MILATRO {
 			// at 3 and CurrentDataRow is 3. A value above zero therefore means at least one row
 			// was processed and the last group still needs its suffix.
 			if (this.executionControl.CurrentDataRow > 0) {
+				this.reflect.UndoRecordData ();
 				this.ChangeFinalize_field_v_ZMIANASUFIX ();
 			}
 			this.Terminate ();
