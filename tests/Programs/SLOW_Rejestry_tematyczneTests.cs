@@ -99,5 +99,60 @@ namespace Zapotrz.Tests.Programs
             Assert.True(step == 5, "step " + step);
             Assert.Equal(1, Databases.TableRows(103));
         }
+
+        /// <summary>
+        /// "Operatorzy" (the right to the register for every operator) answered "Nie": no operator
+        /// gets the right, the first one included.
+        /// </summary>
+        [Fact]
+        public void OperatorzyAnsweredNoGivesNoOperatorTheRight()
+        {
+            Register("INW", "Inwestycje", 0);
+            foreach (string oper in new[] { "ANOWAK", "JKOWAL" })
+            {
+                var op = new TableOperator();
+                op.CreateTable();
+                op.Operator.Operator = oper;
+                op.Write();
+            }
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Zapotrz.SLOW_Rejestry_tematyczne.Browse>().FirstOrDefault(f => f.Visible);
+                var question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Namespace == "Zapotrz.bradeRio_decyzja");
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                else if (step == 0 && Operator.Loaded(list))
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)(() => Operator.Click(list.Button_Operatorzy)));
+                }
+                else if (step == 1 && question != null)
+                {
+                    step = 2;
+                    question.BeginInvoke((Action)question.Controls.OfType<Button>().Single(b => b.Text.Replace("&", "") == "Nie").PerformClick);
+                }
+                else if (step == 2 && question == null && list != null)
+                {
+                    step = 3;
+                    list.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.SLOW_Rejestry_tematyczne.SLOW_Rejestry_tematyczne.Provide(null).Run();
+            timer.Dispose();
+
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.CreateTable();
+            rights.SetFields("Operator,SymbRej");
+            rights.SetWhereFilter("");
+            rights.SetOrder(rights.GetKey(1, true));
+            var source = rights.GetSource();
+            source.InitSource();
+            Assert.True(step == 3, "step " + step);
+            Assert.Equal(0, source.RowCount());
+        }
     }
 }
