@@ -248,7 +248,7 @@ public class BrowseTable_46 : UserControl {
 			this.tableUzytkownicy_materialLink9.CreateTable();
 			// Only the Min parameters appear in the filter. The Max values added by the loaders
 			// are not referenced by this expression.
-			this.tableUzytkownicy_materialLink9.SetWhereFilter("(Rok = @RokMin) AND (Stanowisko_kosztow = @Stanowisko_kosztowMin) AND (IDUzytkownika >= @IDUzytkownikaMin)");
+			this.tableUzytkownicy_materialLink9.SetWhereFilter("(Rok = @RokMin) AND (Stanowisko_kosztow = @Stanowisko_kosztowMin) AND (IDUzytkownika = @IDUzytkownikaMin)");
 			this.tableUzytkownicy_materialLink9.SetOrder(tableUzytkownicy_materialLink9.GetKey(4, true));
 			this.DataSource9tableUzytkownicy_material = tableUzytkownicy_materialLink9.GetSource();
 			dbInit = false;
