@@ -21,6 +21,7 @@ namespace Zapotrz.Stanowiska_Pracy_MENU
 		private System.Windows.Forms.Label borderLabel19;
 		private System.Windows.Forms.Label borderLabel20;
 		private System.Windows.Forms.Label borderLabel21;
+		private bool loadingData;
 		
 		public BrowseTable_43Row() : base()
 		{
@@ -81,6 +82,7 @@ namespace Zapotrz.Stanowiska_Pracy_MENU
 				EdittableStanPracyBHP_NaStanPr_Nazwa_1.ReadOnly = parentTask.executionControl.IsSelectMode;
 				System.String textFor_NaStanPr_Nazwa_1 = Table.tableStanPracyBHP.NaStanPr.Nazwa_1;
 				EdittableStanPracyBHP_NaStanPr_Nazwa_1.SetTextIfDifferent(textFor_NaStanPr_Nazwa_1);
+				loadingData = true;
 				for (int i = 0; i < ComboBoxtableStanPracyBHP_RoStanPr_K_Rodzaj_Stanowiska.Items.Count; i++)
 				{
 					// Items are matched by prefix against the stored kind, and the loop does not
@@ -90,6 +92,7 @@ namespace Zapotrz.Stanowiska_Pracy_MENU
 						ComboBoxtableStanPracyBHP_RoStanPr_K_Rodzaj_Stanowiska.SelectedIndex = i;
 					}
 				}
+				loadingData = false;
 				Visible = true;
 			}
 			else
@@ -192,10 +195,12 @@ namespace Zapotrz.Stanowiska_Pracy_MENU
 		
 		private void  ComboBoxtableStanPracyBHP_RoStanPr_K_Rodzaj_Stanowiska_SelectedValueChanged(System.Object sender, System.EventArgs e)
 		{
-			// The combo box writes its text straight to the record on every selection change, with
-			// no binding or user-edit check, so the selection made by InitializeData also lands in
-			// the record.
-			parentTask.tableStanPracyBHP.RoStanPr.K_Rodzaj_Stanowiska = ComboBoxtableStanPracyBHP_RoStanPr_K_Rodzaj_Stanowiska.Text;
+			// The combo box writes its text to the task's record on a selection change, but not
+			// for the selection InitializeData makes while it shows a row.
+			if (!loadingData)
+			{
+				parentTask.tableStanPracyBHP.RoStanPr.K_Rodzaj_Stanowiska = ComboBoxtableStanPracyBHP_RoStanPr_K_Rodzaj_Stanowiska.Text;
+			}
 		}
 		
 		private void  InitializeComponent()
