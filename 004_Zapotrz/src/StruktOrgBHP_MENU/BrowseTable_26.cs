@@ -982,10 +982,9 @@ namespace Zapotrz.StruktOrgBHP_MENU
 					}
 				}
 				// v_pierwszy_rekord is computed here against the Link57 values left over from the
-				// previous row, before Link57 is reloaded below. The update handlers are
-				// unregistered at this point, so reloading Link57 does not recompute it. It is
-				// true only when the year, plant, division, cost centre and work post all equal
-				// the first row of the range.
+				// previous row, before Link57 is reloaded below; it is set again once Link57 is
+				// reloaded. It is true only when the year, plant, division, cost centre and work
+				// post all equal the first row of the range.
 				v_pierwszy_rekord = tableStuOrgBHP.Okres.Rok == tableStuOrgBHPLink57.Okres.Rok && tableStuOrgBHP.Zaklad.SY_zakladu_Z == tableStuOrgBHPLink57.Zaklad.SY_zakladu_Z && Strings.StrEquals(tableStuOrgBHP.Pion.K_Kod_ze_slownika, tableStuOrgBHPLink57.Pion.K_Kod_ze_slownika) && tableStuOrgBHP.RalviNixz.Konto_anal_ == tableStuOrgBHPLink57.RalviNixz.Konto_anal_ && Strings.StrEquals(tableStuOrgBHP.StanPrac.K_Kod_ze_slownika, tableStuOrgBHPLink57.StanPrac.K_Kod_ze_slownika);
 				if (DataSource57tableStuOrgBHP != null)
 				{
@@ -1288,6 +1287,9 @@ namespace Zapotrz.StruktOrgBHP_MENU
 					}
 				}
 			}
+			// Link57 has been re-queried in both branches, so the first-row flag is set again
+			// from its new values.
+			v_pierwszy_rekord = tableStuOrgBHP.Okres.Rok == tableStuOrgBHPLink57.Okres.Rok && tableStuOrgBHP.Zaklad.SY_zakladu_Z == tableStuOrgBHPLink57.Zaklad.SY_zakladu_Z && Strings.StrEquals(tableStuOrgBHP.Pion.K_Kod_ze_slownika, tableStuOrgBHPLink57.Pion.K_Kod_ze_slownika) && tableStuOrgBHP.RalviNixz.Konto_anal_ == tableStuOrgBHPLink57.RalviNixz.Konto_anal_ && Strings.StrEquals(tableStuOrgBHP.StanPrac.K_Kod_ze_slownika, tableStuOrgBHPLink57.StanPrac.K_Kod_ze_slownika);
 			// The row is marked as loaded only after every lookup has finished.
 			TableDataRow = RowNumber;
 			RegisterUpdateHandlers();
