@@ -165,5 +165,36 @@ namespace Zapotrz.Tests.Programs
             Assert.Contains("UM/102", seen[1]);
             Assert.DoesNotContain("UM/101", seen[1]);
         }
+
+        /// <summary>
+        /// The contract check of a requisition line (SprwIndeksUmowaDostawcy_PROC): of the group's two
+        /// contracts valid on the day, the one of the material's supplier (202) is found, though the
+        /// contract of supplier 201 comes first.
+        /// </summary>
+        [Fact]
+        public void TheContractOfTheMaterialsSupplierIsFoundAfterAnotherOne()
+        {
+            Contract("A", 201, "UM/1", "G1");
+            Contract("A", 202, "UM/2", "G1");
+            var material = new TableFenteren();
+            material.CreateTable();
+            material.SyMat.SY_asortymentu_Z = "M1";
+            material.SyKth.Konto_anal_ = 202;
+            material.Write();
+            foreach (int supplier in new[] { 201, 202 })
+            {
+                var account = new ViewMagicSlowKth();
+                account.CreateTable();
+                account.RdAnalityk = "A";
+                account.Anal = supplier;
+                account.NzSkr = "Dostawca " + supplier;
+                account.Write();
+            }
+
+            var check = Zapotrz.SprwIndeksUmowaDostawcy_PROC.SprwIndeksUmowaDostawcy_PROC.Provide(null);
+            check.Run("G1", "20240615", "M1", "", "", 0);
+
+            Assert.Equal("UM/2", check.Ret_NrUmowyDostawcy.Trim());
+        }
     }
 }
