@@ -575,7 +575,6 @@ namespace Zapotrz.Tablica_OPERATOR_BRANZA {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.TAB_SYMBREJTable_1_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }
