@@ -196,7 +196,7 @@ namespace Zapotrz.Tablica_OPERATOR_BRANZA
                     };
                 }
 
-                if (this.executionControl.IsDeleteMode)
+                if (this.executionControl.IsDeleteMode && this.v_odp)
                 {
                     this.tableUprawnienia_OPERATORA.Delete();
                 }
