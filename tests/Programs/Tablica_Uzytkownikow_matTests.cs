@@ -26,7 +26,7 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.Const.EventMap.Initialize();
         }
 
-        private static void User(int year, int centre, string id, string name)
+        private static void User(int year, int centre, string id, string name, bool active = false)
         {
             var row = new TableUzytkownicy_material();
             row.CreateTable();
@@ -34,6 +34,7 @@ namespace Zapotrz.Tests.Programs
             row.Stanowisko_kosztow.Konto_anal_ = centre;
             row.IDUzytkownika.Operator = id;
             row.Nazwisko_i_imie = name;
+            row.Aktywny = active;
             row.Write();
         }
 
@@ -176,6 +177,66 @@ namespace Zapotrz.Tests.Programs
             KMPRuntime.Database.DataEngine source = table.GetSource();
             source.InitSource();
             Assert.Equal(1, source.RowCount());   // Nowak Anna's alone
+        }
+
+        /// <summary>
+        /// Zmień on an inactive user (Nowak Anna): the dialog shows "Aktywny" unticked, as stored.
+        /// </summary>
+        [Fact]
+        public void AnInactiveUserOpenedForChangeIsShownInactive()
+        {
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.CreateTable();
+            rights.NrZapisu = 1;
+            rights.Operator.Operator = Users.User(0).ToUpper();
+            rights.Zaklad.SY_zakladu_Z = 1;
+            rights.RalviNixzt.Konto_anal_ = 150;
+            rights.Write();
+            User(Users.LoggedUserDate.Year, 150, "ANOW", "Nowak Anna");
+            bool? ticked = null;
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var dialog = Application.OpenForms.OfType<Czytaj_STKOSZ>().FirstOrDefault(f => f.Visible);
+                var browse = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<DopMod>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600 && dialog != null && !Application.OpenForms.OfType<Form>().Any(f => f != dialog && f.Visible))
+                {
+                    Keyboard.KeyPress(Keys.Escape);
+                    dialog.ProcessKeys(false);
+                }
+                else if (ticks > 600)
+                    Operator.CloseAll();
+                else if (step == 0 && Operator.Loaded(dialog))
+                {
+                    step = 1;
+                    dialog.Close();
+                }
+                else if (step == 1 && Operator.Loaded(browse) && BrowseReader.Lines(browse).Any(l => l.Contains("Nowak Anna")))
+                {
+                    step = 2;
+                    browse.BeginInvoke((Action)(() => Operator.Click(browse.ButtonZmien)));
+                }
+                else if (step == 2 && Operator.Loaded(form))
+                {
+                    step = 3;
+                    ticked = form.CheckBoxv_aktywny.Checked;
+                    form.BeginInvoke((Action)(() => Operator.Click(form.ButtonAnuluj)));
+                }
+                else if (step == 3 && form == null && browse != null)
+                {
+                    step = 4;
+                    browse.Close();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Tablica_Uzytkownikow_mat.Tablica_Uzytkownikow_mat.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(step == 4 && ticks <= 600, "step " + step);
+            Assert.False(ticked);
         }
     }
 }
