@@ -193,6 +193,72 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "ZAO" }, lists);
         }
 
+        /// <summary>
+        /// PWISNIEW is given REM through Dopisz (typed, OK): the grant takes the number after the
+        /// highest (3, with ANOWAK's 1 and 2 stored), not a stored one.
+        /// </summary>
+        [Fact]
+        public void AGrantAddedTakesTheNumberAfterTheHighest()
+        {
+            Operator("PWISNIEW", "Piotr Wiśniewski");
+            Register("REM");
+            foreach (string pair in new[] { "ZAO|1", "INW|2" })
+            {
+                var rights = new TableUprawnienia_OPERATORA();
+                rights.CreateTable();
+                rights.NrZapisu = long.Parse(pair.Split('|')[1]);
+                rights.Operator.Operator = "ANOWAK";
+                rights.SymbRej.K_Kod_ze_slownika = pair.Split('|')[0];
+                rights.Write();
+            }
+            int step = 0, ticks = 0, wait = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var list = Application.OpenForms.OfType<Browse>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<Edycja>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                    Programs.Operator.CloseAll();
+                else if (++wait < 10)
+                {
+                }
+                else if (step == 0 && Programs.Operator.Loaded(list))
+                {
+                    step = 1;
+                    list.BeginInvoke((Action)(() => Programs.Operator.Click(list.ButtonDopisz)));
+                }
+                else if (step == 1 && Programs.Operator.Loaded(form))
+                {
+                    step = 2;
+                    wait = 0;
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        Programs.Operator.Type(form.Editv_rejestr_temat_K_Kod_ze_slownika, "REM");
+                        form.SelectNextControl(form.Editv_rejestr_temat_K_Kod_ze_slownika, true, true, true, true);
+                        Programs.Operator.Click(form.ButtonOK);
+                    }));
+                }
+                else if (step == 2 && form == null && list != null)
+                {
+                    step = 3;
+                    Keyboard.KeyPress(Keys.Escape);
+                    list.ProcessKeys(false);
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Tablica_OPERATOR_SYMBREJ.Tablica_OPERATOR_SYMBREJ.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.True(ticks <= 600, "the program did not end, step " + step);
+            var stored = new TableUprawnienia_OPERATORA();
+            stored.SetFields("Operator,SymbRej,NrZapisu");
+            KMPRuntime.Database.DataEngine source = stored.GetSource();
+            source.InitSource();
+            Assert.Equal(new[] { "ANOWAK|INW|2", "ANOWAK|ZAO|1", "PWISNIEW|REM|3" }, Enumerable.Range(0, source.RowCount())
+                .Select(i => string.Join("|", source.ReadRow(i).Row.ItemArray.Select(v => Convert.ToString(v).Trim()))).OrderBy(v => v));
+        }
+
         private static IEnumerable<Control> Descendants(Control control)
         {
             foreach (Control child in control.Controls)
