@@ -82,6 +82,35 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void TheOrderGoesToTheEditor()
         {
+            var run = Assert.Single(Print());
+            Assert.Equal(new[] { "3", run.Key[1], editor.Folder + "zamowien.rvf", "1" }, run.Key);
+            Assert.StartsWith(folder + "/r", run.Key[1]);
+            Assert.False(File.Exists(run.Key[1]), "the markers file stayed");
+            Assert.Contains("NrZam=501", run.Value);
+            Assert.Contains("RokZam=" + Year, run.Value);
+            Assert.Contains("NrDost=0000701", run.Value);
+            Assert.Contains("IlePoz=1", run.Value);
+            Assert.Equal(new[] { "ZamIndeksMat=MAT1" }, run.Value.Where(l => l.StartsWith("ZamIndeksMat=")).ToArray());
+        }
+
+        /// <summary>No first-page limit set (0): an order of two lines is not paged, it goes to the editor once.</summary>
+        [Fact]
+        public void AnOrderOfTwoLinesWithNoFirstPageLimitGoesToTheEditorOnce()
+        {
+            var line = new TableRejestr_zapotrzebowan { Rok = Year, NrZap = 11, LpZap = 2, Status_R = 7, Status_Z = 2, SyMat = "MAT2", Ilosc = 2, NrAnalizy = 4, NrDokZam = 501 };
+            line.OperBranz.Operator = "JKOWAL"; line.RokAnalizy.Rok = Year; line.RokZamow.Rok = Year;
+            line.Write();
+            var analysis = new TableAnalizy { NrAnalizy = 4, LpAnaliz = 2, SyMat = "MAT2", IloscZap = 2, NrZamow = 501, StatusZamow = 1 };
+            analysis.RokAnal.Rok = Year; analysis.RokZamow.Rok = Year; analysis.Dostawca.Konto_anal_ = 701;
+            analysis.Write();
+
+            var run = Assert.Single(Print());
+            Assert.Equal(editor.Folder + "zamowien.rvf", run.Key[2]);
+            Assert.Equal(new[] { "ZamIndeksMat=MAT1", "ZamIndeksMat=MAT2" }, run.Value.Where(l => l.StartsWith("ZamIndeksMat=")).ToArray());
+        }
+
+        private System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string[], string[]>> Print()
+        {
             int ticks = 0;
             var timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -99,16 +128,7 @@ namespace Zapotrz.Tests.Programs
             try { Zapotrz.Wydruk_zamowienia_wielostronic.Wydruk_zamowienia_wielostronic.Provide(null).Run(Year, 501, 701); }
             finally { Directory.SetCurrentDirectory(previous); }
             timer.Dispose();
-
-            var run = Assert.Single(editor.Runs);
-            Assert.Equal(new[] { "3", run.Key[1], editor.Folder + "zamowien.rvf", "1" }, run.Key);
-            Assert.StartsWith(folder + "/r", run.Key[1]);
-            Assert.False(File.Exists(run.Key[1]), "the markers file stayed");
-            Assert.Contains("NrZam=501", run.Value);
-            Assert.Contains("RokZam=" + Year, run.Value);
-            Assert.Contains("NrDost=0000701", run.Value);
-            Assert.Contains("IlePoz=1", run.Value);
-            Assert.Equal(new[] { "ZamIndeksMat=MAT1" }, run.Value.Where(l => l.StartsWith("ZamIndeksMat=")).ToArray());
+            return editor.Runs;
         }
     }
 }
