@@ -169,11 +169,10 @@ namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu
         DataSource55tableAnalizyDostawcy.AddQuery( "NrAnalizyMax", tableAnalizyDostawcyLink55.PrepareNrAnalizy( tableRejestr_zapotrzebowanLink17.NrAnalizy));
         DataSource55tableAnalizyDostawcy.AddQuery( "SymatMin", tableAnalizyDostawcyLink55.PrepareSymat( tableRejestr_zapotrzebowanLink17.SyMat));
         DataSource55tableAnalizyDostawcy.AddQuery( "SymatMax", tableAnalizyDostawcyLink55.PrepareSymat( tableRejestr_zapotrzebowanLink17.SyMat));
-        // The supplier filter reads this link's own Dostawca field, which holds whatever the
-        // previous row or an earlier step left there; after a miss the reset below sets it to 0,
-        // so the next lookup searches for supplier 0 unless something assigns it before this call.
-        DataSource55tableAnalizyDostawcy.AddQuery( "DostawcaMin", tableAnalizyDostawcyLink55.PrepareDostawca( tableAnalizyDostawcyLink55.Dostawca.Konto_anal_));
-        DataSource55tableAnalizyDostawcy.AddQuery( "DostawcaMax", tableAnalizyDostawcyLink55.PrepareDostawca( tableAnalizyDostawcyLink55.Dostawca.Konto_anal_));
+        // The supplier filter takes the supplier of the analysis record loaded before this call
+        // (LoadTableRow45tableAnalizy), so the offer matches this row's chosen supplier.
+        DataSource55tableAnalizyDostawcy.AddQuery( "DostawcaMin", tableAnalizyDostawcyLink55.PrepareDostawca( tableAnalizyLink45.Dostawca.Konto_anal_));
+        DataSource55tableAnalizyDostawcy.AddQuery( "DostawcaMax", tableAnalizyDostawcyLink55.PrepareDostawca( tableAnalizyLink45.Dostawca.Konto_anal_));
         DataSource55tableAnalizyDostawcy.ReinitSource();
       }
 
@@ -190,8 +189,7 @@ namespace Zapotrz.Wykaz_odbioru_BHP_z_magazynu
       }
       else
       {
-        // With no offer, the fields are cleared, including Dostawca, which the next call then uses
-        // as its filter.
+        // With no offer, the fields are cleared, including Dostawca.
         tableAnalizyDostawcyLink55.ResetIdentity();
         tableAnalizyDostawcyLink55.RokAnalizy.Rok = 0;
         tableAnalizyDostawcyLink55.NrAnalizy = 0;
