@@ -940,7 +940,7 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014 {
                 // * 12 = 0. The check is skipped when parent.parent.parent allows an invoice
                 // without PZ. It is also skipped when the last key was Esc, so leaving with cancel
                 // is not blocked.
-                if (v_rok_pz_Ind.Rok * v_mc_pz_Ind.Miesiac * v_nr_pz_Ind.NR_dokumentu_1 < 1 && !parent.parent.parent.v_Czy_faktura_bez_PZ && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc)) {
+                if ((long)v_rok_pz_Ind.Rok * v_mc_pz_Ind.Miesiac * v_nr_pz_Ind.NR_dokumentu_1 < 1 && !parent.parent.parent.v_Czy_faktura_bez_PZ && !KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Keyboard.GetLastKey(), KMPRuntime.Lang.EventDefs.KeyEsc)) {
                     ProgiKomunikat_Plus_zabezp_ = Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_.Provide(this);
                     ProgiKomunikat_Plus_zabezp_.Run("Nieprawidłowy numer PZ");
                     ProcessKeys(true);
