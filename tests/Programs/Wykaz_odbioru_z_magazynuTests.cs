@@ -155,5 +155,26 @@ namespace Zapotrz.Tests.Programs
             Assert.False(File.Exists(run.Key[1]), "the markers file stayed");
             Assert.True(run.Value.Contains("Magazyn=5"), string.Join(" | ", run.Value));
         }
+
+        /// <summary>The offer price listed is the price of the supplier chosen in the analysis (501), not another's.</summary>
+        [Fact]
+        public void TheOfferPriceIsTheChosenSuppliersOffer()
+        {
+            foreach (var supplier in new[] { 0, 501 })
+            {
+                var offer = new TableAnalizyDostawcy();
+                offer.CreateTable();
+                offer.RokAnalizy.Rok = Year;
+                offer.NrAnalizy = 3;
+                offer.Symat.SY_asortymentu_Z = "M1";
+                offer.Dostawca.Konto_anal_ = supplier;
+                offer.CenaDostPL.wartosc = supplier == 0 ? 9.99m : 12.5m;
+                offer.Write();
+            }
+
+            TheListGoesToTheEditor();
+
+            Assert.Equal(new[] { "12.50" }, editor.Runs.Single().Value.Where(l => l.StartsWith("CenaOferty=")).Select(l => l.Substring(11).Trim()).ToArray());
+        }
     }
 }
