@@ -115,5 +115,26 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "SyMat=B1" }, run.Value.Where(l => l.StartsWith("SyMat=")).ToArray());
             Assert.Equal(new[] { "IloZapot=2.000" }, run.Value.Where(l => l.StartsWith("IloZapot=")).ToArray());
         }
+
+        /// <summary>The offer price on the protocol is the price of the supplier chosen in the analysis (501), not another's.</summary>
+        [Fact]
+        public void TheOfferPriceIsTheChosenSuppliersOffer()
+        {
+            foreach (var supplier in new[] { 0, 501 })
+            {
+                var offer = new TableAnalizyDostawcy();
+                offer.CreateTable();
+                offer.RokAnalizy.Rok = Year;
+                offer.NrAnalizy = 3;
+                offer.Symat.SY_asortymentu_Z = "B1";
+                offer.Dostawca.Konto_anal_ = supplier;
+                offer.CenaDostPL.wartosc = supplier == 0 ? 9.99m : 12.5m;
+                offer.Write();
+            }
+
+            TheProtocolGoesToTheEditor();
+
+            Assert.Equal(new[] { "12.50" }, editor.Runs.Single().Value.Where(l => l.StartsWith("CenaOferty=")).Select(l => l.Substring(11).Trim()).ToArray());
+        }
     }
 }
