@@ -556,9 +556,11 @@ namespace Zapotrz.Nast_NrZamowien_Branzysty
             bool continueRead = false;
 
             // Link record changed
+            // Once a loaded row has passed Range, the loop ends here, so the first permitted order
+            // in sort order is the result.
             if (executionControl.CurrentDataRow != -1)
             {
-                continueRead = true;
+                continueRead = executionControl.IsCreateMode || Range();
                 if (continueRead)
                 {
                     executionControl.DisableKeys = false;
