@@ -113,7 +113,7 @@ namespace Zapotrz.Przegladanie_kolejki_INDEKS
             this.InitDatabase();
 
             // The loop stops as soon as RowLoadData returns false, either because no further row
-            // exists or because a row was already processed.
+            // exists or because Esc was pressed.
             for (int J = 0; this.RowLoadData(J); J++)
             {
                 // The three mode checks are separate ifs, not else-ifs, so every mode that reports
@@ -159,13 +159,12 @@ namespace Zapotrz.Przegladanie_kolejki_INDEKS
         {
             this.executionControl.DisableKeys = true;
 
-            bool stop = true;
+            bool stop = false;
 
-            // stop starts true, so the OR never changes it.
             stop = stop || Keyboard.PoolEscKey();
 
-            // CurrentDataRow is -1 only before the first load. After a row has been loaded, a
-            // further call returns false before reading, so at most one row is handled per Run.
+            // CurrentDataRow is -1 only before the first load. After a row has been loaded, Esc
+            // ends the loop before reading; otherwise every matching row is handled.
             if (this.executionControl.CurrentDataRow != -1)
             {
                 if (stop)

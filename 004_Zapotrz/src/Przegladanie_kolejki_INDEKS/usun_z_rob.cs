@@ -151,12 +151,12 @@ namespace Zapotrz.Przegladanie_kolejki_INDEKS
         {
             this.executionControl.DisableKeys = true;
 
-            bool stop = true;
+            bool stop = false;
 
             stop = stop || Keyboard.PoolEscKey();
 
-            // Once a row has been loaded, CurrentDataRow is no longer -1 and stop is always true,
-            // so the call returns false and at most one row is handled per Run.
+            // Once a row has been loaded, CurrentDataRow is no longer -1 and only Esc ends the
+            // loop here, so every matching row is handled.
             if (this.executionControl.CurrentDataRow != -1)
             {
                 if (stop)

@@ -153,11 +153,11 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
         executionControl.DisableKeys = true;
 
         bool Result;
-        bool Continue = true;
+        bool Continue = false;
 
         Continue = Continue || Keyboard.PoolEscKey();
 
-        // After the first row, the step stops here as soon as the stop check succeeds.
+        // After the first row, the step stops here only on Esc.
         if (executionControl.CurrentDataRow != -1)
         {
           if (Continue)
