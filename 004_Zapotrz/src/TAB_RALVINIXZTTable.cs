@@ -659,7 +659,6 @@ namespace Zapotrz {
 				this.MouseWheel += new MouseEventHandler(TAB_RALVINIXZTTable_Wheel);
 				this.ResumeLayout(false);
 				this.PerformLayout();
-				this.SuspendLayout();
 			}
 		}
 	}

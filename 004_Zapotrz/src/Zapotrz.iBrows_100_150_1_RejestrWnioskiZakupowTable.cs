@@ -2607,7 +2607,6 @@ this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataS
 this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_RejestrWnioskiZakupowTable_Wheel);
 this.ResumeLayout(false);
 this.PerformLayout();
-this.SuspendLayout();
 } // InitializeComponent
 
 public Zapotrz.Model.TableRejestrWnioskiZakupowe tableRejestrWnioskiZakupowe = new Zapotrz.Model.TableRejestrWnioskiZakupowe();

@@ -1001,7 +1001,6 @@ namespace Zapotrz.Browse_MELVONIA_SRoAs
       this.MouseWheel += new MouseEventHandler( Przegladaj_MELVONIA_SRoAsTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

@@ -1390,7 +1390,6 @@ namespace Zapotrz.Browse_Wykaz_analityk
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Wykaz_analitykTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}	
 	}
 }

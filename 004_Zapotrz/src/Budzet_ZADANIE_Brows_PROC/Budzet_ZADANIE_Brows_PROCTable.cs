@@ -1383,7 +1383,6 @@ namespace Zapotrz.Budzet_ZADANIE_Brows_PROC
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		} 
 
 	}

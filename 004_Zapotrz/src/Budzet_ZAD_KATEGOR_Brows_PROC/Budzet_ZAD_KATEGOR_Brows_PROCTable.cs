@@ -1586,7 +1586,6 @@ namespace Zapotrz.Budzet_ZAD_KATEGOR_Brows_PROC
 			base.MouseWheel += Budzet_ZAD_KATEGOR_Brows_PROCTable_Wheel;
 			ResumeLayout(performLayout: false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

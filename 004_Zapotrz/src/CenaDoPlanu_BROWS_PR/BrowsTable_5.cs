@@ -994,7 +994,6 @@ namespace Zapotrz.CenaDoPlanu_BROWS_PR
 			
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 	#line default

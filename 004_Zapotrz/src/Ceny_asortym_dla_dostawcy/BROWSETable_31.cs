@@ -1303,7 +1303,6 @@ namespace Zapotrz.Ceny_asortym_dla_dostawcy
             this.MouseWheel += new MouseEventHandler(this.BROWSETable_31_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
         }
         #endregion

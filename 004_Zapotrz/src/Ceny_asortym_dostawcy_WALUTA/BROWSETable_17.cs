@@ -1303,7 +1303,6 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA
             this.MouseWheel += new MouseEventHandler(this.BROWSETable_17_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
         }
         #endregion

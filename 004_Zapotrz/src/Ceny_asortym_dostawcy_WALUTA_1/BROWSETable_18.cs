@@ -1413,7 +1413,6 @@ public class BROWSETable_18 : System.Windows.Forms.UserControl
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BROWSETable_18_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-		    this.SuspendLayout();
 		}
 	}
 }

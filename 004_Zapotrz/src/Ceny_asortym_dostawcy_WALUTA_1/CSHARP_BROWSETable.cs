@@ -1413,7 +1413,6 @@ public class CSHARP_BROWSETable : System.Windows.Forms.UserControl
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.CSHARP_BROWSETable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-		    this.SuspendLayout();
 		}
 	}
 }

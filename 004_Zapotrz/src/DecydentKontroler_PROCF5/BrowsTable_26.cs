@@ -623,7 +623,6 @@ public class BrowsTable_26 : System.Windows.Forms.UserControl {
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_26_Wheel);
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
     }
 }
 }

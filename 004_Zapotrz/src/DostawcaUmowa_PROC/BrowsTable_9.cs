@@ -677,7 +677,6 @@ public virtual void UnregisterUpdateHandlers()
 		this.MouseWheel += new MouseEventHandler(BrowsTable_9_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 	#endregion
 }

@@ -980,7 +980,6 @@ namespace Zapotrz.DostawcaUmowa_PROC
       MouseWheel += new MouseEventHandler(UMOWYTable_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      SuspendLayout();
     }
   }
 

@@ -2188,7 +2188,6 @@ namespace Zapotrz.DostawcyDoZap_PROC
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_21_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -900,7 +900,6 @@ namespace Zapotrz.Dostawy_MILATRO {
       MouseWheel += new MouseEventHandler(BrakiTable_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      SuspendLayout();
     }
   }
 }

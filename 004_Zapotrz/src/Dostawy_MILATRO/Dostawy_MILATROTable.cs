@@ -1993,7 +1993,6 @@ namespace Zapotrz.Dostawy_MILATRO {
             this.MouseWheel += new global::System.Windows.Forms.MouseEventHandler(this.Dostawy_MILATROTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }

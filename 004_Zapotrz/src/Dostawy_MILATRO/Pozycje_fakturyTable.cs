@@ -962,7 +962,6 @@ namespace Zapotrz.Dostawy_MILATRO
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Pozycje_fakturyTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

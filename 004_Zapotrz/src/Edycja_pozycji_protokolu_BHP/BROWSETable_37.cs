@@ -744,7 +744,6 @@ namespace Zapotrz.Edycja_pozycji_protokolu_BHP
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BROWSETable_37_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -976,7 +976,6 @@ public class Browse_walutTable : System.Windows.Forms.UserControl
         this.MouseWheel += Browse_walutTable_Wheel;
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
     }
 
 }

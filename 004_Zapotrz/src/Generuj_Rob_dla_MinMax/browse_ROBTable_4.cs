@@ -337,7 +337,6 @@ namespace Zapotrz.Generuj_Rob_dla_MinMax
             this.MouseWheel += new MouseEventHandler(this.browse_ROBTable_4_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         private bool Locate()

@@ -510,7 +510,6 @@ public class BrowseTable_22 : UserControl
     this.MouseWheel += new MouseEventHandler(BrowseTable_22_Wheel);
     this.ResumeLayout(false);
     this.PerformLayout();
-    this.SuspendLayout();
   }
 }
 }

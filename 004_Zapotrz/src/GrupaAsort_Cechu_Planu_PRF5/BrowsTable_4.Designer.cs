@@ -195,7 +195,6 @@ namespace Zapotrz.GrupaAsort_Cechu_Planu_PRF5
             this.MouseWheel += new MouseEventHandler(BrowsTable_4_Wheel);
             this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

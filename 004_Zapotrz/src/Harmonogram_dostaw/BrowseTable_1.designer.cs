@@ -187,7 +187,6 @@ namespace Zapotrz.Harmonogram_dostaw
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_1_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -553,7 +553,6 @@ parentTask.executionControl.ClearSearchableValues();
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.HelpDostawcyZRoboczegoTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
 
         

@@ -580,7 +580,6 @@ namespace Zapotrz.Help_na_slowa_PRAC
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

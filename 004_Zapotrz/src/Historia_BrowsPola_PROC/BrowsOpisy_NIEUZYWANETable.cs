@@ -610,7 +610,6 @@ namespace Zapotrz.Historia_BrowsPola_PROC
             MouseWheel += new MouseEventHandler(BrowsOpisy_NIEUZYWANETable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

@@ -988,7 +988,6 @@ namespace Zapotrz.Historia_BrowsPola_PROC {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_33_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

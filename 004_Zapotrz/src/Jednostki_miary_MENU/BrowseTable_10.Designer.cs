@@ -108,7 +108,6 @@ namespace Zapotrz.Jednostki_miary_MENU {
       this.MouseWheel += new MouseEventHandler(BrowseTable_10_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

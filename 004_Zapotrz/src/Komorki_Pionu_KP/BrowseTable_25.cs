@@ -774,7 +774,6 @@ namespace Zapotrz.Komorki_Pionu_KP
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_25_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 			}
 		}

@@ -788,7 +788,6 @@ namespace Zapotrz.Kontrola_CEN_PROC
          MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowsTable_27_Wheel);
          ResumeLayout(false);
          PerformLayout();
-         SuspendLayout();
       }
    }
 }

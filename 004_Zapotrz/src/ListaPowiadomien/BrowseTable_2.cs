@@ -453,7 +453,6 @@ namespace Zapotrz.ListaPowiadomien
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowseTable_2_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

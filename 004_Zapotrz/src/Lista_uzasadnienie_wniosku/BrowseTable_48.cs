@@ -373,7 +373,6 @@ namespace Zapotrz.Lista_uzasadnienie_wniosku {
       MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowseTable_48_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      SuspendLayout();
     }
   }
 }

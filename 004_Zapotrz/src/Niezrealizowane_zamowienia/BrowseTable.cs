@@ -667,7 +667,6 @@ namespace Zapotrz.Niezrealizowane_zamowienia
     //@auto-generated
     this.ResumeLayout(false);
     this.PerformLayout();
-      this.SuspendLayout();
 		}
 	}
 }

@@ -1877,7 +1877,6 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowsTable_34_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

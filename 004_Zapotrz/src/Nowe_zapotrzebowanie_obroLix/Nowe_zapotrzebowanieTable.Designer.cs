@@ -363,7 +363,6 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
          this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Nowe_zapotrzebowanieTable_Wheel);
          this.ResumeLayout(false);
          this.PerformLayout();
-         this.SuspendLayout();
       }
    }
    #endregion // Table Designer

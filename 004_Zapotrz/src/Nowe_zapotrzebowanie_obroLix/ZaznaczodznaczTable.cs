@@ -416,7 +416,6 @@ namespace Zapotrz.Nowe_zapotrzebowanie_obroLix
             this.Controls.Add(this.LabelSymbol_indeksu);this.Controls.Add(this.LabelNazwa);this.Controls.Add(this.LabelTermin_realizacji);this.Controls.Add(this.LabelIlosc);this.Controls.Add(this.LabelWartosc_planowana);this.Controls.Add(this.DataPanel);this.DataPanel.Controls.Add(this.DataScroll);this.Location = new System.Drawing.Point(20,39);this.Size = new System.Drawing.Size(770,468);this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ZaznaczodznaczTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 }
     }
 }

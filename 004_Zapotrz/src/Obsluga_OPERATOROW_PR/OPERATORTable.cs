@@ -487,7 +487,6 @@ namespace Zapotrz.Obsluga_OPERATOROW_PR
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.OPERATORTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -823,7 +823,6 @@ namespace Zapotrz.OsUpowaz_OPERATORPlan_F5
             this.MouseWheel += new MouseEventHandler(OsUpowaz_OPERATORPlan_F5Table_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         #endregion

@@ -1009,7 +1009,6 @@ namespace Zapotrz.PlanFOperat_Brows_MILATRO
          this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.PlanFOperat_Brows_MILATROTable_Wheel);
          this.ResumeLayout(false);
          this.PerformLayout();
-         this.SuspendLayout();
       }
    }
 }

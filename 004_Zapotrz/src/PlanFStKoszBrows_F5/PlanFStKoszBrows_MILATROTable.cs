@@ -533,7 +533,6 @@ using System.Data;
 				this.MouseWheel += new System.Windows.Forms.MouseEventHandler(PlanFStKoszBrows_MILATROTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}

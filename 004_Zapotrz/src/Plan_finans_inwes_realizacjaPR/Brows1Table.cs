@@ -861,7 +861,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
       this.MouseWheel += new MouseEventHandler(this.Brows1Table_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

@@ -855,7 +855,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
       this.MouseWheel += new MouseEventHandler(this.Brows2Table_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

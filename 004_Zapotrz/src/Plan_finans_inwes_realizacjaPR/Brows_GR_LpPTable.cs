@@ -862,7 +862,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR {
             MouseWheel+=Brows_GR_LpPTable_Wheel;
             ResumeLayout(false);
             PerformLayout();
-            SuspendLayout();
         }
         
         public TableROB_Ogolny_z_Typem tableROB_Ogolny_z_Typem=new TableROB_Ogolny_z_Typem();

@@ -849,7 +849,6 @@ public event EventHandler eventUpdate_v_Jest_grupa;
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Brows_GR_LpPTable_1_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
 
     }
     #endregion

@@ -859,7 +859,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Brows_GR_MCTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         public KMPRuntime.UI.WideLabel LabelGrupa;

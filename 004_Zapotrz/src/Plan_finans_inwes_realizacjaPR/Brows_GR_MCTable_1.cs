@@ -914,7 +914,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
             this.Size = new Size(766, 302);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

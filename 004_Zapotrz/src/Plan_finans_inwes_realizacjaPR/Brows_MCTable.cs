@@ -733,7 +733,6 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Brows_MCTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}

@@ -485,7 +485,6 @@ public TableHandler tableHandler;
 			this.Location = new System.Drawing.Point(10, 13);
 			this.Size = new System.Drawing.Size(332, 140);this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Plan_finansowy_F5Table_Wheel);
 			this.ResumeLayout(false);this.PerformLayout();
-			this.SuspendLayout();
 					}
 		#endregion
 		

@@ -622,7 +622,6 @@ namespace Zapotrz.Plan_finansowy_PRF5_wer2 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_2_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

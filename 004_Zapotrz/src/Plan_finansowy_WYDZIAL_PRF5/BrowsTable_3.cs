@@ -1019,7 +1019,6 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_PRF5
 			this.MouseWheel += new MouseEventHandler(this.BrowsTable_3_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 		
 

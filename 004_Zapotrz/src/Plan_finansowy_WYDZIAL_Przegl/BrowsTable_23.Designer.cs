@@ -845,7 +845,6 @@ namespace Zapotrz.Plan_finansowy_WYDZIAL_Przegl {
    this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowsTable_23_Wheel);
    this.ResumeLayout(false);
    this.PerformLayout();
-   this.SuspendLayout();
   }
  }
 }

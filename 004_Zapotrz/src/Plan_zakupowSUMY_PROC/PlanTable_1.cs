@@ -1124,7 +1124,6 @@ namespace Zapotrz.Plan_zakupowSUMY_PROC
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.PlanTable_1_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
 
     #endregion

@@ -964,7 +964,6 @@ namespace Zapotrz.Plan_zakupow_F5 {
 			this.MouseWheel += new MouseEventHandler(this.BrowsTable_36_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -295,7 +295,6 @@ namespace Zapotrz.Plan_zakupow_F5_PlanFin
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -295,7 +295,6 @@ namespace Zapotrz.Plan_zakupow_F5_PlanFinPozost
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

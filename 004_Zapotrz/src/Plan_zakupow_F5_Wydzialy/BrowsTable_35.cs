@@ -988,7 +988,6 @@ namespace Zapotrz.Plan_zakupow_F5_Wydzialy
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_35_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

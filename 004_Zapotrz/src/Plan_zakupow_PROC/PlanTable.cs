@@ -1126,7 +1126,6 @@ namespace Zapotrz.Plan_zakupow_PROC
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.PlanTable_1_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
 
     #endregion

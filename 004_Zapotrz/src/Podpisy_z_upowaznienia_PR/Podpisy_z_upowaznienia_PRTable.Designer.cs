@@ -234,7 +234,6 @@ namespace Zapotrz.Podpisy_z_upowaznienia_PR
 
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

@@ -702,7 +702,6 @@ namespace Zapotrz.Powiadamianie_o_przyjeciu_OpPR
 			this.MouseWheel += new MouseEventHandler(BrowsTable_24_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

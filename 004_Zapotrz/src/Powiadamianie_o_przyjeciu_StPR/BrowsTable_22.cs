@@ -702,7 +702,6 @@ namespace Zapotrz.Powiadamianie_o_przyjeciu_StPR
 			this.MouseWheel += new MouseEventHandler(BrowsTable_22_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

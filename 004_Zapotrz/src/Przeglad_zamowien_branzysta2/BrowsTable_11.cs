@@ -581,7 +581,6 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2
 
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

@@ -634,7 +634,6 @@ namespace Zapotrz.Przeglad_zamowien_branzysta2
 			this.MouseWheel+= new System.Windows.Forms.MouseEventHandler(this.dostawcyTable_1_Wheel);	
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -2409,7 +2409,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BROWSE_ZAPOTTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

@@ -1161,7 +1161,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse2Table_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

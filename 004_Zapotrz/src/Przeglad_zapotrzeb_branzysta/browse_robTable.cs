@@ -806,7 +806,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 

@@ -813,7 +813,6 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.dostawcyTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1669,7 +1669,6 @@ namespace Zapotrz.Przegladanie_faktur_branzysta
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BROWSETable_16_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 			
 		}
 	}

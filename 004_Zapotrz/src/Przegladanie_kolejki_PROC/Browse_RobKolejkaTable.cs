@@ -1444,7 +1444,6 @@ namespace Zapotrz.Przegladanie_kolejki_PROC
 			this.MouseWheel += new MouseEventHandler(this.Browse_RobKolejkaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1288,7 +1288,6 @@ private void LoadTableRow26tableRejZapZalaczniki()
     this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BROWSETable_29_Wheel);
     this.ResumeLayout(false);
     this.PerformLayout();
-    this.SuspendLayout();
     }
 #endregion ADDED BY DESIGNER
   }

@@ -1425,7 +1425,6 @@ DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(DataScroll_Scro
 this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BROWSETable_34_Wheel);
 this.ResumeLayout(false);
 this.PerformLayout();
-this.SuspendLayout();
 }
 
 }

@@ -1293,7 +1293,6 @@ namespace Zapotrz.Przyj_do_realizacji_PROCPR
             this.MouseWheel += new MouseEventHandler(RejZapTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

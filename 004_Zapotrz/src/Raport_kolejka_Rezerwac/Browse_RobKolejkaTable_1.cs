@@ -1451,7 +1451,6 @@ namespace Zapotrz.Raport_kolejka_Rezerwac
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_RobKolejkaTable_1_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     } /* Method InitializeComponent */
 
     #endregion

@@ -900,7 +900,6 @@ namespace Zapotrz.Raport_nieodebranych_PROC
             MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_RobKolejkaTable_3_Wheel);
             ResumeLayout(false);
             PerformLayout();
-            SuspendLayout();
         }
     }
 }

@@ -1436,7 +1436,6 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
 			
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
         }
         #endregion
 	}

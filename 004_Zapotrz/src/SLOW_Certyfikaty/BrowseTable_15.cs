@@ -571,7 +571,6 @@ namespace Zapotrz.SLOW_Certyfikaty
             this.MouseWheel += new MouseEventHandler(BrowseTable_15_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
 

@@ -633,7 +633,6 @@ namespace Zapotrz.SLOW_Gr_asortymentow_MELVONIA {
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(SLOW_Gr_asortymentow_MELVONIATable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
 #endregion
   }

@@ -743,7 +743,6 @@ namespace Zapotrz.SLOW_Rejestry_tematyczne
         	this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_11_Wheel);
         	this.ResumeLayout(false);
         	this.PerformLayout();
-        	this.SuspendLayout();
         }
 	}
 }

@@ -677,7 +677,6 @@ namespace Zapotrz.SL_Adres_dostawy_F5PR
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_7_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 

@@ -923,7 +923,6 @@ namespace Zapotrz.SL_Zdarzen_PR
 				new System.Windows.Forms.MouseEventHandler(this.Obsl_SlownikaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 #endregion
 

@@ -707,7 +707,6 @@ namespace Zapotrz.SlownikGrupZBiorczMELVONIA_F5
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.SlownikGrupZBiorczMELVONIA_F5Table_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -483,7 +483,6 @@ public TableHandler tableHandler;
 			this.Location = new System.Drawing.Point(10, 13);
 			this.Size = new System.Drawing.Size(384, 325);this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_30_Wheel);
 			this.ResumeLayout(false);this.PerformLayout();
-			this.SuspendLayout();
 					}
 		#endregion
 		

@@ -1268,7 +1268,6 @@ RI_ANALITYKA.field_Konto_anal_ = parentTask.RI_ANALITYKA.Konto_anal_;
     this.MouseWheel += new MouseEventHandler(this.Ob_alitykTable_Wheel);
     this.ResumeLayout(false);
     this.PerformLayout();
-    this.SuspendLayout();
   }
 
 }

@@ -653,7 +653,6 @@ namespace Zapotrz.Stanowiska_Pracy_MENU
       MouseWheel += new MouseEventHandler(BrowseTable_43_Wheel);
       ResumeLayout(false);
       PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

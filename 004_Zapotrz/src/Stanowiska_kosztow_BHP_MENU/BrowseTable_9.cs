@@ -662,7 +662,6 @@ namespace Zapotrz.Stanowiska_kosztow_BHP_MENU
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowseTable_9_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            SuspendLayout();
         }
     }
 }

@@ -482,7 +482,6 @@ public TableHandler tableHandler;
 			this.Location = new System.Drawing.Point(10, 13);
 			this.Size = new System.Drawing.Size(578, 325);this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_20_Wheel);
 			this.ResumeLayout(false);this.PerformLayout();
-			this.SuspendLayout();
 					}
 		#endregion
 		

@@ -988,7 +988,6 @@ namespace Zapotrz.Stany_minimalne_maksymalne
             this.MouseWheel += new MouseEventHandler(this.Browse_ROB_Stany_min_maxTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1778,7 +1778,6 @@ namespace Zapotrz.StruktOrgBHP_MENU
 			MouseWheel += new MouseEventHandler(BrowseTable_26_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

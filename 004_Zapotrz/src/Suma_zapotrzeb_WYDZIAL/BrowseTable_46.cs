@@ -620,7 +620,6 @@ public class BrowseTable_46 : UserControl {
 		this.MouseWheel += new MouseEventHandler(this.BrowseTable_46_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 

@@ -586,7 +586,6 @@ namespace Zapotrz.TAB_Analityki_FK
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.TAB_Analityki_FKTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -99,7 +99,6 @@ namespace Zapotrz.TAB_Branze_operatora
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(TAB_Branze_operatoraTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

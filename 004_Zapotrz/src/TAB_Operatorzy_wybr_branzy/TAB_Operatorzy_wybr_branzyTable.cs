@@ -1033,7 +1033,6 @@ public class TAB_Operatorzy_wybr_branzyTable : UserControl
         MouseWheel += new MouseEventHandler(TAB_Operatorzy_wybr_branzyTable_Wheel);
         ResumeLayout(false);
         PerformLayout();
-        SuspendLayout();
     }
 
 }

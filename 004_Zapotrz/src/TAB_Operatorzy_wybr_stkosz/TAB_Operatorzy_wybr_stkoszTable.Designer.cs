@@ -734,7 +734,6 @@ namespace Zapotrz.TAB_Operatorzy_wybr_stkosz
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.TAB_Operatorzy_wybr_stkoszTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 }
 
 	}

@@ -913,7 +913,6 @@ namespace Zapotrz.TAB_Rejestry_operatora
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }

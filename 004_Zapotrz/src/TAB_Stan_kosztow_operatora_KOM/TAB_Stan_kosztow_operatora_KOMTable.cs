@@ -895,7 +895,6 @@ namespace Zapotrz.TAB_Stan_kosztow_operatora_KOM {
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(TAB_Stan_kosztow_operatora_KOMTable_Wheel);
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
     }
     #endregion
     }

@@ -1025,7 +1025,6 @@ namespace Zapotrz.TAB_Stanow_kosztow_operatora
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.TAB_Stanow_kosztow_operatoraTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -111,7 +111,6 @@ namespace Zapotrz.Tab_zamowienia_branzysty
           this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Tab_zamowienia_branzystyTable_Wheel);
           this.ResumeLayout(false);
           this.PerformLayout();
-          this.SuspendLayout();
         }
     }
 }

@@ -889,7 +889,6 @@ namespace Zapotrz.Tablica_OPERATOROW
 			this.MouseWheel += new MouseEventHandler(this.BrowseTable_4_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -580,7 +580,6 @@ public class BrowseTable_7 : System.Windows.Forms.UserControl {
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowseTable_7_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 	
 }

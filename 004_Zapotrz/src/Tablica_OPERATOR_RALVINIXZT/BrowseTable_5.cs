@@ -781,7 +781,6 @@ namespace Zapotrz.Tablica_OPERATOR_RALVINIXZT
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowseTable_5_Wheel);
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
 }
 
   }

@@ -720,7 +720,6 @@ namespace Zapotrz.Tablica_OPERATOR_SYMBREJ
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowseTable_6_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }

@@ -125,7 +125,6 @@ namespace Zapotrz.Tablica_PROCESOW_do_podpisu_PR
 			this.MouseWheel += new MouseEventHandler(BrowsTable_19_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1423,7 +1423,6 @@ namespace Zapotrz.Tw_Wykaz_ROB_Do_podpisu_PROC
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_OZT_NowyOgolnyZTyTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}

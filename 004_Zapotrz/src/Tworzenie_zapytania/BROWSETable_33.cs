@@ -1817,7 +1817,6 @@ namespace Zapotrz.Tworzenie_zapytania {
 			
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		
 		

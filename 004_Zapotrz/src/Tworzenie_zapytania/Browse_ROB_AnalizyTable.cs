@@ -1133,7 +1133,6 @@ public class Browse_ROB_AnalizyTable : UserControl {
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_AnalizyTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }

@@ -1001,7 +1001,6 @@ namespace Zapotrz.Tworzenie_zapytania
 			MouseWheel += new System.Windows.Forms.MouseEventHandler( this.Browse_ROB_AnalizyTable_1_Wheel );
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 		}
 	}
 }

@@ -975,7 +975,6 @@ namespace Zapotrz.UmowaOkresy_PROC
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BrowsTable_29_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }

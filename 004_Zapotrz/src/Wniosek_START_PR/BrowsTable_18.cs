@@ -1227,7 +1227,6 @@ namespace Zapotrz.Wniosek_START_PR
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_18_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
         

@@ -540,7 +540,6 @@ namespace Zapotrz.Wniosek_o_dopisanie_indeksu_PR {
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_40_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

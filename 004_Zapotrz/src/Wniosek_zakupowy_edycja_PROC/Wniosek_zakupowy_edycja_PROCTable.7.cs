@@ -248,7 +248,6 @@ namespace Zapotrz.Wniosek_zakupowy_edycja_PROC
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Wniosek_zakupowy_edycja_PROCTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 
 		} // --- InitializeComponent() --- //

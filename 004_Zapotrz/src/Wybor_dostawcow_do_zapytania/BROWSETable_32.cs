@@ -1073,7 +1073,6 @@ namespace Zapotrz.Wybor_dostawcow_do_zapytania
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(BROWSETable_32_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 		}
 	}
 }

@@ -2190,7 +2190,6 @@ namespace Zapotrz.Wydruk_tworzenie_zapytania_MAG
 			MouseWheel += new MouseEventHandler(Browse_ROB_ZapotrzebowaniaTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

@@ -913,7 +913,6 @@ namespace Zapotrz.Wydrukuj_dane_MinMax
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ROB_Stany_min_maxTable_1_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1014,7 +1014,6 @@ private void InitializeComponent()
 
 	this.ResumeLayout(false);
 	this.PerformLayout();
-	this.SuspendLayout();
 }
 }
 }

@@ -577,7 +577,6 @@ namespace Zapotrz.Wykaz_PZ_dla_indeksu_MELVONIA_PROC
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.TransakcjeTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		System.Windows.Forms.Label borderLabel28;
 		System.Windows.Forms.Label borderLabel29;

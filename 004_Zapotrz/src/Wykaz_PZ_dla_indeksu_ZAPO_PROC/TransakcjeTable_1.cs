@@ -1038,7 +1038,6 @@ namespace Zapotrz.Wykaz_PZ_dla_indeksu_ZAPO_PROC
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.TransakcjeTable_1_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
       }
    }
 }

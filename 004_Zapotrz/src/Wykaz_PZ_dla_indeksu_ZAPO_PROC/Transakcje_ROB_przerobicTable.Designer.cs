@@ -1142,7 +1142,6 @@ namespace Zapotrz.Wykaz_PZ_dla_indeksu_ZAPO_PROC
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Transakcje_ROB_przerobicTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}

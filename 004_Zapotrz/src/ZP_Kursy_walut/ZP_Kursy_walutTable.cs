@@ -742,7 +742,6 @@ public event EventHandler eventUpdate_v_sa_rek {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.ZP_Kursy_walutTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 }// class ZP_Kursy_walutTable
 }// ZP_Kursy_walut

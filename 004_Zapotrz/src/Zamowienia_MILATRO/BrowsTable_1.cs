@@ -1300,7 +1300,6 @@ namespace Zapotrz.Zamowienia_MILATRO {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_1_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

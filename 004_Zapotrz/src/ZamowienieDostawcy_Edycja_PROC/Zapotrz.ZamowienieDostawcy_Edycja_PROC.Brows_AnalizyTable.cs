@@ -1466,7 +1466,6 @@ namespace Zapotrz.ZamowienieDostawcy_Edycja_PROC {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Brows_AnalizyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1129,7 +1129,6 @@ namespace Zapotrz.Zamykanie_analizy {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BROWSETable_30_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         private System.Windows.Forms.Label borderLabel19;

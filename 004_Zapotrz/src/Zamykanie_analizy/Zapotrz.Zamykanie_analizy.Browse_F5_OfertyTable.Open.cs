@@ -692,7 +692,6 @@ public class Browse_F5_OfertyTable : System.Windows.Forms.UserControl {
     this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_F5_OfertyTable_Wheel);
     this.ResumeLayout(false);
     this.PerformLayout();
-    this.SuspendLayout();
   }
   #endregion
 }

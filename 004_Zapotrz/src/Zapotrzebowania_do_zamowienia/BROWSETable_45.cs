@@ -757,7 +757,6 @@ namespace Zapotrz.Zapotrzebowania_do_zamowienia
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BROWSETable_45_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1671,7 +1671,6 @@ namespace Zapotrz.Zatwierdzanie_faktury_2014
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BROWSETable_38_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 			
 		}
 	}

@@ -435,7 +435,6 @@ namespace Zapotrz.iArchiwum_obs_STARTOWY_PROC
 			// Custom initialization
 			this.ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();		
 		} // InitializeComponent
 
 		#endregion CONTROLS INITIALIZATION

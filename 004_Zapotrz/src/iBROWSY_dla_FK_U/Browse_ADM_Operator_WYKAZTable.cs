@@ -985,7 +985,6 @@ this.parentTask.executionControl.AddSearchableValue(new KMPRuntime.Flow.Executio
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ADM_Operator_WYKAZTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

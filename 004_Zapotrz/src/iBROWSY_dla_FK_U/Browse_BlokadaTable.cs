@@ -787,7 +787,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 		#endregion

@@ -1427,7 +1427,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1118,7 +1118,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Wykaz_analitykTable_1_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 	}

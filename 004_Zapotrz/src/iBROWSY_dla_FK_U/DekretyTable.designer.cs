@@ -630,7 +630,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.DekretyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -936,7 +936,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Import_SL_analTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		public virtual void UnregisterUpdateHandlers()
 		{

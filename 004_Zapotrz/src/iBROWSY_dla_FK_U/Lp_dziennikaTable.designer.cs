@@ -875,7 +875,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Lp_dziennikaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
         }
         #endregion
 	}

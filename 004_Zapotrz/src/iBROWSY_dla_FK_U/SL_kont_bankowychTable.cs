@@ -427,7 +427,6 @@ public class SL_kont_bankowychTable : System.Windows.Forms.UserControl {
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.SL_kont_bankowychTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 

@@ -470,7 +470,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 						this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Tabela_VATTable_Wheel);
 						this.ResumeLayout(false);
 						this.PerformLayout();
-						this.SuspendLayout();
     }
     #endregion
   }

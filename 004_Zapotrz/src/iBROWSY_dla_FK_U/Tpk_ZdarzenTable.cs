@@ -1466,7 +1466,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Tpk_ZdarzenTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 #endregion
 	}

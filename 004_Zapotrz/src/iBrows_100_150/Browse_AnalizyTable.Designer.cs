@@ -734,7 +734,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_AnalizyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

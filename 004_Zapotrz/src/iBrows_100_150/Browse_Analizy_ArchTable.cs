@@ -1320,7 +1320,6 @@ namespace Zapotrz.iBrows_100_150
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Analizy_ArchTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();	
-			this.SuspendLayout();
 		}
 		#endregion
 	}

@@ -595,7 +595,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ArchZpTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 		}
 		#endregion
     }

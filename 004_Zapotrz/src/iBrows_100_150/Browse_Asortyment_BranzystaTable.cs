@@ -462,7 +462,6 @@ public class Browse_Asortyment_BranzystaTable : UserControl {
     // 
     this.ResumeLayout(false);
     this.PerformLayout();
-    this.SuspendLayout();
   }
 }
 

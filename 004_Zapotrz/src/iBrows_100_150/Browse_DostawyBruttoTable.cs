@@ -2466,7 +2466,6 @@ namespace Zapotrz.iBrows_100_150
 			base.MouseWheel += new MouseEventHandler(Browse_DostawyBruttoTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

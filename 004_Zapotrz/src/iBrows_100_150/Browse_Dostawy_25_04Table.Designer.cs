@@ -788,7 +788,6 @@ namespace Zapotrz.iBrows_100_150
       this.MouseWheel += new MouseEventHandler(Browse_Dostawy_25_04Table_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      SuspendLayout();
     }
   }
 }

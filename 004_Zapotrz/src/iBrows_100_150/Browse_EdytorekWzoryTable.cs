@@ -1147,7 +1147,6 @@ namespace Zapotrz.iBrows_100_150
 			
 			this.ResumeLayout(false);
 			this.PerformLayout();
-		    this.SuspendLayout();
 		}
 	}
 }

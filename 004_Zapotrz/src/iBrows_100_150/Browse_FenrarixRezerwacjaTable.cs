@@ -2053,7 +2053,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new MouseEventHandler(this.Browse_FenrarixRezerwacjaTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

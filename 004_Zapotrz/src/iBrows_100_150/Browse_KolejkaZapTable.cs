@@ -1128,7 +1128,6 @@ namespace Zapotrz.iBrows_100_150
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_KolejkaZapTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

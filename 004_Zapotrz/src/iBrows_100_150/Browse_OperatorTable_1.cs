@@ -621,7 +621,6 @@ namespace Zapotrz.iBrows_100_150
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion /* InitializeComponent */
 	}

@@ -892,7 +892,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new MouseEventHandler(this.Browse_ParametryTable_2_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         #endregion

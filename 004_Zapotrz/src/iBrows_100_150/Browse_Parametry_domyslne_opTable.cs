@@ -481,7 +481,6 @@ namespace Zapotrz.iBrows_100_150
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Parametry_domyslne_opTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

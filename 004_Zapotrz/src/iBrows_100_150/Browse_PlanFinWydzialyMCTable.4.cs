@@ -2298,7 +2298,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_PlanFinWydzialyMCTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -2175,7 +2175,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_PlanFinansowyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

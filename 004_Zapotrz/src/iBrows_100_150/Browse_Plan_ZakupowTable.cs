@@ -1000,7 +1000,6 @@ namespace Zapotrz.iBrows_100_150
 			this.MouseWheel += new MouseEventHandler(this.Browse_Plan_ZakupowTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}

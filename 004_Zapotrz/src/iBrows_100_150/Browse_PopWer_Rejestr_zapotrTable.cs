@@ -2172,7 +2172,6 @@ namespace Zapotrz.iBrows_100_150 {
       MouseWheel += Browse_PopWer_Rejestr_zapotrTable_Wheel;
       ResumeLayout( false );
       PerformLayout();
-      SuspendLayout();
     }
     #endregion
   }

@@ -971,7 +971,6 @@ namespace Zapotrz.iBrows_100_150
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_RapOdbZapTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -2806,7 +2806,6 @@ namespace Zapotrz.iBrows_100_150 {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_RejWnioskiZakupoweHisTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -2533,7 +2533,6 @@ namespace Zapotrz.iBrows_100_150
 			this.MouseWheel += new MouseEventHandler(Browse_Rejestr_zapotrzeb_ArcTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

@@ -2193,7 +2193,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_Rejestr_zapotrzebowanTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1550,7 +1550,6 @@ namespace Zapotrz.iBrows_100_150 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Rejestr_zmian_w_dostaTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1680,7 +1680,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler( Browse_RejzapDostawcaSugerowTable_Wheel );
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
     }
     }
 }

@@ -685,7 +685,6 @@ namespace Zapotrz.iBrows_100_150 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_SLOW_CertyfikatyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -642,7 +642,6 @@ namespace Zapotrz.iBrows_100_150 {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_SLOW_MiejsceDostawyTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

@@ -1713,7 +1713,6 @@ public class Browse_TablicaProcesowUserTable : UserControl
 	  this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_TablicaProcesowUserTable_Wheel);
 	  this.ResumeLayout(false);
 	  this.PerformLayout();
-	  this.SuspendLayout();
   }
 }
 

@@ -1386,7 +1386,6 @@ namespace Zapotrz.iBrows_100_150
             this.MouseWheel += new MouseEventHandler(this.Browse_TranZapTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
 
         }
 

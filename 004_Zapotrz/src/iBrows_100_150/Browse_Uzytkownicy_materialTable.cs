@@ -970,7 +970,6 @@ namespace Zapotrz.iBrows_100_150
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Uzytkownicy_materialTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 
 	}

@@ -605,7 +605,6 @@ private void RegisterSearchableControls()
 
    this.ResumeLayout(false);
    this.PerformLayout();
-   this.SuspendLayout();
 
   }
   #endregion

@@ -1541,7 +1541,6 @@ namespace Zapotrz.iBrows_151_164
 			MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_AnalizyOfertyTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			base.SuspendLayout();
 		}
 	}
 }

@@ -644,7 +644,6 @@ namespace Zapotrz.iBrows_151_164
             this.MouseWheel += new MouseEventHandler(this.Browse_HistoriaZmianTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
     }

@@ -549,7 +549,6 @@ public class Browse_PanstwaTable : System.Windows.Forms.UserControl {
 			
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		
 		public WideLabel LabelSyKraj;

@@ -814,7 +814,6 @@ namespace Zapotrz.iBrows_151_164 {
 	        MouseWheel += new MouseEventHandler(Browse_UpowaznieniDoPodpisuTable_Wheel);
 	        ResumeLayout(false);
 	        PerformLayout();
-	        SuspendLayout();
         }
     }
 }

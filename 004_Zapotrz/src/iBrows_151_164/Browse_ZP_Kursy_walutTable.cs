@@ -603,7 +603,6 @@ namespace Zapotrz.iBrows_151_164
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ZP_Kursy_walutTable_Wheel);
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
     }
   }
 }

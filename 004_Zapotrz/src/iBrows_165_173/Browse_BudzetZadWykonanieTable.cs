@@ -2195,7 +2195,6 @@ namespace Zapotrz.iBrows_165_173
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_BudzetZadWykonanieTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1909,7 +1909,6 @@ namespace Zapotrz.iBrows_165_173
       this.MouseWheel += new MouseEventHandler(this.Browse_RejZapWspolnicyZakupuTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
     #endregion
 

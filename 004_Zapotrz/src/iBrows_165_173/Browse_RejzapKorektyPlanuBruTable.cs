@@ -1864,7 +1864,6 @@ namespace Zapotrz.iBrows_165_173
 
             ResumeLayout(false);
             PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

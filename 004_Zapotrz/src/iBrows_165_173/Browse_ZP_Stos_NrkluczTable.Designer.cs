@@ -569,7 +569,6 @@ namespace Zapotrz.iBrows_165_173
             this.DataPanel.Controls.Add(this.DataScroll);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         #endregion

@@ -1284,7 +1284,6 @@ this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataS
 this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ZmianaStrDostawyTable_Wheel);
 this.ResumeLayout(false);
  this.PerformLayout();
-this.SuspendLayout();
 
 }
     }

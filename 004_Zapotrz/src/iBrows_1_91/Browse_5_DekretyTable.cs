@@ -2017,7 +2017,6 @@ namespace Zapotrz.iBrows_1_91
 			MouseWheel += new MouseEventHandler( Browse_5_DekretyTable_Wheel );
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

@@ -1068,7 +1068,6 @@ namespace Zapotrz.iBrows_1_91 {
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_5_KdekTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
 
 

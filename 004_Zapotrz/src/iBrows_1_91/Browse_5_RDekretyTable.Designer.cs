@@ -2455,7 +2455,6 @@ namespace Zapotrz.iBrows_1_91
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_5_RDekretyTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         #endregion

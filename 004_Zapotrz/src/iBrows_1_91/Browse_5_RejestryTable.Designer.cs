@@ -1772,7 +1772,6 @@ namespace Zapotrz.iBrows_1_91
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler( this.Browse_5_RejestryTable_Wheel );
 			this.ResumeLayout( false );
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

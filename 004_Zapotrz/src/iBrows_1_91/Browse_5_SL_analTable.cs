@@ -2152,7 +2152,6 @@ namespace Zapotrz.iBrows_1_91
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_5_SL_analTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
   }
   }
 }

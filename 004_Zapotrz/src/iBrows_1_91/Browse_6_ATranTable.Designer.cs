@@ -1434,7 +1434,6 @@ namespace Zapotrz.iBrows_1_91
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_6_ATranTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

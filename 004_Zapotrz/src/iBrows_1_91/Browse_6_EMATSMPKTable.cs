@@ -1172,7 +1172,6 @@ namespace Zapotrz.iBrows_1_91
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_6_EMATSMPKTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 	#endregion Windows Form Designer generated code

@@ -2114,7 +2114,6 @@ namespace Zapotrz.iBrows_1_91
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_6_MELVONIA_RalviNixzMPKTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
 

@@ -1915,7 +1915,6 @@ public class Browse_6_MELVONIA_SZlecTable:
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_6_MELVONIA_SZlecTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 
 }

@@ -2524,7 +2524,6 @@ InitializeData();
 	this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_6_MELVONIA_TranTable_Wheel);
 	this.ResumeLayout(false);
 	this.PerformLayout();
-	this.SuspendLayout();
 }
   }
 }

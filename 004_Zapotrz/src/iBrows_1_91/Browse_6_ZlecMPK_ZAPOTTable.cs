@@ -2026,7 +2026,6 @@ namespace Zapotrz.iBrows_1_91
 			this.MouseWheel += new MouseEventHandler(Browse_6_ZlecMPK_ZAPOTTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

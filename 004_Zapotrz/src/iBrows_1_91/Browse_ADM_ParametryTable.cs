@@ -1777,7 +1777,6 @@ namespace Zapotrz.iBrows_1_91
             this.MouseWheel += new MouseEventHandler(this.Browse_ADM_ParametryTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

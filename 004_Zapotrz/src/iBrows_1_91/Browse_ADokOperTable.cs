@@ -2008,7 +2008,6 @@ this.DataScroll.Dock = System.Windows.Forms.DockStyle.Right;
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_ADokOperTable_Wheel);
          ResumeLayout(false);
             PerformLayout();
-         this.SuspendLayout();
 
             }
           #endregion

@@ -1606,7 +1606,6 @@ namespace Zapotrz.iBrows_1_91
             this.MouseWheel += new MouseEventHandler(Browse_Auto_Dek_Table_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 		#endregion
 

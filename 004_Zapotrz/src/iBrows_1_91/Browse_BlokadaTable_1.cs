@@ -1579,7 +1579,6 @@ namespace Zapotrz.iBrows_1_91
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_BlokadaTable_1_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
 
     #endregion

@@ -1075,7 +1075,6 @@ namespace Zapotrz.iBrows_1_91
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Def_pol_DRUKTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 		public TableHandler tableHandler;

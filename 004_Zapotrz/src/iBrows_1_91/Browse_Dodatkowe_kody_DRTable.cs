@@ -2474,7 +2474,6 @@ namespace Zapotrz.iBrows_1_91
    this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Dodatkowe_kody_DRTable_Wheel);
    this.ResumeLayout(false);
    this.PerformLayout();
-   this.SuspendLayout();
   }
  }
 }

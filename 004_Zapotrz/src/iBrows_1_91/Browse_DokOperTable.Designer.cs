@@ -1794,7 +1794,6 @@ namespace Zapotrz.iBrows_1_91
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_DokOperTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1005,7 +1005,6 @@ this.parentTask.executionControl.AddSearchableValue(new ExecutionControl.SearchV
 			this.MouseWheel += new MouseEventHandler(this.Browse_FENRARIXMiMaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		////////////////////////////////////////////////////////////////////////////////////////////////////////
 #endregion

@@ -877,7 +877,6 @@ namespace Zapotrz.iBrows_1_91
             base.MouseWheel += new MouseEventHandler(this.Browse_FENTERENMiMaTable_Wheel);
             base.ResumeLayout(false);
             base.PerformLayout();
-            base.SuspendLayout();
         }
     }
 }

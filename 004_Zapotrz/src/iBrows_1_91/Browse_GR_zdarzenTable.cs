@@ -1519,7 +1519,6 @@ namespace Zapotrz.iBrows_1_91 {
 		this.MouseWheel += Browse_GR_zdarzenTable_Wheel;
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	} //InitializeComponent
 
 	#endregion

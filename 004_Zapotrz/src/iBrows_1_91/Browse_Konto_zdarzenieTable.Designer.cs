@@ -889,7 +889,6 @@ namespace Zapotrz.iBrows_1_91
 			this.DataScroll.Scroll += new System.Windows.Forms.ScrollEventHandler(this.DataScroll_Scroll);
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Konto_zdarzenieTable_Wheel);
 			this.ResumeLayout(false); this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

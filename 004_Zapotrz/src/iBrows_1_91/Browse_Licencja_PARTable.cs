@@ -2079,7 +2079,6 @@ public class Browse_Licencja_PARTable : UserControl {
   this.MouseWheel += new MouseEventHandler(Browse_Licencja_PARTable_Wheel);
   this.ResumeLayout(false);
   this.PerformLayout();
-  this.SuspendLayout();
  } 
 }
 }

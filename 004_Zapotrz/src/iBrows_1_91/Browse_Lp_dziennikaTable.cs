@@ -799,7 +799,6 @@ namespace Zapotrz.iBrows_1_91 {
 			this.MouseWheel += new MouseEventHandler(Browse_Lp_dziennikaTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

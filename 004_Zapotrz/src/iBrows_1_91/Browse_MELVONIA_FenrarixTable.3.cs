@@ -1716,7 +1716,6 @@ namespace Zapotrz.iBrows_1_91 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_MELVONIA_FenrarixTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
         #endregion

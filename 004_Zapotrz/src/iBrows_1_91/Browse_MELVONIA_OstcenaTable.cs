@@ -733,6 +733,5 @@ public class Browse_MELVONIA_OstcenaTable  : UserControl
 	  this.MouseWheel += Browse_MELVONIA_OstcenaTable_Wheel;
 	  this.ResumeLayout(false); 
 	  this.PerformLayout();
-	  this.SuspendLayout();
 	}
 }}

@@ -2134,7 +2134,6 @@ namespace Zapotrz.iBrows_1_91
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler( this.Browse_MELVONIA_ParMelvoniaTable_Wheel );
 			this.ResumeLayout( false );
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -787,7 +787,6 @@ public class Browse_MELVONIA_SDokTable: UserControl
 		MouseWheel += new MouseEventHandler(Browse_MELVONIA_SDokTable_Wheel);
 		ResumeLayout(false);
 		PerformLayout();
-		SuspendLayout();
 	}
 }
 }

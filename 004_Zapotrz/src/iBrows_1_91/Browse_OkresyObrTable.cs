@@ -637,7 +637,6 @@ namespace Zapotrz.iBrows_1_91
 			MouseWheel += new MouseEventHandler(Browse_OkresyObrTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 		#endregion
 	}

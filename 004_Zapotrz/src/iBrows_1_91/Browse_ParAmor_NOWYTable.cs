@@ -861,7 +861,6 @@ namespace Zapotrz.iBrows_1_91{
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler( this.Browse_ParAmor_NOWYTable_Wheel );
             this.ResumeLayout( false );
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -504,7 +504,6 @@ namespace Zapotrz.iBrows_1_91 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_ParametryTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
 
     }

@@ -2069,7 +2069,6 @@ namespace Zapotrz.iBrows_1_91 {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Parametry_FIRMYTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 			
 
 		}

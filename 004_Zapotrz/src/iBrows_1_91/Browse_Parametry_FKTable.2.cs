@@ -844,7 +844,6 @@ namespace Zapotrz.iBrows_1_91 {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_Parametry_FKTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1565,7 +1565,6 @@ namespace Zapotrz.iBrows_1_91
 			MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_Parametry_GENERACJITable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

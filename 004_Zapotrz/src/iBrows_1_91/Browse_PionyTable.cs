@@ -737,7 +737,6 @@ namespace Zapotrz.iBrows_1_91 {
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_PionyTable_Wheel);
         this.ResumeLayout(false);
         this.PerformLayout();
-        this.SuspendLayout();
          }
            
      } // end of class

@@ -530,7 +530,6 @@ namespace Zapotrz.iBrows_1_91
           this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_RalvinixzBHPTable_Wheel);
           this.ResumeLayout(false);
           this.PerformLayout();
-          this.SuspendLayout();
         }
 
         private System.Windows.Forms.Label borderLabel39;

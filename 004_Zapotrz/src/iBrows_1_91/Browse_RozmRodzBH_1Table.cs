@@ -648,7 +648,6 @@ namespace Zapotrz.iBrows_1_91
 
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 	}
 }

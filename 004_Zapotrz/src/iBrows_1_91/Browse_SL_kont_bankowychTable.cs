@@ -590,7 +590,6 @@ namespace Zapotrz.iBrows_1_91
 
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }

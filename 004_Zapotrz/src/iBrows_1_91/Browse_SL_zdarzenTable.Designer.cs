@@ -732,7 +732,6 @@ namespace Zapotrz.iBrows_1_91
             this.MouseWheel += new MouseEventHandler(this.Browse_SL_zdarzenTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -462,7 +462,6 @@ public class Browse_STordevexBHTable : UserControl {
 		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_STordevexBHTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 }
 }

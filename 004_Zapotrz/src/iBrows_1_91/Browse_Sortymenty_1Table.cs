@@ -1041,7 +1041,6 @@ namespace Zapotrz.iBrows_1_91
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_Sortymenty_1Table_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 		//--- begin generated

@@ -716,7 +716,6 @@ public KMPRuntime.UI.WideLabel LabelNum3;
         this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_StanPracyBHPTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 
 		}
 	}

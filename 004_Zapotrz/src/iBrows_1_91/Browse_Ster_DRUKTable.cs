@@ -1125,7 +1125,6 @@ namespace Zapotrz.iBrows_1_91 {
 			this.MouseWheel += new MouseEventHandler (this.Browse_Ster_DRUKTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}

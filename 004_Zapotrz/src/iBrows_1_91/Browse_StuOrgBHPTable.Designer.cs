@@ -680,7 +680,6 @@ namespace Zapotrz.iBrows_1_91
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Browse_StuOrgBHPTable_Wheel);
 			ResumeLayout(false);
 			PerformLayout();
-			SuspendLayout();
 		}
 		public KMPRuntime.UI.WideLabel LabelOkres;
 		public KMPRuntime.UI.WideLabel LabelZaklad;

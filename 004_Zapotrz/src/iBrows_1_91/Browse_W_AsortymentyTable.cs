@@ -612,7 +612,6 @@ public class Browse_W_AsortymentyTable: System.Windows.Forms.UserControl
 		this.MouseWheel+=new System.Windows.Forms.MouseEventHandler(this.Browse_W_AsortymentyTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-		this.SuspendLayout();
 	}
 
 

@@ -139,7 +139,6 @@ namespace Zapotrz.iBrows_1_91
             base.MouseWheel += new MouseEventHandler(this.Browse_W_SlowaTable_Wheel);
             base.ResumeLayout(false);
             base.PerformLayout();
-            base.SuspendLayout();
         }
     }
 }

@@ -865,7 +865,6 @@ namespace Zapotrz.iBrows_1_91
 			this.MouseWheel += new MouseEventHandler(Browse_WydzMiMaTable_1_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-this.SuspendLayout();
 		}
 	}
 }

@@ -1516,7 +1516,6 @@ namespace Zapotrz.iBrows_1_91
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Browse_Wykaz_analitykTable_2_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

@@ -437,7 +437,6 @@ namespace Zapotrz.iDEF_Makro_PROC {
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.BrowsTable_39_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
     
     public DataEngine DataSourcetableMakro;

@@ -2252,7 +2252,6 @@ namespace Zapotrz.iExport_165_173
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Export_BudzetZadWykonanieTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
         #endregion
     }

@@ -1118,7 +1118,6 @@ namespace Zapotrz.iExport_165_173 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Export_Export_MDBTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

@@ -1655,7 +1655,6 @@ namespace Zapotrz.iExport_165_173 {
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Export_RejZapWspolnicyZakupuTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         } // end InitializeComponent()
     } // end class Export_RejZapWspolnicyZakupuTable
 } // end namespace Zapotrz.iExport_165_173

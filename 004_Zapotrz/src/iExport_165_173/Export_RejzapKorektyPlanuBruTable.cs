@@ -1800,7 +1800,6 @@ public class Export_RejzapKorektyPlanuBruTable:UserControl
 		this.MouseWheel+=new System.Windows.Forms.MouseEventHandler(this.Export_RejzapKorektyPlanuBruTable_Wheel);
 		this.ResumeLayout(false);
 		this.PerformLayout();
-        this.SuspendLayout();
     }
     #pragma warning restore 1591
 }

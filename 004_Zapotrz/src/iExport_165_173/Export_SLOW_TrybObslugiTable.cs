@@ -1102,7 +1102,6 @@ namespace Zapotrz.iExport_165_173
             MouseWheel += new MouseEventHandler(Export_SLOW_TrybObslugiTable_Wheel);
             ResumeLayout(false);
             PerformLayout();
-            SuspendLayout();
         }
 
 

@@ -718,7 +718,6 @@ namespace Zapotrz.iExport_165_173
 	
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 	
 			return;
 		}

@@ -1337,7 +1337,6 @@ namespace Zapotrz.iExport_165_173
 			base.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Export_ZmianaStrDostawyTable_Wheel);
 			base.ResumeLayout(false);
 			base.PerformLayout();
-			base.SuspendLayout();
 		}
 	}
 }

@@ -1062,7 +1062,6 @@ namespace Zapotrz.iImport_165_173
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Import_Export_MDBTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -1898,7 +1898,6 @@ namespace Zapotrz.iImport_165_173 {
 			this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Import_RejZapWspolnicyZakupuTable_Wheel);
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 		#endregion
 	}

@@ -1902,7 +1902,6 @@ namespace Zapotrz.iImport_165_173
       this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Import_RejzapKorektyPlanuBruTable_Wheel);
       this.ResumeLayout(false);
       this.PerformLayout();
-      this.SuspendLayout();
     }
   }
 }

@@ -1617,7 +1617,6 @@ namespace Zapotrz.iImport_165_173
 
 			this.ResumeLayout(false);
 			this.PerformLayout();
-			this.SuspendLayout();
 		}
 	}
 }

@@ -637,7 +637,6 @@ namespace Zapotrz.iImport_165_173
             this.MouseWheel += new System.Windows.Forms.MouseEventHandler(Import_ZP_Stos_NrkluczTable_Wheel);
             this.ResumeLayout(false);
             this.PerformLayout();
-            this.SuspendLayout();
         }
     }
 }

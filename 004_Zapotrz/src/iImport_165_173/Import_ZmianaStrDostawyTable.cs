@@ -1492,7 +1492,6 @@ namespace Zapotrz.iImport_165_173
     		this.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Import_ZmianaStrDostawyTable_Wheel);
     		this.ResumeLayout(false);
     		this.PerformLayout();
-			this.SuspendLayout();
     	}
     }
 }
