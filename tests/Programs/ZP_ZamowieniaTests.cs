@@ -241,5 +241,40 @@ namespace Zapotrz.Tests.Programs
             Assert.All(ordered, l => Assert.Equal(8, l.NrZamow));
             Assert.Equal(0, lines.Single(l => l.Dostawca.Konto_anal_ == 102).NrZamow);
         }
+
+        /// <summary>
+        /// The previous and the next order (Poprz_/Nast_NrZamowien_Branzysty, as PoprzNast_Zamowienie runs them) of order 7
+        /// are the nearest orders of a trade the operator has a right to (5 and 9, not 3 and 11), past those of another
+        /// trade (6 and 8).
+        /// </summary>
+        [Fact]
+        public void PreviousAndNextOrderPassTheOrdersOfATradeWithoutARight()
+        {
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.CreateTable();
+            rights.Operator.Operator = "JKOWAL";
+            rights.Branza = 2;
+            rights.Write();
+            foreach (var order in new[] { Tuple.Create(3, 2), Tuple.Create(5, 2), Tuple.Create(6, 9), Tuple.Create(8, 9), Tuple.Create(9, 2), Tuple.Create(11, 2) })
+            {
+                var line = new TableAnalizy();
+                line.CreateTable();
+                line.RokAnal.Rok = Year;
+                line.NrAnalizy = order.Item1;
+                line.SyMat = "MAT" + order.Item1;
+                line.Branza = order.Item2;
+                line.RokZamow.Rok = Year;
+                line.NrZamow = order.Item1;
+                line.StatusZamow = 2;
+                line.Write();
+            }
+            var previous = Zapotrz.Poprz_NrZamowien_Branzysty.Poprz_NrZamowien_Branzysty.Provide(null);
+            previous.Run("JKOWAL", Year, 7, 7, 0, true);
+            var next = Zapotrz.Nast_NrZamowien_Branzysty.Nast_NrZamowien_Branzysty.Provide(null);
+            next.Run("JKOWAL", Year, 7, 7, 0, true);
+
+            Assert.Equal(5, previous.v_R_NrZamow_poprzedni);
+            Assert.Equal(9, next.v_R_NrZamow_nastepny);
+        }
     }
 }
