@@ -477,6 +477,16 @@ namespace Zapotrz.Tablica_OPERATOROW
 				DataSource7tableParametry_domyslne_operatora = null;
 				DataSource13tableParametry_domyslne_operatora = null;
 				DataSourcetableOperator = parentTask.DataSourcetableOperator;
+				tableParametry_domyslne_operatoraLink7.SetFields("Operator,Stan,Symbol,Wartosc");
+				tableParametry_domyslne_operatoraLink7.CreateTable();
+				tableParametry_domyslne_operatoraLink7.SetWhereFilter("(Operator = @OperatorMin) AND (Stan = @StanMin) AND (Symbol = @SymbolMin)");
+				tableParametry_domyslne_operatoraLink7.SetOrder(tableParametry_domyslne_operatoraLink7.GetKey(1, true));
+				DataSource7tableParametry_domyslne_operatora = tableParametry_domyslne_operatoraLink7.GetSource();
+				tableParametry_domyslne_operatoraLink13.SetFields("Operator,Stan,Symbol,Wartosc");
+				tableParametry_domyslne_operatoraLink13.CreateTable();
+				tableParametry_domyslne_operatoraLink13.SetWhereFilter("(Operator = @OperatorMin) AND (Stan = @StanMin) AND (Symbol = @SymbolMin)");
+				tableParametry_domyslne_operatoraLink13.SetOrder(tableParametry_domyslne_operatoraLink13.GetKey(1, true));
+				DataSource13tableParametry_domyslne_operatora = tableParametry_domyslne_operatoraLink13.GetSource();
 				dbInit = false;
 			}
 			if (dataFilter == null)
