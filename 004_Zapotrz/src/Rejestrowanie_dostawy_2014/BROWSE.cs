@@ -1662,7 +1662,7 @@ namespace Zapotrz.Rejestrowanie_dostawy_2014
         // The product of year, month and number is above zero only if none of them is zero (for
         // positive values, all three set). For example, a month of 0 gives 0 and disables the
         // button.
-        ButtonAkceptowanie_faktury.Enabled = v_P_Tryb_edycjawyswietl && !parent.v_ANULOWANE_ZAMOWIENIE && parent.v_rok_PZ.Rok * parent.v_miesiac_PZ.Miesiac * parent.v_nr_PZ.NR_dokumentu_1 > 0 && !parent.tableDostawyBruttoLink142.Akceptacja;
+        ButtonAkceptowanie_faktury.Enabled = v_P_Tryb_edycjawyswietl && !parent.v_ANULOWANE_ZAMOWIENIE && (long)parent.v_rok_PZ.Rok * parent.v_miesiac_PZ.Miesiac * parent.v_nr_PZ.NR_dokumentu_1 > 0 && !parent.tableDostawyBruttoLink142.Akceptacja;
         // This runs on every binding pass, so the button stays hidden whatever Enabled says.
         ButtonAkceptowanie_faktury.Visible = false;
         // The delivery button also needs a line status below 9 and a lock flag below 2, so a flag
