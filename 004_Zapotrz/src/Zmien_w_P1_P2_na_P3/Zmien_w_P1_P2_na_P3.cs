@@ -209,7 +209,8 @@ namespace Zapotrz.Zmien_w_P1_P2_na_P3
             this.vNrZnaku = KMPRuntime.Lang.Strings.SIndexOf(this.POM_Tekst, this.PAR_zmieniany_znak);
             // A position above zero means the character was found. Zero is treated as not found,
             // and the splice below counts positions from 1.
-            this.v_JestZnak.Tak_Nie_P = this.vNrZnaku > 0;
+            // Replacing a character with itself changes nothing, so it is treated as not found.
+            this.v_JestZnak.Tak_Nie_P = this.vNrZnaku > 0 && this.PAR_na_znak != this.PAR_zmieniany_znak;
             
             if (this.v_JestZnak.Tak_Nie_P)
             {
