@@ -243,7 +243,7 @@ namespace Zapotrz._S_T_A_R_T_O_W_Y
             this.TaskCzytaj_linie.Run();
             this.TaskPisz_SKRYPT = Zapotrz._S_T_A_R_T_O_W_Y.Pisz_SKRYPT.Provide(this);
             this.TaskPisz_SKRYPT.Run();
-            KMPRuntime.Lang.External.ExternalProgramCall("chmod 777 " + ShellQuote(KMPRuntime.Lang.Strings.STrim(this.v_Plik_operator.Pelny_plik)), true);
+            KMPRuntime.Lang.External.ExternalProgramCall("chmod 755 " + ShellQuote(KMPRuntime.Lang.Strings.STrim(this.v_Plik_operator.Pelny_plik)), true);
         }
 
         public virtual void Run()
