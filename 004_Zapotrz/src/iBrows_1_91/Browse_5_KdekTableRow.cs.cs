@@ -106,11 +106,11 @@ namespace Zapotrz.iBrows_1_91
             this.Edittable_5_Kdek_RkZrDowod_Dowod.Link = _row.Col_Kdek_Dowod_RK;
             this.Edittable_5_Kdek_McDowRK_Miesiac.tabFrom = _TableRow.Edittable_5_Kdek_McDowRK_Miesiac.tabFrom;
             this.Edittable_5_Kdek_McDowRK_Miesiac.tabTo = _TableRow.Edittable_5_Kdek_McDowRK_Miesiac.tabTo;
-            this.Edittable_5_Kdek_McDowRK_Miesiac = (TextEditor)_TableRow.Edittable_5_Kdek_McDowRK_Miesiac.CloneSmall();
+            this.Edittable_5_Kdek_McDowRK_Miesiac = (NumberEditor)_TableRow.Edittable_5_Kdek_McDowRK_Miesiac.CloneSmall();
             this.Edittable_5_Kdek_McDowRK_Miesiac.Link = _row.Col_Kdek_Miesiac_Dowodu_RK;
             this.Edittable_5_Kdek_RokDowRk_Rok.tabFrom = _TableRow.Edittable_5_Kdek_RokDowRk_Rok.tabFrom;
             this.Edittable_5_Kdek_RokDowRk_Rok.tabTo = _TableRow.Edittable_5_Kdek_RokDowRk_Rok.tabTo;
-            this.Edittable_5_Kdek_RokDowRk_Rok = (TextEditor)_TableRow.Edittable_5_Kdek_RokDowRk_Rok.CloneSmall();
+            this.Edittable_5_Kdek_RokDowRk_Rok = (NumberEditor)_TableRow.Edittable_5_Kdek_RokDowRk_Rok.CloneSmall();
             this.Edittable_5_Kdek_RokDowRk_Rok.Link = _row.Col_Kdek_RokDowRk_Rok;
             this.Edittable_5_Kdek_RkZrN_rkol.tabFrom = _TableRow.Edittable_5_Kdek_RkZrN_rkol.tabFrom;
             this.Edittable_5_Kdek_RkZrN_rkol.tabTo = _TableRow.Edittable_5_Kdek_RkZrN_rkol.tabTo;
