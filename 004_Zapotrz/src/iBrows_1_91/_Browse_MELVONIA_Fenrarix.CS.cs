@@ -36,9 +36,9 @@ namespace Zapotrz.iBrows_1_91
 
 		public override bool CanClose()
 		{
-			// Closing needs the base check plus an installed MayCloseCurrentForm hook that
-			// approves this form; with no hook set, the form never closes.
-			return base.CanClose() && PVX.Environment.MayCloseCurrentForm != null && PVX.Environment.MayCloseCurrentForm(this);
+			// Closing needs the base check plus, when a MayCloseCurrentForm hook is installed,
+			// its approval of this form; with no hook set, the base check alone decides.
+			return base.CanClose() && (PVX.Environment.MayCloseCurrentForm == null || PVX.Environment.MayCloseCurrentForm(this));
 		}
 	}
 }
