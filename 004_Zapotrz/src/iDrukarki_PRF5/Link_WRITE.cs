@@ -88,14 +88,14 @@ namespace Zapotrz.iDrukarki_PRF5
             tableDrukarkiLink0.Pr_STARTSTOP = parent.v_Program_startowy + parent.v_Program_koncowy;
             // Packs the emulation flags into one string: emulation char, then "T" only when it is
             // "Z" and v_Czy_Komenda is true (otherwise "N"), then both translation values and
-            // v_Ramkizapas, then SSubstring(…, 3, 8) of the field's current value. That tail is
+            // v_Ramkizapas, then SSubstring(…, 6, 8) of the field's current value. That tail is
             // read after the new head is built but before the assignment, so it keeps the stored
             // tail. If single characters are joined, "Z"+"T"+"A"+"B"+"C" gives "ZTABC" followed by
             // the old tail.
             tableDrukarkiLink0.Znakowa_lub_Emu_2_zn_N = (parent.v_EmuZnak +
                 (KMPRuntime.Lang.Strings.StrEquals(parent.v_EmuZnak, "Z") && parent.v_Czy_Komenda ? "T" : "N") +
                 parent.v_Transl_Z + parent.v_Transl_Do + parent.v_Ramkizapas +
-                KMPRuntime.Lang.Strings.SSubstring(tableDrukarkiLink0.Znakowa_lub_Emu_2_zn_N, 3, 8));
+                KMPRuntime.Lang.Strings.SSubstring(tableDrukarkiLink0.Znakowa_lub_Emu_2_zn_N, 6, 8));
         }
 
         private void InitDatabase()
