@@ -369,6 +369,7 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// RowLoadData returns false once no row exists at rowNumber, which ends the export.
 			// With no data source or no rows the file gets no lines.
 			for(int rowNumber = 0; RowLoadData(rowNumber); ++rowNumber)
