@@ -458,6 +458,8 @@ public class Export_Decydent_Kontroler : Form {
 
   public virtual void Run() {
     executionControl=new ExecutionControl('Q', true, true, true, true);
+    // No record is pending until RowInitialize starts one.
+    executionControl.FinalizeRecord = true;
     executionControl.Flow = new GUIFlowControl(PerformGUI);
     executionControl.FormInitMethod = 
       new ExecutionControl.NonparametricMethod(InitializeForm);
