@@ -299,6 +299,8 @@ namespace Zapotrz.iExport_100_150
             // ExecutionControl must exist before anything calls BindControls, ProcessKeys or the
             // row methods, since they all dereference it. Only BindControls checks it for null.
             executionControl = new ExecutionControl ('Q', true, true, true, true);
+            // No record is pending until RowInitialize starts one.
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl (PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod (InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod (Terminate);
