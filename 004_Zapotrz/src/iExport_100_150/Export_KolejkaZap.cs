@@ -245,6 +245,9 @@ namespace Zapotrz.iExport_100_150
         public virtual void Run ()
         {
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            // No row has been started yet, so RowFinalize has nothing to write until RowInitialize
+            // clears this flag.
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
