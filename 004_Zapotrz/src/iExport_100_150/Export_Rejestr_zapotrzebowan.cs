@@ -597,6 +597,9 @@ namespace Zapotrz.iExport_100_150
 		{
 			/* Execution control initialization. */
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			// No record is pending until RowInitialize starts one, so Terminate appends nothing
+			// when no row was loaded.
+			executionControl.FinalizeRecord = true;
 			// ExecutionControl is created before the handlers are attached, because BindControls
 			// returns early while it is null.
 			executionControl.Flow = new GUIFlowControl(PerformGUI);
