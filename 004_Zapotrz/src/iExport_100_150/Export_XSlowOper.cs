@@ -574,6 +574,8 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(executionControl);
 			
+			executionControl.FinalizeRecord = true;
+			
 			InitDatabase();
 
 			// The loop ends at the first row that RowLoadData cannot load. An empty source
