@@ -383,6 +383,7 @@ namespace Zapotrz.iExport_151_164
         {
 
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
