@@ -332,6 +332,8 @@ namespace Zapotrz.iExport_165_173
       // Most methods use executionControl without a null check, so it must exist before any
       // handler or callback can run.
       executionControl = new ExecutionControl('Q', true, true, true, true);
+      // No row is open yet, so RowFinalize appends nothing until RowInitialize clears the flag.
+      executionControl.FinalizeRecord = true;
       executionControl.Flow = new GUIFlowControl(this.PerformGUI);
       executionControl.FormInitMethod = new 
        ExecutionControl.NonparametricMethod(InitializeForm);
