@@ -288,6 +288,8 @@ namespace Zapotrz.iExport_165_173
 			// Handlers are registered and the output engine is built before ShowDialog. ShowDialog
 			// blocks until the form closes.
 			this.executionControl = new ExecutionControl('Q', true, true, true, true);
+			// No row is loaded yet, so Terminate has nothing to finalize until RowInitialize clears this.
+			this.executionControl.FinalizeRecord = true;
 			this.executionControl.Flow = new GUIFlowControl(this.PerformGUI);
 			this.executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(this.InitializeForm);
 			this.executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(this.Terminate);
