@@ -494,6 +494,7 @@ namespace Zapotrz.iExport_1_91
 		public virtual void Run()
 		{
 			executionControl = new ExecutionControl('Q', true, true, true, true);
+			executionControl.FinalizeRecord = true;
 			
 			executionControl.Flow = PerformGUI;
 			executionControl.FormInitMethod = InitializeForm;
