@@ -277,6 +277,8 @@ namespace Zapotrz.iExport_1_91
             // The flow, init and terminate callbacks are assigned before ShowDialog, which shows
             // the form through executionControl.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            // No record is pending until RowInitialize clears this flag for a loaded row.
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;
