@@ -432,6 +432,7 @@ public class Export_Def_pol_DRUK : Form {
         // The execution control stays on the form stack only while rows are being processed.
         FormStack.Stack.Add(executionControl);
         InitDatabase();
+        executionControl.FinalizeRecord = true;
         // RowLoadData returns false at the first row number the source does not have, which ends
         // the loop. With an empty table or a null source nothing is appended, but Terminate still
         // generates the output file.
