@@ -566,6 +566,7 @@ public class Export_Dodatkowe_kody_DR : System.Windows.Forms.Form
 		// This is created first because the handlers registered next call BindControls, which
 		// reads executionControl.
 		executionControl = new ExecutionControl('Q', true, true, true, true);
+		executionControl.FinalizeRecord = true;
 		executionControl.Flow = PerformGUI;
 		executionControl.FormInitMethod = InitializeForm;
 		executionControl.TerminateMethod = Terminate;
