@@ -267,6 +267,8 @@ namespace Zapotrz.iExport_1_91
         {
             // create the execution control:
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            // no record is pending until RowInitialize starts one:
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = new GUIFlowControl(PerformGUI);
             executionControl.FormInitMethod = new ExecutionControl.NonparametricMethod(InitializeForm);
             executionControl.TerminateMethod = new ExecutionControl.NonparametricMethod(Terminate);
