@@ -365,6 +365,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			KMPRuntime.Flow.FormStack.Stack.Add(this.executionControl);
 			InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			// The loop ends at the first row RowLoadData cannot load. With an empty table or a
 			// null source, no rows are appended, but Terminate still generates the file.
 			for(int RowNumber = 0; RowLoadData(RowNumber); ++ RowNumber) {
