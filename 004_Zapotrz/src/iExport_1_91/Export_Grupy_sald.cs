@@ -159,6 +159,7 @@ namespace Zapotrz.iExport_1_91
             this.executionControl.Flow = this.PerformGUI;
             this.executionControl.FormInitMethod = this.InitializeForm;
             this.executionControl.TerminateMethod = this.Terminate;
+            this.executionControl.FinalizeRecord = true;
             this.RegisterUpdateHandlers();
             // The output path is the parent's P_Sciezka with surrounding blanks trimmed.
             this.IOExport_Grupy_sald = new TextOutputEngine(this, Strings.STrim(parent.P_Sciezka), false, true);
