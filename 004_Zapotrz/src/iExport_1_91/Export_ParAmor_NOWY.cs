@@ -780,6 +780,7 @@ Language.Str(this.tableParAmor_NOWY.DSP.Tak_Nie_P, "X", this.tableParAmor_NOWY.D
 
 			// Data processing cycle
 			int dataRow = 0;
+			this.executionControl.FinalizeRecord = true;
 			// Row numbers run 0, 1, 2 and so on without gaps. The loop stops at the first row
 			// RowLoadData cannot read.
 			while (this.RowLoadData(dataRow))
