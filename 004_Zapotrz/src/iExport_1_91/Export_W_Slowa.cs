@@ -151,6 +151,7 @@ namespace Zapotrz.iExport_1_91
             // Flow, form init and terminate callbacks must be set before ShowDialog, which drives
             // InitializeForm.
             executionControl = new ExecutionControl('Q', true, true, true, true);
+            executionControl.FinalizeRecord = true;
             executionControl.Flow = PerformGUI;
             executionControl.FormInitMethod = InitializeForm;
             executionControl.TerminateMethod = Terminate;
