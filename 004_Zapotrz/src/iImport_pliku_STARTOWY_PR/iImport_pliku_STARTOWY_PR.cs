@@ -210,7 +210,7 @@ namespace Zapotrz.iImport_pliku_STARTOWY_PR {
         /// <summary>
         /// The first line of the file must be the version header. The comparison trims and
         /// upper-cases it, so "  definicja dr. wersja 1.0 " still sets the OK flag. Any other first
-        /// line leaves the flag false, and RowInitialize then does nothing.
+        /// line leaves the flag false, and RowInitialize then clears the line, which ends the loop.
         /// </summary>
         private void TaskInitialize() {
             IOPlik.Read(textDataImport_Linia);
@@ -225,8 +225,8 @@ namespace Zapotrz.iImport_pliku_STARTOWY_PR {
         }
         
         private void RowInitialize() {
-            // When the header check failed, no line is read here. v_Linia keeps the header text,
-            // and the loop ends only when the empty-line check or Escape stops it.
+            // When the header check failed, no line is read here. v_Linia is cleared instead,
+            // so the empty-line check ends the loop.
             if ((this.parent.v_Czy_OK_ == true)) {
                 // The old definitions are deleted only on the first pass, before any section is
                 // imported. Running Kasuj on later passes would wipe sections already imported.
@@ -257,6 +257,9 @@ namespace Zapotrz.iImport_pliku_STARTOWY_PR {
                     TaskDef_pol_DRUK = Def_pol_DRUK.Provide(this);
                     TaskDef_pol_DRUK.Run();
                 }
+            }
+            else {
+                v_Linia = "";
             }
         }
         
