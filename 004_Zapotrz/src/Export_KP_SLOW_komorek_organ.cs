@@ -338,6 +338,7 @@ public class Export_KP_SLOW_komorek_organ : Form
 		FormStack.Stack.Add(executionControl);
 			
 		InitDatabase();
+		executionControl.FinalizeRecord = true;
 		// open tables before running actual program
 		for (int i = 0; RowLoadData(i); ++i)
 		{	// do flow

@@ -408,6 +408,7 @@ namespace Zapotrz . iExport_151_164
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord=true;
 			for(int iRow=0; RowLoadData(iRow); iRow++)
 			{
 				RowInitialize();

@@ -463,7 +463,7 @@ return false;
             private void InitializeForm()
             {
 
-    FormStack.Stack.Add(executionControl); InitDatabase();
+    FormStack.Stack.Add(executionControl); InitDatabase(); executionControl.FinalizeRecord=true;
     TableExport_SLOW_TrybObslugi.InitializeTable(true);
     TableExport_SLOW_TrybObslugi.LoadData();
     for (int row = 0; RowLoadData(row); row++)

@@ -484,6 +484,7 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(this.executionControl);
 			this.InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			// Rows are read from index 0 until one fails to load, and each is passed through
 			// initialize, content and finalize, the last of which writes the line.
 			for (int i = 0; this.RowLoadData(i); i++)

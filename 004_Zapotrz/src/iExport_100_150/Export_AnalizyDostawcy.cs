@@ -806,6 +806,7 @@ namespace Zapotrz.iExport_100_150
             // configure database
 
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // Rows are read by index from 0 until RowLoadData first returns false. For example,
             // with 3 rows it loads 0, 1 and 2, and index 3 stops the loop. With no data source or

@@ -496,6 +496,7 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord	=	true;
 			int	counter	=	0;
 			while	(RowLoadData(counter))
 			{

@@ -318,6 +318,7 @@ private void InitializeForm()
 {
 FormStack.Stack.Add(executionControl);
 InitDatabase();
+executionControl.FinalizeRecord = true;
 // Rows are read from index 0 upward until RowLoadData finds no row at that index or no data
 // source. An empty table ends at once and writes nothing.
 for (int CF = 0; true;CF++)

@@ -407,6 +407,7 @@ Language.Str(this.tableAsortyment_Branzysta.Licznik, "##########")}, new Object[
 			FormStack.Stack.Add(this.executionControl);
 			#region Block init
 			this.InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// RowLoadData returns false once no row exists at the counter, which ends the loop. A
 			// table with no rows skips straight to Terminate.
 			for (int RowLoopCounter = 0; this.RowLoadData(RowLoopCounter); RowLoopCounter++) {

@@ -423,6 +423,7 @@ public class Export_Asortyment_Dostawca : Form
         FormStack.Stack.Add(executionControl);
 
         InitDatabase();
+        executionControl.FinalizeRecord = true;
 
         // Rows are read one at a time from 0 until RowLoadData finds none. With no rows the body
         // never runs, and Terminate still runs afterwards.

@@ -722,6 +722,7 @@ namespace Zapotrz.iExport_100_150
             // once the loop ends.
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // The loop starts at row 0 and runs until RowLoadData returns false. For each row,
             // Initialize, Content and Finalize run in that order, and Finalize writes the line.
             // The insert, update and delete calls depend on the execution mode set in Run.

@@ -854,6 +854,7 @@ Language.Str(tableDostawyBrutto.Dostawca.Konto_anal_,"#######P0Z0"),Language.Str
   // runs.
   FormStack.Stack.Add(executionControl);
   InitDatabase();
+  executionControl.FinalizeRecord = true;
   for (int RN = 0; RowLoadData(RN); RN++)
   {
    RowInitialize();

@@ -377,6 +377,7 @@ namespace Zapotrz.iExport_100_150 {
     private void InitializeForm() {
       FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       // Loops until RowLoadData finds no row at RowNumber. With an empty table the body never
       // runs, yet Terminate still generates the file.
       for (int RowNumber = 0; RowLoadData(RowNumber); ++RowNumber) {

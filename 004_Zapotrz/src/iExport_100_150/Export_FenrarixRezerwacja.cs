@@ -720,6 +720,7 @@ namespace Zapotrz.iExport_100_150
 			FormStack.Stack.Add(executionControl);
 			#line 933 "parsed-program"
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			#line 937 "parsed-program"
 			// Rows are read from number 0 upward until RowLoadData returns false. That happens

@@ -649,6 +649,7 @@ namespace Zapotrz.iExport_100_150
          // Terminate.
          FormStack.Stack.Add(executionControl);
          InitDatabase();
+         executionControl.FinalizeRecord = true;
          // The loop reads rows from 0 upward until RowLoadData returns false. An empty table, or a
          // null source, produces no lines at all.
          for (int iterRecord = 0; RowLoadData(iterRecord); ++iterRecord)

@@ -563,6 +563,7 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Row numbers start at 0 and rise by one until RowLoadData returns false. An empty
 			// source or a null data source ends the loop before any row is written, but Terminate
 			// still runs.

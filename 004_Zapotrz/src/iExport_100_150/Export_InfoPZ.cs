@@ -594,6 +594,7 @@ namespace Zapotrz.iExport_100_150
         {
           FormStack.Stack.Add(executionControl);
           InitDatabase();
+          this.executionControl.FinalizeRecord = true;
           for (int RowNumber = 0; RowLoadData(RowNumber); ++RowNumber)
           {
             RowInitialize();

@@ -703,6 +703,7 @@ namespace Zapotrz.iExport_100_150
             FormStack.Stack.Add(this.executionControl);
             
             InitDatabase();
+            this.executionControl.FinalizeRecord = true;
             for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
                 RowInitialize();
                 RowContent();

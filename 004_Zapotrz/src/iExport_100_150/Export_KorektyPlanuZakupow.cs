@@ -672,6 +672,7 @@ namespace Zapotrz.iExport_100_150
 			// after Terminate has run.
 			FormStack.Stack.Add(this.executionControl);
 		    this.InitDatabase();
+		    executionControl.FinalizeRecord = true;
 
 		    // Per row: load, initialize, content, finalize (append), then an optional write-back,
 		    // then pending application events. These write-back calls do not touch the export

@@ -396,6 +396,7 @@ namespace Zapotrz.iExport_100_150 {
             //-END_CUSTOM_CODE
             FormStack.Stack.Add(executionControl);
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
             // Rows are read from 0 until RowLoadData returns false. An empty or null source ends
             // the loop at once.
             for (int RowNumber = 0; this.RowLoadData(RowNumber); RowNumber++) {

@@ -988,6 +988,7 @@ namespace Zapotrz.iExport_100_150
 			// removed after Terminate.
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// The loop runs once per stored row, starting at row 0, and stops at the first row
 			// RowLoadData cannot load. With no data source or an empty table, the first call
 			// returns false, the body never runs and the export file gets no lines.

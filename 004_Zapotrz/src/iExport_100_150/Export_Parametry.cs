@@ -421,6 +421,7 @@ namespace Zapotrz.iExport_100_150
     {
       FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       var RowNumber = 0;
       // The loop stops at the first row number that RowLoadData cannot load. That happens when the
       // data source is null or has no row at that number.

@@ -354,6 +354,7 @@ namespace Zapotrz.iExport_100_150 {
       FormStack.Stack.Add(executionControl);
       // Retrieve the first row of the database.
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       // Row numbers count from 0. The loop stops at the first index with no row, or when there is
       // no data source, so an empty table writes no lines.
       for (int rowCount = 0; RowLoadData(rowCount); rowCount++) {

@@ -1048,6 +1048,7 @@ namespace Zapotrz.iExport_100_150
 			FormStack.Stack.Add( executionControl );
 			
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// RowLoadData returns false when there is no row at the given index, so every row from
 			// 0 upward is processed exactly once, in the sort order set by InitDatabase.
 			for( int row = 0; RowLoadData(row); ++row )

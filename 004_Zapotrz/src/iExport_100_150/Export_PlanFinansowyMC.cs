@@ -894,6 +894,7 @@ namespace Zapotrz.iExport_100_150
 			// this window once the export ends.
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// The loop starts at row 0 and stops at the first RowLoadData that returns false. That
 			// happens when the data source is null or has no such row. An empty table therefore
 			// writes no lines, but Terminate and Generate still run.

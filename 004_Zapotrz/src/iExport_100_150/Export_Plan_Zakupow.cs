@@ -1063,6 +1063,7 @@ new object[0]);
 		FormStack.Stack.Add(this.executionControl);
 
 		InitDatabase();
+		this.executionControl.FinalizeRecord = true;
 
 		// Rows are read from 0 upward until RowLoadData returns false. An empty table, or a null
 		// data source, writes no records and goes straight to Terminate. Each row runs Initialize,

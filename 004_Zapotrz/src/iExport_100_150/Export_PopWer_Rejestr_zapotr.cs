@@ -909,6 +909,7 @@ namespace Zapotrz.iExport_100_150
 
       Kmp.Flow.FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
       {
         RowInitialize();

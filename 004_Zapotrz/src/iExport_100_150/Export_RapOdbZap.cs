@@ -415,6 +415,7 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord=true;
 			// The loop has no condition of its own and ends only when RowLoadData returns false:
 			// no data source, or a row number past the last row. An empty table exports nothing
 			// and goes straight to Terminate.

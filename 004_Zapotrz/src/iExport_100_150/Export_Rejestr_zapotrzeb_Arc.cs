@@ -762,6 +762,7 @@ namespace Zapotrz.iExport_100_150
 			FormStack.Stack.Add(executionControl);
 
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			int rowCount = 0;
 			while (RowLoadData(rowCount))
 			{

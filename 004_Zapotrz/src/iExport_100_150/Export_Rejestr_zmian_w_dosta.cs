@@ -660,6 +660,7 @@ public class Export_Rejestr_zmian_w_dosta : Form
 	{
 		FormStack.Stack.Add(executionControl);
 		InitDatabase();
+		executionControl.FinalizeRecord = true;
 		// RowLoadData returns false at the first row number the source does not have, and that
 		// ends the loop. With an empty source no line is written, but Terminate still calls
 		// Generate.

@@ -453,6 +453,7 @@ namespace Zapotrz.iExport_100_150
 			FormStack.Stack.Add (executionControl);
 			
 			InitDatabase ();
+			executionControl.FinalizeRecord = true;
 			
 			// One pass per row, from row 0 until RowLoadData finds no row: init, content, then
 			// finalize, which writes the line.

@@ -435,6 +435,7 @@ namespace Zapotrz.iExport_100_150
 	        bool v;
 	        KMPRuntime.Flow.FormStack.Stack.Add(this.executionControl);
 	        InitDatabase();
+	        executionControl.FinalizeRecord = true;
 	        // One iteration per row until RowLoadData fails, either because there is no source or
 	        // the next row does not exist. An empty table writes no lines but still reaches
 	        // Terminate.

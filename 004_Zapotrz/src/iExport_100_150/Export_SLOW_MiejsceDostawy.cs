@@ -522,6 +522,7 @@ public class Export_SLOW_MiejsceDostawy : Form
       FormStack.Stack.Add(executionControl);
       
       InitDatabase();
+      executionControl.FinalizeRecord=true;
       
       for (int rowCounter = 0; RowLoadData(rowCounter); rowCounter++)
     {

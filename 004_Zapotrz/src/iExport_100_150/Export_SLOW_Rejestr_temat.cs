@@ -386,6 +386,7 @@ namespace Zapotrz.iExport_100_150 {
 		private void InitializeForm() {
 			FormStack.Stack.Add(executionControl); // register form flow execution context
 			InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData returns false. With an empty table or
 			// no data source the body never runs, but Terminate still runs and writes the file.
 			for( int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {

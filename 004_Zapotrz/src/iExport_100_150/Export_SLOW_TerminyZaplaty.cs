@@ -465,6 +465,7 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(this.executionControl);
 			InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 
 			// The loop stops at the first row number that RowLoadData rejects. If the source is
 			// null or empty, no line is written, but Terminate still runs and generates the

@@ -368,6 +368,7 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData returns false. That happens past the
 			// last row or when there is no data source. Each row passes through init, content and
 			// finalize in that order.

@@ -672,6 +672,7 @@ namespace Zapotrz.iExport_100_150
 			FormStack.Stack.Add( executionControl );
 			// Initialize transaction indexpath
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Load all rows up to the end
 			for ( int i = 0 ; RowLoadData( i ) ; i++ ) {
 				// Load current record

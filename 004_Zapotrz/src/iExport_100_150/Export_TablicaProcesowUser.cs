@@ -769,6 +769,7 @@ namespace Zapotrz.iExport_100_150
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
 			{
 				RowInitialize();

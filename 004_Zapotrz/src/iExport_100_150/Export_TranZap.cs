@@ -671,6 +671,7 @@ public class Export_TranZap : Form
     FormStack.Stack.Add(executionControl);
 
     InitDatabase();
+    executionControl.FinalizeRecord = true;
 
     int RowNumber = 0;
     // Loads rows from 0 upward until RowLoadData fails. Each pass appends one formatted line

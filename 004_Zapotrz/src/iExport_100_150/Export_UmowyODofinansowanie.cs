@@ -375,6 +375,7 @@ namespace Zapotrz.iExport_100_150
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// The loop stops at the first row RowLoadData cannot load. With no source or no rows,
 			// nothing is exported.
 			for (int i = 0; RowLoadData(i); i++)

@@ -393,6 +393,7 @@ namespace Zapotrz.iExport_100_150
             // terminated.
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // The loop runs until RowLoadData reports no row at RowNumber. Each row passes through
             // init, content and finalize, then Insert, Update or Delete for the current mode.
             for(int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)

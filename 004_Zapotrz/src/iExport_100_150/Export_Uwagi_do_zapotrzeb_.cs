@@ -470,6 +470,7 @@ namespace Zapotrz.iExport_100_150
         {
             FormStack.Stack.Add(this.executionControl);
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
             // One pass per stored row, starting at row 0, until RowLoadData finds no row. With a
             // null data source or an empty table the body never runs and the export goes straight
             // to Terminate.

@@ -447,6 +447,7 @@ namespace Zapotrz.iExport_100_150
 			FormStack.Stack.Add(this.executionControl);
 			
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			
 			// Rows are read from index 0 upward until RowLoadData fails, because there is no
 			// source or no row at that index. An empty table writes nothing, but the form still

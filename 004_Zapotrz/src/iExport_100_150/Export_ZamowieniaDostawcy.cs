@@ -695,6 +695,7 @@ namespace Zapotrz.iExport_100_150
             FormStack.Stack.Add(executionControl);
 
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // Rows are numbered from 0. The loop stops at the first row RowLoadData cannot read.
             for (int rowNumber = 0; RowLoadData(rowNumber); rowNumber++)
             {

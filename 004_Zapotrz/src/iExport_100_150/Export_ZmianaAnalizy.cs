@@ -348,6 +348,7 @@ namespace Zapotrz.iExport_100_150 {
       // only after Terminate.
       FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       // Rows are read from index 0 upward until RowLoadData returns false, which happens when
       // there is no data source or no row at that index. With an empty table the body never runs
       // and Terminate still produces the output.

@@ -568,6 +568,7 @@ namespace Zapotrz.iExport_151_164
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData returns false. The export therefore
 			// stops at the first missing row, and an empty or unavailable source writes no lines
 			// but still runs Terminate and closes the form.

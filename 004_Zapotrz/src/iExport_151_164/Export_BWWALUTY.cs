@@ -449,6 +449,7 @@ namespace Zapotrz.iExport_151_164
     {
       FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       // RowLoadData returns false past the last row, which ends the loop. With an empty table no
       // record is written.
       for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)

@@ -553,6 +553,7 @@ namespace Zapotrz.iExport_151_164
             // The control is on the form stack only while the export loop runs.
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // --
             for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
             {

@@ -680,6 +680,7 @@ namespace Zapotrz.iExport_151_164 {
         private void InitializeForm() {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             
             // The whole export runs here, inside the dialog: Run sets this method as
             // FormInitMethod before ShowDialog. The loop stops at the first row number for which

@@ -570,6 +570,7 @@ IOExport_SlowKategor.Append(typeof(Report_Export_SlowKategorieUmowy_Export_SlowK
 	    FormStack.Stack.Add(this.executionControl);
 
         this.InitDatabase();
+        executionControl.FinalizeRecord = true;
 
         // Rows are numbered from 0. The loop stops at the first row RowLoadData rejects, so an
         // empty table writes nothing but still produces the file on Terminate.

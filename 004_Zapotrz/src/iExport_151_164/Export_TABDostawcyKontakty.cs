@@ -401,6 +401,7 @@ namespace Zapotrz.iExport_151_164
 			FormStack.Stack.Add(executionControl);
 
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			// Display each row in recordset
 			for (int i = 0; RowLoadData(i); i++)

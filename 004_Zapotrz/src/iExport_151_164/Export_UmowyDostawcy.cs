@@ -570,6 +570,7 @@ namespace Zapotrz.iExport_151_164
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			for (Int32 RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
 			{
 				RowInitialize();

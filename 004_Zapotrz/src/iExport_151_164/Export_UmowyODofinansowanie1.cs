@@ -845,6 +845,7 @@ namespace Zapotrz.iExport_151_164
 			
 			// Initialize Data Source
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			
 			// Process Data Records using engine
 			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)

@@ -523,6 +523,7 @@ public virtual bool RowLoadData(int RowNumber)
   {
             KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
     for (int i=0; RowLoadData(i); i++)
       {
         RowInitialize();

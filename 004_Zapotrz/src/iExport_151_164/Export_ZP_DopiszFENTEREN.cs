@@ -606,6 +606,7 @@ namespace Zapotrz.iExport_151_164
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // Rows are read from index 0 upward until RowLoadData fails, which happens on a
             // missing row or a null data source. With an empty table the body never runs, but
             // Terminate still generates the output.

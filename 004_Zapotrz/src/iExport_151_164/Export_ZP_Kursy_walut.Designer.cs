@@ -322,6 +322,7 @@ namespace Zapotrz.iExport_151_164
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             for(int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)
             {
                 RowInitialize();

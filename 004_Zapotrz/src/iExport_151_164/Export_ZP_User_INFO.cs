@@ -693,6 +693,7 @@ public virtual bool ProcessKeys(bool sendKeyBack) {
 private void InitializeForm() {
     FormStack.Stack.Add(executionControl);
     InitDatabase();
+    executionControl.FinalizeRecord = true;
     // Export loop. RowLoadData returns false once no row exists at RowNumber, and that ends the
     // loop. An empty table, or a null data source, writes no lines before Terminate runs.
     for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {

@@ -826,6 +826,7 @@ namespace Zapotrz.iExport_165_173
             FormStack.Stack.Add(this.executionControl);
             // The query has to exist before the table is initialized and its data loaded.
             this.InitDatabase( );
+            this.executionControl.FinalizeRecord = true;
 
             // Operacje przed inicjalizacj tabeli
             this.TableExport_BudzetZadWykonanie.InitializeTable( true );

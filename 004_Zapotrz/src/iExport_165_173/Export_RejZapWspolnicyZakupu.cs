@@ -814,6 +814,7 @@ namespace Zapotrz.iExport_165_173
         {
             Flow.FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             TableExport_RejZapWspolnicyZakupu.InitializeTable(true);
             TableExport_RejZapWspolnicyZakupu.LoadData();
 

@@ -659,6 +659,7 @@ namespace Zapotrz.iExport_165_173 {
       // only after Terminate.
       FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       TableExport_UmowaUEOkresy.InitializeTable(true);
       TableExport_UmowaUEOkresy.LoadData();
       // There is one pass per stored row, starting at row 0. The loop ends as soon as RowLoadData

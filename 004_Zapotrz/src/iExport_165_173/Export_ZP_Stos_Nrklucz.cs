@@ -608,6 +608,7 @@ namespace Zapotrz.iExport_165_173
             KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             TableExport_ZP_Stos_Nrklucz.InitializeTable(true);
             TableExport_ZP_Stos_Nrklucz.LoadData();

@@ -549,6 +549,7 @@ private void InitializeForm()
 {
 	FormStack.Stack.Add(executionControl);
 	InitDatabase();
+	executionControl.FinalizeRecord = true;
 	TableExport_ZmianaStrDostawy.InitializeTable(true);
 	TableExport_ZmianaStrDostawy.LoadData();
 	for (int i = 0; RowLoadData(i); i++) {

@@ -436,6 +436,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			for (int RowNo = 0; RowLoadData(RowNo); RowNo++)
 			{
 				RowInitialize();

@@ -640,6 +640,7 @@ namespace Zapotrz.iExport_1_91 {
       FormStack.Stack.Add(executionControl);
       /* END EXPRESSION BLOCK: Export_5_Kdek-InitializeForm-1 */
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       /* START EXPRESSION BLOCK: Export_5_Kdek-InitializeForm-2 */
       int RowNumber = 0;
       // RowLoadData returns false after the last row, which ends the export. With zero rows the

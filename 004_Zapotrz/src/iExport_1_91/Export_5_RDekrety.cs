@@ -739,6 +739,7 @@ namespace Zapotrz.iExport_1_91
 			// is removed after Terminate.
 			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// *BEGIN-MAIN*
 			for (int RowNumber = 0; RowLoadData(RowNumber);RowNumber ++)
 			{

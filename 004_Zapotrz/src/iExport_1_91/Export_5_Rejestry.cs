@@ -770,6 +770,7 @@ namespace Zapotrz.iExport_1_91
     {
       FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       int num = 0;
       while (RowLoadData(num))
       {

@@ -799,6 +799,7 @@ namespace Zapotrz.iExport_1_91
             // Terminate.
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // Rows are read from 0 upward until RowLoadData fails. Each row goes through
             // initialize, content and finalize, and RowFinalize is the step that appends it to the

@@ -868,6 +868,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are loaded from number 0 upward until RowLoadData returns false. That happens
 			// past the last row, or at once when the data source is null. An empty table therefore
 			// writes no record lines and goes straight to Terminate.

@@ -819,6 +819,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             this.InitDatabase();
+            executionControl.FinalizeRecord = true;
             /* Record display loop... */
             for (int RowNumber = 0; this.RowLoadData(RowNumber); RowNumber++) {
                 this.RowInitialize();

@@ -528,6 +528,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // Rows are read by position from 0. The loop stops at the first index HasRow rejects,
             // or at once if there is no data source, and then no lines are written. Each pass

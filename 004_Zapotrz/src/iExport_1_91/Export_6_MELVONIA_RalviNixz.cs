@@ -582,6 +582,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// RowLoadData returns false at the first ordinal with no row, which ends the loop. A
 			// missing data source or an empty table writes no lines and goes straight to
 			// Terminate. Each row runs init, content and finalize in that order, because finalize

@@ -537,6 +537,7 @@ namespace Zapotrz.iExport_1_91
             FormStack.Stack.Add(this.executionControl);
 
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
             // Rows are numbered from 0 until RowLoadData fails. Each row goes through init,
             // content and finalize, and finalize appends one line to the export. Insert, Update
             // and Delete run only in the matching mode.

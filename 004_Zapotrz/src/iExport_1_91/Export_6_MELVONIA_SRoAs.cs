@@ -1131,6 +1131,7 @@ tableSRoAs.Alpha_108 = "";
 			// Terminate.
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are loaded as 0, 1, 2 and so on, until RowLoadData finds no row at the index.
 			// With a null source or an empty table the body never runs, but Terminate still runs
 			// and generates the output.

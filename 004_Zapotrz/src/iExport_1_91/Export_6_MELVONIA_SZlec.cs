@@ -700,6 +700,7 @@ namespace Zapotrz.iExport_1_91 {
         private void InitializeForm() {
             FormStack.Stack.Add(this.executionControl);
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
             int RowNumber = 0;
             while (this.RowLoadData(RowNumber)) {
                 this.RowInitialize();

@@ -743,6 +743,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(this.executionControl);
 			InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			int initCounter = 0;
 			while (RowLoadData(initCounter))
 			{

@@ -851,6 +851,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(this.executionControl);
 			this.InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			for (int i = 0; this.RowLoadData(i); i++)
 			{
 				this.RowInitialize();

@@ -572,6 +572,7 @@ namespace Zapotrz.iExport_1_91
             FormStack.Stack.Add(executionControl);
 
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // Row numbers start at 0, and the loop ends at the first number that RowLoadData
             // cannot load. With an empty or missing source the body never runs, but Terminate

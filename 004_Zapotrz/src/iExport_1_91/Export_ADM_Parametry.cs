@@ -654,7 +654,7 @@ namespace Zapotrz.iExport_1_91
 			// runs. Each row passes through init, content and finalize, then insert, update or
 			// delete according to the mode. ApplicationEvents runs once per record between rows.
 			// Terminate runs once the loop ends.
-			FormStack.Stack.Add(executionControl);			InitDatabase(); for (int RowCount = 0; RowLoadData(RowCount); RowCount++) {				RowInitialize();				RowContent();				RowFinalize();				if (executionControl.IsCreateMode) {					viewMagicAdmParam.Insert();				}				if (executionControl.IsUpdateMode) {					viewMagicAdmParam.Update();				}				if (executionControl.IsDeleteMode) {					viewMagicAdmParam.Delete();				}				executionControl.ApplicationEvents();			}			Terminate();
+			FormStack.Stack.Add(executionControl);			InitDatabase(); executionControl.FinalizeRecord  = true; for (int RowCount = 0; RowLoadData(RowCount); RowCount++) {				RowInitialize();				RowContent();				RowFinalize();				if (executionControl.IsCreateMode) {					viewMagicAdmParam.Insert();				}				if (executionControl.IsUpdateMode) {					viewMagicAdmParam.Update();				}				if (executionControl.IsDeleteMode) {					viewMagicAdmParam.Delete();				}				executionControl.ApplicationEvents();			}			Terminate();
 			FormStack.Stack.Remove(executionControl);
 			// Generate output report
 			if (IOExport_ADM_Paramet != null) {

@@ -563,6 +563,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // The loop is zero-based and stops at the first row RowLoadData cannot load. A null
             // data source or an empty table ends it before any row is processed.
             for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)

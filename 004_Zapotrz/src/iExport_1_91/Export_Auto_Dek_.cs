@@ -516,6 +516,7 @@ private void InitializeForm() {
   FormStack.Stack.Add(executionControl);
   int RowNumber;
   InitDatabase();
+  executionControl.FinalizeRecord = true;
   // Rows are read from 0 upward until RowLoadData fails. An empty table or a missing data source
   // stops the loop before any row is processed.
   for (RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {

@@ -324,6 +324,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			for(int currentRow = 0; RowLoadData(currentRow); currentRow++)
 			{

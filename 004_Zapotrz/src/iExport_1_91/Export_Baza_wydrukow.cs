@@ -506,6 +506,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			this.InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// The loop stops at the first row number with no row, so an empty table writes nothing
 			// and goes straight to Terminate. For each record, the export line is appended before
 			// any insert, update or delete set by the mode.

@@ -628,6 +628,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             this.InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             int rowCount = 0;
             // Reads rows from 0 upward until RowLoadData returns false. That happens when there is

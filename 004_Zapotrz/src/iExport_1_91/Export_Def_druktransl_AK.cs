@@ -368,6 +368,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// The loop runs until RowLoadData finds no row at that index. With an empty table, no
 			// line is appended, but Terminate still calls Generate.
 			for (int i = 0; RowLoadData(i); i++)

@@ -418,6 +418,7 @@ public class Export_Def_gl_DRUK : System.Windows.Forms.Form
     {
         FormStack.Stack.Add(executionControl);   // Control the execution flow of a stack of forms
         InitDatabase();   // Execute database initialization
+        executionControl.FinalizeRecord = true;
         // Rows are read from offset 0 up. The loop ends on the first offset RowLoadData cannot
         // load, such as past the last row or with no rowset.
         for (int rowCounter = 0; RowLoadData(rowCounter); rowCounter++)

@@ -762,6 +762,7 @@ namespace Zapotrz.iExport_1_91
             FormStack.Stack.Add(executionControl);
 
             this.InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             int i = 0;
             // This reads rows 0, 1, 2, ... until RowLoadData returns false, which happens past the

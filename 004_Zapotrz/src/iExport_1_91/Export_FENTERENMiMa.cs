@@ -474,6 +474,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             int RowNumber = 0;
             // Row numbers start at 0 and go up by one. The loop ends at the first row RowLoadData
             // cannot load, so an empty table or a missing source writes no records before

@@ -607,6 +607,7 @@ private void InitializeForm()
 
 
 		InitDatabase();
+		executionControl.FinalizeRecord = true;
 		// Each successful load feeds one record through the row steps. The loop ends at the first
 		// row number the source does not have, or at once when the source is null.
 		for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)

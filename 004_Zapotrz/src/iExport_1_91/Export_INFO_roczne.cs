@@ -468,6 +468,7 @@ namespace Zapotrz.iExport_1_91 {
 			FormStack.Stack.Add( executionControl ) ;
 			
 			InitDatabase() ;
+			executionControl.FinalizeRecord = true;
 
 			// The loop stops at the first row RowLoadData cannot load. With an empty table or no
 			// data source the body never runs, and Terminate still follows.

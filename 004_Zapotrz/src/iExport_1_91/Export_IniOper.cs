@@ -347,6 +347,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // Rows are read from 0 upward until RowLoadData reports no row. An empty table runs no
             // iterations, but Terminate still generates the output file.
             for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)

@@ -371,6 +371,7 @@ namespace Zapotrz.iExport_1_91 {
 
       #region DialogDesign
       InitDatabase();
+      executionControl.FinalizeRecord = true;
         // Rows are numbered from 0. The loop ends at the first row number that RowLoadData
         // rejects. With an empty table or no source it writes no rows, but Terminate and Generate
         // still run.

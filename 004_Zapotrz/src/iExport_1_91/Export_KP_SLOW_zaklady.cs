@@ -972,6 +972,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // Records are walked from row 0 upward until RowLoadData finds no row. Each one passes
             // through RowInitialize, RowContent and RowFinalize, and RowFinalize appends its
             // output line. With an empty or null source the body never runs.

@@ -392,6 +392,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // Row numbers start at 0 and the loop stops at the first row RowLoadData cannot load.
             // Each row goes through init, content and finalize in that order.
             for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber ++)

@@ -328,6 +328,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read from index 0 until RowLoadData finds no row. The open mode decides
 			// whether each row is then inserted, updated or deleted.
 			for (int i = 0; RowLoadData(i); i++)

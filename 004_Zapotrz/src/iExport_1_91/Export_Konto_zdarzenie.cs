@@ -510,6 +510,7 @@ namespace Zapotrz.iExport_1_91
 			FormStack.Stack.Add( executionControl );
 			
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			
 			// Row numbers start at 0 and the loop stops at the first row RowLoadData cannot find.
 			// With no rows the body never runs, but Terminate still generates the export.

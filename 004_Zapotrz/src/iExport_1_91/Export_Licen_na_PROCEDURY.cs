@@ -390,6 +390,7 @@ namespace Zapotrz.iExport_1_91 {
         private void InitializeForm() {
             KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // Main export loop. RowLoadData returns false once row i does not exist or there is no
             // data source, so an empty table writes no rows and goes straight to Terminate. Each
             // pass loads row i, writes it through RowFinalize, applies any create, update or

@@ -921,6 +921,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             for (int row = 0; RowLoadData(row); row++) {
 

@@ -575,6 +575,7 @@ namespace Zapotrz.iExport_1_91
 			// removed after Terminate.
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData returns false. An empty table or a
 			// missing source runs no iteration and goes straight to Terminate.
 			for (var _local = 0; RowLoadData(_local); _local++)

@@ -605,6 +605,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // RowCount is zero-based, and the loop ends at the first row RowLoadData cannot read.
             // An empty table or a null data source skips the body, so Terminate runs at once and
             // the file gets no record lines.

@@ -843,6 +843,7 @@ namespace Zapotrz.iExport_1_91
       // InitDatabase must run before the loop, because RowLoadData reads from the source it
       // creates.
       this.InitDatabase();
+      this.executionControl.FinalizeRecord = true;
 
       // A0-level iterator header
 

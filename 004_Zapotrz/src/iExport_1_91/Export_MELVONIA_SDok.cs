@@ -467,6 +467,7 @@ namespace Zapotrz.iExport_1_91 {
  
       FormStack.Stack.Add(executionControl);
       InitDatabase();
+      executionControl.FinalizeRecord = true;
       
       // Rows are read from index 0 until RowLoadData fails. If the source is null or has no rows,
       // no line is written, but Terminate still generates the file.

@@ -400,6 +400,7 @@ namespace Zapotrz.iExport_1_91
             FormStack.Stack.Add(this.executionControl);
             // init
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
 
             // The loop stops at the first row that RowLoadData cannot load. With a null source or
             // an empty table, the body never runs, and Terminate still generates the export.

@@ -396,6 +396,7 @@ namespace Zapotrz.iExport_1_91
 			FormStack.Stack.Add(executionControl);
 
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// RowLoadData returns false at the first missing row, so an empty table or a null
 			// source runs no iterations. The export is still generated.
 			for (int i = 0; RowLoadData(i); i++)

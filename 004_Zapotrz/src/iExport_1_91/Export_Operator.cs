@@ -418,6 +418,7 @@ return false;
 {
 FormStack.Stack.Add(executionControl);
 InitDatabase();
+executionControl.FinalizeRecord = true;
 // RowLoadData returns false at the first missing row, which ends the loop. An empty table runs no
 // rows and goes straight to Terminate.
 for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber++)

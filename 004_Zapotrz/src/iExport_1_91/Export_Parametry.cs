@@ -482,6 +482,7 @@ this.tableParametry.PICTURE.S_Opis = "";
             FormStack.Stack.Add(executionControl);
 
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // The loop's own condition is the export driver: RowLoadData returns false once there
             // is no data source or no row at RowNumber, so an empty table runs zero iterations and

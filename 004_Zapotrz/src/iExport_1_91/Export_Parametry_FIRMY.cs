@@ -761,6 +761,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			// Rows are read from 0 upward until RowLoadData reports no row. Each row produces
 			// exactly one appended record. For example, if the source holds one settings row,

@@ -649,6 +649,7 @@ namespace Zapotrz.iExport_1_91
          FormStack.Stack.Add(executionControl);
 
          InitDatabase();
+         executionControl.FinalizeRecord = true;
 
          // Reads rows from 0 upward and stops at the first row RowLoadData cannot load. With an
          // empty table or a null data source the loop body never runs, and Terminate still

@@ -700,6 +700,7 @@ public ExecutionControl executionControl;
     // Terminate.
     FormStack.Stack.Add(executionControl);
     InitDatabase();
+    executionControl.FinalizeRecord = true;
     
     // The loop ends at the first row number RowLoadData cannot load, so an empty table or a null
     // source gives zero passes. Terminate still runs after that. Each pass reads the row, writes

@@ -403,6 +403,7 @@ namespace Zapotrz.iExport_1_91
 		  FormStack.Stack.Add(executionControl);
 		  
 		  InitDatabase();
+		  executionControl.FinalizeRecord = true;
 		  // The loop stops at the first row index RowLoadData cannot load. Index 0 failing means
 		  // no records are written.
 		  for (int rowNo = 0; RowLoadData(rowNo); rowNo++)

@@ -298,6 +298,7 @@ namespace Zapotrz.iExport_1_91 {
         private void InitializeForm() {
             FormStack.Stack.Add(this.executionControl);
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
             // The loop goes row by row from index 0 and stops at the first index for which
             // RowLoadData reports no row. Each row goes through initialize, content and finalize
             // in that order, so its line is appended before the next row is read.

@@ -430,6 +430,7 @@ namespace Zapotrz.iExport_1_91
       {
          FormStack.Stack.Add(executionControl);
          InitDatabase();
+         executionControl.FinalizeRecord = true;
          // RowLoadData returns false when the source is null or has no row at this index, and that
          // ends the loop. With an empty table no line is appended, but Terminate still runs
          // Generate.

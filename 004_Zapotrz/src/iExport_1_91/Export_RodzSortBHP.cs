@@ -322,6 +322,7 @@ namespace Zapotrz.iExport_1_91 {
             // while records are processed.
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord=true;
             // Rows are read from 0 upward until RowLoadData returns false. An empty source or a
             // missing row ends the loop, so an empty table writes no record lines.
             for(int RowNumber=0;RowLoadData(RowNumber);RowNumber++) {

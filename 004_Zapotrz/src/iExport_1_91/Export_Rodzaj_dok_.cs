@@ -495,6 +495,7 @@ public class Export_Rodzaj_dok_ : Form
 		FormStack.Stack.Add(executionControl);
 
 		InitDatabase();
+		executionControl.FinalizeRecord		=	true;
 
 		// Rows are numbered from 0 with no gaps. The export stops at the first number RowLoadData
 		// rejects, which is row 0 when the source is null.

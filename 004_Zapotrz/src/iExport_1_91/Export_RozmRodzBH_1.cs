@@ -488,6 +488,7 @@ namespace Zapotrz.iExport_1_91 {
             // removed after Terminate.
             FormStack.Stack.Add(this.executionControl);
             this.InitDatabase();
+            this.executionControl.FinalizeRecord = true;
             // Rows are visited from 0 until RowLoadData fails. Each row passes through initialize,
             // content and finalize, and only finalize appends it to the export.
             for (int RowNumber = 0; this.RowLoadData(RowNumber); RowNumber = (RowNumber + 1)) {

@@ -401,6 +401,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			
 			// Runs until RowLoadData finds no row at that index. With an empty table the body
 			// never runs, but Terminate still generates the output file.

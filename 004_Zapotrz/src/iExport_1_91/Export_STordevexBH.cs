@@ -390,6 +390,7 @@ void InitializeForm()
 {
 FormStack.Stack.Add(executionControl);
 InitDatabase();
+executionControl.FinalizeRecord = true;
 // RowLoadData returns false at the first index with no row, which ends the loop. With zero rows
 // nothing is appended, but Terminate still runs.
 for (int I = 0; RowLoadData(I); I++)

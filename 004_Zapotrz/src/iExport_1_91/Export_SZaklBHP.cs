@@ -505,6 +505,7 @@ namespace Zapotrz.iExport_1_91
 			FormStack.Stack.Add(executionControl);
 			
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read by index from 0 until RowLoadData returns false. With a null source or
 			// no first row the loop body never runs, and Terminate follows directly.
 			for (int i = 0; RowLoadData(i); i++)

@@ -622,6 +622,7 @@ namespace Zapotrz.iExport_1_91{
 	private void InitializeForm() {
 		FormStack.Stack.Add(this.executionControl);
 		InitDatabase();
+		executionControl.FinalizeRecord=true;
 		// The loop ends at the first row index that fails to load. An empty or missing source
 		// therefore runs no records and goes straight to Terminate, which still generates the
 		// output. In create mode DataInitialize always returns true, so RowLoadData never ends the

@@ -660,6 +660,7 @@ namespace Zapotrz.iExport_1_91 {
 		void InitializeForm() {
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are walked from 0 until RowLoadData fails. With an empty or null source nothing
 			// is appended, but Terminate and Generate are still reached.
 			for (int rowindex = 0; RowLoadData(rowindex); rowindex++) {

@@ -517,6 +517,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase(); // ... wczytaj wszystkie wiersze danych ...
+			executionControl.FinalizeRecord = true;
 			// The loop reads rows 0, 1, 2... and stops at the first row RowLoadData rejects, which
 			// is the first row the data source does not have. With no rows, nothing is exported.
 			for(int RowNumber = 0; RowLoadData(RowNumber) == true; RowNumber++)  // petla czytaj wiersz

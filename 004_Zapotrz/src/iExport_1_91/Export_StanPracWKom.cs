@@ -404,6 +404,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			int num = 0;
 			// Rows are numbered from 0. The loop stops at the first index with no row.
 			while (RowLoadData(num))

@@ -472,6 +472,7 @@ namespace Zapotrz.iExport_1_91
 
 			// Initialize Database
 			this.InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			// Rows are read from 0 upward until RowLoadData fails. With an empty table, no line is
 			// written before Terminate.

@@ -485,6 +485,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Row numbers start at 0 and the loop ends at the first row RowLoadData cannot load.
 			// With no data source, no row is exported.
 			for (int RowNumber = 0; RowLoadData(RowNumber) ; RowNumber++)

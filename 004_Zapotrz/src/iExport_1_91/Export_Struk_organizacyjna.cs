@@ -413,6 +413,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			
 			// The loop ends at the first row RowLoadData cannot load. With no data source or an
 			// empty table, no row is appended, and the form goes straight on to Terminate.

@@ -370,6 +370,7 @@ namespace Zapotrz.iExport_1_91
         {
             FormStack.Stack.Add(executionControl);
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // Row numbers start at 0. Each loaded row passes through init, content and finalize,
             // and finalize appends its report line.
             for (int RowNumber = 0; RowLoadData(RowNumber); ++RowNumber)

@@ -569,6 +569,7 @@ namespace Zapotrz.iExport_1_91
 	{
 		FormStack.Stack.Add(executionControl);
 		InitDatabase();
+		executionControl.FinalizeRecord = true;
 		// The loop ends at the first index RowLoadData cannot load. An empty table gives zero
 		// iterations, but Terminate still runs and the file is still generated.
 		for(int rowIteration = 0; RowLoadData(rowIteration); rowIteration++)

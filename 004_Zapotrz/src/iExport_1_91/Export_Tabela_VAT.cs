@@ -435,6 +435,7 @@ namespace Zapotrz.iExport_1_91
 			// The context stays on FormStack only for the duration of the export loop.
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			int RowNumber = 0;
 			// Rows are read from 0 upward until RowLoadData finds none. Insert, Update or Delete

@@ -713,6 +713,7 @@ namespace Zapotrz.iExport_1_91
             FormStack.Stack.Add(executionControl);
 
             InitDatabase();
+            executionControl.FinalizeRecord = true;
             // One pass per row: load, initialize, content, then finalize, which appends the
             // record. The loop ends on the first row that fails to load.
             for (int rowIndex = 0; RowLoadData(rowIndex); rowIndex++)

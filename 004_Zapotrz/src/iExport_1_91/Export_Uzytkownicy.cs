@@ -769,6 +769,7 @@ namespace Zapotrz.iExport_1_91 {
    FormStack.Stack.Add(executionControl);
    // create source
    InitDatabase();
+   executionControl.FinalizeRecord = true;
    // Rows are walked from 0 until RowLoadData returns false, which happens when there is no source
    // or no row at that number. For each row the steps are: initialize, content, write the line,
    // then any write-back the current mode asks for, then application events before the next

@@ -355,6 +355,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(executionControl);
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			// Rows are read from 0 upward until RowLoadData reports no row at that number. An
 			// empty source writes no lines and goes straight to Terminate.
 			for (int RowNumber = 0; RowLoadData(RowNumber); RowNumber ++)

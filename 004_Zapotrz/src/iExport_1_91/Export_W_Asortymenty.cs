@@ -604,6 +604,7 @@ namespace Zapotrz.iExport_1_91
 
 			
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 
 			
 			// RowLoadData is the loop condition, so the loop stops at the first row index the

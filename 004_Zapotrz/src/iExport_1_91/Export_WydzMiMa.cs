@@ -438,6 +438,7 @@ namespace Zapotrz.iExport_1_91
 		{
 			FormStack.Stack.Add(this.executionControl);
 			this.InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			int rowNumber = 0;
 			// Rows are read from 0 upward until RowLoadData returns false, meaning there is no
 			// data source or no such row. An empty source writes no lines, but the file is still

@@ -659,6 +659,7 @@ namespace Zapotrz.iExport_1_91
 
             // main loop
             InitDatabase();
+            executionControl.FinalizeRecord = true;
 
             // One record per pass, starting at row 0, until RowLoadData finds no row. The order
             // inside the pass is fixed: RowInitialize clears the finalize flag that RowFinalize

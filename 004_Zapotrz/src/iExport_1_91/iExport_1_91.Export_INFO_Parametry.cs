@@ -413,6 +413,7 @@ namespace Zapotrz.iExport_1_91
 			FormStack.Stack.Add(executionControl);
 			
 			InitDatabase();
+			executionControl.FinalizeRecord = true;
 			
 			// Rows are read from 0 until RowLoadData fails. With an empty source the body never
 			// runs, but Terminate still generates the export.

@@ -792,6 +792,7 @@ bool sendKeyBack)
 		{
 			FormStack.Stack.Add(this.executionControl);
 			this.InitDatabase();
+			this.executionControl.FinalizeRecord = true;
 			// Exports every readable row in order from index 0. The loop ends at the first index
 			// RowLoadData rejects: past the last row, or with no data source. Each row is loaded,
 			// then written by RowFinalize, before the next load overwrites the shared table
