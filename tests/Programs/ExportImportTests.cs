@@ -71,5 +71,16 @@ namespace Zapotrz.Tests.Programs
 
             Assert.Equal(new[] { "ADAM|True|Adam Nowak|66|TAK", "EWA|True|Ewa Kowalska|72|NIE" }, Users());
         }
+
+        [Fact]
+        public void AnExportOfAnEmptyTableWritesNoLine()
+        {
+            // Table 33 (the printers) has no rows in a new database.
+            string file = Path.Combine(folder, "DRUKARKI.TXT");
+
+            Zapotrz.iExport.iExport.Provide(null).Run(33, file);
+
+            Assert.Empty(File.ReadAllLines(file));
+        }
     }
 }
