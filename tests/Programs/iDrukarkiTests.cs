@@ -135,5 +135,80 @@ namespace Zapotrz.Tests.Programs
             Assert.True(reopened.v_Czy_Komenda);
             Assert.Equal("27,69", reopened.v_Bold_On);
         }
+
+        /// <summary>A printer saved again unchanged keeps its packed emulation ("ZTABC"), not the old flags once more behind it.</summary>
+        [Fact]
+        public void APrinterSavedAgainKeepsItsEmulation()
+        {
+            int step = 0, ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            Exception failure = null;
+            timer.Tick += delegate
+            {
+                try { Step(); }
+                catch (Exception e)
+                {
+                    failure = failure ?? e;
+                    Operator.CloseAll();
+                }
+            };
+            void Step()
+            {
+                if (++ticks > 600)
+                {
+                    Operator.CloseAll();
+                    return;
+                }
+                var browse = Application.OpenForms.OfType<iDrukarki_PRF5.iDrukarki_PRF5>().FirstOrDefault(f => f.Visible);
+                var form = Application.OpenForms.OfType<DodMod>().FirstOrDefault(f => f.Visible);
+                if (step == 0 && browse != null && form == null)
+                {
+                    step = 1;
+                    Click(browse, "Dodaj");
+                }
+                else if (step == 1 && form != null)
+                {
+                    step = 2;
+                    form.v_Symbol.Operator = "hp1";
+                    form.v_EmuZnak = "Z";
+                    form.v_Czy_Komenda = true;
+                    form.v_Transl_Z = "A";
+                    form.v_Transl_Do = "B";
+                    form.v_Ramkizapas = "C";
+                    Click(form, "Zapisz");
+                }
+                else if (step == 2 && browse != null && form == null && Listed(browse).Rows.Count == 1)
+                {
+                    step = 3;
+                    DataGridView grid = Listed(browse);
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    Click(browse, "Zmień");
+                }
+                else if (step == 3 && form != null)
+                {
+                    step = 4;
+                    Click(form, "Zapisz");
+                }
+                else if (step == 4 && browse != null && form == null)
+                {
+                    timer.Stop();
+                    Click(browse, "Zamknij");
+                }
+            }
+            timer.Start();
+
+            Zapotrz.iDrukarki_PRF5.iDrukarki_PRF5.Provide(null).Run();
+            timer.Dispose();
+            Assert.Null(failure);
+            Assert.Equal(4, step);
+
+            var printer = new TableDrukarki();
+            printer.SetFields("id_num,ZnakowalubEmu2znN");
+            DataEngine source = printer.GetSource();
+            source.InitSource();
+            Assert.Equal(1, source.RowCount());
+            printer.ReadZnakowa_lub_Emu_2_zn_N(source.ReadRow(0));
+            Assert.Equal("ZTABC", Strings.STrim(printer.Znakowa_lub_Emu_2_zn_N));
+        }
     }
 }
