@@ -118,6 +118,28 @@ namespace Zapotrz.Tests.App
             Assert.False(Users.PerformLogin);
         }
 
+        /// <summary>
+        /// The start's print definitions file (druk.txt, which START imports through iImport_pliku_STARTOWY_PR) with a
+        /// first line other than "DEFINICJA DR. WERSJA 1.0": nothing is read, the file stays and the start goes on. The
+        /// import went round on the header line until an Esc (queued here after 5 seconds) stopped it.
+        /// </summary>
+        [Fact]
+        public void AStartFileOfAnotherVersionIsLeftAndTheStartGoesOn()
+        {
+            string cwd = Environment.CurrentDirectory, file = Path.Combine(folder, "druk.txt");
+            File.WriteAllText(file, "DEFINICJA DR. WERSJA 2.0\r\nSTER DRUK                      0\r\n");
+            bool stopped = false;
+            var esc = new Timer { Interval = 5000 };
+            esc.Tick += delegate { esc.Stop(); stopped = true; Keyboard.KeyPut(EventDefs.KeyEsc); };
+            Environment.CurrentDirectory = folder;
+            esc.Start();
+            try { Zapotrz.iImport_pliku_STARTOWY_PR.iImport_pliku_STARTOWY_PR.Provide(null).Run(); }
+            finally { esc.Dispose(); Environment.CurrentDirectory = cwd; }
+
+            Assert.False(stopped);
+            Assert.True(File.Exists(file));
+        }
+
         [Fact]
         public void AMenuEntryClickedRunsItsProgramInItsWindow()
         {
