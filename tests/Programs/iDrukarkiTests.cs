@@ -37,8 +37,11 @@ namespace Zapotrz.Tests.Programs
             return browse.Controls.OfType<DataGridView>().Single();
         }
 
-        [Fact]
-        public void APrinterAddedIsWrittenWithItsCodesAndReadBack()
+        /// <summary>
+        /// Runs "Drukarki" as the menu does: Dodaj, <paramref name="fill"/> in DodMod and Zapisz, then Zmień on the
+        /// printer listed and <paramref name="button"/> in DodMod, then Zamknij. Returns DodMod as it was opened again.
+        /// </summary>
+        private static DodMod AddAndReopen(Action<DodMod> fill, string button)
         {
             int step = 0, ticks = 0;
             DodMod reopened = null;
@@ -70,13 +73,7 @@ namespace Zapotrz.Tests.Programs
                 else if (step == 1 && form != null)
                 {
                     step = 2;
-                    form.v_Symbol.Operator = "hp1";
-                    form.v_Opis = "Laserowa";
-                    form.v_Program_startowy = "start.bat";
-                    form.v_Program_koncowy = "stop.bat";
-                    form.v_EmuZnak = "Z";
-                    form.v_Czy_Komenda = true;
-                    form.v_Bold_On = "27,69";
+                    fill(form);
                     Click(form, "Zapisz");
                 }
                 else if (step == 2 && browse != null && form == null && Listed(browse).Rows.Count == 1)
@@ -90,7 +87,7 @@ namespace Zapotrz.Tests.Programs
                 {
                     step = 4;
                     reopened = form;
-                    Click(form, "Anuluj");
+                    Click(form, button);
                 }
                 else if (step == 4 && browse != null && form == null)
                 {
@@ -103,6 +100,23 @@ namespace Zapotrz.Tests.Programs
             Zapotrz.iDrukarki_PRF5.iDrukarki_PRF5.Provide(null).Run();
             timer.Dispose();
             Assert.Null(failure);
+            Assert.NotNull(reopened);
+            return reopened;
+        }
+
+        [Fact]
+        public void APrinterAddedIsWrittenWithItsCodesAndReadBack()
+        {
+            DodMod reopened = AddAndReopen(form =>
+            {
+                form.v_Symbol.Operator = "hp1";
+                form.v_Opis = "Laserowa";
+                form.v_Program_startowy = "start.bat";
+                form.v_Program_koncowy = "stop.bat";
+                form.v_EmuZnak = "Z";
+                form.v_Czy_Komenda = true;
+                form.v_Bold_On = "27,69";
+            }, "Anuluj");
 
             var printer = new TableDrukarki();
             printer.SetFields("id_num,Typ,OperatorSymboldr,Opisdefinicji,PrSTARTSTOP,ZnakowalubEmu2znN");
@@ -128,7 +142,6 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal("HP1", Strings.STrim(codes.Symbol_drukarki.Operator));
             Assert.Equal("27,69", Strings.STrim(codes.ON_Bold));
 
-            Assert.NotNull(reopened);
             Assert.Equal("Laserowa", reopened.v_Opis);
             Assert.Equal("start.bat", reopened.v_Program_startowy);
             Assert.Equal("stop.bat", reopened.v_Program_koncowy);
@@ -140,67 +153,15 @@ namespace Zapotrz.Tests.Programs
         [Fact]
         public void APrinterSavedAgainKeepsItsEmulation()
         {
-            int step = 0, ticks = 0;
-            var timer = new Timer { Interval = 100 };
-            Exception failure = null;
-            timer.Tick += delegate
+            AddAndReopen(form =>
             {
-                try { Step(); }
-                catch (Exception e)
-                {
-                    failure = failure ?? e;
-                    Operator.CloseAll();
-                }
-            };
-            void Step()
-            {
-                if (++ticks > 600)
-                {
-                    Operator.CloseAll();
-                    return;
-                }
-                var browse = Application.OpenForms.OfType<iDrukarki_PRF5.iDrukarki_PRF5>().FirstOrDefault(f => f.Visible);
-                var form = Application.OpenForms.OfType<DodMod>().FirstOrDefault(f => f.Visible);
-                if (step == 0 && browse != null && form == null)
-                {
-                    step = 1;
-                    Click(browse, "Dodaj");
-                }
-                else if (step == 1 && form != null)
-                {
-                    step = 2;
-                    form.v_Symbol.Operator = "hp1";
-                    form.v_EmuZnak = "Z";
-                    form.v_Czy_Komenda = true;
-                    form.v_Transl_Z = "A";
-                    form.v_Transl_Do = "B";
-                    form.v_Ramkizapas = "C";
-                    Click(form, "Zapisz");
-                }
-                else if (step == 2 && browse != null && form == null && Listed(browse).Rows.Count == 1)
-                {
-                    step = 3;
-                    DataGridView grid = Listed(browse);
-                    grid.CurrentCell = grid.Rows[0].Cells[0];
-                    Click(browse, "Zmień");
-                }
-                else if (step == 3 && form != null)
-                {
-                    step = 4;
-                    Click(form, "Zapisz");
-                }
-                else if (step == 4 && browse != null && form == null)
-                {
-                    timer.Stop();
-                    Click(browse, "Zamknij");
-                }
-            }
-            timer.Start();
-
-            Zapotrz.iDrukarki_PRF5.iDrukarki_PRF5.Provide(null).Run();
-            timer.Dispose();
-            Assert.Null(failure);
-            Assert.Equal(4, step);
+                form.v_Symbol.Operator = "hp1";
+                form.v_EmuZnak = "Z";
+                form.v_Czy_Komenda = true;
+                form.v_Transl_Z = "A";
+                form.v_Transl_Do = "B";
+                form.v_Ramkizapas = "C";
+            }, "Zapisz");
 
             var printer = new TableDrukarki();
             printer.SetFields("id_num,ZnakowalubEmu2znN");
