@@ -145,8 +145,8 @@ namespace Zapotrz.iSlownie_PROC
 					if (WAR_2 == true && WAR_1 == false)
 						{
 							i_rt0 = "";
-							i_rt1 = " tysiące";
-							i_rt2 = " miliony";
+							i_rt1 = (! Strings.StrEquals(parent.P_Symbol_Jezyka, "AN") ? " tysiące" : " thousands");
+							i_rt2 = (! Strings.StrEquals(parent.P_Symbol_Jezyka, "AN") ? " miliony" : " millions");
 							i_rt3 = " miliardy";
 							i_rt4 = " biliony";
 						}	//  IF
