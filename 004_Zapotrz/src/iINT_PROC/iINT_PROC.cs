@@ -63,15 +63,15 @@ namespace Zapotrz.iINT_PROC
         private void RowInitialize()
         {
             // A value that rounding did not raise is replaced by its rounded form here.
-            if (P_Kwota.Obroty - (decimal) Numbers.Round(P_Kwota.Obroty, 16) >= 0)
+            if (P_Kwota.Obroty - (decimal) Numbers.Round(P_Kwota.Obroty, 16, 0) >= 0)
             {
-                P_Kwota.Obroty = (decimal) Numbers.Round(P_Kwota.Obroty, 16);
+                P_Kwota.Obroty = (decimal) Numbers.Round(P_Kwota.Obroty, 16, 0);
             }
             // This test sees the value already changed by the first branch. After that branch the
             // difference is 0, so at most one of the two branches changes the amount.
-            if (P_Kwota.Obroty - (decimal) Numbers.Round(P_Kwota.Obroty, 16) < 0)
+            if (P_Kwota.Obroty - (decimal) Numbers.Round(P_Kwota.Obroty, 16, 0) < 0)
             {
-                P_Kwota.Obroty = (decimal) Numbers.Round(P_Kwota.Obroty - 1, 16);
+                P_Kwota.Obroty = (decimal) Numbers.Round(P_Kwota.Obroty - 1, 16, 0);
             }
         }
 
