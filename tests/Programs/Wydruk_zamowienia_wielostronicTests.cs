@@ -21,6 +21,7 @@ namespace Zapotrz.Tests.Programs
         private static readonly int Year = DateTime.Now.Year;
         private readonly string folder;
         private readonly EditorWatch editor;
+        private readonly TableAnalizy analysis = new TableAnalizy();
 
         public Wydruk_zamowienia_wielostronicTests()
         {
@@ -52,7 +53,6 @@ namespace Zapotrz.Tests.Programs
             line.RokZamow.Rok = Year;
             line.NrDokZam = 501;
             line.Write();
-            var analysis = new TableAnalizy();
             analysis.CreateTable();
             analysis.RokAnal.Rok = Year;
             analysis.NrAnalizy = 4;
@@ -107,6 +107,23 @@ namespace Zapotrz.Tests.Programs
             var run = Assert.Single(Print());
             Assert.Equal(editor.Folder + "zamowien.rvf", run.Key[2]);
             Assert.Equal(new[] { "ZamIndeksMat=MAT1", "ZamIndeksMat=MAT2" }, run.Value.Where(l => l.StartsWith("ZamIndeksMat=")).ToArray());
+        }
+
+        /// <summary>The order's value in words: 12000 PLN in Polish, and at the rate 4 the 3000 EUR in English.</summary>
+        [Fact]
+        public void TheOrdersValueIsSpelledInWords()
+        {
+            analysis.IloscZamow = 1;
+            analysis.CenaZamow.wartosc = 12000;
+            analysis.Write();
+            var rate = new TableParametry { Symbol = "KURS_EUR" };
+            rate.CreateTable();
+            rate.Liczba.Obroty = 4;
+            rate.Write();
+
+            var run = Assert.Single(Print());
+            Assert.Contains("WartSlownie=dwanaście tysięcy,00/100", run.Value);
+            Assert.Contains("WartSlownieEUR=three thousands,00/100", run.Value);
         }
 
         private System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string[], string[]>> Print()
