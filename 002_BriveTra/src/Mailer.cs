@@ -87,8 +87,7 @@ namespace BriveTra
             // before any sending.
             if (pZalacznik.Length > 0)
             {
-                Attachment data = new Attachment(pZalacznik);
-                mailmessage.Attachments.Add(data);
+                mailmessage.Attachments.Add(new Attachment(pZalacznik));
             }
 
             // stworz klienta SMTP
