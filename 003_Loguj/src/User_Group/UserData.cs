@@ -371,9 +371,8 @@ namespace User_Group
                 IEnumerable<DSUsers.DSUsers.DTUserGroupsRow> selRowsG = from r in dset.DTUserGroups
                                                                         where r.Login == rwUser.Login
                                                                         select r;
-                string[] grupy = selRowsG.Select(s => s.Group).ToArray();
                 
-                detail.Groups = grupy;
+                detail.Groups = selRowsG.Select(s => s.Group).ToArray();
                 detList.Add(detail);
             }
             userData.Users = detList.ToArray();
