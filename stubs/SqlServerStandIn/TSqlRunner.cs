@@ -112,8 +112,7 @@ namespace SqlServerStandIn
 				condition.Add(new Token(TokenKind.Word, "WHEN"));
 				condition.AddRange(Translate(statement.Tokens));
 				condition.AddRange(Token.Tokenize("THEN 1 ELSE 0 END"));
-				object value = Scalar(condition, parameters);
-				if (Convert.ToInt64(value) == 1)
+				if (Convert.ToInt64(Scalar(condition, parameters)) == 1)
 					Run(statement.Then, parameters, results, ref affected);
 				else if (statement.Else != null)
 					Run(statement.Else, parameters, results, ref affected);
@@ -180,8 +179,7 @@ namespace SqlServerStandIn
 				results.Add(Query(translated, parameters));
 				return;
 			}
-			int count = NonQuery(translated, parameters);
-			affected = (affected < 0 ? 0 : affected) + count;
+			affected = (affected < 0 ? 0 : affected) + NonQuery(translated, parameters);
 			if (first.Is("INSERT"))
 				RememberIdentity(tokens);
 		}
@@ -716,10 +714,7 @@ namespace SqlServerStandIn
 		{
 			string sql = Join(tokens);
 			using (SqliteCommand command = Command(sql, Values(sql, parameters)))
-			{
-				object value = command.ExecuteScalar();
-				return value ?? DBNull.Value;
-			}
+				return command.ExecuteScalar() ?? DBNull.Value;
 		}
 
 		private DataTable Query(List<Token> tokens, DbParameterCollection parameters)
