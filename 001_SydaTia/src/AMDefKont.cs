@@ -94,14 +94,13 @@ namespace SydaTia
             String nrInw,
             System.Nullable<int> nrKol)
         {
-            Infra.Bazy.DostepBd baza2 = baza;
             String sqlString = "select rok, mies, kRST, nrInw, nrKol, mPKSKUP, mPKNSKUP, udzialProcent, rokS, grNum, nrDok from AMDefKont where Rok=@0 AND Mies=@1 AND KRST=@2 AND NrInw=@3 AND NrKol=@4";
             // Parameters are passed as flat triples of value, DbType and size, in @0, @1 ...
             // order. A null becomes DBNull with size 1. Ints use size 4, and strings use their
             // current length. Because "col = NULL" never matches in SQL, any null key part finds
             // no row.
             object[] args = new object[] { (rok == null ? System.DBNull.Value : (object)rok), System.Data.DbType.Int32, (rok == null ? 1 : 4), (mies == null ? System.DBNull.Value : (object)mies), System.Data.DbType.Int32, (mies == null ? 1 : 4), (kRST == null ? System.DBNull.Value : (object)kRST), System.Data.DbType.Int32, (kRST == null ? 1 : 4), (nrInw != null ? (object)nrInw : System.DBNull.Value), System.Data.DbType.AnsiString, (nrInw == null ? 1 : nrInw.Length), (nrKol == null ? System.DBNull.Value : (object)nrKol), System.Data.DbType.Int32, (nrKol == null ? 1 : 4) };
-            System.Data.DataTable dt = baza2.PolDajDT_DA(sqlString,args);
+            System.Data.DataTable dt = baza.PolDajDT_DA(sqlString,args);
             AMDefKont x = null;
             // Only the first row is used. The five key fields form the table key, so at most one
             // row is expected.
@@ -121,23 +120,21 @@ namespace SydaTia
             System.Nullable<int> nrKol)
         {
             int x = 0;
-            Infra.Bazy.DostepBd baza2 = baza;
             String sqlString = "select count(*) from AMDefKont where Rok=@0 AND Mies=@1 AND KRST=@2 AND NrInw=@3 AND NrKol=@4";
             object[] args = new object[] { (rok == null ? System.DBNull.Value : (object)rok), System.Data.DbType.Int32, (rok == null ? 1 : 4), (mies == null ? System.DBNull.Value : (object)mies), System.Data.DbType.Int32, (mies == null ? 1 : 4), (kRST == null ? System.DBNull.Value : (object)kRST), System.Data.DbType.Int32, (kRST == null ? 1 : 4), (nrInw != null ? (object)nrInw : System.DBNull.Value), System.Data.DbType.AnsiString, (nrInw == null ? 1 : nrInw.Length), (nrKol == null ? System.DBNull.Value : (object)nrKol), System.Data.DbType.Int32, (nrKol == null ? 1 : 4) };
-            x = baza2.PolDajInt(sqlString,args);
+            x = baza.PolDajInt(sqlString,args);
             return x > 0;
         }
 
 
         public Boolean Dopisz()
         {
-            Infra.Bazy.DostepBd baza2 = baza;
             String sqlString = "insert into AMDefKont(Rok, Mies, KRST, NrInw, NrKol, MPKSKUP, MPKNSKUP, UdzialProcent, RokS, GrNum, NrDok) values (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10)";
             // UdzialProcent is wrapped in Paczka with 9 and 6 and sent as a Decimal of size 5.
             // Keep these values in line with the column definition, or the stored share may be
             // rounded or rejected.
             object[] args = new object[] { (rok == null ? System.DBNull.Value : (object)rok), System.Data.DbType.Int32, (rok == null ? 1 : 4), (mies == null ? System.DBNull.Value : (object)mies), System.Data.DbType.Int32, (mies == null ? 1 : 4), (kRST == null ? System.DBNull.Value : (object)kRST), System.Data.DbType.Int32, (kRST == null ? 1 : 4), (nrInw != null ? (object)nrInw : System.DBNull.Value), System.Data.DbType.AnsiString, (nrInw == null ? 1 : nrInw.Length), (nrKol == null ? System.DBNull.Value : (object)nrKol), System.Data.DbType.Int32, (nrKol == null ? 1 : 4), (mPKSKUP != null ? (object)mPKSKUP : System.DBNull.Value), System.Data.DbType.AnsiString, (mPKSKUP == null ? 1 : mPKSKUP.Length), (mPKNSKUP != null ? (object)mPKNSKUP : System.DBNull.Value), System.Data.DbType.AnsiString, (mPKNSKUP == null ? 1 : mPKNSKUP.Length), new Infra.Bazy.Paczka((udzialProcent == null ? System.DBNull.Value : (object)udzialProcent), 9, 6), System.Data.DbType.Decimal, 5, (rokS == null ? System.DBNull.Value : (object)rokS), System.Data.DbType.Int32, (rokS == null ? 1 : 4), (grNum != null ? (object)grNum : System.DBNull.Value), System.Data.DbType.AnsiString, (grNum == null ? 1 : grNum.Length), (nrDok == null ? System.DBNull.Value : (object)nrDok), System.Data.DbType.Int32, (nrDok == null ? 1 : 4) };
-            baza2.PolBezW(sqlString, args);
+            baza.PolBezW(sqlString, args);
             // Always returns true. A failed insert, such as a duplicate key, reaches the caller
             // only as an exception from PolBezW.
             return true;
@@ -145,7 +142,6 @@ namespace SydaTia
 
         public Boolean Modyfikuj()
         {
-            Infra.Bazy.DostepBd baza2 = baza;
             // The key columns are also in the SET list, and the WHERE clause reuses the same
             // fields. This means an update can never move a row to a new key. To change Rok, Mies,
             // KRST, NrInw or NrKol, delete the old row and insert a new one.
@@ -153,7 +149,7 @@ namespace SydaTia
             // The last five parameter triples (@11 to @15) repeat the first five, so their order
             // must match the WHERE clause exactly.
             object[] args = new object[] { (rok == null ? System.DBNull.Value : (object)rok), System.Data.DbType.Int32, (rok == null ? 1 : 4), (mies == null ? System.DBNull.Value : (object)mies), System.Data.DbType.Int32, (mies == null ? 1 : 4), (kRST == null ? System.DBNull.Value : (object)kRST), System.Data.DbType.Int32, (kRST == null ? 1 : 4), (nrInw != null ? (object)nrInw : System.DBNull.Value), System.Data.DbType.AnsiString, (nrInw == null ? 1 : nrInw.Length), (nrKol == null ? System.DBNull.Value : (object)nrKol), System.Data.DbType.Int32, (nrKol == null ? 1 : 4), (mPKSKUP != null ? (object)mPKSKUP : System.DBNull.Value), System.Data.DbType.AnsiString, (mPKSKUP == null ? 1 : mPKSKUP.Length), (mPKNSKUP != null ? (object)mPKNSKUP : System.DBNull.Value), System.Data.DbType.AnsiString, (mPKNSKUP == null ? 1 : mPKNSKUP.Length), new Infra.Bazy.Paczka((udzialProcent == null ? System.DBNull.Value : (object)udzialProcent), 9, 6), System.Data.DbType.Decimal, 5, (rokS == null ? System.DBNull.Value : (object)rokS), System.Data.DbType.Int32, (rokS == null ? 1 : 4), (grNum != null ? (object)grNum : System.DBNull.Value), System.Data.DbType.AnsiString, (grNum == null ? 1 : grNum.Length), (nrDok == null ? System.DBNull.Value : (object)nrDok), System.Data.DbType.Int32, (nrDok == null ? 1 : 4), (rok == null ? System.DBNull.Value : (object)rok), System.Data.DbType.Int32, (rok == null ? 1 : 4), (mies == null ? System.DBNull.Value : (object)mies), System.Data.DbType.Int32, (mies == null ? 1 : 4), (kRST == null ? System.DBNull.Value : (object)kRST), System.Data.DbType.Int32, (kRST == null ? 1 : 4), (nrInw != null ? (object)nrInw : System.DBNull.Value), System.Data.DbType.AnsiString, (nrInw == null ? 1 : nrInw.Length), (nrKol == null ? System.DBNull.Value : (object)nrKol), System.Data.DbType.Int32, (nrKol == null ? 1 : 4) };
-            baza2.PolBezW(sqlString, args);
+            baza.PolBezW(sqlString, args);
             return true;
         }
 
@@ -167,10 +163,9 @@ namespace SydaTia
                 // the current field values as the key, so the row is rewritten with its own values
                 // just before it is removed, and a failure in either step rolls back both.
                 Modyfikuj();                
-                Infra.Bazy.DostepBd baza2 = baza;
                 String sqlString = "delete from AMDefKont where Rok=@0 and Mies=@1 and KRST=@2 and NrInw=@3 and NrKol=@4 ";
                 object[] args = new object[] { (rok == null ? System.DBNull.Value : (object)rok), System.Data.DbType.Int32, (rok == null ? 1 : 4), (mies == null ? System.DBNull.Value : (object)mies), System.Data.DbType.Int32, (mies == null ? 1 : 4), (kRST == null ? System.DBNull.Value : (object)kRST), System.Data.DbType.Int32, (kRST == null ? 1 : 4), (nrInw != null ? (object)nrInw : System.DBNull.Value), System.Data.DbType.AnsiString, (nrInw == null ? 1 : nrInw.Length), (nrKol == null ? System.DBNull.Value : (object)nrKol), System.Data.DbType.Int32, (nrKol == null ? 1 : 4) };
-                baza2.PolBezW(sqlString,args);
+                baza.PolBezW(sqlString,args);
                 // The transaction is committed and the connection closed only when
                 // OtworzTransakcje reported true. When it returns false, this method neither
                 // commits nor closes, and whatever opened the transaction keeps control of it.

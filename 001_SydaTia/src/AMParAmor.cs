@@ -206,12 +206,11 @@ namespace SydaTia
 		/// </summary>
 		public Boolean Dopisz()
 		{
-			DostepBd _baza = baza;
 
 			// DataCzas is filled by the server's GetDate(), so the dataCzas field is never written
 			// by this method. The placeholders @0 to @39 must stay in the same order as the
 			// triples below.
-			_baza.PolBezW("insert into AMParAmor([Okres_obrot.], ROK, MIES, DlugNrInw, NumNrInw, WzorNrInw, KRSTwNrInw, NrInwUniq, LiczAM, RachBilPod, WNP, Sezon, MetodaDeg, MetodaInd, KontrahFK, RDAKTH, ROAKTH, RPAKTH, LpDz, WprowBO, DzInw, DzPrzec, Dz1, Dz2, Dz3, Granica_WP, Granica_Mies, WspPodwSpec, MaxWspPodw, MinWspPowd, AutodoFK, AutoPrzerz, Data_BO, Data_BZ, Nazwa, DomSez, MaxNrInw, [System/Wersja], DSP, Oper, DataCzas) values (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18, @19, @20, @21, @22, @23, @24, @25, @26, @27, @28, @29, @30, @31, @32, @33, @34, @35, @36, @37, @38, @39, GetDate())"
+			baza.PolBezW("insert into AMParAmor([Okres_obrot.], ROK, MIES, DlugNrInw, NumNrInw, WzorNrInw, KRSTwNrInw, NrInwUniq, LiczAM, RachBilPod, WNP, Sezon, MetodaDeg, MetodaInd, KontrahFK, RDAKTH, ROAKTH, RPAKTH, LpDz, WprowBO, DzInw, DzPrzec, Dz1, Dz2, Dz3, Granica_WP, Granica_Mies, WspPodwSpec, MaxWspPodw, MinWspPowd, AutodoFK, AutoPrzerz, Data_BO, Data_BZ, Nazwa, DomSez, MaxNrInw, [System/Wersja], DSP, Oper, DataCzas) values (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18, @19, @20, @21, @22, @23, @24, @25, @26, @27, @28, @29, @30, @31, @32, @33, @34, @35, @36, @37, @38, @39, GetDate())"
 				, okres_obrot ?? (object)DBNull.Value, System.Data.DbType.Int32, okres_obrot == null ? 1 : 4
 				, rOK ?? (object)DBNull.Value, System.Data.DbType.Int32, rOK == null ? 1 : 4
 				, mIES ?? (object)DBNull.Value, System.Data.DbType.Int32, mIES == null ? 1 : 4
@@ -258,11 +257,10 @@ namespace SydaTia
 
 		public Boolean Modyfikuj()
 		{
-			DostepBd _baza = baza;
 
 			// As in Dopisz, DataCzas comes from GetDate() on the server. If no row has this
 			// period, nothing is updated and the method still returns true.
-			_baza.PolBezW("update AMParAmor set [Okres_obrot.]=@0, ROK=@1, MIES=@2, DlugNrInw=@3, NumNrInw=@4, WzorNrInw=@5, KRSTwNrInw=@6, NrInwUniq=@7, LiczAM=@8, RachBilPod=@9, WNP=@10, Sezon=@11, MetodaDeg=@12, MetodaInd=@13, KontrahFK=@14, RDAKTH=@15, ROAKTH=@16, RPAKTH=@17, LpDz=@18, WprowBO=@19, DzInw=@20, DzPrzec=@21, Dz1=@22, Dz2=@23, Dz3=@24, Granica_WP=@25, Granica_Mies=@26, WspPodwSpec=@27, MaxWspPodw=@28, MinWspPowd=@29, AutodoFK=@30, AutoPrzerz=@31, Data_BO=@32, Data_BZ=@33, Nazwa=@34, DomSez=@35, MaxNrInw=@36, [System/Wersja]=@37, DSP=@38, Oper=@39, DataCzas=GetDate() where [Okres_obrot.]=@40"
+			baza.PolBezW("update AMParAmor set [Okres_obrot.]=@0, ROK=@1, MIES=@2, DlugNrInw=@3, NumNrInw=@4, WzorNrInw=@5, KRSTwNrInw=@6, NrInwUniq=@7, LiczAM=@8, RachBilPod=@9, WNP=@10, Sezon=@11, MetodaDeg=@12, MetodaInd=@13, KontrahFK=@14, RDAKTH=@15, ROAKTH=@16, RPAKTH=@17, LpDz=@18, WprowBO=@19, DzInw=@20, DzPrzec=@21, Dz1=@22, Dz2=@23, Dz3=@24, Granica_WP=@25, Granica_Mies=@26, WspPodwSpec=@27, MaxWspPodw=@28, MinWspPowd=@29, AutodoFK=@30, AutoPrzerz=@31, Data_BO=@32, Data_BZ=@33, Nazwa=@34, DomSez=@35, MaxNrInw=@36, [System/Wersja]=@37, DSP=@38, Oper=@39, DataCzas=GetDate() where [Okres_obrot.]=@40"
 				, okres_obrot ?? (object)DBNull.Value, System.Data.DbType.Int32, okres_obrot == null ? 1 : 4
 				, rOK ?? (object)DBNull.Value, System.Data.DbType.Int32, rOK == null ? 1 : 4
 				, mIES ?? (object)DBNull.Value, System.Data.DbType.Int32, mIES == null ? 1 : 4
@@ -313,11 +311,10 @@ namespace SydaTia
         /// </summary>
         public Boolean Usun()
         {
-        	DostepBd _baza = baza;
-            _baza.OtworzPolaczenie();
+            baza.OtworzPolaczenie();
             // Only commits and closes when this call opened the transaction itself. Otherwise the
             // caller's transaction owns commit, rollback and closing.
-            bool trans = _baza.OtworzTransakcje();
+            bool trans = baza.OtworzTransakcje();
             dataCzas = DateTime.Now;
             try
             {
@@ -325,20 +322,20 @@ namespace SydaTia
                 // Oper and the server time are written to the row before removal. If the delete
                 // fails, the rollback undoes the update too.
                 Modyfikuj();
-                _baza.PolBezW("delete from AMParAmor where [Okres_obrot.]=@0 ", okres_obrot ?? (object)DBNull.Value, System.Data.DbType.Int32, okres_obrot == null ? 1 : 4);
+                baza.PolBezW("delete from AMParAmor where [Okres_obrot.]=@0 ", okres_obrot ?? (object)DBNull.Value, System.Data.DbType.Int32, okres_obrot == null ? 1 : 4);
 
                 if (trans)
                 {
-                    _baza.ZamknijTransakcje(true);
-                    _baza.ZamknijPolaczenie();
+                    baza.ZamknijTransakcje(true);
+                    baza.ZamknijPolaczenie();
                 }
             }
             catch (Exception ex)
             {
                 if (trans)
                 {
-                    _baza.ZamknijTransakcje(false);
-                    _baza.ZamknijPolaczenie();
+                    baza.ZamknijTransakcje(false);
+                    baza.ZamknijPolaczenie();
                 }
                 // The exception is rethrown after a rollback, so callers see the failure and the
                 // method returns true only on success.

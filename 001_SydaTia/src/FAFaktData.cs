@@ -172,8 +172,7 @@ namespace SydaTia
         {
             // Every key part is sent as its own parameter. A null key part becomes DBNull, and "="
             // with NULL in SQL matches no row, so the result is then null.
-            DostepBd dao = baza;
-            DataTable dt = dao.PolDajDT_DA("select "+
+            DataTable dt = baza.PolDajDT_DA("select "+
                   "rejestrFaktur, "+
                   "nrFaktury, "+
                   "rokSprzedazy, "+

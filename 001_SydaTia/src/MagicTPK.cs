@@ -173,12 +173,11 @@ namespace SydaTia
 		/// <returns> true - dodanie obiektu powiodło się</returns>
 		public bool Dopisz() //obiekt pochodzi z klasy MagicTPK
 		{
-			DostepBd tmp = baza;
 
 			// The arguments come in threes: value, DbType and size, in the same order as the @0 to
 			// @48 placeholders. Adding or moving a column means changing the SQL column list, the
 			// placeholders and these triples together.
-			tmp.PolBezW(
+			baza.PolBezW(
 				"insert into MagicTPK(SlSynt, SlSubs, SlAnal, TypKontaTPK, NzKonta, RdKonta, TpKonta, Rozrach, SlowAnal, RodzAnal, Czynne, RozwSald, BZBO, CzyDopisanaAnal, WN0, MA0, WN1, MA1, WN2, MA2, WN3, MA3, WN4, MA4, WN5, MA5, WN6, MA6, WN7, MA7, WN8, MA8, WN9, MA9, WN10, MA10, WN11, MA11, WN12, MA12, OgWN, OgMA, SumaSWN, SumaSMA, CzyGrupaSald, SymbolGrupySald, Waluta, Rok, KluczUniq) values (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18, @19, @20, @21, @22, @23, @24, @25, @26, @27, @28, @29, @30, @31, @32, @33, @34, @35, @36, @37, @38, @39, @40, @41, @42, @43, @44, @45, @46, @47, @48)",
 				slSynt==null ? System.DBNull.Value : (object)slSynt, DbType.Int32, slSynt==null ? 1 : 4,
 				slSubs==null ? System.DBNull.Value : (object)slSubs, DbType.Int32, slSubs==null ? 1 : 4,

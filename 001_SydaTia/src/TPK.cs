@@ -174,12 +174,11 @@ namespace SydaTia
 		#region Pojedynczy
 		public static TPK DajObiekt(int? synt, int? subs, int? anal, string tpPolaTPK)
 		{
-			DostepBd db = baza;
 			string selectString = "select synt, subs, anal, tpPolaTPK, nzKonta, rdKonta, tpKonta, rozrachunkowe, slAnalityk, rdAnalityk, czynne, rOZWSALD, bzBo, czyDopisaneAnal, wN0, mA0, wN1, mA1, wN2, mA2, wN3, mA3, wN4, mA4, wN5, mA5, wN6, mA6, wN7, mA7, wN8, mA8, wN9, mA9, wN10, mA10, wN11, mA11, wN12, mA12, obrotyWN, obrotyMA, sumaSWN, sumaSMA, czyGrupaSald, symbolGrupySald, waluta from Tpk where Synt=@0 AND Subs=@1 AND Anal=@2 AND TpPolaTPK=@3";
 			// Each parameter is passed as value, type and size. A null goes as DBNull with size 1,
 			// an int always with size 4, and a string with its own length, so "3" is sent with
 			// size 1.
-			DataTable dt = db.PolDajDT_DA(selectString, synt == null ? DBNull.Value : (object) synt, DbType.Int32, synt == null ? 1 : 4, subs == null ? DBNull.Value : (object) subs, DbType.Int32, subs == null ? 1 : 4, anal == null ? DBNull.Value : (object) anal, DbType.Int32, anal == null ? 1 : 4, tpPolaTPK == null ? DBNull.Value : (object) tpPolaTPK, DbType.AnsiString, tpPolaTPK == null ? 1 : tpPolaTPK.Length);
+			DataTable dt = baza.PolDajDT_DA(selectString, synt == null ? DBNull.Value : (object) synt, DbType.Int32, synt == null ? 1 : 4, subs == null ? DBNull.Value : (object) subs, DbType.Int32, subs == null ? 1 : 4, anal == null ? DBNull.Value : (object) anal, DbType.Int32, anal == null ? 1 : 4, tpPolaTPK == null ? DBNull.Value : (object) tpPolaTPK, DbType.AnsiString, tpPolaTPK == null ? 1 : tpPolaTPK.Length);
 			TPK tpk = null;
 			// Returns null when no account has this key; only the first row is used.
 			if (dt.Rows.Count > 0) tpk = DataRow2Tpk(dt.Rows[0]);
@@ -191,9 +190,8 @@ namespace SydaTia
 		public static bool CzyIstnieje(int? synt, int? subs, int? anal, string tpPolaTPK)
 		{
 			int ret = 0;
-			DostepBd db = baza;
 			string selectString = "select count(*) from Tpk where Synt=@0 AND Subs=@1 AND Anal=@2 AND TpPolaTPK=@3";
-			ret = db.PolDajInt(selectString, synt == null ? DBNull.Value : (object) synt, DbType.Int32, synt == null ? 1 : 4, subs == null ? DBNull.Value : (object) subs, DbType.Int32, subs == null ? 1 : 4, anal == null ? DBNull.Value : (object) anal, DbType.Int32, anal == null ? 1 : 4, tpPolaTPK == null ? DBNull.Value : (object) tpPolaTPK, DbType.AnsiString, tpPolaTPK == null ? 1 : tpPolaTPK.Length);
+			ret = baza.PolDajInt(selectString, synt == null ? DBNull.Value : (object) synt, DbType.Int32, synt == null ? 1 : 4, subs == null ? DBNull.Value : (object) subs, DbType.Int32, subs == null ? 1 : 4, anal == null ? DBNull.Value : (object) anal, DbType.Int32, anal == null ? 1 : 4, tpPolaTPK == null ? DBNull.Value : (object) tpPolaTPK, DbType.AnsiString, tpPolaTPK == null ? 1 : tpPolaTPK.Length);
 			// Any count above zero counts as existing. A null key part is sent as NULL, and "="
 			// against NULL matches no row in SQL, so such a key always reports false.
 			bool exist = ret > 0;
@@ -204,7 +202,6 @@ namespace SydaTia
 		#region Dopisz
 		public bool Dopisz()
 		{
-			DostepBd db = baza;
 			string insertString = "" +
 				"insert into Tpk(Synt, Subs, Anal, TpPolaTPK, NzKonta, RdKonta, " +
 				"TpKonta, Rozrachunkowe, SlAnalityk, RdAnalityk, Czynne, ROZWSALD, " +
@@ -219,7 +216,7 @@ namespace SydaTia
 			// The arguments must stay in the same order as @0 to @46 in the column list above.
 			// Adding a column means inserting its value, type and size triple at the matching
 			// position.
-			db.PolBezW(insertString, 
+			baza.PolBezW(insertString, 
 				synt == null ? DBNull.Value : (object) synt, DbType.Int32, 
 					synt == null ? 1 : 4, 
 				subs == null ? DBNull.Value : (object) subs, DbType.Int32, 
@@ -323,7 +320,6 @@ namespace SydaTia
 		#region Modyfikuj
 		public bool Modyfikuj()
 		{
-			DostepBd db = baza;
 			string updateString = "" +
 				"update Tpk set Synt=@0, Subs=@1, Anal=@2, TpPolaTPK=@3, NzKonta=@4, " +
 				"RdKonta=@5, TpKonta=@6, Rozrachunkowe=@7, SlAnalityk=@8, RdAnalityk=@9, " +
@@ -338,7 +334,7 @@ namespace SydaTia
 			// column values and @47 to @50 repeat the key for the where clause. Since both come
 			// from the same fields, the key columns are set to their current values and the key
 			// itself never changes here.
-			db.PolBezW(updateString, synt == null ? DBNull.Value : (object) synt, 
+			baza.PolBezW(updateString, synt == null ? DBNull.Value : (object) synt, 
 				DbType.Int32, synt == null ? 1 : 4, 
 				subs == null ? DBNull.Value : (object) subs, DbType.Int32, 
 					subs == null ? 1 : 4, 
@@ -460,9 +456,8 @@ namespace SydaTia
 				// The row is written back from this object inside the same transaction that runs
 				// the delete, so both steps commit or roll back together.
 				Modyfikuj();
-				DostepBd db = baza;
 				string deleteString = "delete from Tpk where Synt=@0 and Subs=@1 and Anal=@2 and TpPolaTPK=@3 ";
-				db.PolBezW(deleteString, synt == null ? DBNull.Value : (object) synt, DbType.Int32, synt == null ? 1 : 4, subs == null ? DBNull.Value : (object) subs, DbType.Int32, subs == null ? 1 : 4, anal == null ? DBNull.Value : (object) anal, DbType.Int32, anal == null ? 1 : 4, tpPolaTPK == null ? DBNull.Value : (object) tpPolaTPK, DbType.AnsiString, tpPolaTPK == null ? 1 : tpPolaTPK.Length);
+				baza.PolBezW(deleteString, synt == null ? DBNull.Value : (object) synt, DbType.Int32, synt == null ? 1 : 4, subs == null ? DBNull.Value : (object) subs, DbType.Int32, subs == null ? 1 : 4, anal == null ? DBNull.Value : (object) anal, DbType.Int32, anal == null ? 1 : 4, tpPolaTPK == null ? DBNull.Value : (object) tpPolaTPK, DbType.AnsiString, tpPolaTPK == null ? 1 : tpPolaTPK.Length);
 				if (t)
 				{
 					baza.ZamknijTransakcje(true);

@@ -102,8 +102,7 @@ namespace SydaTia
     /// </summary>
     public bool Dopisz()
     {
-      DostepBd baza1 = baza;
-      baza1.PolBezW(@"insert into pardefpk(Rok, IloKontMPK, RozKoszDoFk, OdpisDoFK, PrzychDoFK, RozchDoFK, KorektyDoFK, MetodaNumFK, RejMPK, RejPrzych, RejRozch, RejOdpis) values (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11)",
+      baza.PolBezW(@"insert into pardefpk(Rok, IloKontMPK, RozKoszDoFk, OdpisDoFK, PrzychDoFK, RozchDoFK, KorektyDoFK, MetodaNumFK, RejMPK, RejPrzych, RejRozch, RejOdpis) values (@0, @1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11)",
                   !rok.HasValue ? DBNull.Value : (object)rok, System.Data.DbType.Int32, !rok.HasValue ? 1 : 4, // nie wiem skąd ale tak sa wypisane rozmiary stringów
                   !iloKontMPK.HasValue ? DBNull.Value : (object)iloKontMPK, System.Data.DbType.Int32, !iloKontMPK.HasValue ? 1 : 4, // nie wiem skąd ale tak sa wypisane rozmiary stringów
                   !rozKoszDoFk.HasValue ? DBNull.Value : (object)rozKoszDoFk, System.Data.DbType.Boolean, !rozKoszDoFk.HasValue ? 1 : 1, // nie wiem skąd ale tak sa wypisane rozmiary stringów
@@ -127,10 +126,9 @@ namespace SydaTia
 
     public bool Modyfikuj()
     {
-      DostepBd baza1 = pardefpk.baza;
       // The key in the where clause is bound to the same rok as the new value, so this update can
       // never move a row to another year. To change the year, delete the row and add a new one.
-      baza1.PolBezW(@"update pardefpk set Rok=@0, IloKontMPK=@1, RozKoszDoFk=@2, OdpisDoFK=@3, PrzychDoFK=@4, RozchDoFK=@5, KorektyDoFK=@6, MetodaNumFK=@7, RejMPK=@8, RejPrzych=@9, RejRozch=@10, RejOdpis=@11 where Rok=@12",
+      baza.PolBezW(@"update pardefpk set Rok=@0, IloKontMPK=@1, RozKoszDoFk=@2, OdpisDoFK=@3, PrzychDoFK=@4, RozchDoFK=@5, KorektyDoFK=@6, MetodaNumFK=@7, RejMPK=@8, RejPrzych=@9, RejRozch=@10, RejOdpis=@11 where Rok=@12",
                   !rok.HasValue ? DBNull.Value : (object)rok, System.Data.DbType.Int32, !rok.HasValue ? 1 : 4, // nie wiem skąd ale tak sa wypisane rozmiary stringów
                   !iloKontMPK.HasValue ? DBNull.Value : (object)iloKontMPK, System.Data.DbType.Int32, !iloKontMPK.HasValue ? 1 : 4, // nie wiem skąd ale tak sa wypisane rozmiary stringów
                   !rozKoszDoFk.HasValue ? DBNull.Value : (object)rozKoszDoFk, System.Data.DbType.Boolean, !rozKoszDoFk.HasValue ? 1 : 1, // nie wiem skąd ale tak sa wypisane rozmiary stringów
@@ -389,8 +387,7 @@ namespace SydaTia
 
     public bool Dopisz()
     {
-      DostepBd baza1 = baza;
-      baza1.PolBezW(@"insert into sgrup(Rok, SyGrupy, Nazwa) values (@0, @1, @2)",
+      baza.PolBezW(@"insert into sgrup(Rok, SyGrupy, Nazwa) values (@0, @1, @2)",
                     !rok.HasValue ? DBNull.Value : (object)rok, System.Data.DbType.Int32, !rok.HasValue ? 1 : 4, // nie wiem skąd ale tak sa wypisane rozmiary stringów
                     !syGrupy.HasValue ? DBNull.Value : (object)syGrupy, System.Data.DbType.Int32, !syGrupy.HasValue ? 1 : 4, // nie wiem skąd ale tak sa wypisane rozmiary stringów
                     nazwa != null ? (object)nazwa : DBNull.Value, System.Data.DbType.AnsiString, nazwa == null ? 1 : nazwa.Length // nie wiem skąd ale tak sa wypisane rozmiary stringów
@@ -405,10 +402,9 @@ namespace SydaTia
 
     public bool Modyfikuj()
     {
-      DostepBd baza1 = AMSGrup.baza;
       // The where clause uses the current rok and syGrupy, so the key cannot change through this
       // call. Parameters @3 and @4 must follow the three set values.
-      baza1.PolBezW(@"update sgrup set Rok=@0, SyGrupy=@1, Nazwa=@2 where Rok=@3 and SyGrupy=@4",
+      baza.PolBezW(@"update sgrup set Rok=@0, SyGrupy=@1, Nazwa=@2 where Rok=@3 and SyGrupy=@4",
                     !rok.HasValue ? DBNull.Value : (object)rok, System.Data.DbType.Int32, !rok.HasValue ? 1 : 4, // nie wiem skąd ale tak sa wypisane rozmiary stringów
                     !syGrupy.HasValue ? DBNull.Value : (object)syGrupy, System.Data.DbType.Int32, !syGrupy.HasValue ? 1 : 4, // nie wiem skąd ale tak sa wypisane rozmiary stringów
                     nazwa != null ? (object)nazwa : DBNull.Value, System.Data.DbType.AnsiString, nazwa == null ? 1 : nazwa.Length,  // nie wiem skąd ale tak sa wypisane rozmiary stringów

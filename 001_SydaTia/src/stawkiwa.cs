@@ -362,7 +362,6 @@ namespace SydaTia
     /// <returns>Zwraca obiekt lub null.</returns>
     public static stawkiwa DajObiekt(int? rok, int? kRST, string nrInw)
     {
-      DostepBd baza1 = baza;
       // A null key argument is bound as DBNull, and "=" against NULL matches no row, so the method
       // then returns null.
       string cmdStr = "select rok, kRST, dSP, nrInw, amBil01, amBil02, amBil03, amBil04, amBil05, amBil06, amBil07, amBil08, amBil09, amBil10, amBil11, amBil12, amPod01, amPod02, amPod03, amPod04, amPod05, amPod06, amPod07, amPod08, amPod09, amPod10, amPod11, amPod12, grNum, nrDok from stawkiwa where Rok=@0 AND KRST=@1 AND NrInw=@2";
@@ -370,7 +369,7 @@ namespace SydaTia
       // own length, and null takes DBNull with size 1. For nrInw "AB12" the triple is "AB12",
       // AnsiString, 4.
       object[] parametry = new object[]{rok.HasValue ? (object)rok : DBNull.Value, DbType.Int32, rok.HasValue ? 4 : 1, kRST.HasValue ? (object)kRST : DBNull.Value, DbType.Int32, kRST.HasValue ? 4 : 1, nrInw != null ? (object)nrInw : DBNull.Value, DbType.AnsiString, nrInw == null ? 1 : nrInw.Length};
-      DataTable tabelaT = baza1.PolDajDT_DA(cmdStr, parametry);
+      DataTable tabelaT = baza.PolDajDT_DA(cmdStr, parametry);
       stawkiwa stawkiwaT = null;
       // Only the first row is used. The key is expected to make it the only one, and with no row
       // the result is null.
