@@ -158,40 +158,36 @@ namespace SydaTia
          try
          {
             XTPKOpis result = new XTPKOpis();
-            int? rrrrrr;
             // Numbers, booleans and dates go through ToString and Parse, so they depend on the
             // current culture's text form, especially DateTime.Parse.
-            try{result.okresO = dr.IsNull("OkresO") ? rrrrrr=null : int.Parse(dr["OkresO"].ToString());}catch{}
-            try{result.poziom = dr.IsNull("Poziom") ? rrrrrr=null : int.Parse(dr["Poziom"].ToString());}catch{}
+            try{result.okresO = dr.IsNull("OkresO") ? (int?)null : int.Parse(dr["OkresO"].ToString());}catch{}
+            try{result.poziom = dr.IsNull("Poziom") ? (int?)null : int.Parse(dr["Poziom"].ToString());}catch{}
             try{result.sySlow = dr.IsNull("SySlow") ? null : dr["SySlow"].ToString();}catch{}
             try{result.konto = dr.IsNull("Konto") ? null : dr["Konto"].ToString();}catch{}
             try{result.nzKonta = dr.IsNull("NzKonta") ? null : dr["NzKonta"].ToString();}catch{}
             try{result.nzPelnaKonta = dr.IsNull("NzPelnaKonta") ? null : dr["NzPelnaKonta"].ToString();}catch{}
             try{result.kontoParent = dr.IsNull("KontoParent") ? null : dr["KontoParent"].ToString();}catch{}
             try{result.analityka = dr.IsNull("Analityka") ? null : dr["Analityka"].ToString();}catch{}
-            try{result.statusDopisaniaInt = dr.IsNull("StatusDopisaniaInt") ? rrrrrr=null : int.Parse(dr["StatusDopisaniaInt"].ToString());}catch{}
-            bool? bbbbbb;
-            try{result.ksiegowalny = dr.IsNull("Ksiegowalny") ? bbbbbb=null : bool.Parse(dr["Ksiegowalny"].ToString());}catch{}
+            try{result.statusDopisaniaInt = dr.IsNull("StatusDopisaniaInt") ? (int?)null : int.Parse(dr["StatusDopisaniaInt"].ToString());}catch{}
+            try{result.ksiegowalny = dr.IsNull("Ksiegowalny") ? (bool?)null : bool.Parse(dr["Ksiegowalny"].ToString());}catch{}
             try{result.tpKonta = dr.IsNull("TpKonta") ? null : dr["TpKonta"].ToString();}catch{}
             try{result.rdKonta = dr.IsNull("RdKonta") ? null : dr["RdKonta"].ToString();}catch{}
             try{result.stronaSalda = dr.IsNull("StronaSalda") ? null : dr["StronaSalda"].ToString();}catch{}
-            char? cccccc;
             // Only the first character is kept. An empty string throws on [0] and leaves the
             // default '\0'.
-            try{result.typSalda = dr.IsNull("TypSalda") ? cccccc=null : dr["TypSalda"].ToString()[0];}catch{}
-            try{result.jakieSaldo = dr.IsNull("JakieSaldo") ? cccccc=null : dr["JakieSaldo"].ToString()[0];}catch{}
-            try{result.walutowe = dr.IsNull("Walutowe") ? bbbbbb=null : bool.Parse(dr["Walutowe"].ToString());}catch{}
-            try{result.kartotekaRozr = dr.IsNull("KartotekaRozr") ? cccccc=null : dr["KartotekaRozr"].ToString()[0];}catch{}
-            try{result.rozrachunkowe = dr.IsNull("Rozrachunkowe") ? bbbbbb=null : bool.Parse(dr["Rozrachunkowe"].ToString());}catch{}
-            try{result.rodzRozrach = dr.IsNull("RodzRozrach") ? cccccc=null : dr["RodzRozrach"].ToString()[0];}catch{}
-            try{result.blokada = dr.IsNull("Blokada") ? bbbbbb=null : bool.Parse(dr["Blokada"].ToString());}catch{}
+            try{result.typSalda = dr.IsNull("TypSalda") ? (char?)null : dr["TypSalda"].ToString()[0];}catch{}
+            try{result.jakieSaldo = dr.IsNull("JakieSaldo") ? (char?)null : dr["JakieSaldo"].ToString()[0];}catch{}
+            try{result.walutowe = dr.IsNull("Walutowe") ? (bool?)null : bool.Parse(dr["Walutowe"].ToString());}catch{}
+            try{result.kartotekaRozr = dr.IsNull("KartotekaRozr") ? (char?)null : dr["KartotekaRozr"].ToString()[0];}catch{}
+            try{result.rozrachunkowe = dr.IsNull("Rozrachunkowe") ? (bool?)null : bool.Parse(dr["Rozrachunkowe"].ToString());}catch{}
+            try{result.rodzRozrach = dr.IsNull("RodzRozrach") ? (char?)null : dr["RodzRozrach"].ToString()[0];}catch{}
+            try{result.blokada = dr.IsNull("Blokada") ? (bool?)null : bool.Parse(dr["Blokada"].ToString());}catch{}
             try{result.komentarz512 = dr.IsNull("Komentarz512") ? null : dr["Komentarz512"].ToString();}catch{}
             try{result.operZaloz = dr.IsNull("OperZaloz") ? null : dr["OperZaloz"].ToString();}catch{}
-            DateTime? dddddd;
-            try{result.dataCzasZaloz = dr.IsNull("DataCzasZaloz") ? dddddd=null : DateTime.Parse(dr["DataCzasZaloz"].ToString());}catch{}
-            try{result.nieczynne = dr.IsNull("Nieczynne") ? cccccc=null : dr["Nieczynne"].ToString()[0];}catch{}
+            try{result.dataCzasZaloz = dr.IsNull("DataCzasZaloz") ? (DateTime?)null : DateTime.Parse(dr["DataCzasZaloz"].ToString());}catch{}
+            try{result.nieczynne = dr.IsNull("Nieczynne") ? (char?)null : dr["Nieczynne"].ToString()[0];}catch{}
             try{result.oper = dr.IsNull("Oper") ? null : dr["Oper"].ToString();}catch{}
-            try{result.dataCzas = dr.IsNull("DataCzas") ? dddddd=null : DateTime.Parse(dr["DataCzas"].ToString());}catch{}
+            try{result.dataCzas = dr.IsNull("DataCzas") ? (DateTime?)null : DateTime.Parse(dr["DataCzas"].ToString());}catch{}
             return result ;
          }catch{return null;}
       }
