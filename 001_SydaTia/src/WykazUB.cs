@@ -101,9 +101,9 @@ namespace SydaTia
         /// </summary>
         public static bool CzyIstnieje(int? rok, int? kRST, string nrInw)
         {
-            int index = 0;
-            index = baza.PolDajInt("select count(*) from wykazub where Rok=@0 AND KRST=@1 AND NrInw=@2", rok == null ? System.DBNull.Value : (object)rok, System.Data.DbType.Int32, rok == null ? 1 : 4, kRST == null ? System.DBNull.Value : (object)kRST, System.Data.DbType.Int32, kRST == null ? 1 : 4, nrInw == null ? System.DBNull.Value : (object)nrInw, System.Data.DbType.AnsiString, nrInw == null ? 1 : nrInw.Length);
-            return (index > 0);
+            int ile = 0;
+            ile = baza.PolDajInt("select count(*) from wykazub where Rok=@0 AND KRST=@1 AND NrInw=@2", rok == null ? System.DBNull.Value : (object)rok, System.Data.DbType.Int32, rok == null ? 1 : 4, kRST == null ? System.DBNull.Value : (object)kRST, System.Data.DbType.Int32, kRST == null ? 1 : 4, nrInw == null ? System.DBNull.Value : (object)nrInw, System.Data.DbType.AnsiString, nrInw == null ? 1 : nrInw.Length);
+            return (ile > 0);
         }
  
         /// <summary>
@@ -170,29 +170,29 @@ namespace SydaTia
             try
             {
                 wykazub ob = new wykazub();
-                int? index = null;
+                int? i_null = null;
                 // Parsing goes through ToString, so a Boolean column must give "True" or "False"
                 // and an integer column a plain number in the current culture.
-                try { ob.rok = dr.IsNull("Rok") ? index : int.Parse(dr["Rok"].ToString()); }
+                try { ob.rok = dr.IsNull("Rok") ? i_null : int.Parse(dr["Rok"].ToString()); }
                 catch { }
-                try { ob.kRST = dr.IsNull("KRST") ? index : int.Parse(dr["KRST"].ToString()); }
+                try { ob.kRST = dr.IsNull("KRST") ? i_null : int.Parse(dr["KRST"].ToString()); }
                 catch { }
                 try { ob.nrInw = dr.IsNull("NrInw") ? null : dr["NrInw"].ToString(); }
                 catch { }
-                try { ob.syZak = dr.IsNull("SyZak") ? index : int.Parse(dr["SyZak"].ToString()); }
+                try { ob.syZak = dr.IsNull("SyZak") ? i_null : int.Parse(dr["SyZak"].ToString()); }
                 catch { }
-                try { ob.syStan = dr.IsNull("SyStan") ? index : int.Parse(dr["SyStan"].ToString()); }
+                try { ob.syStan = dr.IsNull("SyStan") ? i_null : int.Parse(dr["SyStan"].ToString()); }
                 catch { }
-                try { ob.syMod = dr.IsNull("SyMod") ? index : int.Parse(dr["SyMod"].ToString()); }
+                try { ob.syMod = dr.IsNull("SyMod") ? i_null : int.Parse(dr["SyMod"].ToString()); }
                 catch { }
                 try { ob.satusUb = dr.IsNull("SatusUb") ? null : dr["SatusUb"].ToString(); }
                 catch { }
-                bool? indexB = null;
-                try { ob.log1 = dr.IsNull("Log1") ? indexB : bool.Parse(dr["Log1"].ToString()); }
+                bool? b_null = null;
+                try { ob.log1 = dr.IsNull("Log1") ? b_null : bool.Parse(dr["Log1"].ToString()); }
                 catch { }
-                try { ob.log2 = dr.IsNull("Log2") ? indexB : bool.Parse(dr["Log2"].ToString()); }
+                try { ob.log2 = dr.IsNull("Log2") ? b_null : bool.Parse(dr["Log2"].ToString()); }
                 catch { }
-                try { ob.log3 = dr.IsNull("Log3") ? indexB : bool.Parse(dr["Log3"].ToString()); }
+                try { ob.log3 = dr.IsNull("Log3") ? b_null : bool.Parse(dr["Log3"].ToString()); }
                 catch { }
                 try { ob.str1 = dr.IsNull("Str1") ? null : dr["Str1"].ToString(); }
                 catch { }
