@@ -239,7 +239,7 @@ namespace SydaTia
                 KorHead bl = new KorHead();
                 try
                 {
-                    bl.rejestrKorekt = dr.IsNull("RejestrKorekt") ? (String)null : (String)(dr["RejestrKorekt"].ToString());
+                    bl.rejestrKorekt = dr.IsNull("RejestrKorekt") ? (String)null : dr["RejestrKorekt"].ToString();
                 }
                 catch
                 {
@@ -255,21 +255,21 @@ namespace SydaTia
                 }
                 try
                 {
-                    bl.formatNumeruKorekty = dr.IsNull("FormatNumeruKorekty") ? (String)null : (String)(dr["FormatNumeruKorekty"].ToString());
+                    bl.formatNumeruKorekty = dr.IsNull("FormatNumeruKorekty") ? (String)null : dr["FormatNumeruKorekty"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.znakRozdzielajacy = dr.IsNull("ZnakRozdzielajacy") ? (String)null : (String)(dr["ZnakRozdzielajacy"].ToString());
+                    bl.znakRozdzielajacy = dr.IsNull("ZnakRozdzielajacy") ? (String)null : dr["ZnakRozdzielajacy"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.dataKorekty = dr.IsNull("DataKorekty") ? (String)null : (String)(dr["DataKorekty"].ToString());
+                    bl.dataKorekty = dr.IsNull("DataKorekty") ? (String)null : dr["DataKorekty"].ToString();
                 }
                 catch
                 {
@@ -290,7 +290,7 @@ namespace SydaTia
                 }
                 try
                 {
-                    bl.rejestrFaktur = dr.IsNull("RejestrFaktur") ? (String)null : (String)(dr["RejestrFaktur"].ToString());
+                    bl.rejestrFaktur = dr.IsNull("RejestrFaktur") ? (String)null : dr["RejestrFaktur"].ToString();
                 }
                 catch
                 {
@@ -318,56 +318,56 @@ namespace SydaTia
                 }
                 try
                 {
-                    bl.sposobZaplaty = dr.IsNull("SposobZaplaty") ? (String)null : (String)(dr["SposobZaplaty"].ToString());
+                    bl.sposobZaplaty = dr.IsNull("SposobZaplaty") ? (String)null : dr["SposobZaplaty"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.nazwaSposobuZaplaty = dr.IsNull("NazwaSposobuZaplaty") ? (String)null : (String)(dr["NazwaSposobuZaplaty"].ToString());
+                    bl.nazwaSposobuZaplaty = dr.IsNull("NazwaSposobuZaplaty") ? (String)null : dr["NazwaSposobuZaplaty"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.typZaplaty = dr.IsNull("TypZaplaty") ? (String)null : (String)(dr["TypZaplaty"].ToString());
+                    bl.typZaplaty = dr.IsNull("TypZaplaty") ? (String)null : dr["TypZaplaty"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.terminZaplaty = dr.IsNull("TerminZaplaty") ? (String)null : (String)(dr["TerminZaplaty"].ToString());
+                    bl.terminZaplaty = dr.IsNull("TerminZaplaty") ? (String)null : dr["TerminZaplaty"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.sporzadzilOperator = dr.IsNull("SporzadzilOperator") ? (String)null : (String)(dr["SporzadzilOperator"].ToString());
+                    bl.sporzadzilOperator = dr.IsNull("SporzadzilOperator") ? (String)null : dr["SporzadzilOperator"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.sporzadzilOperatorNazwa = dr.IsNull("SporzadzilOperatorNazwa") ? (String)null : (String)(dr["SporzadzilOperatorNazwa"].ToString());
+                    bl.sporzadzilOperatorNazwa = dr.IsNull("SporzadzilOperatorNazwa") ? (String)null : dr["SporzadzilOperatorNazwa"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.odbieraKorekte = dr.IsNull("OdbieraKorekte") ? (String)null : (String)(dr["OdbieraKorekte"].ToString());
+                    bl.odbieraKorekte = dr.IsNull("OdbieraKorekte") ? (String)null : dr["OdbieraKorekte"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.wystawilUpowazniony = dr.IsNull("WystawilUpowazniony") ? (String)null : (String)(dr["WystawilUpowazniony"].ToString());
+                    bl.wystawilUpowazniony = dr.IsNull("WystawilUpowazniony") ? (String)null : dr["WystawilUpowazniony"].ToString();
                 }
                 catch
                 {
@@ -390,42 +390,42 @@ namespace SydaTia
                 }
                 try
                 {
-                    bl.miejsceWystawienia = dr.IsNull("MiejsceWystawienia") ? (String)null : (String)(dr["MiejsceWystawienia"].ToString());
+                    bl.miejsceWystawienia = dr.IsNull("MiejsceWystawienia") ? (String)null : dr["MiejsceWystawienia"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.kontoBankowe = dr.IsNull("KontoBankowe") ? (String)null : (String)(dr["KontoBankowe"].ToString());
+                    bl.kontoBankowe = dr.IsNull("KontoBankowe") ? (String)null : dr["KontoBankowe"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.bank = dr.IsNull("Bank") ? (String)null : (String)(dr["Bank"].ToString());
+                    bl.bank = dr.IsNull("Bank") ? (String)null : dr["Bank"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.pole30 = dr.IsNull("Pole30") ? (String)null : (String)(dr["Pole30"].ToString());
+                    bl.pole30 = dr.IsNull("Pole30") ? (String)null : dr["Pole30"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.przyczyna = dr.IsNull("Przyczyna") ? (String)null : (String)(dr["Przyczyna"].ToString());
+                    bl.przyczyna = dr.IsNull("Przyczyna") ? (String)null : dr["Przyczyna"].ToString();
                 }
                 catch
                 {
                 }
                 try
                 {
-                    bl.rDAnal = dr.IsNull("RDAnal") ? (String)null : (String)(dr["RDAnal"].ToString());
+                    bl.rDAnal = dr.IsNull("RDAnal") ? (String)null : dr["RDAnal"].ToString();
                 }
                 catch
                 {
