@@ -338,9 +338,7 @@ namespace SydaTia
 		/// <returns>pozycja rekordu; -1 - nie znaleziono</returns>
 		public static int SzukajPozWDT(MagicTPK x, DataTable dt)
 		{
-			int i = -1;
-
-			return i;
+			return -1;
 		}
 
 		/// <summary>

@@ -741,9 +741,7 @@ syKth, DbType.AnsiString, syKth.Length
         public static DataTable DajXSlKthZNIP(string nip)
         {
 
-            DataTable t = baza.PolDajDT_DA("select sySlow, syKth, typKth, syKraj, naSkrKth, naKth1, naKth2, naKth3, naKth4, naKth5, naKth6, kodPoczt, idPocztaMiejsc, idMiejscowosc, ulica, nrDomu, nrLokalu, syFormyPraw, placiVAT, nIP, nIPKlucz, nIPUE, pesel, regon, operOtw, dataOtw, oper, dataCzas from XSlKth WHERE NIP=@0", nip, DbType.String, nip.Length);
-
-            return t;
+            return baza.PolDajDT_DA("select sySlow, syKth, typKth, syKraj, naSkrKth, naKth1, naKth2, naKth3, naKth4, naKth5, naKth6, kodPoczt, idPocztaMiejsc, idMiejscowosc, ulica, nrDomu, nrLokalu, syFormyPraw, placiVAT, nIP, nIPKlucz, nIPUE, pesel, regon, operOtw, dataOtw, oper, dataCzas from XSlKth WHERE NIP=@0", nip, DbType.String, nip.Length);
         }
 
         /// <summary>
@@ -752,9 +750,7 @@ syKth, DbType.AnsiString, syKth.Length
         public static DataTable DajXSlKthZNIPKlucz(string nip)
         {
 
-            DataTable t = baza.PolDajDT_DA("select sySlow, syKth, typKth, syKraj, naSkrKth, naKth1, naKth2, naKth3, naKth4, naKth5, naKth6, kodPoczt, idPocztaMiejsc, idMiejscowosc, ulica, nrDomu, nrLokalu, syFormyPraw, placiVAT, nIP, nIPKlucz, nIPUE, pesel, regon, operOtw, dataOtw, oper, dataCzas from XSlKth WHERE NIPKlucz=@0", nip, DbType.String, nip.Length);
-
-            return t;
+            return baza.PolDajDT_DA("select sySlow, syKth, typKth, syKraj, naSkrKth, naKth1, naKth2, naKth3, naKth4, naKth5, naKth6, kodPoczt, idPocztaMiejsc, idMiejscowosc, ulica, nrDomu, nrLokalu, syFormyPraw, placiVAT, nIP, nIPKlucz, nIPUE, pesel, regon, operOtw, dataOtw, oper, dataCzas from XSlKth WHERE NIPKlucz=@0", nip, DbType.String, nip.Length);
         }
 
         /// <summary>
@@ -763,9 +759,7 @@ syKth, DbType.AnsiString, syKth.Length
         public static DataTable DajXSlKthZNIPUE(string nip)
         {
 
-            DataTable t = baza.PolDajDT_DA("select sySlow, syKth, typKth, syKraj, naSkrKth, naKth1, naKth2, naKth3, naKth4, naKth5, naKth6, kodPoczt, idPocztaMiejsc, idMiejscowosc, ulica, nrDomu, nrLokalu, syFormyPraw, placiVAT, nIP, nIPKlucz, nIPUE, pesel, regon, operOtw, dataOtw, oper, dataCzas from XSlKth WHERE NIPUE=@0", nip, DbType.String, nip.Length);
-
-            return t;
+            return baza.PolDajDT_DA("select sySlow, syKth, typKth, syKraj, naSkrKth, naKth1, naKth2, naKth3, naKth4, naKth5, naKth6, kodPoczt, idPocztaMiejsc, idMiejscowosc, ulica, nrDomu, nrLokalu, syFormyPraw, placiVAT, nIP, nIPKlucz, nIPUE, pesel, regon, operOtw, dataOtw, oper, dataCzas from XSlKth WHERE NIPUE=@0", nip, DbType.String, nip.Length);
         }
 
         public static DataSet DajWszystkoMetryczka(DataSet ds, string sySlow, string syKth)
