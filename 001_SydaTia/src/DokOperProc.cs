@@ -87,8 +87,8 @@ namespace SydaTia
                     // document; for example 5/12/3 is printed as 005/0000012/0000003.
                     if (!(v_jest_zaklad && v_jest_ralvinixz) || !(v_jest_symod))
                     {
-                        raport cSzukanyMSButton = new raport("", "", "Brak w strukturze " + aMDokOper.partSyZak.Value.ToString("000") + "/" + aMDokOper.partSyStan.Value.ToString("0000000") + "/" + aMDokOper.partSyMod.Value.ToString("0000000"), 3);
-                        cSzukanyMSButton.Dopisz();
+                        raport blad = new raport("", "", "Brak w strukturze " + aMDokOper.partSyZak.Value.ToString("000") + "/" + aMDokOper.partSyStan.Value.ToString("0000000") + "/" + aMDokOper.partSyMod.Value.ToString("0000000"), 3);
+                        blad.Dopisz();
 
                         // The flag is reset at the start of each document, so an error here
                         // blocks only the current document's write below.
@@ -99,16 +99,16 @@ namespace SydaTia
                     {
                         // Test_MT first clears v_blad_KRST, so a structure error set just above is
                         // overwritten by the duplicate check result.
-                        Test_MT cDeQueue = new Test_MT(this);
+                        Test_MT testMT = new Test_MT(this);
 
-                        cDeQueue.Wykonaj();
+                        testMT.Wykonaj();
 
                         // v_blad_txt is set only when Test_MT finds a clash, so this reports its
                         // message.
                         if (v_blad_KRST)
                         {
-                            raport cSzukanyMSButton = new raport("", "", v_blad_txt, 10);
-                            cSzukanyMSButton.Dopisz();
+                            raport blad = new raport("", "", v_blad_txt, 10);
+                            blad.Dopisz();
                         }
 
                         /*Jesli nie znajdzie z partnerskim KRST w kartotece*/
@@ -130,8 +130,8 @@ namespace SydaTia
                         /*aktualnie przerzucany NrInw nie jest taki sam jak w dokumencie*/
                             aMDokOper.partNrInw != aMDokOper.nrInw)))
                         {
-                            raport cSzukanyMSButton = new raport("", "", "Niepoprawny KRST, nr inw lub DSP", 11);
-                            cSzukanyMSButton.Dopisz();
+                            raport blad = new raport("", "", "Niepoprawny KRST, nr inw lub DSP", 11);
+                            blad.Dopisz();
 
                             v_blad_KRST = true;
                         }
