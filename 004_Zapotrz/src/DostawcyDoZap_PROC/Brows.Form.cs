@@ -11,7 +11,7 @@ namespace Zapotrz.DostawcyDoZap_PROC
 	/// (its data sources, the list's load, Terminate and CloseForm), its keys and buttons (the steps that
 	/// BindControls names on the buttons: Usun_indeks, Dodaj_dostawce, Drukuj_zapytanie, the analysis print,
 	/// Wybor_dostawcy, Zatwierdzam, the offer of each slot, Usun_dostawce of slot 1), and InitializeComponent,
-	/// laid out after the other generator's copy of this form (Brows.5.cs, kept out of the build).
+	/// laid out after the other generator's copy of this form (Brows.OtherGenerator.cs, kept out of the build).
 	/// </summary>
 	public partial class Brows : Form
 	{
