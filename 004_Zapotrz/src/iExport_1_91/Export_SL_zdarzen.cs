@@ -431,8 +431,7 @@ namespace Zapotrz.iExport_1_91
 				if (!this.executionControl.CanAcceptKeys(this, this.recordInitControl))
 				{
 					Keyboard.KeyClear();
-					bool flag = false;
-					return flag;
+					return false;
 				}
 				ExecutionControl disableKeys = this.executionControl;
 				disableKeys.DisableKeys = true;
@@ -498,8 +497,7 @@ namespace Zapotrz.iExport_1_91
 				{
 					if (!Keyboard.AcceptsKey(str1, this.ActiveControl) && base.SelectNextControl(this.ActiveControl, true, true, true, true) && !sendKeyBack)
 					{
-						bool flag1 = true;
-						return flag1;
+						return true;
 					}
 					str1 = null;
 				}
@@ -516,8 +514,7 @@ namespace Zapotrz.iExport_1_91
 			// After a key is handled the method calls itself to drain the rest of the buffer; it
 			// stops when the buffer is empty or keys cannot be accepted.
 			this.ProcessKeys(sendKeyBack);
-			bool flag2 = false;
-			return flag2;
+			return false;
 		}
 
 		private void InitializeForm()
