@@ -8,7 +8,7 @@ namespace Zapotrz.Plan_zakupow_PROC
 {
 	/// <summary>
 	/// The rest of Plan's declarations part: the controls that its InitializeComponent
-	/// (Plan_zakupow_LANSANOR/Plan.cs) creates and no other part declares, its constructor, the
+	/// (Plan.Layout.cs) creates and no other part declares, its constructor, the
 	/// quantity of its requisitions given up (v Ilosc status99, which _Rejzap_Status_99 counts), the
 	/// month filter step and the two change handlers RegisterUpdateHandlers attaches, which look up
 	/// again what DataInitialize looks up from the changed group (links 36 and 42) and financial plan
