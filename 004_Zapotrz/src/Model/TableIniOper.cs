@@ -218,8 +218,7 @@ public class TableIniOper : ISqlTable {
 	}
 
 	public virtual DataEngine GetSource() {
-		var data = new DataEngine(databaseName, this.fields, this.SQLSafeSourceName, this.whereFilter, this.order);
-		return data;
+		return new DataEngine(databaseName, this.fields, this.SQLSafeSourceName, this.whereFilter, this.order);
 	}
 	public virtual int KeyCount() {
 		return 1;

@@ -264,8 +264,7 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 
 		public static Browse_SL_anal Provide( iBROWSY_dla_FK_U parentControl )
 		{
-			Browse_SL_anal child = new Browse_SL_anal( parentControl );
-			return child;
+			return new Browse_SL_anal( parentControl );
 		}
 
 		/** Terminate task */
