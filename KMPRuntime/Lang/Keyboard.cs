@@ -221,7 +221,7 @@ namespace KMPRuntime.Lang
 
 		public static void SendShiftTabKey()
 		{
-			SendKeys("<Shift+Tab>");
+			SendKeys(EventDefs.KeyShiftTab);
 		}
 
 		/// <summary>True (once) for a key that SendKeys sent back.</summary>
