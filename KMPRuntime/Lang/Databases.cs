@@ -44,8 +44,7 @@ namespace KMPRuntime.Lang
 			Resolve(number, name, out table, out database);
 			if (table.Length == 0)
 				return;
-			DataEngine engine = new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table));
-			engine.Execute();
+			new DataEngine(database, "DROP TABLE IF EXISTS " + DataEngine.MakeSafeName(table)).Execute();
 		}
 
 		/// <summary>

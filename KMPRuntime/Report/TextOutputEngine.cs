@@ -53,10 +53,9 @@ namespace KMPRuntime.Report
             {
                 Directory.CreateDirectory(directory);
             }
-            string newline = crlf ? "\r\n" : "\n";
             using (var writer = new StreamWriter(path, append, Encoding.Default))
             {
-                writer.NewLine = newline;
+                writer.NewLine = crlf ? "\r\n" : "\n";
                 foreach (string line in lines)
                 {
                     writer.WriteLine(line);
