@@ -49,7 +49,7 @@ namespace KMPRuntime.Lang
 			return date.AddYears(years).AddMonths(months).AddDays(days);
 		}
 
-		/// <summary>The date <paramref name="days"/> days on (the days-only form of the four-part Add).</summary>
+		/// <summary>The date <paramref name="days"/> days before (the empty date stays empty).</summary>
 		public static DateTime Sub(DateTime date, int days)
 		{
 			return date == InitialDate ? InitialDate : date.AddDays(-days);
