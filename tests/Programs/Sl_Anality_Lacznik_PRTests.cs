@@ -237,7 +237,7 @@ namespace Zapotrz.Tests.Programs
             rows.InitSource();
             Assert.Equal(1, rows.RowCount());
             kept.ReadAnal(rows.ReadRow(0));
-            Assert.Equal(1L, (long)kept.Anal);
+            Assert.Equal(1L, kept.Anal);
         }
 
         [Fact]

@@ -181,8 +181,8 @@ namespace Zapotrz.Tests.Programs
             kept.ReadMin(source.ReadRow(0));
             kept.ReadMax(source.ReadRow(0));
             Assert.Equal("A1", kept.SyMat.SY_asortymentu_Z.Trim());
-            Assert.Equal(10m, (decimal)kept.Min.ilosc);
-            Assert.Equal(20m, (decimal)kept.Max.ilosc);
+            Assert.Equal(10m, kept.Min.ilosc);
+            Assert.Equal(20m, kept.Max.ilosc);
         }
 
         [Fact]

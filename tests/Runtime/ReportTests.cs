@@ -33,9 +33,9 @@ namespace Zapotrz.Tests.Runtime
 
             protected override void Generate(OutputRecord record)
             {
-                TextField(0, 0, 4, 1, (string)((object[])record.Data)[0]);
-                TextField(5, 0, 7, 1, (string)((object[])record.Data)[2], HorizontalAlign.Right);
-                TextField(0, 1, 12, 1, (string)((object[])record.Data)[1], HorizontalAlign.Center);
+                TextField(0, 0, 4, 1, (string)record.Data[0]);
+                TextField(5, 0, 7, 1, (string)record.Data[2], HorizontalAlign.Right);
+                TextField(0, 1, 12, 1, (string)record.Data[1], HorizontalAlign.Center);
             }
 
             public override void Read()
