@@ -88,7 +88,7 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
-        /// Issue 52: invoices 92 (supplier 292, lines M1 and M2) and 93 (293, M3) are left locked as
+        /// Invoices 92 (supplier 292, lines M1 and M2) and 93 (293, M3) are left locked as
         /// approvals opened and never ended (a workstation gone down): "Edycja" locks each under its
         /// operator, JKOWAL (92) and ANOWAK (93), whose editing then ends under the other login, so
         /// its release leaves the lock. JKOWAL (a login shorter than ten letters, with the menu's

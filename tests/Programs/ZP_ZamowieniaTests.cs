@@ -201,8 +201,8 @@ namespace Zapotrz.Tests.Programs
                 }
                 else if ((step == 5 || step == 6) && ticks > endedAt + 30)
                 {
-                    // A window whose task has ended stays open at times (end of task leaves the
-                    // window, the runtime fault of issue 17): it is closed here and named.
+                    // A window whose task has ended stays open at times (the runtime's fault of a
+                    // task's end that leaves its window): it is closed here and named.
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is Zapotrz.ZP_Zamowienia.ZP_Zamowienia && step == 5)).ToList())
                     {
                         leftOpen.Add(f.GetType().Name);
