@@ -1,1041 +1,1186 @@
 using System;
-using System.Data;
-using System.ComponentModel;
 using System.Windows.Forms;
-using System.Drawing;
-using KMPRuntime.Flow;
+using System.Collections;
+
 using KMPRuntime.Lang;
-using KMPRuntime.UI;
-using KMPRuntime.Report;
-using KMPRuntime.Attribute;
+using KMPRuntime.Flow;
 using KMPRuntime.Database;
-using model = Zapotrz.Model;
+using KMPRuntime.Attribute;
 
 namespace Zapotrz.iExport_1_91
-{	public class
-	Export_5_Dekrety
-	: System.Windows.Forms.Form
+{
+	/// <summary>
+	/// Dispatches one export, chosen by P_Nr_Bazy, from a fixed table of 91 task slots. It also
+	/// owns stopping and closing every task it has started. P_Sciezka is stored and tracked but not
+	/// read by the dispatch.
+	/// </summary>
+	public class iExport_1_91
 	{
-		public ExecutionControl executionControl;
-		public FieldStack reflect;
-		public TextOutputEngine IOExport_5_Dekrety;
-		[ParentProgram(false, true)]
-		public iExport_1_91 parent;
-		public DataEngine DataSourcetable_5_Dekrety;
-		public model.Table_5_Dekrety
-		table_5_Dekrety = new model.Table_5_Dekrety();
-		private Report_Export_5_Dekrety_Export_5_Dekrety
-		textDataExport_5_Dekrety_Export_5_Dekrety;
-		private System.ComponentModel.IContainer components = null;
-		public NumberEditor EditEmpty_Name;
-		public WideLabel LabelRekord;
-		public CursorParkControl recordInitControl;
-		public CursorParkControl recordFinalizeControl;
-		public Export_5_Dekrety()
-		{
-			this.InitializeComponent();
-			this.RegisterFields();
-		}
+/// <summary>
+// Auto Attributes
+/// </summary>
+    public ExecutionControl executionControl;
+    public FieldStack reflect;
+    public System.Int32   field_P_Nr_Bazy               = 0;
+    public System.Boolean isDirty_P_Nr_Bazy             = false;
+    public System.Boolean isDirty_P_Sciezka             = false;
+    [ParentProgram(true, true)]
+    public object parent;
 
-		public Export_5_Dekrety(iExport_1_91 parentControl)
-		{
-			this.InitializeComponent();
-			this.parent = parentControl;
-			this.RegisterFields();
-		}
+		public Export_StuOrgBHP                  TaskExport_StuOrgBHP ;
+		public Export_StanPracWKom               TaskExport_StanPracWKom ;
+		public Export_Branzysci_1                TaskExport_Branzysci_1 ;
+		public Export_RozmRodzBH_1               TaskExport_RozmRodzBH_1 ;
+		public Export_STordevexBH                    TaskExport_STordevexBH ;
+		public Export_StanPracyBHP               TaskExport_StanPracyBHP ;
+		public Export_RalvinixzBHP                TaskExport_RalvinixzBHP ;
+		public Export_Piony                      TaskExport_Piony ;
+		public Export_Sortymenty_1               TaskExport_Sortymenty_1 ;
+		public Export_SZaklBHP                   TaskExport_SZaklBHP ;
+		public Export_RodzSortBHP                TaskExport_RodzSortBHP ;
+		public Export_OkresyObr                  TaskExport_OkresyObr ;
+		public Export_6_ZlecMPK_ZAPOT            TaskExport_6_ZlecMPK_ZAPOT ;
+		public Export_ADokOper                   TaskExport_ADokOper ;
+		public Export_DokOper                    TaskExport_DokOper ;
+		public Export_6_ATran                    TaskExport_6_ATran ;
+		public Export_WydzMiMa                   TaskExport_WydzMiMa ;
+		public Export_FENTERENMiMa                   TaskExport_FENTERENMiMa ;
+		public Export_FENRARIXMiMa                   TaskExport_FENRARIXMiMa ;
+		public Export_6_MELVONIA_SGrup               TaskExport_6_MELVONIA_SGrup ;
+		public Export_6_MELVONIA_SRoAs               TaskExport_6_MELVONIA_SRoAs ;
+		public Export_Makro                      TaskExport_Makro ;
+		public Export_W_Asortymenty              TaskExport_W_Asortymenty ;
+		public Export_W_Slowa                    TaskExport_W_Slowa ;
+		public Export_MELVONIA_Ostcena               TaskExport_MELVONIA_Ostcena ;
+		public Export_MELVONIA_SDok                  TaskExport_MELVONIA_SDok ;
+		public Export_6_MELVONIA_Tran                TaskExport_6_MELVONIA_Tran ;
+		public Export_6_MELVONIA_SZlec               TaskExport_6_MELVONIA_SZlec ;
+		public Export_MELVONIA_SMag                  TaskExport_MELVONIA_SMag ;
+		public Export_6_MELVONIA_RalviNixz            TaskExport_6_MELVONIA_RalviNixz ;
+		public Export_MELVONIA_Fenteren                  TaskExport_MELVONIA_Fenteren ;
+		public Export_6_EMATSTordevex                TaskExport_6_EMATSTordevex ;
+		public Export_6_EMATSZakl                TaskExport_6_EMATSZakl ;
+		public Export_MELVONIA_Fenrarix                  TaskExport_MELVONIA_Fenrarix ;
+		public Export_6_EMATSMPK                 TaskExport_6_EMATSMPK ;
+		public Export_6_MELVONIA_RalviNixzMPK         TaskExport_6_MELVONIA_RalviNixzMPK ;
+		public Export_Parametry_1                TaskExport_Parametry_1 ;
+		public Export_MELVONIA_ParMelvonia               TaskExport_MELVONIA_ParMelvonia ;
+		public Export_IniOper                    TaskExport_IniOper ;
+		public Export_Parametry                  TaskExport_Parametry ;
+		public Export_ParAmor_NOWY               TaskExport_ParAmor_NOWY ;
+		public Export_ROB_Ed_AK                  TaskExport_ROB_Ed_AK ;
+		public Export_Struk_organizacyjna        TaskExport_Struk_organizacyjna ;
+		public Export_KP_SLOW_komorek_organ      TaskExport_KP_SLOW_komorek_organ ;
+		public Export_KP_SLOW_piony              TaskExport_KP_SLOW_piony ;
+		public Export_KP_SLOW_stanowiska_sl      TaskExport_KP_SLOW_stanowiska_sl ;
+		public Export_KP_SLOW_zaklady            TaskExport_KP_SLOW_zaklady ;
+		public Export_Konto_zdarzenie            TaskExport_Konto_zdarzenie ;
+		public Export_Parametry_FIRMY            TaskExport_Parametry_FIRMY ;
+		public Export_Struktura                  TaskExport_Struktura ;
+		public Export_Baza_wydrukow              TaskExport_Baza_wydrukow ;
+		public Export_Def_pol_DRUK               TaskExport_Def_pol_DRUK ;
+		public Export_Def_gl_DRUK                TaskExport_Def_gl_DRUK ;
+		public Export_Ster_DRUK                  TaskExport_Ster_DRUK ;
+		public Export_Blokada                    TaskExport_Blokada ;
+		public Export_Licen_na_PROCEDURY         TaskExport_Licen_na_PROCEDURY ;
+		public Export_Licencja_PAR               TaskExport_Licencja_PAR ;
+		public Export_Dodatkowe_kody_DR          TaskExport_Dodatkowe_kody_DR ;
+		public Export_Drukarki                   TaskExport_Drukarki ;
+		public Export_Uzytkownicy                TaskExport_Uzytkownicy ;
+		public Export_Parametry_GENERACJI        TaskExport_Parametry_GENERACJI ;
+		public Export_Sciezki_SCDIR              TaskExport_Sciezki_SCDIR ;
+		public Export_Sciezki                    TaskExport_Sciezki ;
+		public Export_Def_druktransl_AK          TaskExport_Def_druktransl_AK ;
+		public Export_Kody_dtran_STER_AK         TaskExport_Kody_dtran_STER_AK ;
+		public Export_Grupy_sald                 TaskExport_Grupy_sald ;
+		public Export_INFO_Parametry             TaskExport_INFO_Parametry ;
+		public Export_INFO_roczne                TaskExport_INFO_roczne ;
+		public Export_SL_kont_bankowych          TaskExport_SL_kont_bankowych ;
+		public Export_Lp_dziennika               TaskExport_Lp_dziennika ;
+		public Export_Rodzaj_dok_                TaskExport_Rodzaj_dok_ ;
+		public Export_Tabela_VAT                 TaskExport_Tabela_VAT ;
+		public Export_Auto_Dek_                  TaskExport_Auto_Dek_ ;
+		public Export_5_Kdek                     TaskExport_5_Kdek ;
+		public Export_5_RDekrety                 TaskExport_5_RDekrety ;
+		public Export_5_Dekrety                  TaskExport_5_Dekrety ;
+		public Export_5_Rejestry                 TaskExport_5_Rejestry ;
+		public Export_5_Dekret_Indeks            TaskExport_5_Dekret_Indeks ;
+		public Export_KT_zdarzen                 TaskExport_KT_zdarzen ;
+		public Export_SL_zdarzen                 TaskExport_SL_zdarzen ;
+		public Export_GR_zdarzen                 TaskExport_GR_zdarzen ;
+		public Export_Tpk_Zdarzen                TaskExport_Tpk_Zdarzen ;
+		public Export_5_TPK                      TaskExport_5_TPK ;
+		public Export_BAZA_NR_Losowych           TaskExport_BAZA_NR_Losowych ;
+		public Export_Parametry_FK               TaskExport_Parametry_FK ;
+		public Export_ADM_Operator_WYKAZ         TaskExport_ADM_Operator_WYKAZ ;
+		public Export_Operator                   TaskExport_Operator ;
+		public Export_Wykaz_analityk             TaskExport_Wykaz_analityk ;
+		public Export_5_SL_anal                  TaskExport_5_SL_anal ;
+		public Export_ADM_Parametry              TaskExport_ADM_Parametry ;
+		public Export_Variables                  TaskExport_Variables ;
 
-		private void
-				RegisterUpdateHandlers()
-		{
-			// Every field's update event refreshes the counter display through BindControls. This
-			// list must match UnregisterUpdateHandlers entry for entry. A handler added twice
-			// would refresh twice and survive one removal.
-			table_5_Dekrety.Rejestr.eventUpdate_Rejestr +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nr_dowodu.eventUpdate_Dowod +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_dowodu.eventUpdate_Data +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_Nr_kolejny +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Synt_.eventUpdate_Konto_synt_ +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Subs_.eventUpdate_Konto_subs_ +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Anal_.eventUpdate_Konto_anal_ +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Tresc.eventUpdate_Tresc +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_wystawienia.eventUpdate_Data +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nr_dokumentu.eventUpdate_Nr_dokumentu +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Obroty_WN.eventUpdate_Obroty +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Obroty_MA.eventUpdate_Obroty +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RD_Analityk.eventUpdate_RD_analityk_P +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RD_Dokumentu.eventUpdate_Symb_pary +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.SL_do_pary.eventUpdate_Symb_pary +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nr_pary.eventUpdate_Nr_pary +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Termin_zaplaty.eventUpdate_Data +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_zaplaty.eventUpdate_Data +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.WSK_noty.eventUpdate_Tak_Nie_P +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Zaplata.eventUpdate_Tak_Nie_P +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nal_Zob_.eventUpdate_Nal_Zob_ +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_wplywu.eventUpdate_Data +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Czy_VAT.eventUpdate_Tak_Nie_P +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Poz_VAT.eventUpdate_Nr_VAT +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Lp_DZ_.eventUpdate_Lp_dziennika +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_ksiegowania.eventUpdate_Data +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Miesiac.eventUpdate_Miesiac +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Rok.eventUpdate_Rok +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_BzBo +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Operator.eventUpdate_Operator +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.AutoDek.eventUpdate_Symbol_AUTODEK +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nr_dekretu.eventUpdate_Nr_kolejny +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_Symbol_Waluty +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_Kurs +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_JednostkaPrzeliczeni +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Waluta_WN.eventUpdate_Obroty +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Waluta_MA.eventUpdate_Obroty +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_WskWyliczenia +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_Granica.eventUpdate_Data +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.NrDok_2.eventUpdate_Nr_dokumentu +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.DataRejestracji.eventUpdate_Data +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_CzasRejestracji +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.OperatorRejestracji.eventUpdate_Operator +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_AutoRK +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Dekr.eventUpdate_Tak_Nie_P +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_Klucz_IDOKDOD +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RkZr_Kwota.eventUpdate_Obroty +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RkZr_Dowod.eventUpdate_Dowod +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_RkZr_NrKolejny +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RkBl_Kwota.eventUpdate_Obroty +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RkBl_Dowod.eventUpdate_Dowod +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_RkBl_NrKolejny +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.McDowRK.eventUpdate_Miesiac +=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RokDowRk.eventUpdate_Rok +=
-					new System.EventHandler(this.BindControls);
-		}
 
-		private void
-				UnregisterUpdateHandlers()
-		{
-			// Removal works with a fresh delegate because delegates to the same method on the same
-			// instance compare equal.
-			table_5_Dekrety.Rejestr.eventUpdate_Rejestr -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nr_dowodu.eventUpdate_Dowod -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_dowodu.eventUpdate_Data -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_Nr_kolejny -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Synt_.eventUpdate_Konto_synt_ -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Subs_.eventUpdate_Konto_subs_ -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Anal_.eventUpdate_Konto_anal_ -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Tresc.eventUpdate_Tresc -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_wystawienia.eventUpdate_Data -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nr_dokumentu.eventUpdate_Nr_dokumentu -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Obroty_WN.eventUpdate_Obroty -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Obroty_MA.eventUpdate_Obroty -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RD_Analityk.eventUpdate_RD_analityk_P -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RD_Dokumentu.eventUpdate_Symb_pary -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.SL_do_pary.eventUpdate_Symb_pary -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nr_pary.eventUpdate_Nr_pary -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Termin_zaplaty.eventUpdate_Data -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_zaplaty.eventUpdate_Data -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.WSK_noty.eventUpdate_Tak_Nie_P -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Zaplata.eventUpdate_Tak_Nie_P -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nal_Zob_.eventUpdate_Nal_Zob_ -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_wplywu.eventUpdate_Data -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Czy_VAT.eventUpdate_Tak_Nie_P -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Poz_VAT.eventUpdate_Nr_VAT -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Lp_DZ_.eventUpdate_Lp_dziennika -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_ksiegowania.eventUpdate_Data -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Miesiac.eventUpdate_Miesiac -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Rok.eventUpdate_Rok -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_BzBo -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Operator.eventUpdate_Operator -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.AutoDek.eventUpdate_Symbol_AUTODEK -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Nr_dekretu.eventUpdate_Nr_kolejny -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_Symbol_Waluty -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_Kurs -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_JednostkaPrzeliczeni -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Waluta_WN.eventUpdate_Obroty -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Waluta_MA.eventUpdate_Obroty -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_WskWyliczenia -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Data_Granica.eventUpdate_Data -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.NrDok_2.eventUpdate_Nr_dokumentu -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.DataRejestracji.eventUpdate_Data -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_CzasRejestracji -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.OperatorRejestracji.eventUpdate_Operator -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_AutoRK -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.Dekr.eventUpdate_Tak_Nie_P -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_Klucz_IDOKDOD -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RkZr_Kwota.eventUpdate_Obroty -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RkZr_Dowod.eventUpdate_Dowod -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_RkZr_NrKolejny -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RkBl_Kwota.eventUpdate_Obroty -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RkBl_Dowod.eventUpdate_Dowod -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.eventUpdate_RkBl_NrKolejny -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.McDowRK.eventUpdate_Miesiac -=
-					new System.EventHandler(this.BindControls);
-			table_5_Dekrety.RokDowRk.eventUpdate_Rok -=
-					new System.EventHandler(this.BindControls);
-		}
+        public iExport_1_91()
+        {
+            // Fields must be registered before the reflect stack is used by anything else. Both
+            // constructors therefore call RegisterFields last.
+            RegisterFields();
+        }
+        public iExport_1_91(object parentControl)
+        {
+            // The parent is set before registration, so it is already available when FieldStack is
+            // created with this instance.
+            parent = parentControl;
+            RegisterFields();
+        }
+        /// <summary>
+        /// Format for the Screen Control ID: 4 bytes
+        /// </summary>
+        private const string format_P_Nr_Bazy = "####";
+        /// <summary>
+        /// Native type System.Int32
+        /// </summary>
+        public virtual string FormatP_Nr_Bazy
+        {
+            get
+            {
+                return format_P_Nr_Bazy;
+            }
+        }
+        public virtual int P_Nr_Bazy
+        {
+            get
+            {
+                return field_P_Nr_Bazy;
+            }
+            set
+            {
+                // Assigning the same value is a no-op. The dirty flag and the change event happen
+                // only on a real change, and the event fires after the new value is stored.
+                if(field_P_Nr_Bazy != value )
+                {
+                    field_P_Nr_Bazy = value;
+                    isDirty_P_Nr_Bazy = true;
+/// <summary>
+// Action to P_Nr_Bazy
+/// </summary>
+                    if(cmP_Nr_Bazy != null) { cmP_Nr_Bazy( this, null ); }
+                }
+            }
+        }
+        public virtual string P_Nr_Bazy_String
+        {
+            get
+            {
+                // Formats with the four-character numeric mask; parsing back uses the same mask so
+                // both directions agree.
+                return Language.Str(P_Nr_Bazy, format_P_Nr_Bazy);
+            }
+            set
+            {
+                // Goes through the setter, so a parsed value that differs marks the field dirty
+                // and raises the change event.
+                P_Nr_Bazy = Language.ValInt( value, format_P_Nr_Bazy );
+            }
+        }
+        /// <summary>
+        /// Format for the Screen Control ID
+        /// </summary>
+        private const string format_P_Sciezka = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+        /// <summary>
+        /// Native type System.String
+        /// </summary>
+        public System.String   field_P_Sciezka              = Language.ZeroStr("", format_P_Sciezka);
+        public virtual string FormatP_Sciezka
+        {
+            get
+            {
+                return format_P_Sciezka;
+            }
+        }
+        public virtual string P_Sciezka
+        {
+            get
+            {
+                return field_P_Sciezka;
+            }
+            set
+            {
+                // The incoming value is normalised before the comparison, so values that ZeroStr
+                // maps to the same string count as unchanged and raise no event.
+                if( field_P_Sciezka != Language.ZeroStr(value, format_P_Sciezka) )
+                {
+                    field_P_Sciezka = Language.ZeroStr(value, format_P_Sciezka);
+                    isDirty_P_Sciezka = true;
+/// <summary>
+// Action to P_Sciezka
+/// </summary>
+                    if(cmP_Sciezka != null) { cmP_Sciezka( this, null ); }
+                }
+            }
+        }
+/// <summary>
+/// Auto Events
+/// </summary>
+        event EventHandler cmP_Nr_Bazy;
+        public event EventHandler eventUpdate_P_Nr_Bazy
+        {
+            // The add and remove accessors are synchronized, so handler changes are serialised on
+            // this instance.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                cmP_Nr_Bazy += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                cmP_Nr_Bazy -= value;
+            }
+        }
+        event EventHandler cmP_Sciezka;
+        public event EventHandler eventUpdate_P_Sciezka
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add
+            {
+                cmP_Sciezka += value;
+            }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove
+            {
+                cmP_Sciezka -= value;
+            }
+        }
+        private void RegisterFields()
+        {
+                // Each value is registered under a display name with four delegates: read, write
+                // through the setter, write the field directly, and read the dirty flag. The
+                // direct writer skips both the dirty flag and the change event.
+                reflect                                  = new FieldStack( this, true );
 
-		private void
-				RegisterFields()
-		{
-			// Called from both constructors after InitializeComponent, so the field stack exists
-			// before Run.
-			this.reflect = new FieldStack(this, false);
-			table_5_Dekrety.RegisterRejestr(this.reflect);
-			table_5_Dekrety.RegisterNr_dowodu(this.reflect);
-			table_5_Dekrety.RegisterData_dowodu(this.reflect);
-			table_5_Dekrety.RegisterNr_kolejny(this.reflect);
-			table_5_Dekrety.RegisterSynt_(this.reflect);
-			table_5_Dekrety.RegisterSubs_(this.reflect);
-			table_5_Dekrety.RegisterAnal_(this.reflect);
-			table_5_Dekrety.RegisterTresc(this.reflect);
-			table_5_Dekrety.RegisterData_wystawienia(this.reflect);
-			table_5_Dekrety.RegisterNr_dokumentu(this.reflect);
-			table_5_Dekrety.RegisterObroty_WN(this.reflect);
-			table_5_Dekrety.RegisterObroty_MA(this.reflect);
-			table_5_Dekrety.RegisterRD_Analityk(this.reflect);
-			table_5_Dekrety.RegisterRD_Dokumentu(this.reflect);
-			table_5_Dekrety.RegisterSL_do_pary(this.reflect);
-			table_5_Dekrety.RegisterNr_pary(this.reflect);
-			table_5_Dekrety.RegisterTermin_zaplaty(this.reflect);
-			table_5_Dekrety.RegisterData_zaplaty(this.reflect);
-			table_5_Dekrety.RegisterWSK_noty(this.reflect);
-			table_5_Dekrety.RegisterZaplata(this.reflect);
-			table_5_Dekrety.RegisterNal_Zob_(this.reflect);
-			table_5_Dekrety.RegisterData_wplywu(this.reflect);
-			table_5_Dekrety.RegisterCzy_VAT(this.reflect);
-			table_5_Dekrety.RegisterPoz_VAT(this.reflect);
-			table_5_Dekrety.RegisterLp_DZ_(this.reflect);
-			table_5_Dekrety.RegisterData_ksiegowania(this.reflect);
-			table_5_Dekrety.RegisterMiesiac(this.reflect);
-			table_5_Dekrety.RegisterRok(this.reflect);
-			table_5_Dekrety.RegisterBzBo(this.reflect);
-			table_5_Dekrety.RegisterOperator(this.reflect);
-			table_5_Dekrety.RegisterAutoDek(this.reflect);
-			table_5_Dekrety.RegisterNr_dekretu(this.reflect);
-			table_5_Dekrety.RegisterSymbol_Waluty(this.reflect);
-			table_5_Dekrety.RegisterKurs(this.reflect);
-			table_5_Dekrety.RegisterJednostkaPrzeliczeni(this.reflect);
-			table_5_Dekrety.RegisterWaluta_WN(this.reflect);
-			table_5_Dekrety.RegisterWaluta_MA(this.reflect);
-			table_5_Dekrety.RegisterWskWyliczenia(this.reflect);
-			table_5_Dekrety.RegisterData_Granica(this.reflect);
-			table_5_Dekrety.RegisterNrDok_2(this.reflect);
-			table_5_Dekrety.RegisterDataRejestracji(this.reflect);
-			table_5_Dekrety.RegisterCzasRejestracji(this.reflect);
-			table_5_Dekrety.RegisterOperatorRejestracji(this.reflect);
-			table_5_Dekrety.RegisterAutoRK(this.reflect);
-			table_5_Dekrety.RegisterDekr(this.reflect);
-			table_5_Dekrety.RegisterKlucz_IDOKDOD(this.reflect);
-			table_5_Dekrety.RegisterRkZr_Kwota(this.reflect);
-			table_5_Dekrety.RegisterRkZr_Dowod(this.reflect);
-			table_5_Dekrety.RegisterRkZr_NrKolejny(this.reflect);
-			table_5_Dekrety.RegisterRkBl_Kwota(this.reflect);
-			table_5_Dekrety.RegisterRkBl_Dowod(this.reflect);
-			table_5_Dekrety.RegisterRkBl_NrKolejny(this.reflect);
-			table_5_Dekrety.RegisterMcDowRK(this.reflect);
-			table_5_Dekrety.RegisterRokDowRk(this.reflect);
-		}
 
-		private void
-				ResetDirty()
-		{
-			this.table_5_Dekrety.ResetDirty();
-		}
+                reflect.Register("P Nr Bazy", null, typeof(System.Int32),
+                    delegate() 
+                    { 
+                        return P_Nr_Bazy;
+                    },
+                    delegate(object val) 
+                    { 
+                        P_Nr_Bazy = (System.Int32) val;
+                    },
+                    delegate(object val) 
+                    { 
+                        // This is a raw store with no dirty flag and no event, unlike the setter
+                        // delegate above.
+                        field_P_Nr_Bazy = (System.Int32) val;
+                    },
+                    delegate() 
+                    { 
+                        return isDirty_P_Nr_Bazy;
+                    }
+                );
+                reflect.Register("P Sciezka", null, typeof(System.String),
+                    delegate() 
+                    { 
+                        return P_Sciezka;
+                    },
+                    delegate(object val) 
+                    { 
+                        P_Sciezka = (System.String) val;
+                    },
+                    delegate(object val) 
+                    { 
+                        field_P_Sciezka = (System.String) val;
+                    },
+                    delegate() 
+                    { 
+                        return isDirty_P_Sciezka;
+                    }
+                );
+        }
+        private void ResetDirty()
+        {
+                    isDirty_P_Nr_Bazy                        = false;
+                    isDirty_P_Sciezka                        = false;
+        }
+        /// <summary>
+        /// A factory that is equal to the parameterised constructor. Tasks in this file are
+        /// obtained the same way via their own Provide.
+        /// </summary>
+        public static iExport_1_91 Provide( object parentControl )
+        {
+            return new iExport_1_91( parentControl );
+        }
+        /// <summary>
+        /// Auto
+        /// </summary>
+        private void RowFinalize()
+        {
+            // Exactly one block below can match, because each compares the same number to a
+            // different constant. Values outside 1 to 91, including 0 (the default), start
+            // nothing. Number 1 maps to the last declared task and 91 to the first, so the order
+            // of the field list is the reverse of the numbering.
+            if(P_Nr_Bazy == 1)
+            {
+                // The earlier instance in this slot is terminated before being replaced. This
+                // keeps at most one live task per slot and avoids orphaning a running one when the
+                // reference is overwritten. Every block below follows the same three steps:
+                // terminate, provide with this as parent, run.
+                if(TaskExport_Variables != null) { TaskExport_Variables.Terminate(); }
+                // Passing this makes the current object the parent of the new task.
+                TaskExport_Variables = Export_Variables.Provide( this );
+                TaskExport_Variables.Run();
+            }
+            if(P_Nr_Bazy == 2)
+            {
+                if(TaskExport_ADM_Parametry != null) { TaskExport_ADM_Parametry.Terminate(); }
+                TaskExport_ADM_Parametry = Export_ADM_Parametry.Provide( this );
+                TaskExport_ADM_Parametry.Run();
+            }
+            if(P_Nr_Bazy == 3)
+            {
+                if(TaskExport_5_SL_anal != null) { TaskExport_5_SL_anal.Terminate(); }
+                TaskExport_5_SL_anal = Export_5_SL_anal.Provide( this );
+                TaskExport_5_SL_anal.Run();
+            }
+            if(P_Nr_Bazy == 4)
+            {
+                if(TaskExport_Wykaz_analityk != null) { TaskExport_Wykaz_analityk.Terminate(); }
+                TaskExport_Wykaz_analityk = Export_Wykaz_analityk.Provide( this );
+                TaskExport_Wykaz_analityk.Run();
+            }
+            if(P_Nr_Bazy == 5)
+            {
+                if(TaskExport_Operator != null) { TaskExport_Operator.Terminate(); }
+                TaskExport_Operator = Export_Operator.Provide( this );
+                TaskExport_Operator.Run();
+            }
+            if(P_Nr_Bazy == 6)
+            {
+                if(TaskExport_ADM_Operator_WYKAZ != null) { TaskExport_ADM_Operator_WYKAZ.Terminate(); }
+                TaskExport_ADM_Operator_WYKAZ = Export_ADM_Operator_WYKAZ.Provide( this );
+                TaskExport_ADM_Operator_WYKAZ.Run();
+            }
+            if(P_Nr_Bazy == 7)
+            {
+                if(TaskExport_Parametry_FK != null) { TaskExport_Parametry_FK.Terminate(); }
+                TaskExport_Parametry_FK = Export_Parametry_FK.Provide( this );
+                TaskExport_Parametry_FK.Run();
+            }
+            if(P_Nr_Bazy == 8)
+            {
+                if(TaskExport_BAZA_NR_Losowych != null) { TaskExport_BAZA_NR_Losowych.Terminate(); }
+                TaskExport_BAZA_NR_Losowych = Export_BAZA_NR_Losowych.Provide( this );
+                TaskExport_BAZA_NR_Losowych.Run();
+            }
+            if(P_Nr_Bazy == 9)
+            {
+                if(TaskExport_5_TPK != null) { TaskExport_5_TPK.Terminate(); }
+                TaskExport_5_TPK = Export_5_TPK.Provide( this );
+                TaskExport_5_TPK.Run();
+            }
+            if(P_Nr_Bazy == 10)
+            {
+                if(TaskExport_Tpk_Zdarzen != null) { TaskExport_Tpk_Zdarzen.Terminate(); }
+                TaskExport_Tpk_Zdarzen = Export_Tpk_Zdarzen.Provide( this );
+                TaskExport_Tpk_Zdarzen.Run();
+            }
+            if(P_Nr_Bazy == 11)
+            {
+                if(TaskExport_GR_zdarzen != null) { TaskExport_GR_zdarzen.Terminate(); }
+                TaskExport_GR_zdarzen = Export_GR_zdarzen.Provide( this );
+                TaskExport_GR_zdarzen.Run();
+            }
+            if(P_Nr_Bazy == 12)
+            {
+                if(TaskExport_SL_zdarzen != null) { TaskExport_SL_zdarzen.Terminate(); }
+                TaskExport_SL_zdarzen = Export_SL_zdarzen.Provide( this );
+                TaskExport_SL_zdarzen.Run();
+            }
+            if(P_Nr_Bazy == 13)
+            {
+                if(TaskExport_KT_zdarzen != null) { TaskExport_KT_zdarzen.Terminate(); }
+                TaskExport_KT_zdarzen = Export_KT_zdarzen.Provide( this );
+                TaskExport_KT_zdarzen.Run();
+            }
+            if(P_Nr_Bazy == 14)
+            {
+                if(TaskExport_5_Dekret_Indeks != null) { TaskExport_5_Dekret_Indeks.Terminate(); }
+                TaskExport_5_Dekret_Indeks = Export_5_Dekret_Indeks.Provide( this );
+                TaskExport_5_Dekret_Indeks.Run();
+            }
+            if(P_Nr_Bazy == 15)
+            {
+                if(TaskExport_5_Rejestry != null) { TaskExport_5_Rejestry.Terminate(); }
+                TaskExport_5_Rejestry = Export_5_Rejestry.Provide( this );
+                TaskExport_5_Rejestry.Run();
+            }
+            if(P_Nr_Bazy == 16)
+            {
+                if(TaskExport_5_Dekrety != null) { TaskExport_5_Dekrety.Terminate(); }
+                TaskExport_5_Dekrety = Export_5_Dekrety.Provide( this );
+                TaskExport_5_Dekrety.Run();
+            }
+            if(P_Nr_Bazy == 17)
+            {
+                if(TaskExport_5_RDekrety != null) { TaskExport_5_RDekrety.Terminate(); }
+                TaskExport_5_RDekrety = Export_5_RDekrety.Provide( this );
+                TaskExport_5_RDekrety.Run();
+            }
+            if(P_Nr_Bazy == 18)
+            {
+                if(TaskExport_5_Kdek != null) { TaskExport_5_Kdek.Terminate(); }
+                TaskExport_5_Kdek = Export_5_Kdek.Provide( this );
+                TaskExport_5_Kdek.Run();
+            }
+            if(P_Nr_Bazy == 19)
+            {
+                if(TaskExport_Auto_Dek_ != null) { TaskExport_Auto_Dek_.Terminate(); }
+                TaskExport_Auto_Dek_ = Export_Auto_Dek_.Provide( this );
+                TaskExport_Auto_Dek_.Run();
+            }
+            if(P_Nr_Bazy == 20)
+            {
+                if(TaskExport_Tabela_VAT != null) { TaskExport_Tabela_VAT.Terminate(); }
+                TaskExport_Tabela_VAT = Export_Tabela_VAT.Provide( this );
+                TaskExport_Tabela_VAT.Run();
+            }
+            if(P_Nr_Bazy == 21)
+            {
+                if(TaskExport_Rodzaj_dok_ != null) { TaskExport_Rodzaj_dok_.Terminate(); }
+                TaskExport_Rodzaj_dok_ = Export_Rodzaj_dok_.Provide( this );
+                TaskExport_Rodzaj_dok_.Run();
+            }
+            if(P_Nr_Bazy == 22)
+            {
+                if(TaskExport_Lp_dziennika != null) { TaskExport_Lp_dziennika.Terminate(); }
+                TaskExport_Lp_dziennika = Export_Lp_dziennika.Provide( this );
+                TaskExport_Lp_dziennika.Run();
+            }
+            if(P_Nr_Bazy == 23)
+            {
+                if(TaskExport_SL_kont_bankowych != null) { TaskExport_SL_kont_bankowych.Terminate(); }
+                TaskExport_SL_kont_bankowych = Export_SL_kont_bankowych.Provide( this );
+                TaskExport_SL_kont_bankowych.Run();
+            }
+            if(P_Nr_Bazy == 24)
+            {
+                if(TaskExport_INFO_roczne != null) { TaskExport_INFO_roczne.Terminate(); }
+                TaskExport_INFO_roczne = Export_INFO_roczne.Provide( this );
+                TaskExport_INFO_roczne.Run();
+            }
+            if(P_Nr_Bazy == 25)
+            {
+                if(TaskExport_INFO_Parametry != null) { TaskExport_INFO_Parametry.Terminate(); }
+                TaskExport_INFO_Parametry = Export_INFO_Parametry.Provide( this );
+                TaskExport_INFO_Parametry.Run();
+            }
+            if(P_Nr_Bazy == 26)
+            {
+                if(TaskExport_Grupy_sald != null) { TaskExport_Grupy_sald.Terminate(); }
+                TaskExport_Grupy_sald = Export_Grupy_sald.Provide( this );
+                TaskExport_Grupy_sald.Run();
+            }
+            if(P_Nr_Bazy == 27)
+            {
+                if(TaskExport_Kody_dtran_STER_AK != null) { TaskExport_Kody_dtran_STER_AK.Terminate(); }
+                TaskExport_Kody_dtran_STER_AK = Export_Kody_dtran_STER_AK.Provide( this );
+                TaskExport_Kody_dtran_STER_AK.Run();
+            }
+            if(P_Nr_Bazy == 28)
+            {
+                if(TaskExport_Def_druktransl_AK != null) { TaskExport_Def_druktransl_AK.Terminate(); }
+                TaskExport_Def_druktransl_AK = Export_Def_druktransl_AK.Provide( this );
+                TaskExport_Def_druktransl_AK.Run();
+            }
+            if(P_Nr_Bazy == 29)
+            {
+                if(TaskExport_Sciezki != null) { TaskExport_Sciezki.Terminate(); }
+                TaskExport_Sciezki = Export_Sciezki.Provide( this );
+                TaskExport_Sciezki.Run();
+            }
+            if(P_Nr_Bazy == 30)
+            {
+                if(TaskExport_Sciezki_SCDIR != null) { TaskExport_Sciezki_SCDIR.Terminate(); }
+                TaskExport_Sciezki_SCDIR = Export_Sciezki_SCDIR.Provide( this );
+                TaskExport_Sciezki_SCDIR.Run();
+            }
+            if(P_Nr_Bazy == 31)
+            {
+                if(TaskExport_Parametry_GENERACJI != null) { TaskExport_Parametry_GENERACJI.Terminate(); }
+                TaskExport_Parametry_GENERACJI = Export_Parametry_GENERACJI.Provide( this );
+                TaskExport_Parametry_GENERACJI.Run();
+            }
+            if(P_Nr_Bazy == 32)
+            {
+                if(TaskExport_Uzytkownicy != null) { TaskExport_Uzytkownicy.Terminate(); }
+                TaskExport_Uzytkownicy = Export_Uzytkownicy.Provide( this );
+                TaskExport_Uzytkownicy.Run();
+            }
+            if(P_Nr_Bazy == 33)
+            {
+                if(TaskExport_Drukarki != null) { TaskExport_Drukarki.Terminate(); }
+                TaskExport_Drukarki = Export_Drukarki.Provide( this );
+                TaskExport_Drukarki.Run();
+            }
+            if(P_Nr_Bazy == 34)
+            {
+                if(TaskExport_Dodatkowe_kody_DR != null) { TaskExport_Dodatkowe_kody_DR.Terminate(); }
+                TaskExport_Dodatkowe_kody_DR = Export_Dodatkowe_kody_DR.Provide( this );
+                TaskExport_Dodatkowe_kody_DR.Run();
+            }
+            if(P_Nr_Bazy == 35)
+            {
+                if(TaskExport_Licencja_PAR != null) { TaskExport_Licencja_PAR.Terminate(); }
+                TaskExport_Licencja_PAR = Export_Licencja_PAR.Provide( this );
+                TaskExport_Licencja_PAR.Run();
+            }
+            if(P_Nr_Bazy == 36)
+            {
+                if(TaskExport_Licen_na_PROCEDURY != null) { TaskExport_Licen_na_PROCEDURY.Terminate(); }
+                TaskExport_Licen_na_PROCEDURY = Export_Licen_na_PROCEDURY.Provide( this );
+                TaskExport_Licen_na_PROCEDURY.Run();
+            }
+            if(P_Nr_Bazy == 37)
+            {
+                if(TaskExport_Blokada != null) { TaskExport_Blokada.Terminate(); }
+                TaskExport_Blokada = Export_Blokada.Provide( this );
+                TaskExport_Blokada.Run();
+            }
+            if(P_Nr_Bazy == 38)
+            {
+                if(TaskExport_Ster_DRUK != null) { TaskExport_Ster_DRUK.Terminate(); }
+                TaskExport_Ster_DRUK = Export_Ster_DRUK.Provide( this );
+                TaskExport_Ster_DRUK.Run();
+            }
+            if(P_Nr_Bazy == 39)
+            {
+                if(TaskExport_Def_gl_DRUK != null) { TaskExport_Def_gl_DRUK.Terminate(); }
+                TaskExport_Def_gl_DRUK = Export_Def_gl_DRUK.Provide( this );
+                TaskExport_Def_gl_DRUK.Run();
+            }
+            if(P_Nr_Bazy == 40)
+            {
+                if(TaskExport_Def_pol_DRUK != null) { TaskExport_Def_pol_DRUK.Terminate(); }
+                TaskExport_Def_pol_DRUK = Export_Def_pol_DRUK.Provide( this );
+                TaskExport_Def_pol_DRUK.Run();
+            }
+            if(P_Nr_Bazy == 41)
+            {
+                if(TaskExport_Baza_wydrukow != null) { TaskExport_Baza_wydrukow.Terminate(); }
+                TaskExport_Baza_wydrukow = Export_Baza_wydrukow.Provide( this );
+                TaskExport_Baza_wydrukow.Run();
+            }
+            if(P_Nr_Bazy == 42)
+            {
+                if(TaskExport_Struktura != null) { TaskExport_Struktura.Terminate(); }
+                TaskExport_Struktura = Export_Struktura.Provide( this );
+                TaskExport_Struktura.Run();
+            }
+            if(P_Nr_Bazy == 43)
+            {
+                if(TaskExport_Parametry_FIRMY != null) { TaskExport_Parametry_FIRMY.Terminate(); }
+                TaskExport_Parametry_FIRMY = Export_Parametry_FIRMY.Provide( this );
+                TaskExport_Parametry_FIRMY.Run();
+            }
+            if(P_Nr_Bazy == 44)
+            {
+                if(TaskExport_Konto_zdarzenie != null) { TaskExport_Konto_zdarzenie.Terminate(); }
+                TaskExport_Konto_zdarzenie = Export_Konto_zdarzenie.Provide( this );
+                TaskExport_Konto_zdarzenie.Run();
+            }
+            if(P_Nr_Bazy == 45)
+            {
+                if(TaskExport_KP_SLOW_zaklady != null) { TaskExport_KP_SLOW_zaklady.Terminate(); }
+                TaskExport_KP_SLOW_zaklady = Export_KP_SLOW_zaklady.Provide( this );
+                TaskExport_KP_SLOW_zaklady.Run();
+            }
+            if(P_Nr_Bazy == 46)
+            {
+                if(TaskExport_KP_SLOW_stanowiska_sl != null) { TaskExport_KP_SLOW_stanowiska_sl.Terminate(); }
+                TaskExport_KP_SLOW_stanowiska_sl = Export_KP_SLOW_stanowiska_sl.Provide( this );
+                TaskExport_KP_SLOW_stanowiska_sl.Run();
+            }
+            if(P_Nr_Bazy == 47)
+            {
+                if(TaskExport_KP_SLOW_piony != null) { TaskExport_KP_SLOW_piony.Terminate(); }
+                TaskExport_KP_SLOW_piony = Export_KP_SLOW_piony.Provide( this );
+                TaskExport_KP_SLOW_piony.Run();
+            }
+            if(P_Nr_Bazy == 48)
+            {
+                if(TaskExport_KP_SLOW_komorek_organ != null) { TaskExport_KP_SLOW_komorek_organ.Terminate(); }
+                TaskExport_KP_SLOW_komorek_organ = Export_KP_SLOW_komorek_organ.Provide( this );
+                TaskExport_KP_SLOW_komorek_organ.Run();
+            }
+            if(P_Nr_Bazy == 49)
+            {
+                if(TaskExport_Struk_organizacyjna != null) { TaskExport_Struk_organizacyjna.Terminate(); }
+                TaskExport_Struk_organizacyjna = Export_Struk_organizacyjna.Provide( this );
+                TaskExport_Struk_organizacyjna.Run();
+            }
+            if(P_Nr_Bazy == 50)
+            {
+                if(TaskExport_ROB_Ed_AK != null) { TaskExport_ROB_Ed_AK.Terminate(); }
+                TaskExport_ROB_Ed_AK = Export_ROB_Ed_AK.Provide( this );
+                TaskExport_ROB_Ed_AK.Run();
+            }
+            if(P_Nr_Bazy == 51)
+            {
+                if(TaskExport_ParAmor_NOWY != null) { TaskExport_ParAmor_NOWY.Terminate(); }
+                TaskExport_ParAmor_NOWY = Export_ParAmor_NOWY.Provide( this );
+                TaskExport_ParAmor_NOWY.Run();
+            }
+            if(P_Nr_Bazy == 52)
+            {
+                if(TaskExport_Parametry != null) { TaskExport_Parametry.Terminate(); }
+                TaskExport_Parametry = Export_Parametry.Provide( this );
+                TaskExport_Parametry.Run();
+            }
+            if(P_Nr_Bazy == 53)
+            {
+                if(TaskExport_IniOper != null) { TaskExport_IniOper.Terminate(); }
+                TaskExport_IniOper = Export_IniOper.Provide( this );
+                TaskExport_IniOper.Run();
+            }
+            if(P_Nr_Bazy == 54)
+            {
+                if(TaskExport_MELVONIA_ParMelvonia != null) { TaskExport_MELVONIA_ParMelvonia.Terminate(); }
+                TaskExport_MELVONIA_ParMelvonia = Export_MELVONIA_ParMelvonia.Provide( this );
+                TaskExport_MELVONIA_ParMelvonia.Run();
+            }
+            if(P_Nr_Bazy == 55)
+            {
+                if(TaskExport_Parametry_1 != null) { TaskExport_Parametry_1.Terminate(); }
+                TaskExport_Parametry_1 = Export_Parametry_1.Provide( this );
+                TaskExport_Parametry_1.Run();
+            }
+            if(P_Nr_Bazy == 56)
+            {
+                if(TaskExport_6_MELVONIA_RalviNixzMPK != null) { TaskExport_6_MELVONIA_RalviNixzMPK.Terminate(); }
+                TaskExport_6_MELVONIA_RalviNixzMPK = Export_6_MELVONIA_RalviNixzMPK.Provide( this );
+                TaskExport_6_MELVONIA_RalviNixzMPK.Run();
+            }
+            if(P_Nr_Bazy == 57)
+            {
+                if(TaskExport_6_EMATSMPK != null) { TaskExport_6_EMATSMPK.Terminate(); }
+                TaskExport_6_EMATSMPK = Export_6_EMATSMPK.Provide( this );
+                TaskExport_6_EMATSMPK.Run();
+            }
+            if(P_Nr_Bazy == 58)
+            {
+                if(TaskExport_MELVONIA_Fenrarix != null) { TaskExport_MELVONIA_Fenrarix.Terminate(); }
+                TaskExport_MELVONIA_Fenrarix = Export_MELVONIA_Fenrarix.Provide( this );
+                TaskExport_MELVONIA_Fenrarix.Run();
+            }
+            if(P_Nr_Bazy == 59)
+            {
+                if(TaskExport_6_EMATSZakl != null) { TaskExport_6_EMATSZakl.Terminate(); }
+                TaskExport_6_EMATSZakl = Export_6_EMATSZakl.Provide( this );
+                TaskExport_6_EMATSZakl.Run();
+            }
+            if(P_Nr_Bazy == 60)
+            {
+                if(TaskExport_6_EMATSTordevex != null) { TaskExport_6_EMATSTordevex.Terminate(); }
+                TaskExport_6_EMATSTordevex = Export_6_EMATSTordevex.Provide( this );
+                TaskExport_6_EMATSTordevex.Run();
+            }
+            if(P_Nr_Bazy == 61)
+            {
+                if(TaskExport_MELVONIA_Fenteren != null) { TaskExport_MELVONIA_Fenteren.Terminate(); }
+                TaskExport_MELVONIA_Fenteren = Export_MELVONIA_Fenteren.Provide( this );
+                TaskExport_MELVONIA_Fenteren.Run();
+            }
+            if(P_Nr_Bazy == 62)
+            {
+                if(TaskExport_6_MELVONIA_RalviNixz != null) { TaskExport_6_MELVONIA_RalviNixz.Terminate(); }
+                TaskExport_6_MELVONIA_RalviNixz = Export_6_MELVONIA_RalviNixz.Provide( this );
+                TaskExport_6_MELVONIA_RalviNixz.Run();
+            }
+            if(P_Nr_Bazy == 63)
+            {
+                if(TaskExport_MELVONIA_SMag != null) { TaskExport_MELVONIA_SMag.Terminate(); }
+                TaskExport_MELVONIA_SMag = Export_MELVONIA_SMag.Provide( this );
+                TaskExport_MELVONIA_SMag.Run();
+            }
+            if(P_Nr_Bazy == 64)
+            {
+                if(TaskExport_6_MELVONIA_SZlec != null) { TaskExport_6_MELVONIA_SZlec.Terminate(); }
+                TaskExport_6_MELVONIA_SZlec = Export_6_MELVONIA_SZlec.Provide( this );
+                TaskExport_6_MELVONIA_SZlec.Run();
+            }
+            if(P_Nr_Bazy == 65)
+            {
+                if(TaskExport_6_MELVONIA_Tran != null) { TaskExport_6_MELVONIA_Tran.Terminate(); }
+                TaskExport_6_MELVONIA_Tran = Export_6_MELVONIA_Tran.Provide( this );
+                TaskExport_6_MELVONIA_Tran.Run();
+            }
+            if(P_Nr_Bazy == 66)
+            {
+                if(TaskExport_MELVONIA_SDok != null) { TaskExport_MELVONIA_SDok.Terminate(); }
+                TaskExport_MELVONIA_SDok = Export_MELVONIA_SDok.Provide( this );
+                TaskExport_MELVONIA_SDok.Run();
+            }
+            if(P_Nr_Bazy == 67)
+            {
+                if(TaskExport_MELVONIA_Ostcena != null) { TaskExport_MELVONIA_Ostcena.Terminate(); }
+                TaskExport_MELVONIA_Ostcena = Export_MELVONIA_Ostcena.Provide( this );
+                TaskExport_MELVONIA_Ostcena.Run();
+            }
+            if(P_Nr_Bazy == 68)
+            {
+                if(TaskExport_W_Slowa != null) { TaskExport_W_Slowa.Terminate(); }
+                TaskExport_W_Slowa = Export_W_Slowa.Provide( this );
+                TaskExport_W_Slowa.Run();
+            }
+            if(P_Nr_Bazy == 69)
+            {
+                if(TaskExport_W_Asortymenty != null) { TaskExport_W_Asortymenty.Terminate(); }
+                TaskExport_W_Asortymenty = Export_W_Asortymenty.Provide( this );
+                TaskExport_W_Asortymenty.Run();
+            }
+            if(P_Nr_Bazy == 70)
+            {
+                if(TaskExport_Makro != null) { TaskExport_Makro.Terminate(); }
+                TaskExport_Makro = Export_Makro.Provide( this );
+                TaskExport_Makro.Run();
+            }
+            if(P_Nr_Bazy == 71)
+            {
+                if(TaskExport_6_MELVONIA_SRoAs != null) { TaskExport_6_MELVONIA_SRoAs.Terminate(); }
+                TaskExport_6_MELVONIA_SRoAs = Export_6_MELVONIA_SRoAs.Provide( this );
+                TaskExport_6_MELVONIA_SRoAs.Run();
+            }
+            if(P_Nr_Bazy == 72)
+            {
+                if(TaskExport_6_MELVONIA_SGrup != null) { TaskExport_6_MELVONIA_SGrup.Terminate(); }
+                TaskExport_6_MELVONIA_SGrup = Export_6_MELVONIA_SGrup.Provide( this );
+                TaskExport_6_MELVONIA_SGrup.Run();
+            }
+            if(P_Nr_Bazy == 73)
+            {
+                if(TaskExport_FENRARIXMiMa != null) { TaskExport_FENRARIXMiMa.Terminate(); }
+                TaskExport_FENRARIXMiMa = Export_FENRARIXMiMa.Provide( this );
+                TaskExport_FENRARIXMiMa.Run();
+            }
+            if(P_Nr_Bazy == 74)
+            {
+                if(TaskExport_FENTERENMiMa != null) { TaskExport_FENTERENMiMa.Terminate(); }
+                TaskExport_FENTERENMiMa = Export_FENTERENMiMa.Provide( this );
+                TaskExport_FENTERENMiMa.Run();
+            }
+            if(P_Nr_Bazy == 75)
+            {
+                if(TaskExport_WydzMiMa != null) { TaskExport_WydzMiMa.Terminate(); }
+                TaskExport_WydzMiMa = Export_WydzMiMa.Provide( this );
+                TaskExport_WydzMiMa.Run();
+            }
+            if(P_Nr_Bazy == 76)
+            {
+                if(TaskExport_6_ATran != null) { TaskExport_6_ATran.Terminate(); }
+                TaskExport_6_ATran = Export_6_ATran.Provide( this );
+                TaskExport_6_ATran.Run();
+            }
+            if(P_Nr_Bazy == 77)
+            {
+                if(TaskExport_DokOper != null) { TaskExport_DokOper.Terminate(); }
+                TaskExport_DokOper = Export_DokOper.Provide( this );
+                TaskExport_DokOper.Run();
+            }
+            if(P_Nr_Bazy == 78)
+            {
+                if(TaskExport_ADokOper != null) { TaskExport_ADokOper.Terminate(); }
+                TaskExport_ADokOper = Export_ADokOper.Provide( this );
+                TaskExport_ADokOper.Run();
+            }
+            if(P_Nr_Bazy == 79)
+            {
+                if(TaskExport_6_ZlecMPK_ZAPOT != null) { TaskExport_6_ZlecMPK_ZAPOT.Terminate(); }
+                TaskExport_6_ZlecMPK_ZAPOT = Export_6_ZlecMPK_ZAPOT.Provide( this );
+                TaskExport_6_ZlecMPK_ZAPOT.Run();
+            }
+            if(P_Nr_Bazy == 80)
+            {
+                if(TaskExport_OkresyObr != null) { TaskExport_OkresyObr.Terminate(); }
+                TaskExport_OkresyObr = Export_OkresyObr.Provide( this );
+                TaskExport_OkresyObr.Run();
+            }
+            if(P_Nr_Bazy == 81)
+            {
+                if(TaskExport_RodzSortBHP != null) { TaskExport_RodzSortBHP.Terminate(); }
+                TaskExport_RodzSortBHP = Export_RodzSortBHP.Provide( this );
+                TaskExport_RodzSortBHP.Run();
+            }
+            if(P_Nr_Bazy == 82)
+            {
+                if(TaskExport_SZaklBHP != null) { TaskExport_SZaklBHP.Terminate(); }
+                TaskExport_SZaklBHP = Export_SZaklBHP.Provide( this );
+                TaskExport_SZaklBHP.Run();
+            }
+            if(P_Nr_Bazy == 83)
+            {
+                if(TaskExport_Sortymenty_1 != null) { TaskExport_Sortymenty_1.Terminate(); }
+                TaskExport_Sortymenty_1 = Export_Sortymenty_1.Provide( this );
+                TaskExport_Sortymenty_1.Run();
+            }
+            if(P_Nr_Bazy == 84)
+            {
+                if(TaskExport_Piony != null) { TaskExport_Piony.Terminate(); }
+                TaskExport_Piony = Export_Piony.Provide( this );
+                TaskExport_Piony.Run();
+            }
+            if(P_Nr_Bazy == 85)
+            {
+                if(TaskExport_RalvinixzBHP != null) { TaskExport_RalvinixzBHP.Terminate(); }
+                TaskExport_RalvinixzBHP = Export_RalvinixzBHP.Provide( this );
+                TaskExport_RalvinixzBHP.Run();
+            }
+            if(P_Nr_Bazy == 86)
+            {
+                if(TaskExport_StanPracyBHP != null) { TaskExport_StanPracyBHP.Terminate(); }
+                TaskExport_StanPracyBHP = Export_StanPracyBHP.Provide( this );
+                TaskExport_StanPracyBHP.Run();
+            }
+            if(P_Nr_Bazy == 87)
+            {
+                if(TaskExport_STordevexBH != null) { TaskExport_STordevexBH.Terminate(); }
+                TaskExport_STordevexBH = Export_STordevexBH.Provide( this );
+                TaskExport_STordevexBH.Run();
+            }
+            if(P_Nr_Bazy == 88)
+            {
+                if(TaskExport_RozmRodzBH_1 != null) { TaskExport_RozmRodzBH_1.Terminate(); }
+                TaskExport_RozmRodzBH_1 = Export_RozmRodzBH_1.Provide( this );
+                TaskExport_RozmRodzBH_1.Run();
+            }
+            if(P_Nr_Bazy == 89)
+            {
+                if(TaskExport_Branzysci_1 != null) { TaskExport_Branzysci_1.Terminate(); }
+                TaskExport_Branzysci_1 = Export_Branzysci_1.Provide( this );
+                TaskExport_Branzysci_1.Run();
+            }
+            if(P_Nr_Bazy == 90)
+            {
+                if(TaskExport_StanPracWKom != null) { TaskExport_StanPracWKom.Terminate(); }
+                TaskExport_StanPracWKom = Export_StanPracWKom.Provide( this );
+                TaskExport_StanPracWKom.Run();
+            }
+            if(P_Nr_Bazy == 91)
+            {
+                if(TaskExport_StuOrgBHP != null) { TaskExport_StuOrgBHP.Terminate(); }
+                TaskExport_StuOrgBHP = Export_StuOrgBHP.Provide( this );
+                TaskExport_StuOrgBHP.Run();
+            }
+        }
+        /// <summary>
+        // Auto
+        /// </summary>
+        public virtual void Run()
+        {
 
-		/// <summary>
-		/// Factory used to open the export with its parent program set.
-		/// </summary>
-		public static Export_5_Dekrety
-				Provide(iExport_1_91 parentControl)
-		{
-			return new Export_5_Dekrety(parentControl);
-		}
 
-		public virtual void TaskFinalize()
-		{
-			// Clears the active flag only once; repeated calls do nothing.
-			if (!this.executionControl.IsActive)
-			{
-				return;
-			}
-			this.executionControl.IsActive = false;
-		}
+            // The execution control is created fresh on every Run and pushed onto the shared form
+            // stack for the duration of the loop. It is removed again only after Terminate, so an
+            // exception thrown inside the loop would leave it on the stack.
+            executionControl = new ExecutionControl( 'M', true, true, true, true );
+            FormStack.Stack.Add( executionControl );
+            // RowLoadData decides how many passes happen. Because it returns false once
+            // CurrentDataRow is not -1, a control that starts at -1 gives exactly one pass with
+            // row 0. That pass starts at most one export task.
+            for(int rowNumber=0; RowLoadData(rowNumber); rowNumber++)
+            {
+                RowFinalize();
+                // This runs after the task has been started, so pending application events are
+                // handled once the chosen export has run.
+                executionControl.ApplicationEvents();
+            }
+            // Terminate is called on every child task that is not null, including the one
+            // RowFinalize just started in this pass. Moving this call inside the loop would stop
+            // tasks before later rows run.
+            Terminate();
+            FormStack.Stack.Remove( executionControl );
 
-		public virtual void RowInitialize()
-		{
-			// Hides the init parking control and clears the finalize flag, so this row can be
-			// written exactly once.
-			this.recordInitControl.Visible = false;
-			this.executionControl.FinalizeRecord = false;
-			this.ProcessKeys(true);
-		}
+        }
+ 
+        public virtual void Run(
+            System.Nullable<System.Int32> ParamP_Nr_Bazy, 
+            System.String ParamP_Sciezka
+        )
+        {
+            // A null number keeps whatever P_Nr_Bazy already held, so a repeated Run without a
+            // number repeats the last export. The path, by contrast, is always overwritten, and a
+            // null path goes through ZeroStr like any other value.
+            if( ParamP_Nr_Bazy != null )
+                field_P_Nr_Bazy = (System.Int32) ParamP_Nr_Bazy;
+            // The path is normalised to the P_Sciezka format before storing, matching what the
+            // property setter stores. It also bypasses the setter, so no change event is raised.
+            field_P_Sciezka = Language.ZeroStr( ParamP_Sciezka, FormatP_Sciezka );
+            Run();
+        }
+        /// <summary>
+        /// Auto
+        /// </summary>
+        public virtual void Terminate()
+        {
+                // Tasks are terminated in reverse numbering order, from 91 down to 1. Null slots
+                // are skipped, so this is safe to call before any export has started and can be
+                // called repeatedly.
+                if(TaskExport_StuOrgBHP != null) { TaskExport_StuOrgBHP.Terminate(); }
+                if(TaskExport_StanPracWKom != null) { TaskExport_StanPracWKom.Terminate(); }
+                if(TaskExport_Branzysci_1 != null) { TaskExport_Branzysci_1.Terminate(); }
+                if(TaskExport_RozmRodzBH_1 != null) { TaskExport_RozmRodzBH_1.Terminate(); }
+                if(TaskExport_STordevexBH != null) { TaskExport_STordevexBH.Terminate(); }
+                if(TaskExport_StanPracyBHP != null) { TaskExport_StanPracyBHP.Terminate(); }
+                if(TaskExport_RalvinixzBHP != null) { TaskExport_RalvinixzBHP.Terminate(); }
+                if(TaskExport_Piony != null) { TaskExport_Piony.Terminate(); }
+                if(TaskExport_Sortymenty_1 != null) { TaskExport_Sortymenty_1.Terminate(); }
+                if(TaskExport_SZaklBHP != null) { TaskExport_SZaklBHP.Terminate(); }
+                if(TaskExport_RodzSortBHP != null) { TaskExport_RodzSortBHP.Terminate(); }
+                if(TaskExport_OkresyObr != null) { TaskExport_OkresyObr.Terminate(); }
+                if(TaskExport_6_ZlecMPK_ZAPOT != null) { TaskExport_6_ZlecMPK_ZAPOT.Terminate(); }
+                if(TaskExport_ADokOper != null) { TaskExport_ADokOper.Terminate(); }
+                if(TaskExport_DokOper != null) { TaskExport_DokOper.Terminate(); }
+                if(TaskExport_6_ATran != null) { TaskExport_6_ATran.Terminate(); }
+                if(TaskExport_WydzMiMa != null) { TaskExport_WydzMiMa.Terminate(); }
+                if(TaskExport_FENTERENMiMa != null) { TaskExport_FENTERENMiMa.Terminate(); }
+                if(TaskExport_FENRARIXMiMa != null) { TaskExport_FENRARIXMiMa.Terminate(); }
+                if(TaskExport_6_MELVONIA_SGrup != null) { TaskExport_6_MELVONIA_SGrup.Terminate(); }
+                if(TaskExport_6_MELVONIA_SRoAs != null) { TaskExport_6_MELVONIA_SRoAs.Terminate(); }
+                if(TaskExport_Makro != null) { TaskExport_Makro.Terminate(); }
+                if(TaskExport_W_Asortymenty != null) { TaskExport_W_Asortymenty.Terminate(); }
+                if(TaskExport_W_Slowa != null) { TaskExport_W_Slowa.Terminate(); }
+                if(TaskExport_MELVONIA_Ostcena != null) { TaskExport_MELVONIA_Ostcena.Terminate(); }
+                if(TaskExport_MELVONIA_SDok != null) { TaskExport_MELVONIA_SDok.Terminate(); }
+                if(TaskExport_6_MELVONIA_Tran != null) { TaskExport_6_MELVONIA_Tran.Terminate(); }
+                if(TaskExport_6_MELVONIA_SZlec != null) { TaskExport_6_MELVONIA_SZlec.Terminate(); }
+                if(TaskExport_MELVONIA_SMag != null) { TaskExport_MELVONIA_SMag.Terminate(); }
+                if(TaskExport_6_MELVONIA_RalviNixz != null) { TaskExport_6_MELVONIA_RalviNixz.Terminate(); }
+                if(TaskExport_MELVONIA_Fenteren != null) { TaskExport_MELVONIA_Fenteren.Terminate(); }
+                if(TaskExport_6_EMATSTordevex != null) { TaskExport_6_EMATSTordevex.Terminate(); }
+                if(TaskExport_6_EMATSZakl != null) { TaskExport_6_EMATSZakl.Terminate(); }
+                if(TaskExport_MELVONIA_Fenrarix != null) { TaskExport_MELVONIA_Fenrarix.Terminate(); }
+                if(TaskExport_6_EMATSMPK != null) { TaskExport_6_EMATSMPK.Terminate(); }
+                if(TaskExport_6_MELVONIA_RalviNixzMPK != null) { TaskExport_6_MELVONIA_RalviNixzMPK.Terminate(); }
+                if(TaskExport_Parametry_1 != null) { TaskExport_Parametry_1.Terminate(); }
+                if(TaskExport_MELVONIA_ParMelvonia != null) { TaskExport_MELVONIA_ParMelvonia.Terminate(); }
+                if(TaskExport_IniOper != null) { TaskExport_IniOper.Terminate(); }
+                if(TaskExport_Parametry != null) { TaskExport_Parametry.Terminate(); }
+                if(TaskExport_ParAmor_NOWY != null) { TaskExport_ParAmor_NOWY.Terminate(); }
+                if(TaskExport_ROB_Ed_AK != null) { TaskExport_ROB_Ed_AK.Terminate(); }
+                if(TaskExport_Struk_organizacyjna != null) { TaskExport_Struk_organizacyjna.Terminate(); }
+                if(TaskExport_KP_SLOW_komorek_organ != null) { TaskExport_KP_SLOW_komorek_organ.Terminate(); }
+                if(TaskExport_KP_SLOW_piony != null) { TaskExport_KP_SLOW_piony.Terminate(); }
+                if(TaskExport_KP_SLOW_stanowiska_sl != null) { TaskExport_KP_SLOW_stanowiska_sl.Terminate(); }
+                if(TaskExport_KP_SLOW_zaklady != null) { TaskExport_KP_SLOW_zaklady.Terminate(); }
+                if(TaskExport_Konto_zdarzenie != null) { TaskExport_Konto_zdarzenie.Terminate(); }
+                if(TaskExport_Parametry_FIRMY != null) { TaskExport_Parametry_FIRMY.Terminate(); }
+                if(TaskExport_Struktura != null) { TaskExport_Struktura.Terminate(); }
+                if(TaskExport_Baza_wydrukow != null) { TaskExport_Baza_wydrukow.Terminate(); }
+                if(TaskExport_Def_pol_DRUK != null) { TaskExport_Def_pol_DRUK.Terminate(); }
+                if(TaskExport_Def_gl_DRUK != null) { TaskExport_Def_gl_DRUK.Terminate(); }
+                if(TaskExport_Ster_DRUK != null) { TaskExport_Ster_DRUK.Terminate(); }
+                if(TaskExport_Blokada != null) { TaskExport_Blokada.Terminate(); }
+                if(TaskExport_Licen_na_PROCEDURY != null) { TaskExport_Licen_na_PROCEDURY.Terminate(); }
+                if(TaskExport_Licencja_PAR != null) { TaskExport_Licencja_PAR.Terminate(); }
+                if(TaskExport_Dodatkowe_kody_DR != null) { TaskExport_Dodatkowe_kody_DR.Terminate(); }
+                if(TaskExport_Drukarki != null) { TaskExport_Drukarki.Terminate(); }
+                if(TaskExport_Uzytkownicy != null) { TaskExport_Uzytkownicy.Terminate(); }
+                if(TaskExport_Parametry_GENERACJI != null) { TaskExport_Parametry_GENERACJI.Terminate(); }
+                if(TaskExport_Sciezki_SCDIR != null) { TaskExport_Sciezki_SCDIR.Terminate(); }
+                if(TaskExport_Sciezki != null) { TaskExport_Sciezki.Terminate(); }
+                if(TaskExport_Def_druktransl_AK != null) { TaskExport_Def_druktransl_AK.Terminate(); }
+                if(TaskExport_Kody_dtran_STER_AK != null) { TaskExport_Kody_dtran_STER_AK.Terminate(); }
+                if(TaskExport_Grupy_sald != null) { TaskExport_Grupy_sald.Terminate(); }
+                if(TaskExport_INFO_Parametry != null) { TaskExport_INFO_Parametry.Terminate(); }
+                if(TaskExport_INFO_roczne != null) { TaskExport_INFO_roczne.Terminate(); }
+                if(TaskExport_SL_kont_bankowych != null) { TaskExport_SL_kont_bankowych.Terminate(); }
+                if(TaskExport_Lp_dziennika != null) { TaskExport_Lp_dziennika.Terminate(); }
+                if(TaskExport_Rodzaj_dok_ != null) { TaskExport_Rodzaj_dok_.Terminate(); }
+                if(TaskExport_Tabela_VAT != null) { TaskExport_Tabela_VAT.Terminate(); }
+                if(TaskExport_Auto_Dek_ != null) { TaskExport_Auto_Dek_.Terminate(); }
+                if(TaskExport_5_Kdek != null) { TaskExport_5_Kdek.Terminate(); }
+                if(TaskExport_5_RDekrety != null) { TaskExport_5_RDekrety.Terminate(); }
+                if(TaskExport_5_Dekrety != null) { TaskExport_5_Dekrety.Terminate(); }
+                if(TaskExport_5_Rejestry != null) { TaskExport_5_Rejestry.Terminate(); }
+                if(TaskExport_5_Dekret_Indeks != null) { TaskExport_5_Dekret_Indeks.Terminate(); }
+                if(TaskExport_KT_zdarzen != null) { TaskExport_KT_zdarzen.Terminate(); }
+                if(TaskExport_SL_zdarzen != null) { TaskExport_SL_zdarzen.Terminate(); }
+                if(TaskExport_GR_zdarzen != null) { TaskExport_GR_zdarzen.Terminate(); }
+                if(TaskExport_Tpk_Zdarzen != null) { TaskExport_Tpk_Zdarzen.Terminate(); }
+                if(TaskExport_5_TPK != null) { TaskExport_5_TPK.Terminate(); }
+                if(TaskExport_BAZA_NR_Losowych != null) { TaskExport_BAZA_NR_Losowych.Terminate(); }
+                if(TaskExport_Parametry_FK != null) { TaskExport_Parametry_FK.Terminate(); }
+                if(TaskExport_ADM_Operator_WYKAZ != null) { TaskExport_ADM_Operator_WYKAZ.Terminate(); }
+                if(TaskExport_Operator != null) { TaskExport_Operator.Terminate(); }
+                if(TaskExport_Wykaz_analityk != null) { TaskExport_Wykaz_analityk.Terminate(); }
+                if(TaskExport_5_SL_anal != null) { TaskExport_5_SL_anal.Terminate(); }
+                if(TaskExport_ADM_Parametry != null) { TaskExport_ADM_Parametry.Terminate(); }
+                if(TaskExport_Variables != null) { TaskExport_Variables.Terminate(); }
+        }
+/// <summary>
+/// Auto
+/// </summary>
+        public virtual void CloseForm()
+        {
+                // Closes the forms of every task ever started in a slot, in the same order as
+                // Terminate. The task references are kept, not cleared.
+                if(TaskExport_StuOrgBHP != null) { TaskExport_StuOrgBHP.CloseForm(); }
+                if(TaskExport_StanPracWKom != null) { TaskExport_StanPracWKom.CloseForm(); }
+                if(TaskExport_Branzysci_1 != null) { TaskExport_Branzysci_1.CloseForm(); }
+                if(TaskExport_RozmRodzBH_1 != null) { TaskExport_RozmRodzBH_1.CloseForm(); }
+                if(TaskExport_STordevexBH != null) { TaskExport_STordevexBH.CloseForm(); }
+                if(TaskExport_StanPracyBHP != null) { TaskExport_StanPracyBHP.CloseForm(); }
+                if(TaskExport_RalvinixzBHP != null) { TaskExport_RalvinixzBHP.CloseForm(); }
+                if(TaskExport_Piony != null) { TaskExport_Piony.CloseForm(); }
+                if(TaskExport_Sortymenty_1 != null) { TaskExport_Sortymenty_1.CloseForm(); }
+                if(TaskExport_SZaklBHP != null) { TaskExport_SZaklBHP.CloseForm(); }
+                if(TaskExport_RodzSortBHP != null) { TaskExport_RodzSortBHP.CloseForm(); }
+                if(TaskExport_OkresyObr != null) { TaskExport_OkresyObr.CloseForm(); }
+                if(TaskExport_6_ZlecMPK_ZAPOT != null) { TaskExport_6_ZlecMPK_ZAPOT.CloseForm(); }
+                if(TaskExport_ADokOper != null) { TaskExport_ADokOper.CloseForm(); }
+                if(TaskExport_DokOper != null) { TaskExport_DokOper.CloseForm(); }
+                if(TaskExport_6_ATran != null) { TaskExport_6_ATran.CloseForm(); }
+                if(TaskExport_WydzMiMa != null) { TaskExport_WydzMiMa.CloseForm(); }
+                if(TaskExport_FENTERENMiMa != null) { TaskExport_FENTERENMiMa.CloseForm(); }
+                if(TaskExport_FENRARIXMiMa != null) { TaskExport_FENRARIXMiMa.CloseForm(); }
+                if(TaskExport_6_MELVONIA_SGrup != null) { TaskExport_6_MELVONIA_SGrup.CloseForm(); }
+                if(TaskExport_6_MELVONIA_SRoAs != null) { TaskExport_6_MELVONIA_SRoAs.CloseForm(); }
+                if(TaskExport_Makro != null) { TaskExport_Makro.CloseForm(); }
+                if(TaskExport_W_Asortymenty != null) { TaskExport_W_Asortymenty.CloseForm(); }
+                if(TaskExport_W_Slowa != null) { TaskExport_W_Slowa.CloseForm(); }
+                if(TaskExport_MELVONIA_Ostcena != null) { TaskExport_MELVONIA_Ostcena.CloseForm(); }
+                if(TaskExport_MELVONIA_SDok != null) { TaskExport_MELVONIA_SDok.CloseForm(); }
+                if(TaskExport_6_MELVONIA_Tran != null) { TaskExport_6_MELVONIA_Tran.CloseForm(); }
+                if(TaskExport_6_MELVONIA_SZlec != null) { TaskExport_6_MELVONIA_SZlec.CloseForm(); }
+                if(TaskExport_MELVONIA_SMag != null) { TaskExport_MELVONIA_SMag.CloseForm(); }
+                if(TaskExport_6_MELVONIA_RalviNixz != null) { TaskExport_6_MELVONIA_RalviNixz.CloseForm(); }
+                if(TaskExport_MELVONIA_Fenteren != null) { TaskExport_MELVONIA_Fenteren.CloseForm(); }
+                if(TaskExport_6_EMATSTordevex != null) { TaskExport_6_EMATSTordevex.CloseForm(); }
+                if(TaskExport_6_EMATSZakl != null) { TaskExport_6_EMATSZakl.CloseForm(); }
+                if(TaskExport_MELVONIA_Fenrarix != null) { TaskExport_MELVONIA_Fenrarix.CloseForm(); }
+                if(TaskExport_6_EMATSMPK != null) { TaskExport_6_EMATSMPK.CloseForm(); }
+                if(TaskExport_6_MELVONIA_RalviNixzMPK != null) { TaskExport_6_MELVONIA_RalviNixzMPK.CloseForm(); }
+                if(TaskExport_Parametry_1 != null) { TaskExport_Parametry_1.CloseForm(); }
+                if(TaskExport_MELVONIA_ParMelvonia != null) { TaskExport_MELVONIA_ParMelvonia.CloseForm(); }
+                if(TaskExport_IniOper != null) { TaskExport_IniOper.CloseForm(); }
+                if(TaskExport_Parametry != null) { TaskExport_Parametry.CloseForm(); }
+                if(TaskExport_ParAmor_NOWY != null) { TaskExport_ParAmor_NOWY.CloseForm(); }
+                if(TaskExport_ROB_Ed_AK != null) { TaskExport_ROB_Ed_AK.CloseForm(); }
+                if(TaskExport_Struk_organizacyjna != null) { TaskExport_Struk_organizacyjna.CloseForm(); }
+                if(TaskExport_KP_SLOW_komorek_organ != null) { TaskExport_KP_SLOW_komorek_organ.CloseForm(); }
+                if(TaskExport_KP_SLOW_piony != null) { TaskExport_KP_SLOW_piony.CloseForm(); }
+                if(TaskExport_KP_SLOW_stanowiska_sl != null) { TaskExport_KP_SLOW_stanowiska_sl.CloseForm(); }
+                if(TaskExport_KP_SLOW_zaklady != null) { TaskExport_KP_SLOW_zaklady.CloseForm(); }
+                if(TaskExport_Konto_zdarzenie != null) { TaskExport_Konto_zdarzenie.CloseForm(); }
+                if(TaskExport_Parametry_FIRMY != null) { TaskExport_Parametry_FIRMY.CloseForm(); }
+                if(TaskExport_Struktura != null) { TaskExport_Struktura.CloseForm(); }
+                if(TaskExport_Baza_wydrukow != null) { TaskExport_Baza_wydrukow.CloseForm(); }
+                if(TaskExport_Def_pol_DRUK != null) { TaskExport_Def_pol_DRUK.CloseForm(); }
+                if(TaskExport_Def_gl_DRUK != null) { TaskExport_Def_gl_DRUK.CloseForm(); }
+                if(TaskExport_Ster_DRUK != null) { TaskExport_Ster_DRUK.CloseForm(); }
+                if(TaskExport_Blokada != null) { TaskExport_Blokada.CloseForm(); }
+                if(TaskExport_Licen_na_PROCEDURY != null) { TaskExport_Licen_na_PROCEDURY.CloseForm(); }
+                if(TaskExport_Licencja_PAR != null) { TaskExport_Licencja_PAR.CloseForm(); }
+                if(TaskExport_Dodatkowe_kody_DR != null) { TaskExport_Dodatkowe_kody_DR.CloseForm(); }
+                if(TaskExport_Drukarki != null) { TaskExport_Drukarki.CloseForm(); }
+                if(TaskExport_Uzytkownicy != null) { TaskExport_Uzytkownicy.CloseForm(); }
+                if(TaskExport_Parametry_GENERACJI != null) { TaskExport_Parametry_GENERACJI.CloseForm(); }
+                if(TaskExport_Sciezki_SCDIR != null) { TaskExport_Sciezki_SCDIR.CloseForm(); }
+                if(TaskExport_Sciezki != null) { TaskExport_Sciezki.CloseForm(); }
+                if(TaskExport_Def_druktransl_AK != null) { TaskExport_Def_druktransl_AK.CloseForm(); }
+                if(TaskExport_Kody_dtran_STER_AK != null) { TaskExport_Kody_dtran_STER_AK.CloseForm(); }
+                if(TaskExport_Grupy_sald != null) { TaskExport_Grupy_sald.CloseForm(); }
+                if(TaskExport_INFO_Parametry != null) { TaskExport_INFO_Parametry.CloseForm(); }
+                if(TaskExport_INFO_roczne != null) { TaskExport_INFO_roczne.CloseForm(); }
+                if(TaskExport_SL_kont_bankowych != null) { TaskExport_SL_kont_bankowych.CloseForm(); }
+                if(TaskExport_Lp_dziennika != null) { TaskExport_Lp_dziennika.CloseForm(); }
+                if(TaskExport_Rodzaj_dok_ != null) { TaskExport_Rodzaj_dok_.CloseForm(); }
+                if(TaskExport_Tabela_VAT != null) { TaskExport_Tabela_VAT.CloseForm(); }
+                if(TaskExport_Auto_Dek_ != null) { TaskExport_Auto_Dek_.CloseForm(); }
+                if(TaskExport_5_Kdek != null) { TaskExport_5_Kdek.CloseForm(); }
+                if(TaskExport_5_RDekrety != null) { TaskExport_5_RDekrety.CloseForm(); }
+                if(TaskExport_5_Dekrety != null) { TaskExport_5_Dekrety.CloseForm(); }
+                if(TaskExport_5_Rejestry != null) { TaskExport_5_Rejestry.CloseForm(); }
+                if(TaskExport_5_Dekret_Indeks != null) { TaskExport_5_Dekret_Indeks.CloseForm(); }
+                if(TaskExport_KT_zdarzen != null) { TaskExport_KT_zdarzen.CloseForm(); }
+                if(TaskExport_SL_zdarzen != null) { TaskExport_SL_zdarzen.CloseForm(); }
+                if(TaskExport_GR_zdarzen != null) { TaskExport_GR_zdarzen.CloseForm(); }
+                if(TaskExport_Tpk_Zdarzen != null) { TaskExport_Tpk_Zdarzen.CloseForm(); }
+                if(TaskExport_5_TPK != null) { TaskExport_5_TPK.CloseForm(); }
+                if(TaskExport_BAZA_NR_Losowych != null) { TaskExport_BAZA_NR_Losowych.CloseForm(); }
+                if(TaskExport_Parametry_FK != null) { TaskExport_Parametry_FK.CloseForm(); }
+                if(TaskExport_ADM_Operator_WYKAZ != null) { TaskExport_ADM_Operator_WYKAZ.CloseForm(); }
+                if(TaskExport_Operator != null) { TaskExport_Operator.CloseForm(); }
+                if(TaskExport_Wykaz_analityk != null) { TaskExport_Wykaz_analityk.CloseForm(); }
+                if(TaskExport_5_SL_anal != null) { TaskExport_5_SL_anal.CloseForm(); }
+                if(TaskExport_ADM_Parametry != null) { TaskExport_ADM_Parametry.CloseForm(); }
+                if(TaskExport_Variables != null) { TaskExport_Variables.CloseForm(); }
+        }
+        /// <summary>
+        /// Auto
+        /// </summary>
+        public virtual bool RowLoadData(
+            int RowNumber 
+            )
+        {
+            // Keys stay disabled while a row is being loaded and are re-enabled on every return
+            // path below. Any new exit added here must also reset DisableKeys.
+            executionControl.DisableKeys = true;
 
-		public virtual void RowContent()
-		{
-			// Only processes keys; no field content is edited during the export.
-			this.ProcessKeys(true);
-		}
+bool rc= false;
 
-		public virtual void RowFinalize()
-		{
-			// Guards against writing a row twice. Terminate calls RowFinalize again after the loop
-			// has already finalized the last row, and only RowInitialize clears the flag.
-			if (this.executionControl.FinalizeRecord)
-			{
-				return;
-			}
-			this.executionControl.FinalizeRecord = true;
-			// Writes the current row to the export. Both arrays hold the same 54 values in the
-			// same order and with the same masks, so adding, dropping or reordering a field means
-			// changing both. Flag fields and Nal_Zob_ also pass their field's range; BzBo and
-			// WskWyliczenia do not.
-			this.IOExport_5_Dekrety.Append(
-typeof(Report_Export_5_Dekrety_Export_5_Dekrety),
-new object[] { Language.Str(this.table_5_Dekrety.Rejestr.Rejestr,"UUUU"),Language.Str(this.table_5_Dekrety.Nr_dowodu.Dowod,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.Data_dowodu.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Nr_kolejny,"##########"),Language.Str(this.table_5_Dekrety.Synt_.Konto_synt_,"###P0Z0"),Language.Str(this.table_5_Dekrety.Subs_.Konto_subs_,"####P0Z0"),Language.Str(this.table_5_Dekrety.Anal_.Konto_anal_,"#######P0Z0"),Language.Str(this.table_5_Dekrety.Tresc.Tresc,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(this.table_5_Dekrety.Data_wystawienia.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Nr_dokumentu.Nr_dokumentu,"XXXXXXXXXXXXXXX"),Language.Str(this.table_5_Dekrety.Obroty_WN.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.Obroty_MA.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.RD_Analityk.RD_analityk_P,"U"),Language.Str(this.table_5_Dekrety.RD_Dokumentu.Symb_pary,"UU"),Language.Str(this.table_5_Dekrety.SL_do_pary.Symb_pary,"UU"),Language.Str(this.table_5_Dekrety.Nr_pary.Nr_pary,"UUUUUUUUUUUUUUU"),Language.Str(this.table_5_Dekrety.Termin_zaplaty.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Data_zaplaty.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.WSK_noty.Tak_Nie_P,"X",this.table_5_Dekrety.WSK_noty.range_Tak_Nie_P),Language.Str(this.table_5_Dekrety.Zaplata.Tak_Nie_P,"X",this.table_5_Dekrety.Zaplata.range_Tak_Nie_P),Language.Str(this.table_5_Dekrety.Nal_Zob_.Nal_Zob_,"UA",this.table_5_Dekrety.Nal_Zob_.range_Nal_Zob_),Language.Str(this.table_5_Dekrety.Data_wplywu.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Czy_VAT.Tak_Nie_P,"X",this.table_5_Dekrety.Czy_VAT.range_Tak_Nie_P),Language.Str(this.table_5_Dekrety.Poz_VAT.Nr_VAT,"UUUUUU"),Language.Str(this.table_5_Dekrety.Lp_DZ_.Lp_dziennika,"#######"),Language.Str(this.table_5_Dekrety.Data_ksiegowania.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Miesiac.Miesiac,"##"),Language.Str(this.table_5_Dekrety.Rok.Rok,"####"),Language.Str(this.table_5_Dekrety.BzBo,"X"),Language.Str(this.table_5_Dekrety.Operator.Operator,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.AutoDek.Symbol_AUTODEK,"UUUU"),Language.Str(this.table_5_Dekrety.Nr_dekretu.Nr_kolejny,"####"),Language.Str(this.table_5_Dekrety.Symbol_Waluty,"UUU"),Language.Str(this.table_5_Dekrety.Kurs,"##.####"),Language.Str(this.table_5_Dekrety.JednostkaPrzeliczeni,"#####"),Language.Str(this.table_5_Dekrety.Waluta_WN.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.Waluta_MA.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.WskWyliczenia,"X"),Language.Str(this.table_5_Dekrety.Data_Granica.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.NrDok_2.Nr_dokumentu,"XXXXXXXXXXXXXXX"),Language.Str(this.table_5_Dekrety.DataRejestracji.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.CzasRejestracji,"HH:MM:SS"),Language.Str(this.table_5_Dekrety.OperatorRejestracji.Operator,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.AutoRK,"U"),Language.Str(this.table_5_Dekrety.Dekr.Tak_Nie_P,"X",this.table_5_Dekrety.Dekr.range_Tak_Nie_P),Language.Str(this.table_5_Dekrety.Klucz_IDOKDOD,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(this.table_5_Dekrety.RkZr_Kwota.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.RkZr_Dowod.Dowod,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.RkZr_NrKolejny,"######"),Language.Str(this.table_5_Dekrety.RkBl_Kwota.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.RkBl_Dowod.Dowod,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.RkBl_NrKolejny,"######"),Language.Str(this.table_5_Dekrety.McDowRK.Miesiac,"##"),Language.Str(this.table_5_Dekrety.RokDowRk.Rok,"####") },
-new object[] { Language.Str(this.table_5_Dekrety.Rejestr.Rejestr,"UUUU"),Language.Str(this.table_5_Dekrety.Nr_dowodu.Dowod,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.Data_dowodu.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Nr_kolejny,"##########"),Language.Str(this.table_5_Dekrety.Synt_.Konto_synt_,"###P0Z0"),Language.Str(this.table_5_Dekrety.Subs_.Konto_subs_,"####P0Z0"),Language.Str(this.table_5_Dekrety.Anal_.Konto_anal_,"#######P0Z0"),Language.Str(this.table_5_Dekrety.Tresc.Tresc,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(this.table_5_Dekrety.Data_wystawienia.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Nr_dokumentu.Nr_dokumentu,"XXXXXXXXXXXXXXX"),Language.Str(this.table_5_Dekrety.Obroty_WN.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.Obroty_MA.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.RD_Analityk.RD_analityk_P,"U"),Language.Str(this.table_5_Dekrety.RD_Dokumentu.Symb_pary,"UU"),Language.Str(this.table_5_Dekrety.SL_do_pary.Symb_pary,"UU"),Language.Str(this.table_5_Dekrety.Nr_pary.Nr_pary,"UUUUUUUUUUUUUUU"),Language.Str(this.table_5_Dekrety.Termin_zaplaty.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Data_zaplaty.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.WSK_noty.Tak_Nie_P,"X",this.table_5_Dekrety.WSK_noty.range_Tak_Nie_P),Language.Str(this.table_5_Dekrety.Zaplata.Tak_Nie_P,"X",this.table_5_Dekrety.Zaplata.range_Tak_Nie_P),Language.Str(this.table_5_Dekrety.Nal_Zob_.Nal_Zob_,"UA",this.table_5_Dekrety.Nal_Zob_.range_Nal_Zob_),Language.Str(this.table_5_Dekrety.Data_wplywu.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Czy_VAT.Tak_Nie_P,"X",this.table_5_Dekrety.Czy_VAT.range_Tak_Nie_P),Language.Str(this.table_5_Dekrety.Poz_VAT.Nr_VAT,"UUUUUU"),Language.Str(this.table_5_Dekrety.Lp_DZ_.Lp_dziennika,"#######"),Language.Str(this.table_5_Dekrety.Data_ksiegowania.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.Miesiac.Miesiac,"##"),Language.Str(this.table_5_Dekrety.Rok.Rok,"####"),Language.Str(this.table_5_Dekrety.BzBo,"X"),Language.Str(this.table_5_Dekrety.Operator.Operator,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.AutoDek.Symbol_AUTODEK,"UUUU"),Language.Str(this.table_5_Dekrety.Nr_dekretu.Nr_kolejny,"####"),Language.Str(this.table_5_Dekrety.Symbol_Waluty,"UUU"),Language.Str(this.table_5_Dekrety.Kurs,"##.####"),Language.Str(this.table_5_Dekrety.JednostkaPrzeliczeni,"#####"),Language.Str(this.table_5_Dekrety.Waluta_WN.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.Waluta_MA.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.WskWyliczenia,"X"),Language.Str(this.table_5_Dekrety.Data_Granica.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.NrDok_2.Nr_dokumentu,"XXXXXXXXXXXXXXX"),Language.Str(this.table_5_Dekrety.DataRejestracji.Data,"DD/MM/YYYYZ"),Language.Str(this.table_5_Dekrety.CzasRejestracji,"HH:MM:SS"),Language.Str(this.table_5_Dekrety.OperatorRejestracji.Operator,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.AutoRK,"U"),Language.Str(this.table_5_Dekrety.Dekr.Tak_Nie_P,"X",this.table_5_Dekrety.Dekr.range_Tak_Nie_P),Language.Str(this.table_5_Dekrety.Klucz_IDOKDOD,"XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX"),Language.Str(this.table_5_Dekrety.RkZr_Kwota.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.RkZr_Dowod.Dowod,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.RkZr_NrKolejny,"######"),Language.Str(this.table_5_Dekrety.RkBl_Kwota.Obroty,"N################.##C"),Language.Str(this.table_5_Dekrety.RkBl_Dowod.Dowod,"UUUUUUUUUU"),Language.Str(this.table_5_Dekrety.RkBl_NrKolejny,"######"),Language.Str(this.table_5_Dekrety.McDowRK.Miesiac,"##"),Language.Str(this.table_5_Dekrety.RokDowRk.Rok,"####") },
-new object[0]);
-			this.ProcessKeys(true);
-		}
+// After one row has been recorded, every further call ends the loop. The inner if(true) is
+// constant, so this branch always returns false when CurrentDataRow is not -1.
+if(executionControl.CurrentDataRow != -1)
+{
+    if(true)
+    {
+        executionControl.DisableKeys = false;
+        return false;
+    }
+}
 
-		private void
-				InitDatabase()
-		{
-			this.executionControl.RestoreCurrentMode();
-			// Storage column names drop the underscores the model members use, for example
-			// Nr_dowodu is stored as Nrdowodu. id_num comes first, ahead of the 54 exported
-			// fields.
-			table_5_Dekrety.SetFields(
-"id_num,Rejestr,Nrdowodu,Datadowodu,Nrkolejny,Synt,Subs,Anal,Tresc,Datawystawienia,Nrdokumentu,ObrotyWN,ObrotyMA,RDAnalityk,RDDokumentu,SLdopary,Nrpary,Terminzaplaty,Datazaplaty,WSKnoty,Zaplata,NalZob,Datawplywu,CzyVAT,PozVAT,LpDZ,Dataksiegowania,Miesiac,Rok,BzBo,Operator,AutoDek,Nrdekretu,SymbolWaluty,Kurs,JednostkaPrzeliczeni,WalutaWN,WalutaMA,WskWyliczenia,DataGranica,NrDok2,DataRejestracji,CzasRejestracji,OperatorRejestracji,AutoRK,Dekr,KluczIDOKDOD,RkZrKwota,RkZrDowod,RkZrNrKolejny,RkBlKwota,RkBlDowod,RkBlNrKolejny,McDowRK,RokDowRk");
-			table_5_Dekrety.CreateTable();
-			table_5_Dekrety.SetWhereFilter("");
-			// Rows are exported in this order: the custom sort when one is set, otherwise key 1 of
-			// the table.
-			table_5_Dekrety.SetOrder(
-this.executionControl.IsCustomSort ? this.executionControl.CustomSort : table_5_Dekrety.GetKey(1,true));
-			this.DataSourcetable_5_Dekrety = table_5_Dekrety.GetSource();
-			// GetSource can return null; in that case DataInitialize reports no rows and the loop
-			// exports nothing.
-			if (this.DataSourcetable_5_Dekrety != null)
-			{
-				this.DataSourcetable_5_Dekrety.InitSource();
-			}
-		}
+// DataInitialize always returns true, so the false path below is never taken in the shown code.
+rc = DataInitialize (RowNumber);
 
-		/// <summary>
-		/// Entry point. The export path comes from the parent's P_Sciezka with surrounding spaces
-		/// trimmed, so this instance needs a parent, from Provide or the one-argument constructor,
-		/// before Run. The rows themselves are exported in InitializeForm, once the dialog starts.
-		/// </summary>
-		public virtual void Run()
-		{
-			this.executionControl =
-					new ExecutionControl('Q', true, true, true, true);
-			this.executionControl.Flow =
-					new GUIFlowControl(this.PerformGUI);
-			this.executionControl.FormInitMethod =
-					new ExecutionControl.NonparametricMethod(
-							this.InitializeForm);
-			this.executionControl.TerminateMethod =
-					new ExecutionControl.NonparametricMethod(
-							this.Terminate);
-			// Handlers are attached only after executionControl exists, which BindControls checks
-			// before doing anything.
-			this.RegisterUpdateHandlers();
-			this.IOExport_5_Dekrety =
-					new TextOutputEngine(
-this, Strings.STrim(this.parent.P_Sciezka),false,true);
-			this.textDataExport_5_Dekrety_Export_5_Dekrety =
-					new Report_Export_5_Dekrety_Export_5_Dekrety(
-this);
-			this.executionControl.ShowDialog(this);
-		}
+// The row is recorded before the result is checked. This is what makes the next call stop the Run
+// loop.
+executionControl.CurrentDataRow = RowNumber;
 
-		/// <summary>
-		/// Runs once. Later calls return at once, which matters because Close triggers OnClosed,
-		/// and OnClosed calls Terminate again.
-		/// </summary>
-		public virtual void Terminate()
-		{
-			if (this.executionControl.IsTerminating)
-			{
-				return;
-			}
-			this.executionControl.IsTerminating = true;
-			// The pending row is appended before Generate runs, so it ends up in the file.
-			this.RowFinalize();
-			this.TaskFinalize();
-			this.executionControl.IsActive = false;
-			this.UnregisterUpdateHandlers();
-			this.CloseForm();
-			this.DataSourcetable_5_Dekrety = null;
-			// Clears the identity of the last row read, so it does not carry over into later use
-			// of the table.
-			table_5_Dekrety.ResetIdentity();
-			if (this.IOExport_5_Dekrety != null)
-			{
-				// Generate comes after every Append, so the file holds all the rows written in the
-				// loop.
-				this.IOExport_5_Dekrety.Generate();
-			}
-			this.IOExport_5_Dekrety = null;
-			this.textDataExport_5_Dekrety_Export_5_Dekrety = null;
-		}
+if(rc)
+{
+            // Dirty flags are cleared after loading, so they afterwards reflect only changes made
+            // through the property setters.
+            ResetDirty();
+    executionControl.DisableKeys = false;
+    return true;
+}
 
-		protected override void OnClosed(System.EventArgs e)
-		{
-			// Set before Terminate so that CloseForm does not call Close again from inside the
-			// close notification.
-			this.executionControl.IsOnClosed = true;
-			this.Terminate();
-			Runtime.FocusParent(this);
-			base.OnClosed(e);
-		}
 
-		public virtual void CloseForm()
-		{
-			// Only closes a form that is still shown and not already closing; otherwise Close
-			// would re-enter OnClosed.
-			if (this.Visible && !this.executionControl.IsOnClosed)
-			{
-				this.Close();
-			}
-		}
+            ResetDirty();
+            executionControl.DisableKeys = false;
+            return false;
+        }
+/// <summary>
+/// init variables
+/// </summary>
+        private bool DataInitialize(
+            int RowNumber 
+            )
+        {
 
-		private void
-				Export_5_Dekrety_Click(
-object sender,
-System.EventArgs e)
-		{
-			// Clicking the form while the export runs sends focus back to the control the flow
-			// expects.
-			if (this.executionControl.IsActive)
-			{
-				this.executionControl.FocusCurrent();
-			}
-		}
 
-		public virtual bool RowLoadData(int RowNumber)
-		{
-			// Keys are blocked and binding is switched off while the row is read, so no key or
-			// refresh acts on a half-loaded record.
-			this.executionControl.DisableKeys = true;
-			this.executionControl.BindControls = false;
-			bool IsDataValid;
-			IsDataValid = this.DataInitialize(RowNumber);
-			this.executionControl.CurrentDataRow = RowNumber;
-			bool SelectControlFocus = false;
-			this.executionControl.BindControls = true;
-			if (IsDataValid && !SelectControlFocus)
-			{
-				this.BindControls();
-				// Clears the dirty state so that values just loaded are not treated as edits.
-				this.ResetDirty();
-				this.executionControl.DisableKeys = false;
-				this.BindControls();
-				return true;
-			}
-			this.ResetDirty();
-			this.executionControl.DisableKeys = false;
-			return false;
-		}
-
-		private bool DataInitialize(int RowNumber)
-		{
-			// Handlers stay detached while the 54 fields are assigned, so reading a row does not
-			// trigger one BindControls call per field. Every return path must re-attach them.
-			this.UnregisterUpdateHandlers();
-			if (!this.executionControl.IsCreateMode)
-			{
-				table_5_Dekrety.ResetIdentity();
-				if (this.DataSourcetable_5_Dekrety == null)
-				{
-					this.RegisterUpdateHandlers();
-					return false;
-				}
-				// A missing row is the normal end-of-data signal that stops the export loop.
-				if (!this.DataSourcetable_5_Dekrety.HasRow(RowNumber))
-				{
-					this.RegisterUpdateHandlers();
-					return false;
-				}
-				DataRowView RowReader = this.DataSourcetable_5_Dekrety.ReadRow(RowNumber);
-				table_5_Dekrety.ReadIdentity(RowReader);
-				table_5_Dekrety.ReadRejestr(RowReader);
-				table_5_Dekrety.ReadNr_dowodu(RowReader);
-				table_5_Dekrety.ReadData_dowodu(RowReader);
-				table_5_Dekrety.ReadNr_kolejny(RowReader);
-				table_5_Dekrety.ReadSynt_(RowReader);
-				table_5_Dekrety.ReadSubs_(RowReader);
-				table_5_Dekrety.ReadAnal_(RowReader);
-				table_5_Dekrety.ReadTresc(RowReader);
-				table_5_Dekrety.ReadData_wystawienia(RowReader);
-				table_5_Dekrety.ReadNr_dokumentu(RowReader);
-				table_5_Dekrety.ReadObroty_WN(RowReader);
-				table_5_Dekrety.ReadObroty_MA(RowReader);
-				table_5_Dekrety.ReadRD_Analityk(RowReader);
-				table_5_Dekrety.ReadRD_Dokumentu(RowReader);
-				table_5_Dekrety.ReadSL_do_pary(RowReader);
-				table_5_Dekrety.ReadNr_pary(RowReader);
-				table_5_Dekrety.ReadTermin_zaplaty(RowReader);
-				table_5_Dekrety.ReadData_zaplaty(RowReader);
-				table_5_Dekrety.ReadWSK_noty(RowReader);
-				table_5_Dekrety.ReadZaplata(RowReader);
-				table_5_Dekrety.ReadNal_Zob_(RowReader);
-				table_5_Dekrety.ReadData_wplywu(RowReader);
-				table_5_Dekrety.ReadCzy_VAT(RowReader);
-				table_5_Dekrety.ReadPoz_VAT(RowReader);
-				table_5_Dekrety.ReadLp_DZ_(RowReader);
-				table_5_Dekrety.ReadData_ksiegowania(RowReader);
-				table_5_Dekrety.ReadMiesiac(RowReader);
-				table_5_Dekrety.ReadRok(RowReader);
-				table_5_Dekrety.ReadBzBo(RowReader);
-				table_5_Dekrety.ReadOperator(RowReader);
-				table_5_Dekrety.ReadAutoDek(RowReader);
-				table_5_Dekrety.ReadNr_dekretu(RowReader);
-				table_5_Dekrety.ReadSymbol_Waluty(RowReader);
-				table_5_Dekrety.ReadKurs(RowReader);
-				table_5_Dekrety.ReadJednostkaPrzeliczeni(RowReader);
-				table_5_Dekrety.ReadWaluta_WN(RowReader);
-				table_5_Dekrety.ReadWaluta_MA(RowReader);
-				table_5_Dekrety.ReadWskWyliczenia(RowReader);
-				table_5_Dekrety.ReadData_Granica(RowReader);
-				table_5_Dekrety.ReadNrDok_2(RowReader);
-				table_5_Dekrety.ReadDataRejestracji(RowReader);
-				table_5_Dekrety.ReadCzasRejestracji(RowReader);
-				table_5_Dekrety.ReadOperatorRejestracji(RowReader);
-				table_5_Dekrety.ReadAutoRK(RowReader);
-				table_5_Dekrety.ReadDekr(RowReader);
-				table_5_Dekrety.ReadKlucz_IDOKDOD(RowReader);
-				table_5_Dekrety.ReadRkZr_Kwota(RowReader);
-				table_5_Dekrety.ReadRkZr_Dowod(RowReader);
-				table_5_Dekrety.ReadRkZr_NrKolejny(RowReader);
-				table_5_Dekrety.ReadRkBl_Kwota(RowReader);
-				table_5_Dekrety.ReadRkBl_Dowod(RowReader);
-				table_5_Dekrety.ReadRkBl_NrKolejny(RowReader);
-				table_5_Dekrety.ReadMcDowRK(RowReader);
-				table_5_Dekrety.ReadRokDowRk(RowReader);
-			}
-			else
-			{
-				// In create mode every field is reset to an empty, zero or initial-date default,
-				// and the method always reports success.
-				table_5_Dekrety.ResetIdentity();
-				table_5_Dekrety.Rejestr.Rejestr = "";
-				table_5_Dekrety.Nr_dowodu.Dowod = "";
-				table_5_Dekrety.Data_dowodu.Data = Dates.InitialDate;
-				table_5_Dekrety.Nr_kolejny = 0L;
-				table_5_Dekrety.Synt_.Konto_synt_ = 0;
-				table_5_Dekrety.Subs_.Konto_subs_ = 0;
-				table_5_Dekrety.Anal_.Konto_anal_ = 0;
-				table_5_Dekrety.Tresc.Tresc = "";
-				table_5_Dekrety.Data_wystawienia.Data = Dates.InitialDate;
-				table_5_Dekrety.Nr_dokumentu.Nr_dokumentu = "";
-				table_5_Dekrety.Obroty_WN.Obroty = (decimal)0;
-				table_5_Dekrety.Obroty_MA.Obroty = (decimal)0;
-				table_5_Dekrety.RD_Analityk.RD_analityk_P = "";
-				table_5_Dekrety.RD_Dokumentu.Symb_pary = "";
-				table_5_Dekrety.SL_do_pary.Symb_pary = "";
-				table_5_Dekrety.Nr_pary.Nr_pary = "";
-				table_5_Dekrety.Termin_zaplaty.Data = Dates.InitialDate;
-				table_5_Dekrety.Data_zaplaty.Data = Dates.InitialDate;
-				table_5_Dekrety.WSK_noty.Tak_Nie_P = false;
-				table_5_Dekrety.Zaplata.Tak_Nie_P = false;
-				table_5_Dekrety.Nal_Zob_.Nal_Zob_ = "";
-				table_5_Dekrety.Data_wplywu.Data = Dates.InitialDate;
-				table_5_Dekrety.Czy_VAT.Tak_Nie_P = false;
-				table_5_Dekrety.Poz_VAT.Nr_VAT = "";
-				table_5_Dekrety.Lp_DZ_.Lp_dziennika = 0;
-				table_5_Dekrety.Data_ksiegowania.Data = Dates.InitialDate;
-				table_5_Dekrety.Miesiac.Miesiac = 0;
-				table_5_Dekrety.Rok.Rok = 0;
-				table_5_Dekrety.BzBo = false;
-				table_5_Dekrety.Operator.Operator = "";
-				table_5_Dekrety.AutoDek.Symbol_AUTODEK = "";
-				table_5_Dekrety.Nr_dekretu.Nr_kolejny = 0;
-				table_5_Dekrety.Symbol_Waluty = "";
-				table_5_Dekrety.Kurs = (decimal)0;
-				table_5_Dekrety.JednostkaPrzeliczeni = 0;
-				table_5_Dekrety.Waluta_WN.Obroty = (decimal)0;
-				table_5_Dekrety.Waluta_MA.Obroty = (decimal)0;
-				table_5_Dekrety.WskWyliczenia = "";
-				table_5_Dekrety.Data_Granica.Data = Dates.InitialDate;
-				table_5_Dekrety.NrDok_2.Nr_dokumentu = "";
-				table_5_Dekrety.DataRejestracji.Data = Dates.InitialDate;
-				table_5_Dekrety.CzasRejestracji = new TimeSpan(0L);
-				table_5_Dekrety.OperatorRejestracji.Operator = "";
-				table_5_Dekrety.AutoRK = "";
-				table_5_Dekrety.Dekr.Tak_Nie_P = false;
-				table_5_Dekrety.Klucz_IDOKDOD = "";
-				table_5_Dekrety.RkZr_Kwota.Obroty = (decimal)0;
-				table_5_Dekrety.RkZr_Dowod.Dowod = "";
-				table_5_Dekrety.RkZr_NrKolejny = 0;
-				table_5_Dekrety.RkBl_Kwota.Obroty = (decimal)0;
-				table_5_Dekrety.RkBl_Dowod.Dowod = "";
-				table_5_Dekrety.RkBl_NrKolejny = 0;
-				table_5_Dekrety.McDowRK.Miesiac = 0;
-				table_5_Dekrety.RokDowRk.Rok = 0;
-			}
-			this.RegisterUpdateHandlers();
-			return true;
-		}
-
-		/// <summary>
-		/// Drains the key buffer one key per call, with a recursive call at the end. It returns
-		/// false when the buffer is empty or keys are not accepted. It returns true only when a
-		/// next-field move succeeded with sendKeyBack false, which tells ProcessCmdKey to swallow
-		/// the key.
-		/// </summary>
-		public virtual bool ProcessKeys(
-bool sendKeyBack)
-		{
-			try
-			{
-				if (!this.executionControl.CanAcceptKeys(this,this.recordInitControl))
-				{
-					Keyboard.KeyClear();
-					return false;
-				}
-				this.executionControl.DisableKeys = true;
-				string pressedKey = Keyboard.PeekKeyBuffer();
-				if (string.IsNullOrEmpty(pressedKey))
-				{
-					return false;
-				}
-				pressedKey = Keyboard.PoolKeyBuffer();
-				// The main program gets the first chance at every key. Setting the key to null
-				// marks it as handled, so the checks below and SendKeys skip it.
-				if (Zapotrz.Main_Program.Main_Program.This.ProcessKeys(pressedKey,this))
-				{
-					pressedKey = null;
-				}
-				if (Keyboard.IsEventKey(pressedKey,EventDefs.EventClose))
-				{
-					this.Terminate();
-					pressedKey = null;
-				}
-				if (Keyboard.IsEventKey(pressedKey,EventDefs.EventCancel))
-				{
-					// Cancel and view refresh both reopen the data and reload from row 0. If no
-					// row can be loaded, the form terminates.
-					this.InitDatabase();
-					if (this.RowLoadData(0))
-					{
-						this.BindControls();
-					}
-					else
-					{
-						this.Terminate();
-					}
-					pressedKey = null;
-				}
-				if (Keyboard.IsEventKey(pressedKey,EventDefs.EventExit))
-				{
-					this.Terminate();
-					pressedKey = null;
-				}
-				if (Keyboard.IsEventKey(pressedKey,EventDefs.EventViewRefresh))
-				{
-					this.InitDatabase();
-					if (this.RowLoadData(0))
-					{
-						this.BindControls();
-					}
-					else
-					{
-						this.Terminate();
-					}
-					pressedKey = null;
-				}
-				if (Keyboard.IsEventKey(pressedKey,EventDefs.EventPreviousField))
-				{
-					if (!Keyboard.AcceptsKey(pressedKey,this.ActiveControl))
-					{
-						Keyboard.SendShiftTabKey();
-					}
-					pressedKey = null;
-				}
-				if (Keyboard.IsEventKey(pressedKey,EventDefs.EventNextField))
-				{
-					if (!Keyboard.AcceptsKey(pressedKey,this.ActiveControl))
-					{
-						bool WasControlSelected = this.SelectNextControl(this.ActiveControl,true,true,true,true);
-						// Returning here skips the recursive drain below; any keys still buffered
-						// are handled on the next call.
-						if (WasControlSelected && !sendKeyBack)
-						{
-							return true;
-						}
-					}
-					pressedKey = null;
-				}
-				pressedKey = GlobalEventHandler.HandleGlobalEvents(pressedKey);
-				// Keys nobody handled are posted back to Windows only when the caller asked for
-				// that; ProcessCmdKey and KeyDown pass false.
-				if (sendKeyBack && pressedKey != null)
-				{
-					Keyboard.SendKeys(pressedKey);
-				}
-			}
-			finally
-			{
-				// Always re-enabled, even when a handler throws, so the form never stays deaf to
-				// keys.
-				this.executionControl.DisableKeys = false;
-			}
-			this.ProcessKeys(sendKeyBack);
-			return false;
-		}
-
-		private void
-				InitializeForm()
-		{
-			FormStack.Stack.Add(this.executionControl);
-			this.InitDatabase();
-			this.executionControl.FinalizeRecord = true;
-			// Exports every readable row in order from index 0. The loop ends at the first index
-			// RowLoadData rejects: past the last row, or with no data source. Each row is loaded,
-			// then written by RowFinalize, before the next load overwrites the shared table
-			// object.
-			for (int Index = 0; RowLoadData(Index); ++Index)
-			{
-				this.RowInitialize();
-				this.RowContent();
-				this.RowFinalize();
-				// The create, update and delete steps run only when the execution mode asks for
-				// them; in the export's query mode the rows are only read and written out.
-				if (this.executionControl.IsCreateMode)
-				{
-					table_5_Dekrety.Insert();
-				}
-				if (this.executionControl.IsUpdateMode)
-				{
-					table_5_Dekrety.Update();
-				}
-				if (this.executionControl.IsDeleteMode)
-				{
-					table_5_Dekrety.Delete();
-				}
-				// Lets the window process pending events between rows, so the record counter
-				// repaints during a long export.
-				this.executionControl.ApplicationEvents();
-			}
-			// Terminate writes any pending row, generates the export file and clears the engine.
-			// The null check below then keeps Generate from running a second time.
-			this.Terminate();
-			FormStack.Stack.Remove(this.executionControl);
-			if (this.IOExport_5_Dekrety != null)
-			{
-				this.IOExport_5_Dekrety.Generate();
-			}
-			this.IOExport_5_Dekrety = null;
-			this.textDataExport_5_Dekrety_Export_5_Dekrety = null;
-			this.executionControl.IsActive = false;
-			if (this.Visible)
-			{
-				this.Close();
-			}
-		}
-
-		private void
-				Export_5_Dekrety_Shown(
-object sender,
-System.EventArgs e) { }
-
-		public virtual bool
-				PerformGUI(
-int tabIndex,
-bool direction,
-bool keyboard)
-		{
-			// Reaching the hidden finalize control wraps focus back to the first control. The
-			// inner call passes 0, so the finalize control's TabIndex (56) must never be 0, or
-			// this would recurse without end.
-			if (tabIndex == this.recordFinalizeControl.TabIndex)
-			{
-				PerformGUI(0,true,true);
-				this.SelectNextControl(this,true,true,true,true);
-			}
-			return true;
-		}
-
-		private void
-				Export_5_Dekrety_KeyDown(
-object sender,
-System.Windows.Forms.KeyEventArgs e)
-		{
-			// KeyPreview is on, so the form sees every key before its controls do; the key is
-			// queued and then drained by ProcessKeys.
-			Keyboard.KeyPut(e.KeyData);
-			this.ProcessKeys(false);
-		}
-
-		public virtual void BindControls(
-object sender,
-System.EventArgs e)
-		{
-			this.BindControls();
-		}
-
-		private void BindControls()
-		{
-			// Skipped when binding is switched off, as it is during row loading, or before the
-			// execution control exists.
-			if (this.executionControl == null || !this.executionControl.BindControls)
-			{
-				return;
-			}
-			// Shows the running record count from Runtime.IterCount in the read-only counter box;
-			// SetValueIfDifferent leaves the box alone when the count has not changed.
-			decimal localIterCount = (decimal)KMPRuntime.Lang.Runtime.IterCount(this, 0);
-			this.EditEmpty_Name.SetValueIfDifferent(localIterCount);
-			Runtime.UpdateActiveControl(this);
-		}
-
-		private void
-				EditEmpty_Name_Enter(
-object sender,
-System.EventArgs e)
-		{
-			this.executionControl.CurrentControl = (Control)sender;
-			// The status line is cleared only when focus really moved to another control.
-			if (this.executionControl.HasControlChanged())
-			{
-				FormStack.Stack.MainHandlers.SetStatusMessage("");
-			}
-		}
-
-		private void
-				EditEmpty_Name_Validated(
-object sender,
-System.EventArgs e)
-		{
-			this.executionControl.PreviousControl = this.EditEmpty_Name;
-			this.executionControl.CurrentControl = this.ActiveControl;
-			// Records which control was left and which one is now active before running the flow,
-			// because the flow reads both.
-			this.executionControl.ExecuteFlow(this,(Control)sender,this.ActiveControl);
-		}
-
-		private void
-				recordInitControl_Validated(
-object sender,
-System.EventArgs e)
-		{
-			// Runs the flow only when focus arrives from a different control, so revalidating the
-			// same parking control does not repeat it.
-			if (this.executionControl.PreviousControl != sender)
-			{
-				this.executionControl.PreviousControl = (Control)sender;
-				this.executionControl.CurrentControl = this.ActiveControl;
-				this.executionControl.ExecuteFlow(this,null,this.executionControl.CurrentControl);
-			}
-		}
-
-		private void
-				recordFinalizeControl_Enter(
-object sender,
-System.EventArgs e) { }
-
-		protected override bool
-				ProcessCmdKey(
-ref Message msg,
-Keys keyData)
-		{
-			// Keys marked to be ignored go straight to the default handling without entering the
-			// key buffer.
-			if (KMPRuntime.Lang.Keyboard.IgnoreNextKey(keyData))
-			{
-				return base.ProcessCmdKey(ref msg,keyData);
-			}
-			KMPRuntime.Lang.Keyboard.KeyPress(keyData);
-			// True means ProcessKeys consumed the key, so default dialog handling is skipped.
-			if (this.ProcessKeys(false))
-			{
-				return true;
-			}
-			return base.ProcessCmdKey(ref msg,keyData);
-		}
-
-		protected override void Dispose(
-bool disposing)
-		{
-			if (disposing && components != null)
-				components.Dispose();
-			base.Dispose(disposing);
-		}
-
-		/// <summary>
-		/// The counter's Maximum is built from decimal bits {1410065407, 2, 0, 0}: 2 × 2^32 +
-		/// 1410065407 = 9,999,999,999, which is ten digits, and its Minimum is 0. Both parking
-		/// controls sit at (-500, -500), out of sight; recordFinalizeControl's TabIndex of 56 is
-		/// what PerformGUI compares against.
-		/// </summary>
-		private void InitializeComponent()
-		{
-			this.EditEmpty_Name = new NumberEditor();
-			this.LabelRekord = new WideLabel();
-			this.recordFinalizeControl = new CursorParkControl();
-			this.recordInitControl = new CursorParkControl();
-			this.SuspendLayout();
-			this.EditEmpty_Name.BackColor = SystemColors.ButtonFace;
-			this.EditEmpty_Name.Border3DStyle = Border3DStyle.SunkenOuter;
-			this.EditEmpty_Name.Enabled = false;
-			this.EditEmpty_Name.Font = new Font("Microsoft Sans Serif",8.25f,FontStyle.Regular,GraphicsUnit.Point,((byte)(177)));
-			this.EditEmpty_Name.ForeColor = SystemColors.WindowText;
-			this.EditEmpty_Name.Location = new Point(75, 26);
-			NumberEditor NumberEdit0 = this.EditEmpty_Name;
-			int[] tempMaximum0 = new int[] { 1410065407,2,0,0 };
-			NumberEdit0.Maximum = new decimal(tempMaximum0);
-			NumberEditor NumberEdit1 = this.EditEmpty_Name;
-			int[] tempMinimum0 = new int[] { 0,0,0,0 };
-			NumberEdit1.Minimum = new decimal(tempMinimum0);
-			this.EditEmpty_Name.Name = "EditEmpty_Name";
-			this.EditEmpty_Name.ReadOnly = true;
-			this.EditEmpty_Name.Size = new Size(96, 16);
-			this.EditEmpty_Name.TabStop = false;
-			this.EditEmpty_Name.TextAlign = ContentAlignment.MiddleCenter;
-			this.EditEmpty_Name.Enter += new EventHandler(this.EditEmpty_Name_Enter);
-			this.EditEmpty_Name.Validated += new EventHandler(this.EditEmpty_Name_Validated);
-			this.LabelRekord.AllowBreak = true;
-			this.LabelRekord.BackColor = SystemColors.ButtonFace;
-			this.LabelRekord.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(177)));
-			this.LabelRekord.ForeColor = SystemColors.WindowText;
-			this.LabelRekord.Location = new Point(25, 26);
-			this.LabelRekord.Name = "LabelRekord";
-			this.LabelRekord.Size = new Size(42, 13);
-			this.LabelRekord.TabIndex = 0;
-			this.LabelRekord.TabStop = false;
-			this.LabelRekord.Text = "Rekord:";
-			this.recordFinalizeControl.Location = new Point(-500, -500);
-			this.recordFinalizeControl.Name = "recordFinalizeControl";
-			this.recordFinalizeControl.Size = new Size(10, 20);
-			this.recordFinalizeControl.TabIndex = 56;
-			this.recordFinalizeControl.Enter += new EventHandler(this.recordFinalizeControl_Enter);
-			this.recordInitControl.Location = new Point(-500, -500);
-			this.recordInitControl.Name = "recordInitControl";
-			this.recordInitControl.Size = new Size(10, 20);
-			this.recordInitControl.TabIndex = 0;
-			this.AutoScroll = true;
-			this.BackColor = SystemColors.ButtonFace;
-			this.ClientSize = new Size(200, 68);
-			this.Controls.Add(this.LabelRekord);
-			this.Controls.Add(this.EditEmpty_Name);
-			this.Controls.Add(this.recordFinalizeControl);
-			this.Controls.Add(this.recordInitControl);
-			this.ForeColor = SystemColors.WindowText;
-			this.FormBorderStyle = FormBorderStyle.Sizable;
-			this.KeyPreview = true;
-			this.Location = new Point(0, 0);
-			this.MinimumSize = new Size(1, 1);
-			this.Name = "Export_5_Dekrety";
-			this.ShowInTaskbar = false;
-			this.StartPosition = FormStartPosition.Manual;
-			this.Text = "Export - 5 Dekrety";
-			this.Click += new EventHandler(this.Export_5_Dekrety_Click);
-			this.Shown += new EventHandler(this.Export_5_Dekrety_Shown);
-			this.ResumeLayout(false);
-			this.PerformLayout();
-		}
-	}
+            // No per-row data is loaded, so every row reports success.
+            return true;
+        }
+        /// <summary>
+        /// Process keys
+        /// </summary>
+        public virtual bool ProcessKeys(bool sendKeyBack)
+        {
+            // No keys are handled here. The sendKeyBack argument is ignored.
+            return false;
+        }
+    }
 }
