@@ -1,604 +1,865 @@
-namespace Zapotrz.RejZapWspolnicy_PROC {
-	/// <summary>
-	/// Finishing step run after the entry is saved; it holds no data of its own.
-	/// </summary>
-	public class OK {
-		public KMPRuntime.Flow.ExecutionControl executionControl;
-		public KMPRuntime.Lang.FieldStack reflect;
-		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public DodajZmien parent;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using KMPRuntime;
+using KMPRuntime.Attribute;
+using KMPRuntime.Database;
+using KMPRuntime.Flow;
+using KMPRuntime.Lang;
+using Zapotrz.Model;
 
-		public OK() {
+namespace Zapotrz.RejZapWspolnicy_PROC
+{
+	/// <summary>
+	/// Procedure for one requisition: the year and number are inputs, and the plant, account and
+	/// total are working values shared with the child tasks, which read and write them through
+	/// parent.
+	/// </summary>
+	public class RejZapWspolnicy_PROC
+	{
+		// P: Numer Zapotrzebowania.
+		public int field_P_NrZap;
+
+		// P: Numer Zapotrzebowania.
+		public bool isDirty_P_NrZap;
+
+		// Format P: Numer Zapotrzebowania.
+		public virtual string FormatP_NrZap
+		{
+			get
+			{
+				return format_P_NrZap;
+			}
+		}
+
+		// P: Numer Zapotrzebowania.
+		public virtual int P_NrZap
+		{
+			get
+			{
+				return field_P_NrZap;
+			}
+			set
+			{
+				// Assigning the same value does nothing, so the dirty flag and the update event
+				// mark only real changes.
+				if (field_P_NrZap != value)
+				{
+					field_P_NrZap = value;
+					isDirty_P_NrZap = true;
+					if (handlerUpdate_P_NrZap != null)
+					{
+						handlerUpdate_P_NrZap(this, null);
+					}
+				}
+			}
+		}
+
+		// P: Numer Zapotrzebowania.
+		public virtual string P_NrZap_String
+		{
+			get
+			{
+				// The format "######" gives six digits for display and parsing.
+				return Language.Str(P_NrZap, format_P_NrZap);
+			}
+			set
+			{
+				// Text that does not parse falls back to 0 through the default argument passed
+				// here.
+				P_NrZap = Language.ValInt(value, format_P_NrZap, null, 0);
+			}
+		}
+
+		// v: ZakladRejZap (1.Zaklad).
+		private CalreVik_zakladu_Z data_v_ZakladRejZap = new CalreVik_zakladu_Z();
+
+		// v: ZakladRejZap (1.Zaklad).
+		public virtual CalreVik_zakladu_Z v_ZakladRejZap
+		{
+			get
+			{
+				return data_v_ZakladRejZap;
+			}
+		}
+
+		// v: SyStanRejZap (1.Magazyn).
+		private DataKonto_anal_ data_v_SyStanRejZap = new DataKonto_anal_();
+
+		// v: SyStanRejZap (1.Magazyn).
+		public virtual DataKonto_anal_ v_SyStanRejZap
+		{
+			get
+			{
+				return data_v_SyStanRejZap;
+			}
+		}
+
+		// v: NaSyStanRejZap (2.KontoAnal).
+		private Datanazwa data_v_NaSyStanRejZap = new Datanazwa();
+
+		// v: NaSyStanRejZap (2.KontoAnal).
+		public virtual Datanazwa v_NaSyStanRejZap
+		{
+			get
+			{
+				return data_v_NaSyStanRejZap;
+			}
+		}
+
+		// v: LpPozGlownejRejZap (4.NrZap*LpPoz).
+		public int field_v_LpPozGlownejRejZap;
+
+		// v: LpPozGlownejRejZap (4.NrZap*LpPoz).
+		public bool isDirty_v_LpPozGlownejRejZap;
+
+		// Format v: LpPozGlownejRejZap (4.NrZap*LpPoz).
+		public virtual string Formatv_LpPozGlownejRejZap
+		{
+			get
+			{
+				return format_v_LpPozGlownejRejZap;
+			}
+		}
+
+		// v: LpPozGlownejRejZap (4.NrZap*LpPoz).
+		public virtual int v_LpPozGlownejRejZap
+		{
+			get
+			{
+				return field_v_LpPozGlownejRejZap;
+			}
+			set
+			{
+				if (field_v_LpPozGlownejRejZap != value)
+				{
+					field_v_LpPozGlownejRejZap = value;
+					isDirty_v_LpPozGlownejRejZap = true;
+					if (handlerUpdate_v_LpPozGlownejRejZap != null)
+					{
+						handlerUpdate_v_LpPozGlownejRejZap(this, null);
+					}
+				}
+			}
+		}
+
+		// v: LpPozGlownejRejZap (4.NrZap*LpPoz).
+		public virtual string v_LpPozGlownejRejZap_String
+		{
+			get
+			{
+				return Language.Str(v_LpPozGlownejRejZap, format_v_LpPozGlownejRejZap);
+			}
+			set
+			{
+				v_LpPozGlownejRejZap = Language.ValInt(value, format_v_LpPozGlownejRejZap, null, 0);
+			}
+		}
+
+		// v: KwotaCalkowitaZap (3.LpZap).
+		private DataObroty data_v_KwotaCalkowitaZap = new DataObroty();
+
+		// v: KwotaCalkowitaZap (3.LpZap).
+		public virtual DataObroty v_KwotaCalkowitaZap
+		{
+			get
+			{
+				return data_v_KwotaCalkowitaZap;
+			}
+		}
+
+		// v: WAR Dodaj/Zmien/Usun (1.Prog flag).
+		public bool field_v_WAR_DodajZmienUsun;
+
+		// v: WAR Dodaj/Zmien/Usun (1.Prog flag).
+		public bool isDirty_v_WAR_DodajZmienUsun;
+
+		// Format v: WAR Dodaj/Zmien/Usun (1.Prog flag).
+		public virtual string Formatv_WAR_DodajZmienUsun
+		{
+			get
+			{
+				return format_v_WAR_DodajZmienUsun;
+			}
+		}
+
+		// v: WAR Dodaj/Zmien/Usun (1.Prog flag).
+		public virtual bool v_WAR_DodajZmienUsun
+		{
+			get
+			{
+				return field_v_WAR_DodajZmienUsun;
+			}
+			set
+			{
+				if (field_v_WAR_DodajZmienUsun != value)
+				{
+					field_v_WAR_DodajZmienUsun = value;
+					isDirty_v_WAR_DodajZmienUsun = true;
+					if (handlerUpdate_v_WAR_DodajZmienUsun != null)
+					{
+						handlerUpdate_v_WAR_DodajZmienUsun(this, null);
+					}
+				}
+			}
+		}
+
+		// v: WAR Dodaj/Zmien/Usun (1.Prog flag).
+		public virtual string v_WAR_DodajZmienUsun_String
+		{
+			get
+			{
+				return Language.Str((object)v_WAR_DodajZmienUsun, format_v_WAR_DodajZmienUsun);
+			}
+			set
+			{
+				// Text that does not parse falls back to false, so the flag is cleared and the
+				// update event fires if it was set.
+				v_WAR_DodajZmienUsun = Language.ValBool(value, format_v_WAR_DodajZmienUsun, null, false);
+			}
+		}
+
+		// v: Modyfikacja (1.Prog flaga).
+		public bool field_v_Modyfikacja;
+
+		// v: Modyfikacja (1.Prog flaga).
+		public bool isDirty_v_Modyfikacja;
+
+		// Format v: Modyfikacja (1.Prog flaga).
+		public virtual string Formatv_Modyfikacja
+		{
+			get
+			{
+				return format_v_Modyfikacja;
+			}
+		}
+
+		// v: Modyfikacja (1.Prog flaga).
+		public virtual bool v_Modyfikacja
+		{
+			get
+			{
+				return field_v_Modyfikacja;
+			}
+			set
+			{
+				if (field_v_Modyfikacja != value)
+				{
+					field_v_Modyfikacja = value;
+					isDirty_v_Modyfikacja = true;
+					if (handlerUpdate_v_Modyfikacja != null)
+					{
+						handlerUpdate_v_Modyfikacja(this, null);
+					}
+				}
+			}
+		}
+
+		// v: Modyfikacja (1.Prog flaga).
+		public virtual string v_Modyfikacja_String
+		{
+			get
+			{
+				return Language.Str((object)v_Modyfikacja, format_v_Modyfikacja);
+			}
+			set
+			{
+				v_Modyfikacja = Language.ValBool(value, format_v_Modyfikacja, null, false);
+			}
+		}
+
+		// v: POCZ SyStan (3.Stan).
+		private DataKonto_anal_ data_v_POCZ_SyStan = new DataKonto_anal_();
+
+		// v: POCZ SyStan (3.Stan).
+		public virtual DataKonto_anal_ v_POCZ_SyStan
+		{
+			get
+			{
+				return data_v_POCZ_SyStan;
+			}
+		}
+
+		// Provider class.
+		public static RejZapWspolnicy_PROC Provide(object parentControl)
+		{
+			return new RejZapWspolnicy_PROC(parentControl);
+		}
+
+		public LiczKwotaCalkowita TaskLiczKwotaCalkowita;
+
+		public Brows TaskBrows;
+
+		public Set TaskSet;
+
+		// Register fields.
+		private void RegisterFields()
+		{
+			// Register datafields.
+			reflect = new FieldStack(this, true);
+			data_P_RokZap.Register(reflect, "P RokZap");
+			// The get and set delegates go through the property, so the dirty flag and event
+			// apply. The undo delegate writes the field directly, restoring the value without
+			// marking it dirty or raising the event.
+			reflect.Register("P NrZap", (string) null, typeof (int),
+				// Get value.
+				delegate()
+				{
+                    return P_NrZap;
+				},
+				// Set value.
+				delegate(object val)
+				{
+					P_NrZap = (int)val;
+				},
+				// Undo.
+				delegate(object val)
+				{
+					// This bypasses the property on purpose, so an undo is not recorded as a new
+					// change.
+					field_P_NrZap = (int)val;
+				},
+				// Modified.
+				delegate()
+				{
+					return isDirty_P_NrZap;
+				});
+			data_v_ZakladRejZap.Register(reflect, "v-ZakladRejZap");
+			data_v_SyStanRejZap.Register(reflect, "v-SyStanRejZap");
+			data_v_NaSyStanRejZap.Register(reflect, "v-NaSyStanRejZap");
+			reflect.Register("v-LpPozGlownejRejZap", (string) null, typeof (int),
+				// Get value.
+				delegate()
+				{
+					return v_LpPozGlownejRejZap;
+				},
+				// Set value.
+				delegate(object val)
+				{
+					v_LpPozGlownejRejZap = (int)val;
+				},
+				// Undo.
+				delegate(object val)
+				{
+					field_v_LpPozGlownejRejZap = (int)val;
+				},
+				// Modified.
+				delegate()
+				{
+					return isDirty_v_LpPozGlownejRejZap;
+				});
+			data_v_KwotaCalkowitaZap.Register(reflect, "v-KwotaCalkowitaZap");
+			reflect.Register("v-WAR Dodaj/Zmien/Usun", (string) null, typeof (bool),
+				// Get value.
+				delegate()
+				{
+					return v_WAR_DodajZmienUsun;
+				},
+				// Set value.
+				delegate(object val)
+				{
+					v_WAR_DodajZmienUsun = (bool)val;
+				},
+				// Undo.
+				delegate(object val)
+				{
+					field_v_WAR_DodajZmienUsun = (bool)val;
+				},
+				// Modified.
+				delegate()
+				{
+					return isDirty_v_WAR_DodajZmienUsun;
+				});
+			reflect.Register("v-Modyfikacja", (string) null, typeof (bool),
+				// Get value.
+				delegate()
+				{
+					return v_Modyfikacja;
+				},
+				// Set value.
+				delegate(object val)
+				{
+					v_Modyfikacja = (bool)val;
+				},
+				// Undo.
+				delegate(object val)
+				{
+					field_v_Modyfikacja = (bool)val;
+				},
+				// Modified.
+				delegate()
+				{
+					return isDirty_v_Modyfikacja;
+				});
+			data_v_POCZ_SyStan.Register(reflect, "v-POCZ SyStan");
+		}
+
+		// Reset dirty flags.
+		private void ResetDirty()
+		{
+			// Every registered value is cleared here, so a value added to RegisterFields also
+			// needs its flag reset here, or it stays dirty across rows.
+			P_RokZap.isDirty_Rok = false;
+			isDirty_P_NrZap = false;
+			v_ZakladRejZap.isDirty_SY_zakladu_Z = false;
+			v_SyStanRejZap.isDirty_Konto_anal_ = false;
+			v_NaSyStanRejZap.isDirty_nazwa = false;
+			isDirty_v_LpPozGlownejRejZap = false;
+			v_KwotaCalkowitaZap.isDirty_Obroty = false;
+			isDirty_v_WAR_DodajZmienUsun = false;
+			isDirty_v_Modyfikacja = false;
+			v_POCZ_SyStan.isDirty_Konto_anal_ = false;
+		}
+
+		// Consructor.
+		public RejZapWspolnicy_PROC()
+		{
 			RegisterFields();
 		}
-		
-		public OK(Zapotrz.RejZapWspolnicy_PROC.DodajZmien parentControl) {
+
+		public RejZapWspolnicy_PROC(object parentControl)
+		{
 			parent = parentControl;
 			RegisterFields();
 		}
-		
-		private void RegisterFields() {
-			reflect = new KMPRuntime.Lang.FieldStack(this, false);
+
+		// P: Rok Zap (1.Rok).
+		private DataRok data_P_RokZap = new DataRok();
+
+		// P: Rok Zap (1.Rok).
+		public virtual DataRok P_RokZap
+		{
+			get
+			{
+				return data_P_RokZap;
+			}
 		}
 
-		public static Zapotrz.RejZapWspolnicy_PROC.OK Provide(Zapotrz.RejZapWspolnicy_PROC.DodajZmien parentControl) {
-			return new Zapotrz.RejZapWspolnicy_PROC.OK(parentControl);
-		}
-		
-		/// <summary>
-		/// Tells the parent the save finished, then queues a close event for the active form.
-		/// </summary>
-		private void TaskFinalize() {
-			parent.v_bylo_ok = true;
-			KMPRuntime.Lang.Keyboard.KeyPut(KMPRuntime.Lang.EventDefs.EventClose);
-		}
-		
-		public virtual void Run() {
-			executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
-			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
-			// DataInitialize always succeeds and loadRow_result is always true, so the loop runs
-			// once and then TaskFinalize runs.
-			for(int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
-				executionControl.ApplicationEvents();
-			}
-			TaskFinalize();
-			Terminate();
-			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
-		}
-		
-		public virtual void Terminate() {
-		}
-		
-		public virtual void CloseForm() {
-		}
-		
-		public virtual bool RowLoadData(int RowNumber) {
-			executionControl.DisableKeys = true;
-			bool result;
-			bool loadRow_result = true;
-			if(executionControl.CurrentDataRow != -1) {
-				if(loadRow_result) {
-					executionControl.DisableKeys = false;
-					return false;
-				}
-			}
-			result = DataInitialize(RowNumber);
-			// Marks a row as loaded, so the next call to RowLoadData ends the loop.
-			executionControl.CurrentDataRow = RowNumber;
-			if(result) {
-				executionControl.DisableKeys = false;
-				return true;
-			} else {
-				executionControl.DisableKeys = false;
-				return false;
-			}
-		
-		}
-		
-		private bool DataInitialize(int RowNumber) {
-			return true;
-		}
-		
-		public virtual bool ProcessKeys(bool sendKeyBack) {
-			return false;
-		}
-	}
-	
-	/// <summary>
-	/// Saves one co-buyer entry. Link0 reads the requisition, Link7 supplies the base record
-	/// number, and Link10 is the entry that gets written.
-	/// </summary>
-	public class Link {
+		// Format P: Numer Zapotrzebowania..
+		private const string format_P_NrZap = "######";
+
+		// Format v: LpPozGlownejRejZap (4.NrZap*LpPoz)..
+		private const string format_v_LpPozGlownejRejZap = "######";
+
+		// Format v: WAR Dodaj/Zmien/Usun (1.Prog flag)..
+		private const string format_v_WAR_DodajZmienUsun = "X";
+
+		// Format v: Modyfikacja (1.Prog flaga)..
+		private const string format_v_Modyfikacja = "X";
+
 		public KMPRuntime.Flow.ExecutionControl executionControl;
 		public KMPRuntime.Lang.FieldStack reflect;
-		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public DodajZmien parent;
-		private KMPRuntime.Database.DataEngine DataSource0tableRejestr_zapotrzebowan;
-		private KMPRuntime.Database.DataEngine DataSource7tableRejZapWspolnicyZakupu;
-		private KMPRuntime.Database.DataEngine DataSource10tableRejZapWspolnicyZakupu;
-		public  Zapotrz.Model.TableRejestr_zapotrzebowan tableRejestr_zapotrzebowanLink0 = new  Zapotrz.Model.TableRejestr_zapotrzebowan();
-		public  Zapotrz.Model.TableRejZapWspolnicyZakupu tableRejZapWspolnicyZakupuLink7 = new  Zapotrz.Model.TableRejZapWspolnicyZakupu();
-		public  Zapotrz.Model.TableRejZapWspolnicyZakupu tableRejZapWspolnicyZakupuLink10 = new  Zapotrz.Model.TableRejZapWspolnicyZakupu();
 
-		public Link() {
-			RegisterFields();
-		}
-		
-		public Link(Zapotrz.RejZapWspolnicy_PROC.DodajZmien parentControl) {
-			parent = parentControl;
-			RegisterFields();
-		}
-		
-		/// <summary>
-		/// Any change to Link7's record number must reload Link10, or Link10 would still point at
-		/// the record chosen from the old number.
-		/// </summary>
-		private void Update_LpZapisuTableRejZapWspolnicyZakupuLink7(object sender, System.EventArgs e) {
-			LoadTableRow10tableRejZapWspolnicyZakupu();
-		}
-		
-		private void LoadTableRow10tableRejZapWspolnicyZakupu() {
-			if(DataSource10tableRejZapWspolnicyZakupu != null) {
-				// Record number to load: when modifying, the entry already chosen in the
-				// grandparent's table; otherwise one past the value read into Link7. If Link7 read
-				// 41, a new entry gets 42. Min and Max are the same, so only that one number
-				// matches the filter.
-				DataSource10tableRejZapWspolnicyZakupu.AddQuery("LpZapisuMin", tableRejZapWspolnicyZakupuLink10.PrepareLpZapisu(parent.P_Czy_modyfikacja_ ? parent.parent.tableRejZapWspolnicyZakupu.LpZapisu : tableRejZapWspolnicyZakupuLink7.LpZapisu + 1));
-				DataSource10tableRejZapWspolnicyZakupu.AddQuery("LpZapisuMax", tableRejZapWspolnicyZakupuLink10.PrepareLpZapisu(parent.P_Czy_modyfikacja_ ? parent.parent.tableRejZapWspolnicyZakupu.LpZapisu : tableRejZapWspolnicyZakupuLink7.LpZapisu + 1));
-				DataSource10tableRejZapWspolnicyZakupu.ReinitSource();
-			}
-			if(DataSource10tableRejZapWspolnicyZakupu != null) {
-				if(DataSource10tableRejZapWspolnicyZakupu.HasRow(0)) {
-					System.Data.DataRowView readRow = DataSource10tableRejZapWspolnicyZakupu.ReadRow(0);
-					tableRejZapWspolnicyZakupuLink10.ReadIdentity(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadLpZapisu(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadRokZap(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadNrZap(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadRokPlanu(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadNrPlanuFIn(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_Zaklad(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_Systan(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_RokPlanu(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_NrPlanuFin(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_KwotaBrutto(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_Operator(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_Osoba(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadOper(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadDataCzas(readRow);
-				} else {
-					tableRejZapWspolnicyZakupuLink10.ResetIdentity();
-					// Nothing stored under this number. The row is blanked but keeps its number,
-					// so the write in Run creates it under the number computed above.
-					tableRejZapWspolnicyZakupuLink10.LpZapisu = parent.P_Czy_modyfikacja_ ? parent.parent.tableRejZapWspolnicyZakupu.LpZapisu : tableRejZapWspolnicyZakupuLink7.LpZapisu + 1;
-					tableRejZapWspolnicyZakupuLink10.RokZap.Rok = 0;
-					tableRejZapWspolnicyZakupuLink10.NrZap = 0;
-					tableRejZapWspolnicyZakupuLink10.RokPlanu.Rok = 0;
-					tableRejZapWspolnicyZakupuLink10.NrPlanuFIn.K_Kod_ze_slownika = "";
-					tableRejZapWspolnicyZakupuLink10.WSP_Zaklad.SY_zakladu_Z = 0;
-					tableRejZapWspolnicyZakupuLink10.WSP_Systan.Konto_anal_ = 0;
-					tableRejZapWspolnicyZakupuLink10.WSP_RokPlanu.Rok = 0;
-					tableRejZapWspolnicyZakupuLink10.WSP_NrPlanuFin.K_Kod_ze_slownika = "";
-					tableRejZapWspolnicyZakupuLink10.WSP_KwotaBrutto.wartosc = new System.Decimal(0);
-					tableRejZapWspolnicyZakupuLink10.WSP_Operator.Operator = "";
-					tableRejZapWspolnicyZakupuLink10.WSP_Osoba = "";
-					tableRejZapWspolnicyZakupuLink10.Oper.Operator = "";
-					tableRejZapWspolnicyZakupuLink10.DataCzas.Data = KMPRuntime.Lang.Dates.InitialDate;
-				}
-			}
-		}
-		
-		private void RegisterUpdateHandlers() {
-			tableRejZapWspolnicyZakupuLink7.eventUpdate_LpZapisu += new System.EventHandler(Update_LpZapisuTableRejZapWspolnicyZakupuLink7);
-		}
-		
-		private void UnregisterUpdateHandlers() {
-			tableRejZapWspolnicyZakupuLink7.eventUpdate_LpZapisu -= new System.EventHandler(Update_LpZapisuTableRejZapWspolnicyZakupuLink7);
-		}
-		
-		private void RegisterFields() {
-			reflect = new KMPRuntime.Lang.FieldStack(this, false);
-			tableRejestr_zapotrzebowanLink0.RegisterRok(reflect);
-			tableRejestr_zapotrzebowanLink0.RegisterNrZap(reflect);
-			tableRejestr_zapotrzebowanLink0.RegisterLpZap(reflect);
-			tableRejestr_zapotrzebowanLink0.RegisterRokPlanu(reflect);
-			tableRejestr_zapotrzebowanLink0.RegisterPlanFinansowy(reflect);
-			tableRejZapWspolnicyZakupuLink7.RegisterLpZapisu(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterLpZapisu(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterRokZap(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterNrZap(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterRokPlanu(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterNrPlanuFIn(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterWSP_Zaklad(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterWSP_Systan(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterWSP_RokPlanu(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterWSP_NrPlanuFin(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterWSP_KwotaBrutto(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterWSP_Operator(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterWSP_Osoba(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterOper(reflect);
-			tableRejZapWspolnicyZakupuLink10.RegisterDataCzas(reflect);
-		}
-		
-		private void ResetDirty() {
-			tableRejestr_zapotrzebowanLink0.ResetDirty();
-			tableRejZapWspolnicyZakupuLink7.ResetDirty();
-			tableRejZapWspolnicyZakupuLink10.ResetDirty();
-		}
+		[ParentProgram(true, true)]
+		public System.Object parent;
 
-		public static Zapotrz.RejZapWspolnicy_PROC.Link Provide(Zapotrz.RejZapWspolnicy_PROC.DodajZmien parentControl) {
-			return new Zapotrz.RejZapWspolnicy_PROC.Link(parentControl);
-		}
-		
-		/// <summary>
-		/// Fills the entry just before it is written. Requisition year and number come from the
-		/// top-level program, plan data from the requisition row, and the co-buyer fields from the
-		/// parent's v_ variables. The operator name is stored in upper case and the time is the
-		/// moment of saving.
-		/// </summary>
-		private void RowFinalize() {
-			tableRejZapWspolnicyZakupuLink10.RokZap.Rok = parent.parent.parent.P_RokZap.Rok;
-			tableRejZapWspolnicyZakupuLink10.NrZap = parent.parent.parent.P_NrZap;
-			// The requisition's RokPlanu field is read through Lp_dziennika and stored here as
-			// Rok.
-			tableRejZapWspolnicyZakupuLink10.RokPlanu.Rok = tableRejestr_zapotrzebowanLink0.RokPlanu.Lp_dziennika;
-			tableRejZapWspolnicyZakupuLink10.NrPlanuFIn.K_Kod_ze_slownika = tableRejestr_zapotrzebowanLink0.PlanFinansowy.K_Kod_ze_slownika;
-			tableRejZapWspolnicyZakupuLink10.WSP_Zaklad.SY_zakladu_Z = parent.v_Zaklad.SY_zakladu_Z;
-			tableRejZapWspolnicyZakupuLink10.WSP_Systan.Konto_anal_ = parent.v_SyStan.Konto_anal_;
-			tableRejZapWspolnicyZakupuLink10.WSP_RokPlanu.Rok = parent.v_RokPlanu.Rok;
-			tableRejZapWspolnicyZakupuLink10.WSP_NrPlanuFin.K_Kod_ze_slownika = parent.v_NrPlanu.K_Kod_ze_slownika;
-			tableRejZapWspolnicyZakupuLink10.WSP_KwotaBrutto.wartosc = parent.v_KwotaBrutto.wartosc;
-			tableRejZapWspolnicyZakupuLink10.WSP_Operator.Operator = parent.v_Operator.Operator;
-			tableRejZapWspolnicyZakupuLink10.Oper.Operator = KMPRuntime.Auth.Users.User(0).ToUpper();
-			tableRejZapWspolnicyZakupuLink10.DataCzas.Data = System.DateTime.Now;
-		}
-		
-		private void InitDatabase() {
-			// Link0 needs only the key and plan fields; RowFinalize copies its plan year and
-			// financial plan into the entry.
-			tableRejestr_zapotrzebowanLink0.SetFields("Rok,NrZap,LpZap,RokPlanu,PlanFinansowy");
-			tableRejestr_zapotrzebowanLink0.CreateTable();
-			tableRejestr_zapotrzebowanLink0.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin)");
-			tableRejestr_zapotrzebowanLink0.SetOrder(tableRejestr_zapotrzebowanLink0.GetKey(1, true));
-			DataSource0tableRejestr_zapotrzebowan = tableRejestr_zapotrzebowanLink0.GetSource();
-			tableRejZapWspolnicyZakupuLink7.SetFields("LpZapisu");
-			tableRejZapWspolnicyZakupuLink7.CreateTable();
-			tableRejZapWspolnicyZakupuLink7.SetWhereFilter("");
-			tableRejZapWspolnicyZakupuLink7.SetOrder(tableRejZapWspolnicyZakupuLink7.GetKey(1, false));
-			DataSource7tableRejZapWspolnicyZakupu = tableRejZapWspolnicyZakupuLink7.GetSource();
-			tableRejZapWspolnicyZakupuLink10.SetFields("LpZapisu,RokZap,NrZap,RokPlanu,NrPlanuFIn,WSPZaklad,WSPSystan,WSPRokPlanu,WSPNrPlanuFin,WSPKwotaBrutto,WSPOperator,WSPOsoba,Oper,DataCzas");
-			tableRejZapWspolnicyZakupuLink10.CreateTable();
-			// Link10 is looked up by record number alone; the record number picks the entry.
-			tableRejZapWspolnicyZakupuLink10.SetWhereFilter("(LpZapisu = @LpZapisuMin)");
-			tableRejZapWspolnicyZakupuLink10.SetOrder(tableRejZapWspolnicyZakupuLink10.GetKey(1, true));
-			DataSource10tableRejZapWspolnicyZakupu = tableRejZapWspolnicyZakupuLink10.GetSource();
-		}
-		
-		public virtual void Run() {
-			executionControl = new KMPRuntime.Flow.ExecutionControl('M', true, true, true, true);
-			RegisterUpdateHandlers();
-			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
-			InitDatabase();
-			// Each pass fills the entry first and then writes it in whichever mode the control is
-			// in.
-			for(int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
-				RowFinalize();
-				if(executionControl.IsCreateMode) {
-					tableRejestr_zapotrzebowanLink0.Update();
-					tableRejZapWspolnicyZakupuLink7.Update();
-					tableRejZapWspolnicyZakupuLink10.Write();
-				}
-				if(executionControl.IsUpdateMode) {
-					tableRejestr_zapotrzebowanLink0.Update();
-					tableRejZapWspolnicyZakupuLink7.Update();
-					tableRejZapWspolnicyZakupuLink10.Write();
-				}
-				if(executionControl.IsSelectMode) {
-					tableRejZapWspolnicyZakupuLink10.Write();
-				}
-				if(executionControl.IsDeleteMode) {
-					tableRejestr_zapotrzebowanLink0.Update();
-					tableRejZapWspolnicyZakupuLink7.Update();
-					tableRejZapWspolnicyZakupuLink10.Write();
-				}
-				executionControl.ApplicationEvents();
-			}
-			Terminate();
-			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
-		}
-		
-		/// <summary>
-		/// Handlers are removed before the sources are dropped, so a late change to Link7 cannot
-		/// reload Link10 from a null source.
-		/// </summary>
-		public virtual void Terminate() {
-			UnregisterUpdateHandlers();
-			CloseForm();
-			DataSource0tableRejestr_zapotrzebowan = null;
-			tableRejestr_zapotrzebowanLink0.ResetIdentity();
-			DataSource7tableRejZapWspolnicyZakupu = null;
-			tableRejZapWspolnicyZakupuLink7.ResetIdentity();
-			DataSource10tableRejZapWspolnicyZakupu = null;
-			tableRejZapWspolnicyZakupuLink10.ResetIdentity();
-		}
-		
-		public virtual void CloseForm() {
-		}
-		
-		public virtual bool RowLoadData(int RowNumber) {
-			executionControl.DisableKeys = true;
-			bool result;
-			bool loadRow_result = true;
-			// loadRow_result starts true, so after the first row (CurrentDataRow no longer -1)
-			// this returns false. Run then makes one pass: one entry is written per call.
-			loadRow_result = loadRow_result || KMPRuntime.Lang.Keyboard.PoolEscKey();
-			if(executionControl.CurrentDataRow != -1) {
-				if(loadRow_result) {
-					executionControl.DisableKeys = false;
-					return false;
-				}
-			}
-			result = DataInitialize(RowNumber);
-			executionControl.CurrentDataRow = RowNumber;
-			if(result) {
-				// Loaded values become the clean baseline, so only changes made after this point
-				// count as dirty.
-				ResetDirty();
-				executionControl.DisableKeys = false;
-				return true;
-			} else {
-				ResetDirty();
-				executionControl.DisableKeys = false;
-				return false;
-			}
-		
-		}
-		
-		private bool DataInitialize(int RowNumber) {
-			// Handlers are off while the three buffers are refilled. Otherwise reading Link7 would
-			// fire the reload and run the Link10 query a second time, before its own step below.
-			UnregisterUpdateHandlers();
-			tableRejestr_zapotrzebowanLink0.ResetIdentity();
-			tableRejZapWspolnicyZakupuLink7.ResetIdentity();
-			tableRejZapWspolnicyZakupuLink10.ResetIdentity();
-			if(DataSource0tableRejestr_zapotrzebowan != null) {
-				// Min and Max take the same value, which pins the query to the single requisition
-				// given by the top-level program's year and number.
-				DataSource0tableRejestr_zapotrzebowan.AddQuery("RokMin", tableRejestr_zapotrzebowanLink0.PrepareRok((decimal)parent.parent.parent.P_RokZap.Rok));
-				DataSource0tableRejestr_zapotrzebowan.AddQuery("RokMax", tableRejestr_zapotrzebowanLink0.PrepareRok((decimal)parent.parent.parent.P_RokZap.Rok));
-				DataSource0tableRejestr_zapotrzebowan.AddQuery("NrZapMin", tableRejestr_zapotrzebowanLink0.PrepareNrZap(parent.parent.parent.P_NrZap));
-				DataSource0tableRejestr_zapotrzebowan.AddQuery("NrZapMax", tableRejestr_zapotrzebowanLink0.PrepareNrZap(parent.parent.parent.P_NrZap));
-				DataSource0tableRejestr_zapotrzebowan.ReinitSource();
-			}
-			if(DataSource0tableRejestr_zapotrzebowan != null) {
-				if(DataSource0tableRejestr_zapotrzebowan.HasRow(0)) {
-					System.Data.DataRowView readRow = DataSource0tableRejestr_zapotrzebowan.ReadRow(0);
-					tableRejestr_zapotrzebowanLink0.ReadIdentity(readRow);
-					tableRejestr_zapotrzebowanLink0.ReadRok(readRow);
-					tableRejestr_zapotrzebowanLink0.ReadNrZap(readRow);
-					tableRejestr_zapotrzebowanLink0.ReadLpZap(readRow);
-					tableRejestr_zapotrzebowanLink0.ReadRokPlanu(readRow);
-					tableRejestr_zapotrzebowanLink0.ReadPlanFinansowy(readRow);
-				} else {
-					tableRejestr_zapotrzebowanLink0.ResetIdentity();
-					tableRejestr_zapotrzebowanLink0.Rok = 0;
-					tableRejestr_zapotrzebowanLink0.NrZap = 0;
-					tableRejestr_zapotrzebowanLink0.LpZap = 0;
-					tableRejestr_zapotrzebowanLink0.RokPlanu.Lp_dziennika = 0;
-					tableRejestr_zapotrzebowanLink0.PlanFinansowy.K_Kod_ze_slownika = "";
-				}
-			}
-			// Link7 has an empty filter, so it reads the whole table in its key order, and only
-			// row 0 is used as the base for the next record number.
-			if(DataSource7tableRejZapWspolnicyZakupu != null) {
-				DataSource7tableRejZapWspolnicyZakupu.ReinitSource();
-			}
-			if(DataSource7tableRejZapWspolnicyZakupu != null) {
-				if(DataSource7tableRejZapWspolnicyZakupu.HasRow(0)) {
-					System.Data.DataRowView readRow = DataSource7tableRejZapWspolnicyZakupu.ReadRow(0);
-					tableRejZapWspolnicyZakupuLink7.ReadIdentity(readRow);
-					tableRejZapWspolnicyZakupuLink7.ReadLpZapisu(readRow);
-				} else {
-					// Empty table: 0 here gives 1 as the first record number.
-					tableRejZapWspolnicyZakupuLink7.ResetIdentity();
-					tableRejZapWspolnicyZakupuLink7.LpZapisu = 0;
-				}
-			}
-			if(DataSource10tableRejZapWspolnicyZakupu != null) {
-				// Same record-number rule as in the update handler. It must follow the Link7 read
-				// above, because a new entry's number is derived from it. When Link7 has no row,
-				// its LpZapisu is 0 and a new entry becomes record 1.
-				DataSource10tableRejZapWspolnicyZakupu.AddQuery("LpZapisuMin", tableRejZapWspolnicyZakupuLink10.PrepareLpZapisu(parent.P_Czy_modyfikacja_ ? parent.parent.tableRejZapWspolnicyZakupu.LpZapisu : tableRejZapWspolnicyZakupuLink7.LpZapisu + 1));
-				DataSource10tableRejZapWspolnicyZakupu.AddQuery("LpZapisuMax", tableRejZapWspolnicyZakupuLink10.PrepareLpZapisu(parent.P_Czy_modyfikacja_ ? parent.parent.tableRejZapWspolnicyZakupu.LpZapisu : tableRejZapWspolnicyZakupuLink7.LpZapisu + 1));
-				DataSource10tableRejZapWspolnicyZakupu.ReinitSource();
-			}
-			if(DataSource10tableRejZapWspolnicyZakupu != null) {
-				if(DataSource10tableRejZapWspolnicyZakupu.HasRow(0)) {
-					System.Data.DataRowView readRow = DataSource10tableRejZapWspolnicyZakupu.ReadRow(0);
-					tableRejZapWspolnicyZakupuLink10.ReadIdentity(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadLpZapisu(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadRokZap(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadNrZap(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadRokPlanu(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadNrPlanuFIn(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_Zaklad(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_Systan(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_RokPlanu(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_NrPlanuFin(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_KwotaBrutto(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_Operator(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadWSP_Osoba(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadOper(readRow);
-					tableRejZapWspolnicyZakupuLink10.ReadDataCzas(readRow);
-				} else {
-					tableRejZapWspolnicyZakupuLink10.ResetIdentity();
-					// No row with that number exists, so this becomes a new entry. The record
-					// number is kept and every other field is blanked, so nothing from an earlier
-					// row leaks into the write.
-					tableRejZapWspolnicyZakupuLink10.LpZapisu = parent.P_Czy_modyfikacja_ ? parent.parent.tableRejZapWspolnicyZakupu.LpZapisu : tableRejZapWspolnicyZakupuLink7.LpZapisu + 1;
-					tableRejZapWspolnicyZakupuLink10.RokZap.Rok = 0;
-					tableRejZapWspolnicyZakupuLink10.NrZap = 0;
-					tableRejZapWspolnicyZakupuLink10.RokPlanu.Rok = 0;
-					tableRejZapWspolnicyZakupuLink10.NrPlanuFIn.K_Kod_ze_slownika = "";
-					tableRejZapWspolnicyZakupuLink10.WSP_Zaklad.SY_zakladu_Z = 0;
-					tableRejZapWspolnicyZakupuLink10.WSP_Systan.Konto_anal_ = 0;
-					tableRejZapWspolnicyZakupuLink10.WSP_RokPlanu.Rok = 0;
-					tableRejZapWspolnicyZakupuLink10.WSP_NrPlanuFin.K_Kod_ze_slownika = "";
-					tableRejZapWspolnicyZakupuLink10.WSP_KwotaBrutto.wartosc = new System.Decimal(0);
-					tableRejZapWspolnicyZakupuLink10.WSP_Operator.Operator = "";
-					tableRejZapWspolnicyZakupuLink10.WSP_Osoba = "";
-					tableRejZapWspolnicyZakupuLink10.Oper.Operator = "";
-					tableRejZapWspolnicyZakupuLink10.DataCzas.Data = KMPRuntime.Lang.Dates.InitialDate;
-				}
-			}
-			// Re-armed only after every buffer holds the current row, so later edits to Link7's
-			// number reload Link10.
-			RegisterUpdateHandlers();
-			return true;
-		}
-		
-		public virtual bool ProcessKeys(bool sendKeyBack) {
-			return false;
-		}
-	}
-	
-	/// <summary>
-	/// Checks whether every co-buyer of the requisition has accepted. The flag starts true and
-	/// turns false at the first entry with no acceptance date. With no entries at all it stays
-	/// true.
-	/// </summary>
-	public class SprawdzPodpisy {
-		public KMPRuntime.Flow.ExecutionControl executionControl;
-		public KMPRuntime.Lang.FieldStack reflect;
-		[KMPRuntime.Attribute.ParentProgram(false, true)]
-		public DodajZmien parent;
-		public KMPRuntime.Database.DataEngine DataSourcetableRejZapWspolnicyZakupu;
-		public  Zapotrz.Model.TableRejZapWspolnicyZakupu tableRejZapWspolnicyZakupu = new  Zapotrz.Model.TableRejZapWspolnicyZakupu();
+        // event update variables.
+        private EventHandler handlerUpdate_P_NrZap;
+        private EventHandler handlerUpdate_v_LpPozGlownejRejZap;
+        private EventHandler handlerUpdate_v_WAR_DodajZmienUsun;
+        private EventHandler handlerUpdate_v_Modyfikacja;
 
-		public SprawdzPodpisy() {
-			RegisterFields();
-		}
-		
-		public SprawdzPodpisy(Zapotrz.RejZapWspolnicy_PROC.DodajZmien parentControl) {
-			parent = parentControl;
-			RegisterFields();
-		}
-		
-		private void RegisterFields() {
-			reflect = new KMPRuntime.Lang.FieldStack(this, false);
-			tableRejZapWspolnicyZakupu.RegisterRokZap(reflect);
-			tableRejZapWspolnicyZakupu.RegisterNrZap(reflect);
-			tableRejZapWspolnicyZakupu.RegisterWSP_DataAkceptacji(reflect);
-		}
-		
-		private void ResetDirty() {
-			tableRejZapWspolnicyZakupu.ResetDirty();
-		}
+        // Event: P: Numer Zapotrzebowania.
+        public event EventHandler eventUpdate_P_NrZap
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                handlerUpdate_P_NrZap += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                handlerUpdate_P_NrZap -= value;
+            }
+        }
 
-		public static Zapotrz.RejZapWspolnicy_PROC.SprawdzPodpisy Provide(Zapotrz.RejZapWspolnicy_PROC.DodajZmien parentControl) {
-			return new Zapotrz.RejZapWspolnicy_PROC.SprawdzPodpisy(parentControl);
-		}
-		
-		/// <summary>
-		/// This has to be set before the first row, because RowLoadData reads the flag to decide
-		/// whether to go on.
-		/// </summary>
-		private void TaskInitialize() {
-			parent.v_CzySaWszystkie_podpisy_ = true;
-		}
-		
-		private void RowInitialize() {
-			// A blank or whitespace-only acceptance date counts as not accepted.
-			if(KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(tableRejZapWspolnicyZakupu.WSP_DataAkceptacji.Data_string), "")) {
-				parent.v_CzySaWszystkie_podpisy_ = false;
-			}
-		}
-		
-		private void InitDatabase() {
-			executionControl.RestoreCurrentMode();
-			tableRejZapWspolnicyZakupu.SetFields("RokZap,NrZap,WSPDataAkceptacji,LpZapisu");
-			tableRejZapWspolnicyZakupu.CreateTable();
-			tableRejZapWspolnicyZakupu.SetWhereFilter("(RokZap = @RokZapMin) AND (NrZap = @NrZapMin)");
-			// With no custom sort, rows come in the order of the table's second key.
-			tableRejZapWspolnicyZakupu.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRejZapWspolnicyZakupu.GetKey(2, true));
-			DataSourcetableRejZapWspolnicyZakupu = tableRejZapWspolnicyZakupu.GetSource();
-			if(DataSourcetableRejZapWspolnicyZakupu != null) {
-				// Entries are limited to this requisition's year and number, since Min and Max
-				// hold the same value.
-				DataSourcetableRejZapWspolnicyZakupu.AddQuery("RokZapMin", tableRejZapWspolnicyZakupu.PrepareRokZap((decimal)parent.parent.parent.P_RokZap.Rok));
-				DataSourcetableRejZapWspolnicyZakupu.AddQuery("RokZapMax", tableRejZapWspolnicyZakupu.PrepareRokZap((decimal)parent.parent.parent.P_RokZap.Rok));
-				DataSourcetableRejZapWspolnicyZakupu.AddQuery("NrZapMin", tableRejZapWspolnicyZakupu.PrepareNrZap(parent.parent.parent.P_NrZap));
-				DataSourcetableRejZapWspolnicyZakupu.AddQuery("NrZapMax", tableRejZapWspolnicyZakupu.PrepareNrZap(parent.parent.parent.P_NrZap));
-				DataSourcetableRejZapWspolnicyZakupu.InitSource();
-			}
-		}
-		
-		public virtual void Run() {
+        // Event: v: LpPozGlownejRejZap (4.NrZap*LpPoz).
+        public event EventHandler eventUpdate_v_LpPozGlownejRejZap
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                handlerUpdate_v_LpPozGlownejRejZap += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                handlerUpdate_v_LpPozGlownejRejZap -= value;
+            }
+        }
+
+        // Event: v: WAR Dodaj/Zmien/Usun (1.Prog flag).
+        public event EventHandler eventUpdate_v_WAR_DodajZmienUsun
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                handlerUpdate_v_WAR_DodajZmienUsun += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                handlerUpdate_v_WAR_DodajZmienUsun -= value;
+            }
+        }
+
+        // Event: v: Modyfikacja (1.Prog flaga).
+        public event EventHandler eventUpdate_v_Modyfikacja
+        {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add
+            {
+                handlerUpdate_v_Modyfikacja += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove
+            {
+                handlerUpdate_v_Modyfikacja -= value;
+            }
+        }
+
+        // Create the runtime application.
+        public virtual void Run()
+		{
+			// The control is pushed on the form stack before any child task runs and removed only
+			// after Terminate, so the child tasks run while this procedure is on the stack.
 			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
 			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
-			TaskInitialize();
-			InitDatabase();
-			for(int RowNumber = 0; RowLoadData(RowNumber); RowNumber++) {
+			this.TaskInitialize();
+			// The loop runs while RowLoadData returns true. Because DataInitialize always
+			// succeeds, the loop ends only through the change/Esc check in RowLoadData.
+			for (int rowNumber=0; RowLoadData(rowNumber); rowNumber++)
+			{
 				RowInitialize();
-				if(executionControl.IsCreateMode) {
-					tableRejZapWspolnicyZakupu.Insert();
-				}
-				if(executionControl.IsUpdateMode) {
-					tableRejZapWspolnicyZakupu.Update();
-				}
-				if(executionControl.IsDeleteMode) {
-					tableRejZapWspolnicyZakupu.Delete();
-				}
 				executionControl.ApplicationEvents();
 			}
-			Terminate();
+			this.Terminate();
 			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
 		}
-		
-		public virtual void Terminate() {
+
+		// Create the runtime application using procedure scope variables.
+		public virtual void Run(int? ParamP_RokZap, int? ParamP_NrZap)
+		{
+			if (ParamP_RokZap != null)
+			{
+				// The backing fields are written directly, so preset parameters are not marked
+				// dirty and raise no update event before the run starts.
+				P_RokZap.field_Rok = ParamP_RokZap.Value;
+			}
+			if (ParamP_NrZap != null)
+			{
+                field_P_NrZap = ParamP_NrZap.Value;
+			}
+			Run();
+		}
+
+		// Instant initializer.
+		private void TaskInitialize()
+		{
+			    // Setting this to true before the first row keeps RowLoadData from stopping early.
+			    // RowInitialize clears it on every row.
+			    v_Modyfikacja = true;
+			    // Set runs before LiczKwotaCalkowita, so anything Set prepares is already in place
+			    // when the total is summed.
+			    TaskSet = Set.Provide(this);
+			    TaskSet.Run();
+			    TaskLiczKwotaCalkowita = LiczKwotaCalkowita.Provide(this);
+			    TaskLiczKwotaCalkowita.Run();
+		}
+
+		// Line instant initializer.
+		private void RowInitialize()
+		{
+			    v_Modyfikacja = false;
+			    // The browse step opens only when a plant or an account is chosen. An earlier
+			    // browse is terminated first, so no more than one is open.
+			    if (v_ZakladRejZap.SY_zakladu_Z != 0 || v_SyStanRejZap.Konto_anal_ != 0)
+			    {
+			    	if (TaskBrows != null)
+			    	{
+			    		TaskBrows.Terminate();
+			    	}
+			    	TaskBrows = Brows.Provide(this);
+			    	TaskBrows.Run();
+			    }
+		}
+
+		// Instant terminator.
+		public virtual void Terminate()
+		{
+			    // Child tasks are terminated before CloseForm, which then closes each of their
+			    // forms as well.
+			    if (TaskLiczKwotaCalkowita != null)
+			    {
+			    	TaskLiczKwotaCalkowita.Terminate();
+			    }
+			    if (TaskBrows != null)
+			    {
+			    	TaskBrows.Terminate();
+			    }
+			    if (TaskSet != null)
+			    {
+			    	TaskSet.Terminate();
+			    }
 			CloseForm();
-			DataSourcetableRejZapWspolnicyZakupu = null;
-			tableRejZapWspolnicyZakupu.ResetIdentity();
 		}
-		
-		public virtual void CloseForm() {
+
+		// Close the window.
+		public virtual void CloseForm()
+		{
+			    if (TaskLiczKwotaCalkowita != null)
+			    {
+			    	TaskLiczKwotaCalkowita.CloseForm();
+			    }
+			    if (TaskBrows != null)
+			    {
+			    	TaskBrows.CloseForm();
+			    }
+			    if (TaskSet != null)
+			    {
+			    	TaskSet.CloseForm();
+			    }
 		}
-		
-		public virtual bool RowLoadData(int RowNumber) {
-			executionControl.DisableKeys = true;
-			bool result;
-			// Once an unaccepted entry has been seen the answer is known, so reading stops at the
-			// next row. Esc stops it as well.
-			bool loadRow_result = !parent.v_CzySaWszystkie_podpisy_;
-			loadRow_result = loadRow_result || KMPRuntime.Lang.Keyboard.PoolEscKey();
-			if(executionControl.CurrentDataRow != -1) {
-				if(loadRow_result) {
-					executionControl.DisableKeys = false;
+
+		// Load next line.
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys=true;
+			// v_Modyfikacja is false after each RowInitialize, so from the second call on this is
+			// true. Only the first row can pass, and the loop then ends after a single row.
+			bool AnyChanges = !(v_Modyfikacja);
+			AnyChanges = AnyChanges || KMPRuntime.Lang.Keyboard.PoolEscKey();
+			// CurrentDataRow is -1 only before the first load, and on that call the change/Esc
+			// check is skipped.
+			if (executionControl.CurrentDataRow != -1)
+			{
+			    if (AnyChanges)
+				{
+					executionControl.DisableKeys=false;
 					return false;
 				}
 			}
-			result = DataInitialize(RowNumber);
+			bool RowOK = DataInitialize(RowNumber);
+			// The row index is stored even when the load fails, so later calls take the check
+			// above.
 			executionControl.CurrentDataRow = RowNumber;
-			if(result) {
+			if (RowOK)
+			{
+				// Dirty flags are cleared after loading on both paths, so values loaded from a row
+				// never count as changes.
 				ResetDirty();
-				executionControl.DisableKeys = false;
-				return true;
-			} else {
-				ResetDirty();
-				executionControl.DisableKeys = false;
-				return false;
+				executionControl.DisableKeys=false;
+                return true;
 			}
-		
+			ResetDirty();
+			executionControl.DisableKeys=false;
+            return false;
 		}
-		
-		private bool DataInitialize(int RowNumber) {
-			// Outside create mode this reads stored row RowNumber and returns false past the last
-			// row, which ends the loop. In create mode there is nothing to read, so the row is
-			// blanked instead.
-			if(!(executionControl.IsCreateMode)) {
-				tableRejZapWspolnicyZakupu.ResetIdentity();
-				if((DataSourcetableRejZapWspolnicyZakupu==null)) {
-					return false;
-				}
-				if(!(DataSourcetableRejZapWspolnicyZakupu.HasRow(RowNumber))) {
-					return false;
-				}
-				System.Data.DataRowView readRow = DataSourcetableRejZapWspolnicyZakupu.ReadRow(RowNumber);
-				tableRejZapWspolnicyZakupu.ReadIdentity(readRow);
-				tableRejZapWspolnicyZakupu.ReadRokZap(readRow);
-				tableRejZapWspolnicyZakupu.ReadNrZap(readRow);
-				tableRejZapWspolnicyZakupu.ReadWSP_DataAkceptacji(readRow);
-			} else {
-				// A blank acceptance date here means RowInitialize will clear the all-accepted
-				// flag for this row.
-				tableRejZapWspolnicyZakupu.ResetIdentity();
-				tableRejZapWspolnicyZakupu.RokZap.Rok = 0;
-				tableRejZapWspolnicyZakupu.NrZap = 0;
-				tableRejZapWspolnicyZakupu.WSP_DataAkceptacji.Data_string = "";
+
+		// Initalize the data from query.
+		private bool DataInitialize(int RowNumber)
+		{
+			    return true;
+		}
+
+		// Process procedure keys.
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
+                    if (TaskLiczKwotaCalkowita != null)
+                    {
+                        TaskLiczKwotaCalkowita.ProcessKeys(sendKeyBack);
+                    }
+                    if (TaskSet != null)
+                    {
+                        TaskSet.ProcessKeys(sendKeyBack);
+                    }
+                    return false;
+		}
+	}
+
+	// LiczKwotaCalkowita.
+	public class LiczKwotaCalkowita
+	{
+		public KMPRuntime.Flow.ExecutionControl executionControl;
+		public KMPRuntime.Lang.FieldStack reflect;
+
+		[ParentProgram(false, true)]
+		public RejZapWspolnicy_PROC parent;
+
+        public KMPRuntime.Database.DataEngine DataSourcetableRejestr_zapotrzebowan;
+		public Zapotrz.Model.TableRejestr_zapotrzebowan tableRejestr_zapotrzebowan = new Zapotrz.Model.TableRejestr_zapotrzebowan();
+
+		// Consructor.
+		public LiczKwotaCalkowita()
+		{
+			RegisterFields();
+		}
+		public LiczKwotaCalkowita(RejZapWspolnicy_PROC parentControl)
+		{
+			parent = parentControl;
+			RegisterFields();
+		}
+
+		// Register fields.
+		private void RegisterFields()
+		{
+			// Register datafields.
+			reflect = new KMPRuntime.Lang.FieldStack(this, false);
+			tableRejestr_zapotrzebowan.RegisterRok(reflect);
+			tableRejestr_zapotrzebowan.RegisterNrZap(reflect);
+			tableRejestr_zapotrzebowan.RegisterIlosc(reflect);
+			tableRejestr_zapotrzebowan.RegisterCena(reflect);
+		}
+
+		// Reset dirty flags.
+		private void ResetDirty()
+		{
+			tableRejestr_zapotrzebowan.ResetDirty();
+		}
+
+		// Provider class.
+		public static LiczKwotaCalkowita Provide(RejZapWspolnicy_PROC parentControl)
+		{
+			return new LiczKwotaCalkowita(parentControl);
+		}
+
+		// Instant initializer.
+		private void TaskInitialize()
+		{
+				    // The total starts at zero on every run, so reruns do not pile up earlier
+				    // sums.
+				    parent.v_KwotaCalkowitaZap.Obroty = 0;
+		}
+
+		// Line instant initializer.
+		private void RowInitialize()
+		{
+				    // Each line adds quantity times price. For example, lines 2 × 10.50 and 3 ×
+				    // 4.00 give 21.00 + 12.00 = 33.00.
+				    parent.v_KwotaCalkowitaZap.Obroty = parent.v_KwotaCalkowitaZap.Obroty + tableRejestr_zapotrzebowan.Ilosc * tableRejestr_zapotrzebowan.Cena.wartosc;
+		}
+
+		// Init database.
+		private void InitDatabase()
+		{
+			executionControl.RestoreCurrentMode();
+            // LpZap is fetched but never read in DataInitialize.
+            tableRejestr_zapotrzebowan.SetFields("Rok,NrZap,Ilosc,Cena,LpZap");
+            tableRejestr_zapotrzebowan.CreateTable();
+			// Only the Min parameters are used in the filter, so the rows must match the exact
+			// year and requisition number.
+			tableRejestr_zapotrzebowan.SetWhereFilter("(Rok = @RokMin) AND (NrZap = @NrZapMin)");
+			// A custom sort wins over the table's first key.
+			tableRejestr_zapotrzebowan.SetOrder((executionControl.IsCustomSort) ? executionControl.CustomSort : tableRejestr_zapotrzebowan.GetKey(1, true));
+			DataSourcetableRejestr_zapotrzebowan = tableRejestr_zapotrzebowan.GetSource();
+			// If no source is returned, no parameters are added. DataInitialize then returns false
+			// and the sum stays 0.
+			if (DataSourcetableRejestr_zapotrzebowan != null)
+			{
+				// The year and number are read from the parent when the query is built, so they
+				// must be set before Run.
+				DataSourcetableRejestr_zapotrzebowan.AddQuery("RokMin", tableRejestr_zapotrzebowan.PrepareRok((decimal)parent.P_RokZap.Rok));
+				DataSourcetableRejestr_zapotrzebowan.AddQuery("RokMax", tableRejestr_zapotrzebowan.PrepareRok((decimal)parent.P_RokZap.Rok));
+				DataSourcetableRejestr_zapotrzebowan.AddQuery("NrZapMin", tableRejestr_zapotrzebowan.PrepareNrZap(parent.P_NrZap));
+				DataSourcetableRejestr_zapotrzebowan.AddQuery("NrZapMax", tableRejestr_zapotrzebowan.PrepareNrZap(parent.P_NrZap));
+				DataSourcetableRejestr_zapotrzebowan.InitSource();
 			}
+		}
+
+		// Create the runtime application.
+		public virtual void Run()
+		{
+			executionControl = new KMPRuntime.Flow.ExecutionControl('Q', true, true, true, true);
+			KMPRuntime.Flow.FormStack.Stack.Add(executionControl);
+			this.TaskInitialize();
+			// The total is zeroed in TaskInitialize before the query is built and rows are summed.
+			InitDatabase();
+			for (int rowNumber=0; RowLoadData(rowNumber); rowNumber++)
+			{
+				RowInitialize();
+				// In create, update or delete mode the row is also written back after being added
+				// to the total.
+				if (executionControl.IsCreateMode) tableRejestr_zapotrzebowan.Insert();
+				if (executionControl.IsUpdateMode) tableRejestr_zapotrzebowan.Update();
+				if (executionControl.IsDeleteMode) tableRejestr_zapotrzebowan.Delete();
+				executionControl.ApplicationEvents();
+			}
+			this.Terminate();
+			KMPRuntime.Flow.FormStack.Stack.Remove(executionControl);
+		}
+
+		// Instant terminator.
+		public virtual void Terminate()
+		{
+			CloseForm();
+			DataSourcetableRejestr_zapotrzebowan = null;
+			tableRejestr_zapotrzebowan.ResetIdentity();
+		}
+
+		// Close the window.
+		public virtual void CloseForm()
+		{
+		}
+
+		// Load next line.
+		public virtual bool RowLoadData(int RowNumber)
+		{
+			executionControl.DisableKeys=true;
+			// The row is read before the Esc check, but if Esc is pressed, the function returns
+			// false and the row is not counted.
+			bool RowOK = DataInitialize(RowNumber);
+			executionControl.CurrentDataRow = RowNumber;
+			bool AnyChanges = false;
+			// Pressing Esc stops the summing early, which leaves a partial total.
+			if (KMPRuntime.Lang.Keyboard.PoolEscKey()) AnyChanges = true;
+			if (RowOK && !AnyChanges)
+			{
+				ResetDirty();
+				executionControl.DisableKeys=false;
+                return true;
+			}
+			ResetDirty();
+			executionControl.DisableKeys=false;
+            return false;
+		}
+
+		// Initalize the data from query.
+		private bool DataInitialize(int RowNumber)
+		{
+            // Outside create mode, rows come from the query. Out-of-range indexes and a missing
+            // source end the loop.
+            if (executionControl.IsCreateMode == false)
+            {
+                tableRejestr_zapotrzebowan.ResetIdentity();
+                if (DataSourcetableRejestr_zapotrzebowan == null) return false;
+                if (!DataSourcetableRejestr_zapotrzebowan.HasRow(RowNumber)) return false;
+                DataRowView reader = DataSourcetableRejestr_zapotrzebowan.ReadRow(RowNumber);
+                tableRejestr_zapotrzebowan.ReadIdentity(reader);
+                tableRejestr_zapotrzebowan.ReadRok(reader);
+                tableRejestr_zapotrzebowan.ReadNrZap(reader);
+                tableRejestr_zapotrzebowan.ReadIlosc(reader);
+                tableRejestr_zapotrzebowan.ReadCena(reader);
+            }
+            else
+            {
+                // In create mode, no rows are read and the loop does not end here: each pass adds
+                // 0 × 0, so only Esc stops it.
+                tableRejestr_zapotrzebowan.ResetIdentity();
+                tableRejestr_zapotrzebowan.Rok = 0;
+                tableRejestr_zapotrzebowan.NrZap = 0;
+                tableRejestr_zapotrzebowan.Ilosc = 0;
+                tableRejestr_zapotrzebowan.Cena.wartosc = 0;
+            }
 			return true;
 		}
-		
-		public virtual bool ProcessKeys(bool sendKeyBack) {
+
+		// Process procedure keys.
+		public virtual bool ProcessKeys(bool sendKeyBack)
+		{
 			return false;
 		}
 	}
