@@ -1,675 +1,1490 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
-using KMPRuntime;
-using KMPRuntime.Data;
 using KMPRuntime.Flow;
+using KMPRuntime.Lang;
 using KMPRuntime.UI;
-using System.Windows.Forms.VisualStyles;
 
 namespace Zapotrz.iBrows_1_91
 {
-    public partial class Browse_Sciezki_SCDIRTableRow : UserControl
-    {
-        /// <summary>
-        /// Runs after focus has left the Opis_4 field. The value goes to the current record only
-        /// when binding is on, the field is enabled and not read-only, and the user changed it. A
-        /// field that was only tabbed through, or filled by code, leaves the record untouched. The
-        /// flow step below runs in every case, so workflow logic sees each exit from the field, not
-        /// only exits after edits.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_4_Validated(object sender, EventArgs e)
-        {
-            // All four conditions must hold. Dropping IsUserModified would write the displayed
-            // text back on every exit, so a value the record got elsewhere could be overwritten by
-            // what the field still shows. Dropping BindControls would push values while binding is
-            // switched off.
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_4.Enabled && !EdittableSciezki_SCDIR_Opis_4.ReadOnly
-                && EdittableSciezki_SCDIR_Opis_4.IsUserModified)
-            {
-                // The text is stored as is. An empty field stores an empty string, not null.
-                parentTask.tableSciezki_SCDIR.Opis_4 = EdittableSciezki_SCDIR_Opis_4.Text;
-            }
+	// The rest of the row, which no file holds (its files hold only its editors' handlers): its editors as its
+	// browse Browse_Sciezki_SCDIR names them, laid out and bound as the twins' rows (Browse_MELVONIA_FenterenTableRow) are.
+	public partial class Browse_Sciezki_SCDIRTableRow : UserControl
+	{
+		public int RowNumber;
+		private Browse_Sciezki_SCDIRTable parentTable;
+		public virtual Browse_Sciezki_SCDIRTable Table
+		{
+			get { return parentTable; }
+			set { parentTable = value; }
+		}
+		private Browse_Sciezki_SCDIR parentTask
+		{
+			get { return Table.parentTask; }
+		}
 
-            // PreviousControl is set before ExecuteFlow is called, so the flow can tell which
-            // field was just left. Moving this line below the call would hand the flow the wrong
-            // origin.
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_4;
-            // ActiveControl is this row's active control at the moment Validated runs. That is
-            // where focus has gone, not the field being left. It is recorded as the current
-            // control before the flow runs, so the flow sees the same focus target it is passed
-            // below.
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            // The flow gets the owning task as its root, the field just left as the source, and
-            // the new focus target. Keep the arguments in this order.
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Runs when focus enters the Rok_4 field. CurrentControl is set before HasControlChanged
-        /// is asked, so the check judges the field just entered. Swapping the two lines would make
-        /// the check look at the previous current control.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_4_Rok_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                // The status message is cleared only when HasControlChanged reports a change. If
-                // it reports no change, any message shown stays on screen, so a message raised by
-                // the flow when leaving one field can remain visible.
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Same rule as the other Validated handlers, for a numeric year field. Its value is
-        /// written into the Rok member of Rok_4 rather than onto the record directly.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_4_Rok_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_4_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_4_Rok.ReadOnly
-				&& EdittableSciezki_SCDIR_Rok_4_Rok.IsUserModified)
+		public TextEditor EdittableSciezki_SCDIR_Naza_programu;
+		public TextEditor EdittableSciezki_SCDIR_Nazwa_Logiczna;
+		public TextEditor EdittableSciezki_SCDIR_SC_biezacy;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_B_Rok;
+		public TextEditor EdittableSciezki_SCDIR_SC_nastepny;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_N_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A1;
+		public TextEditor EdittableSciezki_SCDIR_Opis_1;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_1_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A2;
+		public TextEditor EdittableSciezki_SCDIR_Opis_2;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_2_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A3;
+		public TextEditor EdittableSciezki_SCDIR_Opis_3;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_3_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A4;
+		public TextEditor EdittableSciezki_SCDIR_Opis_4;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_4_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A5;
+		public TextEditor EdittableSciezki_SCDIR_Opis_5;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_5_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A6;
+		public TextEditor EdittableSciezki_SCDIR_Opis_6;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_6_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A7;
+		public TextEditor EdittableSciezki_SCDIR_Opis_7;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_7_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A8;
+		public TextEditor EdittableSciezki_SCDIR_Opis_8;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_8_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A9;
+		public TextEditor EdittableSciezki_SCDIR_Opis_9;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_9_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A10;
+		public TextEditor EdittableSciezki_SCDIR_Opis_10;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_10_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A11;
+		public TextEditor EdittableSciezki_SCDIR_Opis_11;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_11_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A12;
+		public TextEditor EdittableSciezki_SCDIR_Opis_12;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_12_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A13;
+		public TextEditor EdittableSciezki_SCDIR_Opis_13;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_13_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A14;
+		public TextEditor EdittableSciezki_SCDIR_Opis_14;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_14_Rok;
+		public TextEditor EdittableSciezki_SCDIR_Sc_A15;
+		public TextEditor EdittableSciezki_SCDIR_Opis_15;
+		public NumberEditor EdittableSciezki_SCDIR_Rok_15_Rok;
+		private Label borderLabelTop;
+		private Label borderLabelBottom;
+
+		public Browse_Sciezki_SCDIRTableRow()
+		{
+			InitializeComponent();
+		}
+
+		private void InitializeComponent()
+		{
+			this.EdittableSciezki_SCDIR_Naza_programu = new TextEditor();
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna = new TextEditor();
+			this.EdittableSciezki_SCDIR_SC_biezacy = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_B_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_SC_nastepny = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_N_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A1 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_1 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_1_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A2 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_2 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_2_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A3 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_3 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_3_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A4 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_4 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_4_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A5 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_5 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_5_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A6 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_6 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_6_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A7 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_7 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_7_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A8 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_8 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_8_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A9 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_9 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_9_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A10 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_10 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_10_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A11 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_11 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_11_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A12 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_12 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_12_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A13 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_13 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_13_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A14 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_14 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_14_Rok = new NumberEditor();
+			this.EdittableSciezki_SCDIR_Sc_A15 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Opis_15 = new TextEditor();
+			this.EdittableSciezki_SCDIR_Rok_15_Rok = new NumberEditor();
+			this.borderLabelTop = new Label();
+			this.borderLabelBottom = new Label();
+			this.SuspendLayout();
+			this.EdittableSciezki_SCDIR_Naza_programu.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Naza_programu.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Naza_programu.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Naza_programu.Location = new Point(3, 3);
+			this.EdittableSciezki_SCDIR_Naza_programu.Mask = "UUUUUUUUUU";
+			this.EdittableSciezki_SCDIR_Naza_programu.Name = "EdittableSciezki_SCDIR_Naza_programu";
+			this.EdittableSciezki_SCDIR_Naza_programu.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Naza_programu.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Naza_programu.TabIndex = 1;
+			this.EdittableSciezki_SCDIR_Naza_programu.TabStop = true;
+			this.EdittableSciezki_SCDIR_Naza_programu.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Naza_programu_Enter);
+			this.EdittableSciezki_SCDIR_Naza_programu.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Naza_programu_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Naza_programu);
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Location = new Point(88, 3);
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Mask = "XXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Name = "EdittableSciezki_SCDIR_Nazwa_Logiczna";
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Size = new Size(111, 13);
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.TabIndex = 2;
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.TabStop = true;
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Nazwa_Logiczna_Enter);
+			this.EdittableSciezki_SCDIR_Nazwa_Logiczna.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Nazwa_Logiczna_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Nazwa_Logiczna);
+			this.EdittableSciezki_SCDIR_SC_biezacy.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_SC_biezacy.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_SC_biezacy.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_SC_biezacy.Location = new Point(208, 3);
+			this.EdittableSciezki_SCDIR_SC_biezacy.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_SC_biezacy.Name = "EdittableSciezki_SCDIR_SC_biezacy";
+			this.EdittableSciezki_SCDIR_SC_biezacy.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_SC_biezacy.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_SC_biezacy.TabIndex = 3;
+			this.EdittableSciezki_SCDIR_SC_biezacy.TabStop = true;
+			this.EdittableSciezki_SCDIR_SC_biezacy.Enter += new EventHandler(this.EdittableSciezki_SCDIR_SC_biezacy_Enter);
+			this.EdittableSciezki_SCDIR_SC_biezacy.Validated += new EventHandler(this.EdittableSciezki_SCDIR_SC_biezacy_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_SC_biezacy);
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.Location = new Point(517, 3);
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.Name = "EdittableSciezki_SCDIR_Rok_B_Rok";
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.TabIndex = 4;
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_B_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_B_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_B_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_B_Rok);
+			this.EdittableSciezki_SCDIR_SC_nastepny.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_SC_nastepny.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_SC_nastepny.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_SC_nastepny.Location = new Point(602, 3);
+			this.EdittableSciezki_SCDIR_SC_nastepny.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_SC_nastepny.Name = "EdittableSciezki_SCDIR_SC_nastepny";
+			this.EdittableSciezki_SCDIR_SC_nastepny.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_SC_nastepny.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_SC_nastepny.TabIndex = 5;
+			this.EdittableSciezki_SCDIR_SC_nastepny.TabStop = true;
+			this.EdittableSciezki_SCDIR_SC_nastepny.Enter += new EventHandler(this.EdittableSciezki_SCDIR_SC_nastepny_Enter);
+			this.EdittableSciezki_SCDIR_SC_nastepny.Validated += new EventHandler(this.EdittableSciezki_SCDIR_SC_nastepny_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_SC_nastepny);
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.Location = new Point(911, 3);
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.Name = "EdittableSciezki_SCDIR_Rok_N_Rok";
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.TabIndex = 6;
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_N_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_N_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_N_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_N_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A1.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A1.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A1.Location = new Point(996, 3);
+			this.EdittableSciezki_SCDIR_Sc_A1.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A1.Name = "EdittableSciezki_SCDIR_Sc_A1";
+			this.EdittableSciezki_SCDIR_Sc_A1.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A1.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A1.TabIndex = 7;
+			this.EdittableSciezki_SCDIR_Sc_A1.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A1.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A1_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A1.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A1_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A1);
+			this.EdittableSciezki_SCDIR_Opis_1.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_1.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_1.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_1.Location = new Point(1305, 3);
+			this.EdittableSciezki_SCDIR_Opis_1.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_1.Name = "EdittableSciezki_SCDIR_Opis_1";
+			this.EdittableSciezki_SCDIR_Opis_1.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_1.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_1.TabIndex = 8;
+			this.EdittableSciezki_SCDIR_Opis_1.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_1.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_1_Enter);
+			this.EdittableSciezki_SCDIR_Opis_1.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_1_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_1);
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.Location = new Point(1565, 3);
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.Name = "EdittableSciezki_SCDIR_Rok_1_Rok";
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.TabIndex = 9;
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_1_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_1_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_1_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_1_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A2.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A2.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A2.Location = new Point(1650, 3);
+			this.EdittableSciezki_SCDIR_Sc_A2.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A2.Name = "EdittableSciezki_SCDIR_Sc_A2";
+			this.EdittableSciezki_SCDIR_Sc_A2.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A2.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A2.TabIndex = 10;
+			this.EdittableSciezki_SCDIR_Sc_A2.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A2.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A2_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A2.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A2_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A2);
+			this.EdittableSciezki_SCDIR_Opis_2.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_2.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_2.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_2.Location = new Point(1959, 3);
+			this.EdittableSciezki_SCDIR_Opis_2.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_2.Name = "EdittableSciezki_SCDIR_Opis_2";
+			this.EdittableSciezki_SCDIR_Opis_2.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_2.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_2.TabIndex = 11;
+			this.EdittableSciezki_SCDIR_Opis_2.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_2.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_2_Enter);
+			this.EdittableSciezki_SCDIR_Opis_2.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_2_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_2);
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.Location = new Point(2219, 3);
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.Name = "EdittableSciezki_SCDIR_Rok_2_Rok";
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.TabIndex = 12;
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_2_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_2_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_2_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_2_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A3.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A3.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A3.Location = new Point(2304, 3);
+			this.EdittableSciezki_SCDIR_Sc_A3.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A3.Name = "EdittableSciezki_SCDIR_Sc_A3";
+			this.EdittableSciezki_SCDIR_Sc_A3.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A3.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A3.TabIndex = 13;
+			this.EdittableSciezki_SCDIR_Sc_A3.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A3.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A3_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A3.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A3_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A3);
+			this.EdittableSciezki_SCDIR_Opis_3.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_3.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_3.Location = new Point(2613, 3);
+			this.EdittableSciezki_SCDIR_Opis_3.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_3.Name = "EdittableSciezki_SCDIR_Opis_3";
+			this.EdittableSciezki_SCDIR_Opis_3.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_3.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_3.TabIndex = 14;
+			this.EdittableSciezki_SCDIR_Opis_3.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_3.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_3_Enter);
+			this.EdittableSciezki_SCDIR_Opis_3.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_3_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_3);
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.Location = new Point(2873, 3);
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.Name = "EdittableSciezki_SCDIR_Rok_3_Rok";
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.TabIndex = 15;
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_3_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_3_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_3_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_3_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A4.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A4.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A4.Location = new Point(2958, 3);
+			this.EdittableSciezki_SCDIR_Sc_A4.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A4.Name = "EdittableSciezki_SCDIR_Sc_A4";
+			this.EdittableSciezki_SCDIR_Sc_A4.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A4.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A4.TabIndex = 16;
+			this.EdittableSciezki_SCDIR_Sc_A4.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A4.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A4_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A4.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A4_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A4);
+			this.EdittableSciezki_SCDIR_Opis_4.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_4.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_4.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_4.Location = new Point(3267, 3);
+			this.EdittableSciezki_SCDIR_Opis_4.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_4.Name = "EdittableSciezki_SCDIR_Opis_4";
+			this.EdittableSciezki_SCDIR_Opis_4.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_4.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_4.TabIndex = 17;
+			this.EdittableSciezki_SCDIR_Opis_4.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_4.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_4_Enter);
+			this.EdittableSciezki_SCDIR_Opis_4.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_4_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_4);
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.Location = new Point(3527, 3);
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.Name = "EdittableSciezki_SCDIR_Rok_4_Rok";
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.TabIndex = 18;
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_4_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_4_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_4_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_4_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A5.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A5.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A5.Location = new Point(3612, 3);
+			this.EdittableSciezki_SCDIR_Sc_A5.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A5.Name = "EdittableSciezki_SCDIR_Sc_A5";
+			this.EdittableSciezki_SCDIR_Sc_A5.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A5.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A5.TabIndex = 19;
+			this.EdittableSciezki_SCDIR_Sc_A5.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A5.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A5_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A5.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A5_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A5);
+			this.EdittableSciezki_SCDIR_Opis_5.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_5.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_5.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_5.Location = new Point(3921, 3);
+			this.EdittableSciezki_SCDIR_Opis_5.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_5.Name = "EdittableSciezki_SCDIR_Opis_5";
+			this.EdittableSciezki_SCDIR_Opis_5.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_5.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_5.TabIndex = 20;
+			this.EdittableSciezki_SCDIR_Opis_5.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_5.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_5_Enter);
+			this.EdittableSciezki_SCDIR_Opis_5.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_5_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_5);
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.Location = new Point(4181, 3);
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.Name = "EdittableSciezki_SCDIR_Rok_5_Rok";
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.TabIndex = 21;
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_5_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_5_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_5_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_5_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A6.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A6.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A6.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A6.Location = new Point(4266, 3);
+			this.EdittableSciezki_SCDIR_Sc_A6.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A6.Name = "EdittableSciezki_SCDIR_Sc_A6";
+			this.EdittableSciezki_SCDIR_Sc_A6.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A6.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A6.TabIndex = 22;
+			this.EdittableSciezki_SCDIR_Sc_A6.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A6.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A6_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A6.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A6_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A6);
+			this.EdittableSciezki_SCDIR_Opis_6.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_6.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_6.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_6.Location = new Point(4575, 3);
+			this.EdittableSciezki_SCDIR_Opis_6.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_6.Name = "EdittableSciezki_SCDIR_Opis_6";
+			this.EdittableSciezki_SCDIR_Opis_6.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_6.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_6.TabIndex = 23;
+			this.EdittableSciezki_SCDIR_Opis_6.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_6.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_6_Enter);
+			this.EdittableSciezki_SCDIR_Opis_6.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_6_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_6);
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.Location = new Point(4835, 3);
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.Name = "EdittableSciezki_SCDIR_Rok_6_Rok";
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.TabIndex = 24;
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_6_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_6_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_6_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_6_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A7.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A7.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A7.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A7.Location = new Point(4920, 3);
+			this.EdittableSciezki_SCDIR_Sc_A7.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A7.Name = "EdittableSciezki_SCDIR_Sc_A7";
+			this.EdittableSciezki_SCDIR_Sc_A7.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A7.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A7.TabIndex = 25;
+			this.EdittableSciezki_SCDIR_Sc_A7.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A7.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A7_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A7.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A7_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A7);
+			this.EdittableSciezki_SCDIR_Opis_7.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_7.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_7.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_7.Location = new Point(5229, 3);
+			this.EdittableSciezki_SCDIR_Opis_7.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_7.Name = "EdittableSciezki_SCDIR_Opis_7";
+			this.EdittableSciezki_SCDIR_Opis_7.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_7.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_7.TabIndex = 26;
+			this.EdittableSciezki_SCDIR_Opis_7.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_7.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_7_Enter);
+			this.EdittableSciezki_SCDIR_Opis_7.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_7_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_7);
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.Location = new Point(5489, 3);
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.Name = "EdittableSciezki_SCDIR_Rok_7_Rok";
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.TabIndex = 27;
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_7_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_7_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_7_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_7_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A8.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A8.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A8.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A8.Location = new Point(5574, 3);
+			this.EdittableSciezki_SCDIR_Sc_A8.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A8.Name = "EdittableSciezki_SCDIR_Sc_A8";
+			this.EdittableSciezki_SCDIR_Sc_A8.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A8.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A8.TabIndex = 28;
+			this.EdittableSciezki_SCDIR_Sc_A8.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A8.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A8_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A8.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A8_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A8);
+			this.EdittableSciezki_SCDIR_Opis_8.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_8.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_8.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_8.Location = new Point(5883, 3);
+			this.EdittableSciezki_SCDIR_Opis_8.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_8.Name = "EdittableSciezki_SCDIR_Opis_8";
+			this.EdittableSciezki_SCDIR_Opis_8.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_8.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_8.TabIndex = 29;
+			this.EdittableSciezki_SCDIR_Opis_8.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_8.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_8_Enter);
+			this.EdittableSciezki_SCDIR_Opis_8.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_8_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_8);
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.Location = new Point(6143, 3);
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.Name = "EdittableSciezki_SCDIR_Rok_8_Rok";
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.TabIndex = 30;
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_8_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_8_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_8_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_8_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A9.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A9.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A9.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A9.Location = new Point(6228, 3);
+			this.EdittableSciezki_SCDIR_Sc_A9.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A9.Name = "EdittableSciezki_SCDIR_Sc_A9";
+			this.EdittableSciezki_SCDIR_Sc_A9.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A9.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A9.TabIndex = 31;
+			this.EdittableSciezki_SCDIR_Sc_A9.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A9.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A9_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A9.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A9_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A9);
+			this.EdittableSciezki_SCDIR_Opis_9.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_9.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_9.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_9.Location = new Point(6537, 3);
+			this.EdittableSciezki_SCDIR_Opis_9.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_9.Name = "EdittableSciezki_SCDIR_Opis_9";
+			this.EdittableSciezki_SCDIR_Opis_9.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_9.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_9.TabIndex = 32;
+			this.EdittableSciezki_SCDIR_Opis_9.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_9.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_9_Enter);
+			this.EdittableSciezki_SCDIR_Opis_9.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_9_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_9);
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.Location = new Point(6797, 3);
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.Name = "EdittableSciezki_SCDIR_Rok_9_Rok";
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.TabIndex = 33;
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_9_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_9_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_9_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_9_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A10.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A10.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A10.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A10.Location = new Point(6882, 3);
+			this.EdittableSciezki_SCDIR_Sc_A10.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A10.Name = "EdittableSciezki_SCDIR_Sc_A10";
+			this.EdittableSciezki_SCDIR_Sc_A10.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A10.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A10.TabIndex = 34;
+			this.EdittableSciezki_SCDIR_Sc_A10.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A10.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A10_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A10.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A10_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A10);
+			this.EdittableSciezki_SCDIR_Opis_10.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_10.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_10.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_10.Location = new Point(7191, 3);
+			this.EdittableSciezki_SCDIR_Opis_10.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_10.Name = "EdittableSciezki_SCDIR_Opis_10";
+			this.EdittableSciezki_SCDIR_Opis_10.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_10.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_10.TabIndex = 35;
+			this.EdittableSciezki_SCDIR_Opis_10.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_10.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_10_Enter);
+			this.EdittableSciezki_SCDIR_Opis_10.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_10_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_10);
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.Location = new Point(7451, 3);
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.Name = "EdittableSciezki_SCDIR_Rok_10_Rok";
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.TabIndex = 36;
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_10_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_10_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_10_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_10_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A11.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A11.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A11.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A11.Location = new Point(7536, 3);
+			this.EdittableSciezki_SCDIR_Sc_A11.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A11.Name = "EdittableSciezki_SCDIR_Sc_A11";
+			this.EdittableSciezki_SCDIR_Sc_A11.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A11.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A11.TabIndex = 37;
+			this.EdittableSciezki_SCDIR_Sc_A11.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A11.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A11_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A11.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A11_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A11);
+			this.EdittableSciezki_SCDIR_Opis_11.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_11.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_11.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_11.Location = new Point(7845, 3);
+			this.EdittableSciezki_SCDIR_Opis_11.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_11.Name = "EdittableSciezki_SCDIR_Opis_11";
+			this.EdittableSciezki_SCDIR_Opis_11.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_11.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_11.TabIndex = 38;
+			this.EdittableSciezki_SCDIR_Opis_11.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_11.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_11_Enter);
+			this.EdittableSciezki_SCDIR_Opis_11.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_11_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_11);
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.Location = new Point(8105, 3);
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.Name = "EdittableSciezki_SCDIR_Rok_11_Rok";
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.TabIndex = 39;
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_11_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_11_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_11_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_11_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A12.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A12.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A12.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A12.Location = new Point(8190, 3);
+			this.EdittableSciezki_SCDIR_Sc_A12.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A12.Name = "EdittableSciezki_SCDIR_Sc_A12";
+			this.EdittableSciezki_SCDIR_Sc_A12.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A12.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A12.TabIndex = 40;
+			this.EdittableSciezki_SCDIR_Sc_A12.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A12.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A12_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A12.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A12_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A12);
+			this.EdittableSciezki_SCDIR_Opis_12.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_12.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_12.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_12.Location = new Point(8499, 3);
+			this.EdittableSciezki_SCDIR_Opis_12.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_12.Name = "EdittableSciezki_SCDIR_Opis_12";
+			this.EdittableSciezki_SCDIR_Opis_12.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_12.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_12.TabIndex = 41;
+			this.EdittableSciezki_SCDIR_Opis_12.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_12.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_12_Enter);
+			this.EdittableSciezki_SCDIR_Opis_12.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_12_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_12);
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.Location = new Point(8759, 3);
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.Name = "EdittableSciezki_SCDIR_Rok_12_Rok";
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.TabIndex = 42;
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_12_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_12_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_12_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_12_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A13.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A13.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A13.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A13.Location = new Point(8844, 3);
+			this.EdittableSciezki_SCDIR_Sc_A13.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A13.Name = "EdittableSciezki_SCDIR_Sc_A13";
+			this.EdittableSciezki_SCDIR_Sc_A13.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A13.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A13.TabIndex = 43;
+			this.EdittableSciezki_SCDIR_Sc_A13.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A13.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A13_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A13.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A13_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A13);
+			this.EdittableSciezki_SCDIR_Opis_13.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_13.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_13.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_13.Location = new Point(9153, 3);
+			this.EdittableSciezki_SCDIR_Opis_13.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_13.Name = "EdittableSciezki_SCDIR_Opis_13";
+			this.EdittableSciezki_SCDIR_Opis_13.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_13.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_13.TabIndex = 44;
+			this.EdittableSciezki_SCDIR_Opis_13.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_13.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_13_Enter);
+			this.EdittableSciezki_SCDIR_Opis_13.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_13_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_13);
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.Location = new Point(9413, 3);
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.Name = "EdittableSciezki_SCDIR_Rok_13_Rok";
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.TabIndex = 45;
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_13_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_13_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_13_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_13_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A14.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A14.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A14.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A14.Location = new Point(9498, 3);
+			this.EdittableSciezki_SCDIR_Sc_A14.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A14.Name = "EdittableSciezki_SCDIR_Sc_A14";
+			this.EdittableSciezki_SCDIR_Sc_A14.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A14.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A14.TabIndex = 46;
+			this.EdittableSciezki_SCDIR_Sc_A14.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A14.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A14_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A14.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A14_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A14);
+			this.EdittableSciezki_SCDIR_Opis_14.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_14.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_14.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_14.Location = new Point(9807, 3);
+			this.EdittableSciezki_SCDIR_Opis_14.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_14.Name = "EdittableSciezki_SCDIR_Opis_14";
+			this.EdittableSciezki_SCDIR_Opis_14.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_14.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_14.TabIndex = 47;
+			this.EdittableSciezki_SCDIR_Opis_14.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_14.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_14_Enter);
+			this.EdittableSciezki_SCDIR_Opis_14.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_14_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_14);
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.Location = new Point(10067, 3);
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.Name = "EdittableSciezki_SCDIR_Rok_14_Rok";
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.TabIndex = 48;
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_14_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_14_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_14_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_14_Rok);
+			this.EdittableSciezki_SCDIR_Sc_A15.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Sc_A15.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Sc_A15.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Sc_A15.Location = new Point(10152, 3);
+			this.EdittableSciezki_SCDIR_Sc_A15.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Sc_A15.Name = "EdittableSciezki_SCDIR_Sc_A15";
+			this.EdittableSciezki_SCDIR_Sc_A15.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Sc_A15.Size = new Size(300, 13);
+			this.EdittableSciezki_SCDIR_Sc_A15.TabIndex = 49;
+			this.EdittableSciezki_SCDIR_Sc_A15.TabStop = true;
+			this.EdittableSciezki_SCDIR_Sc_A15.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A15_Enter);
+			this.EdittableSciezki_SCDIR_Sc_A15.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Sc_A15_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Sc_A15);
+			this.EdittableSciezki_SCDIR_Opis_15.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Opis_15.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Opis_15.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Opis_15.Location = new Point(10461, 3);
+			this.EdittableSciezki_SCDIR_Opis_15.Mask = "XXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXXX";
+			this.EdittableSciezki_SCDIR_Opis_15.Name = "EdittableSciezki_SCDIR_Opis_15";
+			this.EdittableSciezki_SCDIR_Opis_15.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Opis_15.Size = new Size(251, 13);
+			this.EdittableSciezki_SCDIR_Opis_15.TabIndex = 50;
+			this.EdittableSciezki_SCDIR_Opis_15.TabStop = true;
+			this.EdittableSciezki_SCDIR_Opis_15.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Opis_15_Enter);
+			this.EdittableSciezki_SCDIR_Opis_15.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Opis_15_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Opis_15);
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.BackColor = SystemColors.ButtonFace;
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.Border3DStyle = Border3DStyle.Flat;
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 177);
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.Location = new Point(10721, 3);
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.Name = "EdittableSciezki_SCDIR_Rok_15_Rok";
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.ReadOnly = true;
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.Size = new Size(76, 13);
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.TabIndex = 51;
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.TabStop = true;
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.Enter += new EventHandler(this.EdittableSciezki_SCDIR_Rok_15_Rok_Enter);
+			this.EdittableSciezki_SCDIR_Rok_15_Rok.Validated += new EventHandler(this.EdittableSciezki_SCDIR_Rok_15_Rok_Validated);
+			this.Controls.Add(this.EdittableSciezki_SCDIR_Rok_15_Rok);
+			this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabelTop.Location = new Point(0, 0);
+			this.borderLabelTop.Size = new Size(10806, 2);
+			this.borderLabelTop.Click += new EventHandler(this.borderLabel_Click);
+			this.Controls.Add(this.borderLabelTop);
+			this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
+			this.borderLabelBottom.Location = new Point(0, 18);
+			this.borderLabelBottom.Size = new Size(10806, 2);
+			this.borderLabelBottom.Click += new EventHandler(this.borderLabel_Click);
+			this.Controls.Add(this.borderLabelBottom);
+			this.Name = "Browse_Sciezki_SCDIRTableRow";
+			this.Size = new Size(10806, 20);
+			this.Enter += new EventHandler(this.Browse_Sciezki_SCDIRTableRow_Enter);
+			this.ResumeLayout(false);
+		}
+
+		private void Browse_Sciezki_SCDIRTableRow_Enter(object sender, EventArgs e)
+		{
+			if (!Table.dbInit && parentTask.ContainsFocus)
 			{
-                // The value is converted with an explicit int cast before it is stored. Whatever
-                // range or rounding the field applies happens before this point. The cast itself
-                // does not check the range.
-                parentTask.tableSciezki_SCDIR.Rok_4.Rok = (int) EdittableSciezki_SCDIR_Rok_4_Rok.Value;
+				Table.TaskRecordInitialize(RowNumber);
 			}
+		}
 
-            // As in every Validated handler, the field being left is recorded as previous before
-            // the flow runs.
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_4_Rok;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Sc_A5. It follows the same order as the others: set the current
-        /// control first, then ask whether it changed.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A5_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Sc_A5. The text is stored only after a user edit while binding is
-        /// on and the field is editable. The flow then runs whether or not anything was stored.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A5_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A5.Enabled && !EdittableSciezki_SCDIR_Sc_A5.ReadOnly
-                && EdittableSciezki_SCDIR_Sc_A5.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Sc_A5 = EdittableSciezki_SCDIR_Sc_A5.Text;
-            }
+		private void borderLabel_Click(object sender, EventArgs e)
+		{
+			Runtime.Focus(this);
+		}
 
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A5;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Opis_5. It sets the current control, then clears the status message
-        /// only on a reported change.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_5_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Opis_5. It follows the same guard and the same
-        /// previous/current/flow order as Opis_4.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_5_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_5.Enabled && !EdittableSciezki_SCDIR_Opis_5.ReadOnly
-                && EdittableSciezki_SCDIR_Opis_5.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Opis_5 = EdittableSciezki_SCDIR_Opis_5.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_5;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for the Rok_5 year field.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_5_Rok_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for the Rok_5 year field. The cast value goes into Rok_5.Rok only
-        /// after a user edit.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_5_Rok_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_5_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_5_Rok.ReadOnly
-				&& EdittableSciezki_SCDIR_Rok_5_Rok.IsUserModified)
+		public virtual void InitializeData(int RowNumber)
+		{
+			if (Table.DataInitialize(RowNumber))
 			{
-                parentTask.tableSciezki_SCDIR.Rok_5.Rok = (int) EdittableSciezki_SCDIR_Rok_5_Rok.Value;
+				EdittableSciezki_SCDIR_Naza_programu.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Naza_programu.SetTextIfDifferent(Table.tableSciezki_SCDIR.Naza_programu);
+				EdittableSciezki_SCDIR_Nazwa_Logiczna.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Nazwa_Logiczna.SetTextIfDifferent(Table.tableSciezki_SCDIR.Nazwa_Logiczna);
+				EdittableSciezki_SCDIR_SC_biezacy.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_SC_biezacy.SetTextIfDifferent(Table.tableSciezki_SCDIR.SC_biezacy);
+				EdittableSciezki_SCDIR_Rok_B_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_B_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_B.Rok);
+				EdittableSciezki_SCDIR_SC_nastepny.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_SC_nastepny.SetTextIfDifferent(Table.tableSciezki_SCDIR.SC_nastepny);
+				EdittableSciezki_SCDIR_Rok_N_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_N_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_N.Rok);
+				EdittableSciezki_SCDIR_Sc_A1.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A1.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A1);
+				EdittableSciezki_SCDIR_Opis_1.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_1.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_1);
+				EdittableSciezki_SCDIR_Rok_1_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_1_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_1.Rok);
+				EdittableSciezki_SCDIR_Sc_A2.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A2.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A2);
+				EdittableSciezki_SCDIR_Opis_2.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_2.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_2);
+				EdittableSciezki_SCDIR_Rok_2_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_2_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_2.Rok);
+				EdittableSciezki_SCDIR_Sc_A3.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A3.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A3);
+				EdittableSciezki_SCDIR_Opis_3.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_3.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_3);
+				EdittableSciezki_SCDIR_Rok_3_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_3_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_3.Rok);
+				EdittableSciezki_SCDIR_Sc_A4.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A4.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A4);
+				EdittableSciezki_SCDIR_Opis_4.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_4.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_4);
+				EdittableSciezki_SCDIR_Rok_4_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_4_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_4.Rok);
+				EdittableSciezki_SCDIR_Sc_A5.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A5.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A5);
+				EdittableSciezki_SCDIR_Opis_5.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_5.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_5);
+				EdittableSciezki_SCDIR_Rok_5_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_5_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_5.Rok);
+				EdittableSciezki_SCDIR_Sc_A6.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A6.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A6);
+				EdittableSciezki_SCDIR_Opis_6.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_6.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_6);
+				EdittableSciezki_SCDIR_Rok_6_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_6_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_6.Rok);
+				EdittableSciezki_SCDIR_Sc_A7.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A7.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A7);
+				EdittableSciezki_SCDIR_Opis_7.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_7.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_7);
+				EdittableSciezki_SCDIR_Rok_7_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_7_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_7.Rok);
+				EdittableSciezki_SCDIR_Sc_A8.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A8.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A8);
+				EdittableSciezki_SCDIR_Opis_8.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_8.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_8);
+				EdittableSciezki_SCDIR_Rok_8_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_8_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_8.Rok);
+				EdittableSciezki_SCDIR_Sc_A9.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A9.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A9);
+				EdittableSciezki_SCDIR_Opis_9.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_9.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_9);
+				EdittableSciezki_SCDIR_Rok_9_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_9_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_9.Rok);
+				EdittableSciezki_SCDIR_Sc_A10.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A10.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A10);
+				EdittableSciezki_SCDIR_Opis_10.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_10.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_10);
+				EdittableSciezki_SCDIR_Rok_10_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_10_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_10.Rok);
+				EdittableSciezki_SCDIR_Sc_A11.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A11.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A11);
+				EdittableSciezki_SCDIR_Opis_11.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_11.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_11);
+				EdittableSciezki_SCDIR_Rok_11_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_11_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_11.Rok);
+				EdittableSciezki_SCDIR_Sc_A12.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A12.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A12);
+				EdittableSciezki_SCDIR_Opis_12.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_12.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_12);
+				EdittableSciezki_SCDIR_Rok_12_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_12_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_12.Rok);
+				EdittableSciezki_SCDIR_Sc_A13.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A13.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A13);
+				EdittableSciezki_SCDIR_Opis_13.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_13.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_13);
+				EdittableSciezki_SCDIR_Rok_13_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_13_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_13.Rok);
+				EdittableSciezki_SCDIR_Sc_A14.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A14.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A14);
+				EdittableSciezki_SCDIR_Opis_14.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_14.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_14);
+				EdittableSciezki_SCDIR_Rok_14_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_14_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_14.Rok);
+				EdittableSciezki_SCDIR_Sc_A15.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Sc_A15.SetTextIfDifferent(Table.tableSciezki_SCDIR.Sc_A15);
+				EdittableSciezki_SCDIR_Opis_15.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Opis_15.SetTextIfDifferent(Table.tableSciezki_SCDIR.Opis_15);
+				EdittableSciezki_SCDIR_Rok_15_Rok.ReadOnly = parentTask.executionControl.IsSelectMode;
+				EdittableSciezki_SCDIR_Rok_15_Rok.SetValueIfDifferent(Table.tableSciezki_SCDIR.Rok_15.Rok);
+				Visible = true;
 			}
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_5_Rok;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Sc_A6.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A6_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Sc_A6. It stores the text under the shared four-part guard, then
-        /// records focus and runs the flow.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A6_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A6.Enabled && !EdittableSciezki_SCDIR_Sc_A6.ReadOnly
-                && EdittableSciezki_SCDIR_Sc_A6.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Sc_A6 = EdittableSciezki_SCDIR_Sc_A6.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A6;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Opis_6.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_6_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Opis_6, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_6_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_6.Enabled && !EdittableSciezki_SCDIR_Opis_6.ReadOnly
-                && EdittableSciezki_SCDIR_Opis_6.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Opis_6 = EdittableSciezki_SCDIR_Opis_6.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_6;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for the Rok_6 year field.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_6_Rok_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for the Rok_6 year field. It stores the int-cast value into Rok_6.Rok
-        /// only after a user edit.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_6_Rok_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_6_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_6_Rok.ReadOnly
-				&& EdittableSciezki_SCDIR_Rok_6_Rok.IsUserModified)
+			else
 			{
-                parentTask.tableSciezki_SCDIR.Rok_6.Rok = (int) EdittableSciezki_SCDIR_Rok_6_Rok.Value;
+				Visible = false;
 			}
+		}
 
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_6_Rok;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Sc_A7.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A7_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Sc_A7, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A7_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A7.Enabled && !EdittableSciezki_SCDIR_Sc_A7.ReadOnly
-                && EdittableSciezki_SCDIR_Sc_A7.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Sc_A7 = EdittableSciezki_SCDIR_Sc_A7.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A7;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Opis_7.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_7_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Opis_7, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_7_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_7.Enabled && !EdittableSciezki_SCDIR_Opis_7.ReadOnly
-                && EdittableSciezki_SCDIR_Opis_7.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Opis_7 = EdittableSciezki_SCDIR_Opis_7.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_7;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for the Rok_7 year field.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_7_Rok_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for the Rok_7 year field. The int-cast value goes into Rok_7.Rok.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_7_Rok_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_7_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_7_Rok.ReadOnly
-				&& EdittableSciezki_SCDIR_Rok_7_Rok.IsUserModified)
+		public virtual void SelectRow(bool selected)
+		{
+			if (selected)
 			{
-                parentTask.tableSciezki_SCDIR.Rok_7.Rok = (int) EdittableSciezki_SCDIR_Rok_7_Rok.Value;
+				if (parentTask.ContainsFocus)
+				{
+					Visible = true;
+					Runtime.Focus(this);
+				}
+				this.borderLabelTop.BorderStyle = BorderStyle.FixedSingle;
+				this.borderLabelBottom.BorderStyle = BorderStyle.FixedSingle;
 			}
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_7_Rok;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Sc_A8.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A8_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Sc_A8, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A8_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A8.Enabled && !EdittableSciezki_SCDIR_Sc_A8.ReadOnly
-                && EdittableSciezki_SCDIR_Sc_A8.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Sc_A8 = EdittableSciezki_SCDIR_Sc_A8.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A8;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Opis_8.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_8_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Opis_8, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_8_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_8.Enabled && !EdittableSciezki_SCDIR_Opis_8.ReadOnly
-                && EdittableSciezki_SCDIR_Opis_8.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Opis_8 = EdittableSciezki_SCDIR_Opis_8.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_8;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for the Rok_8 year field.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_8_Rok_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for the Rok_8 year field. The int-cast value goes into Rok_8.Rok.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_8_Rok_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_8_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_8_Rok.ReadOnly
-				&& EdittableSciezki_SCDIR_Rok_8_Rok.IsUserModified)
+			else
 			{
-                parentTask.tableSciezki_SCDIR.Rok_8.Rok = (int) EdittableSciezki_SCDIR_Rok_8_Rok.Value;
+				this.borderLabelTop.BorderStyle = BorderStyle.Fixed3D;
+				this.borderLabelBottom.BorderStyle = BorderStyle.Fixed3D;
 			}
+		}
 
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_8_Rok;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Sc_A9.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A9_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Sc_A9, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A9_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A9.Enabled && !EdittableSciezki_SCDIR_Sc_A9.ReadOnly
-                && EdittableSciezki_SCDIR_Sc_A9.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Sc_A9 = EdittableSciezki_SCDIR_Sc_A9.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A9;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Opis_9.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_9_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Opis_9, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_9_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_9.Enabled && !EdittableSciezki_SCDIR_Opis_9.ReadOnly
-                && EdittableSciezki_SCDIR_Opis_9.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Opis_9 = EdittableSciezki_SCDIR_Opis_9.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_9;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for the Rok_9 year field.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_9_Rok_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for the Rok_9 year field. The int-cast value goes into Rok_9.Rok.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_9_Rok_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_9_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_9_Rok.ReadOnly
-				&& EdittableSciezki_SCDIR_Rok_9_Rok.IsUserModified)
+		private void EdittableSciezki_SCDIR_Naza_programu_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
 			{
-                parentTask.tableSciezki_SCDIR.Rok_9.Rok = (int) EdittableSciezki_SCDIR_Rok_9_Rok.Value;
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
+		}
 
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_9_Rok;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Sc_A10.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A10_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Sc_A10, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A10_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A10.Enabled && !EdittableSciezki_SCDIR_Sc_A10.ReadOnly
-                && EdittableSciezki_SCDIR_Sc_A10.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Sc_A10 = EdittableSciezki_SCDIR_Sc_A10.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A10;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Opis_10.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_10_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Opis_10, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_10_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_10.Enabled && !EdittableSciezki_SCDIR_Opis_10.ReadOnly
-                && EdittableSciezki_SCDIR_Opis_10.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Opis_10 = EdittableSciezki_SCDIR_Opis_10.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_10;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for the Rok_10 year field.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_10_Rok_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for the Rok_10 year field. The int-cast value goes into Rok_10.Rok.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_10_Rok_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_10_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_10_Rok.ReadOnly
-				&& EdittableSciezki_SCDIR_Rok_10_Rok.IsUserModified)
+		private void EdittableSciezki_SCDIR_Naza_programu_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Naza_programu.Enabled && !EdittableSciezki_SCDIR_Naza_programu.ReadOnly && EdittableSciezki_SCDIR_Naza_programu.IsUserModified)
 			{
-                parentTask.tableSciezki_SCDIR.Rok_10.Rok = (int) EdittableSciezki_SCDIR_Rok_10_Rok.Value;
+				parentTask.tableSciezki_SCDIR.Naza_programu = EdittableSciezki_SCDIR_Naza_programu.Text;
 			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Naza_programu;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
 
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_10_Rok;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Sc_A11.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A11_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Sc_A11, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A11_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A11.Enabled && !EdittableSciezki_SCDIR_Sc_A11.ReadOnly
-                && EdittableSciezki_SCDIR_Sc_A11.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Sc_A11 = EdittableSciezki_SCDIR_Sc_A11.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A11;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Opis_11.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_11_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Opis_11, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_11_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_11.Enabled && !EdittableSciezki_SCDIR_Opis_11.ReadOnly
-                && EdittableSciezki_SCDIR_Opis_11.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Opis_11 = EdittableSciezki_SCDIR_Opis_11.Text;
-            }
-
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_11;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for the Rok_11 year field.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_11_Rok_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for the Rok_11 year field. The int-cast value goes into Rok_11.Rok.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Rok_11_Rok_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_11_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_11_Rok.ReadOnly
-				&& EdittableSciezki_SCDIR_Rok_11_Rok.IsUserModified)
+		private void EdittableSciezki_SCDIR_Nazwa_Logiczna_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
 			{
-                parentTask.tableSciezki_SCDIR.Rok_11.Rok = (int) EdittableSciezki_SCDIR_Rok_11_Rok.Value;
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
 			}
+		}
 
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_11_Rok;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Sc_A12.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A12_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-        /// <summary>
-        /// Validated handler for Sc_A12, with the same guard and order.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Sc_A12_Validated(object sender, EventArgs e)
-        {
-            if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A12.Enabled && !EdittableSciezki_SCDIR_Sc_A12.ReadOnly
-                && EdittableSciezki_SCDIR_Sc_A12.IsUserModified)
-            {
-                parentTask.tableSciezki_SCDIR.Sc_A12 = EdittableSciezki_SCDIR_Sc_A12.Text;
-            }
+		private void EdittableSciezki_SCDIR_Nazwa_Logiczna_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Nazwa_Logiczna.Enabled && !EdittableSciezki_SCDIR_Nazwa_Logiczna.ReadOnly && EdittableSciezki_SCDIR_Nazwa_Logiczna.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Nazwa_Logiczna = EdittableSciezki_SCDIR_Nazwa_Logiczna.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Nazwa_Logiczna;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
 
-            parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A12;
-            parentTask.executionControl.CurrentControl = ActiveControl;
-            parentTask.executionControl.ExecuteFlow((Control)parentTask, (Control)sender, ActiveControl);
-        }
-        /// <summary>
-        /// Enter handler for Opis_12. It sets the current control first, then clears the status
-        /// message only when a change is reported.
-        /// </summary>
-        private void EdittableSciezki_SCDIR_Opis_12_Enter(object sender, EventArgs e)
-        {
-            parentTask.executionControl.CurrentControl = (Control)sender;
-            if (parentTask.executionControl.HasControlChanged())
-            {
-                FormStack.Stack.MainHandlers.SetStatusMessage("");
-            }
-        }
-    }
+		private void EdittableSciezki_SCDIR_SC_biezacy_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_SC_biezacy_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_SC_biezacy.Enabled && !EdittableSciezki_SCDIR_SC_biezacy.ReadOnly && EdittableSciezki_SCDIR_SC_biezacy.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.SC_biezacy = EdittableSciezki_SCDIR_SC_biezacy.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_SC_biezacy;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_B_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_B_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_B_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_B_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_B_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_B.Rok = (int)EdittableSciezki_SCDIR_Rok_B_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_B_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_SC_nastepny_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_SC_nastepny_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_SC_nastepny.Enabled && !EdittableSciezki_SCDIR_SC_nastepny.ReadOnly && EdittableSciezki_SCDIR_SC_nastepny.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.SC_nastepny = EdittableSciezki_SCDIR_SC_nastepny.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_SC_nastepny;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_N_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_N_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_N_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_N_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_N_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_N.Rok = (int)EdittableSciezki_SCDIR_Rok_N_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_N_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A1_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A1_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A1.Enabled && !EdittableSciezki_SCDIR_Sc_A1.ReadOnly && EdittableSciezki_SCDIR_Sc_A1.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Sc_A1 = EdittableSciezki_SCDIR_Sc_A1.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A1;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_1_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_1_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_1.Enabled && !EdittableSciezki_SCDIR_Opis_1.ReadOnly && EdittableSciezki_SCDIR_Opis_1.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Opis_1 = EdittableSciezki_SCDIR_Opis_1.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_1;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_1_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_1_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_1_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_1_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_1_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_1.Rok = (int)EdittableSciezki_SCDIR_Rok_1_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_1_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A2_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A2_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A2.Enabled && !EdittableSciezki_SCDIR_Sc_A2.ReadOnly && EdittableSciezki_SCDIR_Sc_A2.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Sc_A2 = EdittableSciezki_SCDIR_Sc_A2.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A2;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_2_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_2_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_2.Enabled && !EdittableSciezki_SCDIR_Opis_2.ReadOnly && EdittableSciezki_SCDIR_Opis_2.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Opis_2 = EdittableSciezki_SCDIR_Opis_2.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_2;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_2_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_2_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_2_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_2_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_2_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_2.Rok = (int)EdittableSciezki_SCDIR_Rok_2_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_2_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A3_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A3_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A3.Enabled && !EdittableSciezki_SCDIR_Sc_A3.ReadOnly && EdittableSciezki_SCDIR_Sc_A3.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Sc_A3 = EdittableSciezki_SCDIR_Sc_A3.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A3;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_3_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_3_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_3.Enabled && !EdittableSciezki_SCDIR_Opis_3.ReadOnly && EdittableSciezki_SCDIR_Opis_3.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Opis_3 = EdittableSciezki_SCDIR_Opis_3.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_3;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_3_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_3_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_3_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_3_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_3_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_3.Rok = (int)EdittableSciezki_SCDIR_Rok_3_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_3_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A4_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A4_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A4.Enabled && !EdittableSciezki_SCDIR_Sc_A4.ReadOnly && EdittableSciezki_SCDIR_Sc_A4.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Sc_A4 = EdittableSciezki_SCDIR_Sc_A4.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A4;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_4_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_12_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_12.Enabled && !EdittableSciezki_SCDIR_Opis_12.ReadOnly && EdittableSciezki_SCDIR_Opis_12.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Opis_12 = EdittableSciezki_SCDIR_Opis_12.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_12;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_12_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_12_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_12_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_12_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_12_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_12.Rok = (int)EdittableSciezki_SCDIR_Rok_12_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_12_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A13_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A13_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A13.Enabled && !EdittableSciezki_SCDIR_Sc_A13.ReadOnly && EdittableSciezki_SCDIR_Sc_A13.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Sc_A13 = EdittableSciezki_SCDIR_Sc_A13.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A13;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_13_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_13_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_13.Enabled && !EdittableSciezki_SCDIR_Opis_13.ReadOnly && EdittableSciezki_SCDIR_Opis_13.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Opis_13 = EdittableSciezki_SCDIR_Opis_13.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_13;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_13_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_13_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_13_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_13_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_13_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_13.Rok = (int)EdittableSciezki_SCDIR_Rok_13_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_13_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A14_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A14_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A14.Enabled && !EdittableSciezki_SCDIR_Sc_A14.ReadOnly && EdittableSciezki_SCDIR_Sc_A14.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Sc_A14 = EdittableSciezki_SCDIR_Sc_A14.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A14;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_14_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_14_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_14.Enabled && !EdittableSciezki_SCDIR_Opis_14.ReadOnly && EdittableSciezki_SCDIR_Opis_14.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Opis_14 = EdittableSciezki_SCDIR_Opis_14.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_14;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_14_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_14_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_14_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_14_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_14_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_14.Rok = (int)EdittableSciezki_SCDIR_Rok_14_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_14_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A15_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Sc_A15_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Sc_A15.Enabled && !EdittableSciezki_SCDIR_Sc_A15.ReadOnly && EdittableSciezki_SCDIR_Sc_A15.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Sc_A15 = EdittableSciezki_SCDIR_Sc_A15.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Sc_A15;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_15_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Opis_15_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Opis_15.Enabled && !EdittableSciezki_SCDIR_Opis_15.ReadOnly && EdittableSciezki_SCDIR_Opis_15.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Opis_15 = EdittableSciezki_SCDIR_Opis_15.Text;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Opis_15;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_15_Rok_Enter(object sender, EventArgs e)
+		{
+			parentTask.executionControl.CurrentControl = (Control)sender;
+			if (parentTask.executionControl.HasControlChanged())
+			{
+				FormStack.Stack.MainHandlers.SetStatusMessage("");
+			}
+		}
+
+		private void EdittableSciezki_SCDIR_Rok_15_Rok_Validated(object sender, EventArgs e)
+		{
+			if (parentTask.executionControl.BindControls && EdittableSciezki_SCDIR_Rok_15_Rok.Enabled && !EdittableSciezki_SCDIR_Rok_15_Rok.ReadOnly && EdittableSciezki_SCDIR_Rok_15_Rok.IsUserModified)
+			{
+				parentTask.tableSciezki_SCDIR.Rok_15.Rok = (int)EdittableSciezki_SCDIR_Rok_15_Rok.Value;
+			}
+			parentTask.executionControl.PreviousControl = EdittableSciezki_SCDIR_Rok_15_Rok;
+			parentTask.executionControl.CurrentControl = this.ActiveControl;
+			parentTask.executionControl.ExecuteFlow(parentTask, (Control)sender, this.ActiveControl);
+		}
+
+	}
 }
