@@ -4,7 +4,7 @@ namespace Zapotrz.iBrows_1_91
 {
     // The browse of the users' settings (Model's TableUzytkownicy), which no file holds: written after its twin
     // Browse_Sciezki (the same generator's browse of a table of one-column fields) from iBrows_1_91 and the row's handlers
-    // (Zapotrz.Form1_Replica.cs). POM_nie_MAGIC_indeks (a flag) is registered and read but shown by no editor.
+    // (Browse_UzytkownicyTableRow.Handlers.cs). POM_nie_MAGIC_indeks (a flag) is registered and read but shown by no editor.
     public class Browse_Uzytkownicy : System.Windows.Forms.Form
     {
         public KMPRuntime.Flow.ExecutionControl executionControl;
