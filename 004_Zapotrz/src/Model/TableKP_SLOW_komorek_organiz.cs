@@ -1,5 +1,5 @@
 // Schemat: KP SLOW-komorek organiz (the organisational units' code-and-name dictionary, shaped as
-// KP SLOW-piony in Schemas.cs; its name is NZ_asortymentu, 40 characters, as its users read it)
+// KP SLOW-piony in TableKP_SLOW_piony_and_TableROB_Ed_AK.cs; its name is NZ_asortymentu, 40 characters, as its users read it)
 namespace Zapotrz.Model
 {
    using System;
