@@ -96,15 +96,17 @@ namespace Zapotrz.Tests.Programs
 
         /// <summary>
         /// The operator's picking of <paramref name="file"/> in the helper's own window ("Open", Zalacznik.exe 1, a
-        /// program of its own): its name typed and Enter, through the window system, once the window has come (a
-        /// minute at most); should the window still be there a minute later, the helper is closed (windowkill).
+        /// program of its own): its name typed and Enter, through the window system, once the window has come (two
+        /// minutes at most); should the window still be there a minute later, the helper is closed (windowkill). The
+        /// program waits for the helper, so the window must end: a search that meets another window closing ends in
+        /// an X error (BadWindow) and finds nothing, so each search is made again until its time is up.
         /// </summary>
         private static void Pick(string file)
         {
             const string window = "w=$(xdotool search --onlyvisible --name '^Open$' | head -1); ";
-            System.Diagnostics.Process.Start("sh", "-c \"timeout 60 xdotool search --sync --onlyvisible --name '^Open$' >/dev/null; sleep 1; " + window
-                + "xdotool windowfocus --sync $w; xdotool type --delay 20 '" + file + "'; xdotool key Return; sleep 60; " + window
-                + "[ -z $w ] || xdotool windowkill $w\"").Dispose();
+            System.Diagnostics.Process.Start("sh", "-c \"for i in $(seq 120); do " + window + "[ -z $w ] || break; sleep 1; done; sleep 1; "
+                + "[ -z $w ] || { timeout 20 xdotool windowfocus --sync $w; xdotool type --delay 20 '" + file + "'; xdotool key Return; }; sleep 60; "
+                + "for i in $(seq 30); do " + window + "[ -z $w ] || xdotool windowkill $w; sleep 2; done\"").Dispose();
         }
 
         [Fact]
