@@ -81,6 +81,19 @@ namespace Zapotrz.Tests.SydaTia
         }
 
         [Fact]
+        public void AMCzSkl_with_no_operator_is_added_as_its_other_empty_fields_are()
+        {
+            Otworz();
+            AMCzSkl.baza.PolBezW("IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='AMCzSkl') CREATE TABLE AMCzSkl (Rok int, Miesiac int, KRST int, DSP varchar(10), NrInw varchar(10), NrCzSkl int, Nazwa varchar(60), Ilo int, Cena decimal(11,2), WPBrutto decimal(11,2), UmNarast decimal(11,2), SyDost int, WskRozchCa bit, DzZakup varchar(10), DzPrzych varchar(10), DzRozch varchar(10), DzEkspl varchar(10), RokProd int, McProd int, NrFabr varchar(30), Opis1 varchar(60), Opis2 varchar(60), Oper varchar(10), DataCzas datetime)");
+            string nr = "C" + Environment.TickCount % 100000;
+            new AMCzSkl { rok = 2024, miesiac = 1, kRST = 3, nrInw = nr, nrCzSkl = 1, nazwa = "Silnik", dSP = null, oper = null }.Dopisz();
+
+            AMCzSkl x = AMCzSkl.DajObiekt(2024, 1, 3, nr, 1);
+            Assert.Equal("Silnik", x.nazwa);
+            Assert.Null(x.oper);
+        }
+
+        [Fact]
         public void OpenFenterenFenrarix_answers_N_for_a_database_the_configuration_lacks()
         {
             Assert.Equal("N", FunkcjaUzytkownika("SydaTia.OpenFenterenFenrarix", new object[] { "ZAPOTRZ|NO_SUCH_DB|" }));
