@@ -94,6 +94,22 @@ namespace Zapotrz.Tests.SydaTia
         }
 
         [Fact]
+        public void AMSezon_read_with_no_operator_is_changed_and_deleted()
+        {
+            Otworz();
+            AMSezon.baza.PolBezW("IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME='AMSezon') CREATE TABLE AMSezon (Rok int, KRST int, NrInw varchar(10), IloMies int, M1 bit, M2 bit, M3 bit, M4 bit, M5 bit, M6 bit, M7 bit, M8 bit, M9 bit, M10 bit, M11 bit, M12 bit, Oper varchar(10), DataCzas datetime)");
+            string nr = "S" + Environment.TickCount % 100000;
+            AMSezon.baza.PolBezW("insert into AMSezon (Rok, KRST, NrInw, IloMies, Oper) values (2024, 3, @0, 5, NULL)", nr, System.Data.DbType.AnsiString, nr.Length);
+
+            AMSezon x = AMSezon.DajObiekt(2024, 3, nr);
+            x.iloMies = 6;
+            x.Modyfikuj();
+            Assert.Equal(6, AMSezon.DajObiekt(2024, 3, nr).iloMies);
+            x.Usun();
+            Assert.False(AMSezon.CzyIstnieje(2024, 3, nr));
+        }
+
+        [Fact]
         public void OpenFenterenFenrarix_answers_N_for_a_database_the_configuration_lacks()
         {
             Assert.Equal("N", FunkcjaUzytkownika("SydaTia.OpenFenterenFenrarix", new object[] { "ZAPOTRZ|NO_SUCH_DB|" }));
