@@ -77,14 +77,13 @@ namespace SydaTia
 
         public bool Dopisz()
         {
-            // The timestamp comes from the database server clock, not the client. oper is passed
-            // without a null check, so it must be set before this call.
+            // The timestamp comes from the database server clock, not the client.
             baza.PolBezW("insert into AMRodzDz(Rok, SyRoDz, NaRoDz, Opis, Oper, DataCzas) values (@0, @1, @2, "
             	+"@3, @4, GetDate())", new object[] { !rok.HasValue? System.DBNull.Value : (object)rok, System.Data.DbType.Int32, !rok.HasValue? 1 : 4
             ,syRoDz==null? System.DBNull.Value : (object)syRoDz, System.Data.DbType.AnsiString, syRoDz==null? 1 : syRoDz.Length
             ,naRoDz==null? System.DBNull.Value : (object)naRoDz, System.Data.DbType.AnsiString, naRoDz==null? 1 : naRoDz.Length
             ,opis==null? System.DBNull.Value : (object)opis, System.Data.DbType.AnsiString, opis==null? 1 : opis.Length
-            ,oper, System.Data.DbType.AnsiString, oper.Length
+            ,oper==null? System.DBNull.Value : (object)oper, System.Data.DbType.AnsiString, oper==null? 1 : oper.Length
             });
             return true;
         }
@@ -97,7 +96,7 @@ namespace SydaTia
             ,syRoDz==null? System.DBNull.Value : (object)syRoDz, System.Data.DbType.AnsiString, syRoDz==null? 1 : syRoDz.Length
             ,naRoDz==null? System.DBNull.Value : (object)naRoDz, System.Data.DbType.AnsiString, naRoDz==null? 1 : naRoDz.Length
             ,opis==null? System.DBNull.Value : (object)opis, System.Data.DbType.AnsiString, opis==null? 1 : opis.Length
-            ,oper, System.Data.DbType.AnsiString, oper.Length
+            ,oper==null? System.DBNull.Value : (object)oper, System.Data.DbType.AnsiString, oper==null? 1 : oper.Length
 , !rok.HasValue? System.DBNull.Value : (object)rok, System.Data.DbType.Int32, !rok.HasValue? 1 : 4
 , syRoDz==null? System.DBNull.Value : (object)syRoDz, System.Data.DbType.AnsiString, syRoDz==null? 1 : syRoDz.Length
             });

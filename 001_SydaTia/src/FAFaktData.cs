@@ -306,7 +306,7 @@ namespace SydaTia
                   wyrCen == null ? DBNull.Value : (Object) wyrCen, System.Data.DbType.Int32, wyrCen == null ? 1 : 4, 
                   pozycjaZaliczkowa == null ? DBNull.Value : (Object) pozycjaZaliczkowa, System.Data.DbType.Boolean, pozycjaZaliczkowa == null ? 1 : 1, 
                   cenIleMiejscDzies == null ? DBNull.Value : (Object) cenIleMiejscDzies, System.Data.DbType.Int32, cenIleMiejscDzies == null ? 1 : 4, 
-                  oper, System.Data.DbType.AnsiString, oper.Length
+                  oper == null ? DBNull.Value : (Object) oper, System.Data.DbType.AnsiString, oper == null ? 1 : oper.Length
             );
             return true;
         }
@@ -354,7 +354,7 @@ namespace SydaTia
                   wyrCen == null ? DBNull.Value : (Object) wyrCen, System.Data.DbType.Int32, wyrCen == null ? 1 : 4, 
                   pozycjaZaliczkowa == null ? DBNull.Value : (Object) pozycjaZaliczkowa, System.Data.DbType.Boolean, pozycjaZaliczkowa == null ? 1 : 1, 
                   cenIleMiejscDzies == null ? DBNull.Value : (Object) cenIleMiejscDzies, System.Data.DbType.Int32, cenIleMiejscDzies == null ? 1 : 4, 
-                  oper, System.Data.DbType.AnsiString, oper.Length, 
+                  oper == null ? DBNull.Value : (Object) oper, System.Data.DbType.AnsiString, oper == null ? 1 : oper.Length, 
                   rejestrFaktur == null ? DBNull.Value : (Object) rejestrFaktur, System.Data.DbType.AnsiString, rejestrFaktur == null ? 1 : rejestrFaktur.Length, 
                   nrFaktury == null ? DBNull.Value : (Object) nrFaktury, System.Data.DbType.Int32, nrFaktury == null ? 1 : 4, 
                   rokSprzedazy == null ? DBNull.Value : (Object) rokSprzedazy, System.Data.DbType.Int32, rokSprzedazy == null ? 1 : 4, 
@@ -388,9 +388,7 @@ namespace SydaTia
 			try
 			{
 				// The row is updated first, so the last operator in Oper and a fresh DataCzas are
-				// written just before the delete, inside the same transaction. Modyfikuj reads
-				// oper.Length, so a null oper ends up in the catch block and rolls the transaction
-				// back.
+				// written just before the delete, inside the same transaction.
 				this.Modyfikuj();
 
 				baza.PolBezW("delete from FAFaktData where RejestrFaktur=@0 and NrFaktury=@1 and RokSprzedazy=@2 and MiesiacSprzedazy=@3 and Lp=@4 "

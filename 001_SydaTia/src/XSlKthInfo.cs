@@ -80,7 +80,6 @@ namespace SydaTia
         }
 
         /// <summary>
-        /// Oper must be non-null because its Length is read directly, with no DBNull fallback.
         /// DataCzas always comes from the server clock, and the dataCzas field is ignored here.
         /// </summary>
         public bool Dopisz()
@@ -94,7 +93,7 @@ namespace SydaTia
             (object)info1War ?? DBNull.Value, DbType.AnsiString, info1War == null ? 1 : info1War.Length,
             (object)info2War ?? DBNull.Value, DbType.AnsiString, info2War == null ? 1 : info2War.Length,
             (object)opis ?? DBNull.Value, DbType.AnsiString, opis == null ? 1 : opis.Length,
-            oper, DbType.AnsiString, oper.Length);
+            (object)oper ?? DBNull.Value, DbType.AnsiString, oper == null ? 1 : oper.Length);
             return true;
         }
 
@@ -114,7 +113,7 @@ namespace SydaTia
             (object)info1War ?? DBNull.Value, DbType.AnsiString, info1War == null ? 1 : info1War.Length,
             (object)info2War ?? DBNull.Value, DbType.AnsiString, info2War == null ? 1 : info2War.Length,
             (object)opis ?? DBNull.Value, DbType.AnsiString, opis == null ? 1 : opis.Length,
-            oper, DbType.AnsiString, oper.Length,
+            (object)oper ?? DBNull.Value, DbType.AnsiString, oper == null ? 1 : oper.Length,
  (object)sySlow ?? DBNull.Value, DbType.AnsiString, sySlow == null ? 1 : sySlow.Length, (object)syKth ?? DBNull.Value, DbType.AnsiString, syKth == null ? 1 : syKth.Length, (object)syInfo ?? DBNull.Value, DbType.AnsiString, syInfo == null ? 1 : syInfo.Length);
             return true;
         }

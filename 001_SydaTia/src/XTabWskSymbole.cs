@@ -88,8 +88,8 @@ namespace SydaTia
 								, sySlow == null ? System.DBNull.Value : (object) sySlow, DbType.AnsiString, (sySlow==null ? 1 : sySlow.Length)						 
 								, analityka == null ? System.DBNull.Value : (object) analityka, DbType.AnsiString, (analityka==null ? 1 : analityka.Length)						 
 								, syTabKonw == null ? System.DBNull.Value : (object) syTabKonw, DbType.AnsiString, (syTabKonw==null ? 1 : syTabKonw.Length)						 
-								, oper, DbType.AnsiString, oper.Length
-								, oper, DbType.AnsiString, oper.Length 
+								, oper == null ? System.DBNull.Value : (object) oper, DbType.AnsiString, (oper==null ? 1 : oper.Length)
+								, oper == null ? System.DBNull.Value : (object) oper, DbType.AnsiString, (oper==null ? 1 : oper.Length) 
                 ) ;
             return true;
         } 
@@ -115,7 +115,7 @@ namespace SydaTia
 								, syTabKonw == null ? System.DBNull.Value : (object) syTabKonw, DbType.AnsiString, (syTabKonw==null ? 1 : syTabKonw.Length)						 
 								, operZaloz == null ? System.DBNull.Value : (object) operZaloz, DbType.AnsiString, (operZaloz==null ? 1 : operZaloz.Length)						 
 								, dataCzasZaloz==null ? System.DBNull.Value : (object) dataCzasZaloz, DbType.DateTime, (dataCzasZaloz==null ? 1 : 4)						 
-								, oper, DbType.AnsiString, oper.Length
+								, oper == null ? System.DBNull.Value : (object) oper, DbType.AnsiString, (oper==null ? 1 : oper.Length)
 								, okresO==null ? System.DBNull.Value : (object) okresO, DbType.Int16, (okresO==null ? 1 : 2)						 
 								, syTabWsk == null ? System.DBNull.Value : (object) syTabWsk, DbType.AnsiString, (syTabWsk==null ? 1 : syTabWsk.Length)						 
 								, obowOd==null ? System.DBNull.Value : (object) obowOd, DbType.DateTime, (obowOd==null ? 1 : 4)						 
@@ -137,7 +137,7 @@ namespace SydaTia
 			try
 			{
 	            // The row is rewritten first so that Oper and DataCzas carry the deleting operator
-	            // and time before the row is removed. Set oper before calling.
+	            // and time before the row is removed.
 	            Modyfikuj();
 
 	            baza.PolBezW("delete from XTabWskSymbole where OkresO=@0 and SyTabWsk=@1 and ObowOd=@2 and LpWartWsk=@3 and LpSymb=@4 "
