@@ -166,6 +166,42 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "M1 12.5 EUR" }, kept);
         }
 
+        private static string[] PlnPrices()
+        {
+            var kept = new TableAnalizyDostawcy();
+            kept.SetFields("RokAnalizy,NrAnalizy,Dostawca,Symat,CenaDostPL");
+            DataEngine source = kept.GetSource();
+            source.InitSource();
+            return Enumerable.Range(0, source.RowCount()).Select(i =>
+            {
+                kept.ReadSymat(source.ReadRow(i));
+                kept.ReadCenaDostPL(source.ReadRow(i));
+                return kept.Symat.SY_asortymentu_Z.Trim() + " " + kept.CenaDostPL.wartosc.ToString(System.Globalization.CultureInfo.InvariantCulture);
+            }).OrderBy(l => l).ToArray();
+        }
+
+        /// <summary>
+        /// M1 in PLN: the operator types 12.5 and EUR and leaves the list: 12.5 is M1's price in EUR, not its
+        /// price in PLN.
+        /// </summary>
+        [Fact]
+        public void APriceTypedInAnotherCurrencyIsNotThePlnPrice()
+        {
+            Analysis("M1");
+            string[] kept = Priced((browse, rows) =>
+            {
+                Type(rows[0].Editv_cena_wartosc, "12.5");
+                Type(rows[0].Editv_waluta, "EUR");
+                rows[0].Editv_cena_wartosc.Focus();
+                Keyboard.KeyPut(EventDefs.EventExit);
+                browse.ProcessKeys(false);
+                return true;
+            });
+
+            Assert.Equal(new[] { "M1 12.5 EUR" }, kept);
+            Assert.Equal(new[] { "M1 0" }, PlnPrices());
+        }
+
         /// <summary>
         /// Items M1 and M2 listed, the focus in the analysis number: the operator clicks M2's currency
         /// (xdotool, a real pointer), types EUR and leaves the list: M2 is priced in EUR, M1 stays PLN.

@@ -721,7 +721,7 @@ namespace Zapotrz.Ceny_asortym_dostawcy_WALUTA_1
             // currency reach tableAnalizyDostawcy here, before Update or Insert.
             tableAnalizyDostawcy.CenaDost.wartosc = v_cena.wartosc;
 
-            if (Strings.StrEquals(tableAnalizyDostawcy.Waluta.K_Kod_ze_slownika, "PLN"))
+            if (Strings.StrEquals(v_waluta, "PLN"))
                 tableAnalizyDostawcy.CenaDostPL.wartosc = v_cena.wartosc;
             tableAnalizyDostawcy.Waluta.K_Kod_ze_slownika = v_waluta;
             ProcessKeys(true);
