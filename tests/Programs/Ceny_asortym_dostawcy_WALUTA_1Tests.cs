@@ -60,12 +60,12 @@ namespace Zapotrz.Tests.Programs
             currency.Write();
         }
 
-        private static System.Collections.Generic.IEnumerable<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSETableRow> Rows(Control control)
+        private static System.Collections.Generic.IEnumerable<TRow> Rows<TRow>(Control control) where TRow : Control
         {
             foreach (Control child in control.Controls)
             {
-                if (child is Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSETableRow row) yield return row;
-                foreach (var r in Rows(child)) yield return r;
+                if (child is TRow row) yield return row;
+                foreach (var r in Rows<TRow>(child)) yield return r;
             }
         }
 
@@ -75,12 +75,19 @@ namespace Zapotrz.Tests.Programs
             editor.Text = text;
         }
 
+        private static string[] Priced(Func<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSE, Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSETableRow[], bool> step)
+        {
+            return Priced(f => f.TaskCSHARP_BROWSE, false, step);
+        }
+
         /// <summary>
         /// Runs the job as the menu does: analysis 2024/7 is given and supplier 5 left with Tab (the offer
-        /// date is hidden), which lists the prices and puts the focus back in the number; once it shows its rows, <paramref name="step"/> acts on it each tick until it returns true,
+        /// date is hidden), which lists the prices and puts the focus back in the number (with
+        /// <paramref name="editMode"/> that list is left and "Tryb edycji" clicked, which lists them in the
+        /// other); once it shows its rows, <paramref name="step"/> acts on it each tick until it returns true,
         /// then what is open is closed. Returns the supplier's offer lines as written: item, price, currency.
         /// </summary>
-        private static string[] Priced(Func<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSE, Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSETableRow[], bool> step)
+        private static string[] Priced<TBrowse, TRow>(Func<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.Wybor, TBrowse> list, bool editMode, Func<TBrowse, TRow[], bool> step) where TBrowse : Control where TRow : Control
         {
             Exception failure = null;
             bool priced = false;
@@ -89,8 +96,8 @@ namespace Zapotrz.Tests.Programs
             prices.Tick += delegate
             {
                 var browse = Application.OpenForms.OfType<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.Wybor>()
-                    .Select(f => f.TaskCSHARP_BROWSE).FirstOrDefault(b => b != null && b.Visible);
-                var rows = browse == null ? new Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.CSHARP_BROWSETableRow[0] : Rows(browse).Where(r => r.Visible).OrderBy(r => r.Top).ToArray();
+                    .Select(list).FirstOrDefault(b => b != null && b.Visible);
+                var rows = browse == null ? new TRow[0] : Rows<TRow>(browse).Where(r => r.Visible).OrderBy(r => r.Top).ToArray();
                 if (rows.Length == 0 && ++waited < 600) return;
                 try
                 {
@@ -121,6 +128,13 @@ namespace Zapotrz.Tests.Programs
                         form.Editv_dostawca_Konto_anal_.Focus();
                         form.v_dostawca.Konto_anal_ = 5;
                         Operator.Press(form, Keys.Tab);
+                        if (editMode)
+                        {
+                            // The operator leaves that list and clicks "Tryb edycji", which lists them in the other.
+                            Keyboard.KeyPut(EventDefs.EventExit);
+                            form.TaskCSHARP_BROWSE.ProcessKeys(false);
+                            Operator.Click(form.ButtonTryb_edycji);
+                        }
                     }
                 }
                 catch (Exception e) { failure = failure ?? e; priced = true; }
@@ -189,6 +203,25 @@ namespace Zapotrz.Tests.Programs
         {
             Analysis("M1");
             string[] kept = Priced((browse, rows) =>
+            {
+                Type(rows[0].Editv_cena_wartosc, "12.5");
+                Type(rows[0].Editv_waluta, "EUR");
+                rows[0].Editv_cena_wartosc.Focus();
+                Keyboard.KeyPut(EventDefs.EventExit);
+                browse.ProcessKeys(false);
+                return true;
+            });
+
+            Assert.Equal(new[] { "M1 12.5 EUR" }, kept);
+            Assert.Equal(new[] { "M1 0" }, PlnPrices());
+        }
+
+        /// <summary>The same, in the list that "Tryb edycji" opens.</summary>
+        [Fact]
+        public void APriceTypedInAnotherCurrencyInEditModeIsNotThePlnPrice()
+        {
+            Analysis("M1");
+            string[] kept = Priced<Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.BROWSE, Zapotrz.Ceny_asortym_dostawcy_WALUTA_1.BROWSETable_18Row>(f => f.TaskBROWSE, true, (browse, rows) =>
             {
                 Type(rows[0].Editv_cena_wartosc, "12.5");
                 Type(rows[0].Editv_waluta, "EUR");

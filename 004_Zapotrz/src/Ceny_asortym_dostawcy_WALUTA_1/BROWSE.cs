@@ -577,10 +577,9 @@ public class BROWSE: UserControl
 			// Price edits live in v_cena until this point. The row's CenaDost changes only when
 			// the record is finalised.
 			tableAnalizyDostawcy.CenaDost.wartosc=v_cena.wartosc;
-			// CenaDostPL is copied only when the currency code still stored on the row is PLN. The
-			// edited code in v_waluta is written back on the next line, after this test, so the
-			// test sees the code the row was loaded with.
-			if(Strings.StrEquals(tableAnalizyDostawcy.Waluta.K_Kod_ze_slownika,"PLN")) { tableAnalizyDostawcy.CenaDostPL.wartosc=v_cena.wartosc; }
+			// CenaDostPL is copied only when the edited currency code in v_waluta is PLN; the code
+			// is written back to the row on the next line.
+			if(Strings.StrEquals(v_waluta,"PLN")) { tableAnalizyDostawcy.CenaDostPL.wartosc=v_cena.wartosc; }
 			tableAnalizyDostawcy.Waluta.K_Kod_ze_slownika=v_waluta;
 			ProcessKeys(true);
 			// In update mode every table is updated. Create mode below inserts only
