@@ -302,6 +302,80 @@ namespace Zapotrz.Tests.Programs
             Assert.Contains(Lines(), r => r == "1|W1|M1|PAPIER|2|3|6|P1");  // 3 at 2.00 in February
         }
 
+        /// <summary>
+        /// The plan opened for no department (as the controllers' start opens it): in the
+        /// line the operator types his department in small letters; the field shows it in
+        /// capitals as he types, as the department is kept, and the line is kept under it.
+        /// </summary>
+        [Fact]
+        public void ADepartmentTypedInSmallLettersShowsInCapitals()
+        {
+            int step = 0, ticks = 0;
+            bool busy = false;
+            string typed = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                var plan = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Plan>().FirstOrDefault(f => f.Visible);
+                var line = Application.OpenForms.OfType<Zapotrz.Plan_zakupow_PROC.Dopis_Poz_Szcze>().FirstOrDefault(f => f.Visible);
+                Action<Control, Action> act = (form, action) => { busy = true; form.BeginInvoke((Action)(() => { action(); busy = false; })); };
+                if (++ticks > 450)
+                    Operator.CloseAll();
+                else if (busy)
+                {
+                }
+                else if (step == 0 && plan != null && line == null && Operator.Loaded(plan))
+                {
+                    step = 1;
+                    plan.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.F4); plan.ProcessKeys(false); }));
+                }
+                else if (step == 1 && Operator.Loaded(line))
+                {
+                    step = 10;
+                }
+                else if (step >= 10 && step < 18)
+                {
+                    var fields = new Tuple<Control, string>[]
+                    {
+                        Tuple.Create((Control)line.Editv_NrPlanuFin, "P1"),
+                        Tuple.Create((Control)line.Editv_Wydzial_K_Kod_ze_slownika, "w1"),
+                        Tuple.Create((Control)line.Editv_Symat_SY_asortymentu_Z, "M1"),
+                        Tuple.Create((Control)line.Editv_1_Ilosc, "10"),
+                    };
+                    var field = fields[(step - 10) / 2];
+                    if (step % 2 == 0)
+                        act(line, () => { field.Item1.Focus(); Operator.Click(field.Item1); });
+                    else
+                        act(line, () => { Operator.Type(field.Item1, field.Item2); typed = typed ?? (field.Item2 == "w1" ? field.Item1.Text : null); });
+                    step++;
+                }
+                else if (step == 18)
+                {
+                    step = 19;
+                    act(line, () => line.ButtonOK.Focus());
+                }
+                else if (step == 19)
+                {
+                    step = 20;
+                    line.BeginInvoke((Action)line.ButtonOK.PerformClick);
+                }
+                else if (step == 20 && line == null && plan != null)
+                {
+                    step = 21;
+                    plan.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); plan.ProcessKeys(false); }));
+                }
+            };
+            Zapotrz.Const.EventMap.Initialize();
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Plan_zakupow_PROC.Plan_zakupow_PROC.Provide(null).Run(year, "");
+            timer.Dispose();
+
+            Assert.True(step == 21 && ticks <= 450, "step " + step);
+            Assert.Equal("W1", typed);
+            Assert.Contains(Lines(), r => r == "1|W1|M1|PAPIER|1|10|20|P1");
+        }
+
         private static string[] Texts(Control control)
         {
             return control.Controls.Cast<Control>().SelectMany(c => (c is TextBox ? new[] { c.Text } : new string[0]).Concat(Texts(c))).ToArray();
