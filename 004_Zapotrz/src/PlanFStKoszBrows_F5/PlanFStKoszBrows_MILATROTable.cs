@@ -233,6 +233,11 @@ using System.Data;
 				DataSourcetableROB_OZT_NowyOgolnyZTypem = null;
 				DataSource5tableRalviNixz = null;
 				DataSourcetableROB_OZT_NowyOgolnyZTypem = (DataEngine)parentTask.DataSourcetableROB_OZT_NowyOgolnyZTypem;
+				tableRalviNixzLink5.SetFields("SyZak,SyStan,NaStan");
+				tableRalviNixzLink5.CreateTable();
+				tableRalviNixzLink5.SetWhereFilter("(SyZak = @SyZakMin) AND (SyStan = @SyStanMin)");
+				tableRalviNixzLink5.SetOrder(tableRalviNixzLink5.GetKey(1, true));
+				DataSource5tableRalviNixz = tableRalviNixzLink5.GetSource();
 				dbInit = false;
 			}
 			if (dataFilter == null) dataFilter = new KMPRuntime.Database.DataFilter(DataSourcetableROB_OZT_NowyOgolnyZTypem.RowCount());
