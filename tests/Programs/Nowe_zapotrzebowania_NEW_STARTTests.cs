@@ -219,6 +219,109 @@ namespace Zapotrz.Tests.Programs
             Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
         }
 
+        /// <summary>
+        /// A line of M3, whose group G1 keeps its own register R2 (Alpha_20), takes R2 when entered;
+        /// "Zmień pozycję" opens it again with R2, not the operator's default register R1.
+        /// </summary>
+        [Fact]
+        public void ALineOpenedAgainKeepsTheRegisterOfItsGroup()
+        {
+            var register = new TableSLOW_Rejestr_temat();
+            register.SymbRej.K_Kod_ze_slownika = "R2";
+            register.NazwRej = "Rejestr 2";
+            register.Write();
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.NrZapisu = 2;
+            rights.Operator.Operator = "JKOWAL";
+            rights.Zaklad.SY_zakladu_Z = 1;
+            rights.RalviNixzt.Konto_anal_ = 151;
+            rights.SymbRej.K_Kod_ze_slownika = "R2";
+            rights.Write();
+            var group = new TableSGrup();
+            group.CreateTable();
+            group.SyGrup.SY_GR_asortymentu_Z = "G1";
+            group.NaGrup.nazwa = "Grupa 1";
+            group.Alpha_20 = "R2";
+            group.Write();
+            var material = new TableFenteren();
+            material.SyMat.SY_asortymentu_Z = "M3";
+            material.NaMat.NZ_asortymentu = "Papier M3";
+            material.Tordevex1.Jednostka_miary = "szt";
+            material.SyGrup.SY_GR_asortymentu_Z = "G1";
+            material.Write();
+
+            string reopened = null;
+            Form entry = null, saved = null;
+            var steps = new Queue<Tuple<Func<bool>, Action>>();
+            Action<Func<bool>, Func<Form>, Action<Form>> step = (ready, form, act) =>
+                steps.Enqueue(Tuple.Create((Func<bool>)(() => ready() && form() != null), (Action)(() => { var f = form(); f.BeginInvoke((Action)(() => act(f))); })));
+            bool busy = false;
+            Action<Func<Form>, string, string> field = (form, name, text) =>
+            {
+                step(() => (busy = form() != null), form, f =>
+                {
+                    try { var c = Find(f, name); c.Focus(); Operator.Click(c); }
+                    finally { busy = false; }
+                });
+                if (text != null) step(() => true, form, f => Operator.Type(Find(f, name), text));
+            };
+            Func<Form> processes = Shown<Zapotrz.Tablica_procesow_PRF5.Brows>;
+            Func<Form> entering = () => entry = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie>();
+            Func<Form> line = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Edycja>;
+            Func<Form> message = Shown<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>;
+            Func<bool> idle = () => entering() != null && line() == null && message() == null;
+            Action<Func<Form>> ok = form =>
+            {
+                step(() => (busy = form() != null), form, f => { try { Find(f, "ButtonOK").Focus(); } finally { busy = false; } });
+                step(() => true, form, f => ((Button)Find(f, "ButtonOK")).PerformClick());
+            };
+
+            step(() => processes() != null, processes, f => ((Button)Find(f, "&OK Wybór")).PerformClick());
+            field(entering, "Editv_stan_kosztow_Konto_anal_", "150");
+            field(entering, "Editv_data_Data", null);
+            step(idle, entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
+            steps.Enqueue(Tuple.Create((Func<bool>)(() => line() != null), (Action)(() => { })));
+            field(line, "Editv_Symbol_indeksu_SY_asortymentu_Z", "M3");
+            field(line, "Editv_ilosc_zapotrzeb", "1");
+            field(line, "Editv_cena_sugerowana_wartosc", "1");
+            field(line, "Editv_termin_realiz_Data", null);
+            field(line, "Editv_rejestr_K_Kod_ze_slownika", null);
+            field(line, "Editv_IDUzytkownika_Operator", "JKOWAL");
+            field(line, "Editv_uwaga_lp_zap", null);
+            ok(line);
+            steps.Enqueue(Tuple.Create((Func<bool>)(() => idle() && All(entry).OfType<TextBox>().Any(c => c.Text.Trim() == "M3")), (Action)(() => { })));
+            step(idle, entering, f => ((Button)Find(f, "&Zmień pozycję")).PerformClick());
+            step(() => line() != null && Operator.Loaded(line()), line, f => reopened = Find(f, "Editv_rejestr_K_Kod_ze_slownika").Text.Trim());
+            ok(line);
+            step(idle, entering, f => { saved = f; ((Button)Find(f, "&Zapisz ROBOCZO")).PerformClick(); });
+            step(() => idle() && entry != saved, entering, f => ((Button)Find(f, "&Koniec")).PerformClick());
+
+            bool timedOut = false;
+            string open = null;
+            int ticks = 0;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                if (++ticks > 1500)
+                {
+                    timedOut = true;
+                    open = open ?? steps.Count + " steps left; " + string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name));
+                    Operator.CloseAll();
+                }
+                else if (steps.Count > 0 && !busy && steps.Peek().Item1())
+                {
+                    steps.Dequeue().Item2();
+                }
+            };
+            Keyboard.KeyClear();
+            timer.Start();
+            Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
+            timer.Dispose();
+
+            Assert.False(timedOut, open);
+            Assert.Equal("R2", reopened);
+        }
+
         /// <summary>The requisition's lines are on screen and the browse takes keys.</summary>
         private static bool BrowseShown(Zapotrz.Akceptacja_zapotrz_PROC.Zapotrzebowania form)
         {

@@ -439,10 +439,6 @@ private bool DataInitialize(int RowNumber) {
       v_znak_ok = false;
     }
   }
-  // The register code is the first non-blank value in this order: the group's trimmed Alpha_20,
-  // then the trimmed default register, then an empty string. For example, Alpha_20 of "  " with a
-  // default of " R1 " gives "R1". The register lookup at 473 uses this value as its key.
-  v_rejestr.K_Kod_ze_slownika = !Strings.StrEquals(Strings.STrim(tableSGrupLink186.Alpha_20),"") ? Strings.STrim(tableSGrupLink186.Alpha_20) : !Strings.StrEquals(Strings.STrim(parent.parent.parent.parent.v_DOMYSLNY_REJESTR.K_Kod_ze_slownika),"") ? Strings.STrim(parent.parent.parent.parent.v_DOMYSLNY_REJESTR.K_Kod_ze_slownika) : "";
   // The authorised-user check is keyed on the year of the plan date, the cost account and the user
   // ID. v_ID_ok is false when the user is not listed for that year and account.
   if(DataSource165tableUzytkownicy_material!=null) {
@@ -539,6 +535,11 @@ private bool DataInitialize(int RowNumber) {
       tableSGrupLink186.Alpha_20 = "";
     }
   }
+  // The register code is the first non-blank value in this order: the group's trimmed Alpha_20,
+  // then the trimmed default register, then an empty string. For example, Alpha_20 of "  " with a
+  // default of " R1 " gives "R1". The register lookup below uses this value as its key,
+  // so it is set after the group lookup that fills Alpha_20.
+  v_rejestr.K_Kod_ze_slownika = !Strings.StrEquals(Strings.STrim(tableSGrupLink186.Alpha_20),"") ? Strings.STrim(tableSGrupLink186.Alpha_20) : !Strings.StrEquals(Strings.STrim(parent.parent.parent.parent.v_DOMYSLNY_REJESTR.K_Kod_ze_slownika),"") ? Strings.STrim(parent.parent.parent.parent.v_DOMYSLNY_REJESTR.K_Kod_ze_slownika) : "";
   if(DataSource191tableSLOW_Rejestr_temat!=null) {
     DataSource191tableSLOW_Rejestr_temat.AddQuery("SymbRejMin", tableSLOW_Rejestr_tematLink191.PrepareSymbRej(v_rejestr.K_Kod_ze_slownika));
     DataSource191tableSLOW_Rejestr_temat.AddQuery("SymbRejMax", tableSLOW_Rejestr_tematLink191.PrepareSymbRej(v_rejestr.K_Kod_ze_slownika));
