@@ -108,71 +108,81 @@ namespace Zapotrz.Tests.Programs
             return Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
         }
 
-        [Fact]
-        public void ARequisitionOfTwoLinesIsListedWithItsNumberAndStatus()
+        // The operator's steps, each taken on a tick of Drive's timer once it is ready.
+        private readonly Queue<Tuple<Func<bool>, Action>> steps = new Queue<Tuple<Func<bool>, Action>>();
+        private bool busy, timedOut;
+        private string open;
+        private Form entry;
+
+        private void Step(Func<bool> ready, Func<Form> form, Action<Form> act)
         {
-            string refused = null;
-            string[] listed = null;
-            Form entry = null, saved = null;
-            var steps = new Queue<Tuple<Func<bool>, Action>>();
-            Action<Func<bool>, Func<Form>, Action<Form>> step = (ready, form, act) =>
-                steps.Enqueue(Tuple.Create((Func<bool>)(() => ready() && form() != null), (Action)(() => { var f = form(); f.BeginInvoke((Action)(() => act(f))); })));
-            // The operator's click into a field and what he types there; the next step waits until
-            // the checks that leaving a field runs (their programs let the timer in) are done.
-            bool busy = false;
-            Action<Func<Form>, string, string> field = (form, name, text) =>
-            {
-                step(() => (busy = form() != null), form, f =>
-                {
-                    try { var c = Find(f, name); c.Focus(); Operator.Click(c); }
-                    finally { busy = false; }
-                });
-                if (text != null) step(() => true, form, f => Operator.Type(Find(f, name), text));
-            };
-            Func<Form> processes = Shown<Zapotrz.Tablica_procesow_PRF5.Brows>;
-            Func<Form> entering = () => entry = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie>();
-            Func<Form> line = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Edycja>;
-            Func<Form> message = Shown<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>;
-            Func<Form> list = Shown<Zapotrz.Nowe_zapotrzebowania_NEW_START.Wykaz_Status_0>;
-            Func<Form, string[]> texts = f => All(f).OfType<TextBox>().Select(c => c.Text.Trim()).ToArray();
-            Func<bool> idle = () => entering() != null && line() == null && message() == null;
+            steps.Enqueue(Tuple.Create((Func<bool>)(() => ready() && form() != null), (Action)(() => { var f = form(); f.BeginInvoke((Action)(() => act(f))); })));
+        }
 
-            step(() => processes() != null, processes, f => ((Button)Find(f, "&OK Wybór")).PerformClick());
-            field(entering, "Editv_stan_kosztow_Konto_anal_", "0");
-            field(entering, "Editv_data_Data", null);
-            step(idle, entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
-            step(() => message() != null, message, f =>
+        private void Wait(Func<bool> ready)
+        {
+            steps.Enqueue(Tuple.Create(ready, (Action)(() => { })));
+        }
+
+        /// <summary>
+        /// The operator's click into a field and what he types there; the next step waits until
+        /// the checks that leaving a field runs (their programs let the timer in) are done.
+        /// </summary>
+        private void Field(Func<Form> form, string name, string text)
+        {
+            Step(() => (busy = form() != null), form, f =>
             {
-                refused = f.Controls.OfType<Label>().Single().Text;
-                Keyboard.KeyPress(Keys.Escape);
-                ((Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_)f).ProcessKeys(false);
+                try { var c = Find(f, name); c.Focus(); Operator.Click(c); }
+                finally { busy = false; }
             });
-            steps.Enqueue(Tuple.Create(idle, (Action)(() => { })));
-            field(entering, "Editv_stan_kosztow_Konto_anal_", "150");
-            field(entering, "Editv_data_Data", null);
-            // The second line comes with the user of the first (the last one entered): he leaves it.
-            foreach (var l in new[] { new[] { "M1", "10", "2.5", "JKOWAL" }, new[] { "M2", "4", "5", null } })
-            {
-                step(idle, entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
-                steps.Enqueue(Tuple.Create((Func<bool>)(() => line() != null), (Action)(() => { })));
-                field(line, "Editv_Symbol_indeksu_SY_asortymentu_Z", l[0]);
-                field(line, "Editv_ilosc_zapotrzeb", l[1]);
-                field(line, "Editv_cena_sugerowana_wartosc", l[2]);
-                field(line, "Editv_termin_realiz_Data", null);
-                field(line, "Editv_rejestr_K_Kod_ze_slownika", null);
-                field(line, "Editv_IDUzytkownika_Operator", l[3]);
-                field(line, "Editv_uwaga_lp_zap", null);
-                step(() => (busy = line() != null), line, f => { try { Find(f, "ButtonOK").Focus(); } finally { busy = false; } });
-                step(() => true, line, f => ((Button)Find(f, "ButtonOK")).PerformClick());
-                string index = l[0];
-                steps.Enqueue(Tuple.Create((Func<bool>)(() => idle() && texts(entry).Contains(index)), (Action)(() => { })));
-            }
-            step(idle, entering, f => { saved = f; ((Button)Find(f, "&Zapisz ROBOCZO")).PerformClick(); });
-            // The draft saved, a new requisition's window comes; the operator ends.
-            step(() => idle() && entry != saved, entering, f => ((Button)Find(f, "&Koniec")).PerformClick());
+            if (text != null) Step(() => true, form, f => Operator.Type(Find(f, name), text));
+        }
 
-            bool timedOut = false;
-            string open = null;
+        private void Ok(Func<Form> form)
+        {
+            Step(() => (busy = form() != null), form, f => { try { Find(f, "ButtonOK").Focus(); } finally { busy = false; } });
+            Step(() => true, form, f => ((Button)Find(f, "ButtonOK")).PerformClick());
+        }
+
+        private static Form Processes() { return Shown<Zapotrz.Tablica_procesow_PRF5.Brows>(); }
+        private Form Entering() { return entry = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie>(); }
+        private static Form Line() { return Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Edycja>(); }
+        private static Form Message() { return Shown<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>(); }
+        private bool Idle() { return Entering() != null && Line() == null && Message() == null; }
+
+        /// <summary>
+        /// "Nowa pozycja": in the line the index, quantity, price, the term, register and user (null:
+        /// left as it comes), OK; the next step waits until the requisition shows the line.
+        /// </summary>
+        private void NewLine(string index, string quantity, string price, string user)
+        {
+            Step(Idle, Entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
+            Wait(() => Line() != null);
+            Field(Line, "Editv_Symbol_indeksu_SY_asortymentu_Z", index);
+            Field(Line, "Editv_ilosc_zapotrzeb", quantity);
+            Field(Line, "Editv_cena_sugerowana_wartosc", price);
+            Field(Line, "Editv_termin_realiz_Data", null);
+            Field(Line, "Editv_rejestr_K_Kod_ze_slownika", null);
+            Field(Line, "Editv_IDUzytkownika_Operator", user);
+            Field(Line, "Editv_uwaga_lp_zap", null);
+            Ok(Line);
+            Wait(() => Idle() && All(entry).OfType<TextBox>().Any(c => c.Text.Trim() == index));
+        }
+
+        /// <summary>The requisition saved as a draft; when a new requisition's window comes, the operator ends.</summary>
+        private void SaveAndEnd()
+        {
+            Form saved = null;
+            Step(Idle, Entering, f => { saved = f; ((Button)Find(f, "&Zapisz ROBOCZO")).PerformClick(); });
+            Step(() => Idle() && entry != saved, Entering, f => ((Button)Find(f, "&Koniec")).PerformClick());
+        }
+
+        /// <summary>
+        /// Starts the register <paramref name="runs"/> times as MainForm's menu does while a timer takes
+        /// the steps; with none left, each tick runs <paramref name="then"/>.
+        /// </summary>
+        private void Drive(int runs, Action then)
+        {
             int ticks = 0;
             var timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -187,26 +197,58 @@ namespace Zapotrz.Tests.Programs
                 {
                     steps.Dequeue().Item2();
                 }
-                else if (steps.Count == 0 && listed == null && list() != null)
+                else if (steps.Count == 0)
                 {
-                    // The second start: the register lists the requisition; the operator ends it.
-                    var shown = list();
-                    listed = texts(shown);
-                    shown.BeginInvoke((Action)(() =>
-                    {
-                        Keyboard.KeyPress(Keys.Escape);
-                        ((Zapotrz.Nowe_zapotrzebowania_NEW_START.Wykaz_Status_0)shown).ProcessKeys(false);
-                    }));
+                    then();
                 }
             };
             Keyboard.KeyClear();
             timer.Start();
-            Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
-            Assert.False(timedOut, open);
-            Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
+            for (int run = 0; run < runs && !timedOut; run++)
+                Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
             timer.Dispose();
-
             Assert.False(timedOut, open);
+        }
+
+        [Fact]
+        public void ARequisitionOfTwoLinesIsListedWithItsNumberAndStatus()
+        {
+            string refused = null;
+            string[] listed = null;
+            Func<Form> list = Shown<Zapotrz.Nowe_zapotrzebowania_NEW_START.Wykaz_Status_0>;
+            Func<Form, string[]> texts = f => All(f).OfType<TextBox>().Select(c => c.Text.Trim()).ToArray();
+
+            Step(() => Processes() != null, Processes, f => ((Button)Find(f, "&OK Wybór")).PerformClick());
+            Field(Entering, "Editv_stan_kosztow_Konto_anal_", "0");
+            Field(Entering, "Editv_data_Data", null);
+            Step(Idle, Entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
+            Step(() => Message() != null, Message, f =>
+            {
+                refused = f.Controls.OfType<Label>().Single().Text;
+                Keyboard.KeyPress(Keys.Escape);
+                ((Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_)f).ProcessKeys(false);
+            });
+            Wait(Idle);
+            Field(Entering, "Editv_stan_kosztow_Konto_anal_", "150");
+            Field(Entering, "Editv_data_Data", null);
+            // The second line comes with the user of the first (the last one entered): he leaves it.
+            NewLine("M1", "10", "2.5", "JKOWAL");
+            NewLine("M2", "4", "5", null);
+            SaveAndEnd();
+
+            Drive(2, () =>
+            {
+                if (listed != null || list() == null) return;
+                // The second start: the register lists the requisition; the operator ends it.
+                var shown = list();
+                listed = texts(shown);
+                shown.BeginInvoke((Action)(() =>
+                {
+                    Keyboard.KeyPress(Keys.Escape);
+                    ((Zapotrz.Nowe_zapotrzebowania_NEW_START.Wykaz_Status_0)shown).ProcessKeys(false);
+                }));
+            });
+
             Assert.Equal("Operator JKOWAL nie jest uprawniony do obsługi stanowiska kosztów 001/0000000", refused);
             Assert.Equal(new[] { Users.LoggedUserDate.Year.ToString(), "1" }, listed.Take(2));
             var table = new TableRejestr_zapotrzebowan();
@@ -251,74 +293,16 @@ namespace Zapotrz.Tests.Programs
             material.Write();
 
             string reopened = null;
-            Form entry = null, saved = null;
-            var steps = new Queue<Tuple<Func<bool>, Action>>();
-            Action<Func<bool>, Func<Form>, Action<Form>> step = (ready, form, act) =>
-                steps.Enqueue(Tuple.Create((Func<bool>)(() => ready() && form() != null), (Action)(() => { var f = form(); f.BeginInvoke((Action)(() => act(f))); })));
-            bool busy = false;
-            Action<Func<Form>, string, string> field = (form, name, text) =>
-            {
-                step(() => (busy = form() != null), form, f =>
-                {
-                    try { var c = Find(f, name); c.Focus(); Operator.Click(c); }
-                    finally { busy = false; }
-                });
-                if (text != null) step(() => true, form, f => Operator.Type(Find(f, name), text));
-            };
-            Func<Form> processes = Shown<Zapotrz.Tablica_procesow_PRF5.Brows>;
-            Func<Form> entering = () => entry = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Nowe_zapotrzebowanie>();
-            Func<Form> line = Shown<Zapotrz.Nowe_zapotrzebowanie_obroLix.Edycja>;
-            Func<Form> message = Shown<Zapotrz.iKomunikat_Plus_zabezp_.iKomunikat_Plus_zabezp_>;
-            Func<bool> idle = () => entering() != null && line() == null && message() == null;
-            Action<Func<Form>> ok = form =>
-            {
-                step(() => (busy = form() != null), form, f => { try { Find(f, "ButtonOK").Focus(); } finally { busy = false; } });
-                step(() => true, form, f => ((Button)Find(f, "ButtonOK")).PerformClick());
-            };
+            Step(() => Processes() != null, Processes, f => ((Button)Find(f, "&OK Wybór")).PerformClick());
+            Field(Entering, "Editv_stan_kosztow_Konto_anal_", "150");
+            Field(Entering, "Editv_data_Data", null);
+            NewLine("M3", "1", "1", "JKOWAL");
+            Step(Idle, Entering, f => ((Button)Find(f, "&Zmień pozycję")).PerformClick());
+            Step(() => Line() != null && Operator.Loaded(Line()), Line, f => reopened = Find(f, "Editv_rejestr_K_Kod_ze_slownika").Text.Trim());
+            Ok(Line);
+            SaveAndEnd();
+            Drive(1, () => { });
 
-            step(() => processes() != null, processes, f => ((Button)Find(f, "&OK Wybór")).PerformClick());
-            field(entering, "Editv_stan_kosztow_Konto_anal_", "150");
-            field(entering, "Editv_data_Data", null);
-            step(idle, entering, f => ((Button)Find(f, "&Nowa pozycja")).PerformClick());
-            steps.Enqueue(Tuple.Create((Func<bool>)(() => line() != null), (Action)(() => { })));
-            field(line, "Editv_Symbol_indeksu_SY_asortymentu_Z", "M3");
-            field(line, "Editv_ilosc_zapotrzeb", "1");
-            field(line, "Editv_cena_sugerowana_wartosc", "1");
-            field(line, "Editv_termin_realiz_Data", null);
-            field(line, "Editv_rejestr_K_Kod_ze_slownika", null);
-            field(line, "Editv_IDUzytkownika_Operator", "JKOWAL");
-            field(line, "Editv_uwaga_lp_zap", null);
-            ok(line);
-            steps.Enqueue(Tuple.Create((Func<bool>)(() => idle() && All(entry).OfType<TextBox>().Any(c => c.Text.Trim() == "M3")), (Action)(() => { })));
-            step(idle, entering, f => ((Button)Find(f, "&Zmień pozycję")).PerformClick());
-            step(() => line() != null && Operator.Loaded(line()), line, f => reopened = Find(f, "Editv_rejestr_K_Kod_ze_slownika").Text.Trim());
-            ok(line);
-            step(idle, entering, f => { saved = f; ((Button)Find(f, "&Zapisz ROBOCZO")).PerformClick(); });
-            step(() => idle() && entry != saved, entering, f => ((Button)Find(f, "&Koniec")).PerformClick());
-
-            bool timedOut = false;
-            string open = null;
-            int ticks = 0;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                if (++ticks > 1500)
-                {
-                    timedOut = true;
-                    open = open ?? steps.Count + " steps left; " + string.Join(",", Application.OpenForms.Cast<Form>().Where(f => f.Visible).Select(f => f.GetType().Name));
-                    Operator.CloseAll();
-                }
-                else if (steps.Count > 0 && !busy && steps.Peek().Item1())
-                {
-                    steps.Dequeue().Item2();
-                }
-            };
-            Keyboard.KeyClear();
-            timer.Start();
-            Zapotrz.Nowe_zapotrzebowania_NEW_START.Nowe_zapotrzebowania_NEW_START.Provide(null).Run();
-            timer.Dispose();
-
-            Assert.False(timedOut, open);
             Assert.Equal("R2", reopened);
         }
 
