@@ -49,5 +49,32 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(1, program.TaskWydruk.v_Ilosc_pozycji);
             Assert.Equal(12m, program.TaskWydruk.v_Suma.wartosc);
         }
+
+        /// <summary>
+        /// Requisition 1 (3 x 4) has a partner's share of 2 and requisition 5 (not in the print) one
+        /// of 7: the line is valued at 12 less its own partner's share, 10.
+        /// </summary>
+        [Fact]
+        public void OnlyTheRequisitionsOwnPartnersShareIsTakenOff()
+        {
+            Line(1, true);
+            foreach (var share in new[] { Tuple.Create(1, 2m), Tuple.Create(5, 7m) })
+            {
+                var partner = new TableRejZapWspolnicyZakupu();
+                partner.CreateTable();
+                partner.RokZap.Rok = DateTime.Today.Year;
+                partner.LpZapisu = share.Item1;
+                partner.NrZap = share.Item1;
+                partner.WSP_KwotaBrutto.wartosc = share.Item2;
+                partner.Write();
+            }
+
+            var program = Zapotrz.Raport_zapotrz_wg_planu_N_PR.Raport_zapotrz_wg_planu_N_PR.Provide(null);
+            bool previewed = OkDialog.Run<Zapotrz.Raport_zapotrz_wg_planu_N_PR.Raport_zapotrz_wg_planu_N_PR>(f => f.ButtonOK, null, program.Run);
+
+            Assert.True(previewed);
+            Assert.Equal(1, program.TaskWydruk.v_Ilosc_pozycji);
+            Assert.Equal(10m, program.TaskWydruk.v_Suma.wartosc);
+        }
     }
 }

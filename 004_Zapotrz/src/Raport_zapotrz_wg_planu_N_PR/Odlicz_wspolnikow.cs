@@ -77,13 +77,14 @@ namespace Zapotrz.Raport_zapotrz_wg_planu_N_PR
 			executionControl.RestoreCurrentMode();
 			tableRejZapWspolnicyZakupu.SetFields("RokZap,NrZap,WSPSystan,WSPRokPlanu,WSPNrPlanuFin,WSPKwotaBrutto,LpZapisu");
 			tableRejZapWspolnicyZakupu.CreateTable();
-			// The empty filter reads every row of the table, not only the rows for the current
-			// requisition, so all partner amounts are summed.
-			tableRejZapWspolnicyZakupu.SetWhereFilter("");
+			// Only the partner rows of the parent's current requisition (its year and number).
+			tableRejZapWspolnicyZakupu.SetWhereFilter("(RokZap = @RokZapMin) AND (NrZap = @NrZapMin)");
 			// Key 2 ascending, unless a custom sort is active. Order does not change the sum.
 			tableRejZapWspolnicyZakupu.SetOrder(executionControl.IsCustomSort ? executionControl.CustomSort : tableRejZapWspolnicyZakupu.GetKey(2,true));
 			DataSourcetableRejZapWspolnicyZakupu = tableRejZapWspolnicyZakupu.GetSource();
 			if(DataSourcetableRejZapWspolnicyZakupu != null) {
+				DataSourcetableRejZapWspolnicyZakupu.AddQuery("RokZapMin", tableRejZapWspolnicyZakupu.PrepareRokZap((decimal)parent.tableRejestr_zapotrzebowan.Rok));
+				DataSourcetableRejZapWspolnicyZakupu.AddQuery("NrZapMin", tableRejZapWspolnicyZakupu.PrepareNrZap((decimal)parent.tableRejestr_zapotrzebowan.NrZap));
 				DataSourcetableRejZapWspolnicyZakupu.InitSource();
 			}
 		}
