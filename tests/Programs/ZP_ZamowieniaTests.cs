@@ -243,6 +243,66 @@ namespace Zapotrz.Tests.Programs
         }
 
         /// <summary>
+        /// "Przeglądanie/Analiza zamówień" (Przegladanie_zamowienia, as the menu's button runs it) opens on order 7
+        /// of analysis 4, whose requisition line is to be realized from 15/03 with the document symbol ZD: the window
+        /// shows that date and symbol as soon as it opens; Esc ends it.
+        /// </summary>
+        [Fact]
+        public void TheOrderShowsTheRealizationDateAndSymbolOfItsAnalysis()
+        {
+            var rights = new TableUprawnienia_OPERATORA();
+            rights.CreateTable();
+            rights.Operator.Operator = Users.User(0).ToUpper();
+            rights.Branza = 2;
+            rights.Write();
+            var order = new TableAnalizy();
+            order.CreateTable();
+            order.RokAnal.Rok = Year;
+            order.NrAnalizy = 4;
+            order.Dostawca.Konto_anal_ = 101;
+            order.SyMat = "MAT4";
+            order.Branza = 2;
+            order.RokZamow.Rok = Year;
+            order.NrZamow = 7;
+            order.StatusZamow = 2;
+            order.Write();
+            var line = new TableRejestr_zapotrzebowan();
+            line.CreateTable();
+            line.Rok = Year;
+            line.NrZap = 1;
+            line.LpZap = 1;
+            line.SyMat = "MAT4";
+            line.RokAnalizy.Rok = Year;
+            line.NrAnalizy = 4;
+            line.TermReal.Data_string = Year + "0315";
+            line.SyDokZam.SY_dokumentu_Z = "ZD";
+            line.Write();
+
+            string shown = null;
+            int ticks = 0, wait = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                var form = Application.OpenForms.OfType<Zapotrz.Przegladanie_zamowienia.Wybor>().FirstOrDefault(f => f.Visible);
+                if (++ticks > 600)
+                    Operator.CloseAll();
+                if (!Operator.Loaded(form) || ++wait < 10)
+                    return;
+                if (shown == null)
+                    shown = form.Editv_data_realizacji_Data.Text.Trim() + "|" + form.Editv_Symbol_dokumentu.Text.Trim();
+                form.BeginInvoke((Action)(() => Operator.Press(form, Keys.Escape)));
+                wait = 0;
+            };
+            KMPRuntime.Lang.Keyboard.KeyClear();
+            timer.Start();
+            try { Zapotrz.Przegladanie_zamowienia.Przegladanie_zamowienia.Provide(null).Run(); }
+            finally { timer.Dispose(); }
+
+            Assert.True(ticks <= 600, "the program did not end");
+            Assert.Equal("15/03/" + Year + "|ZD", shown);
+        }
+
+        /// <summary>
         /// The previous and the next order (Poprz_/Nast_NrZamowien_Branzysty, as PoprzNast_Zamowienie runs them) of order 7
         /// are the nearest orders of a trade the operator has a right to (5 and 9, not 3 and 11), past those of another
         /// trade (6 and 8).

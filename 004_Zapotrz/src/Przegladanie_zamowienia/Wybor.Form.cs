@@ -34,7 +34,8 @@ namespace Zapotrz.Przegladanie_zamowienia
             if (DataSource15tableRejestr_zapotrzebowan != null)
             {
                 // This uses the analysis year and number held before this call. The same variables
-                // are overwritten further down with the values from the order's own analysis row.
+                // are overwritten further down with the values from the order's own analysis row,
+                // and this lookup is run again with them there.
                 DataSource15tableRejestr_zapotrzebowan.AddQuery("RokAnalizyMin", tableRejestr_zapotrzebowanLink15.PrepareRokAnalizy(v_rok_analizy.Rok));
                 DataSource15tableRejestr_zapotrzebowan.AddQuery("RokAnalizyMax", tableRejestr_zapotrzebowanLink15.PrepareRokAnalizy(v_rok_analizy.Rok));
                 DataSource15tableRejestr_zapotrzebowan.AddQuery("NrAnalizyMin", tableRejestr_zapotrzebowanLink15.PrepareNrAnalizy(v_nr_analizy));
@@ -158,6 +159,9 @@ namespace Zapotrz.Przegladanie_zamowienia
             // user typed.
             v_nr_analizy = tableAnalizyLink23.NrAnalizy;
             v_rok_analizy.Rok = tableAnalizyLink23.RokAnal.Rok;
+            // The handlers that rerun the requisition lookup for them are detached here.
+            LoadTableRow15tableRejestr_zapotrzebowan();
+            v_data_realizacji.Data = KMPRuntime.Lang.Language.DVal(tableRejestr_zapotrzebowanLink15.TermReal.Data_string, "YYYYMMDD");
             v_data_dostawy.Data = KMPRuntime.Lang.Language.DVal(tableAnalizyLink23.DataDostawy.Data_string, "YYYYMMDD");
             // The delivery terms come from a dictionary, looked up by the order's delivery method
             // code.
