@@ -348,12 +348,6 @@ namespace Zapotrz.iBROWSY_dla_FK_U
                         v_Jest_urzadzenie = false;
                     }
                 }
-                // This reads v_KOLOR before line 296 overwrites it, so it sees the colour left by
-                // the previous call (or the field's earlier value on the first call). Keep the two
-                // statements in this order. For a settlement account (Rozrach true), a previous
-                // colour of 92 stays 92 and any other previous colour gives 66. A non-settlement
-                // account always gives 2.
-                v_Kolor_konta = viewMagicTPKLink41.Rozrach ? (v_KOLOR == 92 ? 92 : 66) : 2;
                 // True when at least one of the three event-definition lookups found a row, at any
                 // account level.
                 v_Ma_urzadzenie = v_U1 || v_U2 || v_U3;
@@ -363,6 +357,10 @@ namespace Zapotrz.iBROWSY_dla_FK_U
                 // account is a settlement account and no register row was found: this gives 92.
                 // When neither holds, "CM" mode gives 5 and any other mode gives 2.
                 v_KOLOR = viewMagicTPKLink41.Rozrach && !v_Jest_w_RDEK.Tak_Nie_P || (v_Ma_urzadzenie && !v_Jest_urzadzenie) ? (v_Ma_urzadzenie && !v_Jest_urzadzenie ? 48 : 92) : (executionControl.CheckCurrentMode("CM") ? 5 : 2);
+                // The account colour follows the colour just set, as Update_v_KOLOR does. For a
+                // settlement account (Rozrach true), 92 stays 92 and any other colour gives 66. A
+                // non-settlement account always gives 2.
+                v_Kolor_konta = viewMagicTPKLink41.Rozrach ? (v_KOLOR == 92 ? 92 : 66) : 2;
                 // Uses the same condition as the outer test on line 296. Adding an entry is
                 // allowed exactly when the colour above is 48 or 92. If you change one of these
                 // lines, change the other to match.
@@ -637,13 +635,12 @@ namespace Zapotrz.iBROWSY_dla_FK_U
                         v_Jest_urzadzenie = false;
                     }
                 }
-                // Same order rule as line 294: this uses v_KOLOR from before line 560 recomputes
-                // it.
-                v_Kolor_konta = viewMagicTPKLink41.Rozrach ? (v_KOLOR == 92 ? 92 : 66) : 2;
                 v_Ma_urzadzenie = v_U1 || v_U2 || v_U3;
                 // Same colour rule as line 296: 48 takes priority over 92. Otherwise the result is
                 // 5 in "CM" mode and 2 in any other mode.
                 v_KOLOR = viewMagicTPKLink41.Rozrach && !v_Jest_w_RDEK.Tak_Nie_P || (v_Ma_urzadzenie && !v_Jest_urzadzenie) ? (v_Ma_urzadzenie && !v_Jest_urzadzenie ? 48 : 92) : (executionControl.CheckCurrentMode("CM") ? 5 : 2);
+                // Same order rule as on the load path: set after v_KOLOR.
+                v_Kolor_konta = viewMagicTPKLink41.Rozrach ? (v_KOLOR == 92 ? 92 : 66) : 2;
                 // Must stay in step with the condition on line 560, as on the load path.
                 v_Czy_mozna_dopisac = viewMagicTPKLink41.Rozrach && !v_Jest_w_RDEK.Tak_Nie_P || (v_Ma_urzadzenie && !v_Jest_urzadzenie);
             }

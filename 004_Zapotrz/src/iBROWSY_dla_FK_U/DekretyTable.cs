@@ -1258,12 +1258,12 @@ namespace Zapotrz.iBROWSY_dla_FK_U
                 }
                 // With handlers detached, these four assignments do not trigger one another. Each
                 // one reads whatever the lines above have already set, so their order decides the
-                // result.
-                v_Kolor_konta = viewMagicTPKLink41.Rozrach ? v_KOLOR == 92 ? 92 : 66 : 2;
+                // result: the account colour follows this row's v_KOLOR, as Update_v_KOLOR does.
                 // The device flag is true when any of the three event-definition lookups
                 // (synthetic; synthetic+sub; synthetic+sub+analytic) found a row.
                 v_Ma_urzadzenie = v_U1 || v_U2 || v_U3;
                 v_KOLOR = !viewMagicTPKLink41.Rozrach || v_Jest_w_RDEK.Tak_Nie_P ? !v_Ma_urzadzenie || v_Jest_urzadzenie ? !parentTask.executionControl.CheckCurrentMode("CM") ? 2 : 5 : 48 : v_Ma_urzadzenie && !v_Jest_urzadzenie ? 48 : 92;
+                v_Kolor_konta = viewMagicTPKLink41.Rozrach ? v_KOLOR == 92 ? 92 : 66 : 2;
                 v_Czy_mozna_dopisac = viewMagicTPKLink41.Rozrach && !v_Jest_w_RDEK.Tak_Nie_P || v_Ma_urzadzenie && !v_Jest_urzadzenie;
             }
             else
@@ -1516,9 +1516,9 @@ namespace Zapotrz.iBROWSY_dla_FK_U
                         v_Jest_urzadzenie = false;
                     }
                 }
-                v_Kolor_konta = viewMagicTPKLink41.Rozrach ? v_KOLOR == 92 ? 92 : 66 : 2;
                 v_Ma_urzadzenie = v_U1 || v_U2 || v_U3;
                 v_KOLOR = !viewMagicTPKLink41.Rozrach || v_Jest_w_RDEK.Tak_Nie_P ? !v_Ma_urzadzenie || v_Jest_urzadzenie ? !parentTask.executionControl.CheckCurrentMode("CM") ? 2 : 5 : 48 : v_Ma_urzadzenie && !v_Jest_urzadzenie ? 48 : 92;
+                v_Kolor_konta = viewMagicTPKLink41.Rozrach ? v_KOLOR == 92 ? 92 : 66 : 2;
                 v_Czy_mozna_dopisac = viewMagicTPKLink41.Rozrach && !v_Jest_w_RDEK.Tak_Nie_P || v_Ma_urzadzenie && !v_Jest_urzadzenie;
             }
             // The row number is recorded only after a complete load. A failed load leaves
