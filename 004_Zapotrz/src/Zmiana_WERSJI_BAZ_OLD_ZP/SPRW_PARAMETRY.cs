@@ -12,8 +12,8 @@ using KMPRuntime.Lang;
 namespace Zapotrz.Zmiana_WERSJI_BAZ_OLD_ZP
 {
 	/// <summary>
-	/// Reads the settings row for the parent's year (v0_rok.Rok). The parent's current version
-	/// string is written into it and copied back to the parent as v_WERSJA.
+	/// Reads the settings row for the parent's year (v0_rok.Rok). Its stored version string is
+	/// copied to the parent as v_WERSJA; the parent's current version is then put into the row.
 	/// </summary>
 	public class SPRW_PARAMETRY
 	{
@@ -55,11 +55,11 @@ namespace Zapotrz.Zmiana_WERSJI_BAZ_OLD_ZP
 		
 		private void RowInitialize()
 		{
-			// This overwrites the stored SystemWersja value read in DataInitialize before it is
-			// copied. v_WERSJA therefore gets v_AKT_NR_WERSJI trimmed and upper-cased; for
-			// example, " ab1 " becomes "AB1".
-			tableParAmor_NOWY.SystemWersja.Nazwa_1 = parent.v_AKT_NR_WERSJI;
+			// The stored SystemWersja value read in DataInitialize is copied before the current
+			// version replaces it. v_WERSJA gets it trimmed and upper-cased; for example, " ab1 "
+			// becomes "AB1".
 			parent.v_WERSJA = Strings.STrim(tableParAmor_NOWY.SystemWersja.Nazwa_1).ToUpper();
+			tableParAmor_NOWY.SystemWersja.Nazwa_1 = parent.v_AKT_NR_WERSJI;
 		}
 		
 		private void InitDatabase()
