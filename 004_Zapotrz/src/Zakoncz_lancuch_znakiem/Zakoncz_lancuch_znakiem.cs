@@ -234,14 +234,16 @@ namespace Zapotrz.Zakoncz_lancuch_znakiem
 			// Trailing blanks are ignored when measuring. Example: "ABC  " gives length 3.
 			v_R_Dlugosc_lancucha = Strings.SLength(Strings.STrim(v_P_Lancuch));
 			// Nothing is appended to an empty or all-blank text or to one whose last non-blank
-			// character is already the given one; in those cases the result keeps whatever value
-			// was passed in for it, and the length stays the trimmed length.
+			// character is already the given one; in those cases the result is the text as given,
+			// and the length stays the trimmed length.
 			if (v_R_Dlugosc_lancucha > 0 && !Strings.StrEquals(Strings.RightSubstring(Strings.STrim(v_P_Lancuch), 1), v_P_Znak)) {
 				// Cutting at the trimmed length drops trailing blanks before appending. Example:
 				// "ABC  " with "/" gives "ABC/" and a length of 4.
 				v_R_Lancuch_RET = Strings.LeftSubstring(v_P_Lancuch,
 				                                         v_R_Dlugosc_lancucha) + v_P_Znak;
 				v_R_Dlugosc_lancucha = v_R_Dlugosc_lancucha + 1;
+			} else {
+				v_R_Lancuch_RET = v_P_Lancuch;
 			}
 		}
 
