@@ -424,12 +424,12 @@ namespace Zapotrz.Dostawy_MILATRO {
             // the new row shows in the view.
             if (this.executionControl.IsCreateMode) {
                 this.tableAnalizy.Insert();
+                this.tableDostawyBruttoLink6.Update();
+                this.tableFenterenLink12.Update();
                 if (this.executionControl.RestoreCurrentMode()) {
                     this.InitDatabase();
                     this.TableBraki.ViewRefresh();
                 }
-                this.tableDostawyBruttoLink6.Update();
-                this.tableFenterenLink12.Update();
             }
         }
         

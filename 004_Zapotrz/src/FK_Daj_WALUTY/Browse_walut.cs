@@ -522,12 +522,12 @@ namespace Zapotrz.FK_Daj_WALUTY {
       // order.
       if (executionControl.IsCreateMode) {
         tableBWWALUTY.Insert();
+        tablePanstwaLink6.Update();
+        tableZP_Kursy_walutLink10.Update();
         if (executionControl.RestoreCurrentMode()) {
           InitDatabase();
           TableBrowse_walut.ViewRefresh();
         }
-        tablePanstwaLink6.Update();
-        tableZP_Kursy_walutLink10.Update();
       }
     }
 

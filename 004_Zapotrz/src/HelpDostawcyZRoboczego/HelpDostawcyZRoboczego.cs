@@ -227,16 +227,16 @@ namespace Zapotrz.HelpDostawcyZRoboczego {
                 viewMagicSlowKthLink6.Update();
             }
 
-            // After the insert, when RestoreCurrentMode returns true, the sources are rebuilt and
-            // the view reloaded before the dictionary row is updated.
+            // After the insert the dictionary row is updated; then, when RestoreCurrentMode returns
+            // true, the sources are rebuilt and the view reloaded.
             if (executionControl.IsCreateMode) // insert data
             {
                 tableROB_Tabela_dostawcow.Insert();
+                viewMagicSlowKthLink6.Update();
                 if ( executionControl.RestoreCurrentMode() ) {
                     InitDatabase();
                     TableHelpDostawcyZRoboczego.ViewRefresh();
                 }
-                viewMagicSlowKthLink6.Update();
             }
         }
 

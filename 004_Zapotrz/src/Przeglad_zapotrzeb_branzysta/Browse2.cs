@@ -916,16 +916,16 @@ namespace Zapotrz.Przeglad_zapotrzeb_branzysta
 			if (executionControl.IsCreateMode) {
 				tableRejestr_zapotrzebowan.Insert();
 
-				if (executionControl.RestoreCurrentMode()) {
-					InitDatabase();
-					TableBrowse2.ViewRefresh();
-				}
-
 				tableFenterenLink22.Update();
 
 				tableRalvinixzBHPLink29.Update();
 
 				tableROB_Symat_NamatLink37.Write();
+
+				if (executionControl.RestoreCurrentMode()) {
+					InitDatabase();
+					TableBrowse2.ViewRefresh();
+				}
 			}
 
 			if (executionControl.IsSelectMode) {

@@ -219,6 +219,7 @@ namespace Zapotrz.Suma_zapotrzeb_WYDZIAL
 				if (executionControl.IsCreateMode)
 				{
 					tableROB_DoBrowsa.Insert();
+					tableUzytkownicy_materialLink9.Update();
 					// After the insert, a true result from RestoreCurrentMode rebuilds the query
 					// and refreshes the grid, so the new row shows among the stored ones.
 					if (executionControl.RestoreCurrentMode())
@@ -226,7 +227,6 @@ namespace Zapotrz.Suma_zapotrzeb_WYDZIAL
 						InitDatabase();
 						TableBrowse.ViewRefresh();
 					}
-					tableUzytkownicy_materialLink9.Update();
 				}
 			}
 		}

@@ -285,16 +285,16 @@ namespace Zapotrz.iBROWSY_dla_FK_U
 				// are updated. If the mode can be restored, the sources are rebuilt and the browse
 				// view is refreshed, so the new row appears in order.
 				table_5_Dekrety.Insert();
-				if (executionControl.RestoreCurrentMode()) {
-					InitDatabase();
-					TableDekrety.ViewRefresh();
-				}
 				table_5_RDekretyLink33.Update();
 				viewMagicTPKLink41.Update();
 				tableKT_zdarzenLink49.Update();
 				tableKT_zdarzenLink53.Update();
 				tableKT_zdarzenLink58.Update();
 				table_5_Dekret_IndeksLink66.Update();
+				if (executionControl.RestoreCurrentMode()) {
+					InitDatabase();
+					TableDekrety.ViewRefresh();
+				}
 			}
 		}
 		
