@@ -211,11 +211,12 @@ namespace Zapotrz.Lista_ralvinix_oper_BRANZA {
       // fixed for the whole run. SIndexOf is compared with > 0, so where the separator sits in "
       // ," decides whether the flag is set, not only whether it appears there.
       v_czy_lista_COMBO = KMPRuntime.Lang.Strings.SIndexOf(" ,", v_P_Znak_rozdzielajacy)>0;
-      // A bare comma separator is cleared here because combo mode adds its separator itself in
-      // Dopisanie_do_listy. The first code added then writes the comma back into the separator, so
-      // later codes get a comma between them.
-      if (KMPRuntime.Lang.Strings.StrEquals(v_P_Znak_rozdzielajacy, ",")) {
-        v_P_Znak_rozdzielajacy = "";
+      // In combo mode the separator is cleared while the list passed in is empty, because combo
+      // mode adds its separator itself in Dopisanie_do_listy. The first code added then writes the
+      // comma back into the separator, so later codes get a comma between them. A list passed in
+      // with codes already takes a comma before the first code added.
+      if (v_czy_lista_COMBO) {
+        v_P_Znak_rozdzielajacy = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_R_Lista_branz), "") ? "" : ",";
       }
     }
     

@@ -227,14 +227,15 @@ namespace Zapotrz.Lista_ralvinix_oper_ROZDZIELACZ
 			// Warunek:Wynik=lista combo
 			v_czy_lista_COMBO = Strings.SIndexOf(" ,",v_P_Znak_rozdzielajacy)>0;
 			// PODMIANA PRZECINKA NA PUSTE POLE
-			// Warunek [v_P_Znak_rozdzielajacy]=',' -> v_P_Znak_rozdzielajacy = ''
-			if (Strings.StrEquals(v_P_Znak_rozdzielajacy,","))
+			// Warunek v_czy_lista_COMBO=1 -> v_P_Znak_rozdzielajacy = '' (pusta lista) lub ','
+			if (v_czy_lista_COMBO)
 			{
-				// A comma separator is blanked here. In combo mode the child then adds nothing
-				// before the first key and restores "," once trim(separator) is empty. With keys
-				// K1 and K2 appended at the end, the list goes "" → "K1" → "K1,K2", with no
-				// leading comma.
-				v_P_Znak_rozdzielajacy = "";
+				// In combo mode the separator is blanked while the list passed in is empty. The
+				// child then adds nothing before the first key and restores "," once
+				// trim(separator) is empty. With keys K1 and K2 appended at the end, the list goes
+				// "" → "K1" → "K1,K2", with no leading comma; a list passed in with keys already
+				// gets a comma before the first key added.
+				v_P_Znak_rozdzielajacy = Strings.StrEquals(Strings.STrim(v_R_Lista_stanowisk_kosztow),"") ? "" : ",";
 			}
 		}
 

@@ -387,18 +387,19 @@ namespace Zapotrz.Lista_ralvinix_oper_SYMBREJ
 			}
 
 		/// <summary>
-		/// For a separator of ",", the dropdown mode comes on and the separator is cleared to
-		/// empty. Dopisanie_do_listy then adds no comma before the first code and sets the
-		/// separator back to "," after it. The first code is therefore not preceded by a comma.
+		/// For a separator of ",", the dropdown mode comes on and, while the list passed in is
+		/// empty, the separator is cleared to empty. Dopisanie_do_listy then adds no comma before
+		/// the first code and sets the separator back to "," after it. The first code is therefore
+		/// not preceded by a comma, unless the list passed in already holds codes.
 		/// </summary>
 		private void TaskInitialize()
 			{
 			// True when the separator is found in " " followed by "," past its first position. For
 			// "," this holds.
 			v_czy_lista_COMBO = KMPRuntime.Lang.Strings.SIndexOf(" ,", v_P_Znak_rozdzielajacy) > 0;
-			if (KMPRuntime.Lang.Strings.StrEquals(v_P_Znak_rozdzielajacy, ","))
+			if (v_czy_lista_COMBO)
 				{
-				v_P_Znak_rozdzielajacy = "";
+				v_P_Znak_rozdzielajacy = KMPRuntime.Lang.Strings.StrEquals(KMPRuntime.Lang.Strings.STrim(v_R_Lista_rejestrow), "") ? "" : ",";
 				}
 			}
 
