@@ -117,6 +117,91 @@ namespace Zapotrz.Tests.Programs
             Assert.Equal(new[] { "5.000|12.50", "2.000|240.00" }, under);
         }
 
+        /// <summary>
+        /// "Przeglad zapotrzeb-branżysta", "Dalej >>" to the lines: Ctrl+C, M7 typed as the new line's
+        /// material, its name shown as "PAPIER" typed over as "KARTON" and Esc save the line; M7 is stored as "KARTON".
+        /// </summary>
+        [Fact]
+        public void TheNameTypedInANewLineIsStored()
+        {
+            var stored = new TableRejestr_zapotrzebowan();
+            stored.CreateTable();
+            stored.Rok = year;
+            stored.NrZap = 7;
+            stored.LpZap = 1;
+            stored.SyMat = "M7";
+            stored.Status_R = 2;
+            stored.Write();
+
+            int step = 0, ticks = 0, after = 0;
+            OkDialog.Run<Zapotrz.Przeglad_zapotrzeb_branzysta.Rok_RalviNixzt>(f => f.ButtonOK, null, () =>
+            {
+                var timer = new Timer { Interval = 100 };
+                timer.Tick += delegate
+                {
+                    var list = Application.OpenForms.OfType<Zapotrz.Przeglad_zapotrzeb_branzysta.BROWSE_ZAPOT>().FirstOrDefault(f => f.Visible);
+                    var lines = Application.OpenForms.OfType<Zapotrz.Przeglad_zapotrzeb_branzysta.Browse2>().FirstOrDefault(f => f.Visible);
+                    // The new line is the top one: its material and its name.
+                    Func<string, TextBox> field = name => lines?.Controls.Find(name, true).OfType<TextBox>().Where(e => e.Parent.Visible).OrderBy(e => e.Parent.Top).FirstOrDefault();
+                    if (++ticks > 900)
+                        Operator.CloseAll();
+                    else if (step == 0 && lines == null && Operator.Loaded(list) && BrowseReader.Lines(list).Any(l => l.Contains("M7")))
+                    {
+                        step = 1;
+                        list.BeginInvoke((Action)(() => Operator.Click(list.ButtonDalej_)));
+                    }
+                    else if (step == 1 && Operator.Loaded(lines) && BrowseReader.Lines(lines).Any(l => l.Contains("M7")))
+                    {
+                        step = 2;
+                        lines.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Control | Keys.C); lines.ProcessKeys(false); }));
+                    }
+                    else if (step == 2 && field("EdittableRejestr_zapotrzebowan_SyMat")?.Text == "" && !field("EdittableRejestr_zapotrzebowan_SyMat").ReadOnly)
+                    {
+                        step = 3;
+                        lines.BeginInvoke((Action)(() =>
+                        {
+                            field("EdittableRejestr_zapotrzebowan_SyMat").Focus();
+                            Operator.Type(field("EdittableRejestr_zapotrzebowan_SyMat"), "M7");
+                            field("EdittableFenterenLink22_NaMat_NZ_asortymentu").Focus();
+                        }));
+                    }
+                    else if (step == 3 && field("EdittableFenterenLink22_NaMat_NZ_asortymentu")?.Text.Trim() == "PAPIER")
+                    {
+                        step = 4;
+                        lines.BeginInvoke((Action)(() =>
+                        {
+                            var name = field("EdittableFenterenLink22_NaMat_NZ_asortymentu");
+                            name.Focus();
+                            name.SelectAll();
+                            Operator.Type(name, "KARTON");
+                            field("EdittableRejestr_zapotrzebowan_SyMat").Focus();
+                        }));
+                    }
+                    else if (step == 4 && field("EdittableFenterenLink22_NaMat_NZ_asortymentu")?.Text.Trim() == "KARTON")
+                    {
+                        step = 5;
+                        lines.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); lines.ProcessKeys(false); }));
+                    }
+                    else if (step == 5 && lines == null && list != null && ++after > 25)
+                    {
+                        step = 6;
+                        list.BeginInvoke((Action)(() => { Keyboard.KeyPress(Keys.Escape); list.ProcessKeys(false); }));
+                    }
+                };
+                timer.Start();
+                Zapotrz.Przeglad_zapotrzeb_branzysta.Przeglad_zapotrzeb_branzysta.Provide(null).Run();
+                timer.Dispose();
+            });
+
+            Assert.True(step == 6 && ticks <= 900, "the steps ended at step " + step);
+            var material = new TableFenteren();
+            material.SetFields("SyMat,NaMat");
+            var source = material.GetSource();
+            source.InitSource();
+            Assert.Equal(new[] { "KARTON" }, Enumerable.Range(0, source.RowCount()).Select(i => source.ReadRow(i))
+                .Where(r => ((string)r["SyMat"]).Trim() == "M7").Select(r => ((string)r["NaMat"]).Trim()).ToArray());
+        }
+
         [Fact]
         public void TheYearsOrdersAreListed()
         {
