@@ -8,9 +8,10 @@ using Xunit;
 namespace Zapotrz.Tests.Database
 {
 	/// <summary>
-	/// A Model table class (TableKP_SLOW_piony, database INFRA) through DataEngine, the config file
-	/// and the SQL Server stand-in, on an empty data folder. DataDirectory is one for the whole
-	/// AppDomain, so the tests that set it share the collection "Database" and never run at once.
+	/// Model table classes (TableKP_SLOW_piony, database INFRA; TableRejestr_zmian_w_dostawach,
+	/// ZAPOTRZEBOWANIE) through DataEngine, the config file and the SQL Server stand-in, on an empty
+	/// data folder. DataDirectory is one for the whole AppDomain, so the tests that set it share the
+	/// collection "Database" and never run at once.
 	/// </summary>
 	[Collection("Database")]
 	public class TableRowsTests
@@ -68,6 +69,35 @@ namespace Zapotrz.Tests.Database
 			source = reader.GetSource();
 			source.InitSource();
 			Assert.Equal(1, source.RowCount());
+		}
+
+		[Fact]
+		public void ARowWhoseKeyWasChangedAndWrittenIsFoundByTheNextWriteAndDelete()
+		{
+			new TableRejestr_zmian_w_dostawach().CreateTable();
+			var entry = new TableRejestr_zmian_w_dostawach();
+			entry.NrZam = 7;
+			entry.OpisRej = "Wpis";
+			entry.Write();
+			entry.ResetDirty();
+			entry.NrZam = 8;
+			entry.Write();
+			entry.ResetDirty();
+			entry.OpisRej = "Wpis zmieniony";
+			entry.Write();
+
+			var reader = new TableRejestr_zmian_w_dostawach();
+			DataEngine source = reader.GetSource();
+			source.InitSource();
+			Assert.Equal(1, source.RowCount());
+			reader.ReadNrZam(source.ReadRow(0));
+			reader.ReadOpisRej(source.ReadRow(0));
+			Assert.Equal(8, reader.NrZam);
+			Assert.Equal("Wpis zmieniony", reader.OpisRej.TrimEnd());
+
+			entry.Delete();
+			source.ReinitSource();
+			Assert.Equal(0, source.RowCount());
 		}
 
 		[Fact]

@@ -12,8 +12,8 @@ namespace Zapotrz.Model
     /// ZAPOTRZEBOWANIE. Each column is either a plain field with its own dirty flag and change
     /// event, or a wrapper object that keeps its own value and dirty flag. The row is identified by
     /// an eight-part composite key: DataRej, CzasRej, OperRej, NrFakturyNasz, NrFakturyDost, Symat,
-    /// RokZam, NrZam. Update and Delete find the row by the key values captured at read or insert,
-    /// not by the current field values.
+    /// RokZam, NrZam. Update and Delete find the row by the key values captured at read, insert or
+    /// update, not by the current field values.
     /// </summary>
     [KMPRuntime.Attribute.TableNumber(116)]
     public class TableRejestr_zmian_w_dostawach : ISqlTable
@@ -915,8 +915,8 @@ namespace Zapotrz.Model
 
         #region Identity
         /// <summary>
-        /// Key values captured at read or insert time. Null means "unknown", and HasIdentity treats
-        /// any null as "no row yet".
+        /// Key values captured at read, insert or update time. Null means "unknown", and HasIdentity
+        /// treats any null as "no row yet".
         /// </summary>
         private DataRowView dataRowView;
         private string identityDataRej;
@@ -967,8 +967,9 @@ namespace Zapotrz.Model
         }
 
         /// <summary>
-        /// Copies the current key values into the stored identity after an insert. The wrapper
-        /// columns are read through their raw fields, so any wrapper getter logic is skipped here.
+        /// Copies the current key values into the stored identity after an insert or update. The
+        /// wrapper columns are read through their raw fields, so any wrapper getter logic is skipped
+        /// here.
         /// </summary>
         private void UpdateIdentity()
         {
@@ -2733,8 +2734,9 @@ namespace Zapotrz.Model
 
         /// <summary>
         /// Sends only the columns whose dirty flag is set. The WHERE clause uses the key captured
-        /// at read or insert time. Changing a key column therefore rewrites the row found under its
-        /// old key. If nothing is dirty, no SQL is executed at all.
+        /// at read, insert or the last update. Changing a key column therefore rewrites the row
+        /// found under its old key, and the new key is stored for the next Update or Delete. If
+        /// nothing is dirty, no SQL is executed at all.
         /// </summary>
         public virtual void Update()
         {
