@@ -253,10 +253,6 @@ namespace Zapotrz.Nowe_zapotrzebowania_START
 			// LpPozycjiGl. Otherwise the group code "99999" gives the number 99999, and any other
 			// group gives 0.
 			v_NrPlanu = (bool)vJestPlanZakupow_W.Tak_Nie_P ? tablePlan_ZakupowLink185.LpPozycjiGl : ( (bool)KMPRuntime.Lang.Strings.StrEquals((string)v_Grupa_asortymentowa.SY_GR_asortymentu_Z, (string)"99999") ? 99999 : 0 );
-			// v_Komorka is the department filter for the purchase-plan and monthly-plan lookups
-			// below. Moving this line changes which department all of them match.
-			v_Komorka.K_Kod_ze_slownika = (string)tableRalvinixzBHPLink98.SyKomKP.K_Kod_ze_slownika;
-			v_nazwa_stkosz = (string)tableRalvinixzBHPLink98.NaRalviNixz.nazwa;
 			// The operator name is upper-cased before matching, so the stored Operator values are
 			// compared in upper case. The plant comes from the parent form's operator-rights link,
 			// not from this form.
@@ -322,6 +318,10 @@ namespace Zapotrz.Nowe_zapotrzebowania_START
 					tableRalvinixzBHPLink98.SyKomKP.K_Kod_ze_slownika = "";
 				}
 			}
+			// v_Komorka is the department filter for the purchase-plan and monthly-plan lookups
+			// below. It and the cost-centre name come from the cost-centre row just read above.
+			v_Komorka.K_Kod_ze_slownika = (string)tableRalvinixzBHPLink98.SyKomKP.K_Kod_ze_slownika;
+			v_nazwa_stkosz = (string)tableRalvinixzBHPLink98.NaRalviNixz.nazwa;
 			// Signing authorisation for scope "R" for this operator, year, financial plan number,
 			// plant and cost centre. The result goes to v_Jest_UPOW.
 			if(DataSource108tableUpowaznieniDoPodpisu != null)

@@ -276,12 +276,6 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2 {
             }
             // v_NrPlanu is set to a fixed value on every load.
             this.v_NrPlanu = 99999;
-            // These two fields are taken from tableRalvinixzBHPLink133 before DataSource133 is
-            // queried further down. They get the values the link holds at this point, not the row
-            // this call reads. Moving these lines below that block would change what v_Komorka and
-            // v_nazwa_stkosz receive.
-            this.v_Komorka.K_Kod_ze_slownika = this.tableRalvinixzBHPLink133.SyKomKP.K_Kod_ze_slownika;
-            this.v_nazwa_stkosz = this.tableRalvinixzBHPLink133.NaRalviNixz.nazwa;
             if ((this.DataSource127tableUprawnienia_OPERATORA != null)) {
                 // The operator is matched on the logged-in user name in upper case. The plant
                 // comes from the parent form's permissions link, and the cost centre from
@@ -343,6 +337,10 @@ namespace Zapotrz.Nowe_zapotrzebowania_START_2 {
                     this.tableRalvinixzBHPLink133.SyKomKP.K_Kod_ze_slownika = "";
                 }
             }
+            // These two fields are taken from the cost-centre row just read, so the department
+            // filter (v_Komorka) of the purchase-plan lookups below is this cost centre's.
+            this.v_Komorka.K_Kod_ze_slownika = this.tableRalvinixzBHPLink133.SyKomKP.K_Kod_ze_slownika;
+            this.v_nazwa_stkosz = this.tableRalvinixzBHPLink133.NaRalviNixz.nazwa;
             // Signing rights with Zakres "R" for this user, plant, cost centre, year and the
             // chosen financial plan number. A match sets v_Jest_UPOW.
             if ((this.DataSource143tableUpowaznieniDoPodpisu != null)) {
