@@ -341,9 +341,9 @@ namespace Zapotrz.Plan_finans_inwes_realizacjaPR
             
             if (!Strings.StrEquals(Strings.STrim((string)glowny.P_Wydzial), ""))
             {
-                // The split here uses today's month, not vDataMax, so it can differ from the split
-                // above when the plan year is already past.
-                bool doBiezacegoMiesiaca = miesiac <= Dates.Month(DateTime.Now);
+                // The split here uses the same cut-off as the split above (vDataMax), so in a
+                // plan year already past every month counts as to date.
+                bool doBiezacegoMiesiaca = miesiac <= Dates.Month(vDataMax.Data);
                 foreach (TableROB_Ogolny_z_Typem rob in zestawienia)
                 {
                     if (doBiezacegoMiesiaca)
